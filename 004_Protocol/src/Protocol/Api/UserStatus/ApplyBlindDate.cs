@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Protocol.Api.UserStatus {
+  public class ApplyBlindDate : Room<Pb.ApplyBlindDateReq, Pb.ApplyBlindDateRes> {
+    public ApplyBlindDate(Pb.ApplyBlindDateReq req) : base(req) { }
+
+    protected override string GetFuncName() {
+      return @"ApplyBlindDate";
+    }
+  }
+}
+
+#endregion Designer generated code

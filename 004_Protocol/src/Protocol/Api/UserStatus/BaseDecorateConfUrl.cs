@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Protocol.Api.UserStatus {
+  public class BaseDecorateConfUrl : Room<Pb.BaseDecorateConfUrlReq, Pb.BaseDecorateConfUrlRes> {
+    public BaseDecorateConfUrl(Pb.BaseDecorateConfUrlReq req) : base(req) {
+    }
+
+    protected override string GetFuncName() {
+      return "BaseDecorateConfUrl";
+    }
+  }
+}
+
+#endregion Designer generated code

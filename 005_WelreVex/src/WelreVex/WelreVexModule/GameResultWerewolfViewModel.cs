@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using LibCore;
+using ServiceApi.Game;
+using ServiceApi.Game.bean;
+using ServiceApi.Game.GameEvent;
+using Stylet;
+
+namespace WelreVex.WelreVexModule
+{
+    public class GameResultWerewolfViewModel : Screen
+    {
+        private GameResultBean _data;
+        public GameResultBean m_data
+        {
+            get { return _data; }
+            set
+            {
+                if (object.Equals(_data, value)) return;
+                _data = value;
+                this.OnPropertyChanged("m_data");
+            }
+        }
+        /// <summary>
+        /// Both team lists are replaced on the given data object itself before it is assigned, so
+        /// the caller also sees them sorted by seat.
+        /// </summary>
+        public GameResultWerewolfViewModel(GameResultBean data)
+        {
+            data.Data.GoodList = Sort(data.Data.GoodList);
+            data.Data.BadList = Sort(data.Data.BadList);
+            m_data = data;
+        }
+        /// <summary>
+        /// Insertion sort by Seat that is stable, since equal seats keep their input order. Seats
+        /// 3,1,3,2 come out as 1,2,3,3. A null list throws.
+        /// </summary>
+        private List<GamePlayerBean> Sort(List<GamePlayerBean> beans)
+        {
+            var f = new List<GamePlayerBean>();
+            foreach (var playerBean in beans)
+            {
+                if (f.Count < 1)
+                {
+                    f.Add(playerBean);
+                }
+                else
+                {
+                    var flag = false;
+                    for (int i = 0; i < f.Count; i++)
+                    {
+                        // The strict greater-than puts an equal seat after the existing ones,
+                        // which is what keeps the sort stable.
+                        if (f[i].Seat > playerBean.Seat)
+                        {
+                            f.Insert(i,playerBean);
+                            flag = true;
+                            break;
+                        }
+                    }
+
+                    if (!flag)
+                    {
+                        f.Add(playerBean);
+                    }
+                }
+            }
+
+            return f;
+        }
+
+        /// <summary>
+        /// Arguments that are not a player are ignored, and otherwise a follow request is
+        /// published.
+        /// </summary>
+        public void OnFollowClick(object obj)
+        {
+            if (!(obj is GamePlayerBean player))
+            {
+                return;
+            }
+
+            
+            EventBus.Publish(new FollowOperation(player));
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace LibCoreUtils.Utils
+{
+    internal class MemoryLeakItem
+    {
+    }
+    public class MemoryLeakDog
+    {
+        public MemoryLeakDog()
+        {
+        }
+    }
+}

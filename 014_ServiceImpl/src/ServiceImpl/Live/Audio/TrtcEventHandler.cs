@@ -1,0 +1,238 @@
+using LibCore;
+using ZalneRel;
+using ZalneRel.Widget.CustomToast;
+using Fenverel.Voice.Proto;
+using ServiceApi.Live.LiveEvent;
+using ServiceApi.Room.RoomEvent;
+using Newtonsoft.Json;
+using System.Text;
+using System;
+using ServiceApi.Trtc;
+
+
+namespace ServiceImpl.Live.Audio
+{
+  public class TrtcEventHandler
+  {
+    private TrtcAudioManager trtcAudioManager;
+    private readonly string TAG = "TrtcEventHandler";
+
+    public TrtcEventHandler(TrtcAudioManager manager)
+    {
+      trtcAudioManager = manager;
+    }
+
+    /// <summary>
+    /// Entry point for pushed audio SDK callbacks: turns each event into manager calls, toasts or
+    /// EventBus messages.
+    /// </summary>
+    public void OnEvent(SvcPushMessage data)
+    {
+      if (data == null || data.Msg == null) {
+        Log.L.warn(TAG, "OnEvent  is null ");
+        return;
+      }
+
+      // Only SDK event pushes are handled here; other push types are ignored without logging.
+      if (data.Msg.Type != SDKPushMsgType.MsgSdkevent)
+        return;
+      if (data.Msg == null || trtcAudioManager == null)
+        return;
+      // EventType is cast straight to the enum; values with no matching case fall through the
+      // switch and are ignored.
+      TRTCSdkEvent.TrtcCallBackEvent eventType = (TRTCSdkEvent.TrtcCallBackEvent) data.Msg.EventType;
+      switch (eventType)
+      {
+        case TRTCSdkEvent.TrtcCallBackEvent.Error:
+          TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+          CustomToast.MzToastViewModel.Show($"错误:Code={TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData).ICode},{TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData).SErrorMsg}", 3000);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.Warning:
+          TRTCSdkEvent.WaringMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.EnterRoomResult:
+          var enterRoomResult = TRTCSdkEvent.EntryRoomResult.Parser.ParseFrom(data.Msg.CallBackData);
+          // A result of zero or below counts as a failed join and is passed on. Only a positive
+          // result reports success.
+          if (enterRoomResult.IResult <= 0)
+          {
+            trtcAudioManager?.onJoinChannelFail(enterRoomResult.IResult);
+            return;
+          }
+          trtcAudioManager?.onJoinChannelSuccess();
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.ExitRoomResult://离开频道
+          var exitRoomResult = TRTCSdkEvent.ExitRoomResult.Parser.ParseFrom(data.Msg.CallBackData);
+          trtcAudioManager?.onLeaveChannelSuccess();
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.ConnectOtherRoomResult:
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.NetWorkingQualityResult:
+          //网络情况质量
+          var networkEvent = new OnNetworkQuality();
+          // Offline, the remote data is not parsed and local quality is forced to Down. The event
+          // is still published, with an empty remote map, so listeners always get an update.
+          if (ZalneRel.ShareMemory.ShareMemoryService.Current.AppState.IsConnectedToInternet)
+          {
+            var networkQualityResult = TRTCSdkEvent.NetWorkingQualityResult.Parser.ParseFrom(data.Msg.CallBackData);
+            if (networkQualityResult.LocalQuality != null)
+            {
+              networkEvent.LocalNetworkQuality = networkQualityResult.LocalQuality.ITRTCQuality;
+            }
+            if (networkQualityResult.RemoteQuality?.Count > 0)
+            {
+              foreach (var item in networkQualityResult.RemoteQuality)
+              {
+                // Entries without a user id are skipped because they cannot be keyed. A repeated
+                // id keeps the last value.
+                if (string.IsNullOrEmpty(item.SUserId))
+                  continue;
+                networkEvent.RemoteNetworkQualityDic[item.SUserId] = item.ITRTCQuality;
+              }
+
+            }
+          }
+          else
+          {
+            networkEvent.LocalNetworkQuality = NetworkQualityType.Down;
+          }
+          EventBus.Publish(networkEvent);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.TrtcStatisticsResult:
+          TRTCSdkEvent.TRTCStatisticsResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.OnConnectionLost://远程链接中断
+          CustomToast.MzToastViewModel.Show("TRTC SDK连接断开！", 3000);
+          break;
+
+        case TRTCSdkEvent.TrtcCallBackEvent.OnTryToReconnect:
+          CustomToast.MzToastViewModel.Show("TRTC正在尝试重连.", 3000);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.OnConnectionRecovery:
+          CustomToast.MzToastViewModel.Show("TRTC已连上.", 3000);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.CameraDidReadyResult:
+          TRTCSdkEvent.CameraDidReadyResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.MicDidReadyResult:
+          TRTCSdkEvent.MicDidReadyResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.OnUserVoiceVolumeResult:
+          TRTCSdkEvent.UserVoiceVolumeResult userVoiceVolumeResult = TRTCSdkEvent.UserVoiceVolumeResult.Parser.ParseFrom(data.Msg.CallBackData);
+          foreach (var item in userVoiceVolumeResult.VUserList)
+          {
+            // Ids that are not numeric and zero volumes publish nothing, so listeners never
+            // receive an explicit silence for a user.
+            if (long.TryParse(item.SUserId, out long userid) && item.IVolume > 0)
+              EventBus.Publish(new OnSpeakerVolume(userid, item.IVolume));
+          }
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.OnDeviceChangeResult:
+          TRTCSdkEvent.DeivceChangeResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.RecvCustomCmdMsgResult:
+          try
+          {
+            TRTCSdkEvent.RecvCustomCmdMsgResult data1 = TRTCSdkEvent.RecvCustomCmdMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+            if (data1 != null)
+            {
+              // Command id 1 carries speech-to-text JSON. Every other id is read as chorus
+              // progress JSON, so a new command id reaches the chorus listeners unless it gets its
+              // own branch.
+              if (data1.ICmdId == 1)
+              {
+                // The bytes are decoded with Encoding.Default, which on .NET Framework is the
+                // machine's ANSI code page, not UTF-8.
+                SpeechToTextRawMessage result = JsonConvert.DeserializeObject<SpeechToTextRawMessage>(data1.VMsg.ToString(Encoding.Default));
+                // Only messages of type 10000 with non-empty text are published; others are
+                // dropped silently.
+                if (result != null && result.type == 10000)
+                {
+                  if (!string.IsNullOrEmpty(result.payload?.text))
+                  {
+                    EventBus.Publish(new SpeechToTextMessageEvent()
+                    {
+                      Sender = result.sender,
+                      Text = result.payload.text,
+                      StartTime = result.payload.start_time,
+                      EndTime = result.payload.end_time,
+                      IsEnd = result.payload.end,
+                      Roundid = result.payload.roundid,
+                      ReceivedTimestamp = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalMilliseconds
+                    });
+                  }
+                }
+              }
+              else
+              {
+                EventBus.Publish(JsonConvert.DeserializeObject<ChorusProgressCustomMsg>(data1.VMsg.ToString(Encoding.Default)));
+              }
+            }
+          }
+          catch (Exception exception)
+          {
+            Log.L.error($"解析异常：eventType={eventType}，msg={exception.Message}");
+          }
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.RecvSeiMsgResult:
+          try
+          {
+            TRTCSdkEvent.RecvSEIMsgResult data1 = TRTCSdkEvent.RecvSEIMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+            if (data1 != null)
+            {
+              // SEI messages publish the same MusicPlayProgressEvent as the MusicPlayProgress
+              // case, but only with duration and position, with no id or timestamps.
+              SEiMsg action = JsonConvert.DeserializeObject<SEiMsg>(data1.VMsg.ToString(Encoding.Default));
+              var play=new MusicPlayProgressEvent() {
+                Duration = action.music_duration,
+                Postion = action.current_time
+              };
+              EventBus.Publish(play);
+            }
+          }
+          catch (Exception exception)
+          {
+            Log.L.error($"解析异常：eventType={eventType}，msg={exception.Message}");
+          }
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishingResult:
+          TRTCSdkEvent.StartPublishingResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishingResult:
+          TRTCSdkEvent.StopPublishingResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishCdnStreamResult:
+          TRTCSdkEvent.StartPublishCDNStreamResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishCdnStreamResult:
+          TRTCSdkEvent.StopPublishCDNStreamResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordBeginResult:
+          TRTCSdkEvent.LocalRecordBeginResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordCompleteResult:
+          TRTCSdkEvent.LocalRecordCompleteResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.MusicStart:
+          TRTCSdkEvent.MusicStartResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.MusicPlayProgress:
+          var progressResult =
+                TRTCSdkEvent.MusicPlayProgressResult.Parser.ParseFrom(data.Msg.CallBackData);
+          var progress = new MusicPlayProgressEvent()
+          {
+            id=progressResult.Id,
+            Duration=progressResult.IDurationMS,
+            Postion=progressResult.ICurPtsMS,
+            lNtpTimestamp= progressResult.LNtpTimeTs,
+            lServerTimestamp= progressResult.LServerTimeTs
+          };
+          EventBus.Publish(progress);
+          break;
+        case TRTCSdkEvent.TrtcCallBackEvent.MusicComplete:
+          TRTCSdkEvent.MusicCompleteResult.Parser.ParseFrom(data.Msg.CallBackData);
+          break;
+      }
+    }
+  }
+}

@@ -1,0 +1,8 @@
+namespace ZalneRel.CommonControl
+{
+    public enum Direction
+    {
+        Left,
+        Right
+    }
+}

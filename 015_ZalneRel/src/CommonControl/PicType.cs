@@ -1,0 +1,17 @@
+namespace ZalneRel.CommonControl
+{
+    /// <summary>
+    /// 弹幕表情区分
+    /// </summary>
+    public enum PicType
+    {
+        /// <summary>
+        /// Where an emoticon is shown, which selects how it is sized and rendered.
+        /// </summary>
+        Chat,
+        RoomPublicScreen,
+        VelveVik,
+        Dynamic,
+        RoleCard
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZalneRel.Controls
+{
+    /// <summary>
+    /// Corner style where two stroke segments meet.
+    /// </summary>
+    public enum LineJoin
+    {
+        Miter,
+        Round,
+        Bevel
+    }
+}

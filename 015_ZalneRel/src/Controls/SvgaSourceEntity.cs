@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Media;
+
+namespace ZalneRel.Controls
+{
+    //feature:特效播放 data from proto
+    public class SvgaSourceEntity
+    {
+
+        public bool IsImageReady { get; private set; } = false;
+
+        /// <summary>
+        /// Replaces each raw byte[] entry in Images with a decoded bitmap, one time only;
+        /// IsImageReady blocks a second pass over already converted entries.
+        /// </summary>
+        public void InitializeImages(System.Windows.Size renderSize, bool isDynamicCompressEnabled)
+        {
+            if (IsImageReady) return;
+            double heightRatio = 1, widthRatio = 1;
+            // With compression on, images are scaled by render size over the animation's own size,
+            // e.g. a 750x1334 animation drawn at 375x667 gives ratios of 0.5 each. Otherwise both
+            // ratios stay 1.
+            if (isDynamicCompressEnabled)
+            {
+                heightRatio = renderSize.Height / Height;
+                widthRatio = renderSize.Width / Width;
+            }
+            // Keys are copied to a list first because entries are reassigned while iterating.
+            foreach (var key in Images.Keys.ToList())
+            {
+                // Entries that are not byte[] are left as they are, so a dictionary that is partly
+                // converted already is still accepted.
+                if (Images[key] is byte[] sourceData)
+                {
+                    Images[key] = Utils.ImageUtils.CreateBitmapImageFromBytes(sourceData, heightRatio, widthRatio);
+                }
+            }
+            IsImageReady = true;
+        }
+
+        public Dictionary<string, object> Images { get; set; }
+        public List<SvgaSprite> Sprites { get; set; }
+        public int Fps { get; set; }
+        public int FrameCount { get; set; }
+        public float Height { get; set; }
+        public float Width { get; set; }
+        public string Version { get; set; }
+    }
+
+    public class SvgaFrame
+    {
+        public SvgaFrame()
+        {
+            Shapes = new List<SvgaShapeEntity>();
+        }
+        public float Alpha { get; set; }
+        public string ClipPath { get; set; }
+        public MatrixTransform Transform { get; set; }
+        public SvgLayout Layout { get; set; }
+        public List<SvgaShapeEntity> Shapes { get; set; }
+    }
+
+    public class SvgaSprite
+    {
+        public readonly string Key;
+        public readonly SvgaFrame[] Frames;
+        public SvgaSprite(string key, SvgaFrame[] svgaFrames)
+        {
+            Key = key;
+            Frames = svgaFrames;
+        }
+
+        public bool IsShapeSprite()
+        {
+            return IsShapeSprite(Key);
+        }
+
+        /// <summary>
+        /// A sprite whose key ends in ".vector" is drawn from shapes rather than from an image; a
+        /// null or empty key is never a shape sprite.
+        /// </summary>
+        public static bool IsShapeSprite(string key)
+        {
+            if (!string.IsNullOrEmpty(key) && key.EndsWith(".vector"))
+                return true;
+            return false;
+        }
+    }
+
+    public class SvgLayout
+    {
+        public float X;
+        public float Y;
+        public float Height;
+        public float Width;
+    }
+
+
+    public class SvgaShapeEntity
+    {
+        public Com.Opensource.Svga.ShapeEntity.ArgsOneofCase argsOneofCase;
+        public Com.Opensource.Svga.ShapeEntity.Types.ShapeType shapeType;
+        public MatrixTransform Transform;
+        public string ShapePath;
+        public SvgaRect Rect;
+        public SvgaShapeSettings Styles;
+        public SvgaEllipse Ellipse;
+    }
+    public class SvgaEllipse
+    {
+        public float X;
+        public float Y;
+        public float RadiusX;
+        public float RadiusY;
+    }
+    public class SvgaRect
+    {
+        public float CornerRadius;
+        public float X;
+        public float Y;
+        public float Height;
+        public float Width;
+    }
+    public class SvgaShapeSettings
+    {
+        public Color Fill;
+        public Color Stroke;
+        public float StrokeWidth;
+        public float MiterLimit;
+        public float LineDashI;
+        public float LineDashII;
+        public float LineDashIII;
+
+        public LineCap LineCap;
+        public LineJoin LineJoin;
+    }
+
+
+    public class SvgaAudioEntity
+    {
+        /// <summary>
+        /// 音频分配到数据的唯一标识
+        /// </summary>
+        public string AudioKey { get; set; }
+        /// <summary>
+        /// 开始时间
+        /// </summary>
+        public int StartFrame { get; set; }
+        /// <summary>
+        ///截止时间
+        /// </summary>
+        public int EndFrame { get; set; }
+        /// <summary>
+        ///起始时间 ms
+        /// </summary>
+        public int StartTime { get; set; }
+        /// <summary>
+        /// 整体时间 ms
+        /// </summary>
+        public int TotalTime { get; set; }
+
+
+    }
+}

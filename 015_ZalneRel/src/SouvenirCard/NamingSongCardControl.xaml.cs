@@ -1,0 +1,57 @@
+using LibCoreUtils.Utils;
+using ZalneRel.Vest;
+using Pb;
+using ServiceApi.Utils;
+using System.Windows;
+using System.Windows.Controls;
+using static System.Net.WebRequestMethods;
+
+namespace ZalneRel.SouvenirCard
+{
+    /// <summary>
+    /// NamingSongCardControl.xaml 的交互逻辑
+    /// </summary>
+    public partial class NamingSongCardControl : UserControl
+    {
+        public NamingSongCardControl(BroadcastNamingSong namingSong)
+        {
+            InitializeComponent();
+            this.BackgroundImage.Source = PathData.GetWebPicUrl(namingSong.CardSource);
+            var time = TimeUtil.GetDateTimeFrom1970Ticks(namingSong.CreatedAt);
+            this.TextDate.Text = time.ToString("yyyy-MM-dd");
+            this.TextPrice.Text = namingSong.TotalPrice.ToString();
+            this.TextName.Text = "《" + namingSong.SongName + "》";
+            string nickName = "";
+            string iconUrl = "";
+            if (VestInfoHelper.IsUserVest(namingSong.PlayerVestInfo, out nickName, out iconUrl))
+            {
+                TextSendName.Text = nickName;
+                SendIcon.AvatarUrl = iconUrl;
+                SendIcon.Gender = SexType.SexUnknow;
+            }
+            else
+            {
+                SendIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Player.Icon, 1, SexType.SexUnknow);
+                SendIcon.Gender = namingSong.Player.Sex;
+                TextSendName.Text = namingSong.Player.Name;
+            }
+
+            string nickName2 = "";
+            string iconUrl2 = "";
+            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, out nickName2, out iconUrl2))
+            {
+                TextReceiveName.Text = nickName2;
+                ReceiveIcon.AvatarUrl = iconUrl2;
+                ReceiveIcon.Gender = SexType.SexUnknow;
+            }
+            else
+            {
+                ReceiveIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Singer.Icon, 1, SexType.SexUnknow);
+                ReceiveIcon.Gender = namingSong.Singer.Sex;
+                TextReceiveName.Text = namingSong.Singer.Name;
+            }
+            
+            Log.L.info("冠歌爆卡头像" + namingSong.Player.Name+"-"+ this.SendIcon.AvatarUrl+ "----------" + namingSong.Singer.Name + "-" + this.ReceiveIcon.AvatarUrl);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZalneRel.UIEvent
+{
+    /// <summary>
+    /// Which gift panel an operation targets.
+    /// </summary>
+    public enum GiftBoardOperation
+    {
+        GiftBoard,
+        GiftWall,
+    }
+}

@@ -1,0 +1,13 @@
+using LibCore.Account;
+
+namespace LibCore.Network
+{
+    public class AppOptionHeaders
+    {
+        public static string Token { get; set; }
+        public AppOptionHeaders()
+        {
+
+        }
+    }
+}

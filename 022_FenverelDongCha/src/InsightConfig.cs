@@ -1,0 +1,158 @@
+using LibCore;
+
+namespace Fenverel.DongCha
+{
+    /// <summary>
+    /// Lazily created singleton.
+    /// </summary>
+    public class InsightConfig
+    {
+        private const string TAG = "InsightConfig";
+        private static InsightConfig config = null;
+
+        public static InsightConfig GetInstance()
+        {
+            if (config == null)
+            {
+                // Checked again under the lock, so two threads that both passed the first check
+                // still create only one instance.
+                lock (locker)
+                {
+                    if (config == null)
+                    {
+                        config = new InsightConfig();
+                    }
+                }
+            }
+
+            return config;
+        }
+        
+        private string sAppName = "test_fenverel";
+        private string sAppKey = "BETA_APP_KEY";
+        private string sHost = "beta.example";
+        private string sServantHost = "platform";
+        private string sHeaderProjectId = "1001";
+        private string sHeaderDeviceType = "3";
+        private string sHeaderName = "pctest";
+        private string sHeaderKey = "TEST_HEADER_KEY";
+
+        public string GetsAppKey()
+        {
+            return GetEvnStr("BETA_APP_KEY",
+                "PRE_APP_KEY", "PRODUCT_APP_KEY");
+        }
+
+        public InsightConfig SetsAppKey(string sAppKey)
+        {
+            this.sAppKey = sAppKey;
+            return this;
+        }
+
+        public string GetsAppName()
+        {
+            return GetEvnStr("test_fenverel","fenverel", "fenverel");
+        }
+
+        public InsightConfig SetsAppName(string sAppName)
+        {
+            this.sAppName = sAppName;
+            return this;
+        }
+
+        public string GetsHost()
+        {
+            return LibCore.Network.NetworkConfigure.sDongChaShortLink;
+        }
+
+        public InsightConfig SetsHost(string sHost)
+        {
+            this.sHost = sHost;
+            return this;
+        }
+
+        public string GetsServantHost()
+        {
+            return sServantHost;
+        }
+
+        public InsightConfig SetsServantHost(string sServantHost)
+        {
+            this.sServantHost = sServantHost;
+            return this;
+        }
+
+        public string GetsHeaderProjectId()
+        {
+            return sHeaderProjectId;
+        }
+
+        public InsightConfig SetsHeaderProjectId(string sHeaderProjectId)
+        {
+            this.sHeaderProjectId = sHeaderProjectId;
+            return this;
+        }
+
+        public string GetsHeaderDeviceType()
+        {
+            return sHeaderDeviceType;
+        }
+
+        public InsightConfig SetsHeaderDeviceType(string sHeaderDeviceType)
+        {
+            this.sHeaderDeviceType = sHeaderDeviceType;
+            return this;
+        }
+
+        /// <summary>
+        /// Product always gives strProduct. Alpha with Ten or Release gives strBeta, and Alpha with
+        /// Alpha or Pre gives strPre. Every other combination falls back to strBeta. The result is
+        /// chosen on each call from CoreValue's current values.
+        /// </summary>
+        public static string GetEvnStr(string strBeta, string strPre, string strProduct)
+        {
+            var severity = CoreValue.Instance.RunSev;
+            var env = CoreValue.Instance.RunEnv;
+            if (env == RunEnv.Product)
+            {
+                return strProduct;
+            }
+            if (env == RunEnv.Alpha)
+            {
+                if (severity == RunSev.Ten || severity == RunSev.Release)
+                {
+                    return strBeta;
+                }
+                if (severity == RunSev.Alpha || severity == RunSev.Pre)
+                {
+                    return strPre;
+                }
+            }
+            return strBeta;
+        }
+
+        public string GetsHeaderName()
+        {
+            return GetEvnStr("pctest", "pctest", "pc");
+        }
+
+        public InsightConfig SetsHeaderName(string sHeaderName)
+        {
+            this.sHeaderName = sHeaderName;
+            return this;
+        }
+
+        public string GetsHeaderKey()
+        {
+            return GetEvnStr("TEST_HEADER_KEY", "TEST_HEADER_KEY", "PRODUCT_HEADER_KEY");
+        }
+
+        public InsightConfig SetsHeaderKey(string sHeaderKey)
+        {
+            this.sHeaderKey = sHeaderKey;
+            return this;
+        }
+        
+        private static object locker = new object();
+    }
+}

@@ -1,0 +1,23 @@
+using DrateZo.Pages.MainPanelModule.MainPanelAction;
+using Stylet;
+using Pb;
+using LibCore;
+using DrateZo.Pages.UserModule;
+using ServiceApi.IM;
+using ServiceApi.Room.RoomEvent;
+
+namespace DrateZo.Pages.CommunityModule.Item
+{
+    /// <summary>
+    /// Stylet screen for a liker entry; it holds no state and adds nothing to Screen.
+    /// </summary>
+    class DynamicLikelistItemViewModel : Screen
+    {
+        public DynamicLikelistItemViewModel()
+        {
+           
+        }
+
+    }
+    
+}

@@ -1,0 +1,25 @@
+using System.Windows;
+using ZalneRel.Widget;
+
+
+ 
+using System.Windows.Controls;
+
+namespace DrateZo.Pages.CommunityModule.View
+{
+    /// <summary>
+    /// DynamicLikelistView.xaml 的交互逻辑
+    /// </summary>
+    public partial class DynamicLikelistView : MizWindow
+    {
+        /// <summary>
+        /// Window for the like list. Its data and behaviour come from DynamicLikelistViewModel.
+        /// </summary>
+        public DynamicLikelistView()
+        {
+            InitializeComponent();
+        }
+    }
+
+
+}

@@ -1,0 +1,18 @@
+using ZalneRel.Widget;
+
+namespace DrateZo.Pages.CommunityModule.View
+{
+    /// <summary>
+    /// GroupInviteFriendsView.xaml 的交互逻辑
+    /// </summary>
+    public partial class GroupInviteFriendsView : MizWindow
+    {
+        /// <summary>
+        /// Window for inviting or sharing a group with friends.
+        /// </summary>
+        public GroupInviteFriendsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using ZalneRel.Utils;
+using Pb;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DrateZo.Pages.ImModule.Messages
+{
+    public partial class PlanetInviteReceiveMsgView : UserControl
+    {
+        private ServiceApi.IM.bean.MessageBean Data =>
+        DataContext as ServiceApi.IM.bean.MessageBean;
+        public void SetData(ServiceApi.IM.bean.MessageBean data)
+        {
+            DataContext = data;
+        }
+        public PlanetInviteReceiveMsgView()
+        {
+            InitializeComponent();
+        }
+        private void BtnGoToPlanet_Click(object sender, RoutedEventArgs e)
+        {
+            LibCore.EventBus.Publish(new RoutingEvent(Data.DreamPlanetData.RouterUrl, null, null));
+
+        }
+
+    }
+}

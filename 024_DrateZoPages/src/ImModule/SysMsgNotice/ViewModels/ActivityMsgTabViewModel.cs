@@ -1,0 +1,56 @@
+using Pb;
+using ServiceApi.IM;
+using ServiceApi.IM.BaseMgr;
+using ServiceApi.IM.bean;
+using ServiceApi.IM.Helper;
+using DrateZo.Pages.ImModule.SysMsgNotice.Services;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using LibCore;
+
+namespace DrateZo.Pages.ImModule.SysMsgNotice.ViewModels
+{
+    /// <summary>
+    /// 活动消息 Tab ViewModel
+    /// </summary>
+    public class ActivityMsgTabViewModel : SysMsgTabViewModelBase
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// 消息类型 - 活动消息
+        /// </summary>
+        protected override UserMailType MailType => UserMailType.Active;
+
+        /// <summary>
+        /// 子消息类型 - 活动消息
+        /// </summary>
+        protected override SubMsgType SubType => SubMsgType.ActiveMsg;
+
+        #endregion
+
+        #region Constructor
+
+        public ActivityMsgTabViewModel(ISysMessageService sysMessageService, ISysMsgRouterService routerService)
+            : base(sysMessageService, routerService)
+        {
+        }
+
+        #endregion
+
+        #region Data Loading
+
+        /// <summary>
+        /// 从服务获取消息
+        /// </summary>
+        protected override Task<IEnumerable<SysMsgBean>> GetMessagesFromService()
+        {
+            var session = LibCore.Service.SC.Get<IIMService>().getIMSession();
+            var messages = session.getActivityMsgList().AsEnumerable();
+            return Task.FromResult(messages);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,273 @@
+using DrateZo.Pages.ImModule.Messages;
+using DrateZo.Pages.ImModule.Messages.Bubble;
+using DrateZo.Pages.ImModule.Messages.Family;
+using DrateZo.Pages.ImModule.view.MaskDate;
+using ServiceApi.IM.bean;
+using ServiceApi.IM.bean.ImElem;
+using System.Windows;
+using System.Windows.Controls;
+using ZalneRel.Controls;
+using DrateZo.Pages.ImModule.Messages.Genie;
+
+namespace DrateZo.Pages.ImModule.view.item
+{
+    //需要根据message属性挑出组合需要的messageview，messageviewmodel
+    //加载item的message_elem集合
+    public class MessageItemSelector
+    {
+        #region item message
+        /// <summary>
+        /// 获取消息item显示内容
+        /// </summary>
+        /// <param name="msg"></param>
+        /// <returns></returns>
+        public static FrameworkElement GetMsgView(Message msg)
+        {
+            // Only the first element picks the view. A null or empty message gets no view, and the
+            // caller receives null.
+            if (msg != null && msg.message_elem_array != null && msg.message_elem_array.Count > 0)
+            {
+                // The cast assumes that element_array holds Elem instances.
+                Elem element = (Elem)msg.message_elem_array[0];
+                switch (element.elem_type)
+                {
+                    // Built-in element types: 0 is text, 1 is image, 2 is voice and 3 is custom.
+                    // Other values fall through to null.
+                    case 0:
+                        //文本消息
+                        TextMsgView textItem = new TextMsgView();
+                        return textItem;
+                    case 1:
+                        //图片消息
+                        ImageMsg2View imageItem = new ImageMsg2View();
+                        return imageItem;
+                    case 2:
+                        //语音消息
+                        VoiceMsg2View voiceItem = new VoiceMsg2View();
+                        return voiceItem;
+                    case 3:
+                        //自定义消息
+                        return GetCustomMsgView((CustomElem)element, msg);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 获取自定义消息item显示内容
+        /// </summary>
+        /// <param name="customElem"></param>
+        /// <param name="msg"></param>
+        /// <returns></returns>
+        private static FrameworkElement GetCustomMsgView(CustomElem customElem, Message msg)
+        {
+            //可以理解是根据ext去寻找资源
+            int type = 0;
+            // A desc that is not numeric is logged and shows nothing. It does not throw.
+            if (!int.TryParse(customElem.custom_elem_desc, out type))
+            {
+                Log.L.error("GetCustomMsgView " + customElem.custom_elem_desc + " 转为整数失败。");
+                return null;
+            }
+            switch (type)
+            {
+                case 1:
+                    //未读约玩邀请
+                    InviteMsg2View itemInviteMsg2View = new InviteMsg2View();
+                    return itemInviteMsg2View;
+                // Types 5 and 22 share the greeting view.
+                case 5:
+                case 22:
+                    //打招呼
+                    SayHello2MsgView itemSayHello2MsgView = new SayHello2MsgView();
+                    return itemSayHello2MsgView;
+                case 8:
+                    //分享群消息
+                    GroupShareMsg2View itemtGroupShareMsgView = new GroupShareMsg2View();
+                    return itemtGroupShareMsgView;
+                case 9:
+                    //通话通知消息 IMiOS
+                    FollowMsgRecordView itemFollowMsgRecordView = new FollowMsgRecordView();
+                    return itemFollowMsgRecordView;
+                case 23:
+                    //点歌消息 IMiOS
+                    SearchSongMsgView itemSearchSongMsgView = new SearchSongMsgView();
+                    return itemSearchSongMsgView;
+                case 24:
+                    //房间分享消息 IMiOS
+                    SendRoomMsgView itemSendRoomMsgView = new SendRoomMsgView();
+                    return itemSendRoomMsgView;
+                case 27:
+                    //IM礼物消息
+                    IMGiftGotView itemGiftGotView = new IMGiftGotView();
+                    return itemGiftGotView;
+                // Types 25, 26 and 27 are gift messages. 25 and 26 pass false to their
+                // constructors, while 27 takes none.
+                case 25:
+                    //IM礼物消息 接收方
+                    IMGiftReceiveView itemReceiveGiftView = new IMGiftReceiveView(false);
+                    return itemReceiveGiftView;
+                case 26:
+                    //IM礼物消息 回赠
+                    IMGiftReplyView imGiftReplyView = new IMGiftReplyView(false);
+                    return imGiftReplyView;
+                #region 杀手锏消息类型
+                // Unlike most views here, this bubble gets its DataContext from the element's
+                // bindData and has a fixed 60 by 60 size.
+                case 21:
+                    Messages.Bubble.SvgaBubble itemSvgaBubble = new Messages.Bubble.SvgaBubble()
+                    {
+                        Height = 60,
+                        Width = 60,
+                        DataContext = customElem.bindData
+                    };
+                    return itemSvgaBubble;
+                case 28:
+                    var itemIMNoticeMessage = new ZalneRel.Controls.RiskTipControl();
+                    return itemIMNoticeMessage;
+                // The system notice text and styling are fixed here, so the message payload is not
+                // used.
+                case 105:
+                    {
+                        //系统通知
+                        var itemSystemNotice = new ZalneRel.Risk.AccountFrozenTipControl
+                        {
+                            Height = 28,
+                            CornerRadius = new CornerRadius(14),
+                            Text = "系统识别该账号存在危险行为被冻结，请谨慎",
+                            FontSize = 12,
+                            IconSize = new Size(12, 12),
+                            Padding = new Thickness(10, 0, 10, 0)
+                        };
+                        return itemSystemNotice;
+                    }
+                #endregion
+                #region 梦幻约定
+                // Types 29 to 34 are the one-week partner messages. Only the task-failed view (33)
+                // is built without the true argument.
+                case 34:
+                    //一周约起邀请过期消息
+                    var inviteExpiredView = new Messages.OneWeekCpInviteExpiredView(true);
+                    return inviteExpiredView;
+                case 29:
+                    //一周约起开始试玩消息
+                    var startView = new Messages.OneWeekCpStartView(true);
+                    return startView;
+                case 32:
+                    //一周约起回应消息
+                    var respondView = new Messages.OneWeekCpRespondView(true);
+                    return respondView;
+                case 30:
+                    //一周约起当日任务完成消息
+                    var taskCompleteView = new Messages.OneWeekCpTaskCompleteView(true);
+                    return taskCompleteView;
+                case 33:
+                    //一周约起当日任务失败消息
+                    var taskFailedView = new Messages.OneWeekCpTaskFailedView();
+                    return taskFailedView;
+                case 31:
+                    //一周约起所有任务完成消息
+                    var allTaskFailedView = new Messages.OneWeekCpAllTaskCompleteView(true);
+                    return allTaskFailedView;
+                #endregion
+                #region 红包通知
+                // Types 49 and 50 share the red envelope tip view.
+                case 49:
+                case 50:
+                    var view = new Messages.IMRedEnvelopeTipControl();
+                    return view;
+                #endregion
+                case 56:
+                    //氧气每日一卡解锁消息
+                    var unLockView = new MaskDateUnlockMessage(true);
+                    return unLockView;
+                case 58:
+                    //发送开黑邀请
+                    var sendView = new PlanetInviteSenderView();
+                    return sendView;
+                case 59:
+                    //接收开黑邀请
+                    var recView = new PlanetInviteReceiveView();
+                    return recView;
+                case 61:
+                    //开黑任务更新文案消息
+                    var toview = new PlanetInviteTaskTipsView();
+                    return toview;
+                // The same type shows a sender or a receiver view depending on which side sent the
+                // message.
+                case 67:
+                    //家族邀请消息
+                    if (msg.message_is_from_self)
+                    {
+                        return new FamilyInviteSenderView()
+                        {
+                            DataContext = customElem.bindData
+                        };
+                    }
+                    else
+                    {
+                        return new FamilyInviteReceiverView()
+                        {
+                            DataContext = customElem.bindData
+                        };
+                    }
+                case 106:
+                    //回到房间
+                    return new FamilyGoToRoomMsgView()
+                    {
+                        DataContext = customElem.bindData
+                    };
+                case 68:
+                    //神灯转赠
+                    return new TransferGenieMsgView()
+                    {
+                        DataContext = customElem.bindData
+                    };
+                // Types 75 to 80 are the daily-partner messages. As with 33, the task-failed view
+                // (79) takes no argument.
+                case 80:
+                    //约定CP邀请过期消息
+                    var dailyCpInviteExpiredView = new Messages.DailyCpInviteExpiredView(true);
+                    return dailyCpInviteExpiredView;
+                case 75:
+                    //DailyCp开始约定消息
+                    var dailyCpStartView = new Messages.DailyCpStartView(true);
+                    return dailyCpStartView;
+                case 78:
+                    //DailyCp约定响应消息
+                    var dailyCpRespondView = new Messages.DailyCpRespondView(true);
+                    return dailyCpRespondView;
+                case 76:
+                    //DailyCp领取任务奖励或开启冷却消息
+                    var dailyCpTaskCompleteView = new Messages.DailyCpTaskCompleteView(true);
+                    return dailyCpTaskCompleteView;
+                case 79:
+                    //DailyCp任务失败重置消息
+                    var dailyCpTaskFailedView = new Messages.DailyCpTaskFailedView();
+                    return dailyCpTaskFailedView;
+                case 77:
+                    //DailyCp全部任务完成消息
+                    var dailyCpAllTaskCompleteView = new Messages.DailyCpAllTaskCompleteView(true);
+                    return dailyCpAllTaskCompleteView;
+                // Type 84 uses a view without bindData, while 83 binds to it.
+                case 84:
+                    //IM告白带提亲控件消息 不指定
+                    var anywayMsgView = new Messages.CTOMsgView();
+                    return anywayMsgView;
+                case 83:
+                    //IM告白带提亲控件消息 指定
+                    var toYouMsgView = new Messages.GiftConfessMsgView()
+                    {
+                        DataContext = customElem.bindData
+                    };
+                    return toYouMsgView;
+                case 17:
+                    var dailyCpCpTipsView = new Messages.CPMsgTipView();
+                    return dailyCpCpTipsView;
+                default:
+                    return null;
+            }
+        }
+        #endregion
+    }
+}

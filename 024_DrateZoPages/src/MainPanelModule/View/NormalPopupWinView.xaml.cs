@@ -1,0 +1,20 @@
+using ZalneRel.Widget;
+using Stylet;
+using System.Windows.Controls;
+using ZalneRel;
+using ServiceApi.Hall.EventModel;
+using LibCore;
+
+namespace DrateZo.Pages.MainPanelModule.View
+{
+    public partial class NormalPopupWinView : MizWindow
+    {
+        /// <summary>
+        /// Loads the XAML-defined content of the popup window.
+        /// </summary>
+        public NormalPopupWinView()
+        {
+            InitializeComponent();
+        }
+    }
+}

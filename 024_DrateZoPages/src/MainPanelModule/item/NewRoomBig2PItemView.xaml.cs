@@ -1,0 +1,29 @@
+using ZalneRel.Component.Room;
+using ZalneRel.Data;
+using Newtonsoft.Json;
+using ServiceApi.Alipay;
+using ServiceApi.Room.bean;
+using ServiceImpl.Room;
+using Stylet;
+using System.Windows;
+using System.Windows.Controls;
+using static ZalneRel.Room.MicBean_V2;
+using BaseInterface;
+using Protocol;
+
+namespace DrateZo.Pages.MainPanelModule.item
+{
+    /// <summary>
+    /// NewRoomBig2PItemView.xaml 的交互逻辑
+    /// </summary>
+    public partial class NewRoomBig2PItemView : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML. The room tile is filled through bindings.
+        /// </summary>
+        public NewRoomBig2PItemView()
+        {
+            InitializeComponent();
+        }
+    }
+}

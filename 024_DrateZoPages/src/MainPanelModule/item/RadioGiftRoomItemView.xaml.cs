@@ -1,0 +1,37 @@
+using ProtoBuf;
+using Protocol;
+using Protocol.Proto;
+using System.Windows;
+using System.Windows.Controls;
+using ZalneRel.Controls;
+using MBC = ZalneRel.Consts;
+using ME = ZalneRel.Entities;
+using MBU = MizPC.Core.Bean;
+using MBUG = ZalneRel.Utils;
+using MBM = ZalneRel.ModuleMgrs;
+namespace DrateZo.Pages.MainPanelModule.item
+{
+    /// <summary>
+    /// RadioGiftRoomItemView.xaml 的交互逻辑
+    /// </summary>
+    public partial class RadioGiftRoomItemView : UserControl
+    {
+        public RadioGiftRoomItemView()
+        {
+            // Builds the named XAML elements (sender and receiver heads and images); they are null
+            // until this call returns.
+            InitializeComponent();
+        }
+    }
+
+    /// <summary>
+    /// Internal, so only code in this assembly can create it.
+    /// </summary>
+    class RadioGiftRoomItemViewModel
+    {
+        public RadioGiftRoomItemViewModel()
+        {
+
+        } 
+    }
+}

@@ -1,0 +1,34 @@
+using MizPC.Controls;
+using MizPC.Core.Bean;
+using System.Net.NetworkInformation;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Media3D;
+using ME = ZalneRel.Entities;
+using MBM = ZalneRel.ModuleMgrs;
+using MCom = MizPC.Common;
+using MBU = ZalneRel.Utils;
+using MBC = ZalneRel.Consts;
+using MBMI = ZalneRel.ModuleInterface;
+using MBUI = MizPC.Utils;
+using MBS = ZalneRel.Service;
+using Protocol.Proto;
+using MizPC.Core;
+using DrateZo.Pages.MainPanelModule.Controller;
+namespace DrateZo.Pages.MainPanelModule.item
+{
+    /// <summary>
+    /// RoomListSlideItemView.xaml 的交互逻辑
+    /// </summary>
+    public partial class RoomListSlideItemView : UserControl
+    {
+        /// <summary>
+        /// The XAML defines only an empty Grid, so any slide content must be added to it in code.
+        /// </summary>
+        public RoomListSlideItemView()
+        {
+            // Loads the XAML, so the Grid only exists once this call has run.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+
+namespace DrateZo.Pages.UserModule.HomePage.items
+{
+    /// <summary>
+    /// HonourPalaceItemView.xaml 的交互逻辑
+    /// </summary>
+    public partial class HonourPalaceItemView : UserControl
+    {
+        /// <summary>
+        /// Loads the XAML markup; named elements are null before this call.
+        /// </summary>
+        public HonourPalaceItemView()
+        {
+            InitializeComponent();
+        }
+    }
+}

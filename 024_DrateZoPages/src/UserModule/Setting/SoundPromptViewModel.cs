@@ -1,0 +1,11 @@
+namespace DrateZo.Pages.UserModule.Setting
+{
+    using Stylet;
+
+    class SoundPromptViewModel : Screen
+    {
+        public SoundPromptViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace DrateZo.Pages.UserModule.Setting
+{
+    using ZalneRel.Resources;
+    using ZalneRel.Resources.MizIcon;
+    using MizPC.Miscellaneous;
+    using MizPcResource.PageModule;
+    using MizPcResource.PageModule.Setting;
+    using MizPcResource.VMBase;
+    using System.Windows;
+    using System.Windows.Controls;
+
+    /// <summary>
+    /// SystemSettingView.xaml 的交互逻辑
+    /// </summary>
+    public partial class SystemSettingView : UserControl
+    {
+        public SystemSettingView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using ZalneRel.Animation;
+using ZalneRel.Controls;
+using MivaniaRoomDataCenterWrapperService;
+using MivaniaXKWrapperService.Utils;
+using Fenverel.DongChaProxy;
+using Fenverel.DongChaProxy.Model;
+using Fenverel.GenericServiceRpc;
+using Fenverel.Log;
+
+namespace FentaVan.BlindDate
+{
+    /// <summary>
+    /// Hand is zero and so is the default for an unset field of this type.
+    /// </summary>
+    enum PlayType
+    {
+        Hand = 0,
+        BurstCard = 1
+    }
+}

@@ -1,0 +1,19 @@
+using LibCore;
+using ServiceApi.DownHtml;
+using ServiceApi.Effect;
+
+namespace FentaVan
+{
+  public class EffectCtrlModule : IBaseModule
+  {
+    public void OnStart()
+    {
+      Service.SC.Start(typeof(IEffectService));
+      Service.SC.Start(typeof(IDownHtmlService));
+    }
+
+    public void OnStop()
+    {
+    }
+  }
+}

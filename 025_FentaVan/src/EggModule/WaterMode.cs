@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using LibCoreUtils.Events;
+using ZalneRel.Controls;
+using MivaniaRoomDataCenterWrapperService;
+using FentaVan.RoomModule;
+using FentaVan.RoomModule.Live;
+using FentaVan.VirtualRoom;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+using Pb;
+using ServiceApi.Live;
+using ServiceApi.Room.Session.VirtualRoom;
+using Stylet;
+
+namespace FentaVan.EggModule
+{
+    /// <summary>
+    /// The values are 0 to 3 in declaration order, and Normal is the default.
+    /// </summary>
+    public enum WaterMode
+    {
+        Normal, Gold, Diamonds, BlackGold
+    }
+
+}

@@ -1,0 +1,37 @@
+using LibCore;
+using Pb;
+using ServiceApi.Emojieeee;
+using Stylet;
+using System.Windows;
+using LibCoreUtils.Events;
+using ZalneRel.Controls;
+using ZalneRel.Data;
+using ZalneRel.Utils;
+using MivaniaRoomDataCenterWrapperService;
+using MivaniaXKWrapperService.Utils;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+using Fenverel.StandardUI.Popup;
+using System.Windows.Threading;
+using Newtonsoft.Json;
+using Fenverel.StandardUI;
+
+namespace FentaVan.Emoji
+{
+    /// <summary>
+    /// The values are explicit and not consecutive, so they are compared directly with ids. Do not
+    /// renumber them. The same set is declared in two other namespaces.
+    /// </summary>
+    public enum EmojiType
+    {
+        //声波
+        EMOJI_INTIMATE = 2,
+        EMOJI_RAIRTY = 3,
+        //骰子
+        EMOJI_PLAY_DICE = 13,
+
+        /// <summary>
+        /// 龙珠
+        /// </summary>
+        EMOJI_DRAGON_BALL = 23
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace FentaVan.Family.Chat.Templates
+{
+    /// <summary>
+    /// TextChartView.xaml 的交互逻辑
+    /// </summary>
+    public partial class TextChartView : UserControl
+    {
+        /// <summary>
+        /// Only loads the XAML content; this view has no code-behind logic.
+        /// </summary>
+        public TextChartView()
+        {
+            InitializeComponent();
+        }
+    }
+}

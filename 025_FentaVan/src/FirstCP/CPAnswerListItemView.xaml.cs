@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace FentaVan.FirstCP
+{
+    public partial class CPAnswerListItemView : UserControl
+    {
+        public CPAnswerListItemView()
+        {
+            InitializeComponent();
+        }
+    }
+}

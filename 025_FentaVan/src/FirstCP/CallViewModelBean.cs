@@ -1,0 +1,11 @@
+using ZalneRel.Utils;
+
+namespace FentaVan.FirstCP
+{
+    public class CallViewModelBean : SingleViewModel
+    {
+        public virtual void OnCloseWin()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using ZalneRel.Utils;
+using FentaVan.RoomModule;
+using MivaniaRoomDataCenterWrapperService;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+
+namespace FentaVan.IntimateCeremony
+{
+    /// <summary>
+    /// None is zero and means no barrage.
+    /// </summary>
+    public enum BarrageType
+    {
+        None,
+        IC,             //亲密仪式
+        Boss,           //房间BOSS
+        RoomBulletChat  //房间弹幕
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+
+namespace FentaVan.IntimateCeremony.Chat.Templates
+{
+    /// <summary>
+    /// BehaviorChatView.xaml 的交互逻辑
+    /// </summary>
+    public partial class BehaviorChatView : UserControl
+    {
+
+        public BehaviorChatView()
+        {
+            // InitializeComponent loads the paired XAML; without it the template shows nothing and
+            // named elements stay null.
+            this.InitializeComponent();
+        }
+    }
+}

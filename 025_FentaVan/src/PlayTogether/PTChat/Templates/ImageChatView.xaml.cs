@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace FentaVan.PlayTogether.PTChat.Templates
+{
+    public partial class ImageChatView : UserControl
+    {
+        /// <summary>
+        /// Created by PTChatTemplateSelector through a template, so it keeps a parameterless
+        /// constructor.
+        /// </summary>
+        public ImageChatView()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

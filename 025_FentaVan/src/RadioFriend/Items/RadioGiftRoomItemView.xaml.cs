@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using ZalneRel.Controls;
+using ServiceApi.RoomLogEvent;
+
+namespace FentaVan.RadioFriend.Items
+{
+    /// <summary>
+    /// RadioGiftRoomItemView.xaml 的交互逻辑
+    /// </summary>
+    public partial class RadioGiftRoomItemView : UserControl
+    {
+        public RadioGiftRoomItemView()
+        {
+            this.InitializeComponent();
+        }
+    }
+
+    class RadioGiftRoomItemViewModel
+    {
+        public RadioGiftRoomItemViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using ServiceApi.Utils;
+using System;
+using System.Windows.Data;
+using LibCore.Service;
+using ServiceApi.User;
+
+namespace FentaVan.RoomModule.Convert.Talk
+{
+    #region 排行榜动效
+
+    /// <summary>
+    /// Three converters share the same flag rules and differ only in the image suffix _1, _2 or _3.
+    /// </summary>
+    internal class EnterRoomWeekStar1Converter : System.Windows.Data.IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            long falgsInfo = 0;
+            // A failed parse leaves the flags at 0; a null value throws on ToString before the
+            // parse runs.
+            long.TryParse(value.ToString(), out falgsInfo);
+
+            var invalidPath = "";
+            // Flag 18 takes priority, so the ranking flags 6 to 8 are not checked when it is set.
+            if (GetFlag(falgsInfo, 18))
+            {
+                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_1.png";
+            }
+            else
+            {
+                bool isChampion = GetFlag(falgsInfo, 6);
+                bool isSilver = GetFlag(falgsInfo, 7);
+                // Later checks overwrite earlier ones, so with several flags set, 6 beats 7 and 7
+                // beats 8; keep this order when editing.
+                if (GetFlag(falgsInfo, 8))
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_1.png";
+                }
+                if (isSilver)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_1.png";
+                }
+                if (isChampion)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_1.png";
+                }
+            }
+            // Empty when none of the checked flags is set.
+            return invalidPath;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return System.Windows.Data.Binding.DoNothing;
+        }
+
+        //用户信息flage判断
+        public bool GetFlag(long flags, int value)
+        {
+            // Bit testing is done by the user session's flag helper, not locally.
+            return SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(flags, value);
+        }
+    }
+
+    internal class EnterRoomWeekStar2Converter : System.Windows.Data.IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            // Unlike the other two converters, this one unboxes directly, so an int or string
+            // value throws InvalidCastException instead of being parsed.
+            long falgsInfo = (long)value;
+            var invalidPath = "";
+            if (GetFlag(falgsInfo, 18))
+            {
+                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_2.png";
+            }
+            else
+            {
+                bool isChampion = GetFlag(falgsInfo, 6);
+                bool isSilver = GetFlag(falgsInfo, 7);
+                if (GetFlag(falgsInfo, 8))
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_2.png";
+                }
+                if (isSilver)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_2.png";
+                }
+                if (isChampion)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_2.png";
+                }
+            }
+            return invalidPath;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return System.Windows.Data.Binding.DoNothing;
+        }
+
+        //用户信息flage判断
+        public bool GetFlag(long flags, int value)
+        {
+            return SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(flags, value);
+        }
+    }
+
+    internal class EnterRoomWeekStar3Converter : System.Windows.Data.IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            long falgsInfo = 0;
+            // Parsed from text, so any value whose ToString is a number works; a failed parse
+            // leaves the flags at 0.
+            long.TryParse(value.ToString(), out falgsInfo);
+
+            var invalidPath = "";
+            if (GetFlag(falgsInfo, 18))
+            {
+                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_3.png";
+            }
+            else
+            {
+                bool isChampion = GetFlag(falgsInfo, 6);
+                bool isSilver = GetFlag(falgsInfo, 7);
+                if (GetFlag(falgsInfo, 8))
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_3.png";
+                }
+                if (isSilver)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_3.png";
+                }
+                if (isChampion)
+                {
+                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_3.png";
+                }
+            }
+            return invalidPath;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return System.Windows.Data.Binding.DoNothing;
+        }
+
+        //用户信息flage判断
+        public bool GetFlag(long flags, int value)
+        {
+            return SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(flags, value);
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,40 @@
+using LibCore;
+using Pb;
+using ServiceApi.Emojieeee;
+using Stylet;
+using System.Windows;
+using System.Windows.Media.Animation;
+using LibCoreUtils.Events;
+using LibCoreUtils.Log;
+using ZalneRel.Controls;
+using ZalneRel.Data;
+using ZalneRel.Service;
+using ZalneRel.Utils;
+using MivaniaRoomDataCenterWrapperService;
+using MivaniaXKWrapperService.Utils;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+using Fenverel.StandardUI.Popup;
+using System.Windows.Threading;
+using Newtonsoft.Json;
+using Fenverel.StandardUI;
+
+namespace FentaVan.RoomModule.Emoji
+{
+    /// <summary>
+    /// The same values are declared in Emoji, RoomModule.Emoji and VirtualRoom.Emoji. Keep all
+    /// three in step, because the values are compared directly.
+    /// </summary>
+    public enum EmojiType
+    {
+        //声波
+        EMOJI_INTIMATE = 2,
+        EMOJI_RAIRTY = 3,
+        //骰子
+        EMOJI_PLAY_DICE = 13,
+
+        /// <summary>
+        /// 龙珠
+        /// </summary>
+        EMOJI_DRAGON_BALL = 23
+    }
+}

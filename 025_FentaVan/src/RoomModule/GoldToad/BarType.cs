@@ -1,0 +1,25 @@
+using Pb;
+using Stylet;
+using LibCore;
+using Fenverel.StandardUI;
+using LibCoreUtils.Events;
+using ZalneRel.Const;
+using ZalneRel.Controls;
+using ZalneRel.Data;
+using ZalneRel.ThreadTimer;
+using ZalneRel.Threads;
+using ZalneRel.Utils;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+
+namespace FentaVan.RoomModule.GoldToad
+{
+    /// <summary>
+    /// The bar states in display order: a prompt first, then a hit cue, then the score.
+    /// </summary>
+    public enum BarType
+    {
+        WarnTip,        //提示
+        GoHitTip,       //去击打
+        HittingScore    //击打分数
+    }
+}

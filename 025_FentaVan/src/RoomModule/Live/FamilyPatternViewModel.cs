@@ -1,0 +1,33 @@
+using Stylet;
+using LibCore;
+using ServiceApi;
+using LibCore.Helper;
+using System.Windows;
+using Fenverel.Utils;
+using Protocol.Proto;
+using System.Windows.Threading;
+using Fenverel.GenericServiceRpc;
+using ServiceApi.Session;
+using ServiceApi.Utils;
+using ServiceApi.ViewService;
+using ServiceApi.RoomModuleService;
+using ZalneRel.Controls;
+using ServiceApi.Room.Data;
+using ServiceApi.Proxy;
+using ServiceApi.Effect;
+
+namespace FentaVan.RoomModule.Live
+{
+    public class FamilyPatternViewModel : PatternBaseViewModel
+    {
+        /// <summary>
+        /// Family rooms hide the charm display and the room greeting. Everything else comes from
+        /// PatternBaseViewModel.
+        /// </summary>
+        public FamilyPatternViewModel()
+        {
+            this.RoomBaseInfo.IsShowCharm = false;
+            IsShowRoomGreeting = false;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Fenverel.Utils;
+using ServiceApi.Utils;
+using Stylet;
+using Pb;
+using Protocol.Proto;
+using static System.Runtime.CompilerServices.RuntimeHelpers;
+using System.Windows;
+using ZalneRel.Controls;
+using System.Windows.Threading;
+using ServiceApi;
+using LibCore;
+using LibCore.Helper;
+using Fenverel.GenericServiceRpc;
+using ServiceApi.Session;
+using ServiceApi.ViewService;
+using static ServiceApi.RoomModuleService.ILiveRoomModuleService;
+using ServiceApi.RoomModuleService;
+using ServiceApi.Room.Data;
+using ServiceApi.Proxy;
+using System.Windows.Controls;
+
+namespace FentaVan.RoomModule.Live
+{
+    /// <summary>
+    /// Close-friends mode adds nothing to PatternBaseViewModel. Unlike FamilyPatternViewModel, it
+    /// leaves the charm and greeting settings as they are.
+    /// </summary>
+    public class IntimatePatternViewModel : PatternBaseViewModel
+    {
+        public IntimatePatternViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using LibCore;
+using ServiceApi.Room;
+
+namespace FentaVan.RoomModule
+{
+	public class RoomNoticeViewModel : ZalneRel.SubViewModel
+	{
+		public ServiceApi.Room.Session.RoomBaseInfo RoomBaseInfo
+		{
+			get
+			{
+
+				// Read from the room service on every get, so each read reflects the current room
+				// session.
+				var info = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
+				return info;
+			}
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace FentaVan.RoomModule.SingList
+{
+    public class BossInfo
+    {
+        public long BossId { get; set; }
+        public string BossName { get; set; }
+    }
+}

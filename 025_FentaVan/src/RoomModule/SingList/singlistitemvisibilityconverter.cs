@@ -1,0 +1,33 @@
+using System;
+using System.Windows;
+using System.Windows.Data;
+
+namespace FentaVan.RoomModule.SingList
+{
+    public class SingListItemVisibilityConverter : IMultiValueConverter
+    {
+        public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            //根据对象，添加控制
+            if (values is { Length: 2 } && values[0] is bool isManager && isManager && values[1] is Pb.SingListStatus status)
+            {
+
+                if (status == Pb.SingListStatus.SingListStatusStart)
+                {
+                    return Visibility.Collapsed;
+                }
+                else
+                {
+                    return Visibility.Visible;
+                }
+            }
+
+            return Visibility.Collapsed;
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

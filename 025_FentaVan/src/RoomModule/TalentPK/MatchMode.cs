@@ -1,0 +1,16 @@
+using ZalneRel.Controls;
+using FentaVan.RoomModule;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+using Fenverel.StandardUI.Popup;
+
+namespace FentaVan.RoomModule.TalentPK
+{
+    /// <summary>
+    /// AutoMatch is zero and is the default mode.
+    /// </summary>
+    public enum MatchMode
+    {
+        AutoMatch,
+        ChosePlayer
+    }
+}

@@ -1,0 +1,14 @@
+using Stylet;
+
+namespace FentaVan.RoomModule.Talk.Message
+{
+    /// <summary>
+    /// Stylet screen with no state of its own.
+    /// </summary>
+    class GlobalTalkViewModel : Screen
+    {
+        public GlobalTalkViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Stylet;
+using LibCore;
+using FentaVan.Util;
+using System.Windows.Controls;
+using FentaVan.Constant;
+using System.Windows;
+
+namespace FentaVan.RoomModule.Talk.Message
+{
+    /// <summary>
+    /// RoomReceptionTalkView.xaml 的交互逻辑
+    /// </summary>
+    public partial class RoomReceptionTalkView : UserControl
+    {
+        /// <summary>
+        /// Chat-line view for a room reception message; the content is bound in XAML.
+        /// </summary>
+        public RoomReceptionTalkView()
+        {
+            InitializeComponent();
+        }
+    }
+
+    /// <summary>
+    /// Empty Stylet screen with no state of its own.
+    /// </summary>
+    class RoomReceptionTalkViewModel : Screen
+    {
+        public RoomReceptionTalkViewModel()
+        {
+        }
+    }
+}

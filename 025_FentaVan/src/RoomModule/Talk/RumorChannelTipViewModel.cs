@@ -1,0 +1,10 @@
+namespace FentaVan.RoomModule.Talk
+{
+    public class RumorChannelTipViewModel : SingleViewIsCloseModel
+    {
+        public void onBtnInoke()
+        {
+            this.RequestClose();
+        }
+    }
+}

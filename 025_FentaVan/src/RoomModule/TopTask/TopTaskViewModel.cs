@@ -1,0 +1,40 @@
+using LibCore;
+using LibCore.Core;
+using ZalneRel.Form;
+using MivaniaRoomDataCenterWrapperService;
+using MivaniaXKUIService;
+using Fenverel.StandardUI.Popup;
+using Stylet;
+using ServiceApi.Room.Bean.TopTask;
+using MTWrapper = ALBENOR.LogCore.LogWrapper;
+using  ZalneRel.Extensions;
+using ServiceApi.Room.Bean;
+using MtLogWrapper = ServiceApi.Base.LogWrapper; 
+
+namespace FentaVan.RoomModule.TopTask
+{
+    //操作类型
+    
+    public enum TopTaskMode
+    {
+        /// <summary>
+        /// None is zero. Create and Edit follow as 1 and 2.
+        /// </summary>
+        None = 0,
+        Create,
+        Edit
+    }
+    /// <summary>
+    /// 用户角色
+    /// </summary>
+    public enum TopTaskUserRole
+    {
+        /// <summary>
+        /// The numbering starts at 1, so zero means no role is set.
+        /// </summary>
+        Host = 1,
+        Anchor = 2,
+        Andience = 3
+
+    }
+}

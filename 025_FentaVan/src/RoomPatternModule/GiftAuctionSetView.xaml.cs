@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace FentaVan.RoomPatternModule
+{
+    public partial class GiftAuctionSetView : Window
+    {
+        public GiftAuctionSetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace FentaVan.RoomPatternModule
+{
+    public partial class PatternServiceSetView : Window
+    {
+        public PatternServiceSetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ServiceApi.Gift.Bean
+{
+    public enum GiftAnimationType
+    {
+        /// <summary>
+        /// 普通送礼物
+        /// </summary>
+        GIFT = 0,
+        /// <summary>
+        /// 亲密度送礼物特效
+        /// </summary>
+        INTIMATE = 1,
+       
+        /// <summary>
+        /// Values 2 and 3 have no member. 4 and 5 match InroomEffectType.
+        /// </summary>
+        TEACHER = 4, //Teacher Data
+        
+        VALENTINEDATA = 5,//情人节播放的东西
+
+        GameBomb = 6, // 保龄球炸弹动画
+        GameBombChair = 7, // 保龄球炸弹炸椅子动画
+
+    }
+}

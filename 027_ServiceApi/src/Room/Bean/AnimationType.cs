@@ -1,0 +1,10 @@
+namespace ServiceApi.Room.Bean
+{
+    /// <summary>
+    /// Values start at 1, so 0 matches no member.
+    /// </summary>
+    public enum AnimationType
+    {
+        Mate = 1//缘分匹配动画
+    }
+}

@@ -1,0 +1,16 @@
+using ServiceApi.Bean;
+using ServiceApi.Net;
+using System.Runtime.CompilerServices;
+
+namespace ServiceApi.RoomPattern.Bean
+{
+    /// <summary>
+    /// Holds no state or members; it exists only as an empty type in this namespace.
+    /// </summary>
+    class RoomPatternBean
+    {
+        public RoomPatternBean()
+        {
+        }
+    }
+}

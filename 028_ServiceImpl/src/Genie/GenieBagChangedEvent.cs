@@ -1,0 +1,17 @@
+using Pb;
+
+namespace ServiceImpl.Genie
+{
+    /// <summary>
+    /// Empty event type; subscribers react to its type alone.
+    /// </summary>
+    public class GenieBagChangedEvent
+    {
+
+        public GenieBagChangedEvent()
+        {
+
+        }
+
+    }
+}

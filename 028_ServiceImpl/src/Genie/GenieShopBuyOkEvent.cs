@@ -1,0 +1,17 @@
+using Pb;
+using ServiceApi.Shop.Bean;
+
+namespace ServiceImpl.Genie
+{
+    /// <summary>
+    /// Empty event type; subscribers react to its type alone.
+    /// </summary>
+    public class GenieShopBuyOkEvent
+    {
+        public GenieShopBuyOkEvent()
+        {
+
+        }
+
+    }
+}

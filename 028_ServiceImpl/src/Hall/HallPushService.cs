@@ -1,0 +1,30 @@
+using LibCore.Network;
+using LibCore.Service;
+using Newtonsoft.Json.Linq;
+using PluginPb;
+using ServiceApi.Hall.bean.PushMessage;
+using ServiceApi.Hall;
+using ServiceApi.Hall.BaseMgr;
+using Pb;
+using ServiceApi.Hall.bean;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace ServiceImpl.Hall
+{
+    /// <summary>
+    /// 大厅推送服务
+    /// </summary>
+    partial class HallPushService : IMarsPushObserver
+    {
+        public void startListen()
+        {
+            // Registers this service for two push message ids. Calling it again may register the
+            // same observer twice.
+            MarsPushMgr.AddObserver(203007, this);
+            MarsPushMgr.AddObserver(701062, this);
+
+
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using ServiceApi;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using Pb = global::Protocol.Proto.Message;
+
+namespace ServiceImpl.Room.Basic.Chair.RoomPattern
+{
+    /// <summary>
+    /// Seating for normal rooms; all behaviour comes from BaseChairPattern without overrides.
+    /// </summary>
+    public class ChairPatternNormal : BaseChairPattern
+    {
+
+
+        public ChairPatternNormal(RoomSession roomSession, ChairCtrl iChairCtrl)
+            : base(roomSession, iChairCtrl)
+        {
+           
+
+        }
+    }
+}

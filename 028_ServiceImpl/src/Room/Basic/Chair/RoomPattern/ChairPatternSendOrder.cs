@@ -1,0 +1,18 @@
+using ServiceApi;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using Pb = global::Protocol.Proto.Message;
+
+namespace ServiceImpl.Room.Basic.Chair.RoomPattern
+{
+    /// <summary>
+    /// Uses BaseChairPattern behaviour as is; no member is overridden here.
+    /// </summary>
+    class ChairPatternSendOrder : BaseChairPattern
+    {
+        public ChairPatternSendOrder(RoomSession roomSession, ChairCtrl iChairCtrl)
+            : base(roomSession, iChairCtrl)
+        {
+        }
+    }
+}
