@@ -2,9 +2,9 @@ using System.Windows.Media;
 
 namespace Fenverel.Utils
 {
-    public class ColorParaser
+    public static class ColorParaser
     {
-        public static Color GetColor(string colorString)
+        public static Color GetColor(this string colorString)
         {
             if (string.IsNullOrEmpty(colorString))
                 return Colors.Transparent;

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using Fenverel.Utils.MD5;
 
 namespace Fenverel.Utils
 {

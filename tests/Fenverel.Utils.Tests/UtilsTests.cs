@@ -1,0 +1,103 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Fenverel.Utils;
+using Fenverel.Utils.Db;
+using Fenverel.Utils.Log;
+using Fenverel.Utils.Thread;
+using Xunit;
+
+namespace Fenverel.Utils.Tests
+{
+    public class UtilsTests
+    {
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "utils-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [Fact]
+        public async Task LogEntryReachesLogFile()
+        {
+            string folder = NewFolder();
+            LogService.UseDefault(folder);
+            LogService.Info("entry-" + folder);
+            // Entries are written on SingleThread's thread in order, so this returns after the write.
+            await SingleThread.RunAndWaitAsync(() => { });
+
+            string file = Directory.GetFiles(Path.Combine(folder, "log"), "*.log").Single();
+            string text;
+            using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                text = reader.ReadToEnd();
+            }
+            Assert.Contains("[Info]", text);
+            Assert.Contains("entry-" + folder, text);
+        }
+
+        [Fact]
+        public void SQLiteProviderWritesAndReadsRowsWithParameters()
+        {
+            var db = new SQLiteProvider(Path.Combine(NewFolder(), "test.db"));
+            db.NewTable("person", "id INTEGER, name TEXT");
+
+            Assert.Equal(1, db.ExecuteSql("insert into person(id, name) values(@id, @name)",
+                new SQLiteParameter("@id", 7), new SQLiteParameter("@name", "O'Brien")));
+
+            Assert.Equal("O'Brien", db.GetSingle("select name from person where id = @id", new SQLiteParameter("@id", 7)));
+            Assert.True(db.Exists("select count(*) from person where name = @name", new SQLiteParameter("@name", "O'Brien")));
+        }
+
+        [Fact]
+        public void SQLiteProviderRollsBackFailedTransaction()
+        {
+            var db = new SQLiteProvider(Path.Combine(NewFolder(), "test.db"));
+            db.NewTable("person", "id INTEGER, name TEXT");
+
+            int rows = db.ExecuteSqlTran("insert into person(id, name) values(1, 'a')", "insert into missing(id) values(2)");
+
+            Assert.Equal(0, rows);
+            Assert.Equal(1, db.GetMaxID("id", "person"));
+        }
+
+        [Fact]
+        public void StartCommandReadsRuntimesArgument()
+        {
+            var spaced = StartCommand.AnlyzeCommandParam("--", new[] { "VCRuntimeInstaller.exe", "--runtimes", "1.2" });
+            Assert.Equal("1.2", Assert.Single(spaced, p => p.Key == "runtimes").Value);
+
+            // The child processes are started with --key=value.
+            var joined = StartCommand.AnlyzeCommandParam("--", new[] { "mizroom.exe", "--ppid=12", "--app_storage_path=/tmp/a" });
+            Assert.Equal("/tmp/a", joined["app_storage_path"]);
+            Assert.Equal("12", joined["ppid"]);
+        }
+
+        [Fact]
+        public async Task ProcessMutexIsReleasedByTheThreadThatTookIt()
+        {
+            string key = "utils-tests-" + Guid.NewGuid().ToString("N");
+            using (var probe = new Mutex(false, key))
+            {
+                var processMutex = new ProcessMutex(key);
+                await processMutex.WaitOneAsync(1000);
+                Assert.False(await Task.Run(() => probe.WaitOne(0)));
+
+                await processMutex.Dispose();
+                Assert.True(await Task.Run(() =>
+                {
+                    bool taken = probe.WaitOne(0);
+                    if (taken)
+                    {
+                        probe.ReleaseMutex();
+                    }
+                    return taken;
+                }));
+            }
+        }
+    }
+}
