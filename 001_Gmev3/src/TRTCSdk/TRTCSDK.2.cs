@@ -147,13 +147,13 @@ namespace TRTCSdk {
       int hash = 1;
       // Default-valued fields are left out of the hash just as they are left out of the wire, so
       // messages that compare equal hash alike.
-      if (IRole != global::TRTCSdk.UserRoleType.AudienceRole) hash ^= IRole.GetHashCode();
+      if (IRole != global::TRTCSdk.UserRoleType.Audience) hash ^= IRole.GetHashCode();
       if (SUid.Length != 0) hash ^= SUid.GetHashCode();
       if (SOpenUid.Length != 0) hash ^= SOpenUid.GetHashCode();
       // A set but empty UserSig still contributes here, while a null one does not, matching the
       // null check in Equals.
       if (userSig_ != null) hash ^= UserSig.GetHashCode();
-      if (IAudioType != global::TRTCSdk.AudioProfileType.AudioPresentDefault) hash ^= IAudioType.GetHashCode();
+      if (IAudioType != global::TRTCSdk.AudioProfileType.None) hash ^= IAudioType.GetHashCode();
       if (IsSelf != false) hash ^= IsSelf.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -168,10 +168,10 @@ namespace TRTCSdk {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(Google.Protobuf.CodedOutputStream output) {
-      // A field at its default is skipped: AudienceRole, an empty string, a null UserSig,
-      // AudioPresentDefault or false. Such a field never reaches the wire and reads back as that
+      // A field at its default is skipped: Audience, an empty string, a null UserSig,
+      // None or false. Such a field never reaches the wire and reads back as that
       // same default. Fields go out in ascending field-number order.
-      if (IRole != global::TRTCSdk.UserRoleType.AudienceRole) {
+      if (IRole != global::TRTCSdk.UserRoleType.Audience) {
         output.WriteRawTag(8);
         output.WriteEnum((int) IRole);
       }
@@ -189,7 +189,7 @@ namespace TRTCSdk {
         output.WriteRawTag(34);
         output.WriteMessage(UserSig);
       }
-      if (IAudioType != global::TRTCSdk.AudioProfileType.AudioPresentDefault) {
+      if (IAudioType != global::TRTCSdk.AudioProfileType.None) {
         output.WriteRawTag(40);
         output.WriteEnum((int) IAudioType);
       }
@@ -208,7 +208,7 @@ namespace TRTCSdk {
       // length prefix that an enclosing message writes for this one will be wrong. Each "1 +"
       // counts the single tag byte, which holds while field numbers stay at 15 or below.
       int size = 0;
-      if (IRole != global::TRTCSdk.UserRoleType.AudienceRole) {
+      if (IRole != global::TRTCSdk.UserRoleType.Audience) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) IRole);
       }
       if (SUid.Length != 0) {
@@ -220,7 +220,7 @@ namespace TRTCSdk {
       if (userSig_ != null) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(UserSig);
       }
-      if (IAudioType != global::TRTCSdk.AudioProfileType.AudioPresentDefault) {
+      if (IAudioType != global::TRTCSdk.AudioProfileType.None) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) IAudioType);
       }
       if (IsSelf != false) {
@@ -241,7 +241,7 @@ namespace TRTCSdk {
       }
       // Only non-default values overwrite, so merging can never reset a field back to its default.
       // Assign the property directly to do that.
-      if (other.IRole != global::TRTCSdk.UserRoleType.AudienceRole) {
+      if (other.IRole != global::TRTCSdk.UserRoleType.Audience) {
         IRole = other.IRole;
       }
       if (other.SUid.Length != 0) {
@@ -258,7 +258,7 @@ namespace TRTCSdk {
         }
         UserSig.MergeFrom(other.UserSig);
       }
-      if (other.IAudioType != global::TRTCSdk.AudioProfileType.AudioPresentDefault) {
+      if (other.IAudioType != global::TRTCSdk.AudioProfileType.None) {
         IAudioType = other.IAudioType;
       }
       if (other.IsSelf != false) {
@@ -403,8 +403,8 @@ namespace TRTCSdk {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // UserType.Any is the default value and is left out of both the hash and the wire.
-      if (UserType != global::TRTCSdk.UserType.Any) hash ^= UserType.GetHashCode();
+      // UserType.Self is the default value and is left out of both the hash and the wire.
+      if (UserType != global::TRTCSdk.UserType.Self) hash ^= UserType.GetHashCode();
       if (config_ != null) hash ^= Config.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -421,7 +421,7 @@ namespace TRTCSdk {
     public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       // Tag 8 is field 1 as a varint and 18 is field 2 length-delimited. An empty but non-null
       // Config is still written, with a zero length.
-      if (UserType != global::TRTCSdk.UserType.Any) {
+      if (UserType != global::TRTCSdk.UserType.Self) {
         output.WriteRawTag(8);
         output.WriteEnum((int) UserType);
       }
@@ -437,7 +437,7 @@ namespace TRTCSdk {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (UserType != global::TRTCSdk.UserType.Any) {
+      if (UserType != global::TRTCSdk.UserType.Self) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) UserType);
       }
       if (config_ != null) {
@@ -454,7 +454,7 @@ namespace TRTCSdk {
       if (other == null) {
         return;
       }
-      if (other.UserType != global::TRTCSdk.UserType.Any) {
+      if (other.UserType != global::TRTCSdk.UserType.Self) {
         UserType = other.UserType;
       }
       // A null Config on the other side leaves this one as it is. Otherwise the two are merged

@@ -45,7 +45,7 @@ namespace Fenverel.VoiceProcess.Live
             // manager and _sdkType stay as they were.
             if (string.IsNullOrEmpty(request.OpenId)
                 || string.IsNullOrEmpty(request.SdkAppId)
-                || request.Type == AudioSdkType.None)
+                || request.Type == AudioSdkType.VstNone)
             {
                 return new BoolRes() { Res = false };
 
@@ -55,7 +55,7 @@ namespace Fenverel.VoiceProcess.Live
             // changes the log label. It creates no manager and keeps any previous one.
             _sdkType = request.Type;
 
-            if (request.Type == AudioSdkType.Nertc)
+            if (request.Type == AudioSdkType.VstZenvalor)
             {
                 // Uninit the old manager before replacing it, so a repeated Init does not leave
                 // the earlier engine running with no reference to it.

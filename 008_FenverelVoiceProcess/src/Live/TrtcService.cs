@@ -85,14 +85,14 @@ namespace Fenverel.VoiceProcess.Live
         /// </summary>
         private AMEDonwloadResult checkDownloadResult(string musicId)
         {
-            AMEDonwloadResult result = AMEDonwloadResult.AMEDONWLOADRESULT_DONE;
+            AMEDonwloadResult result = AMEDonwloadResult.HaveDefaul;
             String Path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\liteav\\copyright_music";
             if (File.Exists(Path + "\\" + musicId + "_audiohi_lyric.txt") ||
                 File.Exists(Path + "\\" + musicId + "_audiodefault_lyric.txt") ||
                 File.Exists(Path + "\\" + musicId + "_audiolo_lyric.txt") ||
                 File.Exists(Path + "\\" + musicId + "_audiomi_lyric.txt"))
             {
-                result |= AMEDonwloadResult.AMEDONWLOADRESULT_LYRIC;
+                result |= AMEDonwloadResult.HaveLyric;
 
             }
 
@@ -101,7 +101,7 @@ namespace Fenverel.VoiceProcess.Live
                 File.Exists(Path + "\\" + musicId + "_audiolo_origin.m4a") ||
                 File.Exists(Path + "\\" + musicId + "_audiomi_origin.m4a"))
             {
-                result |= AMEDonwloadResult.AMEDONWLOADRESULT_ORIGIN;
+                result |= AMEDonwloadResult.HaveOriginal;
             }
 
             if (File.Exists(Path + "\\" + musicId + "_audiohi_background.m4a") ||
@@ -109,14 +109,14 @@ namespace Fenverel.VoiceProcess.Live
                 File.Exists(Path + "\\" + musicId + "_audiolo_background.m4a") ||
                 File.Exists(Path + "\\" + musicId + "_audiomi_background.m4a"))
             {
-                result |= AMEDonwloadResult.AMEDONWLOADRESULT_ACCOMP;
+                result |= AMEDonwloadResult.HaveAccompany;
             }
 
             // Example: only the lyric file exists, so the result is DONE|LYRIC and is kept. If no
             // file exists the value is still DONE and is replaced with FAILED.
-            if (AMEDonwloadResult.AMEDONWLOADRESULT_DONE == result)
+            if (AMEDonwloadResult.HaveDefaul == result)
             {
-                result = AMEDonwloadResult.AMEDONWLOADRESULT_FAILED;
+                result = AMEDonwloadResult.HaveNone;
             }
 
             return result;
@@ -183,19 +183,19 @@ namespace Fenverel.VoiceProcess.Live
                     if (false == item.handle.WaitOne(TimeSpan.FromSeconds(20)))
                     {
                         Log.LogService.Error($"DownloadMusicAsync( {musicId}) wait time out!");
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TIMEOUT, MusicId = musicId, IResult = AMEDonwloadResult.AMEDONWLOADRESULT_FAILED };
+                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TIMEOUT, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
                     }
                     else if (item.iCode == TRTCSdk.AMEError.AMEERROR_TOKEN_ERROR)
                     {
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TOKEN_ERROR, MusicId = musicId, IResult = AMEDonwloadResult.AMEDONWLOADRESULT_FAILED };
+                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TOKEN_ERROR, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
                     }
                     else if (item.iCode == TRTCSdk.AMEError.AMEERROR_TOKEN_EXPIRE)
                     {
-                        result = new AMEResult { ErrorCode = item.iCode, MusicId = musicId, IResult = AMEDonwloadResult.AMEDONWLOADRESULT_LYRIC };
+                        result = new AMEResult { ErrorCode = item.iCode, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric };
                     }
                     else if (item.iCode == TRTCSdk.AMEError.AMEERROR_MUSIC_ID_ERROR)
                     {
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_OK, MusicId = musicId, IResult = AMEDonwloadResult.AMEDONWLOADRESULT_LYRIC | AMEDonwloadResult.AMEDONWLOADRESULT_ORIGIN };
+                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_OK, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric | AMEDonwloadResult.HaveOriginal };
                     }
                     else
                     {
@@ -204,7 +204,7 @@ namespace Fenverel.VoiceProcess.Live
                         var download = checkDownloadResult(musicId);
                         result = new AMEResult
                         {
-                            ErrorCode = download != AMEDonwloadResult.AMEDONWLOADRESULT_FAILED ? TRTCSdk.AMEError.AMEERROR_OK : item.iCode,
+                            ErrorCode = download != AMEDonwloadResult.HaveNone ? TRTCSdk.AMEError.AMEERROR_OK : item.iCode,
                             MusicId = musicId,
                             IResult = download
                         };
@@ -351,7 +351,7 @@ namespace Fenverel.VoiceProcess.Live
         private UserVoiceConfig selfVoiceConfig = new UserVoiceConfig
         {
             IRole = UserRoleType.Anchor,
-            IAudioType = AudioProfileType.AudioProfileMusic,
+            IAudioType = AudioProfileType.RvStandard,
         };
         private string strCurrentRoomId = "";
 
@@ -601,7 +601,7 @@ namespace Fenverel.VoiceProcess.Live
             }
             else
             {
-                selfVoiceConfig = new UserVoiceConfig { IRole = UserRoleType.Anchor, IAudioType = AudioProfileType.AudioProfileMusic };
+                selfVoiceConfig = new UserVoiceConfig { IRole = UserRoleType.Anchor, IAudioType = AudioProfileType.RvStandard };
             }
             strCurrentRoomId = request.SRoomID;
             UserSig = request.UserSig;
@@ -1012,14 +1012,14 @@ namespace Fenverel.VoiceProcess.Live
                         }
                         else
                         {
-                            selfVoiceConfig = new UserVoiceConfig { IRole = UserRoleType.Anchor, IAudioType = AudioProfileType.AudioProfileMusic };
+                            selfVoiceConfig = new UserVoiceConfig { IRole = UserRoleType.Anchor, IAudioType = AudioProfileType.RvStandard };
                         }
                         Log.LogService.Info($"{LOGTAG}.setClientRole : role={request.Config.IRole},AudioProfile={request.Config.IAudioType},before role={iBeforeRole}");
                         // Nothing is switched when the role stays the same. Only the stored config
                         // (audio type and so on) is updated.
                         if (iBeforeRole != request.Config.IRole)
                         {
-                            if (UserRoleType.LeadSinger != request.Config.IRole)
+                            if (UserRoleType.AnchorLeadSinger != request.Config.IRole)
                             {
                                 // 修改成别的，退出自己的BGM频道。因为这个房间只有LeadSinger需要使用
                                 exitBGMRoom();
@@ -1039,7 +1039,7 @@ namespace Fenverel.VoiceProcess.Live
 
                                 // Leaving the accompanying-singer role mutes the lead singer's BGM
                                 // stream again and unmutes the room robot stream.
-                                if (iBeforeRole == UserRoleType.SongAccompanying)
+                                if (iBeforeRole == UserRoleType.AnchorChorus)
                                 {
                                     // 如果是从合唱者变成主播
                                     // 就取消接收LeadSinger的音频流
@@ -1056,7 +1056,7 @@ namespace Fenverel.VoiceProcess.Live
 
                                 MainTRTCCloud?.switchRole(TRTCRoleType.TRTCRoleAnchor);
 
-                                if (UserRoleType.LeadSinger == request.Config.IRole)
+                                if (UserRoleType.AnchorLeadSinger == request.Config.IRole)
                                 {
                                     // 如果是切换到LeadSinger
                                     MainTRTCCloud?.callExperimentalAPI("{\"api\":\"enableChorus\",\"params\":{\"enable\":1,\"audioSource\":0}}");                                    
@@ -1068,7 +1068,7 @@ namespace Fenverel.VoiceProcess.Live
                                     // joins as a TRTC anchor and can publish the accompaniment.
                                     enableBGMCloud(this.selfVoiceConfig.SOpenUid, this.UserSig.SUserBgmSig, this.SelfRole);
                                 }
-                                else if (UserRoleType.SongAccompanying == request.Config.IRole)
+                                else if (UserRoleType.AnchorChorus == request.Config.IRole)
                                 {
                                     // 如果是切换到合唱者
                                     MainTRTCCloud?.callExperimentalAPI("{\"api\":\"enableChorus\",\"params\":{\"enable\":1,\"audioSource\":0}}");
@@ -1232,7 +1232,7 @@ namespace Fenverel.VoiceProcess.Live
         {
             switch (type)
             {
-                case AudioProfileType.AudioProfileSpeechLow:
+                case AudioProfileType.None:
                     return TRTCAudioQuality.TRTCAudioQualitySpeech;
                 default:
                     return TRTCAudioQuality.TRTCAudioQualityMusic;
@@ -1264,7 +1264,7 @@ namespace Fenverel.VoiceProcess.Live
             // The lead singer records the network time when a new server start time arrives. The
             // pair (server time, NTP time) is used to line up playback. A repeated call with the
             // same server time keeps the first pair.
-            if (lPlayMusicServerTimeStamp != request.BzServerTime && SelfRole == UserRoleType.LeadSinger)
+            if (lPlayMusicServerTimeStamp != request.BzServerTime && SelfRole == UserRoleType.AnchorLeadSinger)
             {
                 lPlayMusicServerTimeStamp = request.BzServerTime;
                 lNtpTimeStamp = TXLiteAVBase.getNetworkTimestamp();
@@ -1290,7 +1290,7 @@ namespace Fenverel.VoiceProcess.Live
                 // The lead singer plays the accompaniment on the BGM sub-cloud, so it goes out on
                 // the "_bgm" stream. Other roles play on the main cloud. When the lead singer has
                 // no sub-cloud, nothing is played.
-                if (SelfRole == UserRoleType.LeadSinger)
+                if (SelfRole == UserRoleType.AnchorLeadSinger)
                 {
                     if (null != BgmTRTCClound)
                     {
@@ -1343,7 +1343,7 @@ namespace Fenverel.VoiceProcess.Live
             Log.LogService.Info($"TRTC:setLocalAccompanyVolume begin:{JsonConvert.SerializeObject(request)}");
             await TaskService.JustOneTask(() =>
             {
-                if (SelfRole == UserRoleType.LeadSinger)
+                if (SelfRole == UserRoleType.AnchorLeadSinger)
                 {
                     BgmTRTCClound?.getAudioEffectManager().setMusicPlayoutVolume((int)request.IMusicId, (int)request.IVolume);
                 }
@@ -1365,7 +1365,7 @@ namespace Fenverel.VoiceProcess.Live
             {
                 // The lead singer's publish volume is set on both clouds, because music ids match
                 // on both. Other roles set only the main cloud.
-                if (SelfRole == UserRoleType.LeadSinger)
+                if (SelfRole == UserRoleType.AnchorLeadSinger)
                 {
                     BgmTRTCClound?.getAudioEffectManager().setMusicPublishVolume((int)request.IMusicId, (int)request.IVolume);
                 }
@@ -1384,7 +1384,7 @@ namespace Fenverel.VoiceProcess.Live
         public override async Task<LongRes> getAccompanyFileCurrentPlayedTimeByMs(LongReq request, ServerCallContext context)
         {
             int pos = 0;
-            if (SelfRole == UserRoleType.LeadSinger)
+            if (SelfRole == UserRoleType.AnchorLeadSinger)
             {
                 if ((null != BgmTRTCClound) && (null != BgmTRTCClound.getAudioEffectManager()))
                 {
@@ -1423,17 +1423,17 @@ namespace Fenverel.VoiceProcess.Live
         public override Task<IntRes> seekAccompanyCurrentPosByTs(AccompanyPosSetReq request, ServerCallContext context)
         {
             ITRTCCloud tc = null;
-            if (SelfRole == UserRoleType.LeadSinger)
+            if (SelfRole == UserRoleType.AnchorLeadSinger)
             {
                 tc = BgmTRTCClound;
             }
-            else if (SelfRole == UserRoleType.SongAccompanying)
+            else if (SelfRole == UserRoleType.AnchorChorus)
             {
                 tc = MainTRTCCloud;
             }
             if (null != tc)
             {
-                if (request.IType == MusicType.MusicAll)
+                if (request.IType == MusicType.AllType)
                 {
                     tc.getAudioEffectManager().seekMusicToPosInTime(1, (int)request.Pos);
                     tc.getAudioEffectManager().seekMusicToPosInTime(0, (int)request.Pos);
@@ -1486,13 +1486,13 @@ namespace Fenverel.VoiceProcess.Live
             BoolRes res = new BoolRes { Res = false };
             await TaskService.JustOneTask(() =>
             {
-                if (SelfRole != UserRoleType.LeadSinger)
+                if (SelfRole != UserRoleType.AnchorLeadSinger)
                 {
                     Trace.WriteLine($"TRTC:sendSEIMsg end: Role not AnchorLeadSinger,don't  send seimsg!");
                     return;
                 }
 
-                if (null != BgmTRTCClound && SelfRole == UserRoleType.LeadSinger)
+                if (null != BgmTRTCClound && SelfRole == UserRoleType.AnchorLeadSinger)
                 {
                     // The string is encoded with the system default code page. Receivers must
                     // decode with the same code page.

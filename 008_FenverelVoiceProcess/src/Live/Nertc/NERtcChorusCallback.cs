@@ -22,7 +22,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 {
                     EventType = event_type,
                     Data = data,
-                    Type = SDKPushMsgType.MsgRes,
+                    Type = SDKPushMsgType.Nertc,
                 }
             };
             _voiceService.PushMessage(pushMsg);

@@ -46,7 +46,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 LogService.Info($"AudioManager.SendCallBack ,type::{type}: long code1={code1},long code2={code2},string msg1={msg1} ,string msg2={msg2}");
                 Voice.SDKPushMessage sDKPushMessage = new Voice.SDKPushMessage
                 {
-                    Type = Voice.SDKPushMsgType.SdkMessage,
+                    Type = Voice.SDKPushMsgType.Allaudio,
                     EventType = (int)type,
                     CallBackData = data.ToByteString()
                 };
@@ -72,7 +72,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 LogService.Info($"AudioManager.SendCallBack ,type::{type}:");
                 Voice.SDKPushMessage sDKPushMessage = new Voice.SDKPushMessage
                 {
-                    Type = Voice.SDKPushMsgType.SdkMessage,
+                    Type = Voice.SDKPushMsgType.Allaudio,
                     EventType = (int)type,
                     CallBackData = message.ToByteString()
                 };
@@ -93,44 +93,44 @@ namespace Fenverel.VoiceProcess.Live.Nertc
 
         public void onClientRoleChanged(NERtcClientRole oldRole, NERtcClientRole newRole)
         {
-            SendCallBack(AudioSdkCallBackType.ClientRoleChanged, (long)oldRole, (long)newRole);
+            SendCallBack(AudioSdkCallBackType.CbClientRoleChanged, (long)oldRole, (long)newRole);
         }
 
         public void onConnectionStateChange(NERtcConnectionStateType state, NERtcReasonConnectionChangedType reason)
         {
-            SendCallBack(AudioSdkCallBackType.ConnectionStateChange, (long)state, (long)reason);
+            SendCallBack(AudioSdkCallBackType.CbConnectionStateChange, (long)state, (long)reason);
         }
 
         public void onDisconnect(NERtcErrorCode reason)
         {
-            SendCallBack(AudioSdkCallBackType.Disconnected, (long)reason);
+            SendCallBack(AudioSdkCallBackType.CbDisconnect, (long)reason);
         }
 
         public void onError(int error_code, string msg)
         {
-            SendCallBack(AudioSdkCallBackType.Error, error_code, 0, msg);
+            SendCallBack(AudioSdkCallBackType.CbError, error_code, 0, msg);
         }
 
         public void onJoinChannel(ulong cid, ulong uid, NERtcErrorCode result, ulong elapsed)
         {
             // Sends the channel id and the result. The uid and elapsed time are dropped.
-            SendCallBack(AudioSdkCallBackType.Joined, (long)cid, (long)result);
+            SendCallBack(AudioSdkCallBackType.CbJoinchannel, (long)cid, (long)result);
         }
 
         public void onLeaveChannel(NERtcErrorCode result)
         {
-            SendCallBack(AudioSdkCallBackType.LeftChannel, (long)result);
+            SendCallBack(AudioSdkCallBackType.CbLeaveChannel, (long)result);
         }
 
         public void onReconnectingStart(ulong cid, ulong uid)
         {
-            SendCallBack(AudioSdkCallBackType.Reconnecting, (long)cid, (long)uid);
+            SendCallBack(AudioSdkCallBackType.CbReConnectingStart, (long)cid, (long)uid);
         }
 
         public void onRejoinChannel(ulong cid, ulong uid, NERtcErrorCode result, ulong elapsed)
         {
             // Unlike onJoinChannel, this sends the uid instead of the result code.
-            SendCallBack(AudioSdkCallBackType.Rejoin, (long)cid, (long)uid);
+            SendCallBack(AudioSdkCallBackType.CbReJoinChannel, (long)cid, (long)uid);
         }
 
         public void onReleasedHwResources(NERtcErrorCode result)
@@ -146,7 +146,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
             foreach (var item in speakers)
             {
                 // The ulong uid is cast to long, so values above long.MaxValue become negative.
-                SendCallBack(AudioSdkCallBackType.UserVoiceVolume, (long)item.uid, (long)item.volume);
+                SendCallBack(AudioSdkCallBackType.CbRemoteAudioVoluemIndication, (long)item.uid, (long)item.volume);
             }
         }
 
@@ -164,12 +164,12 @@ namespace Fenverel.VoiceProcess.Live.Nertc
 
         public void onUserJoined(ulong uid, string user_name)
         {
-            SendCallBack(AudioSdkCallBackType.MemberJoined, (long)uid, 0, user_name);
+            SendCallBack(AudioSdkCallBackType.CbUserJoined, (long)uid, 0, user_name);
         }
 
         public void onUserLeft(ulong uid, NERtcSessionLeaveReason reason)
         {
-            SendCallBack(AudioSdkCallBackType.MemberLeft, (long)uid, (long)reason);
+            SendCallBack(AudioSdkCallBackType.CbUserLeft, (long)uid, (long)reason);
         }
 
         public void onUserVideoStart(ulong uid, NERtcVideoProfileType max_profile)
@@ -178,7 +178,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
 
         public void onWarning(int warn_code, string msg)
         {
-            SendCallBack(AudioSdkCallBackType.Warning, warn_code, 0, msg);
+            SendCallBack(AudioSdkCallBackType.CbWarning, warn_code, 0, msg);
         }
 
         public void onLocalAudioVolumeIndication(int volume)
@@ -186,7 +186,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
 
             // Uses the same callback type as remote volumes, with the local uid filled in, so the
             // client handles both the same way.
-            SendCallBack(AudioSdkCallBackType.UserVoiceVolume, _uid, volume);
+            SendCallBack(AudioSdkCallBackType.CbRemoteAudioVoluemIndication, _uid, volume);
         }
 
         public void onMediaRelayStateChanged(NERtcChannelMediaRelayState state, string channel_name)
@@ -221,7 +221,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                     Uid = (long)item.uid
                 });
             }
-            SendCallBack(AudioSdkCallBackType.NetworkQuality, netcNetworkQualityPb);
+            SendCallBack(AudioSdkCallBackType.CbNetworkingQuality, netcNetworkQualityPb);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
             LogService.Info($"NertcAudioManager.EnterRoom : channelID:{channelID},uid:{uid}");
             // Every room entry forces the high-quality music profile and the listener role.
             // Callers that want speaker must call setClientRole after EnterRoom.
-            setAudioProfile(AudioProfileType.PROFILE_MUSIC_HIGH);
+            setAudioProfile(AudioProfileType.AptQuality);
             setClientRole(false);
             return _nertcEng.EnterRoom(channelID, token, uid);
         }
@@ -335,7 +335,7 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 push.Msg = new SDKPushMessage();
                 push.Msg.EventType = 101;
                 push.Msg.Data = isAnchor.ToString();
-                push.Msg.Type = SDKPushMsgType.MsgRes;
+                push.Msg.Type = SDKPushMsgType.Nertc;
                 _voiceService.PushMessage(push);
             }
 
@@ -455,20 +455,20 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 return false;
 
             // Unknown profile types fall to the default case: standard-extend quality with the
-            // entertainment scenario, unlike PROFILE_NORMAL, which uses speech.
+            // entertainment scenario, unlike AptGame, which uses speech.
             LibNERtcSDK.NERtcAudioProfileType ptype = NERtcAudioProfileType.kNERtcAudioProfileStandardExtend;
             LibNERtcSDK.NERtcAudioScenarioType stype = NERtcAudioScenarioType.kNERtcAudioScenarioSpeech;
             switch (type)
             {
-                case AudioProfileType.PROFILE_MUSIC:
+                case AudioProfileType.AptMedium:
                     ptype = NERtcAudioProfileType.kNERtcAudioProfileStandardStereo;
                     stype = NERtcAudioScenarioType.KNERtcAudioScenarioEntertainment;
                     break;
-                case AudioProfileType.PROFILE_MUSIC_HIGH:
+                case AudioProfileType.AptQuality:
                     ptype = NERtcAudioProfileType.kNERtcAudioProfileHighQualityStereo;
                     stype = NERtcAudioScenarioType.KNERtcAudioScenarioEntertainment;
                     break;
-                case AudioProfileType.PROFILE_NORMAL:
+                case AudioProfileType.AptGame:
                     ptype = NERtcAudioProfileType.kNERtcAudioProfileStandardExtend;
                     stype = NERtcAudioScenarioType.kNERtcAudioScenarioSpeech;
                     break;

@@ -471,7 +471,7 @@ namespace Fenverel.VoiceProcess.Live.Tencent
                 // Every event is pushed under the service name "voicePush", with the raw int event
                 // type and the unchanged data string. Receivers map the type back themselves.
                 SDKPushMessage SDKPush = new SDKPushMessage();
-                SDKPush.Type = SDKPushMsgType.Event;
+                SDKPush.Type = SDKPushMsgType.Gme;
                 SDKPush.EventType = (int)eventType;
                 SDKPush.Data = data;
                 SvcPushMessage Push = new SvcPushMessage();

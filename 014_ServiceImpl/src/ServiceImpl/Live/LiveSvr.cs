@@ -71,7 +71,7 @@ namespace ServiceImpl.Live
             {
                 return;
             }
-            if (data.Msg.Type != SDKPushMsgType.EsdkError)
+            if (data.Msg.Type != SDKPushMsgType.Error)
             {
                 return;
             }

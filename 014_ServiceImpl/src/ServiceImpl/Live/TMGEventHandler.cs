@@ -31,7 +31,7 @@ namespace ServiceImpl.Live
         //TMG事件回调接口
         public async void OnEvent(Voice.SvcPushMessage data)
         {
-            if (null == data || null == data.Msg || data.Msg.Type != Voice.SDKPushMsgType.PushTypeEngine)
+            if (null == data || null == data.Msg || data.Msg.Type != Voice.SDKPushMsgType.Gme)
                 return;
             GMEEventType eventType = (GMEEventType)data.Msg.EventType;
 

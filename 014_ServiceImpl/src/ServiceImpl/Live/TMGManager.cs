@@ -22,7 +22,7 @@ namespace ServiceImpl.Live
             Log.L.info(LiveConstant.TAG, "TMGManager Prepare");
             VoiceRpcClient.Instance.GMEContextRPC?.Prepare(new Voice.NullReq());
         }
-        public override void init(long uid, AudioSdk.AudioSdkType type = AudioSdk.AudioSdkType.TM, string token = "")
+        public override void init(long uid, AudioSdk.AudioSdkType type = AudioSdk.AudioSdkType.VstTencent, string token = "")
         {
             // mAppId is still empty on the first call, because it is assigned below.
             Log.L.info(LiveConstant.TAG, $"TMGManager Init uid={uid} app_id={mAppId}");

@@ -23,7 +23,7 @@ namespace ServiceImpl.Live.Audio
         {
             if (data == null
                 || data.Msg == null
-                || data.Msg.Type != SDKPushMsgType.Audio)
+                || data.Msg.Type != SDKPushMsgType.Allaudio)
             {
                 Log.L.warn(TAG, "OnEvent  is null or Type.");
                 return;

@@ -238,14 +238,14 @@ namespace ServiceImpl.Live.Audio {
 			//调用父类接口
 			await base.ChangeAudioProfileAsync(type);
 
-			// Any profile value not listed keeps Default.
-			var rtType = AudioSdk.AudioProfileType.Default;
+			// Any profile value not listed keeps AptNone.
+			var rtType = AudioSdk.AudioProfileType.AptNone;
 			if (type == LiveConstant.AUDIO_PROFILE_FLUENCY) {
-				rtType = AudioSdk.AudioProfileType.Fluency;
+				rtType = AudioSdk.AudioProfileType.AptGame;
 			} else if (type == LiveConstant.AUDIO_PROFILE_STANDARD) {
-				rtType = AudioSdk.AudioProfileType.SpeechStandard;
+				rtType = AudioSdk.AudioProfileType.AptMedium;
 			} else if (type == LiveConstant.AUDIO_PROFILE_HIGHQUALITY) {
-				rtType = AudioSdk.AudioProfileType.HighQuality;
+				rtType = AudioSdk.AudioProfileType.AptQuality;
 			}
 
 			return (VoiceRpcClient.Instance.AudioSdkRPC?.setAudioProfile(new AudioSdk.setAudioProfileReq {

@@ -589,7 +589,7 @@ namespace ServiceImpl.Live.Audio
                 {
                     EnterRoomReq req = new EnterRoomReq()
                     {
-                        Type = AudioSdkType.Trtc,
+                        Type = AudioSdkType.VstTrtc,
                         CTrtcSdkConfig = new TrtcSdkConfig()
                         {
                             IAppId = TrtcSDKConfig.SDKAPPID,

@@ -34,7 +34,7 @@ namespace ServiceImpl.Live.Audio
       }
 
       // Only SDK event pushes are handled here; other push types are ignored without logging.
-      if (data.Msg.Type != SDKPushMsgType.MsgSdkevent)
+      if (data.Msg.Type != SDKPushMsgType.Trtc)
         return;
       if (data.Msg == null || trtcAudioManager == null)
         return;
@@ -43,14 +43,14 @@ namespace ServiceImpl.Live.Audio
       TRTCSdkEvent.TrtcCallBackEvent eventType = (TRTCSdkEvent.TrtcCallBackEvent) data.Msg.EventType;
       switch (eventType)
       {
-        case TRTCSdkEvent.TrtcCallBackEvent.Error:
+        case TRTCSdkEvent.TrtcCallBackEvent.ErrorMsg:
           TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
           CustomToast.MzToastViewModel.Show($"错误:Code={TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData).ICode},{TRTCSdkEvent.ErrorMsgResult.Parser.ParseFrom(data.Msg.CallBackData).SErrorMsg}", 3000);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.Warning:
+        case TRTCSdkEvent.TrtcCallBackEvent.WaringMsg:
           TRTCSdkEvent.WaringMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.EnterRoomResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.EntryRoom:
           var enterRoomResult = TRTCSdkEvent.EntryRoomResult.Parser.ParseFrom(data.Msg.CallBackData);
           // A result of zero or below counts as a failed join and is passed on. Only a positive
           // result reports success.
@@ -61,13 +61,13 @@ namespace ServiceImpl.Live.Audio
           }
           trtcAudioManager?.onJoinChannelSuccess();
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.ExitRoomResult://离开频道
+        case TRTCSdkEvent.TrtcCallBackEvent.ExitRoom://离开频道
           var exitRoomResult = TRTCSdkEvent.ExitRoomResult.Parser.ParseFrom(data.Msg.CallBackData);
           trtcAudioManager?.onLeaveChannelSuccess();
           break;
         case TRTCSdkEvent.TrtcCallBackEvent.ConnectOtherRoomResult:
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.NetWorkingQualityResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.NetWorkingQuality:
           //网络情况质量
           var networkEvent = new OnNetworkQuality();
           // Offline, the remote data is not parsed and local quality is forced to Down. The event
@@ -98,26 +98,26 @@ namespace ServiceImpl.Live.Audio
           }
           EventBus.Publish(networkEvent);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.TrtcStatisticsResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.Statistics:
           TRTCSdkEvent.TRTCStatisticsResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.OnConnectionLost://远程链接中断
+        case TRTCSdkEvent.TrtcCallBackEvent.ConnectLost://远程链接中断
           CustomToast.MzToastViewModel.Show("TRTC SDK连接断开！", 3000);
           break;
 
-        case TRTCSdkEvent.TrtcCallBackEvent.OnTryToReconnect:
+        case TRTCSdkEvent.TrtcCallBackEvent.TryToReconnect:
           CustomToast.MzToastViewModel.Show("TRTC正在尝试重连.", 3000);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.OnConnectionRecovery:
+        case TRTCSdkEvent.TrtcCallBackEvent.ConnectionRecovery:
           CustomToast.MzToastViewModel.Show("TRTC已连上.", 3000);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.CameraDidReadyResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.CameraDidReady:
           TRTCSdkEvent.CameraDidReadyResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.MicDidReadyResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.MicDidReady:
           TRTCSdkEvent.MicDidReadyResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.OnUserVoiceVolumeResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.UserVoiceVolume:
           TRTCSdkEvent.UserVoiceVolumeResult userVoiceVolumeResult = TRTCSdkEvent.UserVoiceVolumeResult.Parser.ParseFrom(data.Msg.CallBackData);
           foreach (var item in userVoiceVolumeResult.VUserList)
           {
@@ -127,10 +127,10 @@ namespace ServiceImpl.Live.Audio
               EventBus.Publish(new OnSpeakerVolume(userid, item.IVolume));
           }
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.OnDeviceChangeResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.DeivceChange:
           TRTCSdkEvent.DeivceChangeResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.RecvCustomCmdMsgResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.RecvCustomCmdMsg:
           try
           {
             TRTCSdkEvent.RecvCustomCmdMsgResult data1 = TRTCSdkEvent.RecvCustomCmdMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
@@ -174,7 +174,7 @@ namespace ServiceImpl.Live.Audio
             Log.L.error($"解析异常：eventType={eventType}，msg={exception.Message}");
           }
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.RecvSeiMsgResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.RecvSeiMsg:
           try
           {
             TRTCSdkEvent.RecvSEIMsgResult data1 = TRTCSdkEvent.RecvSEIMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
@@ -195,22 +195,22 @@ namespace ServiceImpl.Live.Audio
             Log.L.error($"解析异常：eventType={eventType}，msg={exception.Message}");
           }
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishingResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishing:
           TRTCSdkEvent.StartPublishingResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishingResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishing:
           TRTCSdkEvent.StopPublishingResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishCdnStreamResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.StartPublishCdnStream:
           TRTCSdkEvent.StartPublishCDNStreamResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishCdnStreamResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.StopPublishCdnStream:
           TRTCSdkEvent.StopPublishCDNStreamResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordBeginResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordBegin:
           TRTCSdkEvent.LocalRecordBeginResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordCompleteResult:
+        case TRTCSdkEvent.TrtcCallBackEvent.LocalRecordComplete:
           TRTCSdkEvent.LocalRecordCompleteResult.Parser.ParseFrom(data.Msg.CallBackData);
           break;
         case TRTCSdkEvent.TrtcCallBackEvent.MusicStart:

@@ -33,7 +33,7 @@ namespace ALBENOR.VoiceService.SDK.Tencent
             {
                 SDKPushMessage sdkPushMessage = new SDKPushMessage()
                 {
-                    Type = SDKPushMsgType.MsgVoiceRecording,
+                    Type = SDKPushMsgType.Gmev3,
                     EventType = (int)eventType,
                     Data = data
                 };

@@ -47,7 +47,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                 return;
             }
 
-            if (data.Msg.Type != Voice.SDKPushMsgType.AGmepushmsgRoom)
+            if (data.Msg.Type != Voice.SDKPushMsgType.Gmev3)
             {
                 return;
             }
