@@ -10,7 +10,7 @@ using Gmev3;
 using Fenverel.Utils.Thread;
 using Fenverel.VoiceProcess.Live;
 using Fenverel.VoiceProcess.Live.Tencent;
-using RunThread;
+using static Fenverel.VoiceProcess.RunThread;
 using Voice;
 using ALBENOR.VoiceService.SDK.Tencent;
 using TRTCSdk;
@@ -180,7 +180,7 @@ namespace Fenverel.VoiceProcess
             // time.
             Task.Run(()=>
             {
-                MainProcess?.WaitForExit();
+                while (MainProcess != null && !MainProcess.HasExited) System.Threading.Thread.Sleep(200); // polled: under Mono WaitForExit returns at once for a process that is not a child
                 GmeThread.threadLock.Set();
             });
             // Runs queued work on this thread until the parent exits. With no parent id it never

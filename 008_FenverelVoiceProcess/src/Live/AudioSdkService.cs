@@ -1,7 +1,6 @@
 using AudioSdk;
 using Grpc.Core;
 using Fenverel.Utils.Log;
-using Fenverel.VoiceProcess.GrpcServer;
 using Fenverel.VoiceProcess.Live.Nertc;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using ManageLiteAV;
 using Fenverel.Utils;
 using Fenverel.Utils.Thread;
-using QRCoder;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -72,7 +71,7 @@ namespace Fenverel.VoiceProcess.Live
         public class WaitItem
         {
             public EventWaitHandle handle = new EventWaitHandle(false, EventResetMode.ManualReset);
-            public AMEError iCode = 0;
+            public TRTCSdk.AMEError iCode = 0;
             public string sErrorMsg;
             public long lDownloadTick = 0;
             public long lCheckTick = 0;
@@ -125,11 +124,11 @@ namespace Fenverel.VoiceProcess.Live
 
         private Dictionary<string, WaitItem> _eventWaitHandle = new Dictionary<string, WaitItem>();
 
-        public async Task<AMEResult> DownloadMusicAsync(string musicId, string token)
+        public async Task<TRTCSdk.AMEResult> DownloadMusicAsync(string musicId, string token)
         {
             WaitItem item = null;
             bool bContains = false;
-            AMEResult result = null;
+            TRTCSdk.AMEResult result = null;
             Trace.WriteLine($"TRTC:DownloadMusicAsync({musicId}) begin:");
             await Task.Factory.StartNew(() =>
             {
@@ -142,9 +141,9 @@ namespace Fenverel.VoiceProcess.Live
                     {
                         Trace.WriteLine($"TRTC:onPreloadComplete({musicId}) End2，isMusicPreload=true, Tick={TimeSpan.FromTicks(System.DateTime.Now.Ticks - lDownloadTick).TotalSeconds}:");
                         Log.LogService.Info($"TRTC:onPreloadComplete({musicId}) End2，isMusicPreload=true, Tick={TimeSpan.FromTicks(System.DateTime.Now.Ticks - lDownloadTick).TotalSeconds}:");
-                        result = new AMEResult
+                        result = new TRTCSdk.AMEResult
                         {
-                            ErrorCode = TRTCSdk.AMEError.AMEERROR_OK,
+                            ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorNoError,
                             MusicId = musicId,
                             IResult = checkDownloadResult(musicId)
                         };
@@ -183,28 +182,28 @@ namespace Fenverel.VoiceProcess.Live
                     if (false == item.handle.WaitOne(TimeSpan.FromSeconds(20)))
                     {
                         Log.LogService.Error($"DownloadMusicAsync( {musicId}) wait time out!");
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TIMEOUT, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
+                        result = new TRTCSdk.AMEResult { ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorNetFail, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
                     }
-                    else if (item.iCode == TRTCSdk.AMEError.AMEERROR_TOKEN_ERROR)
+                    else if (item.iCode == TRTCSdk.AMEError.TxcopyrightedErrorTokenFail)
                     {
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_TOKEN_ERROR, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
+                        result = new TRTCSdk.AMEResult { ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorTokenFail, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
                     }
-                    else if (item.iCode == TRTCSdk.AMEError.AMEERROR_TOKEN_EXPIRE)
+                    else if (item.iCode == TRTCSdk.AMEError.TxcopyrightedErrorLicenseFail)
                     {
-                        result = new AMEResult { ErrorCode = item.iCode, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric };
+                        result = new TRTCSdk.AMEResult { ErrorCode = item.iCode, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric };
                     }
-                    else if (item.iCode == TRTCSdk.AMEError.AMEERROR_MUSIC_ID_ERROR)
+                    else if (item.iCode == TRTCSdk.AMEError.TxcopyrightedErrorAccompanimentNotExist)
                     {
-                        result = new AMEResult { ErrorCode = TRTCSdk.AMEError.AMEERROR_OK, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric | AMEDonwloadResult.HaveOriginal };
+                        result = new TRTCSdk.AMEResult { ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorNoError, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric | AMEDonwloadResult.HaveOriginal };
                     }
                     else
                     {
                         // For any other code the files on disk decide. If at least one part is
                         // found the error code becomes OK, whatever the SDK reported.
                         var download = checkDownloadResult(musicId);
-                        result = new AMEResult
+                        result = new TRTCSdk.AMEResult
                         {
-                            ErrorCode = download != AMEDonwloadResult.HaveNone ? TRTCSdk.AMEError.AMEERROR_OK : item.iCode,
+                            ErrorCode = download != AMEDonwloadResult.HaveNone ? TRTCSdk.AMEError.TxcopyrightedErrorNoError : item.iCode,
                             MusicId = musicId,
                             IResult = download
                         };
@@ -216,9 +215,9 @@ namespace Fenverel.VoiceProcess.Live
                 {
                     Log.LogService.Error($"DownloadMusicAsync( {musicId}) ,Exception,{e.Message}!");
                     Trace.WriteLine($"TRTC:DownloadMusicAsync({musicId}) 3:Exception,{e.Message}");
-                    result = new AMEResult
+                    result = new TRTCSdk.AMEResult
                     {
-                        ErrorCode = TRTCSdk.AMEError.AMEERROR_FALIED,
+                        ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorInner,
                         MusicId = musicId,
                     };
                     return;
@@ -985,7 +984,7 @@ namespace Fenverel.VoiceProcess.Live
         }
 
         /// <summary>
-        /// PushPull requests change our own role and rebuild the stream setup. Listen requests only
+        /// Self requests change our own role and rebuild the stream setup. LeadSinger requests only
         /// remember the current lead singer's open id, used later to mute or unmute their "_bgm"
         /// stream.
         /// </summary>
@@ -993,7 +992,7 @@ namespace Fenverel.VoiceProcess.Live
         {
             Trace.WriteLine($"TRTC:setClientRole begin:{JsonConvert.SerializeObject(request)}");
             BoolRes res = new BoolRes { Res = false };
-            if (UserType.PushPull == request.UserType)
+            if (UserType.Self == request.UserType)
             {
                 if (null == request.Config)
                 {
@@ -1079,7 +1078,7 @@ namespace Fenverel.VoiceProcess.Live
                                         MuteBGMAudioStream(this.sLeadSingerOpenUid + "_bgm", true);
                                     }
                                 }
-                                else if (UserRoleType.RemoteView == request.Config.IRole)
+                                else if (UserRoleType.Audience == request.Config.IRole)
                                 {
                                     // 如果是切换到RemoteView
                                     MainTRTCCloud?.callExperimentalAPI("{\"api\":\"enableBlackStream\",\"params\": {\"enable\":false}}");
@@ -1105,7 +1104,7 @@ namespace Fenverel.VoiceProcess.Live
 
                 });
             }
-            else if (UserType.Listen == request.UserType)
+            else if (UserType.LeadSinger == request.UserType)
             {
                 // request.Config is not checked on this path, so a Listen request with no config
                 // throws.
@@ -1509,7 +1508,7 @@ namespace Fenverel.VoiceProcess.Live
             return res;
         }
 
-        public override async Task<AMEResult> AMEDownloadMusicAsync(AMEDownloadReq request, ServerCallContext context)
+        public override async Task<TRTCSdk.AMEResult> AMEDownloadMusicAsync(AMEDownloadReq request, ServerCallContext context)
         {
             Trace.WriteLine($"TRTC:AMEDownloadMusicAsync begin:{JsonConvert.SerializeObject(request)}");
             var res = await DownloadMusicAsync(request.SMusicId, request.SToken);

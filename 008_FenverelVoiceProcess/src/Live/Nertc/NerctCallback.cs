@@ -1,7 +1,6 @@
 using AudioSdk;
 using Google.Protobuf;
 using LibNERtcSDK;
-using Fenverel.Grpc.Base;
 using Fenverel.Utils.Log;
 
 namespace Fenverel.VoiceProcess.Live.Nertc

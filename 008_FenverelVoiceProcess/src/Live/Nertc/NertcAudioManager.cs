@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using Voice;
+using AudioDeviceInfo = AudioSdk.AudioDeviceInfo;
 
 namespace Fenverel.VoiceProcess.Live.Nertc
 {

@@ -1,8 +1,7 @@
 using LibGMESDK;
 using Fenverel.Utils.Log;
-using Fenverel.VoiceProcess.Core;
-using Fenverel.Voice;
-using Fenverel.VoiceProcess.Live.RunThread;
+using Voice;
+using static Fenverel.VoiceProcess.RunThread;
 using System;
 using Google.Protobuf;
 using Grpc.Core;
@@ -133,7 +132,7 @@ namespace Fenverel.VoiceProcess.Live.Tencent
             if (!string.IsNullOrWhiteSpace(request.MusicId) && !string.IsNullOrWhiteSpace(request.Token))
             {
                 AMEResult download_res = await AMEService.Instance.DownloadMusicAsync(request.MusicId, request.Token);
-                if (download_res.ErrorCode == AMEProxy.AMEErrorCode.Success)
+                if (download_res.ErrorCode == AMEError.TXCopyrightedErrorNoError)
                 {
                     music_file = AMEService.Instance.GenMusicURI(request.MusicId, request.IsOriginal ? AMEProxy.AMEMusicType.AME_ORIGINAL : AMEProxy.AMEMusicType.AME_ACCOMPANY);
                     if (string.IsNullOrEmpty(music_file))

@@ -4,10 +4,10 @@ using System.Threading.Tasks;
 using Grpc.Core;
 using LibGMESDK;
 using Newtonsoft.Json;
-using Fenverel.Voice;
+using Voice;
 using Fenverel.Utils.Log;
 using Fenverel.Utils;
-using RunThread;
+using static Fenverel.VoiceProcess.RunThread;
 
 namespace Fenverel.VoiceProcess.Live.Tencent
 {

@@ -1,4 +1,3 @@
-using Fenverel.Grpc.Base;
 using Fenverel.Utils.Log;
 using System;
 using System.Threading.Tasks;

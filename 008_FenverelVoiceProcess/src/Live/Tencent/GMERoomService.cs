@@ -1,4 +1,3 @@
-using Fenverel.Grpc.Base;
 using System;
 using System.Threading.Tasks;
 using Grpc.Core;

@@ -1,7 +1,6 @@
 using Fenverel.Utils.Log;
 using ALBENOR.VoiceService.SDK.Tencent;
 using Fenverel.VoiceProcess;
-using Fenverel.Utils.Helper;
 using gme = LibGMESDKV3.GMEAudioV3;
 using gmeeffect = LibGMESDKV3.GMEAudioEffectV3;
 using Gmev3;
@@ -9,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Grpc.Core;
-using Fenverel.VoiceProcess.RunThread;
+using static Fenverel.VoiceProcess.RunThread;
 using LibGMESDKV3;
 using Fenverel.VoiceProcess.Live;
 
@@ -852,9 +851,9 @@ namespace ALBENOR.VoiceService.SDK.Tencent
             {
                 //拿到url
                 var t = await AMEService.Instance.DownloadMusicAsync(request.MusicId, request.Token);
-                if (t.ErrorCode == AMEErrorCode.AMEERR_OK)
+                if (t.ErrorCode == AMEError.TXCopyrightedErrorNoError)
                 {
-                    var url = AMEService.Instance.GenMusicURI(request.MusicId, request.IsOriginal ? AMEProxy.AMEMusicType.AMEMusicType_Ori : AMEProxy.AMEMusicType.AMEMusicType_Acc);
+                    var url = AMEService.Instance.GenMusicURI(request.MusicId, request.IsOriginal ? AMEProxy.AMEMusicType.AME_ORIGINAL : AMEProxy.AMEMusicType.AME_ACCOMPANY);
 
                     if (string.IsNullOrEmpty(url))
                     {
