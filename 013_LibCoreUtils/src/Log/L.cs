@@ -59,7 +59,7 @@ namespace Log
             switch (CoreValue.Instance.RunEnv)
             {
                 case RunEnv.Debug:
-                    LogService.SetLevel(LogService.Level.Verbose);
+                    LogService.SetLevel(LogService.Level.All);
                     break;
                 case RunEnv.Test:
                     LogService.SetLevel(LogService.Level.Info);
