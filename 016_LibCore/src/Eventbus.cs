@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using LibCore.Communication;
 using LibCoreUtils;
-using marspassthrough;
 using Stylet;
 using ProcessType = Marspassthrough.ProcessType;
 

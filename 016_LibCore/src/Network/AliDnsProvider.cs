@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Linq;
 using LibCore.Network;
-using LibCore.Utils;
 using static LibCore.CoreValue;
 
 namespace LibCore.Network

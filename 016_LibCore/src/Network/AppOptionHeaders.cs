@@ -1,4 +1,3 @@
-using LibCore.Account;
 
 namespace LibCore.Network
 {

@@ -146,11 +146,11 @@ namespace LibCore.Network
             }
             else if (env == RunEnv.Test)
             {
-                if (sev == RunSev.Test || sev == RunSev.MarsTest)
+                if (sev == RunSev.AliBeta || sev == RunSev.TxBeta)
                 {
                     return strBeta;
                 }
-                else if (sev == RunSev.PreRelease || sev == RunSev.MarsPreRelease)
+                else if (sev == RunSev.AliPre || sev == RunSev.TxPre)
                 {
                     return strPre;
                 }

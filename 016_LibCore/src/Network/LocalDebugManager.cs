@@ -50,7 +50,7 @@ namespace LibCore.Network
         /// </summary>
         public static LocalDebugService GetLocalDebugService(string servantName)
         {
-            if (CoreValue.Instance.RunEnv == RunEnv.Online)
+            if (CoreValue.Instance.RunEnv == RunEnv.Product)
             {
                 return null;
             }

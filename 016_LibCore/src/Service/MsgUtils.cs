@@ -110,7 +110,7 @@ public class ServiceMgr {
                     CoreUtils.crashIfDebug(ex, "onLogin Exception");
                 }
             }
-        }, false);
+        });
         // Set only after the loop, so a service started during the loop replays login state from
         // the old value.
         mIsLogin = true;
@@ -421,7 +421,7 @@ public class RequestResultReport {
 
             // Every error that is not a client error, including network errors, is reported as a
             // server error.
-            if (result.Error.ErrorType == ErrorType.ERROR_CLIENT) {
+            if (result.Error.ErrorType == ErrorType.ERROR_DECODE_DATA) {
                 netErr.EventType = (int)EventType.NetworkEventTypeClientError;
             } else {
                 netErr.EventType = (int)EventType.NetworkEventTypeServiceError;
@@ -674,7 +674,7 @@ public abstract class DataFunction<TRequest> : INetTask, INetParams {
     }
 
     public virtual int GetChannel() {
-        return (int)CgiChannelType.ShortChannel;
+        return (int)CgiChannelType.CgiChannelType_ShortConn;
     }
 
     /// <summary>
@@ -723,8 +723,8 @@ public abstract class DataFunction<TRequest> : INetTask, INetParams {
 
 public class DefaultNetworkConfigure {
     public static void SetDefault() {
-        // Any run environment other than Release gets the test hosts.
-        if (CoreValue.Instance.RunEnv == RunEnv.Release) {
+        // Any run environment other than Product gets the test hosts.
+        if (CoreValue.Instance.RunEnv == RunEnv.Product) {
             UserLongLink = "s.prodhost.example";
             UserShortLink = "api-eo.prodhost.example";
             CDNHost = "https://m.prodhost.example";

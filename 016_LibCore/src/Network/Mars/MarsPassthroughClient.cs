@@ -6,6 +6,7 @@ namespace LibCore.Network.Mars
     using System;
     using System.Diagnostics;
     using System.Threading.Tasks;
+    using Grpc.Core;
 
     /// <summary>
     /// gRPC client for the shared local helper process: registers this process with it, forwards

@@ -1,0 +1,113 @@
+// Stand-in for the client's backend server: each POST body is an RPCInput; the reply is an RPCOutput built from it.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using Pb;
+
+namespace BackendServer
+{
+    /// <summary>
+    /// Serves the servants named on the command line (e.g. --servants=user,platform serves every
+    /// "host.user.*" and "host.platform.*" obj): a served request is answered with Ret 0, its own Req
+    /// as Rsp and its options echoed back; any other obj is refused with Ret 404. Listens on
+    /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>".
+    /// </summary>
+    public static class Program
+    {
+        public const int RET_NO_SERVANT = 404;
+
+        public static int Main(string[] args)
+        {
+            var port = int.Parse(Arg(args, "port", "0"));
+            var servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var listener = Listen(ref port);
+            Console.WriteLine("listening " + port);
+            Console.Out.Flush();
+            while (listener.IsListening)
+            {
+                var context = listener.GetContext();
+                Task.Run(() => Handle(context, servants));
+            }
+            return 0;
+        }
+
+        private static HttpListener Listen(ref int port)
+        {
+            for (int i = 0; ; i++)
+            {
+                var p = port != 0 ? port : new Random().Next(20000, 60000);
+                var listener = new HttpListener();
+                listener.Prefixes.Add("http://127.0.0.1:" + p + "/");
+                try
+                {
+                    listener.Start();
+                    port = p;
+                    return listener;
+                }
+                catch (HttpListenerException) when (port == 0 && i < 20)
+                {
+                }
+            }
+        }
+
+        private static void Handle(HttpListenerContext context, string[] servants)
+        {
+            var response = context.Response;
+            try
+            {
+                if (context.Request.HttpMethod != "POST")
+                {
+                    response.StatusCode = 405;
+                    return;
+                }
+                RPCInput input;
+                using (var body = new MemoryStream())
+                {
+                    context.Request.InputStream.CopyTo(body);
+                    input = RPCInput.Parser.ParseFrom(body.ToArray());
+                }
+                var output = Answer(input, servants);
+                Console.WriteLine($"{input.Obj}.{input.Func} -> {output.Ret}");
+                var bytes = output.ToByteArray();
+                response.ContentType = "application/octet-stream";
+                response.ContentLength64 = bytes.Length;
+                response.OutputStream.Write(bytes, 0, bytes.Length);
+            }
+            catch (InvalidProtocolBufferException)
+            {
+                response.StatusCode = 400;
+            }
+            finally
+            {
+                response.Close();
+            }
+        }
+
+        /// <summary>
+        /// The obj is "serviceHost.servant..."; its second segment picks the servant.
+        /// </summary>
+        public static RPCOutput Answer(RPCInput input, string[] servants)
+        {
+            var segments = input.Obj.Split('.');
+            var output = new RPCOutput();
+            output.Opt.Add(input.Opt);
+            if (segments.Length < 2 || !servants.Contains(segments[1]))
+            {
+                output.Ret = RET_NO_SERVANT;
+                output.Desc = "no servant " + input.Obj;
+                return output;
+            }
+            output.Rsp = input.Req;
+            return output;
+        }
+
+        private static string Arg(string[] args, string name, string defaultValue)
+        {
+            var prefix = "--" + name + "=";
+            return args.FirstOrDefault(a => a.StartsWith(prefix))?.Substring(prefix.Length) ?? defaultValue;
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using LibCore.Service;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LibCore.Tests
+{
+    public interface IProbeService
+    {
+        bool Started { get; }
+    }
+
+    public class ProbeService : AbsXService, IProbeService
+    {
+        public bool Started { get; private set; }
+
+        public override void onStart()
+        {
+            Started = true;
+        }
+    }
+
+    public class CoreTests
+    {
+        private class Provider : IConfigProvider
+        {
+            public readonly List<string> Calls = new List<string>();
+            public void InitDefault() => Calls.Add("InitDefault");
+            public void InitEnv(RunEnv runEnv) => Calls.Add("InitEnv " + runEnv);
+            public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) => Calls.Add("Save");
+        }
+
+        private class Module : IBaseModule
+        {
+            public bool Running;
+            public void OnStart() => Running = true;
+            public void OnStop() => Running = false;
+        }
+
+        private class Loader : ICoreLoader
+        {
+            public readonly Module Module = new Module();
+
+            public void RegisterService()
+            {
+                ServiceCenter.Instance.RegisterService(typeof(IProbeService), "LibCore.Tests", typeof(ProbeService).FullName);
+            }
+
+            public void RegisterModule()
+            {
+                ModuleMgr.Register(Module);
+            }
+        }
+
+        [Fact]
+        public void InitAppliesTheProviderAndRegistersWhatTheLoaderNames()
+        {
+            var provider = new Provider();
+            var loader = new Loader();
+
+            Core.Init(provider, loader);
+            Core.Start();
+
+            Assert.Equal(new[] { "InitDefault", "InitEnv " + CoreValue.Instance.RunEnv }, provider.Calls);
+            Assert.True(loader.Module.Running);
+            Assert.True(SC.Get<IProbeService>().Started);
+            CoreConfigure.UpNetConf(true, false, false);
+            Assert.Equal("Save", provider.Calls[2]);
+
+            Core.Deinit();
+            Assert.False(loader.Module.Running);
+        }
+
+        [Fact]
+        public void SettingWrittenHereIsReadByAnotherProcess()
+        {
+            var key = "LibCore.Tests.Shared";
+            var value = Guid.NewGuid().ToString();
+            CoreValue.Instance.CoreSettings.SetStringValue(key, value);
+
+            var self = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LibCore.Tests.exe");
+            var mono = Type.GetType("Mono.Runtime") != null;
+            var start = new ProcessStartInfo(mono ? "mono" : self, (mono ? "\"" + self + "\" " : "") + "read " + key)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (var child = Process.Start(start))
+            {
+                var output = child.StandardOutput.ReadToEnd();
+                child.WaitForExit();
+                Assert.Contains("value=" + value, output);
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+using Grpc.Core;
+using LibCore.Network;
+using LibCore.Network.Mars;
+using LibCore.Network.TransporterManager;
+using Marspassthrough;
+using Xunit;
+
+namespace LibCore.Tests
+{
+    /// <summary>
+    /// A request of the app's own kind, to the servant "echo.EchoObj".
+    /// </summary>
+    public class EchoFunction : UniPacketFuncton<StringValue, StringValue>
+    {
+        private readonly string _servant;
+
+        public EchoFunction(string servant, string text) : base(new StringValue { Value = text })
+        {
+            _servant = servant;
+        }
+
+        protected override string GetServantName() => _servant;
+
+        protected override string GetFuncName() => "Echo";
+    }
+
+    public class BackendFixture : IDisposable
+    {
+        public readonly int Port;
+        private readonly Process _server;
+
+        /// <summary>
+        /// Starts the backend stand-in serving "echo", and points the local debug settings of a test
+        /// build at it for the servants "echo" and "other".
+        /// </summary>
+        public BackendFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            var mono = System.Type.GetType("Mono.Runtime") != null;
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --servants=echo")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = new List<LocalDebugService>
+            {
+                new LocalDebugService("echo", Port.ToString()) { IsSelected = true },
+                new LocalDebugService("other", Port.ToString()) { IsSelected = true },
+            };
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrMarsHttp());
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+
+    public class NetworkTests : IClassFixture<BackendFixture>
+    {
+        [Fact]
+        public async Task RequestComesBackAsTheBackendsReply()
+        {
+            var result = await new EchoFunction("echo.EchoObj", "hello").Execute<StringValue>();
+
+            Assert.True(result.IsSuccess, result.ToString());
+            Assert.Null(result.Error);
+            Assert.Equal("hello", result.Response.Value);
+            Assert.Equal("1", result.ExtParams["multiroom"]);
+        }
+
+        [Fact]
+        public async Task RefusedRequestIsABusinessErrorWithTheBackendsCodeAndText()
+        {
+            var result = await new EchoFunction("other.OtherObj", "hello").Execute<StringValue>();
+
+            Assert.False(result.IsSuccess);
+            Assert.Equal(ErrorType.ERROR_BIZ, result.Error.ErrorType);
+            Assert.Equal(BackendServer.Program.RET_NO_SERVANT, result.Error.ErrorCode);
+            Assert.Equal("no servant valdero.other.OtherObj", result.Error.ErrorMsg);
+        }
+    }
+
+    public class PushTests
+    {
+        private const int CMD = 800001;
+
+        /// <summary>
+        /// The helper process's side: accepts the connection and streams the push it is given to the
+        /// process that subscribes.
+        /// </summary>
+        private class Helper : MarsPassthrough.MarsPassthroughBase
+        {
+            public readonly TaskCompletionSource<SvcPushedMessage> Push = new TaskCompletionSource<SvcPushedMessage>();
+
+            public override Task<ConnectRes> Connect(ConnectReq request, ServerCallContext context) => Task.FromResult(new ConnectRes());
+
+            public override Task<RegistMessageDecoderRes> RegistMessageDecoder(RegistMessageDecoderReq request, ServerCallContext context) => Task.FromResult(new RegistMessageDecoderRes());
+
+            public override async Task RegistMsgPush(RegistPushReq request, IServerStreamWriter<SvcPushedMessage> responseStream, ServerCallContext context)
+            {
+                if (request.ServiceNames.Contains("mars"))
+                {
+                    await responseStream.WriteAsync(await Push.Task);
+                }
+            }
+        }
+
+        private class Observer : IMarsPushObserver
+        {
+            public readonly TaskCompletionSource<IMessage> Received = new TaskCompletionSource<IMessage>();
+
+            public void OnPush(int cmdID, IMessage message, IDictionary<string, string> opt) => Received.TrySetResult(message);
+        }
+
+        [Fact]
+        public async Task PushedMessageReachesItsObserverDecoded()
+        {
+            var helper = new Helper();
+            var server = new Server { Services = { MarsPassthrough.BindService(helper) }, Ports = { new ServerPort("127.0.0.1", 0, ServerCredentials.Insecure) } };
+            server.Start();
+            try
+            {
+                var observer = new Observer();
+                new MarsPassthroughTransporter("127.0.0.1:" + server.Ports.Single().BoundPort, 0);
+                Assert.True(await Wait(() => MarsPassthroughTransporter.GrpcClient.IsConnected));
+                MarsPushMgr.RegisterMessageDecoder(CMD, typeof(StringValue));
+                MarsPushMgr.AddObserver(CMD, observer);
+
+                var serverPush = new Pb.ServerPush { CmdId = CMD, Body = new StringValue { Value = "pushed" }.ToByteString() };
+                var marsPush = new MarsPushResult { CmdId = CMD, Msgpayload = serverPush.ToByteString() };
+                helper.Push.SetResult(new SvcPushedMessage { SvcName = "mars", MsgPayload = marsPush.ToByteString() });
+
+                var received = await Task.WhenAny(observer.Received.Task, Task.Delay(10000));
+                Assert.Same(observer.Received.Task, received);
+                Assert.Equal("pushed", ((StringValue)observer.Received.Task.Result).Value);
+            }
+            finally
+            {
+                await server.ShutdownAsync();
+            }
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
+        }
+    }
+}
