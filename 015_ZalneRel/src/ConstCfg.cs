@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.BaseUI;
 using LibCoreUtils;
 using Newtonsoft.Json;
 using System;

@@ -1,29 +1,19 @@
-using LocalData;
-using LocalData.TableDefine;
 using BasePb;
-using LibCore.Anim.ValueGen;
-using LibCore.Helper;
 using LibCore.Network;
-using LibCore.Versions;
 using Log;
 using ZalneRel.CloneRoom;
 using Protocol;
 using ServiceApi.DynConf;
 using ServiceApi.DynConf.Bean;
-using ServiceApi.DynConf.DynEvent;
-using ServiceApi.Networks.Marss;
-using ServiceApiProto.Proto.Marspassthrough.JsonHelper;
+using static ServiceApi.DynConf.DynEvent;
 using Stylet;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ServiceApi.DynConf.Http;
 
 using LibCore;
 using LibCore.Service;
-using ServiceApi.Log;
 using Marspassthrough;
-using ServiceApiProto.Proto.Marspassthrough;
 
 namespace ZalneRel
 {

@@ -4,7 +4,7 @@ using Pb;
 using ServiceApi.App;
 using ServiceApi.IM.bean;
 using ServiceApi.Nobility;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using Fenverel.Utils.UI;
 
 namespace ZalneRel.Behavior
 {

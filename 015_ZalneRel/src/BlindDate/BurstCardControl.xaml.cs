@@ -1,5 +1,4 @@
 using LibCore;
-using ZalneRel.Gift;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.DongCha;

@@ -1,8 +1,6 @@
 using System.Windows;
 using CSCore;
 using LibCore;
-using LibCore.Service.Core;
-using LibCoreDownload;
 using LibCoreUtils.Utils;
 using ZalneRel.WebBinder;
 using Protocol;

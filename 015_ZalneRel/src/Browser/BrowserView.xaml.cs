@@ -1,6 +1,4 @@
 using System.Windows;
-using ZalneRel.Blink;
-using ZalneRel.Web;
 using ZalneRel.Widget;
 
 namespace ZalneRel.Browser

@@ -2,7 +2,6 @@ using LibCore;
 using LibCoreUtils.Utils;
 using ServiceApi.App.Event;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.User.Event;
 using System;
@@ -17,7 +16,7 @@ using ZalneRel.CefBrowser;
 using LibCoreUtils;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 
 namespace ZalneRel.Browser

@@ -1,7 +1,6 @@
 using LibCore;
 using LibCore.Service;
 using LibCoreUtils.Utils;
-using LibDownloader;
 using Log;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -14,7 +13,6 @@ using ServiceApi.Gift;
 using ServiceApi.InterProcess;
 using ServiceApi.Room;
 using ServiceApi.Utils;
-using ServiceApi.Vip;
 using SvcDataTransporterProto;
 using System;
 using Stylet;
@@ -28,7 +26,6 @@ using System.Windows;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.Browser;
 using ZalneRel.Widget.CustomMessageBox;
-using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Effect;
 
 namespace ZalneRel.CefBrowser

@@ -12,35 +12,25 @@ using System.Windows.Input;
 using System.Windows.Threading;
 
 
-using BindObject;
 
-using ZalneRel.Global.Login.ChildWindows;
 using ZalneRel.WebBinder;
 
 using LibCore;
 using ServiceApi.User;
 using LibCore.Service;
 using ServiceApi.App;
-using ZalneRel.Widget.Window2;
 using CefSharp.Wpf;
 using System.Windows.Controls.Primitives;
 using CefSharp;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.Utils;
 using WindowState = System.Windows.WindowState;
-using MapBaseModule.WebBinder;
 using Microsoft.Web.WebView2.Wpf;
 using Newtonsoft.Json;
-using LibDownloader.Trade.TaskDownloader.Model;
-using ZalneRel.Download;
-using ServiceApi.Download.Api;
-using ZalneRel.Utils.Version;
-using ClyApp.Utils.Version;
 using Pb;
 using System.Security.Policy;
 using System.IO;
 using System.Windows.Input;
-using MetaRepoClient.Model;
 using Stylet;
 
 
@@ -877,7 +867,7 @@ namespace ZalneRel.CefBrowser
         #region ILifeSpanHandler Members
 
         public bool OnBeforePopup(IWebBrowser chromiumWebBrowser, IBrowser browser, IFrame frame, string targetUrl, string targetFrameName,
-                                        WindowOpenDisposition targetDisposition, bool userGesture, IPopupFeatures popupFeatures, IWindowInfo windowInfo, IBrowserSettings browserSettings, ref bool noJavascriptAccess,
+                                        WindowOpenDisposition targetDisposition, bool userGesture, IPopupFeatures popupFeatures, CefSharp.IWindowInfo windowInfo, IBrowserSettings browserSettings, ref bool noJavascriptAccess,
                                         out IWebBrowser newBrowser)
         {
             newBrowser = null;
@@ -1002,7 +992,7 @@ namespace ZalneRel.CefBrowser
 
     public class MyDownLoadFile : IDownloadHandler
     {
-        public void OnBeforeDownload(IWebBrowser chromiumWebBrowser, IBrowser browser, DownloadItem downloadItem, IBeforeDownloadCallback callback)
+        public void OnBeforeDownload(IWebBrowser chromiumWebBrowser, IBrowser browser, CefSharp.DownloadItem downloadItem, IBeforeDownloadCallback callback)
         {
             if (!callback.IsDisposed)
             {
@@ -1014,7 +1004,7 @@ namespace ZalneRel.CefBrowser
             }
         }
 
-        public void OnDownloadUpdated(IWebBrowser chromiumWebBrowser, IBrowser browser, DownloadItem downloadItem, IDownloadItemCallback callback)
+        public void OnDownloadUpdated(IWebBrowser chromiumWebBrowser, IBrowser browser, CefSharp.DownloadItem downloadItem, IDownloadItemCallback callback)
         {
         }
     }
@@ -1047,7 +1037,7 @@ namespace ZalneRel.CefBrowser
 
     public class CefResourceRequestHandler : CefSharp.Handler.ResourceRequestHandler
     {
-        protected override void OnResourceLoadComplete(IWebBrowser chromiumWebBrowser, IBrowser browser, IFrame frame, IRequest request, IResponse response, UrlRequestStatus status, long receivedContentLength)
+        protected override void OnResourceLoadComplete(IWebBrowser chromiumWebBrowser, IBrowser browser, IFrame frame, IRequest request, IResponse response, CefSharp.UrlRequestStatus status, long receivedContentLength)
         {
             if (status != UrlRequestStatus.Success)
             {

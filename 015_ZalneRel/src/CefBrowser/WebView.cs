@@ -9,7 +9,6 @@ using System.Windows;
 using System.Windows.Threading;
 using LibCore;
 using LibCore.Network;
-using LibDownloader;
 using Log;
 using Microsoft.Web.WebView2.Core;
 using ZalneRel.Utils;

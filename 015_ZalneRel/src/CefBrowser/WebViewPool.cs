@@ -3,10 +3,8 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Windows.Threading;
 using LibCoreUtils.WebView;
-using LibCoreUtils.WebView.WebView2;
 using ZalneRel.Browser;
 using ZalneRel.Browser.Binder;
-using ZalneRel.CefBrowser.CefSharpNet;
 using Fenverel.Utils;
 
 namespace ZalneRel.CefBrowser

@@ -3,8 +3,6 @@ using LibCore.Service;
 using Marspassthrough;
 using Protocol.Api.User;
 using ServiceApi.App;
-using ServiceApi.Ext;
-using ServiceApi.LibCoreWrapper;
 using ServiceApi.Room;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,7 +1,6 @@
 using Log;
 using LibCoreUtils.Utils;
 using ZalneRel.Anim;
-using ZalneRel.ViewModel;
 using ServiceApi.User.Bean;
 using System;
 
@@ -15,7 +14,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using ZalneRel.Utils;
-using Utils;
 using Stylet.Xaml;
 using System.Runtime.ExceptionServices;
 using System.Windows.Media.Effects;

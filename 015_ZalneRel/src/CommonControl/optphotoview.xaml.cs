@@ -1,14 +1,11 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ZalneRel.ViewModel;
 using ZalneRel.Anim;
 using Stylet.Xaml;
 using System.Runtime.ExceptionServices;
 using ZalneRel.Utils;
-using Utils;
 using System.Windows.Threading;
-using Utils.Converter;
 using ServiceApi.User.Bean;
 using Log;
 

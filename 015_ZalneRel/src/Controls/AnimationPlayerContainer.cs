@@ -1,8 +1,6 @@
 using ZalneRel.CefBrowser;
-using ZalneRel.Gift;
-using ServiceApi.Exceptions;
 using ServiceApi.Gift;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using System;
 using System.Collections.Generic;

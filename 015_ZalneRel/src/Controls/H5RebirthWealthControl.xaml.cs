@@ -7,9 +7,8 @@ namespace ZalneRel.Controls
 {
     using LibCore;
     using ZalneRel.Utils;
-    using Fenverel.Utils.UI;
     using ServiceApi.App;
-    using ServiceApi.App.Event.OnOffEvent;
+    using static ServiceApi.App.Event.OnOffEvent;
     using Stylet;
     using System.Threading.Tasks;
 

@@ -1,6 +1,5 @@
 using HTMLConverter;
 using Log;
-using MixModels.Utils;
 using System;
 using System.Collections.Generic;
 using System.Windows;

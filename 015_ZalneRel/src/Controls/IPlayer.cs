@@ -1,4 +1,4 @@
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.IO;
 

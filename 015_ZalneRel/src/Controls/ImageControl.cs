@@ -1,7 +1,5 @@
 using ZalneRel.Controls.Gif;
-using ZalneRel.Controls.Video;
 using ZalneRel.Utils;
-using Fenverel.Utils.UI;
 using System;
 using System.Threading.Tasks;
 using System.Windows;

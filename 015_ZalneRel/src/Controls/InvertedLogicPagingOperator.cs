@@ -1,6 +1,4 @@
 using ZalneRel.Utils;
-using Fenverel.StandardUI2.Controls;
-using Fenverel.StandardUI2.Controls.Markups;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

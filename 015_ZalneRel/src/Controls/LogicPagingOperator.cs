@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Utils;
-using Fenverel.Utils.UI;
 
 namespace ZalneRel.Controls
 {

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using static ZalneRel.ShareMemoryVideo;
+using ShareMemoryVideo;
 
 namespace ZalneRel.Controls
 {
@@ -75,7 +75,7 @@ namespace ZalneRel.Controls
         {
             try
             {
-                if (e.Buffer.State == Fenverel.Utils.Channel.ShareMemoryChannelState.Connected)
+                if (e.Buffer.State == Fenverel.Utils.Channel.ShareMemoryChannelState.Readable)
                 {
                     _buffer = e.Buffer;
                     OnRenderingEvent?.Invoke(this, new VideoFrameRenderingEventArgs(e.Buffer));
@@ -167,7 +167,7 @@ namespace ZalneRel.Controls
                     DebugLog.WriteLine("OnRender -> IsPlaying 跳过");
                     return;
                 }
-                if (_buffer == null || _buffer.State != Fenverel.Utils.Channel.ShareMemoryChannelState.Connected)
+                if (_buffer == null || _buffer.State != Fenverel.Utils.Channel.ShareMemoryChannelState.Readable)
                 {
                     return;
                 }
@@ -267,11 +267,11 @@ namespace ZalneRel.Controls
                                 brush.Opacity = textSprite.Opacity;
                                 htmlText.Width = textSprite.Rect.Width;
 
-                                if (textSprite.HorizontalAlignment == ZalneRel.ShareMemoryVideo.HorizontalAlignment.Left)
+                                if (textSprite.HorizontalAlignment == ShareMemoryVideo.HorizontalAlignment.Left)
                                 {
                                     visualBrushRect.AlignmentX = System.Windows.Media.AlignmentX.Left;
                                 }
-                                else if (textSprite.HorizontalAlignment == ZalneRel.ShareMemoryVideo.HorizontalAlignment.Right)
+                                else if (textSprite.HorizontalAlignment == ShareMemoryVideo.HorizontalAlignment.Right)
                                 {
                                     visualBrushRect.AlignmentX = System.Windows.Media.AlignmentX.Right;
                                     htmlText.TextAlignment = TextAlignment.Right;

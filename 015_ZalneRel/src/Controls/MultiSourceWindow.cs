@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using LibCore.Network;
 using LibCoreUtils.Utils;
-using ZalneRel.CountDownTimer;
 using ZalneRel.WindowManager;
 
 namespace ZalneRel.Controls

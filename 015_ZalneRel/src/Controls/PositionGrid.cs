@@ -9,8 +9,7 @@ using System.Windows.Media;
 namespace ZalneRel.Controls
 {
     using LibCore;
-    using Fenverel.Utils.UI;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using Stylet;
     using System.Linq;
     using System.Threading.Tasks;

@@ -7,7 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using LibCore.Service;
 using ZalneRel.Utils;
-using ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.App.Event.OnOffEvent;
 
 namespace ZalneRel.Controls
 {

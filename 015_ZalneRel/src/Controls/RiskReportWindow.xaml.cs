@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media.Effects;
 using LibCore.Service;
-using ServiceApi.Push.Event;
-using ServiceApi.Report.bean;
 using ServiceApi.IM;
 using ZalneRel.Widget.CustomToast;
 

@@ -2,15 +2,11 @@ using System;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Fenverel.Utils;
-using Fenverel.Utils.UI;
-using ServiceApi.Push.Event;
-using ServiceApi.Report.bean;
 using System.Windows;
 using Pb;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
 using System.Security.Policy;
-using Fenverel.Utils.Dao;
 using ZalneRel.Widget.CustomToast;
 
 namespace ZalneRel.Controls

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
-using static ZalneRel.ShareMemoryVideo;
+using ShareMemoryVideo;
 
 namespace ZalneRel.Controls
 {
@@ -55,7 +55,7 @@ namespace ZalneRel.Controls
                 while (IsRunning)
                 {
                     var buffer = GetFrameBuffer();
-                    if (buffer.State == ShareMemoryChannelState.Connected)
+                    if (buffer.State == ShareMemoryChannelState.Readable)
                     {
                         Rendering?.Invoke(this, new VideoFrameRenderingEventArgs(buffer));
                         _retryTimes = 0;
@@ -76,7 +76,7 @@ namespace ZalneRel.Controls
                         Log.L.info("stop ShareMemoryChannelState.DisposeRequest");
                         FireCompleted(MediaCompletedReason.Dispose);
                     }
-                    else if (buffer.State != ShareMemoryChannelState.Connected)
+                    else if (buffer.State != ShareMemoryChannelState.Readable)
                     {
                         // 播放超时50次自动停止
                         _retryTimes++;
@@ -121,7 +121,7 @@ namespace ZalneRel.Controls
             try
             {
                 var shareBuffer = _shareMemoryReader.Read(false);
-                if (shareBuffer.State == ShareMemoryChannelState.Connected)
+                if (shareBuffer.State == ShareMemoryChannelState.Readable)
                 {
                     // Pixel data and sprites are copied out of the shared buffer so the frame
                     // stays usable after the writer overwrites the memory.

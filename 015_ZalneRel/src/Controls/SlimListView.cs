@@ -1,5 +1,4 @@
 using LibCore.Service;
-using ServiceApi.Chat;
 using ServiceApi.Room;
 using System;
 using System.Collections.Generic;

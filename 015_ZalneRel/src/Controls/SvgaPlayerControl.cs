@@ -8,7 +8,6 @@ using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using ZalneRel.Utils;
 using Fenverel.Utils;
-using Fenverel.Utils.UI;
 
 namespace ZalneRel.Controls
 {

@@ -1,4 +1,3 @@
-using Fenverel.Utils.UI;
 using System;
 using System.Windows;
 using System.Windows.Input;

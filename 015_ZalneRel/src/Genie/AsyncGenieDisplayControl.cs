@@ -1,6 +1,5 @@
 using ZalneRel.Utils;
 using Fenverel.Utils;
-using Fenverel.Utils.UI;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
 using System;

@@ -3,8 +3,7 @@ using LibCore.Service;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
 using ServiceApi.Room;
-using ServiceApi.Room.Mgr;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using System.Threading.Tasks;
 using LibCore;
@@ -592,7 +591,7 @@ namespace ZalneRel.IntimateCeremony
         /// 保存IC预约时间
         /// </summary>
         /// <returns></returns>
-        public static async Task<MethodCallResult> SaveICReviewTime(string icid, string url, ICReviewTime cReviewTime)
+        public static async Task<MethodCallResult> SaveICReviewTime(string icid, string url, Pb.ICReviewTime cReviewTime)
         {
             // Saves the image url and the schedule time together in one request. On success
             // nothing from the response is returned.

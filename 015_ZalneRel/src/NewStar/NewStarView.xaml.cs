@@ -2,7 +2,6 @@ using LibCore;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.WindowManager;
-using ServiceApi.Hosting;
 using Stylet;
 using System.Windows;
 using System.Windows.Controls;

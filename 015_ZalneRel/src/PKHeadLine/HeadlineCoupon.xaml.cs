@@ -1,10 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using Log;
-using Fenverel.Utils.UI;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
-using static LibCore.Service;
 
 
 namespace ZalneRel.PKHeadLine

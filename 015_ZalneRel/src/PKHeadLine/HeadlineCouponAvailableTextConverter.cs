@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Data;
-using Fenverel.Utils.UI;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
-using static LibCore.Service;
 
 namespace ZalneRel.PKHeadLine
 {

@@ -3,7 +3,6 @@ using ServiceApi.Hall.bean;
 using System;
 using System.Windows;
 using System.Windows.Data;
-using static LibCore.Service;
 
 namespace ZalneRel.PKHeadLine
 {

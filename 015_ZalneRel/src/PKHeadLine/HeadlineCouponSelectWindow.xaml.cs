@@ -1,4 +1,3 @@
-using Fenverel.Utils.UI;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using System;
@@ -6,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static LibCore.Service;
 
 namespace ZalneRel.PKHeadLine
 {

@@ -1,7 +1,5 @@
 using Log;
-using Fenverel.Utils.UI;
 using ServiceApi.Hall.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 using Pb;

@@ -10,13 +10,9 @@ using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using ServiceApi.Ludo.IService.Bean;
-using ServiceApi.Ludo.IService;
 using Newtonsoft.Json;
 using ServiceApi.User.Bean;
 using LibCore.Network;
-using ZalneRel.Popups;
-using ServiceApi.Telegram;
 using ServiceApi.User;
 
 namespace ZalneRel.PKHeadLine

@@ -11,8 +11,6 @@ using Protocol.Api;
 using Protocol.Api.UserStatus;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.PKHeadLine;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

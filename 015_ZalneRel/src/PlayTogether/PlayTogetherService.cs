@@ -10,10 +10,9 @@ using Pb;
 using Protocol;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
-using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.Utils;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace ZalneRel.PlayTogether
 {

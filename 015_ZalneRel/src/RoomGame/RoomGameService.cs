@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Exceptionless;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
-using ZalneRel.Common;
-using ZalneRel.Enums;
-using ZalneRel.Tools;
-using ZalneRel.View.MainWindowButtons;
-using ZalneRel.ViewModel.CustomMessageBox;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Fenverel.DongCha;
@@ -20,8 +14,6 @@ using ServiceApi.DownHtml;
 using ServiceApi.RedEnvelope;
 using ServiceApi.Room;
 using ServiceApi.Utils;
-using ZalneRel.Callback;
-using ZalneRel.ViewModel.MainWindow;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 
@@ -169,7 +161,7 @@ namespace ZalneRel.RoomGame
 		/// <param name="gameKey">游戏拓展字段</param>
 		/// <param name="behavior">动作类型</param>
 		/// <returns></returns>
-		public static async Task<MethodCallResult<RoomGameBehaviorRes>> RoomGameBehavior(RoomGameId gameId, string gameKey, RoomGameBehavior behavior = null)
+		public static async Task<MethodCallResult<RoomGameBehaviorRes>> RoomGameBehavior(RoomGameId gameId, string gameKey, Pb.RoomGameBehavior behavior = null)
 		{
 			string buttonType = "";
 			string gameName = "";

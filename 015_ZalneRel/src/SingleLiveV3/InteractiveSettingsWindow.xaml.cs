@@ -4,7 +4,7 @@ using Protocol.Api.UserStatus;
 using ServiceApi.Bean;
 using ServiceApi.FileUpload;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System;

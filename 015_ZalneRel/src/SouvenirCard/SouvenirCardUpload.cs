@@ -19,7 +19,6 @@ using ServiceApi.Gift.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
-using ZalneRel.NamingSong;
 
 namespace ZalneRel.SouvenirCard
 {

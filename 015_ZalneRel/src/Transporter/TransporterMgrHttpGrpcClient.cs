@@ -1,4 +1,3 @@
-using SvcDataTransporterProto;
 using LibCore.Network;
 using LibCore.Network.Mars;
 using Marspassthrough;

@@ -1,4 +1,3 @@
-using ZalneRel.Gift.VapObject;
 using Newtonsoft.Json;
 using ServiceApi;
 using System;

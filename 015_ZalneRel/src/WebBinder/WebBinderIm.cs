@@ -6,9 +6,7 @@ using Pb;
 using System;
 using System.Runtime.InteropServices;
 using LibCoreUtils.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room.Session;
-using ServiceApi.Profile.Event;
 using ServiceApi.Gift;
 
 namespace ZalneRel.WebBinder

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using LibCore;
 using ZalneRel.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
 
 namespace ZalneRel.Widget
 {

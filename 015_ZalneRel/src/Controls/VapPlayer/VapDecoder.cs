@@ -1,6 +1,5 @@
 using CSCore.CoreAudioAPI;
 using FFmpeg.AutoGen;
-using LibDownloader;
 using Fenverel.Utils;
 using ServiceApi.Room;
 using SDL2;

@@ -1,5 +1,4 @@
 using ZalneRel.Utils;
-using Fenverel.StandardUI.Utils;
 using Fenverel.Utils;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
-using ZalneRel.CountDownTimer;
 using Pb;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 using LibCore;
 using LibCore.Network;

@@ -1,7 +1,6 @@
 using LibCore.Network;
 using LibCoreUtils.Utils;
 using Pb;
-using PropertyChanged;
 using ServiceApi.Bean;
 using System;
 

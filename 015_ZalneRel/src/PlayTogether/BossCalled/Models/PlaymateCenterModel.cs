@@ -1,9 +1,7 @@
 using Google.Protobuf.Collections;
 using LibCore.Network;
 using Pb;
-using PropertyChanged;
 using ServiceApi.Bean;
-using ServiceApi.PartyRoom;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
