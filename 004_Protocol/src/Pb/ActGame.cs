@@ -52,7 +52,7 @@ public sealed class FindActGameConfReq : pb::IMessage<FindActGameConfReq> {
 
   /// <summary>Field number for the "confType" field.</summary>
   public const int ConfTypeFieldNumber = 1;
-  private global::Pb.ActGameCfgType confType_ = global::Pb.ActGameCfgType.CfgUnknown;
+  private global::Pb.ActGameCfgType confType_ = global::Pb.ActGameCfgType.AgctNull;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.ActGameCfgType ConfType {
     get { return confType_; }
@@ -83,7 +83,7 @@ public sealed class FindActGameConfReq : pb::IMessage<FindActGameConfReq> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (ConfType != global::Pb.ActGameCfgType.CfgUnknown) hash ^= ConfType.GetHashCode();
+    if (ConfType != global::Pb.ActGameCfgType.AgctNull) hash ^= ConfType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -97,9 +97,9 @@ public sealed class FindActGameConfReq : pb::IMessage<FindActGameConfReq> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    // Default values are not written, so a receiver cannot tell CfgUnknown from an absent field.
+    // Default values are not written, so a receiver cannot tell AgctNull from an absent field.
     // Tag 8 is field 1 as a varint (1 << 3 | 0).
-    if (ConfType != global::Pb.ActGameCfgType.CfgUnknown) {
+    if (ConfType != global::Pb.ActGameCfgType.AgctNull) {
       output.WriteRawTag(8);
       output.WriteEnum((int) ConfType);
     }
@@ -111,7 +111,7 @@ public sealed class FindActGameConfReq : pb::IMessage<FindActGameConfReq> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (ConfType != global::Pb.ActGameCfgType.CfgUnknown) {
+    if (ConfType != global::Pb.ActGameCfgType.AgctNull) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ConfType);
     }
     if (_unknownFields != null) {
@@ -126,8 +126,8 @@ public sealed class FindActGameConfReq : pb::IMessage<FindActGameConfReq> {
     if (other == null) {
       return;
     }
-    // Only a non-default value overwrites, so a merge can never reset ConfType back to CfgUnknown.
-    if (other.ConfType != global::Pb.ActGameCfgType.CfgUnknown) {
+    // Only a non-default value overwrites, so a merge can never reset ConfType back to AgctNull.
+    if (other.ConfType != global::Pb.ActGameCfgType.AgctNull) {
       ConfType = other.ConfType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -220,7 +220,7 @@ public sealed class ActGameConf : pb::IMessage<ActGameConf> {
 
   /// <summary>Field number for the "actType" field.</summary>
   public const int ActTypeFieldNumber = 2;
-  private global::Pb.SubInfoActivityType actType_ = global::Pb.SubInfoActivityType.SubinfoActivityUnknown;
+  private global::Pb.SubInfoActivityType actType_ = global::Pb.SubInfoActivityType.SbiatZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.SubInfoActivityType ActType {
     get { return actType_; }
@@ -372,7 +372,7 @@ public sealed class ActGameConf : pb::IMessage<ActGameConf> {
     // A field is hashed only when it is non-default, the same rule WriteTo uses, so messages that
     // compare equal give equal hashes.
     if (actPage_ != null) hash ^= ActPage.GetHashCode();
-    if (ActType != global::Pb.SubInfoActivityType.SubinfoActivityUnknown) hash ^= ActType.GetHashCode();
+    if (ActType != global::Pb.SubInfoActivityType.SbiatZero) hash ^= ActType.GetHashCode();
     hash ^= tips_.GetHashCode();
     if (StoreId != 0L) hash ^= StoreId.GetHashCode();
     if (IncStoreId != 0) hash ^= IncStoreId.GetHashCode();
@@ -402,7 +402,7 @@ public sealed class ActGameConf : pb::IMessage<ActGameConf> {
       output.WriteRawTag(10);
       output.WriteMessage(ActPage);
     }
-    if (ActType != global::Pb.SubInfoActivityType.SubinfoActivityUnknown) {
+    if (ActType != global::Pb.SubInfoActivityType.SbiatZero) {
       output.WriteRawTag(16);
       output.WriteEnum((int) ActType);
     }
@@ -460,7 +460,7 @@ public sealed class ActGameConf : pb::IMessage<ActGameConf> {
       // ComputeMessageSize already includes the length prefix.
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(ActPage);
     }
-    if (ActType != global::Pb.SubInfoActivityType.SubinfoActivityUnknown) {
+    if (ActType != global::Pb.SubInfoActivityType.SbiatZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ActType);
     }
     // This counts a tag and a length prefix for each tip; an empty list adds 0.
@@ -512,7 +512,7 @@ public sealed class ActGameConf : pb::IMessage<ActGameConf> {
       }
       ActPage.MergeFrom(other.ActPage);
     }
-    if (other.ActType != global::Pb.SubInfoActivityType.SubinfoActivityUnknown) {
+    if (other.ActType != global::Pb.SubInfoActivityType.SbiatZero) {
       ActType = other.ActType;
     }
     // Repeated fields merge by appending, so merging the same message twice duplicates every tip.

@@ -19,7 +19,7 @@ namespace UpgradePb {
       private long policyId_;
 
   public const int DeviceTypeFieldNumber = 2;
-      private global::UpgradePb.DeviceType deviceType_ = global::UpgradePb.DeviceType.DeviceNone;
+      private global::UpgradePb.DeviceType deviceType_ = global::UpgradePb.DeviceType.DtUnknown;
 
   public const int ClientVersionFieldNumber = 3;
       private string clientVersion_ = "";
@@ -28,13 +28,13 @@ namespace UpgradePb {
       private int buildNo_;
 
   public const int NetworkFieldNumber = 5;
-      private global::UpgradePb.NetworkType network_ = global::UpgradePb.NetworkType.NetworkNone;
+      private global::UpgradePb.NetworkType network_ = global::UpgradePb.NetworkType.NtZero;
 
   public const int AdChannelFieldNumber = 6;
       private int adChannel_;
 
   public const int AppIdFieldNumber = 7;
-      private global::UpgradePb.AppId appId_ = global::UpgradePb.AppId.AppNone;
+      private global::UpgradePb.AppId appId_ = global::UpgradePb.AppId.Xiaohuxi;
 
   public const int ApiLevelFieldNumber = 8;
       private int apiLevel_;
@@ -213,12 +213,12 @@ namespace UpgradePb {
       public override int GetHashCode() {
         int hash = 1;
         if (PolicyId != 0L) hash ^= PolicyId.GetHashCode();
-        if (DeviceType != global::UpgradePb.DeviceType.DeviceNone) hash ^= DeviceType.GetHashCode();
+        if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
         if (ClientVersion.Length != 0) hash ^= ClientVersion.GetHashCode();
         if (BuildNo != 0) hash ^= BuildNo.GetHashCode();
-        if (Network != global::UpgradePb.NetworkType.NetworkNone) hash ^= Network.GetHashCode();
+        if (Network != global::UpgradePb.NetworkType.NtZero) hash ^= Network.GetHashCode();
         if (AdChannel != 0) hash ^= AdChannel.GetHashCode();
-        if (AppId != global::UpgradePb.AppId.AppNone) hash ^= AppId.GetHashCode();
+        if (AppId != global::UpgradePb.AppId.Xiaohuxi) hash ^= AppId.GetHashCode();
         if (ApiLevel != 0) hash ^= ApiLevel.GetHashCode();
         if (PhoneBrand.Length != 0) hash ^= PhoneBrand.GetHashCode();
         if (FilterKey.Length != 0) hash ^= FilterKey.GetHashCode();
@@ -243,7 +243,7 @@ namespace UpgradePb {
           output.WriteRawTag(8);
           output.WriteInt64(PolicyId);
         }
-        if (DeviceType != global::UpgradePb.DeviceType.DeviceNone) {
+        if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
           output.WriteRawTag(16);
           output.WriteEnum((int) DeviceType);
         }
@@ -257,7 +257,7 @@ namespace UpgradePb {
           // ComputeInt32Size counts the same width.
           output.WriteInt32(BuildNo);
         }
-        if (Network != global::UpgradePb.NetworkType.NetworkNone) {
+        if (Network != global::UpgradePb.NetworkType.NtZero) {
           output.WriteRawTag(40);
           output.WriteEnum((int) Network);
         }
@@ -265,7 +265,7 @@ namespace UpgradePb {
           output.WriteRawTag(48);
           output.WriteInt32(AdChannel);
         }
-        if (AppId != global::UpgradePb.AppId.AppNone) {
+        if (AppId != global::UpgradePb.AppId.Xiaohuxi) {
           output.WriteRawTag(56);
           output.WriteEnum((int) AppId);
         }
@@ -299,7 +299,7 @@ namespace UpgradePb {
           // prefix built from it is wrong.
           size += 1 + pb::CodedOutputStream.ComputeInt64Size(PolicyId);
         }
-        if (DeviceType != global::UpgradePb.DeviceType.DeviceNone) {
+        if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
         }
         if (ClientVersion.Length != 0) {
@@ -308,13 +308,13 @@ namespace UpgradePb {
         if (BuildNo != 0) {
           size += 1 + pb::CodedOutputStream.ComputeInt32Size(BuildNo);
         }
-        if (Network != global::UpgradePb.NetworkType.NetworkNone) {
+        if (Network != global::UpgradePb.NetworkType.NtZero) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Network);
         }
         if (AdChannel != 0) {
           size += 1 + pb::CodedOutputStream.ComputeInt32Size(AdChannel);
         }
-        if (AppId != global::UpgradePb.AppId.AppNone) {
+        if (AppId != global::UpgradePb.AppId.Xiaohuxi) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AppId);
         }
         if (ApiLevel != 0) {
@@ -346,7 +346,7 @@ namespace UpgradePb {
         if (other.PolicyId != 0L) {
           PolicyId = other.PolicyId;
         }
-        if (other.DeviceType != global::UpgradePb.DeviceType.DeviceNone) {
+        if (other.DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
           DeviceType = other.DeviceType;
         }
         if (other.ClientVersion.Length != 0) {
@@ -355,13 +355,13 @@ namespace UpgradePb {
         if (other.BuildNo != 0) {
           BuildNo = other.BuildNo;
         }
-        if (other.Network != global::UpgradePb.NetworkType.NetworkNone) {
+        if (other.Network != global::UpgradePb.NetworkType.NtZero) {
           Network = other.Network;
         }
         if (other.AdChannel != 0) {
           AdChannel = other.AdChannel;
         }
-        if (other.AppId != global::UpgradePb.AppId.AppNone) {
+        if (other.AppId != global::UpgradePb.AppId.Xiaohuxi) {
           AppId = other.AppId;
         }
         if (other.ApiLevel != 0) {

@@ -105,7 +105,7 @@ namespace UpgradePb {
     }
 
     public const int AppIdFieldNumber = 3;
-    private global::UpgradePb.AppId appId_ = global::UpgradePb.AppId.None;
+    private global::UpgradePb.AppId appId_ = global::UpgradePb.AppId.Xiaohuxi;
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::UpgradePb.AppId AppId {
       get { return appId_; }
@@ -115,7 +115,7 @@ namespace UpgradePb {
     }
 
     public const int DeviceTypeFieldNumber = 4;
-    private global::UpgradePb.DeviceType deviceType_ = global::UpgradePb.DeviceType.TypeX86;
+    private global::UpgradePb.DeviceType deviceType_ = global::UpgradePb.DeviceType.DtUnknown;
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::UpgradePb.DeviceType DeviceType {
       get { return deviceType_; }
@@ -125,7 +125,7 @@ namespace UpgradePb {
     }
 
     public const int UpgradeTypeFieldNumber = 5;
-    private global::UpgradePb.UpgradeType upgradeType_ = global::UpgradePb.UpgradeType.Ignore;
+    private global::UpgradePb.UpgradeType upgradeType_ = global::UpgradePb.UpgradeType.UtZero;
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::UpgradePb.UpgradeType UpgradeType {
       get { return upgradeType_; }
@@ -210,7 +210,7 @@ namespace UpgradePb {
     }
 
     public const int NetworkFieldNumber = 12;
-    private global::UpgradePb.NetworkType network_ = global::UpgradePb.NetworkType.All;
+    private global::UpgradePb.NetworkType network_ = global::UpgradePb.NetworkType.NtZero;
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::UpgradePb.NetworkType Network {
       get { return network_; }
@@ -522,16 +522,16 @@ namespace UpgradePb {
           int hash = 1;
           if (Id != 0L) hash ^= Id.GetHashCode();
           if (Name.Length != 0) hash ^= Name.GetHashCode();
-          if (AppId != global::UpgradePb.AppId.None) hash ^= AppId.GetHashCode();
-          if (DeviceType != global::UpgradePb.DeviceType.TypeX86) hash ^= DeviceType.GetHashCode();
-          if (UpgradeType != global::UpgradePb.UpgradeType.Ignore) hash ^= UpgradeType.GetHashCode();
+          if (AppId != global::UpgradePb.AppId.Xiaohuxi) hash ^= AppId.GetHashCode();
+          if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
+          if (UpgradeType != global::UpgradePb.UpgradeType.UtZero) hash ^= UpgradeType.GetHashCode();
           if (AdChannel != 0) hash ^= AdChannel.GetHashCode();
           if (TargetVersion.Length != 0) hash ^= TargetVersion.GetHashCode();
           if (TargetBuildNo != 0) hash ^= TargetBuildNo.GetHashCode();
           if (OriginalVersion.Length != 0) hash ^= OriginalVersion.GetHashCode();
           if (OriginalLessThan != 0) hash ^= OriginalLessThan.GetHashCode();
           if (OriginalBuildNo != 0) hash ^= OriginalBuildNo.GetHashCode();
-          if (Network != global::UpgradePb.NetworkType.All) hash ^= Network.GetHashCode();
+          if (Network != global::UpgradePb.NetworkType.NtZero) hash ^= Network.GetHashCode();
           // The list always contributes to the hash, even when empty, because it has no "unset"
           // state to skip.
           hash ^= userIdList_.GetHashCode();
@@ -577,17 +577,17 @@ namespace UpgradePb {
               output.WriteRawTag(18);
               output.WriteString(Name);
           }
-          if (AppId != global::UpgradePb.AppId.None) {
+          if (AppId != global::UpgradePb.AppId.Xiaohuxi) {
               output.WriteRawTag(24);
               output.WriteEnum((int) AppId);
           }
-          // TypeX86 is the default device type, so an x86 policy never writes field 4. A reader
-          // that does not see the field also gets TypeX86.
-          if (DeviceType != global::UpgradePb.DeviceType.TypeX86) {
+          // DtUnknown is the default device type, so an x86 policy never writes field 4. A reader
+          // that does not see the field also gets DtUnknown.
+          if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
               output.WriteRawTag(32);
               output.WriteEnum((int) DeviceType);
           }
-          if (UpgradeType != global::UpgradePb.UpgradeType.Ignore) {
+          if (UpgradeType != global::UpgradePb.UpgradeType.UtZero) {
               output.WriteRawTag(40);
               output.WriteEnum((int) UpgradeType);
           }
@@ -616,7 +616,7 @@ namespace UpgradePb {
               output.WriteInt32(OriginalBuildNo);
           }
           // NetworkType.All is the default, so a policy for all networks sends no field 12 at all.
-          if (Network != global::UpgradePb.NetworkType.All) {
+          if (Network != global::UpgradePb.NetworkType.NtZero) {
               output.WriteRawTag(96);
               output.WriteEnum((int) Network);
           }
@@ -712,13 +712,13 @@ namespace UpgradePb {
           if (Name.Length != 0) {
               size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
           }
-          if (AppId != global::UpgradePb.AppId.None) {
+          if (AppId != global::UpgradePb.AppId.Xiaohuxi) {
               size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AppId);
           }
-          if (DeviceType != global::UpgradePb.DeviceType.TypeX86) {
+          if (DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
               size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
           }
-          if (UpgradeType != global::UpgradePb.UpgradeType.Ignore) {
+          if (UpgradeType != global::UpgradePb.UpgradeType.UtZero) {
               size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UpgradeType);
           }
           if (AdChannel != 0) {
@@ -739,7 +739,7 @@ namespace UpgradePb {
           if (OriginalBuildNo != 0) {
               size += 1 + pb::CodedOutputStream.ComputeInt32Size(OriginalBuildNo);
           }
-          if (Network != global::UpgradePb.NetworkType.All) {
+          if (Network != global::UpgradePb.NetworkType.NtZero) {
               size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Network);
           }
           // This includes the packed tag and length prefix. An empty list contributes 0 bytes and
@@ -818,13 +818,13 @@ namespace UpgradePb {
           if (other.Name.Length != 0) {
               Name = other.Name;
           }
-          if (other.AppId != global::UpgradePb.AppId.None) {
+          if (other.AppId != global::UpgradePb.AppId.Xiaohuxi) {
               AppId = other.AppId;
           }
-          if (other.DeviceType != global::UpgradePb.DeviceType.TypeX86) {
+          if (other.DeviceType != global::UpgradePb.DeviceType.DtUnknown) {
               DeviceType = other.DeviceType;
           }
-          if (other.UpgradeType != global::UpgradePb.UpgradeType.Ignore) {
+          if (other.UpgradeType != global::UpgradePb.UpgradeType.UtZero) {
               UpgradeType = other.UpgradeType;
           }
           if (other.AdChannel != 0) {
@@ -845,7 +845,7 @@ namespace UpgradePb {
           if (other.OriginalBuildNo != 0) {
               OriginalBuildNo = other.OriginalBuildNo;
           }
-          if (other.Network != global::UpgradePb.NetworkType.All) {
+          if (other.Network != global::UpgradePb.NetworkType.NtZero) {
               Network = other.Network;
           }
           // The user ID list is appended, not replaced. Merging [1,2] into [3] gives [3,1,2], and

@@ -53,7 +53,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
 
   /// <summary>Field number for the "authType" field.</summary>
   public const int AuthTypeFieldNumber = 1;
-  private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.Normal;
+  private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.AuthType AuthType {
     get { return authType_; }
@@ -99,7 +99,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
 
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 5;
-  private global::ClanPb.AuthStatus status_ = global::ClanPb.AuthStatus.Unknown;
+  private global::ClanPb.AuthStatus status_ = global::ClanPb.AuthStatus.AosNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.AuthStatus Status {
     get { return status_; }
@@ -135,11 +135,11 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
   public override int GetHashCode() {
     int hash = 1;
     // Default-valued fields are skipped, as in WriteTo; an empty message hashes to 1.
-    if (AuthType != global::ClanPb.AuthType.Normal) hash ^= AuthType.GetHashCode();
+    if (AuthType != global::ClanPb.AuthType.None) hash ^= AuthType.GetHashCode();
     if (Level != 0) hash ^= Level.GetHashCode();
     if (LevExp != 0L) hash ^= LevExp.GetHashCode();
     if (Url.Length != 0) hash ^= Url.GetHashCode();
-    if (Status != global::ClanPb.AuthStatus.Unknown) hash ^= Status.GetHashCode();
+    if (Status != global::ClanPb.AuthStatus.AosNone) hash ^= Status.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -155,7 +155,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
   public void WriteTo(pb::CodedOutputStream output) {
     // Each tag is field number << 3 | wire type. 8, 16, 24 and 40 are fields 1, 2, 3 and 5 as
     // varints; 34 is field 4 length-delimited (4 << 3 | 2).
-    if (AuthType != global::ClanPb.AuthType.Normal) {
+    if (AuthType != global::ClanPb.AuthType.None) {
       output.WriteRawTag(8);
       output.WriteEnum((int) AuthType);
     }
@@ -173,7 +173,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
       output.WriteRawTag(34);
       output.WriteString(Url);
     }
-    if (Status != global::ClanPb.AuthStatus.Unknown) {
+    if (Status != global::ClanPb.AuthStatus.AosNone) {
       output.WriteRawTag(40);
       output.WriteEnum((int) Status);
     }
@@ -185,7 +185,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (AuthType != global::ClanPb.AuthType.Normal) {
+    if (AuthType != global::ClanPb.AuthType.None) {
       // The 1 is the tag byte; every field number here is at most 15, so its tag fits in one byte.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AuthType);
     }
@@ -198,7 +198,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
     if (Url.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Url);
     }
-    if (Status != global::ClanPb.AuthStatus.Unknown) {
+    if (Status != global::ClanPb.AuthStatus.AosNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (_unknownFields != null) {
@@ -213,7 +213,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
       return;
     }
     // Only non-default values overwrite, so merging can never reset a field back to its default.
-    if (other.AuthType != global::ClanPb.AuthType.Normal) {
+    if (other.AuthType != global::ClanPb.AuthType.None) {
       AuthType = other.AuthType;
     }
     if (other.Level != 0) {
@@ -225,7 +225,7 @@ public sealed class AuthInfo : pb::IMessage<AuthInfo> {
     if (other.Url.Length != 0) {
       Url = other.Url;
     }
-    if (other.Status != global::ClanPb.AuthStatus.Unknown) {
+    if (other.Status != global::ClanPb.AuthStatus.AosNone) {
       Status = other.Status;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -52,7 +52,7 @@ namespace ClanPb {
     /// And is the default for this field. Like 0 for the ints, it is skipped when writing, hashing
     /// and merging.
     /// </summary>
-    private global::ClanPb.LogicRelationship logic_ = global::ClanPb.LogicRelationship.And;
+    private global::ClanPb.LogicRelationship logic_ = global::ClanPb.LogicRelationship.LrelasZero;
     /// <summary>Field number for the "WealthLevel" field.</summary>
     public const int WealthLevelFieldNumber = 13;
     private int wealthLevel_;
@@ -68,7 +68,7 @@ namespace ClanPb {
     /// <summary>
     /// Lock is the default for this field and is skipped in the same places as And.
     /// </summary>
-    private global::ClanPb.ClanAttribute clanAttribute_ = global::ClanPb.ClanAttribute.Lock;
+    private global::ClanPb.ClanAttribute clanAttribute_ = global::ClanPb.ClanAttribute.CaRoom;
     /// <summary>Field number for the "ExitDaysLimitHonor" field.</summary>
     public const int ExitDaysLimitHonorFieldNumber = 17;
     private int exitDaysLimitHonor_;
@@ -394,11 +394,11 @@ namespace ClanPb {
       if (PlatformGoldPercent != 0) hash ^= PlatformGoldPercent.GetHashCode();
       if (SignTimeOpt.Length != 0) hash ^= SignTimeOpt.GetHashCode();
       if (ViceClanNum != 0) hash ^= ViceClanNum.GetHashCode();
-      if (Logic != global::ClanPb.LogicRelationship.And) hash ^= Logic.GetHashCode();
+      if (Logic != global::ClanPb.LogicRelationship.LrelasZero) hash ^= Logic.GetHashCode();
       if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
       if (ChainLevel != 0) hash ^= ChainLevel.GetHashCode();
       if (SignTime != 0) hash ^= SignTime.GetHashCode();
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Lock) hash ^= ClanAttribute.GetHashCode();
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) hash ^= ClanAttribute.GetHashCode();
       if (ExitDaysLimitHonor != 0) hash ^= ExitDaysLimitHonor.GetHashCode();
       if (ExitDaysLimitSign != 0) hash ^= ExitDaysLimitSign.GetHashCode();
       if (ExitDaysLimitTrump != 0) hash ^= ExitDaysLimitTrump.GetHashCode();
@@ -470,7 +470,7 @@ namespace ClanPb {
         output.WriteRawTag(88);
         output.WriteInt32(ViceClanNum);
       }
-      if (Logic != global::ClanPb.LogicRelationship.And) {
+      if (Logic != global::ClanPb.LogicRelationship.LrelasZero) {
         output.WriteRawTag(96);
         output.WriteEnum((int) Logic);
       }
@@ -486,7 +486,7 @@ namespace ClanPb {
         output.WriteRawTag(120);
         output.WriteInt32(SignTime);
       }
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Lock) {
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         // Fields 16 and up need a two-byte tag. Field 16 as a varint is (16 << 3) | 0 = 128, and
         // 128 as a varint is the two bytes 128, 1. Field 22 likewise gives 176, 1.
         output.WriteRawTag(128, 1);
@@ -565,7 +565,7 @@ namespace ClanPb {
       if (ViceClanNum != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(ViceClanNum);
       }
-      if (Logic != global::ClanPb.LogicRelationship.And) {
+      if (Logic != global::ClanPb.LogicRelationship.LrelasZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Logic);
       }
       if (WealthLevel != 0) {
@@ -577,7 +577,7 @@ namespace ClanPb {
       if (SignTime != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(SignTime);
       }
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Lock) {
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         // The 2 here, where fields 1 to 15 add 1, covers that two-byte tag. It has to agree with
         // what WriteTo emits, or a length prefix built from this size will be wrong.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ClanAttribute);
@@ -649,7 +649,7 @@ namespace ClanPb {
       if (other.ViceClanNum != 0) {
         ViceClanNum = other.ViceClanNum;
       }
-      if (other.Logic != global::ClanPb.LogicRelationship.And) {
+      if (other.Logic != global::ClanPb.LogicRelationship.LrelasZero) {
         Logic = other.Logic;
       }
       if (other.WealthLevel != 0) {
@@ -661,7 +661,7 @@ namespace ClanPb {
       if (other.SignTime != 0) {
         SignTime = other.SignTime;
       }
-      if (other.ClanAttribute != global::ClanPb.ClanAttribute.Lock) {
+      if (other.ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         ClanAttribute = other.ClanAttribute;
       }
       if (other.ExitDaysLimitHonor != 0) {

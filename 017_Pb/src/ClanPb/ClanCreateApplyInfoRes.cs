@@ -74,7 +74,7 @@ public sealed class ClanCreateApplyInfoRes : pb::IMessage<ClanCreateApplyInfoRes
   }
 
   public const int CheckStatusFieldNumber = 4;
-  private global::ClanPb.ClanCreateChcekStatus checkStatus_ = global::ClanPb.ClanCreateChcekStatus.CLAN_AUDIT_ING;
+  private global::ClanPb.ClanCreateChcekStatus checkStatus_ = global::ClanPb.ClanCreateChcekStatus.CccsNone;
   /// <summary>
   /// 检查状态
   /// </summary>
@@ -113,7 +113,7 @@ public sealed class ClanCreateApplyInfoRes : pb::IMessage<ClanCreateApplyInfoRes
     hash ^= slCategories_.GetHashCode();
     if (apply_ != null) hash ^= Apply.GetHashCode();
     // The default status is skipped here to match what WriteTo and MergeFrom treat as unset.
-    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CLAN_AUDIT_ING) hash ^= CheckStatus.GetHashCode();
+    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CccsNone) hash ^= CheckStatus.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -138,7 +138,7 @@ public sealed class ClanCreateApplyInfoRes : pb::IMessage<ClanCreateApplyInfoRes
     }
     // A status equal to CLAN_AUDIT_ING is never written, so a reader cannot tell it from an absent
     // field.
-    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CLAN_AUDIT_ING) {
+    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CccsNone) {
       // Tag 32 is (4 << 3) | 0, field 4 as a varint.
       output.WriteRawTag(32);
       output.WriteEnum((int) CheckStatus);
@@ -160,7 +160,7 @@ public sealed class ClanCreateApplyInfoRes : pb::IMessage<ClanCreateApplyInfoRes
       // varint byte.
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Apply);
     }
-    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CLAN_AUDIT_ING) {
+    if (CheckStatus != global::ClanPb.ClanCreateChcekStatus.CccsNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CheckStatus);
     }
     if (_unknownFields != null) {
@@ -187,7 +187,7 @@ public sealed class ClanCreateApplyInfoRes : pb::IMessage<ClanCreateApplyInfoRes
     }
     // Because CLAN_AUDIT_ING counts as unset, a merge can never move the status back to it from
     // another value.
-    if (other.CheckStatus != global::ClanPb.ClanCreateChcekStatus.CLAN_AUDIT_ING) {
+    if (other.CheckStatus != global::ClanPb.ClanCreateChcekStatus.CccsNone) {
       CheckStatus = other.CheckStatus;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

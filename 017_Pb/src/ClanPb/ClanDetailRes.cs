@@ -78,7 +78,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
 
   /// <summary>Field number for the "adminType" field.</summary>
   public const int AdminTypeFieldNumber = 2;
-  private global::ClanPb.ClanAdminType adminType_ = global::ClanPb.ClanAdminType.Member;
+  private global::ClanPb.ClanAdminType adminType_ = global::ClanPb.ClanAdminType.CatGuest;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.ClanAdminType AdminType {
     get { return adminType_; }
@@ -100,7 +100,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
 
   /// <summary>Field number for the "authType" field.</summary>
   public const int AuthTypeFieldNumber = 4;
-  private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.Normal;
+  private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.AuthType AuthType {
     get { return authType_; }
@@ -199,7 +199,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
 
   /// <summary>Field number for the "signMemberLevel" field.</summary>
   public const int SignMemberLevelFieldNumber = 13;
-  private global::ClanPb.ClanSignLevel signMemberLevel_ = global::ClanPb.ClanSignLevel.None;
+  private global::ClanPb.ClanSignLevel signMemberLevel_ = global::ClanPb.ClanSignLevel.CslNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.ClanSignLevel SignMemberLevel {
     get { return signMemberLevel_; }
@@ -243,9 +243,9 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
   public override int GetHashCode() {
     int hash = 1;
     if (intro_ != null) hash ^= Intro.GetHashCode();
-    if (AdminType != global::ClanPb.ClanAdminType.Member) hash ^= AdminType.GetHashCode();
+    if (AdminType != global::ClanPb.ClanAdminType.CatGuest) hash ^= AdminType.GetHashCode();
     if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
-    if (AuthType != global::ClanPb.AuthType.Normal) hash ^= AuthType.GetHashCode();
+    if (AuthType != global::ClanPb.AuthType.None) hash ^= AuthType.GetHashCode();
     if (ExitPunish != 0) hash ^= ExitPunish.GetHashCode();
     if (ShortId != 0L) hash ^= ShortId.GetHashCode();
     if (IsSign != false) hash ^= IsSign.GetHashCode();
@@ -254,7 +254,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
     if (IsAuditSignature != false) hash ^= IsAuditSignature.GetHashCode();
     if (JoinTime != 0L) hash ^= JoinTime.GetHashCode();
     if (IsApply != false) hash ^= IsApply.GetHashCode();
-    if (SignMemberLevel != global::ClanPb.ClanSignLevel.None) hash ^= SignMemberLevel.GetHashCode();
+    if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) hash ^= SignMemberLevel.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -273,7 +273,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
       output.WriteRawTag(10);
       output.WriteMessage(Intro);
     }
-    if (AdminType != global::ClanPb.ClanAdminType.Member) {
+    if (AdminType != global::ClanPb.ClanAdminType.CatGuest) {
       output.WriteRawTag(16);
       output.WriteEnum((int) AdminType);
     }
@@ -283,7 +283,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
       // takes 10 bytes.
       output.WriteInt64(PlayerId);
     }
-    if (AuthType != global::ClanPb.AuthType.Normal) {
+    if (AuthType != global::ClanPb.AuthType.None) {
       output.WriteRawTag(32);
       output.WriteEnum((int) AuthType);
     }
@@ -323,7 +323,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
     }
     // Tag 104 is field 13 as a varint (13 << 3 | 0). It is still under 128, so every tag here fits
     // in one byte, which the "1 +" terms in CalculateSize rely on.
-    if (SignMemberLevel != global::ClanPb.ClanSignLevel.None) {
+    if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
       output.WriteRawTag(104);
       output.WriteEnum((int) SignMemberLevel);
     }
@@ -339,13 +339,13 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
       // ComputeMessageSize counts the length prefix as well as the nested body.
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Intro);
     }
-    if (AdminType != global::ClanPb.ClanAdminType.Member) {
+    if (AdminType != global::ClanPb.ClanAdminType.CatGuest) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AdminType);
     }
     if (PlayerId != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
     }
-    if (AuthType != global::ClanPb.AuthType.Normal) {
+    if (AuthType != global::ClanPb.AuthType.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AuthType);
     }
     if (ExitPunish != 0) {
@@ -373,7 +373,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
     if (IsApply != false) {
       size += 1 + 1;
     }
-    if (SignMemberLevel != global::ClanPb.ClanSignLevel.None) {
+    if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SignMemberLevel);
     }
     if (_unknownFields != null) {
@@ -395,13 +395,13 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
       }
       Intro.MergeFrom(other.Intro);
     }
-    if (other.AdminType != global::ClanPb.ClanAdminType.Member) {
+    if (other.AdminType != global::ClanPb.ClanAdminType.CatGuest) {
       AdminType = other.AdminType;
     }
     if (other.PlayerId != 0L) {
       PlayerId = other.PlayerId;
     }
-    if (other.AuthType != global::ClanPb.AuthType.Normal) {
+    if (other.AuthType != global::ClanPb.AuthType.None) {
       AuthType = other.AuthType;
     }
     if (other.ExitPunish != 0) {
@@ -430,7 +430,7 @@ public sealed class ClanDetailRes : pb::IMessage<ClanDetailRes> {
     if (other.IsApply != false) {
       IsApply = other.IsApply;
     }
-    if (other.SignMemberLevel != global::ClanPb.ClanSignLevel.None) {
+    if (other.SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
       SignMemberLevel = other.SignMemberLevel;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

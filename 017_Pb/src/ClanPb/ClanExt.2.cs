@@ -162,10 +162,10 @@ namespace ClanPb {
     /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 9;
     /// <summary>
-    /// ShapLine is the default. It is never written, and a reader gets it whenever field 9 is
+    /// CpopZero is the default. It is never written, and a reader gets it whenever field 9 is
     /// absent.
     /// </summary>
-    private global::ClanPb.CpOperatorPriority priority_ = global::ClanPb.CpOperatorPriority.ShapLine;
+    private global::ClanPb.CpOperatorPriority priority_ = global::ClanPb.CpOperatorPriority.CpopZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::ClanPb.CpOperatorPriority Priority {
       get { return priority_; }
@@ -190,10 +190,10 @@ namespace ClanPb {
     /// <summary>Field number for the "cp_chat_heal_level" field.</summary>
     public const int CpChatHealLevelFieldNumber = 11;
     /// <summary>
-    /// PurstUserOpera is the default. It is never written, and it is what field 11 reads as when
+    /// CchlNone is the default. It is never written, and it is what field 11 reads as when
     /// absent.
     /// </summary>
-    private global::ClanPb.CpChatHealLevel cpChatHealLevel_ = global::ClanPb.CpChatHealLevel.PurstUserOpera;
+    private global::ClanPb.CpChatHealLevel cpChatHealLevel_ = global::ClanPb.CpChatHealLevel.CchlNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::ClanPb.CpChatHealLevel CpChatHealLevel {
       get { return cpChatHealLevel_; }
@@ -332,9 +332,9 @@ namespace ClanPb {
       if (RoomGoldWeek != 0) hash ^= RoomGoldWeek.GetHashCode();
       if (PeopleGoldWeek != 0) hash ^= PeopleGoldWeek.GetHashCode();
       if (BillGoldWeek != 0) hash ^= BillGoldWeek.GetHashCode();
-      if (Priority != global::ClanPb.CpOperatorPriority.ShapLine) hash ^= Priority.GetHashCode();
+      if (Priority != global::ClanPb.CpOperatorPriority.CpopZero) hash ^= Priority.GetHashCode();
       if (VoiceTab.Length != 0) hash ^= VoiceTab.GetHashCode();
-      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.PurstUserOpera) hash ^= CpChatHealLevel.GetHashCode();
+      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.CchlNone) hash ^= CpChatHealLevel.GetHashCode();
       if (WeekLiveValidDay != 0) hash ^= WeekLiveValidDay.GetHashCode();
       if (MonthLiveValidDay != 0) hash ^= MonthLiveValidDay.GetHashCode();
       if (WeekGold != 0L) hash ^= WeekGold.GetHashCode();
@@ -393,7 +393,7 @@ namespace ClanPb {
         output.WriteRawTag(64);
         output.WriteInt32(BillGoldWeek);
       }
-      if (Priority != global::ClanPb.CpOperatorPriority.ShapLine) {
+      if (Priority != global::ClanPb.CpOperatorPriority.CpopZero) {
         output.WriteRawTag(72);
         output.WriteEnum((int) Priority);
       }
@@ -402,7 +402,7 @@ namespace ClanPb {
         output.WriteRawTag(82);
         output.WriteString(VoiceTab);
       }
-      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.PurstUserOpera) {
+      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.CchlNone) {
         output.WriteRawTag(88);
         output.WriteEnum((int) CpChatHealLevel);
       }
@@ -473,13 +473,13 @@ namespace ClanPb {
       if (BillGoldWeek != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(BillGoldWeek);
       }
-      if (Priority != global::ClanPb.CpOperatorPriority.ShapLine) {
+      if (Priority != global::ClanPb.CpOperatorPriority.CpopZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Priority);
       }
       if (VoiceTab.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(VoiceTab);
       }
-      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.PurstUserOpera) {
+      if (CpChatHealLevel != global::ClanPb.CpChatHealLevel.CchlNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CpChatHealLevel);
       }
       if (WeekLiveValidDay != 0) {
@@ -548,13 +548,13 @@ namespace ClanPb {
       if (other.BillGoldWeek != 0) {
         BillGoldWeek = other.BillGoldWeek;
       }
-      if (other.Priority != global::ClanPb.CpOperatorPriority.ShapLine) {
+      if (other.Priority != global::ClanPb.CpOperatorPriority.CpopZero) {
         Priority = other.Priority;
       }
       if (other.VoiceTab.Length != 0) {
         VoiceTab = other.VoiceTab;
       }
-      if (other.CpChatHealLevel != global::ClanPb.CpChatHealLevel.PurstUserOpera) {
+      if (other.CpChatHealLevel != global::ClanPb.CpChatHealLevel.CchlNone) {
         CpChatHealLevel = other.CpChatHealLevel;
       }
       if (other.WeekLiveValidDay != 0) {
@@ -775,10 +775,10 @@ namespace ClanPb {
     /// <summary>Field number for the "order_type" field.</summary>
     public const int OrderTypeFieldNumber = 4;
     /// <summary>
-    /// EnterClanType is the default. It is never sent, and an omitted field 4 reads as
-    /// EnterClanType.
+    /// CmotNone is the default. It is never sent, and an omitted field 4 reads as
+    /// CmotNone.
     /// </summary>
-    private global::ClanPb.ClanNewMemberOrderType orderType_ = global::ClanPb.ClanNewMemberOrderType.EnterClanType;
+    private global::ClanPb.ClanNewMemberOrderType orderType_ = global::ClanPb.ClanNewMemberOrderType.CmotNone;
     /// <summary>
     /// 排序字段
     /// </summary>
@@ -827,9 +827,9 @@ namespace ClanPb {
     /// <summary>Field number for the "source" field.</summary>
     public const int SourceFieldNumber = 7;
     /// <summary>
-    /// NoRelationAll is the default. It is never sent, and omitting field 7 gives NoRelationAll.
+    /// CnmlsNone is the default. It is never sent, and omitting field 7 gives CnmlsNone.
     /// </summary>
-    private global::ClanPb.ClanNewMemberListSrc source_ = global::ClanPb.ClanNewMemberListSrc.NoRelationAll;
+    private global::ClanPb.ClanNewMemberListSrc source_ = global::ClanPb.ClanNewMemberListSrc.CnmlsNone;
     /// <summary>
     /// 1没有supporter的所有人, 2有supporter的成员，3关系管理立即修复cp用的不限supporter, 4只考核中成员
     /// 50 登录器个人功能战力成员中成员信息卡申请关系按钮展示， 51 登录器成员卡文案显示使用,52 成员推荐代练
@@ -892,10 +892,10 @@ namespace ClanPb {
       if (Page != 0) hash ^= Page.GetHashCode();
       if (PageSize != 0) hash ^= PageSize.GetHashCode();
       if (MemberType != 0) hash ^= MemberType.GetHashCode();
-      if (OrderType != global::ClanPb.ClanNewMemberOrderType.EnterClanType) hash ^= OrderType.GetHashCode();
+      if (OrderType != global::ClanPb.ClanNewMemberOrderType.CmotNone) hash ^= OrderType.GetHashCode();
       if (SortType != 0) hash ^= SortType.GetHashCode();
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
-      if (Source != global::ClanPb.ClanNewMemberListSrc.NoRelationAll) hash ^= Source.GetHashCode();
+      if (Source != global::ClanPb.ClanNewMemberListSrc.CnmlsNone) hash ^= Source.GetHashCode();
       if (ClanId != 0L) hash ^= ClanId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -926,7 +926,7 @@ namespace ClanPb {
         output.WriteRawTag(24);
         output.WriteInt32(MemberType);
       }
-      if (OrderType != global::ClanPb.ClanNewMemberOrderType.EnterClanType) {
+      if (OrderType != global::ClanPb.ClanNewMemberOrderType.CmotNone) {
         output.WriteRawTag(32);
         output.WriteEnum((int) OrderType);
       }
@@ -938,7 +938,7 @@ namespace ClanPb {
         output.WriteRawTag(48);
         output.WriteInt64(PlayerId);
       }
-      if (Source != global::ClanPb.ClanNewMemberListSrc.NoRelationAll) {
+      if (Source != global::ClanPb.ClanNewMemberListSrc.CnmlsNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) Source);
       }
@@ -970,7 +970,7 @@ namespace ClanPb {
       if (MemberType != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(MemberType);
       }
-      if (OrderType != global::ClanPb.ClanNewMemberOrderType.EnterClanType) {
+      if (OrderType != global::ClanPb.ClanNewMemberOrderType.CmotNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OrderType);
       }
       if (SortType != 0) {
@@ -979,7 +979,7 @@ namespace ClanPb {
       if (PlayerId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
       }
-      if (Source != global::ClanPb.ClanNewMemberListSrc.NoRelationAll) {
+      if (Source != global::ClanPb.ClanNewMemberListSrc.CnmlsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Source);
       }
       if (ClanId != 0L) {
@@ -1009,7 +1009,7 @@ namespace ClanPb {
       if (other.MemberType != 0) {
         MemberType = other.MemberType;
       }
-      if (other.OrderType != global::ClanPb.ClanNewMemberOrderType.EnterClanType) {
+      if (other.OrderType != global::ClanPb.ClanNewMemberOrderType.CmotNone) {
         OrderType = other.OrderType;
       }
       if (other.SortType != 0) {
@@ -1018,7 +1018,7 @@ namespace ClanPb {
       if (other.PlayerId != 0L) {
         PlayerId = other.PlayerId;
       }
-      if (other.Source != global::ClanPb.ClanNewMemberListSrc.NoRelationAll) {
+      if (other.Source != global::ClanPb.ClanNewMemberListSrc.CnmlsNone) {
         Source = other.Source;
       }
       if (other.ClanId != 0L) {

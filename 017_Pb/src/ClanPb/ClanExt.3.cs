@@ -551,10 +551,10 @@ namespace ClanPb {
     /// <summary>Field number for the "PageType" field.</summary>
     public const int PageTypeFieldNumber = 5;
     /// <summary>
-    /// Defaults to ClanExitPageNone, which also counts as unset: it is never written, and a merge
+    /// Defaults to ExitTypeNone, which also counts as unset: it is never written, and a merge
     /// cannot set PageType back to it.
     /// </summary>
-    private global::ClanPb.ClanExitPageType pageType_ = global::ClanPb.ClanExitPageType.ClanExitPageNone;
+    private global::ClanPb.ClanExitPageType pageType_ = global::ClanPb.ClanExitPageType.ExitTypeNone;
     /// <summary>
     ///客户端现在该展示的页面类型
     /// </summary>
@@ -598,7 +598,7 @@ namespace ClanPb {
       // A false FreeExit is the default and is neither hashed nor written, so a merge cannot turn
       // FreeExit from true back to false.
       if (FreeExit != false) hash ^= FreeExit.GetHashCode();
-      if (PageType != global::ClanPb.ClanExitPageType.ClanExitPageNone) hash ^= PageType.GetHashCode();
+      if (PageType != global::ClanPb.ClanExitPageType.ExitTypeNone) hash ^= PageType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -631,7 +631,7 @@ namespace ClanPb {
         output.WriteRawTag(32);
         output.WriteBool(FreeExit);
       }
-      if (PageType != global::ClanPb.ClanExitPageType.ClanExitPageNone) {
+      if (PageType != global::ClanPb.ClanExitPageType.ExitTypeNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) PageType);
       }
@@ -656,7 +656,7 @@ namespace ClanPb {
         // One tag byte plus one byte for the bool, which is always 0 or 1 on the wire.
         size += 1 + 1;
       }
-      if (PageType != global::ClanPb.ClanExitPageType.ClanExitPageNone) {
+      if (PageType != global::ClanPb.ClanExitPageType.ExitTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PageType);
       }
       if (_unknownFields != null) {
@@ -687,7 +687,7 @@ namespace ClanPb {
       if (other.FreeExit != false) {
         FreeExit = other.FreeExit;
       }
-      if (other.PageType != global::ClanPb.ClanExitPageType.ClanExitPageNone) {
+      if (other.PageType != global::ClanPb.ClanExitPageType.ExitTypeNone) {
         PageType = other.PageType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -530,10 +530,10 @@ public sealed partial class ClanPlanReq : pb::IMessage<ClanPlanReq> {
 
   public const int TimeTypeFieldNumber = 1;
   /// <summary>
-  /// ClanPlanTimeNone is the zero value. A request left at it sends no TimeType field, and the
+  /// CpttZero is the zero value. A request left at it sends no TimeType field, and the
   /// receiver reads the same zero.
   /// </summary>
-  private global::ClanPb.ClanPlanTimeType timeType_ = global::ClanPb.ClanPlanTimeType.ClanPlanTimeNone;
+  private global::ClanPb.ClanPlanTimeType timeType_ = global::ClanPb.ClanPlanTimeType.CpttZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::ClanPb.ClanPlanTimeType TimeType {
     get { return timeType_; }
@@ -562,7 +562,7 @@ public sealed partial class ClanPlanReq : pb::IMessage<ClanPlanReq> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (TimeType != global::ClanPb.ClanPlanTimeType.ClanPlanTimeNone) hash ^= TimeType.GetHashCode();
+    if (TimeType != global::ClanPb.ClanPlanTimeType.CpttZero) hash ^= TimeType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -576,7 +576,7 @@ public sealed partial class ClanPlanReq : pb::IMessage<ClanPlanReq> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (TimeType != global::ClanPb.ClanPlanTimeType.ClanPlanTimeNone) {
+    if (TimeType != global::ClanPb.ClanPlanTimeType.CpttZero) {
       output.WriteRawTag(8);
       output.WriteEnum((int) TimeType);
     }
@@ -588,7 +588,7 @@ public sealed partial class ClanPlanReq : pb::IMessage<ClanPlanReq> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (TimeType != global::ClanPb.ClanPlanTimeType.ClanPlanTimeNone) {
+    if (TimeType != global::ClanPb.ClanPlanTimeType.CpttZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimeType);
     }
     if (_unknownFields != null) {
@@ -602,7 +602,7 @@ public sealed partial class ClanPlanReq : pb::IMessage<ClanPlanReq> {
     if (other == null) {
       return;
     }
-    if (other.TimeType != global::ClanPb.ClanPlanTimeType.ClanPlanTimeNone) {
+    if (other.TimeType != global::ClanPb.ClanPlanTimeType.CpttZero) {
       TimeType = other.TimeType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -76,12 +76,12 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
   public const int TotalConsumeFieldNumber = 9;
   private long totalConsume_;
   public const int BagTypeFieldNumber = 10;
-  private global::ClanPb.BoosBagType bagType_ = global::ClanPb.BoosBagType.Invalid;
+  private global::ClanPb.BoosBagType bagType_ = global::ClanPb.BoosBagType.BbagwtZero;
   public const int StatusFieldNumber = 11;
   /// <summary>
-  /// NotStart and Invalid are their enums' zero values and so stand for "not set".
+  /// BbagsZero and Invalid are their enums' zero values and so stand for "not set".
   /// </summary>
-  private global::ClanPb.BoosBagStatus status_ = global::ClanPb.BoosBagStatus.NotStart;
+  private global::ClanPb.BoosBagStatus status_ = global::ClanPb.BoosBagStatus.BbagsZero;
 
   /// <summary>
   ///徽章ID
@@ -236,8 +236,8 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
     if (CompletionRate != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CompletionRate);
     if (BigDataCompletionRate != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BigDataCompletionRate);
     if (TotalConsume != 0L) hash ^= TotalConsume.GetHashCode();
-    if (BagType != global::ClanPb.BoosBagType.Invalid) hash ^= BagType.GetHashCode();
-    if (Status != global::ClanPb.BoosBagStatus.NotStart) hash ^= Status.GetHashCode();
+    if (BagType != global::ClanPb.BoosBagType.BbagwtZero) hash ^= BagType.GetHashCode();
+    if (Status != global::ClanPb.BoosBagStatus.BbagsZero) hash ^= Status.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -249,7 +249,7 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
   }
 
   public void WriteTo(pb::CodedOutputStream output) {
-    // A field at its default (0, empty string, Invalid or NotStart) is never written, so a reader
+    // A field at its default (0, empty string, Invalid or BbagsZero) is never written, so a reader
     // cannot tell it from a field that was absent.
     if (BagId != 0L) {
       output.WriteRawTag(8);
@@ -287,11 +287,11 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
       output.WriteRawTag(72);
       output.WriteInt64(TotalConsume);
     }
-    if (BagType != global::ClanPb.BoosBagType.Invalid) {
+    if (BagType != global::ClanPb.BoosBagType.BbagwtZero) {
       output.WriteRawTag(80);
       output.WriteEnum((int) BagType);
     }
-    if (Status != global::ClanPb.BoosBagStatus.NotStart) {
+    if (Status != global::ClanPb.BoosBagStatus.BbagsZero) {
       output.WriteRawTag(88);
       output.WriteEnum((int) Status);
     }
@@ -336,10 +336,10 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
     if (TotalConsume != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(TotalConsume);
     }
-    if (BagType != global::ClanPb.BoosBagType.Invalid) {
+    if (BagType != global::ClanPb.BoosBagType.BbagwtZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BagType);
     }
-    if (Status != global::ClanPb.BoosBagStatus.NotStart) {
+    if (Status != global::ClanPb.BoosBagStatus.BbagsZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (_unknownFields != null) {
@@ -350,7 +350,7 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
 
   /// <summary>
   /// Only non-default values are copied, so a merge can never reset a field to zero, empty or
-  /// NotStart. Unknown fields from both sides are combined.
+  /// BbagsZero. Unknown fields from both sides are combined.
   /// </summary>
   public void MergeFrom(BoosBagReceive other) {
     if (other == null) {
@@ -383,10 +383,10 @@ public sealed class BoosBagReceive : pb::IMessage<BoosBagReceive >, pb::IDeepClo
     if (other.TotalConsume != 0L) {
       TotalConsume = other.TotalConsume;
     }
-    if (other.BagType != global::ClanPb.BoosBagType.Invalid) {
+    if (other.BagType != global::ClanPb.BoosBagType.BbagwtZero) {
       BagType = other.BagType;
     }
-    if (other.Status != global::ClanPb.BoosBagStatus.NotStart) {
+    if (other.Status != global::ClanPb.BoosBagStatus.BbagsZero) {
       Status = other.Status;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -698,7 +698,7 @@ public sealed class CpOperatorReq : pb::IMessage<CpOperatorReq >, pb::IDeepClone
   /// <summary>
   /// Invalid is the zero value, so an unset OptType is not sent and reads back as Invalid.
   /// </summary>
-  private global::ClanPb.CpOperatorType optType_ = global::ClanPb.CpOperatorType.Invalid;
+  private global::ClanPb.CpOperatorType optType_ = global::ClanPb.CpOperatorType.CpotZero;
   public const int OperatorListFieldNumber = 2;
   /// <summary>
   /// Tag 18 is field 2 with wire type 2, length-delimited: 2 * 8 + 2 = 18. Each entry is written as
@@ -740,7 +740,7 @@ public sealed class CpOperatorReq : pb::IMessage<CpOperatorReq >, pb::IDeepClone
 
   public override int GetHashCode() {
     int hash = 1;
-    if (OptType != global::ClanPb.CpOperatorType.Invalid) hash ^= OptType.GetHashCode();
+    if (OptType != global::ClanPb.CpOperatorType.CpotZero) hash ^= OptType.GetHashCode();
     // The list hash is always mixed in, even when the list is empty.
     hash ^= operatorList_.GetHashCode();
     if (_unknownFields != null) {
@@ -754,7 +754,7 @@ public sealed class CpOperatorReq : pb::IMessage<CpOperatorReq >, pb::IDeepClone
   }
 
   public void WriteTo(pb::CodedOutputStream output) {
-    if (OptType != global::ClanPb.CpOperatorType.Invalid) {
+    if (OptType != global::ClanPb.CpOperatorType.CpotZero) {
       output.WriteRawTag(8);
       output.WriteEnum((int) OptType);
     }
@@ -768,7 +768,7 @@ public sealed class CpOperatorReq : pb::IMessage<CpOperatorReq >, pb::IDeepClone
 
   public int CalculateSize() {
     int size = 0;
-    if (OptType != global::ClanPb.CpOperatorType.Invalid) {
+    if (OptType != global::ClanPb.CpOperatorType.CpotZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OptType);
     }
     size += operatorList_.CalculateSize(_repeated_operatorList_codec);
@@ -782,7 +782,7 @@ public sealed class CpOperatorReq : pb::IMessage<CpOperatorReq >, pb::IDeepClone
     if (other == null) {
       return;
     }
-    if (other.OptType != global::ClanPb.CpOperatorType.Invalid) {
+    if (other.OptType != global::ClanPb.CpOperatorType.CpotZero) {
       OptType = other.OptType;
     }
     // Entries are appended, not replaced, so merging two requests that name the same operator

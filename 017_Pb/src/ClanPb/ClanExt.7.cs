@@ -288,7 +288,7 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
 
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 5;
-  private global::ClanPb.ApplyClanStatus status_ = global::ClanPb.ApplyClanStatus.Ing;
+  private global::ClanPb.ApplyClanStatus status_ = global::ClanPb.ApplyClanStatus.AcsApplying;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::ClanPb.ApplyClanStatus Status {
     get { return status_; }
@@ -299,7 +299,7 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
 
   /// <summary>Field number for the "memberType" field.</summary>
   public const int MemberTypeFieldNumber = 6;
-  private global::ClanPb.ClanMemberType memberType_ = global::ClanPb.ClanMemberType.Normal;
+  private global::ClanPb.ClanMemberType memberType_ = global::ClanPb.ClanMemberType.CmtHonor;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::ClanPb.ClanMemberType MemberType {
     get { return memberType_; }
@@ -397,8 +397,8 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
     if (Id != 0L) hash ^= Id.GetHashCode();
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Icon.Length != 0) hash ^= Icon.GetHashCode();
-    if (Status != global::ClanPb.ApplyClanStatus.Ing) hash ^= Status.GetHashCode();
-    if (MemberType != global::ClanPb.ClanMemberType.Normal) hash ^= MemberType.GetHashCode();
+    if (Status != global::ClanPb.ApplyClanStatus.AcsApplying) hash ^= Status.GetHashCode();
+    if (MemberType != global::ClanPb.ClanMemberType.CmtHonor) hash ^= MemberType.GetHashCode();
     if (CategoryIconUrl.Length != 0) hash ^= CategoryIconUrl.GetHashCode();
     if (IconLevel.Length != 0) hash ^= IconLevel.GetHashCode();
     if (ApplyTime != 0L) hash ^= ApplyTime.GetHashCode();
@@ -437,11 +437,11 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
     }
     // Ing is the default status and is never written, so a receiver cannot tell an explicit Ing
     // from a missing field. MemberType Normal below behaves the same way.
-    if (Status != global::ClanPb.ApplyClanStatus.Ing) {
+    if (Status != global::ClanPb.ApplyClanStatus.AcsApplying) {
       output.WriteRawTag(40);
       output.WriteEnum((int) Status);
     }
-    if (MemberType != global::ClanPb.ClanMemberType.Normal) {
+    if (MemberType != global::ClanPb.ClanMemberType.CmtHonor) {
       output.WriteRawTag(48);
       output.WriteEnum((int) MemberType);
     }
@@ -485,10 +485,10 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
     if (Icon.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Icon);
     }
-    if (Status != global::ClanPb.ApplyClanStatus.Ing) {
+    if (Status != global::ClanPb.ApplyClanStatus.AcsApplying) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
-    if (MemberType != global::ClanPb.ClanMemberType.Normal) {
+    if (MemberType != global::ClanPb.ClanMemberType.CmtHonor) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MemberType);
     }
     if (CategoryIconUrl.Length != 0) {
@@ -533,10 +533,10 @@ public sealed class ApplyClanItem : pb::IMessage<ApplyClanItem> {
     if (other.Icon.Length != 0) {
       Icon = other.Icon;
     }
-    if (other.Status != global::ClanPb.ApplyClanStatus.Ing) {
+    if (other.Status != global::ClanPb.ApplyClanStatus.AcsApplying) {
       Status = other.Status;
     }
-    if (other.MemberType != global::ClanPb.ClanMemberType.Normal) {
+    if (other.MemberType != global::ClanPb.ClanMemberType.CmtHonor) {
       MemberType = other.MemberType;
     }
     if (other.CategoryIconUrl.Length != 0) {

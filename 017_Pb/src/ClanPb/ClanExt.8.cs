@@ -243,7 +243,7 @@ namespace ClanPb {
     /// <summary>
     /// Locked is the enum's zero value. It acts as the default and is never serialized.
     /// </summary>
-    private global::ClanPb.ConsortiumWeekBaseTaskStatus taskStatus_ = global::ClanPb.ConsortiumWeekBaseTaskStatus.Locked;
+    private global::ClanPb.ConsortiumWeekBaseTaskStatus taskStatus_ = global::ClanPb.ConsortiumWeekBaseTaskStatus.CwbtsFail;
     public global::ClanPb.ConsortiumWeekBaseTaskStatus TaskStatus {
       get { return taskStatus_; }
       set {
@@ -396,7 +396,7 @@ namespace ClanPb {
     public override int GetHashCode() {
       int hash = 1;
       // Locked is skipped so that a default status does not affect the hash, in line with WriteTo.
-      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.Locked) hash ^= TaskStatus.GetHashCode();
+      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.CwbtsFail) hash ^= TaskStatus.GetHashCode();
       if (WeekGoldTarget != 0L) hash ^= WeekGoldTarget.GetHashCode();
       if (WeekGoldReach != 0L) hash ^= WeekGoldReach.GetHashCode();
       if (BusinessDayTarget != 0L) hash ^= BusinessDayTarget.GetHashCode();
@@ -423,7 +423,7 @@ namespace ClanPb {
 
     public void WriteTo(pb::CodedOutputStream output) {
       // Tag 8 is field 1 as a varint. When TaskStatus is Locked, nothing is written.
-      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.Locked) {
+      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.CwbtsFail) {
         output.WriteRawTag(8);
         output.WriteEnum((int) TaskStatus);
       }
@@ -477,7 +477,7 @@ namespace ClanPb {
 
     public int CalculateSize() {
       int size = 0;
-      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.Locked) {
+      if (TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.CwbtsFail) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskStatus);
       }
       if (WeekGoldTarget != 0L) {
@@ -520,7 +520,7 @@ namespace ClanPb {
       if (other == null) {
         return;
       }
-      if (other.TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.Locked) {
+      if (other.TaskStatus != global::ClanPb.ConsortiumWeekBaseTaskStatus.CwbtsFail) {
         TaskStatus = other.TaskStatus;
       }
       if (other.WeekGoldTarget != 0L) {

@@ -251,7 +251,7 @@ namespace ClanPb {
     /// <summary>
     /// General is the default. It is never written, hashed or merged, just like a zero number.
     /// </summary>
-    private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.General;
+    private global::ClanPb.AuthType authType_ = global::ClanPb.AuthType.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::ClanPb.AuthType AuthType {
       get { return authType_; }
@@ -265,7 +265,7 @@ namespace ClanPb {
     /// <summary>
     /// Normal is the default and is treated the same way as zero is for the numeric fields.
     /// </summary>
-    private global::ClanPb.ClanAttribute clanAttribute_ = global::ClanPb.ClanAttribute.Normal;
+    private global::ClanPb.ClanAttribute clanAttribute_ = global::ClanPb.ClanAttribute.CaRoom;
     /// <summary>
     ///* 1:对外开放，2:内部模式 
     /// </summary>
@@ -352,8 +352,8 @@ namespace ClanPb {
       if (FamilyId != 0L) hash ^= FamilyId.GetHashCode();
       if (ExitDaysLimit != 0L) hash ^= ExitDaysLimit.GetHashCode();
       if (RoomRewardType != 0L) hash ^= RoomRewardType.GetHashCode();
-      if (AuthType != global::ClanPb.AuthType.General) hash ^= AuthType.GetHashCode();
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Normal) hash ^= ClanAttribute.GetHashCode();
+      if (AuthType != global::ClanPb.AuthType.None) hash ^= AuthType.GetHashCode();
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) hash ^= ClanAttribute.GetHashCode();
       if (SingleLiveOneChairLiveAuth != false) hash ^= SingleLiveOneChairLiveAuth.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -444,11 +444,11 @@ namespace ClanPb {
         output.WriteRawTag(128, 1);
         output.WriteInt64(RoomRewardType);
       }
-      if (AuthType != global::ClanPb.AuthType.General) {
+      if (AuthType != global::ClanPb.AuthType.None) {
         output.WriteRawTag(136, 1);
         output.WriteEnum((int) AuthType);
       }
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Normal) {
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         output.WriteRawTag(144, 1);
         output.WriteEnum((int) ClanAttribute);
       }
@@ -518,10 +518,10 @@ namespace ClanPb {
         // agree with the two-byte tags in WriteTo.
         size += 2 + pb::CodedOutputStream.ComputeInt64Size(RoomRewardType);
       }
-      if (AuthType != global::ClanPb.AuthType.General) {
+      if (AuthType != global::ClanPb.AuthType.None) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AuthType);
       }
-      if (ClanAttribute != global::ClanPb.ClanAttribute.Normal) {
+      if (ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ClanAttribute);
       }
       if (SingleLiveOneChairLiveAuth != false) {
@@ -591,10 +591,10 @@ namespace ClanPb {
         RoomRewardType = other.RoomRewardType;
       }
       // General is the default, so merging cannot switch AuthType back to General.
-      if (other.AuthType != global::ClanPb.AuthType.General) {
+      if (other.AuthType != global::ClanPb.AuthType.None) {
         AuthType = other.AuthType;
       }
-      if (other.ClanAttribute != global::ClanPb.ClanAttribute.Normal) {
+      if (other.ClanAttribute != global::ClanPb.ClanAttribute.CaRoom) {
         ClanAttribute = other.ClanAttribute;
       }
       if (other.SingleLiveOneChairLiveAuth != false) {

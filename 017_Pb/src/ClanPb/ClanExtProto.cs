@@ -411,7 +411,7 @@ namespace ClanPb {
     /// Level starts at None and SignMemberLevel at Unknow. These defaults are not written, are
     /// skipped on merge and add nothing to the hash.
     /// </summary>
-    private global::ClanPb.CreditScoreLevel level_ = global::ClanPb.CreditScoreLevel.None;
+    private global::ClanPb.CreditScoreLevel level_ = global::ClanPb.CreditScoreLevel.CslevelDefault;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::ClanPb.CreditScoreLevel Level {
       get { return level_; }
@@ -422,7 +422,7 @@ namespace ClanPb {
 
     /// <summary>Field number for the "sign_member_level" field.</summary>
     public const int SignMemberLevelFieldNumber = 5;
-    private global::ClanPb.ClanSignLevel signMemberLevel_ = global::ClanPb.ClanSignLevel.Unknow;
+    private global::ClanPb.ClanSignLevel signMemberLevel_ = global::ClanPb.ClanSignLevel.CslNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::ClanPb.ClanSignLevel SignMemberLevel {
       get { return signMemberLevel_; }
@@ -460,8 +460,8 @@ namespace ClanPb {
       if (player_ != null) hash ^= Player.GetHashCode();
       if (CreditScore != 0L) hash ^= CreditScore.GetHashCode();
       if (IsSignMember != false) hash ^= IsSignMember.GetHashCode();
-      if (Level != global::ClanPb.CreditScoreLevel.None) hash ^= Level.GetHashCode();
-      if (SignMemberLevel != global::ClanPb.ClanSignLevel.Unknow) hash ^= SignMemberLevel.GetHashCode();
+      if (Level != global::ClanPb.CreditScoreLevel.CslevelDefault) hash ^= Level.GetHashCode();
+      if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) hash ^= SignMemberLevel.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -490,12 +490,12 @@ namespace ClanPb {
         output.WriteRawTag(24);
         output.WriteBool(IsSignMember);
       }
-      if (Level != global::ClanPb.CreditScoreLevel.None) {
+      if (Level != global::ClanPb.CreditScoreLevel.CslevelDefault) {
         // 32 is field 4 and 40 is field 5, both varint. An enum goes out as its integer value.
         output.WriteRawTag(32);
         output.WriteEnum((int) Level);
       }
-      if (SignMemberLevel != global::ClanPb.ClanSignLevel.Unknow) {
+      if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) SignMemberLevel);
       }
@@ -518,10 +518,10 @@ namespace ClanPb {
         // One tag byte plus one byte, since true is always encoded as a single varint byte.
         size += 1 + 1;
       }
-      if (Level != global::ClanPb.CreditScoreLevel.None) {
+      if (Level != global::ClanPb.CreditScoreLevel.CslevelDefault) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Level);
       }
-      if (SignMemberLevel != global::ClanPb.ClanSignLevel.Unknow) {
+      if (SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SignMemberLevel);
       }
       if (_unknownFields != null) {
@@ -550,10 +550,10 @@ namespace ClanPb {
         IsSignMember = other.IsSignMember;
       }
       // None and Unknow count as "not set", so merging cannot bring a level back to its default.
-      if (other.Level != global::ClanPb.CreditScoreLevel.None) {
+      if (other.Level != global::ClanPb.CreditScoreLevel.CslevelDefault) {
         Level = other.Level;
       }
-      if (other.SignMemberLevel != global::ClanPb.ClanSignLevel.Unknow) {
+      if (other.SignMemberLevel != global::ClanPb.ClanSignLevel.CslNone) {
         SignMemberLevel = other.SignMemberLevel;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

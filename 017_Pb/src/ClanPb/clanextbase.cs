@@ -33,7 +33,7 @@ namespace ClanPb {
 
     /// <summary>Field number for the "detail_type" field.</summary>
     public const int DetailTypeFieldNumber = 5;
-    private global::ClanPb.ClanFamilyGainType detailType_ = global::ClanPb.ClanFamilyGainType.MemberGain;
+    private global::ClanPb.ClanFamilyGainType detailType_ = global::ClanPb.ClanFamilyGainType.CfgtGift;
 
     /// <summary>Field number for the "clanIcon" field.</summary>
     public const int ClanIconFieldNumber = 6;
@@ -134,7 +134,7 @@ namespace ClanPb {
       if (ClanName.Length != 0) hash ^= ClanName.GetHashCode();
       if (Time != 0L) hash ^= Time.GetHashCode();
       if (Ticket != 0L) hash ^= Ticket.GetHashCode();
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) hash ^= DetailType.GetHashCode();
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) hash ^= DetailType.GetHashCode();
       if (ClanIcon.Length != 0) hash ^= ClanIcon.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -163,7 +163,7 @@ namespace ClanPb {
         output.WriteRawTag(32);
         output.WriteInt64(Ticket);
       }
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         output.WriteRawTag(40);
         output.WriteEnum((int) DetailType);
       }
@@ -190,7 +190,7 @@ namespace ClanPb {
       if (Ticket != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Ticket);
       }
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DetailType);
       }
       if (ClanIcon.Length != 0) {
@@ -218,7 +218,7 @@ namespace ClanPb {
       if (other.Ticket != 0L) {
         Ticket = other.Ticket;
       }
-      if (other.DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (other.DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         DetailType = other.DetailType;
       }
       if (other.ClanIcon.Length != 0) {
@@ -269,7 +269,7 @@ namespace ClanPb {
 
     /// <summary>Field number for the "detail_type" field.</summary>
     public const int DetailTypeFieldNumber = 1;
-    private global::ClanPb.ClanFamilyGainType detailType_ = global::ClanPb.ClanFamilyGainType.MemberGain;
+    private global::ClanPb.ClanFamilyGainType detailType_ = global::ClanPb.ClanFamilyGainType.CfgtGift;
 
     /// <summary>Field number for the "year" field.</summary>
     public const int YearFieldNumber = 2;
@@ -369,7 +369,7 @@ namespace ClanPb {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) hash ^= DetailType.GetHashCode();
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) hash ^= DetailType.GetHashCode();
       if (Year != 0) hash ^= Year.GetHashCode();
       if (Month != 0) hash ^= Month.GetHashCode();
       if (Page != 0) hash ^= Page.GetHashCode();
@@ -385,7 +385,7 @@ namespace ClanPb {
     }
 
     public void WriteTo(pb::CodedOutputStream output) {
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         output.WriteRawTag(8);
         output.WriteEnum((int) DetailType);
       }
@@ -412,7 +412,7 @@ namespace ClanPb {
 
     public int CalculateSize() {
       int size = 0;
-      if (DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DetailType);
       }
       if (Year != 0) {
@@ -437,7 +437,7 @@ namespace ClanPb {
       if (other == null) {
         return;
       }
-      if (other.DetailType != global::ClanPb.ClanFamilyGainType.MemberGain) {
+      if (other.DetailType != global::ClanPb.ClanFamilyGainType.CfgtGift) {
         DetailType = other.DetailType;
       }
       if (other.Year != 0) {

@@ -309,10 +309,10 @@ namespace MinoZa {
     /// <summary>Field number for the "uploadType" field.</summary>
     public const int UploadTypeFieldNumber = 1;
     /// <summary>
-    /// UploadGalrolioVideo is the zero value. A request for that kind therefore carries no
+    /// TypeZero is the zero value. A request for that kind therefore carries no
     /// uploadType on the wire, and it cannot be told apart from an unset field.
     /// </summary>
-    private global::MinoZa.UploadType uploadType_ = global::MinoZa.UploadType.UploadGalrolioVideo;
+    private global::MinoZa.UploadType uploadType_ = global::MinoZa.UploadType.TypeZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::MinoZa.UploadType UploadType {
       get { return uploadType_; }
@@ -353,7 +353,7 @@ namespace MinoZa {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (UploadType != global::MinoZa.UploadType.UploadGalrolioVideo) hash ^= UploadType.GetHashCode();
+      if (UploadType != global::MinoZa.UploadType.TypeZero) hash ^= UploadType.GetHashCode();
       // A false value is the proto3 default, so it is left out of the hash, the same way WriteTo
       // omits it.
       if (IsPrivate != false) hash ^= IsPrivate.GetHashCode();
@@ -370,7 +370,7 @@ namespace MinoZa {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (UploadType != global::MinoZa.UploadType.UploadGalrolioVideo) {
+      if (UploadType != global::MinoZa.UploadType.TypeZero) {
         // Tag 8 is (field 1 << 3) | wire type 0, varint. Tag 16 below is field 2 with the same
         // wire type.
         output.WriteRawTag(8);
@@ -388,7 +388,7 @@ namespace MinoZa {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (UploadType != global::MinoZa.UploadType.UploadGalrolioVideo) {
+      if (UploadType != global::MinoZa.UploadType.TypeZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UploadType);
       }
       if (IsPrivate != false) {
@@ -408,7 +408,7 @@ namespace MinoZa {
       }
       // A default UploadType in other is treated as unset and does not overwrite the current
       // value.
-      if (other.UploadType != global::MinoZa.UploadType.UploadGalrolioVideo) {
+      if (other.UploadType != global::MinoZa.UploadType.TypeZero) {
         UploadType = other.UploadType;
       }
       if (other.IsPrivate != false) {

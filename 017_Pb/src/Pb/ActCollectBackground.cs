@@ -104,7 +104,7 @@ namespace Pb {
     /// The Invalid member is the zero default and counts as unset in hashing, writing and merging
     /// below.
     /// </summary>
-    private global::Pb.CollectBackgroundSaleType saleType_ = global::Pb.CollectBackgroundSaleType.InvalidCollectBackgroundSaleType;
+    private global::Pb.CollectBackgroundSaleType saleType_ = global::Pb.CollectBackgroundSaleType.SaleTypeNull;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.CollectBackgroundSaleType SaleType {
       get { return saleType_; }
@@ -124,7 +124,7 @@ namespace Pb {
     }
 
     public const int ObtainedTypeFieldNumber = 7;
-    private global::Pb.CollectBackgroundObtainedType obtainedType_ = global::Pb.CollectBackgroundObtainedType.InvalidCollectBackgroundObtainedType;
+    private global::Pb.CollectBackgroundObtainedType obtainedType_ = global::Pb.CollectBackgroundObtainedType.ObtainedNull;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.CollectBackgroundObtainedType ObtainedType {
       get { return obtainedType_; }
@@ -199,9 +199,9 @@ namespace Pb {
       if (CollectBackgroundName.Length != 0) hash ^= CollectBackgroundName.GetHashCode();
       if (GoldPrice != 0L) hash ^= GoldPrice.GetHashCode();
       if (Weight != 0L) hash ^= Weight.GetHashCode();
-      if (SaleType != global::Pb.CollectBackgroundSaleType.InvalidCollectBackgroundSaleType) hash ^= SaleType.GetHashCode();
+      if (SaleType != global::Pb.CollectBackgroundSaleType.SaleTypeNull) hash ^= SaleType.GetHashCode();
       if (ValidityDay != 0) hash ^= ValidityDay.GetHashCode();
-      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.InvalidCollectBackgroundObtainedType) hash ^= ObtainedType.GetHashCode();
+      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.ObtainedNull) hash ^= ObtainedType.GetHashCode();
       if (BottomText.Length != 0) hash ^= BottomText.GetHashCode();
       if (EffectId != 0L) hash ^= EffectId.GetHashCode();
       if (CollectBackgroundIntro.Length != 0) hash ^= CollectBackgroundIntro.GetHashCode();
@@ -235,7 +235,7 @@ namespace Pb {
         output.WriteRawTag(32);
         output.WriteInt64(Weight);
       }
-      if (SaleType != global::Pb.CollectBackgroundSaleType.InvalidCollectBackgroundSaleType) {
+      if (SaleType != global::Pb.CollectBackgroundSaleType.SaleTypeNull) {
         output.WriteRawTag(40);
         // The enum is written as its integer value in varint form, under tag 5<<3|0 = 40.
         output.WriteEnum((int) SaleType);
@@ -244,7 +244,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt32(ValidityDay);
       }
-      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.InvalidCollectBackgroundObtainedType) {
+      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.ObtainedNull) {
         output.WriteRawTag(56);
         output.WriteEnum((int) ObtainedType);
       }
@@ -284,7 +284,7 @@ namespace Pb {
       if (Weight != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Weight);
       }
-      if (SaleType != global::Pb.CollectBackgroundSaleType.InvalidCollectBackgroundSaleType) {
+      if (SaleType != global::Pb.CollectBackgroundSaleType.SaleTypeNull) {
         // Each term must use the same condition as WriteTo. Otherwise the computed size and the
         // bytes actually written disagree.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SaleType);
@@ -292,7 +292,7 @@ namespace Pb {
       if (ValidityDay != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(ValidityDay);
       }
-      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.InvalidCollectBackgroundObtainedType) {
+      if (ObtainedType != global::Pb.CollectBackgroundObtainedType.ObtainedNull) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ObtainedType);
       }
       if (BottomText.Length != 0) {
@@ -330,13 +330,13 @@ namespace Pb {
         Weight = other.Weight;
       }
       // Invalid in other never overwrites a sale type already set here.
-      if (other.SaleType != global::Pb.CollectBackgroundSaleType.InvalidCollectBackgroundSaleType) {
+      if (other.SaleType != global::Pb.CollectBackgroundSaleType.SaleTypeNull) {
         SaleType = other.SaleType;
       }
       if (other.ValidityDay != 0) {
         ValidityDay = other.ValidityDay;
       }
-      if (other.ObtainedType != global::Pb.CollectBackgroundObtainedType.InvalidCollectBackgroundObtainedType) {
+      if (other.ObtainedType != global::Pb.CollectBackgroundObtainedType.ObtainedNull) {
         ObtainedType = other.ObtainedType;
       }
       if (other.BottomText.Length != 0) {

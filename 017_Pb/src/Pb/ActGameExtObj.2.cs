@@ -10,199 +10,24 @@ using scg = global::System.Collections.Generic;
 #region Services
 namespace Pb {
   public static partial class ActGameExtObj {
-    /// <summary>
-    /// Static field initializers run in textual order, so this name and the marshallers below must
-    /// stay above the Method fields that read them. A Method declared above its marshaller would
-    /// capture null. The server must expose exactly this package-qualified service name, because
-    /// gRPC builds each call path as "/pb.ActGameExtObj/&lt;MethodName&gt;".
-    /// </summary>
-    static readonly string __ServiceName = "pb.ActGameExtObj";
 
-    /// <summary>
-    /// Each marshaller pairs a shared serializer with the message type's static Parser. A
-    /// marshaller's message type must match the Method that uses it, or responses are parsed as the
-    /// wrong message.
-    /// </summary>
-    static readonly grpc::Marshaller<global::Pb.FindActGameConfReq> __Marshaller_FindActGameConfReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindActGameConfReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindActGameConfRes> __Marshaller_FindActGameConfRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindActGameConfRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeStatusReq> __Marshaller_FindRedEnvelopeStatusReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeStatusReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeStatusRes> __Marshaller_FindRedEnvelopeStatusRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeStatusRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListBeforeRedEnvelopeLogReq> __Marshaller_ListBeforeRedEnvelopeLogReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListBeforeRedEnvelopeLogReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListBeforeRedEnvelopeLogRes> __Marshaller_ListBeforeRedEnvelopeLogRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListBeforeRedEnvelopeLogRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListPlayerRedEnvelopeLogReq> __Marshaller_ListPlayerRedEnvelopeLogReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListPlayerRedEnvelopeLogReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListPlayerRedEnvelopeLogRes> __Marshaller_ListPlayerRedEnvelopeLogRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListPlayerRedEnvelopeLogRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.RedEnvelopeJoinReq> __Marshaller_RedEnvelopeJoinReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RedEnvelopeJoinReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.RedEnvelopeJoinRes> __Marshaller_RedEnvelopeJoinRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RedEnvelopeJoinRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.RedEnvelopeSwitchAutoJoinReq> __Marshaller_RedEnvelopeSwitchAutoJoinReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RedEnvelopeSwitchAutoJoinReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.RedEnvelopeSwitchAutoJoinRes> __Marshaller_RedEnvelopeSwitchAutoJoinRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RedEnvelopeSwitchAutoJoinRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.SetRedEnvelopeFlagReq> __Marshaller_SetRedEnvelopeFlagReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.SetRedEnvelopeFlagReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.SetRedEnvelopeFlagRes> __Marshaller_SetRedEnvelopeFlagRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.SetRedEnvelopeFlagRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeSelfStatusReq> __Marshaller_FindRedEnvelopeSelfStatusReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeSelfStatusReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeSelfStatusRes> __Marshaller_FindRedEnvelopeSelfStatusRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeSelfStatusRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeFlagInfoReq> __Marshaller_FindRedEnvelopeFlagInfoReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeFlagInfoReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeFlagInfoRes> __Marshaller_FindRedEnvelopeFlagInfoRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeFlagInfoRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeAwardInfoReq> __Marshaller_FindRedEnvelopeAwardInfoReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeAwardInfoReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindRedEnvelopeAwardInfoRes> __Marshaller_FindRedEnvelopeAwardInfoRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRedEnvelopeAwardInfoRes.Parser.ParseFrom);
-    /// <summary>
-    /// RandomUserId2Res is the response type for RandomUserId2, FindRandomUserId2Status and
-    /// BindUserId2, so all three calls share this one marshaller. FindRandomUserId2StatusReq and
-    /// BindUserId2Req have no response marshaller of their own.
-    /// </summary>
-    static readonly grpc::Marshaller<global::Pb.RandomUserId2Req> __Marshaller_RandomUserId2Req = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RandomUserId2Req.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.RandomUserId2Res> __Marshaller_RandomUserId2Res = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.RandomUserId2Res.Parser.ParseFrom);
-    /// <summary>
-    /// Request-only marshaller: its call answers with RandomUserId2Res, which is handled by
-    /// __Marshaller_RandomUserId2Res.
-    /// </summary>
-    static readonly grpc::Marshaller<global::Pb.FindRandomUserId2StatusReq> __Marshaller_FindRandomUserId2StatusReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindRandomUserId2StatusReq.Parser.ParseFrom);
-    /// <summary>
-    /// Request-only marshaller: its call answers with RandomUserId2Res, which is handled by
-    /// __Marshaller_RandomUserId2Res.
-    /// </summary>
-    static readonly grpc::Marshaller<global::Pb.BindUserId2Req> __Marshaller_BindUserId2Req = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.BindUserId2Req.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListIntimateCalendarReq> __Marshaller_ListIntimateCalendarReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListIntimateCalendarReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.ListIntimateCalendarRes> __Marshaller_ListIntimateCalendarRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.ListIntimateCalendarRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.CultivateInviteSendReq> __Marshaller_CultivateInviteSendReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CultivateInviteSendReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.CultivateInviteSendRes> __Marshaller_CultivateInviteSendRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CultivateInviteSendRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.CultivateInviteReplyReq> __Marshaller_CultivateInviteReplyReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CultivateInviteReplyReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.CultivateInviteReplyRes> __Marshaller_CultivateInviteReplyRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CultivateInviteReplyRes.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindIntimateCalendarDetailReq> __Marshaller_FindIntimateCalendarDetailReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindIntimateCalendarDetailReq.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Pb.FindIntimateCalendarDetailRes> __Marshaller_FindIntimateCalendarDetailRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindIntimateCalendarDetailRes.Parser.ParseFrom);
 
-    /// <summary>
-    /// Unary means one request message and one response message per call. The method-name string
-    /// must match the server's RPC name exactly, or the call fails with an Unimplemented status.
-    /// </summary>
-    static readonly grpc::Method<global::Pb.FindActGameConfReq, global::Pb.FindActGameConfRes> __Method_FindActGameConf = new grpc::Method<global::Pb.FindActGameConfReq, global::Pb.FindActGameConfRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindActGameConf",
-        __Marshaller_FindActGameConfReq,
-        __Marshaller_FindActGameConfRes);
 
-    static readonly grpc::Method<global::Pb.FindRedEnvelopeStatusReq, global::Pb.FindRedEnvelopeStatusRes> __Method_FindRedEnvelopeStatus = new grpc::Method<global::Pb.FindRedEnvelopeStatusReq, global::Pb.FindRedEnvelopeStatusRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindRedEnvelopeStatus",
-        __Marshaller_FindRedEnvelopeStatusReq,
-        __Marshaller_FindRedEnvelopeStatusRes);
 
-    static readonly grpc::Method<global::Pb.ListBeforeRedEnvelopeLogReq, global::Pb.ListBeforeRedEnvelopeLogRes> __Method_ListBeforeRedEnvelopeLog = new grpc::Method<global::Pb.ListBeforeRedEnvelopeLogReq, global::Pb.ListBeforeRedEnvelopeLogRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "ListBeforeRedEnvelopeLog",
-        __Marshaller_ListBeforeRedEnvelopeLogReq,
-        __Marshaller_ListBeforeRedEnvelopeLogRes);
 
-    static readonly grpc::Method<global::Pb.ListPlayerRedEnvelopeLogReq, global::Pb.ListPlayerRedEnvelopeLogRes> __Method_ListPlayerRedEnvelopeLog = new grpc::Method<global::Pb.ListPlayerRedEnvelopeLogReq, global::Pb.ListPlayerRedEnvelopeLogRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "ListPlayerRedEnvelopeLog",
-        __Marshaller_ListPlayerRedEnvelopeLogReq,
-        __Marshaller_ListPlayerRedEnvelopeLogRes);
 
-    static readonly grpc::Method<global::Pb.RedEnvelopeJoinReq, global::Pb.RedEnvelopeJoinRes> __Method_RedEnvelopeJoin = new grpc::Method<global::Pb.RedEnvelopeJoinReq, global::Pb.RedEnvelopeJoinRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "RedEnvelopeJoin",
-        __Marshaller_RedEnvelopeJoinReq,
-        __Marshaller_RedEnvelopeJoinRes);
 
-    static readonly grpc::Method<global::Pb.RedEnvelopeSwitchAutoJoinReq, global::Pb.RedEnvelopeSwitchAutoJoinRes> __Method_RedEnvelopeSwitchAutoJoin = new grpc::Method<global::Pb.RedEnvelopeSwitchAutoJoinReq, global::Pb.RedEnvelopeSwitchAutoJoinRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "RedEnvelopeSwitchAutoJoin",
-        __Marshaller_RedEnvelopeSwitchAutoJoinReq,
-        __Marshaller_RedEnvelopeSwitchAutoJoinRes);
 
-    static readonly grpc::Method<global::Pb.SetRedEnvelopeFlagReq, global::Pb.SetRedEnvelopeFlagRes> __Method_SetRedEnvelopeFlag = new grpc::Method<global::Pb.SetRedEnvelopeFlagReq, global::Pb.SetRedEnvelopeFlagRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "SetRedEnvelopeFlag",
-        __Marshaller_SetRedEnvelopeFlagReq,
-        __Marshaller_SetRedEnvelopeFlagRes);
 
-    static readonly grpc::Method<global::Pb.FindRedEnvelopeSelfStatusReq, global::Pb.FindRedEnvelopeSelfStatusRes> __Method_FindRedEnvelopeSelfStatus = new grpc::Method<global::Pb.FindRedEnvelopeSelfStatusReq, global::Pb.FindRedEnvelopeSelfStatusRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindRedEnvelopeSelfStatus",
-        __Marshaller_FindRedEnvelopeSelfStatusReq,
-        __Marshaller_FindRedEnvelopeSelfStatusRes);
 
-    static readonly grpc::Method<global::Pb.FindRedEnvelopeFlagInfoReq, global::Pb.FindRedEnvelopeFlagInfoRes> __Method_FindRedEnvelopeFlagInfo = new grpc::Method<global::Pb.FindRedEnvelopeFlagInfoReq, global::Pb.FindRedEnvelopeFlagInfoRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindRedEnvelopeFlagInfo",
-        __Marshaller_FindRedEnvelopeFlagInfoReq,
-        __Marshaller_FindRedEnvelopeFlagInfoRes);
 
-    static readonly grpc::Method<global::Pb.FindRedEnvelopeAwardInfoReq, global::Pb.FindRedEnvelopeAwardInfoRes> __Method_FindRedEnvelopeAwardInfo = new grpc::Method<global::Pb.FindRedEnvelopeAwardInfoReq, global::Pb.FindRedEnvelopeAwardInfoRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindRedEnvelopeAwardInfo",
-        __Marshaller_FindRedEnvelopeAwardInfoReq,
-        __Marshaller_FindRedEnvelopeAwardInfoRes);
 
-    static readonly grpc::Method<global::Pb.RandomUserId2Req, global::Pb.RandomUserId2Res> __Method_RandomUserId2 = new grpc::Method<global::Pb.RandomUserId2Req, global::Pb.RandomUserId2Res>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "RandomUserId2",
-        __Marshaller_RandomUserId2Req,
-        __Marshaller_RandomUserId2Res);
 
-    /// <summary>
-    /// The status query returns the same RandomUserId2Res message as RandomUserId2. Any change to
-    /// that message's fields changes what this call and BindUserId2 decode.
-    /// </summary>
-    static readonly grpc::Method<global::Pb.FindRandomUserId2StatusReq, global::Pb.RandomUserId2Res> __Method_FindRandomUserId2Status = new grpc::Method<global::Pb.FindRandomUserId2StatusReq, global::Pb.RandomUserId2Res>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindRandomUserId2Status",
-        __Marshaller_FindRandomUserId2StatusReq,
-        __Marshaller_RandomUserId2Res);
 
-    /// <summary>
-    /// Binding also answers with RandomUserId2Res, so callers read the bind result through the same
-    /// message shape as the random assignment.
-    /// </summary>
-    static readonly grpc::Method<global::Pb.BindUserId2Req, global::Pb.RandomUserId2Res> __Method_BindUserId2 = new grpc::Method<global::Pb.BindUserId2Req, global::Pb.RandomUserId2Res>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "BindUserId2",
-        __Marshaller_BindUserId2Req,
-        __Marshaller_RandomUserId2Res);
 
-    static readonly grpc::Method<global::Pb.ListIntimateCalendarReq, global::Pb.ListIntimateCalendarRes> __Method_ListIntimateCalendar = new grpc::Method<global::Pb.ListIntimateCalendarReq, global::Pb.ListIntimateCalendarRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "ListIntimateCalendar",
-        __Marshaller_ListIntimateCalendarReq,
-        __Marshaller_ListIntimateCalendarRes);
 
-    /// <summary>
-    /// The descriptor order here is free. Only each Method's position below its own marshallers
-    /// matters for initialization.
-    /// </summary>
-    static readonly grpc::Method<global::Pb.FindIntimateCalendarDetailReq, global::Pb.FindIntimateCalendarDetailRes> __Method_FindIntimateCalendarDetail = new grpc::Method<global::Pb.FindIntimateCalendarDetailReq, global::Pb.FindIntimateCalendarDetailRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "FindIntimateCalendarDetail",
-        __Marshaller_FindIntimateCalendarDetailReq,
-        __Marshaller_FindIntimateCalendarDetailRes);
 
-    static readonly grpc::Method<global::Pb.CultivateInviteSendReq, global::Pb.CultivateInviteSendRes> __Method_CultivateInviteSend = new grpc::Method<global::Pb.CultivateInviteSendReq, global::Pb.CultivateInviteSendRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "CultivateInviteSend",
-        __Marshaller_CultivateInviteSendReq,
-        __Marshaller_CultivateInviteSendRes);
 
-    static readonly grpc::Method<global::Pb.CultivateInviteReplyReq, global::Pb.CultivateInviteReplyRes> __Method_CultivateInviteReply = new grpc::Method<global::Pb.CultivateInviteReplyReq, global::Pb.CultivateInviteReplyRes>(
-        grpc::MethodType.Unary,
-        __ServiceName,
-        "CultivateInviteReply",
-        __Marshaller_CultivateInviteReplyReq,
-        __Marshaller_CultivateInviteReplyRes);
 
     /// <summary>Client for ActGameExtObj</summary>
     public partial class ActGameExtObjClient : grpc::ClientBase<ActGameExtObjClient>

@@ -330,7 +330,7 @@ namespace Pb {
 
     /// <summary>
     /// A weekly card task: its type, gold amounts, buy counts, day count, status and reward count,
-    /// numbered 1 to 9. Zero, Recharge and UnFinished are the defaults and are never written.
+    /// numbered 1 to 9. Zero, Recharge and WctsNone are the defaults and are never written.
     /// </summary>
     public sealed class WeeklyCardTask : pb::IMessage<WeeklyCardTask> {
     private static readonly pb::MessageParser<WeeklyCardTask> _parser = new pb::MessageParser<WeeklyCardTask>(() => new WeeklyCardTask());
@@ -370,7 +370,7 @@ namespace Pb {
     /// Recharge is the default. A task of that type sends no field 1, and a message without field 1
     /// reads back as Recharge.
     /// </summary>
-    private global::Pb.WeeklyCardTaskType taskType_ = global::Pb.WeeklyCardTaskType.Recharge;
+    private global::Pb.WeeklyCardTaskType taskType_ = global::Pb.WeeklyCardTaskType.WcttNone;
     public global::Pb.WeeklyCardTaskType TaskType {
       get { return taskType_; }
       set {
@@ -441,9 +441,9 @@ namespace Pb {
     /// <summary>Field number for the "TaskStatus" field.</summary>
     public const int TaskStatusFieldNumber = 8;
     /// <summary>
-    /// UnFinished is the default in the same way. A task in that status sends no field 8.
+    /// WctsNone is the default in the same way. A task in that status sends no field 8.
     /// </summary>
-    private global::Pb.WeeklyCardTaskStatus taskStatus_ = global::Pb.WeeklyCardTaskStatus.UnFinished;
+    private global::Pb.WeeklyCardTaskStatus taskStatus_ = global::Pb.WeeklyCardTaskStatus.WctsNone;
     public global::Pb.WeeklyCardTaskStatus TaskStatus {
       get { return taskStatus_; }
       set {
@@ -486,7 +486,7 @@ namespace Pb {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (TaskType != global::Pb.WeeklyCardTaskType.Recharge) hash ^= TaskType.GetHashCode();
+      if (TaskType != global::Pb.WeeklyCardTaskType.WcttNone) hash ^= TaskType.GetHashCode();
       if (RechargeGold != 0) hash ^= RechargeGold.GetHashCode();
       if (ConsumeGold != 0) hash ^= ConsumeGold.GetHashCode();
       if (BuyForAwardGold != 0) hash ^= BuyForAwardGold.GetHashCode();
@@ -495,7 +495,7 @@ namespace Pb {
       if (ContinuousDayCount != 0) hash ^= ContinuousDayCount.GetHashCode();
       // Enum fields are compared against their default members rather than 0. This keeps them in
       // step with the conditions in WriteTo and MergeFrom.
-      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.UnFinished) hash ^= TaskStatus.GetHashCode();
+      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.WctsNone) hash ^= TaskStatus.GetHashCode();
       if (RewardCount != 0) hash ^= RewardCount.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -508,7 +508,7 @@ namespace Pb {
     }
 
     public void WriteTo(pb::CodedOutputStream output) {
-      if (TaskType != global::Pb.WeeklyCardTaskType.Recharge) {
+      if (TaskType != global::Pb.WeeklyCardTaskType.WcttNone) {
         output.WriteRawTag(8);
         // The enum is written as its int value. ReadEnum casts back whatever number arrives, so a
         // value with no named member is still kept in TaskType.
@@ -540,7 +540,7 @@ namespace Pb {
         output.WriteRawTag(56);
         output.WriteInt32(ContinuousDayCount);
       }
-      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.UnFinished) {
+      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.WctsNone) {
         output.WriteRawTag(64);
         output.WriteEnum((int) TaskStatus);
       }
@@ -555,7 +555,7 @@ namespace Pb {
 
     public int CalculateSize() {
       int size = 0;
-      if (TaskType != global::Pb.WeeklyCardTaskType.Recharge) {
+      if (TaskType != global::Pb.WeeklyCardTaskType.WcttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskType);
       }
       if (RechargeGold != 0) {
@@ -576,7 +576,7 @@ namespace Pb {
       if (ContinuousDayCount != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(ContinuousDayCount);
       }
-      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.UnFinished) {
+      if (TaskStatus != global::Pb.WeeklyCardTaskStatus.WctsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskStatus);
       }
       if (RewardCount != 0) {
@@ -593,8 +593,8 @@ namespace Pb {
         return;
       }
       // Default enum values are skipped here. A merge cannot move a task back to Recharge or
-      // UnFinished, so assign the property directly for that.
-      if (other.TaskType != global::Pb.WeeklyCardTaskType.Recharge) {
+      // WctsNone, so assign the property directly for that.
+      if (other.TaskType != global::Pb.WeeklyCardTaskType.WcttNone) {
         TaskType = other.TaskType;
       }
       if (other.RechargeGold != 0) {
@@ -615,7 +615,7 @@ namespace Pb {
       if (other.ContinuousDayCount != 0) {
         ContinuousDayCount = other.ContinuousDayCount;
       }
-      if (other.TaskStatus != global::Pb.WeeklyCardTaskStatus.UnFinished) {
+      if (other.TaskStatus != global::Pb.WeeklyCardTaskStatus.WctsNone) {
         TaskStatus = other.TaskStatus;
       }
       if (other.RewardCount != 0) {

@@ -489,7 +489,7 @@ public sealed partial class FindCpPublicNoticeRes : pb::IMessage<FindCpPublicNot
   /// DEFAULT is the value proto3 treats as unset. It is never written, and a merge cannot set
   /// Status back to it.
   /// </summary>
-  private global::Pb.CpPublicNoticeStatus status_ = global::Pb.CpPublicNoticeStatus.DEFAULT;
+  private global::Pb.CpPublicNoticeStatus status_ = global::Pb.CpPublicNoticeStatus.CpnsNone;
   /// <summary>
   /// 当前状态
   /// </summary>
@@ -583,7 +583,7 @@ public sealed partial class FindCpPublicNoticeRes : pb::IMessage<FindCpPublicNot
     if (CountdownColor.Length != 0) hash ^= CountdownColor.GetHashCode();
     if (BgUrl.Length != 0) hash ^= BgUrl.GetHashCode();
     if (PcBgUrl.Length != 0) hash ^= PcBgUrl.GetHashCode();
-    if (Status != global::Pb.CpPublicNoticeStatus.DEFAULT) hash ^= Status.GetHashCode();
+    if (Status != global::Pb.CpPublicNoticeStatus.CpnsNone) hash ^= Status.GetHashCode();
     if (NewBgUrl.Length != 0) hash ^= NewBgUrl.GetHashCode();
     if (NewPcBgUrl.Length != 0) hash ^= NewPcBgUrl.GetHashCode();
     if (BgUrlV1235.Length != 0) hash ^= BgUrlV1235.GetHashCode();
@@ -619,7 +619,7 @@ public sealed partial class FindCpPublicNoticeRes : pb::IMessage<FindCpPublicNot
       output.WriteRawTag(42);
       output.WriteString(PcBgUrl);
     }
-    if (Status != global::Pb.CpPublicNoticeStatus.DEFAULT) {
+    if (Status != global::Pb.CpPublicNoticeStatus.CpnsNone) {
       // 48 is field 6 as a varint (6 << 3 | 0); the enum goes out as its int value.
       output.WriteRawTag(48);
       output.WriteEnum((int) Status);
@@ -660,7 +660,7 @@ public sealed partial class FindCpPublicNoticeRes : pb::IMessage<FindCpPublicNot
     if (PcBgUrl.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(PcBgUrl);
     }
-    if (Status != global::Pb.CpPublicNoticeStatus.DEFAULT) {
+    if (Status != global::Pb.CpPublicNoticeStatus.CpnsNone) {
       // Sized as an int varint; a negative enum value takes 10 bytes.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
@@ -700,7 +700,7 @@ public sealed partial class FindCpPublicNoticeRes : pb::IMessage<FindCpPublicNot
     if (other.PcBgUrl.Length != 0) {
       PcBgUrl = other.PcBgUrl;
     }
-    if (other.Status != global::Pb.CpPublicNoticeStatus.DEFAULT) {
+    if (other.Status != global::Pb.CpPublicNoticeStatus.CpnsNone) {
       Status = other.Status;
     }
     if (other.NewBgUrl.Length != 0) {

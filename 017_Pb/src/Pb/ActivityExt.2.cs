@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Pb {
 #region Messages
 /// <summary>
-/// Request to claim a reward after raising a tier. Zero, false and ForAwardPurpose_Init count as
+/// Request to claim a reward after raising a tier. Zero, false and NullPurpose count as
 /// unset. Such fields are never written, and merging does not copy them.
 /// </summary>
 public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardReq> {
@@ -127,10 +127,10 @@ public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardR
   /// <summary>Field number for the "forAwardPurpose" field.</summary>
   public const int ForAwardPurposeFieldNumber = 7;
   /// <summary>
-  /// ForAwardPurpose_Init is the unset value. A field holding it is skipped by WriteTo,
+  /// NullPurpose is the unset value. A field holding it is skipped by WriteTo,
   /// CalculateSize, GetHashCode and MergeFrom.
   /// </summary>
-  private global::Pb.ForAwardPurposeType forAwardPurpose_ = global::Pb.ForAwardPurposeType.ForAwardPurpose_Init;
+  private global::Pb.ForAwardPurposeType forAwardPurpose_ = global::Pb.ForAwardPurposeType.NullPurpose;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.ForAwardPurposeType ForAwardPurpose {
     get { return forAwardPurpose_; }
@@ -200,7 +200,7 @@ public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardR
     if (AssignId != 0) hash ^= AssignId.GetHashCode();
     if (IsAutoBuy != false) hash ^= IsAutoBuy.GetHashCode();
     if (ExtraForAward != 0) hash ^= ExtraForAward.GetHashCode();
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) hash ^= ForAwardPurpose.GetHashCode();
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) hash ^= ForAwardPurpose.GetHashCode();
     if (PoolId != 0) hash ^= PoolId.GetHashCode();
     if (AwardId != 0) hash ^= AwardId.GetHashCode();
     if (_unknownFields != null) {
@@ -243,7 +243,7 @@ public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardR
       output.WriteRawTag(48);
       output.WriteInt32(ExtraForAward);
     }
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       output.WriteRawTag(56);
       output.WriteEnum((int) ForAwardPurpose);
     }
@@ -286,7 +286,7 @@ public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardR
     if (ExtraForAward != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(ExtraForAward);
     }
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ForAwardPurpose);
     }
     if (PoolId != 0) {
@@ -327,7 +327,7 @@ public sealed class LevelUpForAwardAwardReq : pb::IMessage<LevelUpForAwardAwardR
     if (other.ExtraForAward != 0) {
       ExtraForAward = other.ExtraForAward;
     }
-    if (other.ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (other.ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       ForAwardPurpose = other.ForAwardPurpose;
     }
     if (other.PoolId != 0) {
@@ -517,7 +517,7 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
 
   /// <summary>Field number for the "forAwardPurpose" field.</summary>
   public const int ForAwardPurposeFieldNumber = 7;
-  private global::Pb.ForAwardPurposeType forAwardPurpose_ = global::Pb.ForAwardPurposeType.ForAwardPurpose_Init;
+  private global::Pb.ForAwardPurposeType forAwardPurpose_ = global::Pb.ForAwardPurposeType.NullPurpose;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.ForAwardPurposeType ForAwardPurpose {
     get { return forAwardPurpose_; }
@@ -562,9 +562,9 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 11;
   /// <summary>
-  /// DrawLuckyInit plays the unset role for Type, as SexInit does for Sex below.
+  /// DlkDefault plays the unset role for Type, as Unknown does for Sex below.
   /// </summary>
-  private global::Pb.DrawLuckyType type_ = global::Pb.DrawLuckyType.DrawLuckyInit;
+  private global::Pb.DrawLuckyType type_ = global::Pb.DrawLuckyType.DlkDefault;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.DrawLuckyType Type {
     get { return type_; }
@@ -575,7 +575,7 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
 
   /// <summary>Field number for the "sex" field.</summary>
   public const int SexFieldNumber = 12;
-  private global::Pb.SexType sex_ = global::Pb.SexType.SexInit;
+  private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.SexType Sex {
     get { return sex_; }
@@ -623,12 +623,12 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
     if (AssignId != 0) hash ^= AssignId.GetHashCode();
     if (IsAutoBuy != false) hash ^= IsAutoBuy.GetHashCode();
     if (ExtraForAward != 0) hash ^= ExtraForAward.GetHashCode();
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) hash ^= ForAwardPurpose.GetHashCode();
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) hash ^= ForAwardPurpose.GetHashCode();
     if (Times != 0) hash ^= Times.GetHashCode();
     if (SplitAward != 0) hash ^= SplitAward.GetHashCode();
     if (BonusId != 0) hash ^= BonusId.GetHashCode();
-    if (Type != global::Pb.DrawLuckyType.DrawLuckyInit) hash ^= Type.GetHashCode();
-    if (Sex != global::Pb.SexType.SexInit) hash ^= Sex.GetHashCode();
+    if (Type != global::Pb.DrawLuckyType.DlkDefault) hash ^= Type.GetHashCode();
+    if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -667,7 +667,7 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
       output.WriteRawTag(48);
       output.WriteInt32(ExtraForAward);
     }
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       output.WriteRawTag(56);
       output.WriteEnum((int) ForAwardPurpose);
     }
@@ -683,11 +683,11 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
       output.WriteRawTag(80);
       output.WriteInt32(BonusId);
     }
-    if (Type != global::Pb.DrawLuckyType.DrawLuckyInit) {
+    if (Type != global::Pb.DrawLuckyType.DlkDefault) {
       output.WriteRawTag(88);
       output.WriteEnum((int) Type);
     }
-    if (Sex != global::Pb.SexType.SexInit) {
+    if (Sex != global::Pb.SexType.Unknown) {
       output.WriteRawTag(96);
       output.WriteEnum((int) Sex);
     }
@@ -718,7 +718,7 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
     if (ExtraForAward != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(ExtraForAward);
     }
-    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ForAwardPurpose);
     }
     if (Times != 0) {
@@ -730,10 +730,10 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
     if (BonusId != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(BonusId);
     }
-    if (Type != global::Pb.DrawLuckyType.DrawLuckyInit) {
+    if (Type != global::Pb.DrawLuckyType.DlkDefault) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
-    if (Sex != global::Pb.SexType.SexInit) {
+    if (Sex != global::Pb.SexType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
     }
     if (_unknownFields != null) {
@@ -767,7 +767,7 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
     if (other.ExtraForAward != 0) {
       ExtraForAward = other.ExtraForAward;
     }
-    if (other.ForAwardPurpose != global::Pb.ForAwardPurposeType.ForAwardPurpose_Init) {
+    if (other.ForAwardPurpose != global::Pb.ForAwardPurposeType.NullPurpose) {
       ForAwardPurpose = other.ForAwardPurpose;
     }
     if (other.Times != 0) {
@@ -779,10 +779,10 @@ public sealed class DrawLuckyReq : pb::IMessage<DrawLuckyReq> {
     if (other.BonusId != 0) {
       BonusId = other.BonusId;
     }
-    if (other.Type != global::Pb.DrawLuckyType.DrawLuckyInit) {
+    if (other.Type != global::Pb.DrawLuckyType.DlkDefault) {
       Type = other.Type;
     }
-    if (other.Sex != global::Pb.SexType.SexInit) {
+    if (other.Sex != global::Pb.SexType.Unknown) {
       Sex = other.Sex;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

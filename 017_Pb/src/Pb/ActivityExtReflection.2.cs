@@ -81,7 +81,7 @@ public const int ActIdFieldNumber = 1;
   /// This member is the field default, so it is treated like zero: it is not written, hashed or
   /// merged.
   /// </summary>
-  private global::Pb.ActivityUserType userType_ = global::Pb.ActivityUserType.ActivityUserTypeChallenger;
+  private global::Pb.ActivityUserType userType_ = global::Pb.ActivityUserType.UtNone;
   public global::Pb.ActivityUserType UserType {
     get { return userType_; }
     set {
@@ -126,7 +126,7 @@ public const int ActIdFieldNumber = 1;
     if (ActId != 0) hash ^= ActId.GetHashCode();
     if (RelActId != 0) hash ^= RelActId.GetHashCode();
     if (PlayerId.Length != 0) hash ^= PlayerId.GetHashCode();
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) hash ^= UserType.GetHashCode();
+    if (UserType != global::Pb.ActivityUserType.UtNone) hash ^= UserType.GetHashCode();
     if (Score != 0) hash ^= Score.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -158,7 +158,7 @@ public const int ActIdFieldNumber = 1;
       output.WriteRawTag(26);
       output.WriteString(PlayerId);
     }
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (UserType != global::Pb.ActivityUserType.UtNone) {
       output.WriteRawTag(32);
       output.WriteEnum((int) UserType);
     }
@@ -184,7 +184,7 @@ public const int ActIdFieldNumber = 1;
     if (PlayerId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(PlayerId);
     }
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (UserType != global::Pb.ActivityUserType.UtNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UserType);
     }
     if (Score != 0) {
@@ -213,7 +213,7 @@ public const int ActIdFieldNumber = 1;
     if (other.PlayerId.Length != 0) {
       PlayerId = other.PlayerId;
     }
-    if (other.UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (other.UserType != global::Pb.ActivityUserType.UtNone) {
       UserType = other.UserType;
     }
     if (other.Score != 0) {
@@ -413,7 +413,7 @@ public const int ActIdFieldNumber = 1;
   }
 
   public const int UserTypeFieldNumber = 4;
-  private global::Pb.ActivityUserType userType_ = global::Pb.ActivityUserType.ActivityUserTypeChallenger;
+  private global::Pb.ActivityUserType userType_ = global::Pb.ActivityUserType.UtNone;
   public global::Pb.ActivityUserType UserType {
     get { return userType_; }
     set {
@@ -472,7 +472,7 @@ public const int ActIdFieldNumber = 1;
     if (ActId != 0) hash ^= ActId.GetHashCode();
     if (RelActId != 0) hash ^= RelActId.GetHashCode();
     if (PlayerId.Length != 0) hash ^= PlayerId.GetHashCode();
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) hash ^= UserType.GetHashCode();
+    if (UserType != global::Pb.ActivityUserType.UtNone) hash ^= UserType.GetHashCode();
     if (PaperId != 0) hash ^= PaperId.GetHashCode();
     // The list is always hashed, even when empty, because it has no default to skip. An empty list
     // hashes the same on both sides of a comparison.
@@ -500,7 +500,7 @@ public const int ActIdFieldNumber = 1;
       output.WriteRawTag(26);
       output.WriteString(PlayerId);
     }
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (UserType != global::Pb.ActivityUserType.UtNone) {
       output.WriteRawTag(32);
       output.WriteEnum((int) UserType);
     }
@@ -526,7 +526,7 @@ public const int ActIdFieldNumber = 1;
     if (PlayerId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(PlayerId);
     }
-    if (UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (UserType != global::Pb.ActivityUserType.UtNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UserType);
     }
     if (PaperId != 0) {
@@ -552,7 +552,7 @@ public const int ActIdFieldNumber = 1;
     if (other.PlayerId.Length != 0) {
       PlayerId = other.PlayerId;
     }
-    if (other.UserType != global::Pb.ActivityUserType.ActivityUserTypeChallenger) {
+    if (other.UserType != global::Pb.ActivityUserType.UtNone) {
       UserType = other.UserType;
     }
     if (other.PaperId != 0) {

@@ -96,7 +96,7 @@ namespace Pb {
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 5;
-    private global::Pb.BarrageGameStatus status_ = global::Pb.BarrageGameStatus.GameReady;
+    private global::Pb.BarrageGameStatus status_ = global::Pb.BarrageGameStatus.BgsNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.BarrageGameStatus Status {
       get { return status_; }
@@ -157,7 +157,7 @@ namespace Pb {
       if (SessionId.Length != 0) hash ^= SessionId.GetHashCode();
       if (redTeam_ != null) hash ^= RedTeam.GetHashCode();
       if (blueTeam_ != null) hash ^= BlueTeam.GetHashCode();
-      if (Status != global::Pb.BarrageGameStatus.GameReady) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.BarrageGameStatus.BgsNone) hash ^= Status.GetHashCode();
       if (AppPullLiveUrl.Length != 0) hash ^= AppPullLiveUrl.GetHashCode();
       if (PcPullLiveUrl.Length != 0) hash ^= PcPullLiveUrl.GetHashCode();
       if (_unknownFields != null) {
@@ -189,7 +189,7 @@ namespace Pb {
         output.WriteRawTag(34);
         output.WriteMessage(BlueTeam);
       }
-      if (Status != global::Pb.BarrageGameStatus.GameReady) {
+      if (Status != global::Pb.BarrageGameStatus.BgsNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Status);
       }
@@ -221,7 +221,7 @@ namespace Pb {
       if (blueTeam_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(BlueTeam);
       }
-      if (Status != global::Pb.BarrageGameStatus.GameReady) {
+      if (Status != global::Pb.BarrageGameStatus.BgsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (AppPullLiveUrl.Length != 0) {
@@ -259,7 +259,7 @@ namespace Pb {
         }
         BlueTeam.MergeFrom(other.BlueTeam);
       }
-      if (other.Status != global::Pb.BarrageGameStatus.GameReady) {
+      if (other.Status != global::Pb.BarrageGameStatus.BgsNone) {
         Status = other.Status;
       }
       if (other.AppPullLiveUrl.Length != 0) {

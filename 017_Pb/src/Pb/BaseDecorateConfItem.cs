@@ -90,7 +90,7 @@ namespace Pb {
     /// <summary>
     /// Header is the enum's zero value, so it is both the default and the value treated as unset.
     /// </summary>
-    private global::Pb.DecorateType decorateType_ = global::Pb.DecorateType.Header;
+    private global::Pb.DecorateType decorateType_ = global::Pb.DecorateType.DtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorateType DecorateType {
       get { return decorateType_; }
@@ -381,7 +381,7 @@ namespace Pb {
       // different messages can collide.
       int hash = 1;
       if (DecorateId != 0L) hash ^= DecorateId.GetHashCode();
-      if (DecorateType != global::Pb.DecorateType.Header) hash ^= DecorateType.GetHashCode();
+      if (DecorateType != global::Pb.DecorateType.DtNone) hash ^= DecorateType.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (BgUrl.Length != 0) hash ^= BgUrl.GetHashCode();
       if (SmallBgUrl.Length != 0) hash ^= SmallBgUrl.GetHashCode();
@@ -425,7 +425,7 @@ namespace Pb {
         output.WriteRawTag(8);
         output.WriteInt64(DecorateId);
       }
-      if (DecorateType != global::Pb.DecorateType.Header) {
+      if (DecorateType != global::Pb.DecorateType.DtNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) DecorateType);
       }
@@ -533,7 +533,7 @@ namespace Pb {
         // field adds 1 + 2 = 3 bytes.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(DecorateId);
       }
-      if (DecorateType != global::Pb.DecorateType.Header) {
+      if (DecorateType != global::Pb.DecorateType.DtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DecorateType);
       }
       if (Name.Length != 0) {
@@ -619,7 +619,7 @@ namespace Pb {
       if (other.DecorateId != 0L) {
         DecorateId = other.DecorateId;
       }
-      if (other.DecorateType != global::Pb.DecorateType.Header) {
+      if (other.DecorateType != global::Pb.DecorateType.DtNone) {
         DecorateType = other.DecorateType;
       }
       if (other.Name.Length != 0) {

@@ -114,7 +114,7 @@ namespace Pb {
         /// 状态
         /// </summary>
         public const int StatusFieldNumber = 11;
-        private global::Pb.BillPlayerStatus status_ = global::Pb.BillPlayerStatus.BillPlayerStatusNone;
+        private global::Pb.BillPlayerStatus status_ = global::Pb.BillPlayerStatus.BpNone;
 
         /// <summary>
         /// 图标
@@ -173,7 +173,7 @@ namespace Pb {
         /// 新代打价格类型
         /// </summary>
         public const int NewPriceTypeFieldNumber = 20;
-        private global::Pb.BillNewPriceType newPriceType_ = global::Pb.BillNewPriceType.BillNewPriceTypeNil;
+        private global::Pb.BillNewPriceType newPriceType_ = global::Pb.BillNewPriceType.BnptNone;
 
         /// <summary>
         /// 技能列表, 效率更高的技能列表返回
@@ -227,7 +227,7 @@ namespace Pb {
         /// 图标类型
         /// </summary>
         public const int IconTypeFieldNumber = 27;
-        private global::Pb.ClanIconType iconType_ = global::Pb.ClanIconType.ClanIconTypeNil;
+        private global::Pb.ClanIconType iconType_ = global::Pb.ClanIconType.CitNormal;
 
         /// <summary>
         /// 是否未成年
@@ -671,7 +671,7 @@ namespace Pb {
             hash ^= pics_.GetHashCode();
             if (RoomId != 0L) hash ^= RoomId.GetHashCode();
             if (Signature.Length != 0) hash ^= Signature.GetHashCode();
-            if (Status != global::Pb.BillPlayerStatus.BillPlayerStatusNone) hash ^= Status.GetHashCode();
+            if (Status != global::Pb.BillPlayerStatus.BpNone) hash ^= Status.GetHashCode();
             if (Icon.Length != 0) hash ^= Icon.GetHashCode();
             if (ClanId != 0L) hash ^= ClanId.GetHashCode();
             if (ClanName.Length != 0) hash ^= ClanName.GetHashCode();
@@ -680,14 +680,14 @@ namespace Pb {
             if (IsOnline != false) hash ^= IsOnline.GetHashCode();
             if (VoiceSec != 0) hash ^= VoiceSec.GetHashCode();
             if (AcceptNew != false) hash ^= AcceptNew.GetHashCode();
-            if (NewPriceType != global::Pb.BillNewPriceType.BillNewPriceTypeNil) hash ^= NewPriceType.GetHashCode();
+            if (NewPriceType != global::Pb.BillNewPriceType.BnptNone) hash ^= NewPriceType.GetHashCode();
             hash ^= billSkills_.GetHashCode();
             if (ReceiveSendOrderMsg != false) hash ^= ReceiveSendOrderMsg.GetHashCode();
             if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
             if (RoomIcon.Length != 0) hash ^= RoomIcon.GetHashCode();
             hash ^= skillInfos_.GetHashCode();
             if (InService != false) hash ^= InService.GetHashCode();
-            if (IconType != global::Pb.ClanIconType.ClanIconTypeNil) hash ^= IconType.GetHashCode();
+            if (IconType != global::Pb.ClanIconType.CitNormal) hash ^= IconType.GetHashCode();
             if (IsMinors != false) hash ^= IsMinors.GetHashCode();
             if (IsDeleted != false) hash ^= IsDeleted.GetHashCode();
             if (_unknownFields != null) {
@@ -744,7 +744,7 @@ namespace Pb {
                 output.WriteRawTag(82);
                 output.WriteString(Signature);
             }
-            if (Status != global::Pb.BillPlayerStatus.BillPlayerStatusNone) {
+            if (Status != global::Pb.BillPlayerStatus.BpNone) {
                 output.WriteRawTag(88);
                 output.WriteEnum((int) Status);
             }
@@ -785,7 +785,7 @@ namespace Pb {
                 output.WriteRawTag(152, 1);
                 output.WriteBool(AcceptNew);
             }
-            if (NewPriceType != global::Pb.BillNewPriceType.BillNewPriceTypeNil) {
+            if (NewPriceType != global::Pb.BillNewPriceType.BnptNone) {
                 output.WriteRawTag(160, 1);
                 output.WriteEnum((int) NewPriceType);
             }
@@ -809,7 +809,7 @@ namespace Pb {
                 output.WriteRawTag(208, 1);
                 output.WriteBool(InService);
             }
-            if (IconType != global::Pb.ClanIconType.ClanIconTypeNil) {
+            if (IconType != global::Pb.ClanIconType.CitNormal) {
                 output.WriteRawTag(216, 1);
                 output.WriteEnum((int) IconType);
             }
@@ -867,7 +867,7 @@ namespace Pb {
             if (Signature.Length != 0) {
                 size += 1 + pb::CodedOutputStream.ComputeStringSize(Signature);
             }
-            if (Status != global::Pb.BillPlayerStatus.BillPlayerStatusNone) {
+            if (Status != global::Pb.BillPlayerStatus.BpNone) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
             }
             if (Icon.Length != 0) {
@@ -897,7 +897,7 @@ namespace Pb {
                 // Two tag bytes plus one value byte.
                 size += 2 + 1;
             }
-            if (NewPriceType != global::Pb.BillNewPriceType.BillNewPriceTypeNil) {
+            if (NewPriceType != global::Pb.BillNewPriceType.BnptNone) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) NewPriceType);
             }
             size += billSkills_.CalculateSize(_repeated_billSkills_codec);
@@ -914,7 +914,7 @@ namespace Pb {
             if (InService != false) {
                 size += 2 + 1;
             }
-            if (IconType != global::Pb.ClanIconType.ClanIconTypeNil) {
+            if (IconType != global::Pb.ClanIconType.CitNormal) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) IconType);
             }
             if (IsMinors != false) {
@@ -967,7 +967,7 @@ namespace Pb {
             if (other.Signature.Length != 0) {
                 Signature = other.Signature;
             }
-            if (other.Status != global::Pb.BillPlayerStatus.BillPlayerStatusNone) {
+            if (other.Status != global::Pb.BillPlayerStatus.BpNone) {
                 Status = other.Status;
             }
             if (other.Icon.Length != 0) {
@@ -994,7 +994,7 @@ namespace Pb {
             if (other.AcceptNew != false) {
                 AcceptNew = other.AcceptNew;
             }
-            if (other.NewPriceType != global::Pb.BillNewPriceType.BillNewPriceTypeNil) {
+            if (other.NewPriceType != global::Pb.BillNewPriceType.BnptNone) {
                 NewPriceType = other.NewPriceType;
             }
             billSkills_.Add(other.billSkills_);
@@ -1011,7 +1011,7 @@ namespace Pb {
             if (other.InService != false) {
                 InService = other.InService;
             }
-            if (other.IconType != global::Pb.ClanIconType.ClanIconTypeNil) {
+            if (other.IconType != global::Pb.ClanIconType.CitNormal) {
                 IconType = other.IconType;
             }
             if (other.IsMinors != false) {

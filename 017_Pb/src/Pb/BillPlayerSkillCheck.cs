@@ -161,7 +161,7 @@ namespace Pb {
     /// UNKNOWN is the default and is treated as unset everywhere: it is not written, hashed or
     /// merged.
     /// </summary>
-    private global::Pb.BillPlayerSkillStatus status_ = global::Pb.BillPlayerSkillStatus.BILL_PLAYER_SKILL_STATUS_UNKNOWN;
+    private global::Pb.BillPlayerSkillStatus status_ = global::Pb.BillPlayerSkillStatus.BpssNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.BillPlayerSkillStatus Status {
       get { return status_; }
@@ -248,7 +248,7 @@ namespace Pb {
       if (HomepagePicUrl.Length != 0) hash ^= HomepagePicUrl.GetHashCode();
       hash ^= abilityPicUrls_.GetHashCode();
       hash ^= statusList_.GetHashCode();
-      if (Status != global::Pb.BillPlayerSkillStatus.BILL_PLAYER_SKILL_STATUS_UNKNOWN) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.BillPlayerSkillStatus.BpssNone) hash ^= Status.GetHashCode();
       if (NewPlayerBillVisible != false) hash ^= NewPlayerBillVisible.GetHashCode();
       if (NewPlayerBill != false) hash ^= NewPlayerBill.GetHashCode();
       if (IconUrl.Length != 0) hash ^= IconUrl.GetHashCode();
@@ -299,7 +299,7 @@ namespace Pb {
       // An empty list writes nothing. Strings are not packed, so each element gets its own tag 58.
       abilityPicUrls_.WriteTo(output, _repeated_abilityPicUrls_codec);
       statusList_.WriteTo(output, _repeated_statusList_codec);
-      if (Status != global::Pb.BillPlayerSkillStatus.BILL_PLAYER_SKILL_STATUS_UNKNOWN) {
+      if (Status != global::Pb.BillPlayerSkillStatus.BpssNone) {
         output.WriteRawTag(72);
         output.WriteEnum((int) Status);
       }
@@ -347,7 +347,7 @@ namespace Pb {
       }
       size += abilityPicUrls_.CalculateSize(_repeated_abilityPicUrls_codec);
       size += statusList_.CalculateSize(_repeated_statusList_codec);
-      if (Status != global::Pb.BillPlayerSkillStatus.BILL_PLAYER_SKILL_STATUS_UNKNOWN) {
+      if (Status != global::Pb.BillPlayerSkillStatus.BpssNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (NewPlayerBillVisible != false) {
@@ -396,7 +396,7 @@ namespace Pb {
       // doubles the ability pictures and stage statuses.
       abilityPicUrls_.Add(other.abilityPicUrls_);
       statusList_.Add(other.statusList_);
-      if (other.Status != global::Pb.BillPlayerSkillStatus.BILL_PLAYER_SKILL_STATUS_UNKNOWN) {
+      if (other.Status != global::Pb.BillPlayerSkillStatus.BpssNone) {
         Status = other.Status;
       }
       if (other.NewPlayerBillVisible != false) {

@@ -253,7 +253,7 @@ namespace Pb {
     /// CHAT_SHOW_ALL is this field's default. It is never written, and a message lacking the field
     /// reads back as CHAT_SHOW_ALL.
     /// </summary>
-    private global::Pb.ChatShowSiteType chatShow_ = global::Pb.ChatShowSiteType.CHAT_SHOW_ALL;
+    private global::Pb.ChatShowSiteType chatShow_ = global::Pb.ChatShowSiteType.CsstNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ChatShowSiteType ChatShow {
       get { return chatShow_; }
@@ -268,7 +268,7 @@ namespace Pb {
     /// IOS is the default device type. It is never put on the wire, and a missing field reads back
     /// as IOS.
     /// </summary>
-    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.IOS;
+    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DtUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.DeviceType DeviceType {
       get { return deviceType_; }
@@ -576,8 +576,8 @@ namespace Pb {
       if (Id2 != 0L) hash ^= Id2.GetHashCode();
       if (CaijiId != 0L) hash ^= CaijiId.GetHashCode();
       if (nobilityInfo_ != null) hash ^= NobilityInfo.GetHashCode();
-      if (ChatShow != global::Pb.ChatShowSiteType.CHAT_SHOW_ALL) hash ^= ChatShow.GetHashCode();
-      if (DeviceType != global::Pb.DeviceType.IOS) hash ^= DeviceType.GetHashCode();
+      if (ChatShow != global::Pb.ChatShowSiteType.CsstNone) hash ^= ChatShow.GetHashCode();
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
       if (IsExposure != false) hash ^= IsExposure.GetHashCode();
       if (intimateFansInfo_ != null) hash ^= IntimateFansInfo.GetHashCode();
       if (Nickname.Length != 0) hash ^= Nickname.GetHashCode();
@@ -669,11 +669,11 @@ namespace Pb {
         output.WriteRawTag(114);
         output.WriteMessage(NobilityInfo);
       }
-      if (ChatShow != global::Pb.ChatShowSiteType.CHAT_SHOW_ALL) {
+      if (ChatShow != global::Pb.ChatShowSiteType.CsstNone) {
         output.WriteRawTag(120);
         output.WriteEnum((int) ChatShow);
       }
-      if (DeviceType != global::Pb.DeviceType.IOS) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         // Field 16 is the first field whose tag no longer fits in one byte. (16 << 3) | 0 = 128,
         // and 128 as a varint is the two bytes 128, 1. The reader sees the same tag as the single
         // value 128.
@@ -819,10 +819,10 @@ namespace Pb {
       if (nobilityInfo_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(NobilityInfo);
       }
-      if (ChatShow != global::Pb.ChatShowSiteType.CHAT_SHOW_ALL) {
+      if (ChatShow != global::Pb.ChatShowSiteType.CsstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ChatShow);
       }
-      if (DeviceType != global::Pb.DeviceType.IOS) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         // Fields 16 and above spend two bytes on the tag, so these terms start at 2 instead of 1.
         // Each term must match the bytes WriteTo emits for that field, because a parent message
         // writes this size as the length prefix ahead of the body.
@@ -949,10 +949,10 @@ namespace Pb {
         }
         NobilityInfo.MergeFrom(other.NobilityInfo);
       }
-      if (other.ChatShow != global::Pb.ChatShowSiteType.CHAT_SHOW_ALL) {
+      if (other.ChatShow != global::Pb.ChatShowSiteType.CsstNone) {
         ChatShow = other.ChatShow;
       }
-      if (other.DeviceType != global::Pb.DeviceType.IOS) {
+      if (other.DeviceType != global::Pb.DeviceType.DtUnknown) {
         DeviceType = other.DeviceType;
       }
       if (other.IsExposure != false) {

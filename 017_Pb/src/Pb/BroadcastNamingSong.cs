@@ -411,7 +411,7 @@ namespace Pb {
       if (TotalPrice != 0) hash ^= TotalPrice.GetHashCode();
       if (CreatedAt != 0L) hash ^= CreatedAt.GetHashCode();
       if (CardSource.Length != 0) hash ^= CardSource.GetHashCode();
-      if (SongOwnership != global::Pb.SongOwnership.CardOrigin) hash ^= SongOwnership.GetHashCode();
+      if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) hash ^= SongOwnership.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -527,9 +527,9 @@ namespace Pb {
         output.WriteRawTag(186, 1);
         output.WriteString(CardSource);
       }
-      // CardOrigin is treated as the default for this field, so it is never written and it does
+      // SoPlaceholder is treated as the default for this field, so it is never written and it does
       // not change the hash.
-      if (SongOwnership != global::Pb.SongOwnership.CardOrigin) {
+      if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
         output.WriteRawTag(192, 1);
         output.WriteEnum((int) SongOwnership);
       }
@@ -616,7 +616,7 @@ namespace Pb {
       if (CardSource.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(CardSource);
       }
-      if (SongOwnership != global::Pb.SongOwnership.CardOrigin) {
+      if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SongOwnership);
       }
       // Unknown fields are counted last because WriteTo emits them after all known fields.
@@ -724,7 +724,7 @@ namespace Pb {
       if (other.CardSource.Length != 0) {
         CardSource = other.CardSource;
       }
-      if (other.SongOwnership != global::Pb.SongOwnership.CardOrigin) {
+      if (other.SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
         SongOwnership = other.SongOwnership;
       }
       // Unknown fields from other are appended to this instance's set rather than replacing it.

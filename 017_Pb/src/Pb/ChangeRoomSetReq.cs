@@ -21,7 +21,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
   private pb::UnknownFieldSet _unknownFields;
 
   public const int ChangeTypeFieldNumber = 1;
-  private global::Pb.ChangeRoomSetType changeType_ = global::Pb.ChangeRoomSetType.ChangeTypeUnknowns;
+  private global::Pb.ChangeRoomSetType changeType_ = global::Pb.ChangeRoomSetType.CrstNone;
   /// <summary>
   ///设置类型
   /// </summary>
@@ -70,10 +70,10 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
 
   public const int NewPatternFieldNumber = 5;
   /// <summary>
-  /// MainAndBranchStage is the default here. GetHashCode, WriteTo, CalculateSize and MergeFrom test
+  /// NrpGame is the default here. GetHashCode, WriteTo, CalculateSize and MergeFrom test
   /// against the same value, so changing it in one place without the others breaks round trips.
   /// </summary>
-  private global::Pb.NewRoomPattern newPattern_ = global::Pb.NewRoomPattern.MainAndBranchStage;
+  private global::Pb.NewRoomPattern newPattern_ = global::Pb.NewRoomPattern.NrpGame;
   /// <summary>
   /// 开麦模式
   /// </summary>
@@ -177,9 +177,9 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
 
   public const int SingleLiveTplFieldNumber = 13;
   /// <summary>
-  /// SingleLiveTplNewRoom is the default. It follows the same rule as NewPattern.
+  /// SlttNone is the default. It follows the same rule as NewPattern.
   /// </summary>
-  private global::Pb.SingleLiveTplType singleLiveTpl_ = global::Pb.SingleLiveTplType.SingleLiveTplNewRoom;
+  private global::Pb.SingleLiveTplType singleLiveTpl_ = global::Pb.SingleLiveTplType.SlttNone;
   public global::Pb.SingleLiveTplType SingleLiveTpl {
     get { return singleLiveTpl_; }
     set {
@@ -379,11 +379,11 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     // Default-valued fields are skipped, matching Equals. Equal messages always hash alike, though
     // XOR lets different ones collide.
     int hash = 1;
-    if (ChangeType != global::Pb.ChangeRoomSetType.ChangeTypeUnknowns) hash ^= ChangeType.GetHashCode();
+    if (ChangeType != global::Pb.ChangeRoomSetType.CrstNone) hash ^= ChangeType.GetHashCode();
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Password.Length != 0) hash ^= Password.GetHashCode();
     if (Greeting.Length != 0) hash ^= Greeting.GetHashCode();
-    if (NewPattern != global::Pb.NewRoomPattern.MainAndBranchStage) hash ^= NewPattern.GetHashCode();
+    if (NewPattern != global::Pb.NewRoomPattern.NrpGame) hash ^= NewPattern.GetHashCode();
     if (Voice != global::Pb.RoomVoice.Broadcast) hash ^= Voice.GetHashCode();
     if (ChairCharmStatus != 0) hash ^= ChairCharmStatus.GetHashCode();
     if (ClanChairLimitStatus != false) hash ^= ClanChairLimitStatus.GetHashCode();
@@ -391,7 +391,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     if (AutoGameBf != false) hash ^= AutoGameBf.GetHashCode();
     if (SingleLiveNotify != false) hash ^= SingleLiveNotify.GetHashCode();
     if (gameInfo_ != null) hash ^= GameInfo.GetHashCode();
-    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SingleLiveTplNewRoom) hash ^= SingleLiveTpl.GetHashCode();
+    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) hash ^= SingleLiveTpl.GetHashCode();
     if (IsCloudDiscoRoomShake != false) hash ^= IsCloudDiscoRoomShake.GetHashCode();
     if (IsCloudDiscoChairShake != false) hash ^= IsCloudDiscoChairShake.GetHashCode();
     if (IsChorusSingingInterference != false) hash ^= IsChorusSingingInterference.GetHashCode();
@@ -419,7 +419,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (ChangeType != global::Pb.ChangeRoomSetType.ChangeTypeUnknowns) {
+    if (ChangeType != global::Pb.ChangeRoomSetType.CrstNone) {
       output.WriteRawTag(8);
       output.WriteEnum((int) ChangeType);
     }
@@ -436,7 +436,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
       output.WriteRawTag(34);
       output.WriteString(Greeting);
     }
-    if (NewPattern != global::Pb.NewRoomPattern.MainAndBranchStage) {
+    if (NewPattern != global::Pb.NewRoomPattern.NrpGame) {
       output.WriteRawTag(40);
       output.WriteEnum((int) NewPattern);
     }
@@ -470,7 +470,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
       output.WriteRawTag(98);
       output.WriteMessage(GameInfo);
     }
-    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SingleLiveTplNewRoom) {
+    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
       output.WriteRawTag(104);
       output.WriteEnum((int) SingleLiveTpl);
     }
@@ -527,7 +527,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (ChangeType != global::Pb.ChangeRoomSetType.ChangeTypeUnknowns) {
+    if (ChangeType != global::Pb.ChangeRoomSetType.CrstNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ChangeType);
     }
     if (Name.Length != 0) {
@@ -539,7 +539,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     if (Greeting.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Greeting);
     }
-    if (NewPattern != global::Pb.NewRoomPattern.MainAndBranchStage) {
+    if (NewPattern != global::Pb.NewRoomPattern.NrpGame) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NewPattern);
     }
     if (Voice != global::Pb.RoomVoice.Broadcast) {
@@ -564,7 +564,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     if (gameInfo_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(GameInfo);
     }
-    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SingleLiveTplNewRoom) {
+    if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SingleLiveTpl);
     }
     if (IsCloudDiscoRoomShake != false) {
@@ -611,7 +611,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     if (other == null) {
       return;
     }
-    if (other.ChangeType != global::Pb.ChangeRoomSetType.ChangeTypeUnknowns) {
+    if (other.ChangeType != global::Pb.ChangeRoomSetType.CrstNone) {
       ChangeType = other.ChangeType;
     }
     if (other.Name.Length != 0) {
@@ -623,7 +623,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
     if (other.Greeting.Length != 0) {
       Greeting = other.Greeting;
     }
-    if (other.NewPattern != global::Pb.NewRoomPattern.MainAndBranchStage) {
+    if (other.NewPattern != global::Pb.NewRoomPattern.NrpGame) {
       NewPattern = other.NewPattern;
     }
     if (other.Voice != global::Pb.RoomVoice.Broadcast) {
@@ -652,7 +652,7 @@ public sealed class ChangeRoomSetReq : pb::IMessage<ChangeRoomSetReq> {
       }
       GameInfo.MergeFrom(other.GameInfo);
     }
-    if (other.SingleLiveTpl != global::Pb.SingleLiveTplType.SingleLiveTplNewRoom) {
+    if (other.SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
       SingleLiveTpl = other.SingleLiveTpl;
     }
     if (other.IsCloudDiscoRoomShake != false) {

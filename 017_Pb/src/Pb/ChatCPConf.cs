@@ -26,7 +26,7 @@ namespace Pb {
     public static pbr::MessageDescriptor Descriptor {
       // Index 29 is this message's position among the top-level messages of its .proto file.
       // Adding or reordering messages ahead of it there shifts the index.
-      get { return global::ChatExtReflection.Descriptor.MessageTypes[29]; }
+      get { return global::Pb.ChatExtReflection.Descriptor.MessageTypes[29]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -130,7 +130,7 @@ namespace Pb {
 
     /// <summary>Field number for the "cp_type" field.</summary>
     public const int CpTypeFieldNumber = 5;
-    private global::Pb.ChatCPType cpType_ = global::Pb.ChatCPType.ChatCpTypeNull;
+    private global::Pb.ChatCPType cpType_ = global::Pb.ChatCPType.CcptZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ChatCPType CpType {
       get { return cpType_; }
@@ -404,7 +404,7 @@ namespace Pb {
       hash ^= cpList_.GetHashCode();
       hash ^= list_.GetHashCode();
       if (Gold != 0) hash ^= Gold.GetHashCode();
-      if (CpType != global::Pb.ChatCPType.ChatCpTypeNull) hash ^= CpType.GetHashCode();
+      if (CpType != global::Pb.ChatCPType.CcptZero) hash ^= CpType.GetHashCode();
       if (OriginalGold != 0) hash ^= OriginalGold.GetHashCode();
       if (BgUrl.Length != 0) hash ^= BgUrl.GetHashCode();
       if (BtnText.Length != 0) hash ^= BtnText.GetHashCode();
@@ -435,7 +435,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Default values are never written: 0, "", ChatCpTypeNull and a null Custom all leave no
+      // Default values are never written: 0, "", CcptZero and a null Custom all leave no
       // bytes. After a round trip, a field set to 0 cannot be told apart from one never set.
       if (EndTime != 0L) {
         output.WriteRawTag(8);
@@ -448,7 +448,7 @@ namespace Pb {
         // A negative Gold is sign-extended to 64 bits and takes 10 bytes on the wire.
         output.WriteInt32(Gold);
       }
-      if (CpType != global::Pb.ChatCPType.ChatCpTypeNull) {
+      if (CpType != global::Pb.ChatCPType.CcptZero) {
         output.WriteRawTag(40);
         output.WriteEnum((int) CpType);
       }
@@ -527,7 +527,7 @@ namespace Pb {
       if (Gold != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(Gold);
       }
-      if (CpType != global::Pb.ChatCPType.ChatCpTypeNull) {
+      if (CpType != global::Pb.ChatCPType.CcptZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CpType);
       }
       if (OriginalGold != 0) {
@@ -598,7 +598,7 @@ namespace Pb {
       if (other.Gold != 0) {
         Gold = other.Gold;
       }
-      if (other.CpType != global::Pb.ChatCPType.ChatCpTypeNull) {
+      if (other.CpType != global::Pb.ChatCPType.CcptZero) {
         CpType = other.CpType;
       }
       if (other.OriginalGold != 0) {

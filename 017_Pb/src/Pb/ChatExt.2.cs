@@ -83,7 +83,7 @@ namespace Pb {
 
     /// <summary>Field number for the "weekType" field.</summary>
     public const int WeekTypeFieldNumber = 2;
-    private global::Pb.ChatMatchWeekType weekType_ = global::Pb.ChatMatchWeekType.None;
+    private global::Pb.ChatMatchWeekType weekType_ = global::Pb.ChatMatchWeekType.ChatMwtNone;
     /// <summary>
     /// 活动分类
     /// </summary>
@@ -97,7 +97,7 @@ namespace Pb {
 
     /// <summary>Field number for the "matchStatus" field.</summary>
     public const int MatchStatusFieldNumber = 3;
-    private global::Pb.ChatMatchWeekStatus matchStatus_ = global::Pb.ChatMatchWeekStatus.MATCH_STATUS_NONE;
+    private global::Pb.ChatMatchWeekStatus matchStatus_ = global::Pb.ChatMatchWeekStatus.ChatMwsNone;
     /// <summary>
     /// 活动状态
     /// </summary>
@@ -147,7 +147,7 @@ namespace Pb {
 
     /// <summary>Field number for the "matchPlayerType" field.</summary>
     public const int MatchPlayerTypeFieldNumber = 7;
-    private global::Pb.MatchWeekPlayerType matchPlayerType_ = global::Pb.MatchWeekPlayerType.MATCH_TYPE_NONE;
+    private global::Pb.MatchWeekPlayerType matchPlayerType_ = global::Pb.MatchWeekPlayerType.ChatMwptNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.MatchWeekPlayerType MatchPlayerType {
       get { return matchPlayerType_; }
@@ -227,12 +227,12 @@ namespace Pb {
     public override int GetHashCode() {
       int hash = 1;
       if (MatchId != 0L) hash ^= MatchId.GetHashCode();
-      if (WeekType != global::Pb.ChatMatchWeekType.None) hash ^= WeekType.GetHashCode();
-      if (MatchStatus != global::Pb.ChatMatchWeekStatus.MATCH_STATUS_NONE) hash ^= MatchStatus.GetHashCode();
+      if (WeekType != global::Pb.ChatMatchWeekType.ChatMwtNone) hash ^= WeekType.GetHashCode();
+      if (MatchStatus != global::Pb.ChatMatchWeekStatus.ChatMwsNone) hash ^= MatchStatus.GetHashCode();
       if (ExpireTime != 0L) hash ^= ExpireTime.GetHashCode();
       if (dataCase_ == DataOneofCase.MatchCp) hash ^= MatchCp.GetHashCode();
       if (dataCase_ == DataOneofCase.MatchTravel) hash ^= MatchTravel.GetHashCode();
-      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.MATCH_TYPE_NONE) hash ^= MatchPlayerType.GetHashCode();
+      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.ChatMwptNone) hash ^= MatchPlayerType.GetHashCode();
       if (GainTicket != 0L) hash ^= GainTicket.GetHashCode();
       if (IsFree != false) hash ^= IsFree.GetHashCode();
       hash ^= (int) dataCase_;
@@ -253,11 +253,11 @@ namespace Pb {
         output.WriteRawTag(8);
         output.WriteInt64(MatchId);
       }
-      if (WeekType != global::Pb.ChatMatchWeekType.None) {
+      if (WeekType != global::Pb.ChatMatchWeekType.ChatMwtNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) WeekType);
       }
-      if (MatchStatus != global::Pb.ChatMatchWeekStatus.MATCH_STATUS_NONE) {
+      if (MatchStatus != global::Pb.ChatMatchWeekStatus.ChatMwsNone) {
         output.WriteRawTag(24);
         output.WriteEnum((int) MatchStatus);
       }
@@ -273,7 +273,7 @@ namespace Pb {
         output.WriteRawTag(50);
         output.WriteMessage(MatchTravel);
       }
-      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.MATCH_TYPE_NONE) {
+      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.ChatMwptNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) MatchPlayerType);
       }
@@ -296,10 +296,10 @@ namespace Pb {
       if (MatchId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(MatchId);
       }
-      if (WeekType != global::Pb.ChatMatchWeekType.None) {
+      if (WeekType != global::Pb.ChatMatchWeekType.ChatMwtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WeekType);
       }
-      if (MatchStatus != global::Pb.ChatMatchWeekStatus.MATCH_STATUS_NONE) {
+      if (MatchStatus != global::Pb.ChatMatchWeekStatus.ChatMwsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MatchStatus);
       }
       if (ExpireTime != 0L) {
@@ -311,7 +311,7 @@ namespace Pb {
       if (dataCase_ == DataOneofCase.MatchTravel) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(MatchTravel);
       }
-      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.MATCH_TYPE_NONE) {
+      if (MatchPlayerType != global::Pb.MatchWeekPlayerType.ChatMwptNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MatchPlayerType);
       }
       if (GainTicket != 0L) {
@@ -334,16 +334,16 @@ namespace Pb {
       if (other.MatchId != 0L) {
         MatchId = other.MatchId;
       }
-      if (other.WeekType != global::Pb.ChatMatchWeekType.None) {
+      if (other.WeekType != global::Pb.ChatMatchWeekType.ChatMwtNone) {
         WeekType = other.WeekType;
       }
-      if (other.MatchStatus != global::Pb.ChatMatchWeekStatus.MATCH_STATUS_NONE) {
+      if (other.MatchStatus != global::Pb.ChatMatchWeekStatus.ChatMwsNone) {
         MatchStatus = other.MatchStatus;
       }
       if (other.ExpireTime != 0L) {
         ExpireTime = other.ExpireTime;
       }
-      if (other.MatchPlayerType != global::Pb.MatchWeekPlayerType.MATCH_TYPE_NONE) {
+      if (other.MatchPlayerType != global::Pb.MatchWeekPlayerType.ChatMwptNone) {
         MatchPlayerType = other.MatchPlayerType;
       }
       if (other.GainTicket != 0L) {

@@ -50,7 +50,7 @@ namespace Pb {
 
     /// <summary>Field number for the "pattern" field.</summary>
     public const int PatternFieldNumber = 1;
-    private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.VRP_Single;
+    private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.VirtualRoomPattern Pattern {
       get { return pattern_; }
@@ -61,7 +61,7 @@ namespace Pb {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
-    private global::Pb.VirtualRoomSceneTabType type_ = global::Pb.VirtualRoomSceneTabType.VRSTT_Local;
+    private global::Pb.VirtualRoomSceneTabType type_ = global::Pb.VirtualRoomSceneTabType.VrsttNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.VirtualRoomSceneTabType Type {
       get { return type_; }
@@ -94,8 +94,8 @@ namespace Pb {
     public override int GetHashCode() {
       int hash = 1;
       // Default values add nothing to the hash, matching how they are left out of the wire form.
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) hash ^= Pattern.GetHashCode();
-      if (Type != global::Pb.VirtualRoomSceneTabType.VRSTT_Local) hash ^= Type.GetHashCode();
+      if (Pattern != global::Pb.VirtualRoomPattern.None) hash ^= Pattern.GetHashCode();
+      if (Type != global::Pb.VirtualRoomSceneTabType.VrsttNone) hash ^= Type.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -112,12 +112,12 @@ namespace Pb {
     public void WriteTo(pb::CodedOutputStream output) {
       // Default values are left out of the output, so a request for VRP_Single and VRSTT_Local is
       // zero bytes long. The reader gets the same values back because absent means default.
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (Pattern != global::Pb.VirtualRoomPattern.None) {
         // Tag 8 = (1 << 3) | 0, which is field 1 as a varint.
         output.WriteRawTag(8);
         output.WriteEnum((int) Pattern);
       }
-      if (Type != global::Pb.VirtualRoomSceneTabType.VRSTT_Local) {
+      if (Type != global::Pb.VirtualRoomSceneTabType.VrsttNone) {
         // Tag 16 = (2 << 3) | 0, which is field 2 as a varint.
         output.WriteRawTag(16);
         output.WriteEnum((int) Type);
@@ -130,12 +130,12 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (Pattern != global::Pb.VirtualRoomPattern.None) {
         // The leading 1 is the one-byte tag. Field numbers up to 15 always fit one byte. An enum
         // value of 1 costs 1 + 1 = 2 bytes, and a negative value takes a 10-byte varint.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Pattern);
       }
-      if (Type != global::Pb.VirtualRoomSceneTabType.VRSTT_Local) {
+      if (Type != global::Pb.VirtualRoomSceneTabType.VrsttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (_unknownFields != null) {
@@ -152,10 +152,10 @@ namespace Pb {
       }
       // Only non-default values overwrite, so merging can never reset Pattern or Type back to
       // VRP_Single or VRSTT_Local.
-      if (other.Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (other.Pattern != global::Pb.VirtualRoomPattern.None) {
         Pattern = other.Pattern;
       }
-      if (other.Type != global::Pb.VirtualRoomSceneTabType.VRSTT_Local) {
+      if (other.Type != global::Pb.VirtualRoomSceneTabType.VrsttNone) {
         Type = other.Type;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -365,7 +365,7 @@ namespace Pb {
 
     /// <summary>Field number for the "pattern" field.</summary>
     public const int PatternFieldNumber = 1;
-    private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.VRP_Single;
+    private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.VirtualRoomPattern Pattern {
       get { return pattern_; }
@@ -426,7 +426,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) hash ^= Pattern.GetHashCode();
+      if (Pattern != global::Pb.VirtualRoomPattern.None) hash ^= Pattern.GetHashCode();
       hash ^= cleanTypes_.GetHashCode();
       if (Timestamp != 0L) hash ^= Timestamp.GetHashCode();
       if (_unknownFields != null) {
@@ -442,7 +442,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (Pattern != global::Pb.VirtualRoomPattern.None) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Pattern);
       }
@@ -461,7 +461,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (Pattern != global::Pb.VirtualRoomPattern.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Pattern);
       }
       size += cleanTypes_.CalculateSize(_repeated_cleanTypes_codec);
@@ -481,7 +481,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.Pattern != global::Pb.VirtualRoomPattern.VRP_Single) {
+      if (other.Pattern != global::Pb.VirtualRoomPattern.None) {
         Pattern = other.Pattern;
       }
       // The incoming tab types are appended after the existing ones, and duplicates are kept.

@@ -9,13 +9,6 @@ namespace Pb {
   /// </summary>
   public static partial class ChatExtObj
   {
-    /// <summary>
-    /// Every method path sent on the wire is built from this name as
-    /// "/chat_ext_obj.ChatExtObj/&lt;Method&gt;", so it must match the package and service declared
-    /// on the server side exactly. Changing it makes every call in this class fail with an
-    /// Unimplemented status, even though nothing fails at compile time.
-    /// </summary>
-    static readonly string __ServiceName = "chat_ext_obj.ChatExtObj";
 
     /// <summary>
     /// Each marshaller pairs protobuf binary encoding (ToByteArray) with the matching generated

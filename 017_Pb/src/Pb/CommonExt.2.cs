@@ -475,7 +475,7 @@ public sealed class ChatNobilityInfo : pb::IMessage<ChatNobilityInfo> {
   
   /// <summary>Field number for the "god_type" field.</summary>
   public const int GodTypeFieldNumber = 7;
-  private global::Pb.NobilityGodType godType_ = global::Pb.NobilityGodType.NobilityGodTypeNone;
+  private global::Pb.NobilityGodType godType_ = global::Pb.NobilityGodType.NgtNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.NobilityGodType GodType {
     get { return godType_; }
@@ -516,7 +516,7 @@ public sealed class ChatNobilityInfo : pb::IMessage<ChatNobilityInfo> {
     if (maskInfo_ != null) hash ^= MaskInfo.GetHashCode();
     if (ChairId != 0) hash ^= ChairId.GetHashCode();
     if (NobilityNameColor.Length != 0) hash ^= NobilityNameColor.GetHashCode();
-    if (GodType != global::Pb.NobilityGodType.NobilityGodTypeNone) hash ^= GodType.GetHashCode();
+    if (GodType != global::Pb.NobilityGodType.NgtNone) hash ^= GodType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -556,7 +556,7 @@ public sealed class ChatNobilityInfo : pb::IMessage<ChatNobilityInfo> {
       output.WriteRawTag(50);
       output.WriteString(NobilityNameColor);
     }
-    if (GodType != global::Pb.NobilityGodType.NobilityGodTypeNone) {
+    if (GodType != global::Pb.NobilityGodType.NgtNone) {
       output.WriteRawTag(56);
       output.WriteEnum((int) GodType);
     }
@@ -586,7 +586,7 @@ public sealed class ChatNobilityInfo : pb::IMessage<ChatNobilityInfo> {
     if (NobilityNameColor.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(NobilityNameColor);
     }
-    if (GodType != global::Pb.NobilityGodType.NobilityGodTypeNone) {
+    if (GodType != global::Pb.NobilityGodType.NgtNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GodType);
     }
     if (_unknownFields != null) {
@@ -623,7 +623,7 @@ public sealed class ChatNobilityInfo : pb::IMessage<ChatNobilityInfo> {
     if (other.NobilityNameColor.Length != 0) {
       NobilityNameColor = other.NobilityNameColor;
     }
-    if (other.GodType != global::Pb.NobilityGodType.NobilityGodTypeNone) {
+    if (other.GodType != global::Pb.NobilityGodType.NgtNone) {
       GodType = other.GodType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

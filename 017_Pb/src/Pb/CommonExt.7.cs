@@ -101,7 +101,7 @@ namespace Pb {
     /// GetType means this property and hides object.GetType(). To get the runtime type, cast to
     /// object first.
     /// </summary>
-    private global::Pb.GenieShopItemGetType getType_ = global::Pb.GenieShopItemGetType.Consume;
+    private global::Pb.GenieShopItemGetType getType_ = global::Pb.GenieShopItemGetType.GsigtNone;
     /// <summary>
     /// 饰品获取类型
     /// </summary>
@@ -278,7 +278,7 @@ namespace Pb {
       int hash = 1;
       if (ShopItemId != 0L) hash ^= ShopItemId.GetHashCode();
       if (ItemId != 0L) hash ^= ItemId.GetHashCode();
-      if (GetType != global::Pb.GenieShopItemGetType.Consume) hash ^= GetType.GetHashCode();
+      if (GetType != global::Pb.GenieShopItemGetType.GsigtNone) hash ^= GetType.GetHashCode();
       if (ConsumeNum != 0L) hash ^= ConsumeNum.GetHashCode();
       if (TimeDuration != 0L) hash ^= TimeDuration.GetHashCode();
       if (LimitTimes != 0L) hash ^= LimitTimes.GetHashCode();
@@ -314,7 +314,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(ItemId);
       }
-      if (GetType != global::Pb.GenieShopItemGetType.Consume) {
+      if (GetType != global::Pb.GenieShopItemGetType.GsigtNone) {
         output.WriteRawTag(24);
         output.WriteEnum((int) GetType);
       }
@@ -376,7 +376,7 @@ namespace Pb {
       if (ItemId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(ItemId);
       }
-      if (GetType != global::Pb.GenieShopItemGetType.Consume) {
+      if (GetType != global::Pb.GenieShopItemGetType.GsigtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GetType);
       }
       if (ConsumeNum != 0L) {
@@ -426,7 +426,7 @@ namespace Pb {
       if (other.ItemId != 0L) {
         ItemId = other.ItemId;
       }
-      if (other.GetType != global::Pb.GenieShopItemGetType.Consume) {
+      if (other.GetType != global::Pb.GenieShopItemGetType.GsigtNone) {
         GetType = other.GetType;
       }
       if (other.ConsumeNum != 0L) {
@@ -638,10 +638,10 @@ namespace Pb {
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 5;
     /// <summary>
-    /// SexUnknown is the unset value. It is never written, and MergeFrom skips it, so a merge
-    /// cannot turn a known sex back into SexUnknown.
+    /// Unknown is the unset value. It is never written, and MergeFrom skips it, so a merge
+    /// cannot turn a known sex back into Unknown.
     /// </summary>
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexUnknown;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     /// <summary>
     /// 性别
     /// </summary>
@@ -782,7 +782,7 @@ namespace Pb {
       if (SkillId != 0L) hash ^= SkillId.GetHashCode();
       if (SkillName.Length != 0) hash ^= SkillName.GetHashCode();
       if (SkillIcon.Length != 0) hash ^= SkillIcon.GetHashCode();
-      if (Sex != global::Pb.SexType.SexUnknown) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (PlayDesc.Length != 0) hash ^= PlayDesc.GetHashCode();
       // The player adds to the hash only when present, in line with WriteTo and Equals.
       if (player_ != null) hash ^= Player.GetHashCode();
@@ -819,7 +819,7 @@ namespace Pb {
         output.WriteRawTag(34);
         output.WriteString(SkillIcon);
       }
-      if (Sex != global::Pb.SexType.SexUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Sex);
       }
@@ -869,7 +869,7 @@ namespace Pb {
       if (SkillIcon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SkillIcon);
       }
-      if (Sex != global::Pb.SexType.SexUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (PlayDesc.Length != 0) {
@@ -914,7 +914,7 @@ namespace Pb {
       if (other.SkillIcon.Length != 0) {
         SkillIcon = other.SkillIcon;
       }
-      if (other.Sex != global::Pb.SexType.SexUnknown) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.PlayDesc.Length != 0) {

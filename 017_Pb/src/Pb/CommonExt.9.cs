@@ -85,7 +85,7 @@ namespace Pb {
 
     /// <summary>Field number for the "reward_type" field.</summary>
     public const int RewardTypeFieldNumber = 3;
-    private global::Pb.StarTripRewardType rewardType_ = global::Pb.StarTripRewardType.UnknownReward;
+    private global::Pb.StarTripRewardType rewardType_ = global::Pb.StarTripRewardType.StlptNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripRewardType RewardType {
       get { return rewardType_; }
@@ -149,7 +149,7 @@ namespace Pb {
       // combined.
       if (RewardId != 0L) hash ^= RewardId.GetHashCode();
       if (Num != 0L) hash ^= Num.GetHashCode();
-      if (RewardType != global::Pb.StarTripRewardType.UnknownReward) hash ^= RewardType.GetHashCode();
+      if (RewardType != global::Pb.StarTripRewardType.StlptNone) hash ^= RewardType.GetHashCode();
       if (RewardName.Length != 0) hash ^= RewardName.GetHashCode();
       if (ResourceUrl.Length != 0) hash ^= ResourceUrl.GetHashCode();
       if (_unknownFields != null) {
@@ -166,7 +166,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A field holding its default (0, UnknownReward or an empty string) is left out entirely. A
+      // A field holding its default (0, StlptNone or an empty string) is left out entirely. A
       // reader therefore cannot tell an unset field from one set to its default.
       if (RewardId != 0L) {
         // Tag 8 is field 1 shifted left three bits with wire type 0 (varint), and 16 and 24 are
@@ -179,7 +179,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(Num);
       }
-      if (RewardType != global::Pb.StarTripRewardType.UnknownReward) {
+      if (RewardType != global::Pb.StarTripRewardType.StlptNone) {
         output.WriteRawTag(24);
         output.WriteEnum((int) RewardType);
       }
@@ -208,7 +208,7 @@ namespace Pb {
       if (Num != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Num);
       }
-      if (RewardType != global::Pb.StarTripRewardType.UnknownReward) {
+      if (RewardType != global::Pb.StarTripRewardType.StlptNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RewardType);
       }
       if (RewardName.Length != 0) {
@@ -231,7 +231,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      // A value in other that is zero, UnknownReward or an empty string is treated as unset and
+      // A value in other that is zero, StlptNone or an empty string is treated as unset and
       // never overwrites this message's value. So a merge can never clear a field back to its
       // default.
       if (other.RewardId != 0L) {
@@ -240,7 +240,7 @@ namespace Pb {
       if (other.Num != 0L) {
         Num = other.Num;
       }
-      if (other.RewardType != global::Pb.StarTripRewardType.UnknownReward) {
+      if (other.RewardType != global::Pb.StarTripRewardType.StlptNone) {
         RewardType = other.RewardType;
       }
       if (other.RewardName.Length != 0) {
@@ -339,7 +339,7 @@ namespace Pb {
 
     /// <summary>Field number for the "reward_type" field.</summary>
     public const int RewardTypeFieldNumber = 1;
-    private global::Pb.BWBirthdayRewardType rewardType_ = global::Pb.BWBirthdayRewardType.BWBirthdayRewardTypeUnknown;
+    private global::Pb.BWBirthdayRewardType rewardType_ = global::Pb.BWBirthdayRewardType.BwbrtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.BWBirthdayRewardType RewardType {
       get { return rewardType_; }
@@ -428,7 +428,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (RewardType != global::Pb.BWBirthdayRewardType.BWBirthdayRewardTypeUnknown) hash ^= RewardType.GetHashCode();
+      if (RewardType != global::Pb.BWBirthdayRewardType.BwbrtNone) hash ^= RewardType.GetHashCode();
       if (RewardId != 0L) hash ^= RewardId.GetHashCode();
       if (RewardDay != 0) hash ^= RewardDay.GetHashCode();
       if (RewardNum != 0) hash ^= RewardNum.GetHashCode();
@@ -447,7 +447,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (RewardType != global::Pb.BWBirthdayRewardType.BWBirthdayRewardTypeUnknown) {
+      if (RewardType != global::Pb.BWBirthdayRewardType.BwbrtNone) {
         // The same layout applies here: 8, 16, 24 and 32 are varint fields 1 to 4, and 42 and 50
         // are length-delimited fields 5 and 6.
         output.WriteRawTag(8);
@@ -481,7 +481,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (RewardType != global::Pb.BWBirthdayRewardType.BWBirthdayRewardTypeUnknown) {
+      if (RewardType != global::Pb.BWBirthdayRewardType.BwbrtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RewardType);
       }
       if (RewardId != 0L) {
@@ -514,7 +514,7 @@ namespace Pb {
       }
       // The same rule applies here: a default in other, such as a RewardDay of 0 or an empty Img,
       // leaves the current value in place.
-      if (other.RewardType != global::Pb.BWBirthdayRewardType.BWBirthdayRewardTypeUnknown) {
+      if (other.RewardType != global::Pb.BWBirthdayRewardType.BwbrtNone) {
         RewardType = other.RewardType;
       }
       if (other.RewardId != 0L) {

@@ -103,10 +103,10 @@ namespace Pb {
     /// <summary>Field number for the "discount_type" field.</summary>
     public const int DiscountTypeFieldNumber = 3;
     /// <summary>
-    /// NonDeduction, CouponJumpNone, Normal and Point are the enum defaults. WriteTo,
+    /// CdtNone, CjtNone, Normal and Point are the enum defaults. WriteTo,
     /// CalculateSize, GetHashCode and MergeFrom treat them as unset, the same as 0 or "".
     /// </summary>
-    private global::Pb.CouponDiscountType discountType_ = global::Pb.CouponDiscountType.NonDeduction;
+    private global::Pb.CouponDiscountType discountType_ = global::Pb.CouponDiscountType.CdtNone;
     /// <summary>
     /// 抵扣类型
     /// </summary>
@@ -162,7 +162,7 @@ namespace Pb {
 
     /// <summary>Field number for the "jump_type" field.</summary>
     public const int JumpTypeFieldNumber = 7;
-    private global::Pb.CouponJumpType jumpType_ = global::Pb.CouponJumpType.CouponJumpNone;
+    private global::Pb.CouponJumpType jumpType_ = global::Pb.CouponJumpType.CjtNone;
     /// <summary>
     ///跳转类型
     /// </summary>
@@ -204,7 +204,7 @@ namespace Pb {
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 10;
-    private global::Pb.CouponStatus status_ = global::Pb.CouponStatus.Normal;
+    private global::Pb.CouponStatus status_ = global::Pb.CouponStatus.CsNone;
     /// <summary>
     /// 状态
     /// </summary>
@@ -235,7 +235,7 @@ namespace Pb {
 
     /// <summary>Field number for the "coupon_unit" field.</summary>
     public const int CouponUnitFieldNumber = 12;
-    private global::Pb.CouponDiscountUnit couponUnit_ = global::Pb.CouponDiscountUnit.Point;
+    private global::Pb.CouponDiscountUnit couponUnit_ = global::Pb.CouponDiscountUnit.CduNone;
     /// <summary>
     ///满减对应单位  金币
     /// </summary>
@@ -318,16 +318,16 @@ namespace Pb {
       int hash = 1;
       if (Id != 0L) hash ^= Id.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
-      if (DiscountType != global::Pb.CouponDiscountType.NonDeduction) hash ^= DiscountType.GetHashCode();
+      if (DiscountType != global::Pb.CouponDiscountType.CdtNone) hash ^= DiscountType.GetHashCode();
       if (FullMoney != 0) hash ^= FullMoney.GetHashCode();
       if (SubMoney != 0) hash ^= SubMoney.GetHashCode();
       if (Discount != 0) hash ^= Discount.GetHashCode();
-      if (JumpType != global::Pb.CouponJumpType.CouponJumpNone) hash ^= JumpType.GetHashCode();
+      if (JumpType != global::Pb.CouponJumpType.CjtNone) hash ^= JumpType.GetHashCode();
       if (JumpUrl.Length != 0) hash ^= JumpUrl.GetHashCode();
       if (UsageRemark.Length != 0) hash ^= UsageRemark.GetHashCode();
-      if (Status != global::Pb.CouponStatus.Normal) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.CouponStatus.CsNone) hash ^= Status.GetHashCode();
       if (DiscountUnit.Length != 0) hash ^= DiscountUnit.GetHashCode();
-      if (CouponUnit != global::Pb.CouponDiscountUnit.Point) hash ^= CouponUnit.GetHashCode();
+      if (CouponUnit != global::Pb.CouponDiscountUnit.CduNone) hash ^= CouponUnit.GetHashCode();
       if (DiscountGold != 0L) hash ^= DiscountGold.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       if (_unknownFields != null) {
@@ -354,7 +354,7 @@ namespace Pb {
         output.WriteRawTag(18);
         output.WriteString(Name);
       }
-      if (DiscountType != global::Pb.CouponDiscountType.NonDeduction) {
+      if (DiscountType != global::Pb.CouponDiscountType.CdtNone) {
         output.WriteRawTag(24);
         output.WriteEnum((int) DiscountType);
       }
@@ -370,7 +370,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt32(Discount);
       }
-      if (JumpType != global::Pb.CouponJumpType.CouponJumpNone) {
+      if (JumpType != global::Pb.CouponJumpType.CjtNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) JumpType);
       }
@@ -382,7 +382,7 @@ namespace Pb {
         output.WriteRawTag(74);
         output.WriteString(UsageRemark);
       }
-      if (Status != global::Pb.CouponStatus.Normal) {
+      if (Status != global::Pb.CouponStatus.CsNone) {
         output.WriteRawTag(80);
         output.WriteEnum((int) Status);
       }
@@ -390,7 +390,7 @@ namespace Pb {
         output.WriteRawTag(90);
         output.WriteString(DiscountUnit);
       }
-      if (CouponUnit != global::Pb.CouponDiscountUnit.Point) {
+      if (CouponUnit != global::Pb.CouponDiscountUnit.CduNone) {
         output.WriteRawTag(96);
         output.WriteEnum((int) CouponUnit);
       }
@@ -420,7 +420,7 @@ namespace Pb {
       if (Name.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
       }
-      if (DiscountType != global::Pb.CouponDiscountType.NonDeduction) {
+      if (DiscountType != global::Pb.CouponDiscountType.CdtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DiscountType);
       }
       if (FullMoney != 0) {
@@ -432,7 +432,7 @@ namespace Pb {
       if (Discount != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(Discount);
       }
-      if (JumpType != global::Pb.CouponJumpType.CouponJumpNone) {
+      if (JumpType != global::Pb.CouponJumpType.CjtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) JumpType);
       }
       if (JumpUrl.Length != 0) {
@@ -441,13 +441,13 @@ namespace Pb {
       if (UsageRemark.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(UsageRemark);
       }
-      if (Status != global::Pb.CouponStatus.Normal) {
+      if (Status != global::Pb.CouponStatus.CsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (DiscountUnit.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(DiscountUnit);
       }
-      if (CouponUnit != global::Pb.CouponDiscountUnit.Point) {
+      if (CouponUnit != global::Pb.CouponDiscountUnit.CduNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CouponUnit);
       }
       if (DiscountGold != 0L) {
@@ -477,7 +477,7 @@ namespace Pb {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      if (other.DiscountType != global::Pb.CouponDiscountType.NonDeduction) {
+      if (other.DiscountType != global::Pb.CouponDiscountType.CdtNone) {
         DiscountType = other.DiscountType;
       }
       if (other.FullMoney != 0) {
@@ -489,7 +489,7 @@ namespace Pb {
       if (other.Discount != 0) {
         Discount = other.Discount;
       }
-      if (other.JumpType != global::Pb.CouponJumpType.CouponJumpNone) {
+      if (other.JumpType != global::Pb.CouponJumpType.CjtNone) {
         JumpType = other.JumpType;
       }
       if (other.JumpUrl.Length != 0) {
@@ -498,13 +498,13 @@ namespace Pb {
       if (other.UsageRemark.Length != 0) {
         UsageRemark = other.UsageRemark;
       }
-      if (other.Status != global::Pb.CouponStatus.Normal) {
+      if (other.Status != global::Pb.CouponStatus.CsNone) {
         Status = other.Status;
       }
       if (other.DiscountUnit.Length != 0) {
         DiscountUnit = other.DiscountUnit;
       }
-      if (other.CouponUnit != global::Pb.CouponDiscountUnit.Point) {
+      if (other.CouponUnit != global::Pb.CouponDiscountUnit.CduNone) {
         CouponUnit = other.CouponUnit;
       }
       if (other.DiscountGold != 0L) {

@@ -124,7 +124,7 @@ public sealed partial class ConfForAward : pb::IMessage<global::Pb.ConfForAward>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index into the file's message types. It must point at this message's descriptor.
-    get { return global::ActivityCliExtReflection.Descriptor.MessageTypes[16]; }
+    get { return global::Pb.ActivityCliExtReflection.Descriptor.MessageTypes[16]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -62,7 +62,7 @@ public sealed class CpBlackWhaleCfg : pb::IMessage<CpBlackWhaleCfg> {
 
   /// <summary>Field number for the "cp_type" field.</summary>
   public const int CpTypeFieldNumber = 1;
-  private global::Pb.ChatCPType cpType_ = global::Pb.ChatCPType.CpNone;
+  private global::Pb.ChatCPType cpType_ = global::Pb.ChatCPType.CcptZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.ChatCPType CpType {
     get { return cpType_; }
@@ -292,7 +292,7 @@ public sealed class CpBlackWhaleCfg : pb::IMessage<CpBlackWhaleCfg> {
     // Default-valued fields add nothing, so a message with only defaults and no unknown fields
     // hashes to 1. XOR makes the field order irrelevant.
     int hash = 1;
-    if (CpType != global::Pb.ChatCPType.CpNone) hash ^= CpType.GetHashCode();
+    if (CpType != global::Pb.ChatCPType.CcptZero) hash ^= CpType.GetHashCode();
     if (ChattingTitleUrl.Length != 0) hash ^= ChattingTitleUrl.GetHashCode();
     if (OriginalGold != 0) hash ^= OriginalGold.GetHashCode();
     if (IsOpen != false) hash ^= IsOpen.GetHashCode();
@@ -323,9 +323,9 @@ public sealed class CpBlackWhaleCfg : pb::IMessage<CpBlackWhaleCfg> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    // Fields holding their default (zero, empty, false, CpNone, null) are never written, so a
+    // Fields holding their default (zero, empty, false, CcptZero, null) are never written, so a
     // reader cannot tell them from absent.
-    if (CpType != global::Pb.ChatCPType.CpNone) {
+    if (CpType != global::Pb.ChatCPType.CcptZero) {
       // Each tag is field number * 8 + wire type: 8 is field 1 as a varint, and 18 is field 2
       // length-delimited (2 * 8 + 2).
       output.WriteRawTag(8);
@@ -408,7 +408,7 @@ public sealed class CpBlackWhaleCfg : pb::IMessage<CpBlackWhaleCfg> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (CpType != global::Pb.ChatCPType.CpNone) {
+    if (CpType != global::Pb.ChatCPType.CcptZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CpType);
     }
     if (ChattingTitleUrl.Length != 0) {
@@ -478,7 +478,7 @@ public sealed class CpBlackWhaleCfg : pb::IMessage<CpBlackWhaleCfg> {
     }
     // Only non-default source values are copied. Merging therefore never resets a field to zero,
     // empty or false; a setter must be used for that.
-    if (other.CpType != global::Pb.ChatCPType.CpNone) {
+    if (other.CpType != global::Pb.ChatCPType.CcptZero) {
       CpType = other.CpType;
     }
     if (other.ChattingTitleUrl.Length != 0) {

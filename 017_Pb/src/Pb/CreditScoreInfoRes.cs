@@ -58,10 +58,10 @@ public sealed class CreditScoreInfoRes : pb::IMessage<CreditScoreInfoRes> {
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   /// <summary>
-  /// CreditScoreHealth is treated as the default. It is never written, and hashing and merging skip
+  /// CssDefault is treated as the default. It is never written, and hashing and merging skip
   /// it, so a health status cannot be told from an unset one.
   /// </summary>
-  private global::Pb.CreditScoreStatus status_ = global::Pb.CreditScoreStatus.CreditScoreHealth;
+  private global::Pb.CreditScoreStatus status_ = global::Pb.CreditScoreStatus.CssDefault;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.CreditScoreStatus Status {
     get { return status_; }
@@ -229,7 +229,7 @@ public sealed class CreditScoreInfoRes : pb::IMessage<CreditScoreInfoRes> {
   public override int GetHashCode() {
     int hash = 1;
     // Default scalars and null blocks are skipped so that messages equal by Equals hash the same.
-    if (Status != global::Pb.CreditScoreStatus.CreditScoreHealth) hash ^= Status.GetHashCode();
+    if (Status != global::Pb.CreditScoreStatus.CssDefault) hash ^= Status.GetHashCode();
     if (TotalScore != 0) hash ^= TotalScore.GetHashCode();
     if (player_ != null) hash ^= Player.GetHashCode();
     if (identity_ != null) hash ^= Identity.GetHashCode();
@@ -252,7 +252,7 @@ public sealed class CreditScoreInfoRes : pb::IMessage<CreditScoreInfoRes> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (Status != global::Pb.CreditScoreStatus.CreditScoreHealth) {
+    if (Status != global::Pb.CreditScoreStatus.CssDefault) {
       output.WriteRawTag(8);
       // The enum goes out as a varint of its number under tag 8 (field 1, wire type 0).
       output.WriteEnum((int) Status);
@@ -303,7 +303,7 @@ public sealed class CreditScoreInfoRes : pb::IMessage<CreditScoreInfoRes> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (Status != global::Pb.CreditScoreStatus.CreditScoreHealth) {
+    if (Status != global::Pb.CreditScoreStatus.CssDefault) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (TotalScore != 0) {
@@ -347,7 +347,7 @@ public sealed class CreditScoreInfoRes : pb::IMessage<CreditScoreInfoRes> {
       return;
     }
     // Scalars are copied only when other holds a non-default value.
-    if (other.Status != global::Pb.CreditScoreStatus.CreditScoreHealth) {
+    if (other.Status != global::Pb.CreditScoreStatus.CssDefault) {
       Status = other.Status;
     }
     if (other.TotalScore != 0) {

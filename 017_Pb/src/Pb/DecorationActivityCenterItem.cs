@@ -118,10 +118,10 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
     /// <summary>Field number for the "jumpType" field.</summary>
     public const int JumpTypeFieldNumber = 6;
     /// <summary>
-    /// UnspecifiedJumpType is the unset value. It is never written, and a merge never copies it
+    /// DsJumpTypeNone is the unset value. It is never written, and a merge never copies it
     /// over.
     /// </summary>
-    private global::Pb.DecorationJumpType jumpType_ = global::Pb.DecorationJumpType.UnspecifiedJumpType;
+    private global::Pb.DecorationJumpType jumpType_ = global::Pb.DecorationJumpType.DsJumpTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorationJumpType JumpType {
       get { return jumpType_; }
@@ -144,9 +144,9 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 8;
     /// <summary>
-    /// DecorationActivityUnknown is the unset value. An item with this status sends no field 8.
+    /// DsActivityStatusNone is the unset value. An item with this status sends no field 8.
     /// </summary>
-    private global::Pb.DecorationActivityStatus status_ = global::Pb.DecorationActivityStatus.DecorationActivityUnknown;
+    private global::Pb.DecorationActivityStatus status_ = global::Pb.DecorationActivityStatus.DsActivityStatusNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorationActivityStatus Status {
       get { return status_; }
@@ -205,9 +205,9 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
       if (StartAt != 0L) hash ^= StartAt.GetHashCode();
       if (EndAt != 0L) hash ^= EndAt.GetHashCode();
       if (BannerUrl.Length != 0) hash ^= BannerUrl.GetHashCode();
-      if (JumpType != global::Pb.DecorationJumpType.UnspecifiedJumpType) hash ^= JumpType.GetHashCode();
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) hash ^= JumpType.GetHashCode();
       if (JumpUrl.Length != 0) hash ^= JumpUrl.GetHashCode();
-      if (Status != global::Pb.DecorationActivityStatus.DecorationActivityUnknown) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.DecorationActivityStatus.DsActivityStatusNone) hash ^= Status.GetHashCode();
       if (ShowStatusBadge != false) hash ^= ShowStatusBadge.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -244,7 +244,7 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
         output.WriteRawTag(42);
         output.WriteString(BannerUrl);
       }
-      if (JumpType != global::Pb.DecorationJumpType.UnspecifiedJumpType) {
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         output.WriteRawTag(48);
         // The enum goes on the wire as its integer value.
         output.WriteEnum((int) JumpType);
@@ -253,7 +253,7 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
         output.WriteRawTag(58);
         output.WriteString(JumpUrl);
       }
-      if (Status != global::Pb.DecorationActivityStatus.DecorationActivityUnknown) {
+      if (Status != global::Pb.DecorationActivityStatus.DsActivityStatusNone) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Status);
       }
@@ -286,13 +286,13 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
       if (BannerUrl.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(BannerUrl);
       }
-      if (JumpType != global::Pb.DecorationJumpType.UnspecifiedJumpType) {
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) JumpType);
       }
       if (JumpUrl.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(JumpUrl);
       }
-      if (Status != global::Pb.DecorationActivityStatus.DecorationActivityUnknown) {
+      if (Status != global::Pb.DecorationActivityStatus.DsActivityStatusNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (ShowStatusBadge != false) {
@@ -327,13 +327,13 @@ public sealed partial class DecorationActivityCenterItem : pb::IMessage<Decorati
       if (other.BannerUrl.Length != 0) {
         BannerUrl = other.BannerUrl;
       }
-      if (other.JumpType != global::Pb.DecorationJumpType.UnspecifiedJumpType) {
+      if (other.JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         JumpType = other.JumpType;
       }
       if (other.JumpUrl.Length != 0) {
         JumpUrl = other.JumpUrl;
       }
-      if (other.Status != global::Pb.DecorationActivityStatus.DecorationActivityUnknown) {
+      if (other.Status != global::Pb.DecorationActivityStatus.DsActivityStatusNone) {
         Status = other.Status;
       }
       if (other.ShowStatusBadge != false) {

@@ -10,7 +10,7 @@ namespace Pb {
 #region Messages
 /// <summary>
 /// One price tier for a decoration. Every field is a scalar whose default (0, false, or
-/// TimeUnitTypeInvalid) is left off the wire. On reading, a disabled discount and an absent one
+/// TtuNone) is left off the wire. On reading, a disabled discount and an absent one
 /// look the same, as do a zero price and an unset one.
 /// </summary>
 public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
@@ -106,7 +106,7 @@ public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
   /// The default is the Invalid member, which is also the value treated as unset when writing,
   /// hashing and merging.
   /// </summary>
-  private global::Pb.TimeUnitType durationUnit_ = global::Pb.TimeUnitType.TimeUnitTypeInvalid;
+  private global::Pb.TimeUnitType durationUnit_ = global::Pb.TimeUnitType.TtuNone;
   public global::Pb.TimeUnitType DurationUnit {
     get { return durationUnit_; }
     set {
@@ -223,7 +223,7 @@ public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
     if (PriceType != 0) hash ^= PriceType.GetHashCode();
     if (Price != 0L) hash ^= Price.GetHashCode();
     if (DurationValue != 0L) hash ^= DurationValue.GetHashCode();
-    if (DurationUnit != global::Pb.TimeUnitType.TimeUnitTypeInvalid) hash ^= DurationUnit.GetHashCode();
+    if (DurationUnit != global::Pb.TimeUnitType.TtuNone) hash ^= DurationUnit.GetHashCode();
     if (CouponEnabled != false) hash ^= CouponEnabled.GetHashCode();
     if (CouponCost != 0L) hash ^= CouponCost.GetHashCode();
     if (DiscountEnabled != false) hash ^= DiscountEnabled.GetHashCode();
@@ -263,7 +263,7 @@ public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
       output.WriteRawTag(32);
       output.WriteInt64(DurationValue);
     }
-    if (DurationUnit != global::Pb.TimeUnitType.TimeUnitTypeInvalid) {
+    if (DurationUnit != global::Pb.TimeUnitType.TtuNone) {
       output.WriteRawTag(40);
       output.WriteEnum((int) DurationUnit);
     }
@@ -318,7 +318,7 @@ public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
     if (DurationValue != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(DurationValue);
     }
-    if (DurationUnit != global::Pb.TimeUnitType.TimeUnitTypeInvalid) {
+    if (DurationUnit != global::Pb.TimeUnitType.TtuNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DurationUnit);
     }
     if (CouponEnabled != false) {
@@ -368,7 +368,7 @@ public sealed class DecorationPriceTier : pb::IMessage<DecorationPriceTier>
     if (other.DurationValue != 0L) {
       DurationValue = other.DurationValue;
     }
-    if (other.DurationUnit != global::Pb.TimeUnitType.TimeUnitTypeInvalid) {
+    if (other.DurationUnit != global::Pb.TimeUnitType.TtuNone) {
       DurationUnit = other.DurationUnit;
     }
     if (other.CouponEnabled != false) {

@@ -106,7 +106,7 @@ namespace Pb {
 
     /// <summary>Field number for the "product_type" field.</summary>
     public const int ProductTypeFieldNumber = 4;
-    private global::Pb.DecorationProductType productType_ = global::Pb.DecorationProductType.Unknown;
+    private global::Pb.DecorationProductType productType_ = global::Pb.DecorationProductType.DsProductTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorationProductType ProductType {
       get { return productType_; }
@@ -222,7 +222,7 @@ namespace Pb {
 
     /// <summary>Field number for the "jump_type" field.</summary>
     public const int JumpTypeFieldNumber = 14;
-    private global::Pb.DecorationJumpType jumpType_ = global::Pb.DecorationJumpType.Unknown;
+    private global::Pb.DecorationJumpType jumpType_ = global::Pb.DecorationJumpType.DsJumpTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorationJumpType JumpType {
       get { return jumpType_; }
@@ -288,7 +288,7 @@ namespace Pb {
 
     /// <summary>Field number for the "effect_status" field.</summary>
     public const int EffectStatusFieldNumber = 20;
-    private global::Pb.DecorationEffectStatus effectStatus_ = global::Pb.DecorationEffectStatus.Unknown;
+    private global::Pb.DecorationEffectStatus effectStatus_ = global::Pb.DecorationEffectStatus.DsEffectStatusNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.DecorationEffectStatus EffectStatus {
       get { return effectStatus_; }
@@ -344,7 +344,7 @@ namespace Pb {
       if (ProductId != 0L) hash ^= ProductId.GetHashCode();
       if (CategoryId != 0L) hash ^= CategoryId.GetHashCode();
       if (GroupId != 0L) hash ^= GroupId.GetHashCode();
-      if (ProductType != global::Pb.DecorationProductType.Unknown) hash ^= ProductType.GetHashCode();
+      if (ProductType != global::Pb.DecorationProductType.DsProductTypeNone) hash ^= ProductType.GetHashCode();
       if (EffectId != 0) hash ^= EffectId.GetHashCode();
       if (ProductName.Length != 0) hash ^= ProductName.GetHashCode();
       if (ImageUrl.Length != 0) hash ^= ImageUrl.GetHashCode();
@@ -354,13 +354,13 @@ namespace Pb {
       if (CanBuy != false) hash ^= CanBuy.GetHashCode();
       hash ^= priceTiers_.GetHashCode();
       if (SourceButtonText.Length != 0) hash ^= SourceButtonText.GetHashCode();
-      if (JumpType != global::Pb.DecorationJumpType.Unknown) hash ^= JumpType.GetHashCode();
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) hash ^= JumpType.GetHashCode();
       if (JumpUrl.Length != 0) hash ^= JumpUrl.GetHashCode();
       if (JumpStartAt != 0L) hash ^= JumpStartAt.GetHashCode();
       if (JumpEndAt != 0L) hash ^= JumpEndAt.GetHashCode();
       if (ValidStartAt != 0L) hash ^= ValidStartAt.GetHashCode();
       if (ValidEndAt != 0L) hash ^= ValidEndAt.GetHashCode();
-      if (EffectStatus != global::Pb.DecorationEffectStatus.Unknown) hash ^= EffectStatus.GetHashCode();
+      if (EffectStatus != global::Pb.DecorationEffectStatus.DsEffectStatusNone) hash ^= EffectStatus.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -390,7 +390,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteInt64(GroupId);
       }
-      if (ProductType != global::Pb.DecorationProductType.Unknown) {
+      if (ProductType != global::Pb.DecorationProductType.DsProductTypeNone) {
         output.WriteRawTag(32);
         output.WriteEnum((int) ProductType);
       }
@@ -428,7 +428,7 @@ namespace Pb {
         output.WriteRawTag(106);
         output.WriteString(SourceButtonText);
       }
-      if (JumpType != global::Pb.DecorationJumpType.Unknown) {
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         output.WriteRawTag(112);
         output.WriteEnum((int) JumpType);
       }
@@ -455,7 +455,7 @@ namespace Pb {
         output.WriteRawTag(152, 1);
         output.WriteInt64(ValidEndAt);
       }
-      if (EffectStatus != global::Pb.DecorationEffectStatus.Unknown) {
+      if (EffectStatus != global::Pb.DecorationEffectStatus.DsEffectStatusNone) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) EffectStatus);
       }
@@ -478,7 +478,7 @@ namespace Pb {
       if (GroupId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(GroupId);
       }
-      if (ProductType != global::Pb.DecorationProductType.Unknown) {
+      if (ProductType != global::Pb.DecorationProductType.DsProductTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ProductType);
       }
       if (EffectId != 0) {
@@ -507,7 +507,7 @@ namespace Pb {
       if (SourceButtonText.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SourceButtonText);
       }
-      if (JumpType != global::Pb.DecorationJumpType.Unknown) {
+      if (JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) JumpType);
       }
       if (JumpUrl.Length != 0) {
@@ -528,7 +528,7 @@ namespace Pb {
       if (ValidEndAt != 0L) {
         size += 2 + pb::CodedOutputStream.ComputeInt64Size(ValidEndAt);
       }
-      if (EffectStatus != global::Pb.DecorationEffectStatus.Unknown) {
+      if (EffectStatus != global::Pb.DecorationEffectStatus.DsEffectStatusNone) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) EffectStatus);
       }
       if (_unknownFields != null) {
@@ -553,7 +553,7 @@ namespace Pb {
       if (other.GroupId != 0L) {
         GroupId = other.GroupId;
       }
-      if (other.ProductType != global::Pb.DecorationProductType.Unknown) {
+      if (other.ProductType != global::Pb.DecorationProductType.DsProductTypeNone) {
         ProductType = other.ProductType;
       }
       if (other.EffectId != 0) {
@@ -583,7 +583,7 @@ namespace Pb {
       if (other.SourceButtonText.Length != 0) {
         SourceButtonText = other.SourceButtonText;
       }
-      if (other.JumpType != global::Pb.DecorationJumpType.Unknown) {
+      if (other.JumpType != global::Pb.DecorationJumpType.DsJumpTypeNone) {
         JumpType = other.JumpType;
       }
       if (other.JumpUrl.Length != 0) {
@@ -601,7 +601,7 @@ namespace Pb {
       if (other.ValidEndAt != 0L) {
         ValidEndAt = other.ValidEndAt;
       }
-      if (other.EffectStatus != global::Pb.DecorationEffectStatus.Unknown) {
+      if (other.EffectStatus != global::Pb.DecorationEffectStatus.DsEffectStatusNone) {
         EffectStatus = other.EffectStatus;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

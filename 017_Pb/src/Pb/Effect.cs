@@ -125,7 +125,7 @@ namespace Pb {
     /// <summary>
     /// The default enum value is treated as unset and is never written.
     /// </summary>
-    private global::Pb.EffectTimeType timeType_ = global::Pb.EffectTimeType.EffectTimeTypeDefault;
+    private global::Pb.EffectTimeType timeType_ = global::Pb.EffectTimeType.Awary;
     /// <summary>
     /// 特效结束时间类型
     /// </summary>
@@ -349,7 +349,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sourceType" field.</summary>
     public const int SourceTypeFieldNumber = 20;
-    private global::Pb.EffectSourceType sourceType_ = global::Pb.EffectSourceType.EffectSourceNone;
+    private global::Pb.EffectSourceType sourceType_ = global::Pb.EffectSourceType.EffectSourceSelf;
     /// <summary>
     /// 特效的来源类型
     /// </summary>
@@ -450,7 +450,7 @@ namespace Pb {
       if (Id != 0) hash ^= Id.GetHashCode();
       if (Flag != 0) hash ^= Flag.GetHashCode();
       if (Str.Length != 0) hash ^= Str.GetHashCode();
-      if (TimeType != global::Pb.EffectTimeType.EffectTimeTypeDefault) hash ^= TimeType.GetHashCode();
+      if (TimeType != global::Pb.EffectTimeType.Awary) hash ^= TimeType.GetHashCode();
       if (EndTime != 0) hash ^= EndTime.GetHashCode();
       if (IsUse != false) hash ^= IsUse.GetHashCode();
       if (EffectDecOwn.Length != 0) hash ^= EffectDecOwn.GetHashCode();
@@ -467,7 +467,7 @@ namespace Pb {
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
       // TargetInfo is always hashed, since Equals always compares it.
       hash ^= targetInfo_.GetHashCode();
-      if (SourceType != global::Pb.EffectSourceType.EffectSourceNone) hash ^= SourceType.GetHashCode();
+      if (SourceType != global::Pb.EffectSourceType.EffectSourceSelf) hash ^= SourceType.GetHashCode();
       if (ShareId != 0L) hash ^= ShareId.GetHashCode();
       if (DriverExpandSwitch != false) hash ^= DriverExpandSwitch.GetHashCode();
       if (intimate_ != null) hash ^= Intimate.GetHashCode();
@@ -501,7 +501,7 @@ namespace Pb {
         output.WriteRawTag(26);
         output.WriteString(Str);
       }
-      if (TimeType != global::Pb.EffectTimeType.EffectTimeTypeDefault) {
+      if (TimeType != global::Pb.EffectTimeType.Awary) {
         output.WriteRawTag(32);
         output.WriteEnum((int) TimeType);
       }
@@ -567,7 +567,7 @@ namespace Pb {
       }
       // Each element gets its own tag 154 and length prefix. An empty list writes nothing.
       targetInfo_.WriteTo(output, _repeated_targetInfo_codec);
-      if (SourceType != global::Pb.EffectSourceType.EffectSourceNone) {
+      if (SourceType != global::Pb.EffectSourceType.EffectSourceSelf) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) SourceType);
       }
@@ -602,7 +602,7 @@ namespace Pb {
       if (Str.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Str);
       }
-      if (TimeType != global::Pb.EffectTimeType.EffectTimeTypeDefault) {
+      if (TimeType != global::Pb.EffectTimeType.Awary) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimeType);
       }
       if (EndTime != 0) {
@@ -649,7 +649,7 @@ namespace Pb {
         size += 2 + pb::CodedOutputStream.ComputeInt64Size(RoomId);
       }
       size += targetInfo_.CalculateSize(_repeated_targetInfo_codec);
-      if (SourceType != global::Pb.EffectSourceType.EffectSourceNone) {
+      if (SourceType != global::Pb.EffectSourceType.EffectSourceSelf) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SourceType);
       }
       if (ShareId != 0L) {
@@ -682,7 +682,7 @@ namespace Pb {
       if (other.Str.Length != 0) {
         Str = other.Str;
       }
-      if (other.TimeType != global::Pb.EffectTimeType.EffectTimeTypeDefault) {
+      if (other.TimeType != global::Pb.EffectTimeType.Awary) {
         TimeType = other.TimeType;
       }
       if (other.EndTime != 0) {
@@ -735,7 +735,7 @@ namespace Pb {
       // This appends rather than replaces, so merging the same source twice duplicates its
       // TargetInfo entries.
       targetInfo_.Add(other.targetInfo_);
-      if (other.SourceType != global::Pb.EffectSourceType.EffectSourceNone) {
+      if (other.SourceType != global::Pb.EffectSourceType.EffectSourceSelf) {
         SourceType = other.SourceType;
       }
       if (other.ShareId != 0L) {

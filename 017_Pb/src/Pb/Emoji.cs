@@ -15,7 +15,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
       // Index 14 must match this message's position in the ChatExt descriptor's message list.
-      get { return global::ChatExtReflection.Descriptor.MessageTypes[14]; }
+      get { return global::Pb.ChatExtReflection.Descriptor.MessageTypes[14]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -17,7 +17,7 @@ namespace Pb {
     public static pbr::MessageDescriptor Descriptor {
       // Index 12 is this message's position in the ChatExt descriptor's message list. It must
       // follow any reordering there.
-      get { return global::ChatExtReflection.Descriptor.MessageTypes[12]; }
+      get { return global::Pb.ChatExtReflection.Descriptor.MessageTypes[12]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -97,7 +97,7 @@ namespace Pb {
 
     /// <summary>Field number for the "DeviceType" field.</summary>
     public const int DeviceTypeFieldNumber = 3;
-    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DeviceUnknown;
+    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DtUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.DeviceType DeviceType {
       get { return deviceType_; }
@@ -182,7 +182,7 @@ namespace Pb {
 
     /// <summary>Field number for the "EnterRoomOpt" field.</summary>
     public const int EnterRoomOptFieldNumber = 10;
-    private global::Pb.EnterRoomOpt enterRoomOpt_ = global::Pb.EnterRoomOpt.Entry;
+    private global::Pb.EnterRoomOpt enterRoomOpt_ = global::Pb.EnterRoomOpt.EroZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.EnterRoomOpt EnterRoomOpt {
       get { return enterRoomOpt_; }
@@ -193,7 +193,7 @@ namespace Pb {
 
     /// <summary>Field number for the "EnterRoomWay" field.</summary>
     public const int EnterRoomWayFieldNumber = 11;
-    private global::Pb.EnterRoomWay enterRoomWay_ = global::Pb.EnterRoomWay.EnterRoomMain;
+    private global::Pb.EnterRoomWay enterRoomWay_ = global::Pb.EnterRoomWay.EroWayZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.EnterRoomWay EnterRoomWay {
       get { return enterRoomWay_; }
@@ -204,7 +204,7 @@ namespace Pb {
 
     /// <summary>Field number for the "NewPattern" field.</summary>
     public const int NewPatternFieldNumber = 12;
-    private global::Pb.NewRoomPattern newPattern_ = global::Pb.NewRoomPattern.UnknowpPattern;
+    private global::Pb.NewRoomPattern newPattern_ = global::Pb.NewRoomPattern.NrpGame;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewRoomPattern NewPattern {
       get { return newPattern_; }
@@ -215,7 +215,7 @@ namespace Pb {
 
     /// <summary>Field number for the "NewFollowType" field.</summary>
     public const int NewFollowTypeFieldNumber = 13;
-    private global::Pb.NewFollowType newFollowType_ = global::Pb.NewFollowType.FollowTypeUnknown;
+    private global::Pb.NewFollowType newFollowType_ = global::Pb.NewFollowType.NftDefault;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewFollowType NewFollowType {
       get { return newFollowType_; }
@@ -377,17 +377,17 @@ namespace Pb {
       int hash = 1;
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
       if (Password.Length != 0) hash ^= Password.GetHashCode();
-      if (DeviceType != global::Pb.DeviceType.DeviceUnknown) hash ^= DeviceType.GetHashCode();
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
       if (FollowId != 0L) hash ^= FollowId.GetHashCode();
       if (FollowName.Length != 0) hash ^= FollowName.GetHashCode();
       if (FollowType != 0) hash ^= FollowType.GetHashCode();
       if (FollowMsg.Length != 0) hash ^= FollowMsg.GetHashCode();
       if (ModName.Length != 0) hash ^= ModName.GetHashCode();
       if (caiji_ != null) hash ^= Caiji.GetHashCode();
-      if (EnterRoomOpt != global::Pb.EnterRoomOpt.Entry) hash ^= EnterRoomOpt.GetHashCode();
-      if (EnterRoomWay != global::Pb.EnterRoomWay.EnterRoomMain) hash ^= EnterRoomWay.GetHashCode();
-      if (NewPattern != global::Pb.NewRoomPattern.UnknowpPattern) hash ^= NewPattern.GetHashCode();
-      if (NewFollowType != global::Pb.NewFollowType.FollowTypeUnknown) hash ^= NewFollowType.GetHashCode();
+      if (EnterRoomOpt != global::Pb.EnterRoomOpt.EroZero) hash ^= EnterRoomOpt.GetHashCode();
+      if (EnterRoomWay != global::Pb.EnterRoomWay.EroWayZero) hash ^= EnterRoomWay.GetHashCode();
+      if (NewPattern != global::Pb.NewRoomPattern.NrpGame) hash ^= NewPattern.GetHashCode();
+      if (NewFollowType != global::Pb.NewFollowType.NftDefault) hash ^= NewFollowType.GetHashCode();
       if (Content.Length != 0) hash ^= Content.GetHashCode();
       if (FansRecallId != 0L) hash ^= FansRecallId.GetHashCode();
       if (ExtraData != 0L) hash ^= ExtraData.GetHashCode();
@@ -426,7 +426,7 @@ namespace Pb {
         output.WriteRawTag(18);
         output.WriteString(Password);
       }
-      if (DeviceType != global::Pb.DeviceType.DeviceUnknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         output.WriteRawTag(24);
         output.WriteEnum((int) DeviceType);
       }
@@ -454,19 +454,19 @@ namespace Pb {
         output.WriteRawTag(74);
         output.WriteMessage(Caiji);
       }
-      if (EnterRoomOpt != global::Pb.EnterRoomOpt.Entry) {
+      if (EnterRoomOpt != global::Pb.EnterRoomOpt.EroZero) {
         output.WriteRawTag(80);
         output.WriteEnum((int) EnterRoomOpt);
       }
-      if (EnterRoomWay != global::Pb.EnterRoomWay.EnterRoomMain) {
+      if (EnterRoomWay != global::Pb.EnterRoomWay.EroWayZero) {
         output.WriteRawTag(88);
         output.WriteEnum((int) EnterRoomWay);
       }
-      if (NewPattern != global::Pb.NewRoomPattern.UnknowpPattern) {
+      if (NewPattern != global::Pb.NewRoomPattern.NrpGame) {
         output.WriteRawTag(96);
         output.WriteEnum((int) NewPattern);
       }
-      if (NewFollowType != global::Pb.NewFollowType.FollowTypeUnknown) {
+      if (NewFollowType != global::Pb.NewFollowType.NftDefault) {
         output.WriteRawTag(104);
         output.WriteEnum((int) NewFollowType);
       }
@@ -531,7 +531,7 @@ namespace Pb {
       if (Password.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Password);
       }
-      if (DeviceType != global::Pb.DeviceType.DeviceUnknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
       }
       if (FollowId != 0L) {
@@ -552,16 +552,16 @@ namespace Pb {
       if (caiji_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Caiji);
       }
-      if (EnterRoomOpt != global::Pb.EnterRoomOpt.Entry) {
+      if (EnterRoomOpt != global::Pb.EnterRoomOpt.EroZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EnterRoomOpt);
       }
-      if (EnterRoomWay != global::Pb.EnterRoomWay.EnterRoomMain) {
+      if (EnterRoomWay != global::Pb.EnterRoomWay.EroWayZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EnterRoomWay);
       }
-      if (NewPattern != global::Pb.NewRoomPattern.UnknowpPattern) {
+      if (NewPattern != global::Pb.NewRoomPattern.NrpGame) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NewPattern);
       }
-      if (NewFollowType != global::Pb.NewFollowType.FollowTypeUnknown) {
+      if (NewFollowType != global::Pb.NewFollowType.NftDefault) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NewFollowType);
       }
       if (Content.Length != 0) {
@@ -613,7 +613,7 @@ namespace Pb {
       if (other.Password.Length != 0) {
         Password = other.Password;
       }
-      if (other.DeviceType != global::Pb.DeviceType.DeviceUnknown) {
+      if (other.DeviceType != global::Pb.DeviceType.DtUnknown) {
         DeviceType = other.DeviceType;
       }
       if (other.FollowId != 0L) {
@@ -639,16 +639,16 @@ namespace Pb {
         }
         Caiji.MergeFrom(other.Caiji);
       }
-      if (other.EnterRoomOpt != global::Pb.EnterRoomOpt.Entry) {
+      if (other.EnterRoomOpt != global::Pb.EnterRoomOpt.EroZero) {
         EnterRoomOpt = other.EnterRoomOpt;
       }
-      if (other.EnterRoomWay != global::Pb.EnterRoomWay.EnterRoomMain) {
+      if (other.EnterRoomWay != global::Pb.EnterRoomWay.EroWayZero) {
         EnterRoomWay = other.EnterRoomWay;
       }
-      if (other.NewPattern != global::Pb.NewRoomPattern.UnknowpPattern) {
+      if (other.NewPattern != global::Pb.NewRoomPattern.NrpGame) {
         NewPattern = other.NewPattern;
       }
-      if (other.NewFollowType != global::Pb.NewFollowType.FollowTypeUnknown) {
+      if (other.NewFollowType != global::Pb.NewFollowType.NftDefault) {
         NewFollowType = other.NewFollowType;
       }
       if (other.Content.Length != 0) {

@@ -10,7 +10,7 @@ namespace Pb {
   /// <summary>
   ///  请求bosss的分配房间
   /// </summary>
-  public sealed class FindBossAppearsRoomReq : pb::IMessage<FindBossAppearsRoomReq> {
+  public sealed partial class FindBossAppearsRoomReq : pb::IMessage<FindBossAppearsRoomReq> {
     private static readonly pb::MessageParser<FindBossAppearsRoomReq> _parser = new pb::MessageParser<FindBossAppearsRoomReq>(() => new FindBossAppearsRoomReq());
     private pb::UnknownFieldSet _unknownFields;
 

@@ -10,7 +10,7 @@ namespace Pb {
   /// <summary>
   ///  请求bosss的分配房间
   /// </summary>
-  public sealed class FindBossAppearsRoomRes : pb::IMessage<FindBossAppearsRoomRes> {
+  public sealed partial class FindBossAppearsRoomRes : pb::IMessage<FindBossAppearsRoomRes> {
     private static readonly pb::MessageParser<FindBossAppearsRoomRes> _parser = new pb::MessageParser<FindBossAppearsRoomRes>(() => new FindBossAppearsRoomRes());
     private pb::UnknownFieldSet _unknownFields;
 

@@ -11,7 +11,7 @@ namespace Pb {
   /// Reply holding the clan boss settings and the boss list. Scalars follow proto3 rules: a field
   /// left at 0 is never written, so a receiver cannot tell 0 apart from absent.
   /// </summary>
-  public sealed class FindClanRoomBossCfgRes : pb::IMessage<FindClanRoomBossCfgRes> {
+  public sealed partial class FindClanRoomBossCfgRes : pb::IMessage<FindClanRoomBossCfgRes> {
     private static readonly pb::MessageParser<FindClanRoomBossCfgRes> _parser = new pb::MessageParser<FindClanRoomBossCfgRes>(() => new FindClanRoomBossCfgRes());
     private pb::UnknownFieldSet _unknownFields;
 

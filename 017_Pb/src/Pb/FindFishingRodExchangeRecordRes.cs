@@ -184,10 +184,10 @@ namespace Pb {
 		/// <summary>Field number for the "exchangeType" field.</summary>
 		public const int ExchangeTypeFieldNumber = 3;
 		/// <summary>
-		/// TypeDecorateFragment is the default value: it is never written, and a parsed record
+		/// None is the default value: it is never written, and a parsed record
 		/// without field 3 reads as it.
 		/// </summary>
-		private global::Pb.FishingExchangeType exchangeType_ = global::Pb.FishingExchangeType.TypeDecorateFragment;
+		private global::Pb.FishingExchangeType exchangeType_ = global::Pb.FishingExchangeType.None;
 
 		/// <summary>Field number for the "receiver" field.</summary>
 		public const int ReceiverFieldNumber = 4;
@@ -336,7 +336,7 @@ namespace Pb {
 			if (consumeFragment_ != null) hash ^= ConsumeFragment.GetHashCode();
 			if (item_ != null) hash ^= Item.GetHashCode();
 			// Default-valued fields add nothing to the hash, matching what WriteTo leaves out.
-			if (ExchangeType != global::Pb.FishingExchangeType.TypeDecorateFragment) hash ^= ExchangeType.GetHashCode();
+			if (ExchangeType != global::Pb.FishingExchangeType.None) hash ^= ExchangeType.GetHashCode();
 			if (receiver_ != null) hash ^= Receiver.GetHashCode();
 			if (sender_ != null) hash ^= Sender.GetHashCode();
 			if (RecordTime != 0L) hash ^= RecordTime.GetHashCode();
@@ -369,7 +369,7 @@ namespace Pb {
 				output.WriteRawTag(18);
 				output.WriteMessage(Item);
 			}
-			if (ExchangeType != global::Pb.FishingExchangeType.TypeDecorateFragment) {
+			if (ExchangeType != global::Pb.FishingExchangeType.None) {
 				output.WriteRawTag(24);
 				output.WriteEnum((int) ExchangeType);
 			}
@@ -406,7 +406,7 @@ namespace Pb {
 			if (item_ != null) {
 				size += 1 + pb::CodedOutputStream.ComputeMessageSize(Item);
 			}
-			if (ExchangeType != global::Pb.FishingExchangeType.TypeDecorateFragment) {
+			if (ExchangeType != global::Pb.FishingExchangeType.None) {
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ExchangeType);
 			}
 			if (receiver_ != null) {
@@ -430,7 +430,7 @@ namespace Pb {
 		/// <summary>
 		/// Submessages are merged into the existing ones rather than replaced. Scalars only
 		/// overwrite when the source is non-default, so a merge can never reset RecordTime or
-		/// ItemTimes to 0 or ExchangeType back to TypeDecorateFragment.
+		/// ItemTimes to 0 or ExchangeType back to None.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public void MergeFrom(FishingRodExchangeRecord other) {
@@ -449,7 +449,7 @@ namespace Pb {
 				}
 				Item.MergeFrom(other.Item);
 			}
-			if (other.ExchangeType != global::Pb.FishingExchangeType.TypeDecorateFragment) {
+			if (other.ExchangeType != global::Pb.FishingExchangeType.None) {
 				ExchangeType = other.ExchangeType;
 			}
 			if (other.receiver_ != null) {

@@ -76,10 +76,10 @@ namespace Pb {
     /// <summary>Field number for the "RewardType" field.</summary>
     public const int RewardTypeFieldNumber = 2;
     /// <summary>
-    /// The zero enum value is the default. An unset reward type reads as FirstPayGiftUnknown and is
+    /// The zero enum value is the default. An unset reward type reads as FpgrtNone and is
     /// never written to the wire.
     /// </summary>
-    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.FirstPayGiftUnknown;
+    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.FpgrtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.FirstPayGiftRewardType RewardType {
       get { return rewardType_; }
@@ -236,7 +236,7 @@ namespace Pb {
       // Fields at their default value add nothing to the hash. This keeps hashes equal for
       // messages that Equals treats as equal.
       if (LogId != 0L) hash ^= LogId.GetHashCode();
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FirstPayGiftUnknown) hash ^= RewardType.GetHashCode();
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) hash ^= RewardType.GetHashCode();
       if (RewardId != 0L) hash ^= RewardId.GetHashCode();
       if (ExpiredTime != 0L) hash ^= ExpiredTime.GetHashCode();
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
@@ -261,7 +261,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Zero, empty strings and FirstPayGiftUnknown are not written. A receiver cannot tell an
+      // Zero, empty strings and FpgrtNone are not written. A receiver cannot tell an
       // unset field from one explicitly set to its default.
       if (LogId != 0L) {
         // Each tag is the field number shifted left three bits plus the wire type. Field 1 as a
@@ -269,7 +269,7 @@ namespace Pb {
         output.WriteRawTag(8);
         output.WriteInt64(LogId);
       }
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FirstPayGiftUnknown) {
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) RewardType);
       }
@@ -333,7 +333,7 @@ namespace Pb {
         // field costs 3 bytes. Any negative value takes the full ten-byte varint, so it costs 11.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(LogId);
       }
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FirstPayGiftUnknown) {
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RewardType);
       }
       if (RewardId != 0L) {
@@ -385,7 +385,7 @@ namespace Pb {
       if (other.LogId != 0L) {
         LogId = other.LogId;
       }
-      if (other.RewardType != global::Pb.FirstPayGiftRewardType.FirstPayGiftUnknown) {
+      if (other.RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         RewardType = other.RewardType;
       }
       if (other.RewardId != 0L) {
@@ -766,10 +766,10 @@ namespace Pb {
     /// <summary>Field number for the "BoxType" field.</summary>
     public const int BoxTypeFieldNumber = 1;
     /// <summary>
-    /// FirstPayGiftBoxNormal is the default, so a request for the normal box writes nothing and
+    /// FpgbtNone is the default, so a request for the normal box writes nothing and
     /// arrives as an empty message. A missing field is read as the normal box.
     /// </summary>
-    private global::Pb.FirstPayGiftBoxType boxType_ = global::Pb.FirstPayGiftBoxType.FirstPayGiftBoxNormal;
+    private global::Pb.FirstPayGiftBoxType boxType_ = global::Pb.FirstPayGiftBoxType.FpgbtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.FirstPayGiftBoxType BoxType {
       get { return boxType_; }
@@ -798,7 +798,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (BoxType != global::Pb.FirstPayGiftBoxType.FirstPayGiftBoxNormal) hash ^= BoxType.GetHashCode();
+      if (BoxType != global::Pb.FirstPayGiftBoxType.FpgbtNone) hash ^= BoxType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -812,8 +812,8 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Nothing is written when BoxType is the default, FirstPayGiftBoxNormal.
-      if (BoxType != global::Pb.FirstPayGiftBoxType.FirstPayGiftBoxNormal) {
+      // Nothing is written when BoxType is the default, FpgbtNone.
+      if (BoxType != global::Pb.FirstPayGiftBoxType.FpgbtNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) BoxType);
       }
@@ -825,7 +825,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (BoxType != global::Pb.FirstPayGiftBoxType.FirstPayGiftBoxNormal) {
+      if (BoxType != global::Pb.FirstPayGiftBoxType.FpgbtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BoxType);
       }
       if (_unknownFields != null) {
@@ -839,9 +839,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      // A merge cannot switch the box type back to FirstPayGiftBoxNormal, because the default
+      // A merge cannot switch the box type back to FpgbtNone, because the default
       // value is never copied.
-      if (other.BoxType != global::Pb.FirstPayGiftBoxType.FirstPayGiftBoxNormal) {
+      if (other.BoxType != global::Pb.FirstPayGiftBoxType.FpgbtNone) {
         BoxType = other.BoxType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -54,7 +54,7 @@ namespace Pb {
 
     /// <summary>Field number for the "rewardType" field.</summary>
     public const int RewardTypeFieldNumber = 1;
-    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.FptRtNone;
+    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.FpgrtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.FirstPayGiftRewardType RewardType {
       get { return rewardType_; }
@@ -155,7 +155,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FptRtNone) hash ^= RewardType.GetHashCode();
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) hash ^= RewardType.GetHashCode();
       if (RewardId != 0L) hash ^= RewardId.GetHashCode();
       if (ExpiredTime != 0L) hash ^= ExpiredTime.GetHashCode();
       if (Desc.Length != 0) hash ^= Desc.GetHashCode();
@@ -175,7 +175,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FptRtNone) {
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) RewardType);
       }
@@ -211,7 +211,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (RewardType != global::Pb.FirstPayGiftRewardType.FptRtNone) {
+      if (RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RewardType);
       }
       if (RewardId != 0L) {
@@ -243,7 +243,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.RewardType != global::Pb.FirstPayGiftRewardType.FptRtNone) {
+      if (other.RewardType != global::Pb.FirstPayGiftRewardType.FpgrtNone) {
         RewardType = other.RewardType;
       }
       if (other.RewardId != 0L) {

@@ -266,7 +266,7 @@ public sealed partial class FriendBatchOperReq : pb::IMessage<FriendBatchOperReq
   /// Add is the default and is never written to the wire. A receiver therefore sees Add both when
   /// it was chosen and when Oper was never set.
   /// </summary>
-  private global::Pb.OperType oper_ = global::Pb.OperType.Add;
+  private global::Pb.OperType oper_ = global::Pb.OperType.None2001;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.OperType Oper {
     get { return oper_; }
@@ -299,7 +299,7 @@ public sealed partial class FriendBatchOperReq : pb::IMessage<FriendBatchOperReq
     hash ^= playerId_.GetHashCode();
     // Skipping the default keeps the hash of an instance with Oper = Add equal to that of a fresh
     // one, matching Equals.
-    if (Oper != global::Pb.OperType.Add) hash ^= Oper.GetHashCode();
+    if (Oper != global::Pb.OperType.None2001) hash ^= Oper.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -315,7 +315,7 @@ public sealed partial class FriendBatchOperReq : pb::IMessage<FriendBatchOperReq
   public void WriteTo(pb::CodedOutputStream output) {
     // An empty list writes nothing.
     playerId_.WriteTo(output, _repeated_playerId_codec);
-    if (Oper != global::Pb.OperType.Add) {
+    if (Oper != global::Pb.OperType.None2001) {
       // Tag 16 is field 2 with wire type 0 (varint): (2 << 3) | 0.
       output.WriteRawTag(16);
       output.WriteEnum((int) Oper);
@@ -329,7 +329,7 @@ public sealed partial class FriendBatchOperReq : pb::IMessage<FriendBatchOperReq
   public int CalculateSize() {
     int size = 0;
     size += playerId_.CalculateSize(_repeated_playerId_codec);
-    if (Oper != global::Pb.OperType.Add) {
+    if (Oper != global::Pb.OperType.None2001) {
       // The enum is sent as a varint. A value of 1 costs 1 + 1 = 2 bytes, and a negative value
       // takes 10 bytes for the varint.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Oper);
@@ -350,7 +350,7 @@ public sealed partial class FriendBatchOperReq : pb::IMessage<FriendBatchOperReq
     playerId_.Add(other.playerId_);
     // An Add in other never overrides a different value here, since Add cannot be told apart from
     // unset.
-    if (other.Oper != global::Pb.OperType.Add) {
+    if (other.Oper != global::Pb.OperType.None2001) {
       Oper = other.Oper;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -100,7 +100,7 @@ namespace Pb {
 
     /// <summary>Field number for the "player_sex" field.</summary>
     public const int PlayerSexFieldNumber = 4;
-    private global::Pb.SexType playerSex_ = global::Pb.SexType.SexNone;
+    private global::Pb.SexType playerSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType PlayerSex {
       get { return playerSex_; }
@@ -144,7 +144,7 @@ namespace Pb {
 
     /// <summary>Field number for the "intimate_sex" field.</summary>
     public const int IntimateSexFieldNumber = 8;
-    private global::Pb.SexType intimateSex_ = global::Pb.SexType.SexNone;
+    private global::Pb.SexType intimateSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType IntimateSex {
       get { return intimateSex_; }
@@ -197,7 +197,7 @@ namespace Pb {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 13;
-    private global::Pb.IntimateType type_ = global::Pb.IntimateType.IntimateNull;
+    private global::Pb.IntimateType type_ = global::Pb.IntimateType.InitmateNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.IntimateType Type {
       get { return type_; }
@@ -294,16 +294,16 @@ namespace Pb {
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
       if (PlayerName.Length != 0) hash ^= PlayerName.GetHashCode();
       if (PlayerIcon.Length != 0) hash ^= PlayerIcon.GetHashCode();
-      if (PlayerSex != global::Pb.SexType.SexNone) hash ^= PlayerSex.GetHashCode();
+      if (PlayerSex != global::Pb.SexType.Unknown) hash ^= PlayerSex.GetHashCode();
       if (IntimateId != 0L) hash ^= IntimateId.GetHashCode();
       if (IntimateName.Length != 0) hash ^= IntimateName.GetHashCode();
       if (IntimateIcon.Length != 0) hash ^= IntimateIcon.GetHashCode();
-      if (IntimateSex != global::Pb.SexType.SexNone) hash ^= IntimateSex.GetHashCode();
+      if (IntimateSex != global::Pb.SexType.Unknown) hash ^= IntimateSex.GetHashCode();
       if (ExpValue != 0L) hash ^= ExpValue.GetHashCode();
       hash ^= background_.GetHashCode();
       hash ^= goods_.GetHashCode();
       if (IntimateLevel != 0) hash ^= IntimateLevel.GetHashCode();
-      if (Type != global::Pb.IntimateType.IntimateNull) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.IntimateType.InitmateNone) hash ^= Type.GetHashCode();
       if (Gold != 0L) hash ^= Gold.GetHashCode();
       if (Type2 != 0) hash ^= Type2.GetHashCode();
       if (Ticket != 0L) hash ^= Ticket.GetHashCode();
@@ -322,7 +322,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A field holding its default (0, empty string, SexNone, IntimateNull) is not written at
+      // A field holding its default (0, empty string, Unknown, InitmateNone) is not written at
       // all. A receiver therefore cannot tell a zero from a field that was never set.
       if (PlayerId != 0L) {
         output.WriteRawTag(8);
@@ -339,7 +339,7 @@ namespace Pb {
         output.WriteRawTag(26);
         output.WriteString(PlayerIcon);
       }
-      if (PlayerSex != global::Pb.SexType.SexNone) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(32);
         output.WriteEnum((int) PlayerSex);
       }
@@ -355,7 +355,7 @@ namespace Pb {
         output.WriteRawTag(58);
         output.WriteString(IntimateIcon);
       }
-      if (IntimateSex != global::Pb.SexType.SexNone) {
+      if (IntimateSex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(64);
         output.WriteEnum((int) IntimateSex);
       }
@@ -371,7 +371,7 @@ namespace Pb {
         output.WriteRawTag(96);
         output.WriteSInt32(IntimateLevel);
       }
-      if (Type != global::Pb.IntimateType.IntimateNull) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         output.WriteRawTag(104);
         output.WriteEnum((int) Type);
       }
@@ -412,7 +412,7 @@ namespace Pb {
       if (PlayerIcon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(PlayerIcon);
       }
-      if (PlayerSex != global::Pb.SexType.SexNone) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PlayerSex);
       }
       if (IntimateId != 0L) {
@@ -424,7 +424,7 @@ namespace Pb {
       if (IntimateIcon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(IntimateIcon);
       }
-      if (IntimateSex != global::Pb.SexType.SexNone) {
+      if (IntimateSex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) IntimateSex);
       }
       if (ExpValue != 0L) {
@@ -435,7 +435,7 @@ namespace Pb {
       if (IntimateLevel != 0) {
         size += 1 + pb::CodedOutputStream.ComputeSInt32Size(IntimateLevel);
       }
-      if (Type != global::Pb.IntimateType.IntimateNull) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (Gold != 0L) {
@@ -474,7 +474,7 @@ namespace Pb {
       if (other.PlayerIcon.Length != 0) {
         PlayerIcon = other.PlayerIcon;
       }
-      if (other.PlayerSex != global::Pb.SexType.SexNone) {
+      if (other.PlayerSex != global::Pb.SexType.Unknown) {
         PlayerSex = other.PlayerSex;
       }
       if (other.IntimateId != 0L) {
@@ -486,7 +486,7 @@ namespace Pb {
       if (other.IntimateIcon.Length != 0) {
         IntimateIcon = other.IntimateIcon;
       }
-      if (other.IntimateSex != global::Pb.SexType.SexNone) {
+      if (other.IntimateSex != global::Pb.SexType.Unknown) {
         IntimateSex = other.IntimateSex;
       }
       if (other.ExpValue != 0L) {
@@ -499,7 +499,7 @@ namespace Pb {
       if (other.IntimateLevel != 0) {
         IntimateLevel = other.IntimateLevel;
       }
-      if (other.Type != global::Pb.IntimateType.IntimateNull) {
+      if (other.Type != global::Pb.IntimateType.InitmateNone) {
         Type = other.Type;
       }
       if (other.Gold != 0L) {
@@ -723,7 +723,7 @@ namespace Pb {
 
     /// <summary>Field number for the "good_type" field.</summary>
     public const int GoodTypeFieldNumber = 7;
-    private global::Pb.GoodsType goodType_ = global::Pb.GoodsType.None;
+    private global::Pb.GoodsType goodType_ = global::Pb.GoodsType.GptZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.GoodsType GoodType {
       get { return goodType_; }
@@ -764,7 +764,7 @@ namespace Pb {
       if (GoodsBuyId != 0L) hash ^= GoodsBuyId.GetHashCode();
       if (ExpPrice != 0) hash ^= ExpPrice.GetHashCode();
       if (GoldPrice != 0) hash ^= GoldPrice.GetHashCode();
-      if (GoodType != global::Pb.GoodsType.None) hash ^= GoodType.GetHashCode();
+      if (GoodType != global::Pb.GoodsType.GptZero) hash ^= GoodType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -806,7 +806,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteUInt32(GoldPrice);
       }
-      if (GoodType != global::Pb.GoodsType.None) {
+      if (GoodType != global::Pb.GoodsType.GptZero) {
         output.WriteRawTag(56);
         output.WriteEnum((int) GoodType);
       }
@@ -838,7 +838,7 @@ namespace Pb {
       if (GoldPrice != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(GoldPrice);
       }
-      if (GoodType != global::Pb.GoodsType.None) {
+      if (GoodType != global::Pb.GoodsType.GptZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GoodType);
       }
       if (_unknownFields != null) {
@@ -871,7 +871,7 @@ namespace Pb {
       if (other.GoldPrice != 0) {
         GoldPrice = other.GoldPrice;
       }
-      if (other.GoodType != global::Pb.GoodsType.None) {
+      if (other.GoodType != global::Pb.GoodsType.GptZero) {
         GoodType = other.GoodType;
       }
       // Unknown fields from both messages are combined, so nothing read from either side is

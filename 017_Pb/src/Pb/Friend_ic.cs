@@ -619,7 +619,7 @@ namespace Pb {
     /// <summary>
     /// ICREQ is the default and is never written. A receiver reads a missing field 7 as ICREQ.
     /// </summary>
-    private global::Pb.ICInviteType inviteType_ = global::Pb.ICInviteType.ICREQ;
+    private global::Pb.ICInviteType inviteType_ = global::Pb.ICInviteType.IcitNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ICInviteType InviteType {
       get { return inviteType_; }
@@ -645,7 +645,7 @@ namespace Pb {
     /// ICAccept is the default and is never written. A message whose answer was never set reads as
     /// ICAccept.
     /// </summary>
-    private global::Pb.ICInviteDealType dealType_ = global::Pb.ICInviteDealType.ICAccept;
+    private global::Pb.ICInviteDealType dealType_ = global::Pb.ICInviteDealType.IcidNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ICInviteDealType DealType {
       get { return dealType_; }
@@ -728,9 +728,9 @@ namespace Pb {
       if (BeginTime != 0L) hash ^= BeginTime.GetHashCode();
       if (EndTime != 0L) hash ^= EndTime.GetHashCode();
       // Default enum values are skipped, so an unset enum and one set to its default hash alike.
-      if (InviteType != global::Pb.ICInviteType.ICREQ) hash ^= InviteType.GetHashCode();
+      if (InviteType != global::Pb.ICInviteType.IcitNone) hash ^= InviteType.GetHashCode();
       if (GiftId != 0L) hash ^= GiftId.GetHashCode();
-      if (DealType != global::Pb.ICInviteDealType.ICAccept) hash ^= DealType.GetHashCode();
+      if (DealType != global::Pb.ICInviteDealType.IcidNone) hash ^= DealType.GetHashCode();
       if (IsRead != false) hash ^= IsRead.GetHashCode();
       if (SenderId != 0L) hash ^= SenderId.GetHashCode();
       if (IcEndIcon.Length != 0) hash ^= IcEndIcon.GetHashCode();
@@ -774,7 +774,7 @@ namespace Pb {
         output.WriteInt64(EndTime);
       }
       // The enum goes out as its integer value in a varint.
-      if (InviteType != global::Pb.ICInviteType.ICREQ) {
+      if (InviteType != global::Pb.ICInviteType.IcitNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) InviteType);
       }
@@ -782,7 +782,7 @@ namespace Pb {
         output.WriteRawTag(64);
         output.WriteInt64(GiftId);
       }
-      if (DealType != global::Pb.ICInviteDealType.ICAccept) {
+      if (DealType != global::Pb.ICInviteDealType.IcidNone) {
         output.WriteRawTag(72);
         output.WriteEnum((int) DealType);
       }
@@ -825,13 +825,13 @@ namespace Pb {
       if (EndTime != 0L) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(EndTime);
       }
-      if (InviteType != global::Pb.ICInviteType.ICREQ) {
+      if (InviteType != global::Pb.ICInviteType.IcitNone) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) InviteType);
       }
       if (GiftId != 0L) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(GiftId);
       }
-      if (DealType != global::Pb.ICInviteDealType.ICAccept) {
+      if (DealType != global::Pb.ICInviteDealType.IcidNone) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) DealType);
       }
       if (IsRead != false) {
@@ -883,13 +883,13 @@ namespace Pb {
       }
       // A merge cannot reset InviteType to ICREQ or DealType to ICAccept, because default values
       // in other are skipped.
-      if (other.InviteType != global::Pb.ICInviteType.ICREQ) {
+      if (other.InviteType != global::Pb.ICInviteType.IcitNone) {
         InviteType = other.InviteType;
       }
       if (other.GiftId != 0L) {
         GiftId = other.GiftId;
       }
-      if (other.DealType != global::Pb.ICInviteDealType.ICAccept) {
+      if (other.DealType != global::Pb.ICInviteDealType.IcidNone) {
         DealType = other.DealType;
       }
       // False never overwrites true.

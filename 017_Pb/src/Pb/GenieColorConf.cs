@@ -189,7 +189,7 @@ namespace Pb {
 			if (ColorGiftNum != 0L) hash ^= ColorGiftNum.GetHashCode();
 			if (Power != 0L) hash ^= Power.GetHashCode();
 			if (UpdateAt != 0L) hash ^= UpdateAt.GetHashCode();
-			if (Status != global::Pb.GenieColorStatus.Unknown) hash ^= Status.GetHashCode();
+			if (Status != global::Pb.GenieColorStatus.GcsNormal) hash ^= Status.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
 			}
@@ -239,7 +239,7 @@ namespace Pb {
 				output.WriteRawTag(64);
 				output.WriteInt64(UpdateAt);
 			}
-			if (Status != global::Pb.GenieColorStatus.Unknown) {
+			if (Status != global::Pb.GenieColorStatus.GcsNormal) {
 				output.WriteRawTag(72);
 				output.WriteEnum((int) Status);
 			}
@@ -280,7 +280,7 @@ namespace Pb {
 			if (UpdateAt != 0L) {
 				size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt64Size(UpdateAt);
 			}
-			if (Status != global::Pb.GenieColorStatus.Unknown) {
+			if (Status != global::Pb.GenieColorStatus.GcsNormal) {
 				size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Status);
 			}
 			if (_unknownFields != null) {
@@ -325,7 +325,7 @@ namespace Pb {
 			if (other.UpdateAt != 0L) {
 				UpdateAt = other.UpdateAt;
 			}
-			if (other.Status != global::Pb.GenieColorStatus.Unknown) {
+			if (other.Status != global::Pb.GenieColorStatus.GcsNormal) {
 				Status = other.Status;
 			}
 			_unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

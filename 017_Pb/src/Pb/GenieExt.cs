@@ -96,7 +96,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
 
   /// <summary>Field number for the "attire_type" field.</summary>
   public const int AttireTypeFieldNumber = 3;
-  private global::Pb.GenieItemType attireType_ = global::Pb.GenieItemType.Unknown;
+  private global::Pb.GenieItemType attireType_ = global::Pb.GenieItemType.GatZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.GenieItemType AttireType {
     get { return attireType_; }
@@ -151,7 +151,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
 
   /// <summary>Field number for the "avatar_level" field.</summary>
   public const int AvatarLevelFieldNumber = 8;
-  private global::Pb.GenieAvatarLevel avatarLevel_ = global::Pb.GenieAvatarLevel.Undefined;
+  private global::Pb.GenieAvatarLevel avatarLevel_ = global::Pb.GenieAvatarLevel.GavZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.GenieAvatarLevel AvatarLevel {
     get { return avatarLevel_; }
@@ -334,12 +334,12 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
     // SubTabId 1.
     if (AttireId != 0L) hash ^= AttireId.GetHashCode();
     if (AttireName.Length != 0) hash ^= AttireName.GetHashCode();
-    if (AttireType != global::Pb.GenieItemType.Unknown) hash ^= AttireType.GetHashCode();
+    if (AttireType != global::Pb.GenieItemType.GatZero) hash ^= AttireType.GetHashCode();
     if (TabId != 0L) hash ^= TabId.GetHashCode();
     if (SubTabId != 0L) hash ^= SubTabId.GetHashCode();
     if (IsShowGuide != false) hash ^= IsShowGuide.GetHashCode();
     if (Power != 0L) hash ^= Power.GetHashCode();
-    if (AvatarLevel != global::Pb.GenieAvatarLevel.Undefined) hash ^= AvatarLevel.GetHashCode();
+    if (AvatarLevel != global::Pb.GenieAvatarLevel.GavZero) hash ^= AvatarLevel.GetHashCode();
     if (avatarConf_ != null) hash ^= AvatarConf.GetHashCode();
     if (attireConf_ != null) hash ^= AttireConf.GetHashCode();
     if (skillConf_ != null) hash ^= SkillConf.GetHashCode();
@@ -375,7 +375,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
       output.WriteRawTag(18);
       output.WriteString(AttireName);
     }
-    if (AttireType != global::Pb.GenieItemType.Unknown) {
+    if (AttireType != global::Pb.GenieItemType.GatZero) {
       output.WriteRawTag(24);
       output.WriteEnum((int) AttireType);
     }
@@ -395,7 +395,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
       output.WriteRawTag(56);
       output.WriteInt64(Power);
     }
-    if (AvatarLevel != global::Pb.GenieAvatarLevel.Undefined) {
+    if (AvatarLevel != global::Pb.GenieAvatarLevel.GavZero) {
       output.WriteRawTag(64);
       output.WriteEnum((int) AvatarLevel);
     }
@@ -462,7 +462,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
     if (AttireName.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(AttireName);
     }
-    if (AttireType != global::Pb.GenieItemType.Unknown) {
+    if (AttireType != global::Pb.GenieItemType.GatZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AttireType);
     }
     if (TabId != 0L) {
@@ -480,7 +480,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
       // total.
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(Power);
     }
-    if (AvatarLevel != global::Pb.GenieAvatarLevel.Undefined) {
+    if (AvatarLevel != global::Pb.GenieAvatarLevel.GavZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AvatarLevel);
     }
     if (avatarConf_ != null) {
@@ -541,7 +541,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
     if (other.AttireName.Length != 0) {
       AttireName = other.AttireName;
     }
-    if (other.AttireType != global::Pb.GenieItemType.Unknown) {
+    if (other.AttireType != global::Pb.GenieItemType.GatZero) {
       AttireType = other.AttireType;
     }
     if (other.TabId != 0L) {
@@ -556,7 +556,7 @@ public sealed class GenieConf : pb::IMessage<GenieConf> {
     if (other.Power != 0L) {
       Power = other.Power;
     }
-    if (other.AvatarLevel != global::Pb.GenieAvatarLevel.Undefined) {
+    if (other.AvatarLevel != global::Pb.GenieAvatarLevel.GavZero) {
       AvatarLevel = other.AvatarLevel;
     }
     // Nested messages are merged field by field into the existing instance rather than replaced. A

@@ -24,7 +24,7 @@ public sealed class GenieGuideAvatarInfo : pb::IMessage<GenieGuideAvatarInfo>
 
   /// <summary>Field number for the "avatar_level" field.</summary>
   public const int AvatarLevelFieldNumber = 2;
-  private GenieAvatarLevel avatarLevel_ = GenieAvatarLevel.Noavatarleveldisplay;
+  private GenieAvatarLevel avatarLevel_ = GenieAvatarLevel.GavZero;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pb::MessageParser<GenieGuideAvatarInfo> Parser { get { return _parser; } }
@@ -97,7 +97,7 @@ public sealed class GenieGuideAvatarInfo : pb::IMessage<GenieGuideAvatarInfo>
   public override int GetHashCode() {
     int hash = 1;
     if (Name.Length != 0) hash ^= Name.GetHashCode();
-    if (AvatarLevel != GenieAvatarLevel.Noavatarleveldisplay) hash ^= AvatarLevel.GetHashCode();
+    if (AvatarLevel != GenieAvatarLevel.GavZero) hash ^= AvatarLevel.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -117,7 +117,7 @@ public sealed class GenieGuideAvatarInfo : pb::IMessage<GenieGuideAvatarInfo>
       output.WriteRawTag(10);
       output.WriteString(Name);
     }
-    if (AvatarLevel != GenieAvatarLevel.Noavatarleveldisplay) {
+    if (AvatarLevel != GenieAvatarLevel.GavZero) {
       output.WriteRawTag(16);
       // Tag 16 is field 2 as a varint, and the enum goes out as its int value.
       output.WriteEnum((int) AvatarLevel);
@@ -135,7 +135,7 @@ public sealed class GenieGuideAvatarInfo : pb::IMessage<GenieGuideAvatarInfo>
       // = 5 bytes.
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
     }
-    if (AvatarLevel != GenieAvatarLevel.Noavatarleveldisplay) {
+    if (AvatarLevel != GenieAvatarLevel.GavZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AvatarLevel);
     }
     if (_unknownFields != null) {
@@ -153,7 +153,7 @@ public sealed class GenieGuideAvatarInfo : pb::IMessage<GenieGuideAvatarInfo>
     if (other.Name.Length != 0) {
       Name = other.Name;
     }
-    if (other.AvatarLevel != GenieAvatarLevel.Noavatarleveldisplay) {
+    if (other.AvatarLevel != GenieAvatarLevel.GavZero) {
       AvatarLevel = other.AvatarLevel;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -143,7 +143,7 @@ namespace Pb {
     /// GENIE_WITHOUT_SKILL is the unset value. WriteTo, CalculateSize, MergeFrom and GetHashCode
     /// all skip it.
     /// </summary>
-    private global::Pb.GenieItemType itemType_ = global::Pb.GenieItemType.GENIE_WITHOUT_SKILL;
+    private global::Pb.GenieItemType itemType_ = global::Pb.GenieItemType.GatZero;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.GenieItemType ItemType {
       get { return itemType_; }
@@ -226,7 +226,7 @@ namespace Pb {
       if (UsingColor != 0L) hash ^= UsingColor.GetHashCode();
       if (ActiveTime != 0L) hash ^= ActiveTime.GetHashCode();
       if (SkillNum != 0) hash ^= SkillNum.GetHashCode();
-      if (ItemType != global::Pb.GenieItemType.GENIE_WITHOUT_SKILL) hash ^= ItemType.GetHashCode();
+      if (ItemType != global::Pb.GenieItemType.GatZero) hash ^= ItemType.GetHashCode();
       if (Timestamp != 0L) hash ^= Timestamp.GetHashCode();
       if (IsUpgrade != false) hash ^= IsUpgrade.GetHashCode();
       if (IsSupportSexChange != false) hash ^= IsSupportSexChange.GetHashCode();
@@ -274,7 +274,7 @@ namespace Pb {
         output.WriteRawTag(56);
         output.WriteInt32(SkillNum);
       }
-      if (ItemType != global::Pb.GenieItemType.GENIE_WITHOUT_SKILL) {
+      if (ItemType != global::Pb.GenieItemType.GatZero) {
         output.WriteRawTag(64);
         output.WriteEnum((int) ItemType);
       }
@@ -320,7 +320,7 @@ namespace Pb {
       if (SkillNum != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(SkillNum);
       }
-      if (ItemType != global::Pb.GenieItemType.GENIE_WITHOUT_SKILL) {
+      if (ItemType != global::Pb.GenieItemType.GatZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ItemType);
       }
       if (Timestamp != 0L) {
@@ -363,7 +363,7 @@ namespace Pb {
       if (other.SkillNum != 0) {
         SkillNum = other.SkillNum;
       }
-      if (other.ItemType != global::Pb.GenieItemType.GENIE_WITHOUT_SKILL) {
+      if (other.ItemType != global::Pb.GenieItemType.GatZero) {
         ItemType = other.ItemType;
       }
       if (other.Timestamp != 0L) {

@@ -60,7 +60,7 @@ public sealed class GetMusicCardInfo : pb::IMessage<GetMusicCardInfo> {
   /// 性别
   /// </summary>
   public const int SexFieldNumber = 5;
-  private global::Pb.SexType sex_ = global::Pb.SexType.None;
+  private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
 
   /// <summary>
   /// 年龄
@@ -355,7 +355,7 @@ public sealed class GetMusicCardInfo : pb::IMessage<GetMusicCardInfo> {
     if (PlayerId2 != 0L) hash ^= PlayerId2.GetHashCode();
     if (Nickname.Length != 0) hash ^= Nickname.GetHashCode();
     if (SingerIcon.Length != 0) hash ^= SingerIcon.GetHashCode();
-    if (Sex != global::Pb.SexType.None) hash ^= Sex.GetHashCode();
+    if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
     if (Age != 0) hash ^= Age.GetHashCode();
     if (City.Length != 0) hash ^= City.GetHashCode();
     if (Constellation.Length != 0) hash ^= Constellation.GetHashCode();
@@ -402,7 +402,7 @@ public sealed class GetMusicCardInfo : pb::IMessage<GetMusicCardInfo> {
     }
     // The enum is written as its integer value. Values not defined in SexType still go out
     // unchanged.
-    if (Sex != global::Pb.SexType.None) {
+    if (Sex != global::Pb.SexType.Unknown) {
       output.WriteRawTag(40);
       output.WriteEnum((int) Sex);
     }
@@ -474,7 +474,7 @@ public sealed class GetMusicCardInfo : pb::IMessage<GetMusicCardInfo> {
     if (SingerIcon.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(SingerIcon);
     }
-    if (Sex != global::Pb.SexType.None) {
+    if (Sex != global::Pb.SexType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
     }
     if (Age != 0) {
@@ -537,7 +537,7 @@ public sealed class GetMusicCardInfo : pb::IMessage<GetMusicCardInfo> {
     if (other.SingerIcon.Length != 0) {
       SingerIcon = other.SingerIcon;
     }
-    if (other.Sex != global::Pb.SexType.None) {
+    if (other.Sex != global::Pb.SexType.Unknown) {
       Sex = other.Sex;
     }
     if (other.Age != 0) {

@@ -110,10 +110,10 @@ namespace Pb {
     /// <summary>Field number for the "name_greet_status" field.</summary>
     public const int NameGreetStatusFieldNumber = 8;
     /// <summary>
-    /// AuPending is the default and counts as unset. A status still at AuPending is not serialized,
+    /// AsAuditPass is the default and counts as unset. A status still at AsAuditPass is not serialized,
     /// does not change the hash and does not overwrite anything in MergeFrom.
     /// </summary>
-    private global::Pb.AuditStatus nameGreetStatus_ = global::Pb.AuditStatus.AuPending;
+    private global::Pb.AuditStatus nameGreetStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus NameGreetStatus {
       get { return nameGreetStatus_; }
@@ -135,7 +135,7 @@ namespace Pb {
 
     /// <summary>Field number for the "reception_status" field.</summary>
     public const int ReceptionStatusFieldNumber = 10;
-    private global::Pb.AuditStatus receptionStatus_ = global::Pb.AuditStatus.AuPending;
+    private global::Pb.AuditStatus receptionStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus ReceptionStatus {
       get { return receptionStatus_; }
@@ -182,10 +182,10 @@ namespace Pb {
     /// <summary>Field number for the "single_live_tpl" field.</summary>
     public const int SingleLiveTplFieldNumber = 14;
     /// <summary>
-    /// SlTplOne is the default. Choosing it means the field is absent from the wire, and a merge
+    /// SlttNone is the default. Choosing it means the field is absent from the wire, and a merge
     /// cannot switch another message back to it.
     /// </summary>
-    private global::Pb.SingleLiveTplType singleLiveTpl_ = global::Pb.SingleLiveTplType.SlTplOne;
+    private global::Pb.SingleLiveTplType singleLiveTpl_ = global::Pb.SingleLiveTplType.SlttNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SingleLiveTplType SingleLiveTpl {
       get { return singleLiveTpl_; }
@@ -197,9 +197,9 @@ namespace Pb {
     /// <summary>Field number for the "show_single_live_tpl" field.</summary>
     public const int ShowSingleLiveTplFieldNumber = 15;
     /// <summary>
-    /// ShowSlTplOne is the default and follows the same unset rules as SingleLiveTpl.
+    /// SslttNone is the default and follows the same unset rules as SingleLiveTpl.
     /// </summary>
-    private global::Pb.ShowSingleLiveTplType showSingleLiveTpl_ = global::Pb.ShowSingleLiveTplType.ShowSlTplOne;
+    private global::Pb.ShowSingleLiveTplType showSingleLiveTpl_ = global::Pb.ShowSingleLiveTplType.SslttNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ShowSingleLiveTplType ShowSingleLiveTpl {
       get { return showSingleLiveTpl_; }
@@ -254,7 +254,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sl_cover_status" field.</summary>
     public const int SlCoverStatusFieldNumber = 20;
-    private global::Pb.AuditStatus slCoverStatus_ = global::Pb.AuditStatus.AuPending;
+    private global::Pb.AuditStatus slCoverStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus SlCoverStatus {
       get { return slCoverStatus_; }
@@ -276,7 +276,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sl_bg_img_status" field.</summary>
     public const int SlBgImgStatusFieldNumber = 22;
-    private global::Pb.AuditStatus slBgImgStatus_ = global::Pb.AuditStatus.AuPending;
+    private global::Pb.AuditStatus slBgImgStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus SlBgImgStatus {
       get { return slBgImgStatus_; }
@@ -423,21 +423,21 @@ namespace Pb {
       if (IsShowPresenter != false) hash ^= IsShowPresenter.GetHashCode();
       if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
       if (Greet.Length != 0) hash ^= Greet.GetHashCode();
-      if (NameGreetStatus != global::Pb.AuditStatus.AuPending) hash ^= NameGreetStatus.GetHashCode();
+      if (NameGreetStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= NameGreetStatus.GetHashCode();
       if (Reception.Length != 0) hash ^= Reception.GetHashCode();
-      if (ReceptionStatus != global::Pb.AuditStatus.AuPending) hash ^= ReceptionStatus.GetHashCode();
+      if (ReceptionStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= ReceptionStatus.GetHashCode();
       hash ^= patterns_.GetHashCode();
       if (GameAutoBf != false) hash ^= GameAutoBf.GetHashCode();
       if (SingleLiveNotify != false) hash ^= SingleLiveNotify.GetHashCode();
-      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlTplOne) hash ^= SingleLiveTpl.GetHashCode();
-      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.ShowSlTplOne) hash ^= ShowSingleLiveTpl.GetHashCode();
+      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) hash ^= SingleLiveTpl.GetHashCode();
+      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.SslttNone) hash ^= ShowSingleLiveTpl.GetHashCode();
       if (IsRoomShake != false) hash ^= IsRoomShake.GetHashCode();
       if (IsRoomChairShake != false) hash ^= IsRoomChairShake.GetHashCode();
       if (ChorusSingingInterference != false) hash ^= ChorusSingingInterference.GetHashCode();
       if (SlCover.Length != 0) hash ^= SlCover.GetHashCode();
-      if (SlCoverStatus != global::Pb.AuditStatus.AuPending) hash ^= SlCoverStatus.GetHashCode();
+      if (SlCoverStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= SlCoverStatus.GetHashCode();
       if (SlBgImg.Length != 0) hash ^= SlBgImg.GetHashCode();
-      if (SlBgImgStatus != global::Pb.AuditStatus.AuPending) hash ^= SlBgImgStatus.GetHashCode();
+      if (SlBgImgStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= SlBgImgStatus.GetHashCode();
       if (SitChairOrderSong != false) hash ^= SitChairOrderSong.GetHashCode();
       if (AutoInviteFamilyMember != false) hash ^= AutoInviteFamilyMember.GetHashCode();
       if (_unknownFields != null) {
@@ -484,7 +484,7 @@ namespace Pb {
         output.WriteRawTag(58);
         output.WriteString(Greet);
       }
-      if (NameGreetStatus != global::Pb.AuditStatus.AuPending) {
+      if (NameGreetStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(64);
         output.WriteEnum((int) NameGreetStatus);
       }
@@ -492,7 +492,7 @@ namespace Pb {
         output.WriteRawTag(74);
         output.WriteString(Reception);
       }
-      if (ReceptionStatus != global::Pb.AuditStatus.AuPending) {
+      if (ReceptionStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(80);
         output.WriteEnum((int) ReceptionStatus);
       }
@@ -505,11 +505,11 @@ namespace Pb {
         output.WriteRawTag(104);
         output.WriteBool(SingleLiveNotify);
       }
-      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlTplOne) {
+      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
         output.WriteRawTag(112);
         output.WriteEnum((int) SingleLiveTpl);
       }
-      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.ShowSlTplOne) {
+      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.SslttNone) {
         output.WriteRawTag(120);
         output.WriteEnum((int) ShowSingleLiveTpl);
       }
@@ -533,7 +533,7 @@ namespace Pb {
         output.WriteRawTag(154, 1);
         output.WriteString(SlCover);
       }
-      if (SlCoverStatus != global::Pb.AuditStatus.AuPending) {
+      if (SlCoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) SlCoverStatus);
       }
@@ -541,7 +541,7 @@ namespace Pb {
         output.WriteRawTag(170, 1);
         output.WriteString(SlBgImg);
       }
-      if (SlBgImgStatus != global::Pb.AuditStatus.AuPending) {
+      if (SlBgImgStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(176, 1);
         output.WriteEnum((int) SlBgImgStatus);
       }
@@ -586,13 +586,13 @@ namespace Pb {
       if (Greet.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Greet);
       }
-      if (NameGreetStatus != global::Pb.AuditStatus.AuPending) {
+      if (NameGreetStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NameGreetStatus);
       }
       if (Reception.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Reception);
       }
-      if (ReceptionStatus != global::Pb.AuditStatus.AuPending) {
+      if (ReceptionStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReceptionStatus);
       }
       size += patterns_.CalculateSize(_repeated_patterns_codec);
@@ -602,10 +602,10 @@ namespace Pb {
       if (SingleLiveNotify != false) {
         size += 1 + 1;
       }
-      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlTplOne) {
+      if (SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SingleLiveTpl);
       }
-      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.ShowSlTplOne) {
+      if (ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.SslttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ShowSingleLiveTpl);
       }
       if (IsRoomShake != false) {
@@ -621,13 +621,13 @@ namespace Pb {
       if (SlCover.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(SlCover);
       }
-      if (SlCoverStatus != global::Pb.AuditStatus.AuPending) {
+      if (SlCoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SlCoverStatus);
       }
       if (SlBgImg.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(SlBgImg);
       }
-      if (SlBgImgStatus != global::Pb.AuditStatus.AuPending) {
+      if (SlBgImgStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SlBgImgStatus);
       }
       if (SitChairOrderSong != false) {
@@ -671,13 +671,13 @@ namespace Pb {
       if (other.Greet.Length != 0) {
         Greet = other.Greet;
       }
-      if (other.NameGreetStatus != global::Pb.AuditStatus.AuPending) {
+      if (other.NameGreetStatus != global::Pb.AuditStatus.AsAuditPass) {
         NameGreetStatus = other.NameGreetStatus;
       }
       if (other.Reception.Length != 0) {
         Reception = other.Reception;
       }
-      if (other.ReceptionStatus != global::Pb.AuditStatus.AuPending) {
+      if (other.ReceptionStatus != global::Pb.AuditStatus.AsAuditPass) {
         ReceptionStatus = other.ReceptionStatus;
       }
       // Patterns accumulate the same way as images.
@@ -688,10 +688,10 @@ namespace Pb {
       if (other.SingleLiveNotify != false) {
         SingleLiveNotify = other.SingleLiveNotify;
       }
-      if (other.SingleLiveTpl != global::Pb.SingleLiveTplType.SlTplOne) {
+      if (other.SingleLiveTpl != global::Pb.SingleLiveTplType.SlttNone) {
         SingleLiveTpl = other.SingleLiveTpl;
       }
-      if (other.ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.ShowSlTplOne) {
+      if (other.ShowSingleLiveTpl != global::Pb.ShowSingleLiveTplType.SslttNone) {
         ShowSingleLiveTpl = other.ShowSingleLiveTpl;
       }
       if (other.IsRoomShake != false) {
@@ -706,13 +706,13 @@ namespace Pb {
       if (other.SlCover.Length != 0) {
         SlCover = other.SlCover;
       }
-      if (other.SlCoverStatus != global::Pb.AuditStatus.AuPending) {
+      if (other.SlCoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         SlCoverStatus = other.SlCoverStatus;
       }
       if (other.SlBgImg.Length != 0) {
         SlBgImg = other.SlBgImg;
       }
-      if (other.SlBgImgStatus != global::Pb.AuditStatus.AuPending) {
+      if (other.SlBgImgStatus != global::Pb.AuditStatus.AsAuditPass) {
         SlBgImgStatus = other.SlBgImgStatus;
       }
       if (other.SitChairOrderSong != false) {

@@ -87,7 +87,7 @@ namespace Pb {
 
     /// <summary>Field number for the "layout_type" field.</summary>
     public const int LayoutTypeFieldNumber = 4;
-    private GiftCollectTabLayoutType layoutType_ = global::Pb.GiftCollectTabLayoutType.GiftCollectTabLayoutTypeUnknown;
+    private GiftCollectTabLayoutType layoutType_ = global::Pb.GiftCollectTabLayoutType.LayoutTypeGrip;
     /// <summary>
     /// 布局类型
     /// </summary>
@@ -126,7 +126,7 @@ namespace Pb {
 
     /// <summary>Field number for the "req_interface_type" field.</summary>
     public const int ReqInterfaceTypeFieldNumber = 7;
-    private GiftCollectReqInterfaceType reqInterfaceType_ = global::Pb.GiftCollectReqInterfaceType.GiftCollectReqInterfaceTypeUnknown;
+    private GiftCollectReqInterfaceType reqInterfaceType_ = global::Pb.GiftCollectReqInterfaceType.ReqInterfaceTypeNull;
     /// <summary>
     /// 请求的接口类型
     /// </summary>
@@ -171,10 +171,10 @@ namespace Pb {
       if (TabName.Length != 0) hash ^= TabName.GetHashCode();
       if (TabUrl.Length != 0) hash ^= TabUrl.GetHashCode();
       if (CollectIdV2 != 0L) hash ^= CollectIdV2.GetHashCode();
-      if (LayoutType != global::Pb.GiftCollectTabLayoutType.GiftCollectTabLayoutTypeUnknown) hash ^= LayoutType.GetHashCode();
+      if (LayoutType != global::Pb.GiftCollectTabLayoutType.LayoutTypeGrip) hash ^= LayoutType.GetHashCode();
       if (IconUrl.Length != 0) hash ^= IconUrl.GetHashCode();
       if (Intro.Length != 0) hash ^= Intro.GetHashCode();
-      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.GiftCollectReqInterfaceTypeUnknown) hash ^= ReqInterfaceType.GetHashCode();
+      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.ReqInterfaceTypeNull) hash ^= ReqInterfaceType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -204,7 +204,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteInt64(CollectIdV2);
       }
-      if (LayoutType != global::Pb.GiftCollectTabLayoutType.GiftCollectTabLayoutTypeUnknown) {
+      if (LayoutType != global::Pb.GiftCollectTabLayoutType.LayoutTypeGrip) {
         output.WriteRawTag(32);
         output.WriteEnum((int) LayoutType);
       }
@@ -216,7 +216,7 @@ namespace Pb {
         output.WriteRawTag(50);
         output.WriteString(Intro);
       }
-      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.GiftCollectReqInterfaceTypeUnknown) {
+      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.ReqInterfaceTypeNull) {
         output.WriteRawTag(56);
         output.WriteEnum((int) ReqInterfaceType);
       }
@@ -242,7 +242,7 @@ namespace Pb {
         // with its tag.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(CollectIdV2);
       }
-      if (LayoutType != global::Pb.GiftCollectTabLayoutType.GiftCollectTabLayoutTypeUnknown) {
+      if (LayoutType != global::Pb.GiftCollectTabLayoutType.LayoutTypeGrip) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LayoutType);
       }
       if (IconUrl.Length != 0) {
@@ -251,7 +251,7 @@ namespace Pb {
       if (Intro.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Intro);
       }
-      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.GiftCollectReqInterfaceTypeUnknown) {
+      if (ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.ReqInterfaceTypeNull) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReqInterfaceType);
       }
       if (_unknownFields != null) {
@@ -276,7 +276,7 @@ namespace Pb {
       if (other.CollectIdV2 != 0L) {
         CollectIdV2 = other.CollectIdV2;
       }
-      if (other.LayoutType != global::Pb.GiftCollectTabLayoutType.GiftCollectTabLayoutTypeUnknown) {
+      if (other.LayoutType != global::Pb.GiftCollectTabLayoutType.LayoutTypeGrip) {
         LayoutType = other.LayoutType;
       }
       if (other.IconUrl.Length != 0) {
@@ -285,7 +285,7 @@ namespace Pb {
       if (other.Intro.Length != 0) {
         Intro = other.Intro;
       }
-      if (other.ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.GiftCollectReqInterfaceTypeUnknown) {
+      if (other.ReqInterfaceType != global::Pb.GiftCollectReqInterfaceType.ReqInterfaceTypeNull) {
         ReqInterfaceType = other.ReqInterfaceType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -204,7 +204,7 @@ namespace Pb {
         /// misreport data.
         /// </summary>
         public const int GiftShowTypeFieldNumber = 51;
-        private global::Pb.GiftShowType giftShowType_ = global::Pb.GiftShowType.Default;
+        private global::Pb.GiftShowType giftShowType_ = global::Pb.GiftShowType.GstZero;
 
         public const int SkinGroupIdFieldNumber = 54;
         private long skinGroupId_;
@@ -277,17 +277,17 @@ namespace Pb {
 
         public const int AnimationSuffixFieldNumber = 73;
         /// <summary>
-        /// AnimationVideoSuffix_None is treated as "absent" by WriteTo, CalculateSize, GetHashCode
+        /// AvsNone is treated as "absent" by WriteTo, CalculateSize, GetHashCode
         /// and MergeFrom alike; keep them consistent if this default changes.
         /// </summary>
-        private global::Pb.AnimationVideoSuffix animationSuffix_ = global::Pb.AnimationVideoSuffix.AnimationVideoSuffix_None;
+        private global::Pb.AnimationVideoSuffix animationSuffix_ = global::Pb.AnimationVideoSuffix.AvsNone;
 
         public const int WeeklyCardTypeFieldNumber = 74;
         /// <summary>
-        /// NoCard plays the same absent role as the other enum defaults; it is never written and
+        /// None plays the same absent role as the other enum defaults; it is never written and
         /// never overwrites a value during merge.
         /// </summary>
-        private global::Pb.WeeklyCardType weeklyCardType_ = global::Pb.WeeklyCardType.NoCard;
+        private global::Pb.WeeklyCardType weeklyCardType_ = global::Pb.WeeklyCardType.None;
 
         public const int IsLockGiftFieldNumber = 75;
         private bool isLockGift_;
@@ -1220,7 +1220,7 @@ namespace Pb {
             if (AppletsMask != false) hash ^= AppletsMask.GetHashCode();
             if (CreateTime.Length != 0) hash ^= CreateTime.GetHashCode();
             if (Size.Length != 0) hash ^= Size.GetHashCode();
-            if (GiftShowType != global::Pb.GiftShowType.Default) hash ^= GiftShowType.GetHashCode();
+            if (GiftShowType != global::Pb.GiftShowType.GstZero) hash ^= GiftShowType.GetHashCode();
             if (SkinGroupId != 0L) hash ^= SkinGroupId.GetHashCode();
             if (ActionRouter.Length != 0) hash ^= ActionRouter.GetHashCode();
             if (AppTag.Length != 0) hash ^= AppTag.GetHashCode();
@@ -1240,8 +1240,8 @@ namespace Pb {
             if (BoxStatStartTime != 0L) hash ^= BoxStatStartTime.GetHashCode();
             if (BoxStatEndTime != 0L) hash ^= BoxStatEndTime.GetHashCode();
             if (DecompressAnimationUrl.Length != 0) hash ^= DecompressAnimationUrl.GetHashCode();
-            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AnimationVideoSuffix_None) hash ^= AnimationSuffix.GetHashCode();
-            if (WeeklyCardType != global::Pb.WeeklyCardType.NoCard) hash ^= WeeklyCardType.GetHashCode();
+            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AvsNone) hash ^= AnimationSuffix.GetHashCode();
+            if (WeeklyCardType != global::Pb.WeeklyCardType.None) hash ^= WeeklyCardType.GetHashCode();
             if (IsLockGift != false) hash ^= IsLockGift.GetHashCode();
             if (IsRoomChairShake != false) hash ^= IsRoomChairShake.GetHashCode();
             if (ChairBoomAnimationUrl.Length != 0) hash ^= ChairBoomAnimationUrl.GetHashCode();
@@ -1474,7 +1474,7 @@ namespace Pb {
                 output.WriteRawTag(144, 3);
                 output.WriteBool(AppletsMask);
             }
-            if (GiftShowType != global::Pb.GiftShowType.Default) {
+            if (GiftShowType != global::Pb.GiftShowType.GstZero) {
                 output.WriteRawTag(152, 3);
                 output.WriteEnum((int) GiftShowType);
             }
@@ -1556,11 +1556,11 @@ namespace Pb {
                 output.WriteRawTag(194, 4);
                 output.WriteString(DecompressAnimationUrl);
             }
-            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AnimationVideoSuffix_None) {
+            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AvsNone) {
                 output.WriteRawTag(200, 4);
                 output.WriteEnum((int) AnimationSuffix);
             }
-            if (WeeklyCardType != global::Pb.WeeklyCardType.NoCard) {
+            if (WeeklyCardType != global::Pb.WeeklyCardType.None) {
                 output.WriteRawTag(208, 4);
                 output.WriteEnum((int) WeeklyCardType);
             }
@@ -1762,7 +1762,7 @@ namespace Pb {
             if (Size.Length != 0) {
                 size += 2 + pb::CodedOutputStream.ComputeStringSize(Size);
             }
-            if (GiftShowType != global::Pb.GiftShowType.Default) {
+            if (GiftShowType != global::Pb.GiftShowType.GstZero) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) GiftShowType);
             }
             if (SkinGroupId != 0L) {
@@ -1818,10 +1818,10 @@ namespace Pb {
             if (DecompressAnimationUrl.Length != 0) {
                 size += 2 + pb::CodedOutputStream.ComputeStringSize(DecompressAnimationUrl);
             }
-            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AnimationVideoSuffix_None) {
+            if (AnimationSuffix != global::Pb.AnimationVideoSuffix.AvsNone) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AnimationSuffix);
             }
-            if (WeeklyCardType != global::Pb.WeeklyCardType.NoCard) {
+            if (WeeklyCardType != global::Pb.WeeklyCardType.None) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) WeeklyCardType);
             }
             if (IsLockGift != false) {
@@ -2013,7 +2013,7 @@ namespace Pb {
             if (other.Size.Length != 0) {
                 Size = other.Size;
             }
-            if (other.GiftShowType != global::Pb.GiftShowType.Default) {
+            if (other.GiftShowType != global::Pb.GiftShowType.GstZero) {
                 GiftShowType = other.GiftShowType;
             }
             if (other.SkinGroupId != 0L) {
@@ -2070,10 +2070,10 @@ namespace Pb {
             if (other.DecompressAnimationUrl.Length != 0) {
                 DecompressAnimationUrl = other.DecompressAnimationUrl;
             }
-            if (other.AnimationSuffix != global::Pb.AnimationVideoSuffix.AnimationVideoSuffix_None) {
+            if (other.AnimationSuffix != global::Pb.AnimationVideoSuffix.AvsNone) {
                 AnimationSuffix = other.AnimationSuffix;
             }
-            if (other.WeeklyCardType != global::Pb.WeeklyCardType.NoCard) {
+            if (other.WeeklyCardType != global::Pb.WeeklyCardType.None) {
                 WeeklyCardType = other.WeeklyCardType;
             }
             if (other.IsLockGift != false) {

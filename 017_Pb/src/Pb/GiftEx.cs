@@ -191,7 +191,7 @@ public sealed class NewTogetherPlayListRes : pb::IMessage<NewTogetherPlayListRes
 
 /// <summary>
 /// One group-play entry. Its scalar and string fields follow proto3 rules: a default value (0, ""
-/// or NtpServicePending) is never written and is treated as unset when merging.
+/// or NtpstZero) is never written and is treated as unset when merging.
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -261,10 +261,10 @@ public sealed class NewTogetherPlay : pb::IMessage<NewTogetherPlay> {
   /// <summary>Field number for the "service_type" field.</summary>
   public const int ServiceTypeFieldNumber = 2;
   /// <summary>
-  /// NtpServicePending is the default. It is never serialized, and it never overwrites another
+  /// NtpstZero is the default. It is never serialized, and it never overwrites another
   /// value during a merge.
   /// </summary>
-  private global::Pb.NewTogetherPlayServiceType serviceType_ = global::Pb.NewTogetherPlayServiceType.NtpServicePending;
+  private global::Pb.NewTogetherPlayServiceType serviceType_ = global::Pb.NewTogetherPlayServiceType.NtpstZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.NewTogetherPlayServiceType ServiceType {
     get { return serviceType_; }
@@ -505,7 +505,7 @@ public sealed class NewTogetherPlay : pb::IMessage<NewTogetherPlay> {
     hash ^= player_.GetHashCode();
     // Defaults are left out of the hash in the same way they are left out of serialization. A
     // field only adds to the hash once it holds a value that would be written.
-    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpServicePending) hash ^= ServiceType.GetHashCode();
+    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpstZero) hash ^= ServiceType.GetHashCode();
     hash ^= queuingList_.GetHashCode();
     if (QueuingNum != 0) hash ^= QueuingNum.GetHashCode();
     if (PersonIntroduce.Length != 0) hash ^= PersonIntroduce.GetHashCode();
@@ -537,9 +537,9 @@ public sealed class NewTogetherPlay : pb::IMessage<NewTogetherPlay> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
     player_.WriteTo(output, _repeated_player_codec);
-    // An enum equal to NtpServicePending is skipped. Any other value, including a number the enum
+    // An enum equal to NtpstZero is skipped. Any other value, including a number the enum
     // does not name, is written as a varint.
-    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpServicePending) {
+    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpstZero) {
       output.WriteRawTag(16);
       output.WriteEnum((int) ServiceType);
     }
@@ -608,7 +608,7 @@ public sealed class NewTogetherPlay : pb::IMessage<NewTogetherPlay> {
   public int CalculateSize() {
     int size = 0;
     size += player_.CalculateSize(_repeated_player_codec);
-    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpServicePending) {
+    if (ServiceType != global::Pb.NewTogetherPlayServiceType.NtpstZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ServiceType);
     }
     size += queuingList_.CalculateSize(_repeated_queuingList_codec);
@@ -670,7 +670,7 @@ public sealed class NewTogetherPlay : pb::IMessage<NewTogetherPlay> {
     }
     player_.Add(other.player_);
     // A pending ServiceType in other leaves the current value untouched.
-    if (other.ServiceType != global::Pb.NewTogetherPlayServiceType.NtpServicePending) {
+    if (other.ServiceType != global::Pb.NewTogetherPlayServiceType.NtpstZero) {
       ServiceType = other.ServiceType;
     }
     queuingList_.Add(other.queuingList_);

@@ -444,7 +444,7 @@ namespace Pb {
     /// <summary>
     /// None is the zero value. It is what an absent field decodes to, and WriteTo omits it.
     /// </summary>
-    private global::Pb.NewTogetherPlayOrderOptType optType_ = global::Pb.NewTogetherPlayOrderOptType.None;
+    private global::Pb.NewTogetherPlayOrderOptType optType_ = global::Pb.NewTogetherPlayOrderOptType.PtootZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewTogetherPlayOrderOptType OptType {
       get { return optType_; }
@@ -511,10 +511,10 @@ namespace Pb {
     /// <summary>Field number for the "orderSource" field.</summary>
     public const int OrderSourceFieldNumber = 7;
     /// <summary>
-    /// TrNone is the zero value and is never written. A request that leaves OrderSource unset reads
-    /// back as TrNone.
+    /// NtposZero is the zero value and is never written. A request that leaves OrderSource unset reads
+    /// back as NtposZero.
     /// </summary>
-    private global::Pb.NewTogetherPlayOrderSource orderSource_ = global::Pb.NewTogetherPlayOrderSource.TrNone;
+    private global::Pb.NewTogetherPlayOrderSource orderSource_ = global::Pb.NewTogetherPlayOrderSource.NtposZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewTogetherPlayOrderSource OrderSource {
       get { return orderSource_; }
@@ -578,13 +578,13 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (OptType != global::Pb.NewTogetherPlayOrderOptType.None) hash ^= OptType.GetHashCode();
+      if (OptType != global::Pb.NewTogetherPlayOrderOptType.PtootZero) hash ^= OptType.GetHashCode();
       if (TargetId != 0L) hash ^= TargetId.GetHashCode();
       if (IsQueue != false) hash ^= IsQueue.GetHashCode();
       if (OrderId.Length != 0) hash ^= OrderId.GetHashCode();
       if (GiftId != 0L) hash ^= GiftId.GetHashCode();
       if (TaskTypeId != 0L) hash ^= TaskTypeId.GetHashCode();
-      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.TrNone) hash ^= OrderSource.GetHashCode();
+      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.NtposZero) hash ^= OrderSource.GetHashCode();
       if (coupon_ != null) hash ^= Coupon.GetHashCode();
       if (SubTaskTypeId != 0L) hash ^= SubTaskTypeId.GetHashCode();
       if (_unknownFields != null) {
@@ -600,7 +600,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (OptType != global::Pb.NewTogetherPlayOrderOptType.None) {
+      if (OptType != global::Pb.NewTogetherPlayOrderOptType.PtootZero) {
         output.WriteRawTag(8);
         output.WriteEnum((int) OptType);
       }
@@ -626,7 +626,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt64(TaskTypeId);
       }
-      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.TrNone) {
+      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.NtposZero) {
         output.WriteRawTag(56);
         output.WriteEnum((int) OrderSource);
       }
@@ -649,7 +649,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (OptType != global::Pb.NewTogetherPlayOrderOptType.None) {
+      if (OptType != global::Pb.NewTogetherPlayOrderOptType.PtootZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OptType);
       }
       if (TargetId != 0L) {
@@ -668,7 +668,7 @@ namespace Pb {
       if (TaskTypeId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TaskTypeId);
       }
-      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.TrNone) {
+      if (OrderSource != global::Pb.NewTogetherPlayOrderSource.NtposZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OrderSource);
       }
       if (coupon_ != null) {
@@ -688,7 +688,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.OptType != global::Pb.NewTogetherPlayOrderOptType.None) {
+      if (other.OptType != global::Pb.NewTogetherPlayOrderOptType.PtootZero) {
         OptType = other.OptType;
       }
       if (other.TargetId != 0L) {
@@ -706,7 +706,7 @@ namespace Pb {
       if (other.TaskTypeId != 0L) {
         TaskTypeId = other.TaskTypeId;
       }
-      if (other.OrderSource != global::Pb.NewTogetherPlayOrderSource.TrNone) {
+      if (other.OrderSource != global::Pb.NewTogetherPlayOrderSource.NtposZero) {
         OrderSource = other.OrderSource;
       }
       // A coupon in other is merged field by field into the existing one, not substituted for it.

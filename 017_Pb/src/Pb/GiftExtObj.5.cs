@@ -7,193 +7,24 @@ using grpc = global::Grpc.Core;
 namespace Pb {
   public static partial class GiftExtObj
         {
-            /// <summary>
-            /// Full method paths are built as "/GiftExtObj/&lt;MethodName&gt;", so this string must
-            /// match the service name the server registers, character for character. If they
-            /// differ, every call fails with an Unimplemented status instead of reaching a handler.
-            /// </summary>
-            public static readonly string __ServiceName = "GiftExtObj";
 
-            /// <summary>
-            /// Static initializers run in the order they appear in the file. These marshallers and
-            /// the service name must stay above the Method fields that read them, or those fields
-            /// would capture null when the type is initialized. Each marshaller serializes outgoing
-            /// messages and parses incoming bytes with the message type's own Parser. Bytes that do
-            /// not parse as that type fail the call rather than yielding a partial message.
-            /// </summary>
-            static readonly grpc::Marshaller<global::Pb.CarnivalPartyRes> __Marshaller_CarnivalPartyRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CarnivalPartyRes.Parser.ParseFrom);
-            /// <summary>
-            /// The request and response marshallers are paired by type. Wiring a marshaller to the
-            /// wrong message type compiles only if the generic types match, so keep each pair in
-            /// step with its Method below.
-            /// </summary>
-            static readonly grpc::Marshaller<global::Pb.CarnivalPartyReq> __Marshaller_CarnivalPartyReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CarnivalPartyReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.CarnivalPartyCheckRes> __Marshaller_CarnivalPartyCheckRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CarnivalPartyCheckRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.CarnivalPartyCheckReq> __Marshaller_CarnivalPartyCheckReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.CarnivalPartyCheckReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.NewTogetherPlayOpenOrderDialogRes> __Marshaller_NewTogetherPlayOpenOrderDialogRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.NewTogetherPlayOpenOrderDialogRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.NewTogetherPlayOpenOrderDialogReq> __Marshaller_NewTogetherPlayOpenOrderDialogReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.NewTogetherPlayOpenOrderDialogReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgListRes> __Marshaller_GiftConfessMsgListRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgListRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgListReq> __Marshaller_GiftConfessMsgListReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgListReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgBoxInfoRes> __Marshaller_GiftConfessMsgBoxInfoRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgBoxInfoRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgBoxInfoReq> __Marshaller_GiftConfessMsgBoxInfoReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgBoxInfoReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgBoxListRes> __Marshaller_GiftConfessMsgBoxListRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgBoxListRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.GiftConfessMsgBoxListReq> __Marshaller_GiftConfessMsgBoxListReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.GiftConfessMsgBoxListReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.PullGiftBoxNewForAwardDetailListRes> __Marshaller_PullGiftBoxNewForAwardDetailListRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.PullGiftBoxNewForAwardDetailListRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.PullGiftBoxNewForAwardDetailListReq> __Marshaller_PullGiftBoxNewForAwardDetailListReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.PullGiftBoxNewForAwardDetailListReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.PullGiftBoxNewForAwardDetailRes> __Marshaller_PullGiftBoxNewForAwardDetailRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.PullGiftBoxNewForAwardDetailRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.PullGiftBoxNewForAwardDetailReq> __Marshaller_PullGiftBoxNewForAwardDetailReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.PullGiftBoxNewForAwardDetailReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindConfessWallGiftConfigRes> __Marshaller_FindConfessWallGiftConfigRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindConfessWallGiftConfigRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindConfessWallGiftConfigReq> __Marshaller_FindConfessWallGiftConfigReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindConfessWallGiftConfigReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindLuckMomentRoomBoxInfoRes> __Marshaller_FindLuckMomentRoomBoxInfoRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindLuckMomentRoomBoxInfoRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindLuckMomentRoomBoxInfoReq> __Marshaller_FindLuckMomentRoomBoxInfoReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindLuckMomentRoomBoxInfoReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingPageContentRes> __Marshaller_FindFishingPageContentRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingPageContentRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingPageContentReq> __Marshaller_FindFishingPageContentReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingPageContentReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingShopConfigRes> __Marshaller_FindFishingShopConfigRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingShopConfigRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingShopConfigReq> __Marshaller_FindFishingShopConfigReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingShopConfigReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingRecordRes> __Marshaller_FindFishingRecordRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingRecordRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingRecordReq> __Marshaller_FindFishingRecordReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingRecordReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingRodExchangeRecordRes> __Marshaller_FindFishingRodExchangeRecordRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingRodExchangeRecordRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FindFishingRodExchangeRecordReq> __Marshaller_FindFishingRodExchangeRecordReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FindFishingRodExchangeRecordReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FishingRes> __Marshaller_FishingRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FishingRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FishingReq> __Marshaller_FishingReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FishingReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.BuyFishingRodRes> __Marshaller_BuyFishingRodRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.BuyFishingRodRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.BuyFishingRodReq> __Marshaller_BuyFishingRodReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.BuyFishingRodReq.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FishingRodExchangeRes> __Marshaller_FishingRodExchangeRes = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FishingRodExchangeRes.Parser.ParseFrom);
-            static readonly grpc::Marshaller<global::Pb.FishingRodExchangeReq> __Marshaller_FishingRodExchangeReq = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Pb.FishingRodExchangeReq.Parser.ParseFrom);
 
-            /// <summary>
-            /// A unary method takes exactly one request message and returns exactly one response
-            /// message. The quoted name is the second half of the call path and is case-sensitive,
-            /// so changing it detaches the client from the server handler. Request and response
-            /// marshallers are passed in that order. Swapping them would serialize with the wrong
-            /// message type.
-            /// </summary>
-            static readonly grpc::Method<global::Pb.CarnivalPartyReq, global::Pb.CarnivalPartyRes> __Method_CarnivalParty = new grpc::Method<global::Pb.CarnivalPartyReq, global::Pb.CarnivalPartyRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "CarnivalParty",
-                __Marshaller_CarnivalPartyReq,
-                __Marshaller_CarnivalPartyRes);
 
-            /// <summary>
-            /// Each Method instance is created once per process and shared by every client instance
-            /// and call. It holds no per-call state, so concurrent calls through it are fine.
-            /// </summary>
-            static readonly grpc::Method<global::Pb.CarnivalPartyCheckReq, global::Pb.CarnivalPartyCheckRes> __Method_CarnivalPartyCheck = new grpc::Method<global::Pb.CarnivalPartyCheckReq, global::Pb.CarnivalPartyCheckRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "CarnivalPartyCheck",
-                __Marshaller_CarnivalPartyCheckReq,
-                __Marshaller_CarnivalPartyCheckRes);
 
-            static readonly grpc::Method<global::Pb.NewTogetherPlayOpenOrderDialogReq, global::Pb.NewTogetherPlayOpenOrderDialogRes> __Method_NewTogetherPlayOpenOrderDialog = new grpc::Method<global::Pb.NewTogetherPlayOpenOrderDialogReq, global::Pb.NewTogetherPlayOpenOrderDialogRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "NewTogetherPlayOpenOrderDialog",
-                __Marshaller_NewTogetherPlayOpenOrderDialogReq,
-                __Marshaller_NewTogetherPlayOpenOrderDialogRes);
 
-            static readonly grpc::Method<global::Pb.GiftConfessMsgListReq, global::Pb.GiftConfessMsgListRes> __Method_GiftConfessMsgList = new grpc::Method<global::Pb.GiftConfessMsgListReq, global::Pb.GiftConfessMsgListRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "GiftConfessMsgList",
-                __Marshaller_GiftConfessMsgListReq,
-                __Marshaller_GiftConfessMsgListRes);
 
-            static readonly grpc::Method<global::Pb.GiftConfessMsgBoxInfoReq, global::Pb.GiftConfessMsgBoxInfoRes> __Method_GiftConfessMsgBoxInfo = new grpc::Method<global::Pb.GiftConfessMsgBoxInfoReq, global::Pb.GiftConfessMsgBoxInfoRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "GiftConfessMsgBoxInfo",
-                __Marshaller_GiftConfessMsgBoxInfoReq,
-                __Marshaller_GiftConfessMsgBoxInfoRes);
 
-            static readonly grpc::Method<global::Pb.GiftConfessMsgBoxListReq, global::Pb.GiftConfessMsgBoxListRes> __Method_GiftConfessMsgBoxList = new grpc::Method<global::Pb.GiftConfessMsgBoxListReq, global::Pb.GiftConfessMsgBoxListRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "GiftConfessMsgBoxList",
-                __Marshaller_GiftConfessMsgBoxListReq,
-                __Marshaller_GiftConfessMsgBoxListRes);
 
-            static readonly grpc::Method<global::Pb.PullGiftBoxNewForAwardDetailListReq, global::Pb.PullGiftBoxNewForAwardDetailListRes> __Method_PullGiftBoxNewForAwardDetailList = new grpc::Method<global::Pb.PullGiftBoxNewForAwardDetailListReq, global::Pb.PullGiftBoxNewForAwardDetailListRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "PullGiftBoxNewForAwardDetailList",
-                __Marshaller_PullGiftBoxNewForAwardDetailListReq,
-                __Marshaller_PullGiftBoxNewForAwardDetailListRes);
 
-            static readonly grpc::Method<global::Pb.PullGiftBoxNewForAwardDetailReq, global::Pb.PullGiftBoxNewForAwardDetailRes> __Method_PullGiftBoxNewForAwardDetail = new grpc::Method<global::Pb.PullGiftBoxNewForAwardDetailReq, global::Pb.PullGiftBoxNewForAwardDetailRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "PullGiftBoxNewForAwardDetail",
-                __Marshaller_PullGiftBoxNewForAwardDetailReq,
-                __Marshaller_PullGiftBoxNewForAwardDetailRes);
 
-            static readonly grpc::Method<global::Pb.FindConfessWallGiftConfigReq, global::Pb.FindConfessWallGiftConfigRes> __Method_FindConfessWallGiftConfig = new grpc::Method<global::Pb.FindConfessWallGiftConfigReq, global::Pb.FindConfessWallGiftConfigRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindConfessWallGiftConfig",
-                __Marshaller_FindConfessWallGiftConfigReq,
-                __Marshaller_FindConfessWallGiftConfigRes);
 
-            static readonly grpc::Method<global::Pb.FindLuckMomentRoomBoxInfoReq, global::Pb.FindLuckMomentRoomBoxInfoRes> __Method_FindLuckMomentRoomBoxInfo = new grpc::Method<global::Pb.FindLuckMomentRoomBoxInfoReq, global::Pb.FindLuckMomentRoomBoxInfoRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindLuckMomentRoomBoxInfo",
-                __Marshaller_FindLuckMomentRoomBoxInfoReq,
-                __Marshaller_FindLuckMomentRoomBoxInfoRes);
 
-            static readonly grpc::Method<global::Pb.FindFishingPageContentReq, global::Pb.FindFishingPageContentRes> __Method_FindFishingPageContent = new grpc::Method<global::Pb.FindFishingPageContentReq, global::Pb.FindFishingPageContentRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindFishingPageContent",
-                __Marshaller_FindFishingPageContentReq,
-                __Marshaller_FindFishingPageContentRes);
 
-            static readonly grpc::Method<global::Pb.FindFishingShopConfigReq, global::Pb.FindFishingShopConfigRes> __Method_FindFishingShopConfig = new grpc::Method<global::Pb.FindFishingShopConfigReq, global::Pb.FindFishingShopConfigRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindFishingShopConfig",
-                __Marshaller_FindFishingShopConfigReq,
-                __Marshaller_FindFishingShopConfigRes);
 
-            static readonly grpc::Method<global::Pb.FindFishingRecordReq, global::Pb.FindFishingRecordRes> __Method_FindFishingRecord = new grpc::Method<global::Pb.FindFishingRecordReq, global::Pb.FindFishingRecordRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindFishingRecord",
-                __Marshaller_FindFishingRecordReq,
-                __Marshaller_FindFishingRecordRes);
 
-            static readonly grpc::Method<global::Pb.FindFishingRodExchangeRecordReq, global::Pb.FindFishingRodExchangeRecordRes> __Method_FindFishingRodExchangeRecord = new grpc::Method<global::Pb.FindFishingRodExchangeRecordReq, global::Pb.FindFishingRodExchangeRecordRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FindFishingRodExchangeRecord",
-                __Marshaller_FindFishingRodExchangeRecordReq,
-                __Marshaller_FindFishingRodExchangeRecordRes);
 
-            /// <summary>
-            /// This Method follows the same unary shape as the others. The client has no retry
-            /// logic, so a failed call is not repeated unless the caller repeats it.
-            /// </summary>
-            static readonly grpc::Method<global::Pb.FishingReq, global::Pb.FishingRes> __Method_Fishing = new grpc::Method<global::Pb.FishingReq, global::Pb.FishingRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "Fishing",
-                __Marshaller_FishingReq,
-                __Marshaller_FishingRes);
 
-            static readonly grpc::Method<global::Pb.BuyFishingRodReq, global::Pb.BuyFishingRodRes> __Method_BuyFishingRod = new grpc::Method<global::Pb.BuyFishingRodReq, global::Pb.BuyFishingRodRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "BuyFishingRod",
-                __Marshaller_BuyFishingRodReq,
-                __Marshaller_BuyFishingRodRes);
 
-            static readonly grpc::Method<global::Pb.FishingRodExchangeReq, global::Pb.FishingRodExchangeRes> __Method_FishingRodExchange = new grpc::Method<global::Pb.FishingRodExchangeReq, global::Pb.FishingRodExchangeRes>(
-                grpc::MethodType.Unary,
-                __ServiceName,
-                "FishingRodExchange",
-                __Marshaller_FishingRodExchangeReq,
-                __Marshaller_FishingRodExchangeRes);
 
     /// <summary>Client for GiftExtObj</summary>
     public partial class GiftExtObjClient : grpc::ClientBase<GiftExtObjClient>

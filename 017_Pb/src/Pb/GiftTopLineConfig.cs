@@ -464,7 +464,7 @@ public sealed class GiftTopLineConfig : pb::IMessage<GiftTopLineConfig> {
   /// Unknown is the default. It is never written, and merging from a message that holds Unknown
   /// leaves CardVersion unchanged.
   /// </summary>
-  private global::Pb.GiftCardVersion cardVersion_ = global::Pb.GiftCardVersion.Unknown;
+  private global::Pb.GiftCardVersion cardVersion_ = global::Pb.GiftCardVersion.GcvNone;
   /// <summary>
   /// 卡片版本
   /// </summary>
@@ -631,7 +631,7 @@ public sealed class GiftTopLineConfig : pb::IMessage<GiftTopLineConfig> {
     if (CardBottomContentColor.Length != 0) hash ^= CardBottomContentColor.GetHashCode();
     if (CardBackgroundUrlAndroid.Length != 0) hash ^= CardBackgroundUrlAndroid.GetHashCode();
     if (IsAllScroll != false) hash ^= IsAllScroll.GetHashCode();
-    if (CardVersion != global::Pb.GiftCardVersion.Unknown) hash ^= CardVersion.GetHashCode();
+    if (CardVersion != global::Pb.GiftCardVersion.GcvNone) hash ^= CardVersion.GetHashCode();
     if (CardBackgroundUrlAndroid2.Length != 0) hash ^= CardBackgroundUrlAndroid2.GetHashCode();
     if (PcCardBackgroundUrl2.Length != 0) hash ^= PcCardBackgroundUrl2.GetHashCode();
     if (CardBackgroundUrl2.Length != 0) hash ^= CardBackgroundUrl2.GetHashCode();
@@ -768,7 +768,7 @@ public sealed class GiftTopLineConfig : pb::IMessage<GiftTopLineConfig> {
       output.WriteRawTag(208, 1);
       output.WriteBool(IsAllScroll);
     }
-    if (CardVersion != global::Pb.GiftCardVersion.Unknown) {
+    if (CardVersion != global::Pb.GiftCardVersion.GcvNone) {
       output.WriteRawTag(216, 1);
       output.WriteEnum((int) CardVersion);
     }
@@ -891,7 +891,7 @@ public sealed class GiftTopLineConfig : pb::IMessage<GiftTopLineConfig> {
     if (IsAllScroll != false) {
       size += 2 + 1;
     }
-    if (CardVersion != global::Pb.GiftCardVersion.Unknown) {
+    if (CardVersion != global::Pb.GiftCardVersion.GcvNone) {
       // The enum is sized by its int value, so a number read from the wire that matches no defined
       // member is still counted and written back.
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CardVersion);
@@ -1003,7 +1003,7 @@ public sealed class GiftTopLineConfig : pb::IMessage<GiftTopLineConfig> {
     if (other.IsAllScroll != false) {
       IsAllScroll = other.IsAllScroll;
     }
-    if (other.CardVersion != global::Pb.GiftCardVersion.Unknown) {
+    if (other.CardVersion != global::Pb.GiftCardVersion.GcvNone) {
       CardVersion = other.CardVersion;
     }
     if (other.CardBackgroundUrlAndroid2.Length != 0) {

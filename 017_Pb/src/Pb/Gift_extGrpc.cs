@@ -468,10 +468,10 @@ namespace Pb {
     /// <summary>Field number for the "awardType" field.</summary>
     public const int AwardTypeFieldNumber = 1;
     /// <summary>
-    /// GiftConfessAwardTypeStatus is the default that is never written. A message whose type is
+    /// GcatNone is the default that is never written. A message whose type is
     /// Status looks identical on the wire to one with no type set.
     /// </summary>
-    private global::Pb.GiftConfessAwardType awardType_ = global::Pb.GiftConfessAwardType.GiftConfessAwardTypeStatus;
+    private global::Pb.GiftConfessAwardType awardType_ = global::Pb.GiftConfessAwardType.GcatNone;
     /// <summary>Field number for the "awardID" field.</summary>
     public const int AwardIdFieldNumber = 2;
     private long awardId_;
@@ -570,9 +570,9 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // The comparison is against GiftConfessAwardTypeStatus rather than 0, so this must change
+      // The comparison is against GcatNone rather than 0, so this must change
       // together with WriteTo, CalculateSize and MergeFrom if the default ever changes.
-      if (AwardType != global::Pb.GiftConfessAwardType.GiftConfessAwardTypeStatus) hash ^= AwardType.GetHashCode();
+      if (AwardType != global::Pb.GiftConfessAwardType.GcatNone) hash ^= AwardType.GetHashCode();
       if (AwardId != 0L) hash ^= AwardId.GetHashCode();
       if (AwardNum != 0L) hash ^= AwardNum.GetHashCode();
       if (Duration != 0L) hash ^= Duration.GetHashCode();
@@ -590,7 +590,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
       // The enum goes out as its integer value under tag 8 = (1 << 3) | 0.
-      if (AwardType != global::Pb.GiftConfessAwardType.GiftConfessAwardTypeStatus) {
+      if (AwardType != global::Pb.GiftConfessAwardType.GcatNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) AwardType);
       }
@@ -615,7 +615,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (AwardType != global::Pb.GiftConfessAwardType.GiftConfessAwardTypeStatus) {
+      if (AwardType != global::Pb.GiftConfessAwardType.GcatNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AwardType);
       }
       if (AwardId != 0L) {
@@ -640,7 +640,7 @@ namespace Pb {
       }
       // Setting Status through a merge is impossible, because a Status value in other is treated
       // as unset.
-      if (other.AwardType != global::Pb.GiftConfessAwardType.GiftConfessAwardTypeStatus) {
+      if (other.AwardType != global::Pb.GiftConfessAwardType.GcatNone) {
         AwardType = other.AwardType;
       }
       if (other.AwardId != 0L) {

@@ -160,7 +160,7 @@ namespace Pb {
     /// <summary>
     /// None is the default and is never serialized. Any value other than None is sent.
     /// </summary>
-    private global::Pb.ICProcess process_ = global::Pb.ICProcess.None;
+    private global::Pb.ICProcess process_ = global::Pb.ICProcess.IcpIng;
     /// <summary>
     /// current action way of IC youtuber
     /// </summary>
@@ -261,7 +261,7 @@ namespace Pb {
       if (icPackage_ != null) hash ^= IcPackage.GetHashCode();
       hash ^= blessings_.GetHashCode();
       hash ^= recentBlessings_.GetHashCode();
-      if (Process != global::Pb.ICProcess.None) hash ^= Process.GetHashCode();
+      if (Process != global::Pb.ICProcess.IcpIng) hash ^= Process.GetHashCode();
       if (ProcessAt != 0L) hash ^= ProcessAt.GetHashCode();
       if (roomParadeCar_ != null) hash ^= RoomParadeCar.GetHashCode();
       if (icBanner_ != null) hash ^= IcBanner.GetHashCode();
@@ -307,7 +307,7 @@ namespace Pb {
       // RepeatedField.WriteTo writes nothing for an empty list, so neither list needs a guard.
       blessings_.WriteTo(output, _repeated_blessings_codec);
       recentBlessings_.WriteTo(output, _repeated_recentBlessings_codec);
-      if (Process != global::Pb.ICProcess.None) {
+      if (Process != global::Pb.ICProcess.IcpIng) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Process);
       }
@@ -352,7 +352,7 @@ namespace Pb {
       }
       size += blessings_.CalculateSize(_repeated_blessings_codec);
       size += recentBlessings_.CalculateSize(_repeated_recentBlessings_codec);
-      if (Process != global::Pb.ICProcess.None) {
+      if (Process != global::Pb.ICProcess.IcpIng) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Process);
       }
       if (ProcessAt != 0L) {
@@ -411,7 +411,7 @@ namespace Pb {
       // replacing them.
       blessings_.Add(other.blessings_);
       recentBlessings_.Add(other.recentBlessings_);
-      if (other.Process != global::Pb.ICProcess.None) {
+      if (other.Process != global::Pb.ICProcess.IcpIng) {
         Process = other.Process;
       }
       if (other.ProcessAt != 0L) {

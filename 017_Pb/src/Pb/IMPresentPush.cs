@@ -74,10 +74,10 @@ namespace Pb {
 		/// <summary>Field number for the "Type" field.</summary>
 		public const int TypeFieldNumber = 1;
 		/// <summary>
-		/// NormalIm is the value left when field 1 is absent. WriteTo, CalculateSize, GetHashCode
+		/// ImtZero is the value left when field 1 is absent. WriteTo, CalculateSize, GetHashCode
 		/// and MergeFrom all treat it as unset.
 		/// </summary>
-		private global::Pb.IMType type_ = global::Pb.IMType.NormalIm;
+		private global::Pb.IMType type_ = global::Pb.IMType.ImtZero;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public global::Pb.IMType Type {
 			get { return type_; }
@@ -284,7 +284,7 @@ namespace Pb {
 			// XOR makes the result independent of field order. Defaults are skipped on both sides,
 			// so messages that are Equal still hash alike.
 			int hash = 1;
-			if (Type != global::Pb.IMType.NormalIm) hash ^= Type.GetHashCode();
+			if (Type != global::Pb.IMType.ImtZero) hash ^= Type.GetHashCode();
 			if (Id != 0L) hash ^= Id.GetHashCode();
 			if (Name.Length != 0) hash ^= Name.GetHashCode();
 			if (Icon.Length != 0) hash ^= Icon.GetHashCode();
@@ -312,13 +312,13 @@ namespace Pb {
 
 		/// <summary>
 		/// Writes fields in ascending field-number order and skips each one that holds its default
-		/// (zero, empty string, false, NormalIm or Female). Any unknown fields kept from parsing
+		/// (zero, empty string, false, ImtZero or Female). Any unknown fields kept from parsing
 		/// are appended last. A field set to its default is therefore indistinguishable on the wire
 		/// from one never set.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public void WriteTo(pb::CodedOutputStream output) {
-			if (Type != global::Pb.IMType.NormalIm) {
+			if (Type != global::Pb.IMType.ImtZero) {
 				// Each raw tag is the field number shifted left three bits, ORed with the wire
 				// type. So 8 = 1<<3|0 (varint) and 26 = 3<<3|2 (length-delimited). Every field
 				// number here is at most 15, so each tag fits in one byte, which is why
@@ -401,7 +401,7 @@ namespace Pb {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public int CalculateSize() {
 			int size = 0;
-			if (Type != global::Pb.IMType.NormalIm) {
+			if (Type != global::Pb.IMType.ImtZero) {
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
 			}
 			if (Id != 0L) {
@@ -454,7 +454,7 @@ namespace Pb {
 
 		/// <summary>
 		/// Only non-default values of other overwrite this instance, so merging can never reset a
-		/// field to zero, empty, false, NormalIm or Female. A null other is ignored. Unknown fields
+		/// field to zero, empty, false, ImtZero or Female. A null other is ignored. Unknown fields
 		/// from both sides are combined.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -462,7 +462,7 @@ namespace Pb {
 			if (other == null) {
 				return;
 			}
-			if (other.Type != global::Pb.IMType.NormalIm) {
+			if (other.Type != global::Pb.IMType.ImtZero) {
 				Type = other.Type;
 			}
 			if (other.Id != 0L) {
@@ -643,7 +643,7 @@ namespace Pb {
 
 		/// <summary>Field number for the "Type" field.</summary>
 		public const int TypeFieldNumber = 1;
-		private global::Pb.IMType type_ = global::Pb.IMType.NormalIm;
+		private global::Pb.IMType type_ = global::Pb.IMType.ImtZero;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public global::Pb.IMType Type {
 			get { return type_; }
@@ -734,9 +734,9 @@ namespace Pb {
 		/// <summary>Field number for the "im_gift_type" field.</summary>
 		public const int ImGiftTypeFieldNumber = 9;
 		/// <summary>
-		/// NormalType is the absent value for field 9 and is skipped wherever defaults are skipped.
+		/// ImgtZero is the absent value for field 9 and is skipped wherever defaults are skipped.
 		/// </summary>
-		private global::Pb.IMGiftType imGiftType_ = global::Pb.IMGiftType.NormalType;
+		private global::Pb.IMGiftType imGiftType_ = global::Pb.IMGiftType.ImgtZero;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public global::Pb.IMGiftType ImGiftType {
 			get { return imGiftType_; }
@@ -785,7 +785,7 @@ namespace Pb {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public override int GetHashCode() {
 			int hash = 1;
-			if (Type != global::Pb.IMType.NormalIm) hash ^= Type.GetHashCode();
+			if (Type != global::Pb.IMType.ImtZero) hash ^= Type.GetHashCode();
 			if (ImPresentId.Length != 0) hash ^= ImPresentId.GetHashCode();
 			if (GiftId != 0) hash ^= GiftId.GetHashCode();
 			if (GiftNum != 0) hash ^= GiftNum.GetHashCode();
@@ -793,7 +793,7 @@ namespace Pb {
 			if (Text.Length != 0) hash ^= Text.GetHashCode();
 			if (FromId != 0L) hash ^= FromId.GetHashCode();
 			if (ToId != 0L) hash ^= ToId.GetHashCode();
-			if (ImGiftType != global::Pb.IMGiftType.NormalType) hash ^= ImGiftType.GetHashCode();
+			if (ImGiftType != global::Pb.IMGiftType.ImgtZero) hash ^= ImGiftType.GetHashCode();
 			if (IsRisk != false) hash ^= IsRisk.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
@@ -808,7 +808,7 @@ namespace Pb {
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public void WriteTo(pb::CodedOutputStream output) {
-			if (Type != global::Pb.IMType.NormalIm) {
+			if (Type != global::Pb.IMType.ImtZero) {
 				output.WriteRawTag(8);
 				output.WriteEnum((int) Type);
 			}
@@ -845,7 +845,7 @@ namespace Pb {
 				output.WriteRawTag(64);
 				output.WriteInt64(ToId);
 			}
-			if (ImGiftType != global::Pb.IMGiftType.NormalType) {
+			if (ImGiftType != global::Pb.IMGiftType.ImgtZero) {
 				output.WriteRawTag(72);
 				output.WriteEnum((int) ImGiftType);
 			}
@@ -861,7 +861,7 @@ namespace Pb {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public int CalculateSize() {
 			int size = 0;
-			if (Type != global::Pb.IMType.NormalIm) {
+			if (Type != global::Pb.IMType.ImtZero) {
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
 			}
 			if (ImPresentId.Length != 0) {
@@ -885,7 +885,7 @@ namespace Pb {
 			if (ToId != 0L) {
 				size += 1 + pb::CodedOutputStream.ComputeInt64Size(ToId);
 			}
-			if (ImGiftType != global::Pb.IMGiftType.NormalType) {
+			if (ImGiftType != global::Pb.IMGiftType.ImgtZero) {
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ImGiftType);
 			}
 			if (IsRisk != false) {
@@ -902,7 +902,7 @@ namespace Pb {
 			if (other == null) {
 				return;
 			}
-			if (other.Type != global::Pb.IMType.NormalIm) {
+			if (other.Type != global::Pb.IMType.ImtZero) {
 				Type = other.Type;
 			}
 			if (other.ImPresentId.Length != 0) {
@@ -926,7 +926,7 @@ namespace Pb {
 			if (other.ToId != 0L) {
 				ToId = other.ToId;
 			}
-			if (other.ImGiftType != global::Pb.IMGiftType.NormalType) {
+			if (other.ImGiftType != global::Pb.IMGiftType.ImgtZero) {
 				ImGiftType = other.ImGiftType;
 			}
 			if (other.IsRisk != false) {

@@ -8,7 +8,7 @@ namespace Pb {
   #region Messages
   /// <summary>
   /// Wire message for one close-friend bond. Every scalar and string field follows proto3 default
-  /// rules: a zero number, an empty string, false, or the default enum value (Normal, UnknowType)
+  /// rules: a zero number, an empty string, false, or the default enum value (Normal, Unknown)
   /// is never written. A receiver therefore cannot tell "set to zero" from "absent". Strings are
   /// never null because each setter rejects null, and that is what lets the Length checks below run
   /// without null guards.
@@ -150,7 +150,7 @@ namespace Pb {
     /// Normal is the default that WriteTo, CalculateSize, GetHashCode and MergeFrom all treat as
     /// "not set".
     /// </summary>
-    private global::Pb.IntimateType type_ = global::Pb.IntimateType.Normal;
+    private global::Pb.IntimateType type_ = global::Pb.IntimateType.InitmateNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.IntimateType Type {
       get { return type_; }
@@ -195,10 +195,10 @@ namespace Pb {
     /// <summary>Field number for the "friendSex" field.</summary>
     public const int FriendSexFieldNumber = 9;
     /// <summary>
-    /// UnknowType is the default and is skipped on the wire, so a friend whose sex is UnknowType
+    /// Unknown is the default and is skipped on the wire, so a friend whose sex is Unknown
     /// sends no field 9.
     /// </summary>
-    private global::Pb.SexType friendSex_ = global::Pb.SexType.UnknowType;
+    private global::Pb.SexType friendSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType FriendSex {
       get { return friendSex_; }
@@ -570,7 +570,7 @@ namespace Pb {
 
     /// <summary>Field number for the "playerSex" field.</summary>
     public const int PlayerSexFieldNumber = 42;
-    private global::Pb.SexType playerSex_ = global::Pb.SexType.UnknowType;
+    private global::Pb.SexType playerSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType PlayerSex {
       get { return playerSex_; }
@@ -654,11 +654,11 @@ namespace Pb {
       if (FriendId != 0L) hash ^= FriendId.GetHashCode();
       if (FriendName.Length != 0) hash ^= FriendName.GetHashCode();
       if (FriendIcon.Length != 0) hash ^= FriendIcon.GetHashCode();
-      if (Type != global::Pb.IntimateType.Normal) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.IntimateType.InitmateNone) hash ^= Type.GetHashCode();
       if (RoomTime != 0L) hash ^= RoomTime.GetHashCode();
       if (Created != 0L) hash ^= Created.GetHashCode();
       if (Type2 != 0) hash ^= Type2.GetHashCode();
-      if (FriendSex != global::Pb.SexType.UnknowType) hash ^= FriendSex.GetHashCode();
+      if (FriendSex != global::Pb.SexType.Unknown) hash ^= FriendSex.GetHashCode();
       if (IntimateVal != 0) hash ^= IntimateVal.GetHashCode();
       if (ExpLevel != 0) hash ^= ExpLevel.GetHashCode();
       if (Exp != 0) hash ^= Exp.GetHashCode();
@@ -692,7 +692,7 @@ namespace Pb {
       if (IsRingSend != 0) hash ^= IsRingSend.GetHashCode();
       if (PlayerRingTitleImg.Length != 0) hash ^= PlayerRingTitleImg.GetHashCode();
       if (FriendRingTitleImg.Length != 0) hash ^= FriendRingTitleImg.GetHashCode();
-      if (PlayerSex != global::Pb.SexType.UnknowType) hash ^= PlayerSex.GetHashCode();
+      if (PlayerSex != global::Pb.SexType.Unknown) hash ^= PlayerSex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -731,7 +731,7 @@ namespace Pb {
         output.WriteRawTag(34);
         output.WriteString(FriendIcon);
       }
-      if (Type != global::Pb.IntimateType.Normal) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Type);
       }
@@ -747,7 +747,7 @@ namespace Pb {
         output.WriteRawTag(64);
         output.WriteInt32(Type2);
       }
-      if (FriendSex != global::Pb.SexType.UnknowType) {
+      if (FriendSex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(72);
         output.WriteEnum((int) FriendSex);
       }
@@ -882,7 +882,7 @@ namespace Pb {
         output.WriteRawTag(202, 2);
         output.WriteString(FriendRingTitleImg);
       }
-      if (PlayerSex != global::Pb.SexType.UnknowType) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         // Field 42: 42*8 = 336. Its low 7 bits are 80, and with the continuation bit that gives
         // 208, followed by 336 >> 7 = 2. The reader matches case 336.
         output.WriteRawTag(208, 2);
@@ -910,7 +910,7 @@ namespace Pb {
       if (FriendIcon.Length != 0) {
         size += 1 + gprotobuf::CodedOutputStream.ComputeStringSize(FriendIcon);
       }
-      if (Type != global::Pb.IntimateType.Normal) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         size += 1 + gprotobuf::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (RoomTime != 0L) {
@@ -922,7 +922,7 @@ namespace Pb {
       if (Type2 != 0) {
         size += 1 + gprotobuf::CodedOutputStream.ComputeInt32Size(Type2);
       }
-      if (FriendSex != global::Pb.SexType.UnknowType) {
+      if (FriendSex != global::Pb.SexType.Unknown) {
         size += 1 + gprotobuf::CodedOutputStream.ComputeEnumSize((int) FriendSex);
       }
       if (IntimateVal != 0) {
@@ -1024,7 +1024,7 @@ namespace Pb {
       if (FriendRingTitleImg.Length != 0) {
         size += 2 + gprotobuf::CodedOutputStream.ComputeStringSize(FriendRingTitleImg);
       }
-      if (PlayerSex != global::Pb.SexType.UnknowType) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         size += 2 + gprotobuf::CodedOutputStream.ComputeEnumSize((int) PlayerSex);
       }
       if (_unknownFields != null) {
@@ -1050,7 +1050,7 @@ namespace Pb {
       if (other.FriendIcon.Length != 0) {
         FriendIcon = other.FriendIcon;
       }
-      if (other.Type != global::Pb.IntimateType.Normal) {
+      if (other.Type != global::Pb.IntimateType.InitmateNone) {
         Type = other.Type;
       }
       if (other.RoomTime != 0L) {
@@ -1062,7 +1062,7 @@ namespace Pb {
       if (other.Type2 != 0) {
         Type2 = other.Type2;
       }
-      if (other.FriendSex != global::Pb.SexType.UnknowType) {
+      if (other.FriendSex != global::Pb.SexType.Unknown) {
         FriendSex = other.FriendSex;
       }
       if (other.IntimateVal != 0) {
@@ -1166,7 +1166,7 @@ namespace Pb {
       if (other.FriendRingTitleImg.Length != 0) {
         FriendRingTitleImg = other.FriendRingTitleImg;
       }
-      if (other.PlayerSex != global::Pb.SexType.UnknowType) {
+      if (other.PlayerSex != global::Pb.SexType.Unknown) {
         PlayerSex = other.PlayerSex;
       }
       // UnknownFieldSet.MergeFrom returns the set to keep, which may be a new one, so the result

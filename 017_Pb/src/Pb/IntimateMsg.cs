@@ -127,7 +127,7 @@ namespace Pb {
     /// <summary>
     /// Undefined is the default. While the field holds it, the field is left off the wire.
     /// </summary>
-    private global::Pb.IntimateType type_ = global::Pb.IntimateType.Undefined;
+    private global::Pb.IntimateType type_ = global::Pb.IntimateType.InitmateNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.IntimateType Type {
       get { return type_; }
@@ -240,7 +240,7 @@ namespace Pb {
     /// <summary>
     /// Unknow is the default. While the field holds it, the field is neither written nor hashed.
     /// </summary>
-    private global::Pb.SexType playerSex_ = global::Pb.SexType.Unknow;
+    private global::Pb.SexType playerSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType PlayerSex {
       get { return playerSex_; }
@@ -251,7 +251,7 @@ namespace Pb {
 
     /// <summary>Field number for the "friend_sex" field.</summary>
     public const int FriendSexFieldNumber = 17;
-    private global::Pb.SexType friendSex_ = global::Pb.SexType.Unknow;
+    private global::Pb.SexType friendSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType FriendSex {
       get { return friendSex_; }
@@ -306,7 +306,7 @@ namespace Pb {
       if (PlayerIcon.Length != 0) hash ^= PlayerIcon.GetHashCode();
       if (FriendId != 0L) hash ^= FriendId.GetHashCode();
       if (FriendName.Length != 0) hash ^= FriendName.GetHashCode();
-      if (Type != global::Pb.IntimateType.Undefined) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.IntimateType.InitmateNone) hash ^= Type.GetHashCode();
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
       if (RoomId2 != 0L) hash ^= RoomId2.GetHashCode();
       if (Type2 != 0) hash ^= Type2.GetHashCode();
@@ -316,8 +316,8 @@ namespace Pb {
       if (playerNobilityInfo_ != null) hash ^= PlayerNobilityInfo.GetHashCode();
       if (friendNobilityInfo_ != null) hash ^= FriendNobilityInfo.GetHashCode();
       if (IsPushAll != false) hash ^= IsPushAll.GetHashCode();
-      if (PlayerSex != global::Pb.SexType.Unknow) hash ^= PlayerSex.GetHashCode();
-      if (FriendSex != global::Pb.SexType.Unknow) hash ^= FriendSex.GetHashCode();
+      if (PlayerSex != global::Pb.SexType.Unknown) hash ^= PlayerSex.GetHashCode();
+      if (FriendSex != global::Pb.SexType.Unknown) hash ^= FriendSex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -354,7 +354,7 @@ namespace Pb {
         output.WriteRawTag(42);
         output.WriteString(FriendName);
       }
-      if (Type != global::Pb.IntimateType.Undefined) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Type);
       }
@@ -394,13 +394,13 @@ namespace Pb {
         output.WriteRawTag(120);
         output.WriteBool(IsPushAll);
       }
-      if (PlayerSex != global::Pb.SexType.Unknow) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         // Field 16 is the first field whose tag needs two bytes. (16 << 3) | 0 = 128, and as a
         // varint that is the two bytes 128, 1. Field 17 likewise gives 136, 1.
         output.WriteRawTag(128, 1);
         output.WriteEnum((int) PlayerSex);
       }
-      if (FriendSex != global::Pb.SexType.Unknow) {
+      if (FriendSex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(136, 1);
         output.WriteEnum((int) FriendSex);
       }
@@ -431,7 +431,7 @@ namespace Pb {
       if (FriendName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(FriendName);
       }
-      if (Type != global::Pb.IntimateType.Undefined) {
+      if (Type != global::Pb.IntimateType.InitmateNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (RoomId != 0L) {
@@ -462,12 +462,12 @@ namespace Pb {
         // One tag byte plus one byte for the bool. False is never written.
         size += 1 + 1;
       }
-      if (PlayerSex != global::Pb.SexType.Unknow) {
+      if (PlayerSex != global::Pb.SexType.Unknown) {
         // The 2 is the two-byte tag used for fields 16 and 17. Keep this in step with WriteTo, or
         // the length prefix a parent writes for this message will be wrong.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PlayerSex);
       }
-      if (FriendSex != global::Pb.SexType.Unknow) {
+      if (FriendSex != global::Pb.SexType.Unknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) FriendSex);
       }
       if (_unknownFields != null) {
@@ -499,7 +499,7 @@ namespace Pb {
       if (other.FriendName.Length != 0) {
         FriendName = other.FriendName;
       }
-      if (other.Type != global::Pb.IntimateType.Undefined) {
+      if (other.Type != global::Pb.IntimateType.InitmateNone) {
         Type = other.Type;
       }
       if (other.RoomId != 0L) {
@@ -537,10 +537,10 @@ namespace Pb {
       if (other.IsPushAll != false) {
         IsPushAll = other.IsPushAll;
       }
-      if (other.PlayerSex != global::Pb.SexType.Unknow) {
+      if (other.PlayerSex != global::Pb.SexType.Unknown) {
         PlayerSex = other.PlayerSex;
       }
-      if (other.FriendSex != global::Pb.SexType.Unknow) {
+      if (other.FriendSex != global::Pb.SexType.Unknown) {
         FriendSex = other.FriendSex;
       }
       // Unknown fields from both messages are combined rather than replaced.

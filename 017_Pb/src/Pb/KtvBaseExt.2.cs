@@ -64,7 +64,7 @@ namespace Pb {
 
     /// <summary>Field number for the "TagType" field.</summary>
     public const int TagTypeFieldNumber = 1;
-    private global::Pb.NeonUserTagTypeExt tagType_ = global::Pb.NeonUserTagTypeExt.TAG_TYPE_TEXT;
+    private global::Pb.NeonUserTagTypeExt tagType_ = global::Pb.NeonUserTagTypeExt.TagUserTypeNone;
     /// <summary>
     /// 标签类型
     /// </summary>
@@ -206,7 +206,7 @@ namespace Pb {
 
     /// <summary>Field number for the "CssType" field.</summary>
     public const int CssTypeFieldNumber = 11;
-    private global::Pb.NeonUserTagCssTypeExt cssType_ = global::Pb.NeonUserTagCssTypeExt.TAG_CSS_TEXT;
+    private global::Pb.NeonUserTagCssTypeExt cssType_ = global::Pb.NeonUserTagCssTypeExt.TagUserTypeCssDefault;
     /// <summary>
     /// 每个标签都有自己的展示形式
     /// </summary>
@@ -283,7 +283,7 @@ namespace Pb {
       int hash = 1;
       // Fields at their default add nothing to the hash, matching the rule WriteTo uses for what
       // gets written.
-      if (TagType != global::Pb.NeonUserTagTypeExt.TAG_TYPE_TEXT) hash ^= TagType.GetHashCode();
+      if (TagType != global::Pb.NeonUserTagTypeExt.TagUserTypeNone) hash ^= TagType.GetHashCode();
       if (TagName.Length != 0) hash ^= TagName.GetHashCode();
       if (ImgUrl.Length != 0) hash ^= ImgUrl.GetHashCode();
       if (BgmColor.Length != 0) hash ^= BgmColor.GetHashCode();
@@ -293,7 +293,7 @@ namespace Pb {
       if (Introduce.Length != 0) hash ^= Introduce.GetHashCode();
       if (IntroduceUrl.Length != 0) hash ^= IntroduceUrl.GetHashCode();
       if (IsTop != false) hash ^= IsTop.GetHashCode();
-      if (CssType != global::Pb.NeonUserTagCssTypeExt.TAG_CSS_TEXT) hash ^= CssType.GetHashCode();
+      if (CssType != global::Pb.NeonUserTagCssTypeExt.TagUserTypeCssDefault) hash ^= CssType.GetHashCode();
       if (ImgWidth != 0) hash ^= ImgWidth.GetHashCode();
       if (ImgHeight != 0) hash ^= ImgHeight.GetHashCode();
       if (_unknownFields != null) {
@@ -311,7 +311,7 @@ namespace Pb {
     public void WriteTo(pb::CodedOutputStream output) {
       // Only non-default values are written. The first enum value, empty strings, zero and false
       // produce no bytes, so a reader cannot tell an unset field from one set to its default.
-      if (TagType != global::Pb.NeonUserTagTypeExt.TAG_TYPE_TEXT) {
+      if (TagType != global::Pb.NeonUserTagTypeExt.TagUserTypeNone) {
         // Tag 8 is field 1 with wire type 0. Every tag in this message is below 128, so each takes
         // one byte, which is the 1 that CalculateSize adds per field.
         output.WriteRawTag(8);
@@ -353,7 +353,7 @@ namespace Pb {
         output.WriteRawTag(80);
         output.WriteBool(IsTop);
       }
-      if (CssType != global::Pb.NeonUserTagCssTypeExt.TAG_CSS_TEXT) {
+      if (CssType != global::Pb.NeonUserTagCssTypeExt.TagUserTypeCssDefault) {
         output.WriteRawTag(88);
         output.WriteEnum((int) CssType);
       }
@@ -377,7 +377,7 @@ namespace Pb {
       // allocates from it, and a parent uses it as this message's length prefix, so any mismatch
       // breaks serialization.
       int size = 0;
-      if (TagType != global::Pb.NeonUserTagTypeExt.TAG_TYPE_TEXT) {
+      if (TagType != global::Pb.NeonUserTagTypeExt.TagUserTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TagType);
       }
       if (TagName.Length != 0) {
@@ -412,7 +412,7 @@ namespace Pb {
         // A bool is always one varint byte after its one-byte tag.
         size += 1 + 1;
       }
-      if (CssType != global::Pb.NeonUserTagCssTypeExt.TAG_CSS_TEXT) {
+      if (CssType != global::Pb.NeonUserTagCssTypeExt.TagUserTypeCssDefault) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CssType);
       }
       if (ImgWidth != 0) {
@@ -435,7 +435,7 @@ namespace Pb {
       }
       // Only non-default values from other overwrite this one. Merging therefore never resets a
       // field to empty, zero, false or TAG_TYPE_TEXT; assign the property directly for that.
-      if (other.TagType != global::Pb.NeonUserTagTypeExt.TAG_TYPE_TEXT) {
+      if (other.TagType != global::Pb.NeonUserTagTypeExt.TagUserTypeNone) {
         TagType = other.TagType;
       }
       if (other.TagName.Length != 0) {
@@ -465,7 +465,7 @@ namespace Pb {
       if (other.IsTop != false) {
         IsTop = other.IsTop;
       }
-      if (other.CssType != global::Pb.NeonUserTagCssTypeExt.TAG_CSS_TEXT) {
+      if (other.CssType != global::Pb.NeonUserTagCssTypeExt.TagUserTypeCssDefault) {
         CssType = other.CssType;
       }
       if (other.ImgWidth != 0) {
@@ -659,7 +659,7 @@ namespace Pb {
 
     /// <summary>Field number for the "Sex" field.</summary>
     public const int SexFieldNumber = 5;
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexTypeNone;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     /// <summary>
     /// 性别
     /// </summary>
@@ -793,7 +793,7 @@ namespace Pb {
       if (Sid != 0L) hash ^= Sid.GetHashCode();
       if (NickName.Length != 0) hash ^= NickName.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
-      if (Sex != global::Pb.SexType.SexTypeNone) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (Signature.Length != 0) hash ^= Signature.GetHashCode();
       if (IpArea.Length != 0) hash ^= IpArea.GetHashCode();
       hash ^= neonTabInfo_.GetHashCode();
@@ -830,7 +830,7 @@ namespace Pb {
         output.WriteRawTag(34);
         output.WriteString(Icon);
       }
-      if (Sex != global::Pb.SexType.SexTypeNone) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Sex);
       }
@@ -879,7 +879,7 @@ namespace Pb {
       if (Icon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Icon);
       }
-      if (Sex != global::Pb.SexType.SexTypeNone) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (Signature.Length != 0) {
@@ -925,7 +925,7 @@ namespace Pb {
       if (other.Icon.Length != 0) {
         Icon = other.Icon;
       }
-      if (other.Sex != global::Pb.SexType.SexTypeNone) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.Signature.Length != 0) {

@@ -539,7 +539,7 @@ namespace Pb {
     /// Rate starts at this enum value, and a Rate equal to it is never written. A reader therefore
     /// cannot tell an option that chose this rate from one that never set Rate.
     /// </summary>
-    private global::Pb.NamingSongRate rate_ = global::Pb.NamingSongRate.NamingSongRateWx;
+    private global::Pb.NamingSongRate rate_ = global::Pb.NamingSongRate.KtvNsrNone;
     /// <summary>
     /// 费率类型
     /// </summary>
@@ -600,7 +600,7 @@ namespace Pb {
       int hash = 1;
       // Rate contributes to the hash only when it differs from the default value, matching
       // WriteTo, which also skips that value.
-      if (Rate != global::Pb.NamingSongRate.NamingSongRateWx) hash ^= Rate.GetHashCode();
+      if (Rate != global::Pb.NamingSongRate.KtvNsrNone) hash ^= Rate.GetHashCode();
       if (MinCustomTimes != 0) hash ^= MinCustomTimes.GetHashCode();
       if (IsBan != false) hash ^= IsBan.GetHashCode();
       if (_unknownFields != null) {
@@ -616,7 +616,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (Rate != global::Pb.NamingSongRate.NamingSongRateWx) {
+      if (Rate != global::Pb.NamingSongRate.KtvNsrNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Rate);
       }
@@ -636,7 +636,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (Rate != global::Pb.NamingSongRate.NamingSongRateWx) {
+      if (Rate != global::Pb.NamingSongRate.KtvNsrNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Rate);
       }
       if (MinCustomTimes != 0) {
@@ -660,7 +660,7 @@ namespace Pb {
       }
       // Merging an option whose Rate is the default leaves this Rate unchanged. A merge can
       // therefore never move Rate back to the default value.
-      if (other.Rate != global::Pb.NamingSongRate.NamingSongRateWx) {
+      if (other.Rate != global::Pb.NamingSongRate.KtvNsrNone) {
         Rate = other.Rate;
       }
       if (other.MinCustomTimes != 0) {

@@ -224,7 +224,7 @@ namespace Pb {
     /// STNone is the default and is treated as unset by WriteTo, CalculateSize, MergeFrom and
     /// GetHashCode.
     /// </summary>
-    private global::Pb.SexType roomSex_ = global::Pb.SexType.STNone;
+    private global::Pb.SexType roomSex_ = global::Pb.SexType.Unknown;
     /// <summary>
     ///客厅性别
     /// </summary>
@@ -286,7 +286,7 @@ namespace Pb {
       if (TodayRenewalDayLimit != 0L) hash ^= TodayRenewalDayLimit.GetHashCode();
       if (RoomIcon.Length != 0) hash ^= RoomIcon.GetHashCode();
       if (FirstUpgradeAt != 0L) hash ^= FirstUpgradeAt.GetHashCode();
-      if (RoomSex != global::Pb.SexType.STNone) hash ^= RoomSex.GetHashCode();
+      if (RoomSex != global::Pb.SexType.Unknown) hash ^= RoomSex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -351,7 +351,7 @@ namespace Pb {
         output.WriteRawTag(88);
         output.WriteInt64(FirstUpgradeAt);
       }
-      if (RoomSex != global::Pb.SexType.STNone) {
+      if (RoomSex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(96);
         output.WriteEnum((int) RoomSex);
       }
@@ -403,7 +403,7 @@ namespace Pb {
       if (FirstUpgradeAt != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(FirstUpgradeAt);
       }
-      if (RoomSex != global::Pb.SexType.STNone) {
+      if (RoomSex != global::Pb.SexType.Unknown) {
         // An enum is sized as a varint of its number. Small positive values take one byte, so the
         // field costs 2.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RoomSex);
@@ -463,7 +463,7 @@ namespace Pb {
       if (other.FirstUpgradeAt != 0L) {
         FirstUpgradeAt = other.FirstUpgradeAt;
       }
-      if (other.RoomSex != global::Pb.SexType.STNone) {
+      if (other.RoomSex != global::Pb.SexType.Unknown) {
         RoomSex = other.RoomSex;
       }
       // Unknown fields from other are added to ours rather than replacing them.

@@ -99,9 +99,9 @@ namespace Pb {
     /// <summary>Field number for the "scene" field.</summary>
     public const int SceneFieldNumber = 5;
     /// <summary>
-    /// ConstLiveAny is the default and is never written to the wire.
+    /// ScNone is the default and is never written to the wire.
     /// </summary>
-    private global::Pb.LiveChannelScene scene_ = global::Pb.LiveChannelScene.ConstLiveAny;
+    private global::Pb.LiveChannelScene scene_ = global::Pb.LiveChannelScene.ScNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.LiveChannelScene Scene {
       get { return scene_; }
@@ -179,7 +179,7 @@ namespace Pb {
       if (SelfShowCodeName != false) hash ^= SelfShowCodeName.GetHashCode();
       if (TargetShowCodeName != false) hash ^= TargetShowCodeName.GetHashCode();
       if (TimeOut != 0L) hash ^= TimeOut.GetHashCode();
-      if (Scene != global::Pb.LiveChannelScene.ConstLiveAny) hash ^= Scene.GetHashCode();
+      if (Scene != global::Pb.LiveChannelScene.ScNone) hash ^= Scene.GetHashCode();
       hash ^= matchTips_.GetHashCode();
       if (LikeTarget != false) hash ^= LikeTarget.GetHashCode();
       if (TalkTime != 0L) hash ^= TalkTime.GetHashCode();
@@ -197,7 +197,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields at their default (null, false, 0, ConstLiveAny, empty list) are left out, so a
+      // Fields at their default (null, false, 0, ScNone, empty list) are left out, so a
       // reader cannot tell a default that was sent from one never set. Fields are written in
       // field-number order.
       if (targetPlayer_ != null) {
@@ -216,7 +216,7 @@ namespace Pb {
         output.WriteRawTag(32);
         output.WriteInt64(TimeOut);
       }
-      if (Scene != global::Pb.LiveChannelScene.ConstLiveAny) {
+      if (Scene != global::Pb.LiveChannelScene.ScNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Scene);
       }
@@ -252,7 +252,7 @@ namespace Pb {
         // A negative TimeOut takes ten bytes as a varint.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TimeOut);
       }
-      if (Scene != global::Pb.LiveChannelScene.ConstLiveAny) {
+      if (Scene != global::Pb.LiveChannelScene.ScNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Scene);
       }
       size += matchTips_.CalculateSize(_repeated_matchTips_codec);
@@ -290,7 +290,7 @@ namespace Pb {
       if (other.TimeOut != 0L) {
         TimeOut = other.TimeOut;
       }
-      if (other.Scene != global::Pb.LiveChannelScene.ConstLiveAny) {
+      if (other.Scene != global::Pb.LiveChannelScene.ScNone) {
         Scene = other.Scene;
       }
       matchTips_.Add(other.matchTips_);

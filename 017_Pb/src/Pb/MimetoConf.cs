@@ -60,7 +60,7 @@ public sealed class IMInteractionConfList : pb::IMessage<IMInteractionConfList>
   /// AIT_G_BOARD is the default type. A message with no Type field reads as AIT_G_BOARD, and that
   /// value is never written out.
   /// </summary>
-  private global::Pb.IMInteractionType type_ = global::Pb.IMInteractionType.AIT_G_BOARD;
+  private global::Pb.IMInteractionType type_ = global::Pb.IMInteractionType.ImitZero;
   /// <summary>
   ///该item对应的活动类型
   /// </summary>
@@ -218,7 +218,7 @@ public sealed class IMInteractionConfList : pb::IMessage<IMInteractionConfList>
     int hash = 1;
     // Default-valued fields are left out of the hash, just as they are left out of the wire form.
     // Equal messages still hash the same.
-    if (Type != global::Pb.IMInteractionType.AIT_G_BOARD) hash ^= Type.GetHashCode();
+    if (Type != global::Pb.IMInteractionType.ImitZero) hash ^= Type.GetHashCode();
     if (Gold != 0) hash ^= Gold.GetHashCode();
     if (BtnText.Length != 0) hash ^= BtnText.GetHashCode();
     if (BtnIcon.Length != 0) hash ^= BtnIcon.GetHashCode();
@@ -243,7 +243,7 @@ public sealed class IMInteractionConfList : pb::IMessage<IMInteractionConfList>
   public void WriteTo(pb::CodedOutputStream output) {
     // A field equal to its default is skipped entirely, so a reader cannot tell "set to zero or
     // empty" from "never sent". For Gold, 0 and absent both mean nothing is displayed.
-    if (Type != global::Pb.IMInteractionType.AIT_G_BOARD) {
+    if (Type != global::Pb.IMInteractionType.ImitZero) {
       // The tag is the field number shifted left three bits, combined with the wire type. Field 1
       // as a varint gives (1<<3)|0 = 8, and field 3 as a length-delimited string gives (3<<3)|2 =
       // 26. Changing a field's number or type means changing these constants here, in
@@ -291,7 +291,7 @@ public sealed class IMInteractionConfList : pb::IMessage<IMInteractionConfList>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (Type != global::Pb.IMInteractionType.AIT_G_BOARD) {
+    if (Type != global::Pb.IMInteractionType.ImitZero) {
       // Each tag costs one byte because every field number is at most 15; a field numbered 16 or
       // higher would need a two-byte tag. A three-character ASCII string costs 1 tag + 1 length +
       // 3 = 5 bytes.
@@ -337,7 +337,7 @@ public sealed class IMInteractionConfList : pb::IMessage<IMInteractionConfList>
     }
     // Merging copies only fields that differ from their default, so it cannot reset a field back
     // to 0, empty or AIT_G_BOARD. To clear a field, assign the property directly.
-    if (other.Type != global::Pb.IMInteractionType.AIT_G_BOARD) {
+    if (other.Type != global::Pb.IMInteractionType.ImitZero) {
       Type = other.Type;
     }
     if (other.Gold != 0) {

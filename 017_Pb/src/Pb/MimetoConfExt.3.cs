@@ -176,7 +176,7 @@ namespace Pb {
     /// All is the value treated as unset. It is never written, and a message without field 8 reads
     /// back as All.
     /// </summary>
-    private global::Pb.GiftSkinStoreShowType showType_ = global::Pb.GiftSkinStoreShowType.All;
+    private global::Pb.GiftSkinStoreShowType showType_ = global::Pb.GiftSkinStoreShowType.GsstNone;
     /// <summary>
     ///展示维度类型1全展示2家族id3国字范围4特定房间
     ///商店类型是展示，家族id是对外，前缀1表示全大厅，2表示主播，3家族长，4工作室，5秀场商店，100+系统id代表对外
@@ -211,7 +211,7 @@ namespace Pb {
     /// <summary>
     /// Forever is the value treated as unset. A message without field 10 reads back as Forever.
     /// </summary>
-    private global::Pb.GiftSkinStoreTimeType timeType_ = global::Pb.GiftSkinStoreTimeType.Forever;
+    private global::Pb.GiftSkinStoreTimeType timeType_ = global::Pb.GiftSkinStoreTimeType.GsttNone;
     /// <summary>
     /// 期限类型
     /// </summary>
@@ -246,7 +246,7 @@ namespace Pb {
     /// <summary>
     /// No is the value treated as unset. A message without field 12 reads back as No.
     /// </summary>
-    private global::Pb.GiftSkinStoreSoldType soldType_ = global::Pb.GiftSkinStoreSoldType.No;
+    private global::Pb.GiftSkinStoreSoldType soldType_ = global::Pb.GiftSkinStoreSoldType.GssttNone;
     /// <summary>
     /// 出售类型
     /// </summary>
@@ -281,7 +281,7 @@ namespace Pb {
     /// Vip is the value treated as unset. A message that never sets DisplayType reads back as Vip,
     /// not as some separate "none".
     /// </summary>
-    private global::Pb.GiftSkinStoreDisplayType displayType_ = global::Pb.GiftSkinStoreDisplayType.Vip;
+    private global::Pb.GiftSkinStoreDisplayType displayType_ = global::Pb.GiftSkinStoreDisplayType.GssdtNone;
     /// <summary>
     /// 展示类型
     /// </summary>
@@ -397,13 +397,13 @@ namespace Pb {
       if (SkinDetailIcon.Length != 0) hash ^= SkinDetailIcon.GetHashCode();
       if (BottomDesc.Length != 0) hash ^= BottomDesc.GetHashCode();
       if (IsPurchase != false) hash ^= IsPurchase.GetHashCode();
-      if (ShowType != global::Pb.GiftSkinStoreShowType.All) hash ^= ShowType.GetHashCode();
+      if (ShowType != global::Pb.GiftSkinStoreShowType.GsstNone) hash ^= ShowType.GetHashCode();
       if (ShowStartTime != 0L) hash ^= ShowStartTime.GetHashCode();
-      if (TimeType != global::Pb.GiftSkinStoreTimeType.Forever) hash ^= TimeType.GetHashCode();
+      if (TimeType != global::Pb.GiftSkinStoreTimeType.GsttNone) hash ^= TimeType.GetHashCode();
       if (TimeVal != 0L) hash ^= TimeVal.GetHashCode();
-      if (SoldType != global::Pb.GiftSkinStoreSoldType.No) hash ^= SoldType.GetHashCode();
+      if (SoldType != global::Pb.GiftSkinStoreSoldType.GssttNone) hash ^= SoldType.GetHashCode();
       if (ShowEndTime != 0L) hash ^= ShowEndTime.GetHashCode();
-      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.Vip) hash ^= DisplayType.GetHashCode();
+      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.GssdtNone) hash ^= DisplayType.GetHashCode();
       if (Weight != 0L) hash ^= Weight.GetHashCode();
       hash ^= ShowMap.GetHashCode();
       if (extend_ != null) hash ^= Extend.GetHashCode();
@@ -451,7 +451,7 @@ namespace Pb {
         output.WriteRawTag(56);
         output.WriteBool(IsPurchase);
       }
-      if (ShowType != global::Pb.GiftSkinStoreShowType.All) {
+      if (ShowType != global::Pb.GiftSkinStoreShowType.GsstNone) {
         output.WriteRawTag(64);
         output.WriteEnum((int) ShowType);
       }
@@ -459,7 +459,7 @@ namespace Pb {
         output.WriteRawTag(72);
         output.WriteInt64(ShowStartTime);
       }
-      if (TimeType != global::Pb.GiftSkinStoreTimeType.Forever) {
+      if (TimeType != global::Pb.GiftSkinStoreTimeType.GsttNone) {
         output.WriteRawTag(80);
         output.WriteEnum((int) TimeType);
       }
@@ -467,7 +467,7 @@ namespace Pb {
         output.WriteRawTag(88);
         output.WriteInt64(TimeVal);
       }
-      if (SoldType != global::Pb.GiftSkinStoreSoldType.No) {
+      if (SoldType != global::Pb.GiftSkinStoreSoldType.GssttNone) {
         output.WriteRawTag(96);
         output.WriteEnum((int) SoldType);
       }
@@ -475,7 +475,7 @@ namespace Pb {
         output.WriteRawTag(104);
         output.WriteInt64(ShowEndTime);
       }
-      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.Vip) {
+      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.GssdtNone) {
         output.WriteRawTag(112);
         output.WriteEnum((int) DisplayType);
       }
@@ -524,25 +524,25 @@ namespace Pb {
         // byte.
         size += 1 + 1;
       }
-      if (ShowType != global::Pb.GiftSkinStoreShowType.All) {
+      if (ShowType != global::Pb.GiftSkinStoreShowType.GsstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ShowType);
       }
       if (ShowStartTime != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(ShowStartTime);
       }
-      if (TimeType != global::Pb.GiftSkinStoreTimeType.Forever) {
+      if (TimeType != global::Pb.GiftSkinStoreTimeType.GsttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimeType);
       }
       if (TimeVal != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TimeVal);
       }
-      if (SoldType != global::Pb.GiftSkinStoreSoldType.No) {
+      if (SoldType != global::Pb.GiftSkinStoreSoldType.GssttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SoldType);
       }
       if (ShowEndTime != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(ShowEndTime);
       }
-      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.Vip) {
+      if (DisplayType != global::Pb.GiftSkinStoreDisplayType.GssdtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DisplayType);
       }
       if (Weight != 0L) {
@@ -588,25 +588,25 @@ namespace Pb {
       if (other.IsPurchase != false) {
         IsPurchase = other.IsPurchase;
       }
-      if (other.ShowType != global::Pb.GiftSkinStoreShowType.All) {
+      if (other.ShowType != global::Pb.GiftSkinStoreShowType.GsstNone) {
         ShowType = other.ShowType;
       }
       if (other.ShowStartTime != 0L) {
         ShowStartTime = other.ShowStartTime;
       }
-      if (other.TimeType != global::Pb.GiftSkinStoreTimeType.Forever) {
+      if (other.TimeType != global::Pb.GiftSkinStoreTimeType.GsttNone) {
         TimeType = other.TimeType;
       }
       if (other.TimeVal != 0L) {
         TimeVal = other.TimeVal;
       }
-      if (other.SoldType != global::Pb.GiftSkinStoreSoldType.No) {
+      if (other.SoldType != global::Pb.GiftSkinStoreSoldType.GssttNone) {
         SoldType = other.SoldType;
       }
       if (other.ShowEndTime != 0L) {
         ShowEndTime = other.ShowEndTime;
       }
-      if (other.DisplayType != global::Pb.GiftSkinStoreDisplayType.Vip) {
+      if (other.DisplayType != global::Pb.GiftSkinStoreDisplayType.GssdtNone) {
         DisplayType = other.DisplayType;
       }
       if (other.Weight != 0L) {

@@ -523,7 +523,7 @@ namespace Pb {
     /// The enum default has value 0, so an unset reward type is never written and reads back as
     /// Unknown.
     /// </summary>
-    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.Unknown;
+    private global::Pb.FirstPayGiftRewardType rewardType_ = global::Pb.FirstPayGiftRewardType.FpgrtNone;
     /// <summary>
     /// //!< 奖励类型
     /// </summary>
@@ -554,7 +554,7 @@ namespace Pb {
 
     /// <summary>Field number for the "LimitType" field.</summary>
     public const int LimitTypeFieldNumber = 5;
-    private global::Pb.FirstPayGiftRewardLimitType limitType_ = global::Pb.FirstPayGiftRewardLimitType.LimitTypeUnknown;
+    private global::Pb.FirstPayGiftRewardLimitType limitType_ = global::Pb.FirstPayGiftRewardLimitType.FpgrltNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.FirstPayGiftRewardLimitType LimitType {
       get { return limitType_; }
@@ -579,7 +579,7 @@ namespace Pb {
 
     /// <summary>Field number for the "BoxType" field.</summary>
     public const int BoxTypeFieldNumber = 7;
-    private global::Pb.FirstPayGiftBoxType boxType_ = global::Pb.FirstPayGiftBoxType.BoxTypeUnknown;
+    private global::Pb.FirstPayGiftBoxType boxType_ = global::Pb.FirstPayGiftBoxType.FpgbtNone;
     /// <summary>
     ///  ////!< 宝箱类型
     /// </summary>

@@ -9,10 +9,10 @@ namespace Pb {
   public static class MimetoConfExtReflection {
 
     #region Descriptor
-    public static pb::FileDescriptor Descriptor {
+    public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
-    private static pb::FileDescriptor descriptor;
+    private static pbr::FileDescriptor descriptor;
 
     static MimetoConfExtReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -324,7 +324,7 @@ public sealed class MaskDateShowPlayerCfg : pb::IMessage<MaskDateShowPlayerCfg>
   /// <summary>
   /// SexType.Err is the default and is treated as unset by hashing, writing and merging.
   /// </summary>
-  private global::Pb.SexType gender_ = global::Pb.SexType.Err;
+  private global::Pb.SexType gender_ = global::Pb.SexType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.SexType Gender {
     get { return gender_; }
@@ -381,7 +381,7 @@ public sealed class MaskDateShowPlayerCfg : pb::IMessage<MaskDateShowPlayerCfg>
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Icon.Length != 0) hash ^= Icon.GetHashCode();
     if (Age != 0) hash ^= Age.GetHashCode();
-    if (Gender != global::Pb.SexType.Err) hash ^= Gender.GetHashCode();
+    if (Gender != global::Pb.SexType.Unknown) hash ^= Gender.GetHashCode();
     if (Desc.Length != 0) hash ^= Desc.GetHashCode();
     hash ^= pics_.GetHashCode();
     if (_unknownFields != null) {
@@ -410,7 +410,7 @@ public sealed class MaskDateShowPlayerCfg : pb::IMessage<MaskDateShowPlayerCfg>
       // A negative Age is written as a sign-extended 10-byte varint.
       output.WriteInt32(Age);
     }
-    if (Gender != global::Pb.SexType.Err) {
+    if (Gender != global::Pb.SexType.Unknown) {
       output.WriteRawTag(32);
       output.WriteEnum((int) Gender);
     }
@@ -436,7 +436,7 @@ public sealed class MaskDateShowPlayerCfg : pb::IMessage<MaskDateShowPlayerCfg>
     if (Age != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(Age);
     }
-    if (Gender != global::Pb.SexType.Err) {
+    if (Gender != global::Pb.SexType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Gender);
     }
     if (Desc.Length != 0) {
@@ -463,7 +463,7 @@ public sealed class MaskDateShowPlayerCfg : pb::IMessage<MaskDateShowPlayerCfg>
     if (other.Age != 0) {
       Age = other.Age;
     }
-    if (other.Gender != global::Pb.SexType.Err) {
+    if (other.Gender != global::Pb.SexType.Unknown) {
       Gender = other.Gender;
     }
     if (other.Desc.Length != 0) {

@@ -108,9 +108,9 @@ namespace Pb {
     /// <summary>Field number for the "PlayerSex" field.</summary>
     public const int PlayerSexFieldNumber = 6;
     /// <summary>
-    /// The default is SexInvalid. Only a value other than 0 is written or merged.
+    /// The default is Unknown. Only a value other than 0 is written or merged.
     /// </summary>
-    private global::Pb.SexType playerSex_ = global::Pb.SexType.SexInvalid;
+    private global::Pb.SexType playerSex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.SexType PlayerSex {
       get { return playerSex_; }

@@ -93,7 +93,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
 
   /// <summary>Field number for the "stage" field.</summary>
   public const int StageFieldNumber = 3;
-  private global::Pb.ClanMemberNewStarStage stage_ = global::Pb.ClanMemberNewStarStage.CmnssUnknow;
+  private global::Pb.ClanMemberNewStarStage stage_ = global::Pb.ClanMemberNewStarStage.NssDefault;
   /// <summary>
   /// 进度概要
   /// </summary>
@@ -147,7 +147,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
 
   /// <summary>Field number for the "stageStatus" field.</summary>
   public const int StageStatusFieldNumber = 7;
-  private global::Pb.ClanMemberNewStarStageStatus stageStatus_ = global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen;
+  private global::Pb.ClanMemberNewStarStageStatus stageStatus_ = global::Pb.ClanMemberNewStarStageStatus.NsssNone;
   /// <summary>
   /// 阶段状态
   /// </summary>
@@ -231,11 +231,11 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
     int hash = 1;
     if (player_ != null) hash ^= Player.GetHashCode();
     if (clan_ != null) hash ^= Clan.GetHashCode();
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) hash ^= Stage.GetHashCode();
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) hash ^= Stage.GetHashCode();
     if (StageDesc.Length != 0) hash ^= StageDesc.GetHashCode();
     if (StartTime != 0L) hash ^= StartTime.GetHashCode();
     if (EndTime != 0L) hash ^= EndTime.GetHashCode();
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) hash ^= StageStatus.GetHashCode();
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) hash ^= StageStatus.GetHashCode();
     hash ^= rewards_.GetHashCode();
     hash ^= tasks_.GetHashCode();
     if (_unknownFields != null) {
@@ -251,7 +251,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
-    // Fields at their default (null, 0, empty string, CmnssUnknow, CmnssNotOpen) are left out of
+    // Fields at their default (null, 0, empty string, NssDefault, NsssNone) are left out of
     // the output. A receiver cannot tell an unset field from one set to its default.
     if (player_ != null) {
       // Tag 10 is field 1, length-delimited. Tags 24, 40, 48 and 56 below are fields 3, 5, 6 and 7
@@ -263,7 +263,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
       output.WriteRawTag(18);
       output.WriteMessage(Clan);
     }
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Stage);
     }
@@ -279,7 +279,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
       output.WriteRawTag(48);
       output.WriteInt64(EndTime);
     }
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       output.WriteRawTag(56);
       output.WriteEnum((int) StageStatus);
     }
@@ -302,7 +302,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
     if (clan_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Clan);
     }
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Stage);
     }
     if (StageDesc.Length != 0) {
@@ -314,7 +314,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
     if (EndTime != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndTime);
     }
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StageStatus);
     }
     size += rewards_.CalculateSize(_repeated_rewards_codec);
@@ -345,9 +345,9 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
       Clan.MergeFrom(other.Clan);
     }
     // A scalar is copied only when it differs from its default. So a merge cannot reset Stage,
-    // StageDesc, the times or StageStatus back to CmnssUnknow, "", 0 or CmnssNotOpen; assign the
+    // StageDesc, the times or StageStatus back to NssDefault, "", 0 or NsssNone; assign the
     // property directly to clear one.
-    if (other.Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    if (other.Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       Stage = other.Stage;
     }
     if (other.StageDesc.Length != 0) {
@@ -359,7 +359,7 @@ public sealed class ClanMemberNewStarTaskListRes : pb::IMessage<ClanMemberNewSta
     if (other.EndTime != 0L) {
       EndTime = other.EndTime;
     }
-    if (other.StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (other.StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       StageStatus = other.StageStatus;
     }
     // Repeated fields append, and duplicates are kept. Merging the same source twice doubles its
@@ -472,7 +472,7 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
 
   /// <summary>Field number for the "stage" field.</summary>
   public const int StageFieldNumber = 1;
-  private global::Pb.ClanMemberNewStarStage stage_ = global::Pb.ClanMemberNewStarStage.CmnssUnknow;
+  private global::Pb.ClanMemberNewStarStage stage_ = global::Pb.ClanMemberNewStarStage.NssDefault;
   /// <summary>
   /// 进度概要
   /// </summary>
@@ -486,7 +486,7 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
 
   /// <summary>Field number for the "stageStatus" field.</summary>
   public const int StageStatusFieldNumber = 2;
-  private global::Pb.ClanMemberNewStarStageStatus stageStatus_ = global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen;
+  private global::Pb.ClanMemberNewStarStageStatus stageStatus_ = global::Pb.ClanMemberNewStarStageStatus.NsssNone;
   /// <summary>
   /// 阶段状态
   /// </summary>
@@ -519,8 +519,8 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) hash ^= Stage.GetHashCode();
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) hash ^= StageStatus.GetHashCode();
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) hash ^= Stage.GetHashCode();
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) hash ^= StageStatus.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -534,11 +534,11 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Stage);
     }
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       output.WriteRawTag(16);
       output.WriteEnum((int) StageStatus);
     }
@@ -550,10 +550,10 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    if (Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Stage);
     }
-    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StageStatus);
     }
     if (_unknownFields != null) {
@@ -568,11 +568,11 @@ public sealed class ClanMemberNewStarUserStage : pb::IMessage<ClanMemberNewStarU
       return;
     }
     // The same rule applies here: only non-default values overwrite. Merging a source whose Stage
-    // is CmnssUnknow leaves this Stage as it was.
-    if (other.Stage != global::Pb.ClanMemberNewStarStage.CmnssUnknow) {
+    // is NssDefault leaves this Stage as it was.
+    if (other.Stage != global::Pb.ClanMemberNewStarStage.NssDefault) {
       Stage = other.Stage;
     }
-    if (other.StageStatus != global::Pb.ClanMemberNewStarStageStatus.CmnssNotOpen) {
+    if (other.StageStatus != global::Pb.ClanMemberNewStarStageStatus.NsssNone) {
       StageStatus = other.StageStatus;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -55,7 +55,6 @@ namespace Pb {
       return new MobaTeamGameSettingCfg(this);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingIdFieldNumber = 1;
     private long settingId_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -66,13 +65,12 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingTypeFieldNumber = 2;
     /// <summary>
     /// Team is the default, so it is never written. A Team setting and one with no type sent read
     /// back identically.
     /// </summary>
-    private global::Pb.MobaTeamGameSettingType settingType_ = global::Pb.MobaTeamGameSettingType.Team;
+    private global::Pb.MobaTeamGameSettingType settingType_ = global::Pb.MobaTeamGameSettingType.MtgstNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.MobaTeamGameSettingType SettingType {
       get { return settingType_; }
@@ -81,7 +79,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingNameFieldNumber = 3;
     private string settingName_ = "";
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -92,12 +89,11 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingDataTypeFieldNumber = 4;
     /// <summary>
-    /// SettingRadio is likewise the default and is omitted on the wire.
+    /// MtgsdtNone is likewise the default and is omitted on the wire.
     /// </summary>
-    private global::Pb.MobaTeamGameSettingDataType settingDataType_ = global::Pb.MobaTeamGameSettingDataType.SettingRadio;
+    private global::Pb.MobaTeamGameSettingDataType settingDataType_ = global::Pb.MobaTeamGameSettingDataType.MtgsdtNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.MobaTeamGameSettingDataType SettingDataType {
       get { return settingDataType_; }
@@ -106,7 +102,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingDataFieldNumber = 5;
     /// <summary>
     /// 42 is field 5, length-delimited: 5&lt;&lt;3|2. Each element is written as its own tagged,
@@ -121,7 +116,6 @@ namespace Pb {
       get { return settingData_; }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int SettingSortFieldNumber = 6;
     private long settingSort_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -132,7 +126,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int DataDefaultFieldNumber = 7;
     private long dataDefault_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -172,9 +165,9 @@ namespace Pb {
     public override int GetHashCode() {
       int hash = 1;
       if (SettingId != 0L) hash ^= SettingId.GetHashCode();
-      if (SettingType != global::Pb.MobaTeamGameSettingType.Team) hash ^= SettingType.GetHashCode();
+      if (SettingType != global::Pb.MobaTeamGameSettingType.MtgstNone) hash ^= SettingType.GetHashCode();
       if (SettingName.Length != 0) hash ^= SettingName.GetHashCode();
-      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.SettingRadio) hash ^= SettingDataType.GetHashCode();
+      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.MtgsdtNone) hash ^= SettingDataType.GetHashCode();
       // The list is always hashed, matching Equals, which always compares it.
       hash ^= settingData_.GetHashCode();
       if (SettingSort != 0L) hash ^= SettingSort.GetHashCode();
@@ -196,7 +189,7 @@ namespace Pb {
         output.WriteRawTag(8);
         output.WriteInt64(SettingId);
       }
-      if (SettingType != global::Pb.MobaTeamGameSettingType.Team) {
+      if (SettingType != global::Pb.MobaTeamGameSettingType.MtgstNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) SettingType);
       }
@@ -204,7 +197,7 @@ namespace Pb {
         output.WriteRawTag(26);
         output.WriteString(SettingName);
       }
-      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.SettingRadio) {
+      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.MtgsdtNone) {
         output.WriteRawTag(32);
         output.WriteEnum((int) SettingDataType);
       }
@@ -229,13 +222,13 @@ namespace Pb {
       if (SettingId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(SettingId);
       }
-      if (SettingType != global::Pb.MobaTeamGameSettingType.Team) {
+      if (SettingType != global::Pb.MobaTeamGameSettingType.MtgstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SettingType);
       }
       if (SettingName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SettingName);
       }
-      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.SettingRadio) {
+      if (SettingDataType != global::Pb.MobaTeamGameSettingDataType.MtgsdtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SettingDataType);
       }
       // The size includes a tag and a length prefix for every element.
@@ -261,13 +254,13 @@ namespace Pb {
         SettingId = other.SettingId;
       }
       // Merging cannot set the type back to Team, because the default is never copied.
-      if (other.SettingType != global::Pb.MobaTeamGameSettingType.Team) {
+      if (other.SettingType != global::Pb.MobaTeamGameSettingType.MtgstNone) {
         SettingType = other.SettingType;
       }
       if (other.SettingName.Length != 0) {
         SettingName = other.SettingName;
       }
-      if (other.SettingDataType != global::Pb.MobaTeamGameSettingDataType.SettingRadio) {
+      if (other.SettingDataType != global::Pb.MobaTeamGameSettingDataType.MtgsdtNone) {
         SettingDataType = other.SettingDataType;
       }
       // The source's entries are appended after this list's own. Duplicates are kept and nothing

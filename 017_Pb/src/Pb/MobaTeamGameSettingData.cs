@@ -50,7 +50,6 @@ namespace Pb {
       return new MobaTeamGameSettingData(this);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int DataIdFieldNumber = 1;
     private long dataId_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -61,7 +60,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int DataNameFieldNumber = 2;
     private string dataName_ = "";
     [global::System.Diagnostics.DebuggerNonUserCode]

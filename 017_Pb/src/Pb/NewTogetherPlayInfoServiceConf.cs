@@ -7,7 +7,7 @@ namespace Pb {
 
   /// <summary>
   /// Wire form of the play-together service settings. Every field follows proto3 rules: a zero
-  /// number, an empty string or AllGenieType counts as unset, so it is never written and never
+  /// number, an empty string or RctypeNone counts as unset, so it is never written and never
   /// copied by a merge.
   /// </summary>
   public sealed class NewTogetherPlayInfoServiceConf : pb::IMessage<NewTogetherPlayInfoServiceConf> {
@@ -187,10 +187,10 @@ namespace Pb {
     /// <summary>Field number for the "card_type" field.</summary>
     public const int CardTypeFieldNumber = 12;
     /// <summary>
-    /// AllGenieType is the unset value for this field. WriteTo, CalculateSize, MergeFrom and
+    /// RctypeNone is the unset value for this field. WriteTo, CalculateSize, MergeFrom and
     /// GetHashCode all skip it.
     /// </summary>
-    private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.AllGenieType;
+    private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.RctypeNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.RoleCardType CardType {
       get { return cardType_; }
@@ -245,7 +245,7 @@ namespace Pb {
       if (RoomAlarmCountdown != 0) hash ^= RoomAlarmCountdown.GetHashCode();
       if (AnotherOrderTimeIcon.Length != 0) hash ^= AnotherOrderTimeIcon.GetHashCode();
       if (CouponGiftId != 0) hash ^= CouponGiftId.GetHashCode();
-      if (CardType != global::Pb.RoleCardType.AllGenieType) hash ^= CardType.GetHashCode();
+      if (CardType != global::Pb.RoleCardType.RctypeNone) hash ^= CardType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -310,7 +310,7 @@ namespace Pb {
         output.WriteRawTag(88);
         output.WriteInt32(CouponGiftId);
       }
-      if (CardType != global::Pb.RoleCardType.AllGenieType) {
+      if (CardType != global::Pb.RoleCardType.RctypeNone) {
         // 96 is field 12 as a varint. The enum is written as its int value.
         output.WriteRawTag(96);
         output.WriteEnum((int) CardType);
@@ -364,7 +364,7 @@ namespace Pb {
       if (CouponGiftId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(CouponGiftId);
       }
-      if (CardType != global::Pb.RoleCardType.AllGenieType) {
+      if (CardType != global::Pb.RoleCardType.RctypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CardType);
       }
       if (_unknownFields != null) {
@@ -415,7 +415,7 @@ namespace Pb {
       if (other.CouponGiftId != 0) {
         CouponGiftId = other.CouponGiftId;
       }
-      if (other.CardType != global::Pb.RoleCardType.AllGenieType) {
+      if (other.CardType != global::Pb.RoleCardType.RctypeNone) {
         CardType = other.CardType;
       }
       // Unknown fields from both messages are kept, not replaced.

@@ -140,7 +140,7 @@ namespace Pb {
     /// The default must be the enum's zero value. WriteTo, GetHashCode and MergeFrom all test
     /// against it to decide whether the field is set.
     /// </summary>
-    private global::Pb.NewTogetherPlayOrderStatus orderStatus_ = global::Pb.NewTogetherPlayOrderStatus.NewTogetherPlay_NONE;
+    private global::Pb.NewTogetherPlayOrderStatus orderStatus_ = global::Pb.NewTogetherPlayOrderStatus.NtposNormal;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewTogetherPlayOrderStatus OrderStatus {
@@ -241,7 +241,7 @@ namespace Pb {
     /// <summary>
     /// As with OrderStatus, NONE here is the zero value that counts as unset and is never written.
     /// </summary>
-    private global::Pb.NewTogetherPlayOrderBehavior behavior_ = global::Pb.NewTogetherPlayOrderBehavior.NewTogetherPlay_B_NONE;
+    private global::Pb.NewTogetherPlayOrderBehavior behavior_ = global::Pb.NewTogetherPlayOrderBehavior.NtpobNormal;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewTogetherPlayOrderBehavior Behavior {
@@ -321,7 +321,7 @@ namespace Pb {
       if (Gold != 0L) hash ^= Gold.GetHashCode();
       if (CreateAt != 0L) hash ^= CreateAt.GetHashCode();
       if (RewardAt != 0L) hash ^= RewardAt.GetHashCode();
-      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NewTogetherPlay_NONE) hash ^= OrderStatus.GetHashCode();
+      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NtposNormal) hash ^= OrderStatus.GetHashCode();
       if (GiftIcon.Length != 0) hash ^= GiftIcon.GetHashCode();
       if (OrderId.Length != 0) hash ^= OrderId.GetHashCode();
       if (GiftId != 0L) hash ^= GiftId.GetHashCode();
@@ -329,7 +329,7 @@ namespace Pb {
       if (GiftPrice.Length != 0) hash ^= GiftPrice.GetHashCode();
       if (BeginAt != 0L) hash ^= BeginAt.GetHashCode();
       if (EndAt != 0L) hash ^= EndAt.GetHashCode();
-      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NewTogetherPlay_B_NONE) hash ^= Behavior.GetHashCode();
+      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NtpobNormal) hash ^= Behavior.GetHashCode();
       // Always mixed in, because the list is never null.
       hash ^= subOrder_.GetHashCode();
       if (IsCoupon != false) hash ^= IsCoupon.GetHashCode();
@@ -372,7 +372,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt64(RewardAt);
       }
-      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NewTogetherPlay_NONE) {
+      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NtposNormal) {
         output.WriteRawTag(56);
         output.WriteEnum((int) OrderStatus);
       }
@@ -404,7 +404,7 @@ namespace Pb {
         output.WriteRawTag(112);
         output.WriteInt64(EndAt);
       }
-      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NewTogetherPlay_B_NONE) {
+      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NtpobNormal) {
         output.WriteRawTag(120);
         output.WriteEnum((int) Behavior);
       }
@@ -442,7 +442,7 @@ namespace Pb {
       if (RewardAt != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(RewardAt);
       }
-      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NewTogetherPlay_NONE) {
+      if (OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NtposNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OrderStatus);
       }
       if (GiftIcon.Length != 0) {
@@ -466,7 +466,7 @@ namespace Pb {
       if (EndAt != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndAt);
       }
-      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NewTogetherPlay_B_NONE) {
+      if (Behavior != global::Pb.NewTogetherPlayOrderBehavior.NtpobNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Behavior);
       }
       // Covers each element's tag, its length prefix and its body. An empty list adds 0.
@@ -512,7 +512,7 @@ namespace Pb {
       if (other.RewardAt != 0L) {
         RewardAt = other.RewardAt;
       }
-      if (other.OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NewTogetherPlay_NONE) {
+      if (other.OrderStatus != global::Pb.NewTogetherPlayOrderStatus.NtposNormal) {
         OrderStatus = other.OrderStatus;
       }
       if (other.GiftIcon.Length != 0) {
@@ -536,7 +536,7 @@ namespace Pb {
       if (other.EndAt != 0L) {
         EndAt = other.EndAt;
       }
-      if (other.Behavior != global::Pb.NewTogetherPlayOrderBehavior.NewTogetherPlay_B_NONE) {
+      if (other.Behavior != global::Pb.NewTogetherPlayOrderBehavior.NtpobNormal) {
         Behavior = other.Behavior;
       }
       // Appends and does not replace. Merging the same record twice duplicates its sub-orders.

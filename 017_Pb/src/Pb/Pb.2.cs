@@ -552,7 +552,7 @@ public sealed class NewOrderSongReq : pb::IMessage<NewOrderSongReq> {
     if (other == null) {
       return;
     }
-    // Zero, the empty string and SongOwnershipPlayeSelf count as unset in every MergeFrom here, so
+    // Zero, the empty string and SoPlaceholder count as unset in every MergeFrom here, so
     // merging can never reset a field to its default. Assign the property directly for that.
     if (other.IaId != 0L) {
       IaId = other.IaId;
@@ -819,7 +819,7 @@ public sealed class NewOrderSongInfo : pb::IMessage<NewOrderSongInfo> {
   /// The initializer must name the same value that WriteTo, CalculateSize, MergeFrom and
   /// GetHashCode treat as unset, or a round trip changes the field.
   /// </summary>
-  private global::Pb.SongOwnership songOwnership_ = global::Pb.SongOwnership.SongOwnershipPlayeSelf;
+  private global::Pb.SongOwnership songOwnership_ = global::Pb.SongOwnership.SoPlaceholder;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.SongOwnership SongOwnership {
     get { return songOwnership_; }
@@ -856,7 +856,7 @@ public sealed class NewOrderSongInfo : pb::IMessage<NewOrderSongInfo> {
     if (SongId != 0L) hash ^= SongId.GetHashCode();
     if (SongName.Length != 0) hash ^= SongName.GetHashCode();
     if (Multi != 0L) hash ^= Multi.GetHashCode();
-    if (SongOwnership != global::Pb.SongOwnership.SongOwnershipPlayeSelf) hash ^= SongOwnership.GetHashCode();
+    if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) hash ^= SongOwnership.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -888,9 +888,9 @@ public sealed class NewOrderSongInfo : pb::IMessage<NewOrderSongInfo> {
       output.WriteRawTag(32);
       output.WriteInt64(Multi);
     }
-    // SongOwnershipPlayeSelf is treated as the default here, like zero for the numeric fields. It
+    // SoPlaceholder is treated as the default here, like zero for the numeric fields. It
     // is never written, and a reader that sees no field 5 falls back to the same value.
-    if (SongOwnership != global::Pb.SongOwnership.SongOwnershipPlayeSelf) {
+    if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
       output.WriteRawTag(40);
       output.WriteEnum((int) SongOwnership);
     }
@@ -914,7 +914,7 @@ public sealed class NewOrderSongInfo : pb::IMessage<NewOrderSongInfo> {
     if (Multi != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(Multi);
     }
-    if (SongOwnership != global::Pb.SongOwnership.SongOwnershipPlayeSelf) {
+    if (SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SongOwnership);
     }
     if (_unknownFields != null) {
@@ -940,7 +940,7 @@ public sealed class NewOrderSongInfo : pb::IMessage<NewOrderSongInfo> {
     if (other.Multi != 0L) {
       Multi = other.Multi;
     }
-    if (other.SongOwnership != global::Pb.SongOwnership.SongOwnershipPlayeSelf) {
+    if (other.SongOwnership != global::Pb.SongOwnership.SoPlaceholder) {
       SongOwnership = other.SongOwnership;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -87,7 +87,7 @@ namespace Pb {
     /// Started is the default. A Status of Started is never written, so after a round trip a reader
     /// cannot tell "Started" from "not sent".
     /// </summary>
-    private global::Pb.IMAutoChatStatus status_ = global::Pb.IMAutoChatStatus.Started;
+    private global::Pb.IMAutoChatStatus status_ = global::Pb.IMAutoChatStatus.None;
     public const int GiftIdFieldNumber = 27;
     private int giftId_;
     public const int PkFieldNumber = 28;
@@ -157,10 +157,10 @@ namespace Pb {
     private global::Pb.LightUpGiftExhibition giftLightUpData_;
     public const int RoomSexFieldNumber = 55;
     /// <summary>
-    /// SexMan is the default. It is never written, and an incoming message that omits field 55
-    /// reads as SexMan.
+    /// Unknown is the default. It is never written, and an incoming message that omits field 55
+    /// reads as Unknown.
     /// </summary>
-    private global::Pb.SexType roomSex_ = global::Pb.SexType.SexMan;
+    private global::Pb.SexType roomSex_ = global::Pb.SexType.Unknown;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public PlayerInfo() {
@@ -736,7 +736,7 @@ namespace Pb {
       if (LogoutAt != 0L) hash ^= LogoutAt.GetHashCode();
       if (IsMask != false) hash ^= IsMask.GetHashCode();
       if (ImTimes != 0) hash ^= ImTimes.GetHashCode();
-      if (Status != global::Pb.IMAutoChatStatus.Started) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.IMAutoChatStatus.None) hash ^= Status.GetHashCode();
       if (GiftId != 0) hash ^= GiftId.GetHashCode();
       if (pk_ != null) hash ^= Pk.GetHashCode();
       if (giftCollectLevel_ != null) hash ^= GiftCollectLevel.GetHashCode();
@@ -765,7 +765,7 @@ namespace Pb {
       if (dailyCp_ != null) hash ^= DailyCp.GetHashCode();
       hash ^= onOffList_.GetHashCode();
       if (giftLightUpData_ != null) hash ^= GiftLightUpData.GetHashCode();
-      if (RoomSex != global::Pb.SexType.SexMan) hash ^= RoomSex.GetHashCode();
+      if (RoomSex != global::Pb.SexType.Unknown) hash ^= RoomSex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -864,7 +864,7 @@ namespace Pb {
         output.WriteRawTag(200, 1);
         output.WriteInt32(ImTimes);
       }
-      if (Status != global::Pb.IMAutoChatStatus.Started) {
+      if (Status != global::Pb.IMAutoChatStatus.None) {
         output.WriteRawTag(208, 1);
         output.WriteEnum((int) Status);
       }
@@ -977,7 +977,7 @@ namespace Pb {
         output.WriteRawTag(178, 3);
         output.WriteMessage(GiftLightUpData);
       }
-      if (RoomSex != global::Pb.SexType.SexMan) {
+      if (RoomSex != global::Pb.SexType.Unknown) {
         // 440 is 55 * 8 + 0. It is 3 * 128 + 56, so the bytes are 56 | 0x80 = 184, then 3.
         output.WriteRawTag(184, 3);
         output.WriteEnum((int) RoomSex);
@@ -1054,7 +1054,7 @@ namespace Pb {
       if (ImTimes != 0) {
         size += 2 + pb::CodedOutputStream.ComputeInt32Size(ImTimes);
       }
-      if (Status != global::Pb.IMAutoChatStatus.Started) {
+      if (Status != global::Pb.IMAutoChatStatus.None) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (GiftId != 0) {
@@ -1137,7 +1137,7 @@ namespace Pb {
       if (giftLightUpData_ != null) {
         size += 2 + pb::CodedOutputStream.ComputeMessageSize(GiftLightUpData);
       }
-      if (RoomSex != global::Pb.SexType.SexMan) {
+      if (RoomSex != global::Pb.SexType.Unknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) RoomSex);
       }
       if (_unknownFields != null) {
@@ -1229,7 +1229,7 @@ namespace Pb {
         ImTimes = other.ImTimes;
       }
       // The default Started in other never overwrites a Status set here.
-      if (other.Status != global::Pb.IMAutoChatStatus.Started) {
+      if (other.Status != global::Pb.IMAutoChatStatus.None) {
         Status = other.Status;
       }
       if (other.GiftId != 0) {
@@ -1360,7 +1360,7 @@ namespace Pb {
         }
         GiftLightUpData.MergeFrom(other.GiftLightUpData);
       }
-      if (other.RoomSex != global::Pb.SexType.SexMan) {
+      if (other.RoomSex != global::Pb.SexType.Unknown) {
         RoomSex = other.RoomSex;
       }
       // Unknown fields from both sides are combined, so neither side's extra data is lost.

@@ -14,7 +14,7 @@ public sealed partial class PromoterAwardLog : pb::IMessage<PromoterAwardLog> {
   public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the descriptor's message list. It will not
       // follow this class if that list is reordered.
-      get { return global::ActivityExtReflection.Descriptor.MessageTypes[501]; }
+      get { return global::Pb.ActivityExtReflection.Descriptor.MessageTypes[501]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -161,7 +161,7 @@ namespace Pb {
     /// UNKNOWN is the unset value here: WriteTo, CalculateSize, GetHashCode and MergeFrom all skip
     /// it.
     /// </summary>
-    private global::Pb.ClanIconType iconType_ = global::Pb.ClanIconType.UNKNOWN;
+    private global::Pb.ClanIconType iconType_ = global::Pb.ClanIconType.CitNormal;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ClanIconType IconType {
       get { return iconType_; }
@@ -253,7 +253,7 @@ namespace Pb {
 
     /// <summary>Field number for the "clan_attribute" field.</summary>
     public const int ClanAttributeFieldNumber = 16;
-    private global::Pb.ClanAttribute clanAttribute_ = global::Pb.ClanAttribute.Normal;
+    private global::Pb.ClanAttribute clanAttribute_ = global::Pb.ClanAttribute.CaRoom;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ClanAttribute ClanAttribute {
       get { return clanAttribute_; }
@@ -414,14 +414,14 @@ namespace Pb {
       if (Level != 0L) hash ^= Level.GetHashCode();
       if (IsRely != false) hash ^= IsRely.GetHashCode();
       if (IsBillClan != false) hash ^= IsBillClan.GetHashCode();
-      if (IconType != global::Pb.ClanIconType.UNKNOWN) hash ^= IconType.GetHashCode();
+      if (IconType != global::Pb.ClanIconType.CitNormal) hash ^= IconType.GetHashCode();
       if (FamilyId != 0L) hash ^= FamilyId.GetHashCode();
       if (CategoryId != 0L) hash ^= CategoryId.GetHashCode();
       if (IsSignMember != false) hash ^= IsSignMember.GetHashCode();
       if (IsPublicSettle != false) hash ^= IsPublicSettle.GetHashCode();
       hash ^= bagList_.GetHashCode();
       if (IsOperator != false) hash ^= IsOperator.GetHashCode();
-      if (ClanAttribute != global::Pb.ClanAttribute.Normal) hash ^= ClanAttribute.GetHashCode();
+      if (ClanAttribute != global::Pb.ClanAttribute.CaRoom) hash ^= ClanAttribute.GetHashCode();
       if (LiveAuth != false) hash ^= LiveAuth.GetHashCode();
       if (IsExclusive != false) hash ^= IsExclusive.GetHashCode();
       if (ClanCreateAt != 0L) hash ^= ClanCreateAt.GetHashCode();
@@ -476,7 +476,7 @@ namespace Pb {
         output.WriteRawTag(64);
         output.WriteBool(IsBillClan);
       }
-      if (IconType != global::Pb.ClanIconType.UNKNOWN) {
+      if (IconType != global::Pb.ClanIconType.CitNormal) {
         output.WriteRawTag(72);
         output.WriteEnum((int) IconType);
       }
@@ -502,7 +502,7 @@ namespace Pb {
         output.WriteRawTag(120);
         output.WriteBool(IsOperator);
       }
-      if (ClanAttribute != global::Pb.ClanAttribute.Normal) {
+      if (ClanAttribute != global::Pb.ClanAttribute.CaRoom) {
         // From field 16 on, the tag no longer fits in one varint byte. 16 << 3 = 128 is encoded as
         // 0x80 0x01, which is why these tags take two bytes.
         output.WriteRawTag(128, 1);
@@ -574,7 +574,7 @@ namespace Pb {
       if (IsBillClan != false) {
         size += 1 + 1;
       }
-      if (IconType != global::Pb.ClanIconType.UNKNOWN) {
+      if (IconType != global::Pb.ClanIconType.CitNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) IconType);
       }
       if (FamilyId != 0L) {
@@ -593,7 +593,7 @@ namespace Pb {
       if (IsOperator != false) {
         size += 1 + 1;
       }
-      if (ClanAttribute != global::Pb.ClanAttribute.Normal) {
+      if (ClanAttribute != global::Pb.ClanAttribute.CaRoom) {
         // Two tag bytes from field 16 upward, matching the two-byte tags in WriteTo.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ClanAttribute);
       }
@@ -656,7 +656,7 @@ namespace Pb {
       if (other.IsBillClan != false) {
         IsBillClan = other.IsBillClan;
       }
-      if (other.IconType != global::Pb.ClanIconType.UNKNOWN) {
+      if (other.IconType != global::Pb.ClanIconType.CitNormal) {
         IconType = other.IconType;
       }
       if (other.FamilyId != 0L) {
@@ -677,7 +677,7 @@ namespace Pb {
       if (other.IsOperator != false) {
         IsOperator = other.IsOperator;
       }
-      if (other.ClanAttribute != global::Pb.ClanAttribute.Normal) {
+      if (other.ClanAttribute != global::Pb.ClanAttribute.CaRoom) {
         ClanAttribute = other.ClanAttribute;
       }
       if (other.LiveAuth != false) {

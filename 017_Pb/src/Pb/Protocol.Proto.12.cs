@@ -288,7 +288,7 @@ namespace Pb {
 
     /// <summary>Field number for the "account_type" field.</summary>
     public const int AccountTypeFieldNumber = 19;
-    private global::Pb.AccountType accountType_ = global::Pb.AccountType.YoungSiteMobile;
+    private global::Pb.AccountType accountType_ = global::Pb.AccountType.AtDev;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AccountType AccountType {
       get { return accountType_; }
@@ -321,7 +321,7 @@ namespace Pb {
 
     /// <summary>Field number for the "public_settle_add_type" field.</summary>
     public const int PublicSettleAddTypeFieldNumber = 22;
-    private global::Pb.PublicSettleAddType publicSettleAddType_ = global::Pb.PublicSettleAddType.Unset;
+    private global::Pb.PublicSettleAddType publicSettleAddType_ = global::Pb.PublicSettleAddType.PsatNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.PublicSettleAddType PublicSettleAddType {
       get { return publicSettleAddType_; }
@@ -503,10 +503,10 @@ namespace Pb {
       if (AdChannel != 0) hash ^= AdChannel.GetHashCode();
       if (RealChannel != 0) hash ^= RealChannel.GetHashCode();
       if (AccountCreateAt != 0L) hash ^= AccountCreateAt.GetHashCode();
-      if (AccountType != global::Pb.AccountType.YoungSiteMobile) hash ^= AccountType.GetHashCode();
+      if (AccountType != global::Pb.AccountType.AtDev) hash ^= AccountType.GetHashCode();
       if (IsPublicSettle != false) hash ^= IsPublicSettle.GetHashCode();
       if (neon_ != null) hash ^= Neon.GetHashCode();
-      if (PublicSettleAddType != global::Pb.PublicSettleAddType.Unset) hash ^= PublicSettleAddType.GetHashCode();
+      if (PublicSettleAddType != global::Pb.PublicSettleAddType.PsatNone) hash ^= PublicSettleAddType.GetHashCode();
       if (IpArea.Length != 0) hash ^= IpArea.GetHashCode();
       if (Application.Length != 0) hash ^= Application.GetHashCode();
       if (App.Length != 0) hash ^= App.GetHashCode();
@@ -610,9 +610,9 @@ namespace Pb {
         output.WriteRawTag(144, 1);
         output.WriteInt64(AccountCreateAt);
       }
-      // YoungSiteMobile is the default here: it is never written, and a fresh instance or a parse
+      // AtDev is the default here: it is never written, and a fresh instance or a parse
       // with no field 19 gives it back.
-      if (AccountType != global::Pb.AccountType.YoungSiteMobile) {
+      if (AccountType != global::Pb.AccountType.AtDev) {
         output.WriteRawTag(152, 1);
         output.WriteEnum((int) AccountType);
       }
@@ -624,7 +624,7 @@ namespace Pb {
         output.WriteRawTag(170, 1);
         output.WriteMessage(Neon);
       }
-      if (PublicSettleAddType != global::Pb.PublicSettleAddType.Unset) {
+      if (PublicSettleAddType != global::Pb.PublicSettleAddType.PsatNone) {
         output.WriteRawTag(176, 1);
         output.WriteEnum((int) PublicSettleAddType);
       }
@@ -726,7 +726,7 @@ namespace Pb {
       if (AccountCreateAt != 0L) {
         size += 2 + pb::CodedOutputStream.ComputeInt64Size(AccountCreateAt);
       }
-      if (AccountType != global::Pb.AccountType.YoungSiteMobile) {
+      if (AccountType != global::Pb.AccountType.AtDev) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AccountType);
       }
       if (IsPublicSettle != false) {
@@ -735,7 +735,7 @@ namespace Pb {
       if (neon_ != null) {
         size += 2 + pb::CodedOutputStream.ComputeMessageSize(Neon);
       }
-      if (PublicSettleAddType != global::Pb.PublicSettleAddType.Unset) {
+      if (PublicSettleAddType != global::Pb.PublicSettleAddType.PsatNone) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PublicSettleAddType);
       }
       if (IpArea.Length != 0) {
@@ -843,7 +843,7 @@ namespace Pb {
       if (other.AccountCreateAt != 0L) {
         AccountCreateAt = other.AccountCreateAt;
       }
-      if (other.AccountType != global::Pb.AccountType.YoungSiteMobile) {
+      if (other.AccountType != global::Pb.AccountType.AtDev) {
         AccountType = other.AccountType;
       }
       if (other.IsPublicSettle != false) {
@@ -855,7 +855,7 @@ namespace Pb {
         }
         Neon.MergeFrom(other.Neon);
       }
-      if (other.PublicSettleAddType != global::Pb.PublicSettleAddType.Unset) {
+      if (other.PublicSettleAddType != global::Pb.PublicSettleAddType.PsatNone) {
         PublicSettleAddType = other.PublicSettleAddType;
       }
       if (other.IpArea.Length != 0) {

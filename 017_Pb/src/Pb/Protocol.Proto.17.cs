@@ -73,7 +73,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
 
   /// <summary>Field number for the "pattern" field.</summary>
   public const int PatternFieldNumber = 1;
-  private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.Virtual;
+  private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.VirtualRoomPattern Pattern {
     get { return pattern_; }
@@ -107,7 +107,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
 
   /// <summary>Field number for the "sdk_type" field.</summary>
   public const int SdkTypeFieldNumber = 4;
-  private global::Pb.VoiceSdkType sdkType_ = global::Pb.VoiceSdkType.VST_DEFAULT;
+  private global::Pb.VoiceSdkType sdkType_ = global::Pb.VoiceSdkType.VstNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.VoiceSdkType SdkType {
     get { return sdkType_; }
@@ -223,7 +223,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
 
   /// <summary>Field number for the "self_player_type" field.</summary>
   public const int SelfPlayerTypeFieldNumber = 14;
-  private global::Pb.PTPlayerType selfPlayerType_ = global::Pb.PTPlayerType.PtNone;
+  private global::Pb.PTPlayerType selfPlayerType_ = global::Pb.PTPlayerType.PtptNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.PTPlayerType SelfPlayerType {
     get { return selfPlayerType_; }
@@ -316,10 +316,10 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
   /// <summary>Field number for the "room_sex" field.</summary>
   public const int RoomSexFieldNumber = 22;
   /// <summary>
-  /// The default is SexFemale, so a reply that leaves out field 22 reads as SexFemale. Only other
+  /// The default is Unknown, so a reply that leaves out field 22 reads as Unknown. Only other
   /// values are written to the wire.
   /// </summary>
-  private global::Pb.SexType roomSex_ = global::Pb.SexType.SexFemale;
+  private global::Pb.SexType roomSex_ = global::Pb.SexType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.SexType RoomSex {
     get { return roomSex_; }
@@ -376,10 +376,10 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     int hash = 1;
     // Fields at their default are skipped when hashing. This matches the set of fields that
     // WriteTo emits.
-    if (Pattern != global::Pb.VirtualRoomPattern.Virtual) hash ^= Pattern.GetHashCode();
+    if (Pattern != global::Pb.VirtualRoomPattern.None) hash ^= Pattern.GetHashCode();
     if (RoomId.Length != 0) hash ^= RoomId.GetHashCode();
     hash ^= chairs_.GetHashCode();
-    if (SdkType != global::Pb.VoiceSdkType.VST_DEFAULT) hash ^= SdkType.GetHashCode();
+    if (SdkType != global::Pb.VoiceSdkType.VstNone) hash ^= SdkType.GetHashCode();
     if (GmeAuthList.Length != 0) hash ^= GmeAuthList.GetHashCode();
     if (UserSig.Length != 0) hash ^= UserSig.GetHashCode();
     if (ChatNotice.Length != 0) hash ^= ChatNotice.GetHashCode();
@@ -389,7 +389,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     hash ^= voiceTokens_.GetHashCode();
     if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
     if (RoomIcon.Length != 0) hash ^= RoomIcon.GetHashCode();
-    if (SelfPlayerType != global::Pb.PTPlayerType.PtNone) hash ^= SelfPlayerType.GetHashCode();
+    if (SelfPlayerType != global::Pb.PTPlayerType.PtptNone) hash ^= SelfPlayerType.GetHashCode();
     // The null check is needed because HouseEnterExtra.GetHashCode would throw on a null
     // sub-message.
     if (houseEnterExtra_ != null) hash ^= HouseEnterExtra.GetHashCode();
@@ -399,7 +399,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     if (RoomNotice.Length != 0) hash ^= RoomNotice.GetHashCode();
     hash ^= ExtraData.GetHashCode();
     if (nptExtra_ != null) hash ^= NptExtra.GetHashCode();
-    if (RoomSex != global::Pb.SexType.SexFemale) hash ^= RoomSex.GetHashCode();
+    if (RoomSex != global::Pb.SexType.Unknown) hash ^= RoomSex.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -417,7 +417,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
   public void WriteTo(pb::CodedOutputStream output) {
     // Default-valued scalars are left out of the output, so a field at its default costs zero
     // bytes. A reader cannot tell "sent as default" apart from "not sent".
-    if (Pattern != global::Pb.VirtualRoomPattern.Virtual) {
+    if (Pattern != global::Pb.VirtualRoomPattern.None) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Pattern);
     }
@@ -428,7 +428,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     // The codec carries tag 26 = (3 << 3) | 2, so each chair is written as its own
     // length-delimited record. An empty list writes nothing.
     chairs_.WriteTo(output, _repeated_chairs_codec);
-    if (SdkType != global::Pb.VoiceSdkType.VST_DEFAULT) {
+    if (SdkType != global::Pb.VoiceSdkType.VstNone) {
       output.WriteRawTag(32);
       output.WriteEnum((int) SdkType);
     }
@@ -462,7 +462,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
       output.WriteRawTag(106);
       output.WriteString(RoomIcon);
     }
-    if (SelfPlayerType != global::Pb.PTPlayerType.PtNone) {
+    if (SelfPlayerType != global::Pb.PTPlayerType.PtptNone) {
       output.WriteRawTag(112);
       output.WriteEnum((int) SelfPlayerType);
     }
@@ -490,7 +490,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
       output.WriteRawTag(170, 1);
       output.WriteMessage(NptExtra);
     }
-    if (RoomSex != global::Pb.SexType.SexFemale) {
+    if (RoomSex != global::Pb.SexType.Unknown) {
       output.WriteRawTag(176, 1);
       output.WriteEnum((int) RoomSex);
     }
@@ -507,14 +507,14 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     // conditions in one method without the other leaves length prefixes that do not match the
     // content.
     int size = 0;
-    if (Pattern != global::Pb.VirtualRoomPattern.Virtual) {
+    if (Pattern != global::Pb.VirtualRoomPattern.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Pattern);
     }
     if (RoomId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(RoomId);
     }
     size += chairs_.CalculateSize(_repeated_chairs_codec);
-    if (SdkType != global::Pb.VoiceSdkType.VST_DEFAULT) {
+    if (SdkType != global::Pb.VoiceSdkType.VstNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SdkType);
     }
     if (GmeAuthList.Length != 0) {
@@ -540,7 +540,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     if (RoomIcon.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(RoomIcon);
     }
-    if (SelfPlayerType != global::Pb.PTPlayerType.PtNone) {
+    if (SelfPlayerType != global::Pb.PTPlayerType.PtptNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SelfPlayerType);
     }
     if (houseEnterExtra_ != null) {
@@ -563,7 +563,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     if (nptExtra_ != null) {
       size += 2 + pb::CodedOutputStream.ComputeMessageSize(NptExtra);
     }
-    if (RoomSex != global::Pb.SexType.SexFemale) {
+    if (RoomSex != global::Pb.SexType.Unknown) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) RoomSex);
     }
     if (_unknownFields != null) {
@@ -581,7 +581,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     // A scalar equal to its default (Virtual, empty string, VST_DEFAULT and so on) is treated as
     // unset and does not overwrite this message. A merge therefore cannot reset a field back to
     // its default.
-    if (other.Pattern != global::Pb.VirtualRoomPattern.Virtual) {
+    if (other.Pattern != global::Pb.VirtualRoomPattern.None) {
       Pattern = other.Pattern;
     }
     if (other.RoomId.Length != 0) {
@@ -590,7 +590,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     // Repeated fields are appended, not replaced. Merging a reply into itself twice doubles its
     // chairs, status, token and tab lists.
     chairs_.Add(other.chairs_);
-    if (other.SdkType != global::Pb.VoiceSdkType.VST_DEFAULT) {
+    if (other.SdkType != global::Pb.VoiceSdkType.VstNone) {
       SdkType = other.SdkType;
     }
     if (other.GmeAuthList.Length != 0) {
@@ -616,7 +616,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     if (other.RoomIcon.Length != 0) {
       RoomIcon = other.RoomIcon;
     }
-    if (other.SelfPlayerType != global::Pb.PTPlayerType.PtNone) {
+    if (other.SelfPlayerType != global::Pb.PTPlayerType.PtptNone) {
       SelfPlayerType = other.SelfPlayerType;
     }
     if (other.houseEnterExtra_ != null) {
@@ -646,7 +646,7 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
       }
       NptExtra.MergeFrom(other.NptExtra);
     }
-    if (other.RoomSex != global::Pb.SexType.SexFemale) {
+    if (other.RoomSex != global::Pb.SexType.Unknown) {
       RoomSex = other.RoomSex;
     }
     // Unknown fields from other are added to this message's set, and a new set is created if this

@@ -106,7 +106,7 @@ namespace Pb {
 
     /// <summary>Field number for the "device_type" field.</summary>
     public const int DeviceTypeFieldNumber = 5;
-    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.Unknown;
+    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DtUnknown;
     /// <summary>
     /// 受邀方可接的设备类型
     /// </summary>
@@ -120,7 +120,7 @@ namespace Pb {
 
     /// <summary>Field number for the "state" field.</summary>
     public const int StateFieldNumber = 6;
-    private global::Pb.IMVoiceCallState state_ = global::Pb.IMVoiceCallState.Calling;
+    private global::Pb.IMVoiceCallState state_ = global::Pb.IMVoiceCallState.IvcsNone;
     /// <summary>
     /// 状态机
     /// </summary>
@@ -210,8 +210,8 @@ namespace Pb {
       if (targetPlayer_ != null) hash ^= TargetPlayer.GetHashCode();
       if (voiceInfo_ != null) hash ^= VoiceInfo.GetHashCode();
       if (CreateAt != 0L) hash ^= CreateAt.GetHashCode();
-      if (DeviceType != global::Pb.DeviceType.Unknown) hash ^= DeviceType.GetHashCode();
-      if (State != global::Pb.IMVoiceCallState.Calling) hash ^= State.GetHashCode();
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
+      if (State != global::Pb.IMVoiceCallState.IvcsNone) hash ^= State.GetHashCode();
       if (Timeout != 0L) hash ^= Timeout.GetHashCode();
       if (CallerId != 0L) hash ^= CallerId.GetHashCode();
       if (PushTimestamp != 0L) hash ^= PushTimestamp.GetHashCode();
@@ -248,13 +248,13 @@ namespace Pb {
         output.WriteRawTag(32);
         output.WriteInt64(CreateAt);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         output.WriteRawTag(40);
         output.WriteEnum((int) DeviceType);
       }
       // Calling is the default state and is never written. A receiver that finds no field 6 reads
       // Calling, so "still calling" and "state not sent" look the same on the wire.
-      if (State != global::Pb.IMVoiceCallState.Calling) {
+      if (State != global::Pb.IMVoiceCallState.IvcsNone) {
         output.WriteRawTag(48);
         output.WriteEnum((int) State);
       }
@@ -293,10 +293,10 @@ namespace Pb {
       if (CreateAt != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(CreateAt);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
       }
-      if (State != global::Pb.IMVoiceCallState.Calling) {
+      if (State != global::Pb.IMVoiceCallState.IvcsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
       }
       if (Timeout != 0L) {
@@ -340,12 +340,12 @@ namespace Pb {
       if (other.CreateAt != 0L) {
         CreateAt = other.CreateAt;
       }
-      if (other.DeviceType != global::Pb.DeviceType.Unknown) {
+      if (other.DeviceType != global::Pb.DeviceType.DtUnknown) {
         DeviceType = other.DeviceType;
       }
       // Only fields that are not at their defaults overwrite this message. Merging cannot reset a
       // value back to zero, to an empty id, or to Calling.
-      if (other.State != global::Pb.IMVoiceCallState.Calling) {
+      if (other.State != global::Pb.IMVoiceCallState.IvcsNone) {
         State = other.State;
       }
       if (other.Timeout != 0L) {

@@ -8,7 +8,7 @@ namespace Pb
 {
     /// <summary>
     /// One entry of a ranking list as a proto3 message. A scalar at its default (0, false, empty
-    /// string, SexUnknown) is never written, so a missing field and a zero read back the same.
+    /// string, Unknown) is never written, so a missing field and a zero read back the same.
     /// Sub-messages are null when absent.
     /// </summary>
     public sealed class Rank1 : IMessage<Rank1>, IMessage, IEquatable<Rank1>, IDeepCloneable<Rank1>
@@ -384,7 +384,7 @@ namespace Pb
             int hash = 1;
             if (Id != 0L) hash ^= Id.GetHashCode();
             if (Name.Length != 0) hash ^= Name.GetHashCode();
-            if (Sex != SexType.SexUnknown) hash ^= Sex.GetHashCode();
+            if (Sex != SexType.Unknown) hash ^= Sex.GetHashCode();
             if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
             if (CharmLevel != 0) hash ^= CharmLevel.GetHashCode();
             if (Value != 0L) hash ^= Value.GetHashCode();
@@ -443,7 +443,7 @@ namespace Pb
                 output.WriteRawTag(18);
                 output.WriteString(Name);
             }
-            if (Sex != SexType.SexUnknown)
+            if (Sex != SexType.Unknown)
             {
                 output.WriteRawTag(24);
                 output.WriteEnum((int)Sex);
@@ -580,7 +580,7 @@ namespace Pb
             int size = 0;
             if (Id != 0L) size += 1 + CodedOutputStream.ComputeSInt64Size(Id);
             if (Name.Length != 0) size += 1 + CodedOutputStream.ComputeStringSize(Name);
-            if (Sex != SexType.SexUnknown) size += 1 + CodedOutputStream.ComputeEnumSize((int)Sex);
+            if (Sex != SexType.Unknown) size += 1 + CodedOutputStream.ComputeEnumSize((int)Sex);
             if (WealthLevel != 0) size += 1 + CodedOutputStream.ComputeSInt32Size(WealthLevel);
             if (CharmLevel != 0) size += 1 + CodedOutputStream.ComputeSInt32Size(CharmLevel);
             if (Value != 0L) size += 1 + CodedOutputStream.ComputeSInt64Size(Value);
@@ -626,7 +626,7 @@ namespace Pb
             // instead.
             if (other.Id != 0L) Id = other.Id;
             if (other.Name.Length != 0) Name = other.Name;
-            if (other.Sex != SexType.SexUnknown) Sex = other.Sex;
+            if (other.Sex != SexType.Unknown) Sex = other.Sex;
             if (other.WealthLevel != 0) WealthLevel = other.WealthLevel;
             if (other.CharmLevel != 0) CharmLevel = other.CharmLevel;
             if (other.Value != 0L) Value = other.Value;

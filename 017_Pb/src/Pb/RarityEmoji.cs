@@ -13,7 +13,7 @@ namespace Pb {
     public static pb::MessageParser<RarityEmoji> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::ChatExtReflection.Descriptor.MessageTypes[13]; }
+      get { return global::Pb.ChatExtReflection.Descriptor.MessageTypes[13]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -122,7 +122,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 4;
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexTypeUnknown;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -221,7 +221,7 @@ namespace Pb {
 
     /// <summary>Field number for the "style" field.</summary>
     public const int StyleFieldNumber = 13;
-    private global::Pb.ReceiveWindowStyle style_ = global::Pb.ReceiveWindowStyle.ReceiveWindowDefault;
+    private global::Pb.ReceiveWindowStyle style_ = global::Pb.ReceiveWindowStyle.RwsDefault;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ReceiveWindowStyle Style {
       get { return style_; }
@@ -232,7 +232,7 @@ namespace Pb {
 
     /// <summary>Field number for the "position" field.</summary>
     public const int PositionFieldNumber = 14;
-    private global::Pb.ReceiveWindowPosition position_ = global::Pb.ReceiveWindowPosition.ReceiveWindowPositionNone;
+    private global::Pb.ReceiveWindowPosition position_ = global::Pb.ReceiveWindowPosition.RwpZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ReceiveWindowPosition Position {
       get { return position_; }
@@ -254,7 +254,7 @@ namespace Pb {
 
     /// <summary>Field number for the "pattern" field.</summary>
     public const int PatternFieldNumber = 16;
-    private global::Pb.NewRoomPattern pattern_ = global::Pb.NewRoomPattern.Begin;
+    private global::Pb.NewRoomPattern pattern_ = global::Pb.NewRoomPattern.NrpGame;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.NewRoomPattern Pattern {
       get { return pattern_; }
@@ -298,7 +298,7 @@ namespace Pb {
 
     /// <summary>Field number for the "close_type" field.</summary>
     public const int CloseTypeFieldNumber = 20;
-    private global::Pb.CancelReceiveWindowType closeType_ = global::Pb.CancelReceiveWindowType.WindowTypeNone;
+    private global::Pb.CancelReceiveWindowType closeType_ = global::Pb.CancelReceiveWindowType.CrwtZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.CancelReceiveWindowType CloseType {
       get { return closeType_; }
@@ -320,7 +320,7 @@ namespace Pb {
 
     /// <summary>Field number for the "discard_type" field.</summary>
     public const int DiscardTypeFieldNumber = 22;
-    private global::Pb.DiscardReceiveWindowType discardType_ = global::Pb.DiscardReceiveWindowType.DiscardTypeNone;
+    private global::Pb.DiscardReceiveWindowType discardType_ = global::Pb.DiscardReceiveWindowType.DrwtDefault;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.DiscardReceiveWindowType DiscardType {
       get { return discardType_; }
@@ -441,7 +441,7 @@ namespace Pb {
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
-      if (Sex != global::Pb.SexType.SexTypeUnknown) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       if (RecommendWord.Length != 0) hash ^= RecommendWord.GetHashCode();
       if (VoiceUrl.Length != 0) hash ^= VoiceUrl.GetHashCode();
@@ -450,16 +450,16 @@ namespace Pb {
       if (Url.Length != 0) hash ^= Url.GetHashCode();
       if (Btn.Length != 0) hash ^= Btn.GetHashCode();
       if (AlgorithmId.Length != 0) hash ^= AlgorithmId.GetHashCode();
-      if (Style != global::Pb.ReceiveWindowStyle.ReceiveWindowDefault) hash ^= Style.GetHashCode();
-      if (Position != global::Pb.ReceiveWindowPosition.ReceiveWindowPositionNone) hash ^= Position.GetHashCode();
+      if (Style != global::Pb.ReceiveWindowStyle.RwsDefault) hash ^= Style.GetHashCode();
+      if (Position != global::Pb.ReceiveWindowPosition.RwpZero) hash ^= Position.GetHashCode();
       if (PeopleNum != 0) hash ^= PeopleNum.GetHashCode();
-      if (Pattern != global::Pb.NewRoomPattern.Begin) hash ^= Pattern.GetHashCode();
+      if (Pattern != global::Pb.NewRoomPattern.NrpGame) hash ^= Pattern.GetHashCode();
       if (RoomType != 0) hash ^= RoomType.GetHashCode();
       if (StayTime != 0) hash ^= StayTime.GetHashCode();
       if (IsClick != false) hash ^= IsClick.GetHashCode();
-      if (CloseType != global::Pb.CancelReceiveWindowType.WindowTypeNone) hash ^= CloseType.GetHashCode();
+      if (CloseType != global::Pb.CancelReceiveWindowType.CrwtZero) hash ^= CloseType.GetHashCode();
       if (IsPlayVoice != false) hash ^= IsPlayVoice.GetHashCode();
-      if (DiscardType != global::Pb.DiscardReceiveWindowType.DiscardTypeNone) hash ^= DiscardType.GetHashCode();
+      if (DiscardType != global::Pb.DiscardReceiveWindowType.DrwtDefault) hash ^= DiscardType.GetHashCode();
       if (HomeStayTime != 0) hash ^= HomeStayTime.GetHashCode();
       if (AbGroupId.Length != 0) hash ^= AbGroupId.GetHashCode();
       if (PlayerSex != 0) hash ^= PlayerSex.GetHashCode();
@@ -497,7 +497,7 @@ namespace Pb {
         output.WriteRawTag(26);
         output.WriteString(Name);
       }
-      if (Sex != global::Pb.SexType.SexTypeUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Sex);
       }
@@ -533,11 +533,11 @@ namespace Pb {
         output.WriteRawTag(98);
         output.WriteString(AlgorithmId);
       }
-      if (Style != global::Pb.ReceiveWindowStyle.ReceiveWindowDefault) {
+      if (Style != global::Pb.ReceiveWindowStyle.RwsDefault) {
         output.WriteRawTag(104);
         output.WriteEnum((int) Style);
       }
-      if (Position != global::Pb.ReceiveWindowPosition.ReceiveWindowPositionNone) {
+      if (Position != global::Pb.ReceiveWindowPosition.RwpZero) {
         output.WriteRawTag(112);
         output.WriteEnum((int) Position);
       }
@@ -545,7 +545,7 @@ namespace Pb {
         output.WriteRawTag(120);
         output.WriteInt32(PeopleNum);
       }
-      if (Pattern != global::Pb.NewRoomPattern.Begin) {
+      if (Pattern != global::Pb.NewRoomPattern.NrpGame) {
         // From field 16 on, the tag no longer fits in one varint byte. (16 << 3) | 0 = 128 is
         // encoded as the two bytes 128, 1. This is why CalculateSize counts 2 instead of 1 for
         // fields 16 to 26.
@@ -564,7 +564,7 @@ namespace Pb {
         output.WriteRawTag(152, 1);
         output.WriteBool(IsClick);
       }
-      if (CloseType != global::Pb.CancelReceiveWindowType.WindowTypeNone) {
+      if (CloseType != global::Pb.CancelReceiveWindowType.CrwtZero) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) CloseType);
       }
@@ -572,7 +572,7 @@ namespace Pb {
         output.WriteRawTag(168, 1);
         output.WriteBool(IsPlayVoice);
       }
-      if (DiscardType != global::Pb.DiscardReceiveWindowType.DiscardTypeNone) {
+      if (DiscardType != global::Pb.DiscardReceiveWindowType.DrwtDefault) {
         output.WriteRawTag(176, 1);
         output.WriteEnum((int) DiscardType);
       }
@@ -616,7 +616,7 @@ namespace Pb {
       if (Name.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
       }
-      if (Sex != global::Pb.SexType.SexTypeUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (Icon.Length != 0) {
@@ -643,16 +643,16 @@ namespace Pb {
       if (AlgorithmId.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(AlgorithmId);
       }
-      if (Style != global::Pb.ReceiveWindowStyle.ReceiveWindowDefault) {
+      if (Style != global::Pb.ReceiveWindowStyle.RwsDefault) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Style);
       }
-      if (Position != global::Pb.ReceiveWindowPosition.ReceiveWindowPositionNone) {
+      if (Position != global::Pb.ReceiveWindowPosition.RwpZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Position);
       }
       if (PeopleNum != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(PeopleNum);
       }
-      if (Pattern != global::Pb.NewRoomPattern.Begin) {
+      if (Pattern != global::Pb.NewRoomPattern.NrpGame) {
         // A 2-byte tag applies here and for every field after it, matching the two-byte
         // WriteRawTag calls.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Pattern);
@@ -667,13 +667,13 @@ namespace Pb {
         // 2 tag bytes plus 1 byte, since a bool always encodes as a single varint byte.
         size += 2 + 1;
       }
-      if (CloseType != global::Pb.CancelReceiveWindowType.WindowTypeNone) {
+      if (CloseType != global::Pb.CancelReceiveWindowType.CrwtZero) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CloseType);
       }
       if (IsPlayVoice != false) {
         size += 2 + 1;
       }
-      if (DiscardType != global::Pb.DiscardReceiveWindowType.DiscardTypeNone) {
+      if (DiscardType != global::Pb.DiscardReceiveWindowType.DrwtDefault) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) DiscardType);
       }
       if (HomeStayTime != 0) {
@@ -711,7 +711,7 @@ namespace Pb {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      if (other.Sex != global::Pb.SexType.SexTypeUnknown) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.Icon.Length != 0) {
@@ -738,16 +738,16 @@ namespace Pb {
       if (other.AlgorithmId.Length != 0) {
         AlgorithmId = other.AlgorithmId;
       }
-      if (other.Style != global::Pb.ReceiveWindowStyle.ReceiveWindowDefault) {
+      if (other.Style != global::Pb.ReceiveWindowStyle.RwsDefault) {
         Style = other.Style;
       }
-      if (other.Position != global::Pb.ReceiveWindowPosition.ReceiveWindowPositionNone) {
+      if (other.Position != global::Pb.ReceiveWindowPosition.RwpZero) {
         Position = other.Position;
       }
       if (other.PeopleNum != 0) {
         PeopleNum = other.PeopleNum;
       }
-      if (other.Pattern != global::Pb.NewRoomPattern.Begin) {
+      if (other.Pattern != global::Pb.NewRoomPattern.NrpGame) {
         Pattern = other.Pattern;
       }
       if (other.RoomType != 0) {
@@ -759,13 +759,13 @@ namespace Pb {
       if (other.IsClick != false) {
         IsClick = other.IsClick;
       }
-      if (other.CloseType != global::Pb.CancelReceiveWindowType.WindowTypeNone) {
+      if (other.CloseType != global::Pb.CancelReceiveWindowType.CrwtZero) {
         CloseType = other.CloseType;
       }
       if (other.IsPlayVoice != false) {
         IsPlayVoice = other.IsPlayVoice;
       }
-      if (other.DiscardType != global::Pb.DiscardReceiveWindowType.DiscardTypeNone) {
+      if (other.DiscardType != global::Pb.DiscardReceiveWindowType.DrwtDefault) {
         DiscardType = other.DiscardType;
       }
       if (other.HomeStayTime != 0) {

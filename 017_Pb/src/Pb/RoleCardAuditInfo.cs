@@ -9,7 +9,7 @@ namespace Pb {
 
   /// <summary>
   /// Protobuf message for one profile-card review. Scalar fields at their default (empty string,
-  /// zero, false, AuditNone) are never written to the wire, so a default value and an absent field
+  /// zero, false, RcatOperation) are never written to the wire, so a default value and an absent field
   /// read back identically.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -240,10 +240,10 @@ namespace Pb {
     /// <summary>Field number for the "coverAuditType" field.</summary>
     public const int CoverAuditTypeFieldNumber = 15;
     /// <summary>
-    /// AuditNone is the default and is not serialized. Any value that parses from the wire, even
+    /// RcatOperation is the default and is not serialized. Any value that parses from the wire, even
     /// one outside the named enum members, is cast in and kept.
     /// </summary>
-    private global::Pb.RoleCardAuditType coverAuditType_ = global::Pb.RoleCardAuditType.AuditNone;
+    private global::Pb.RoleCardAuditType coverAuditType_ = global::Pb.RoleCardAuditType.RcatOperation;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.RoleCardAuditType CoverAuditType {
       get { return coverAuditType_; }
@@ -306,7 +306,7 @@ namespace Pb {
       if (IsAuditTogetherPlayer != false) hash ^= IsAuditTogetherPlayer.GetHashCode();
       if (TaskTypeId != 0L) hash ^= TaskTypeId.GetHashCode();
       if (TaskName.Length != 0) hash ^= TaskName.GetHashCode();
-      if (CoverAuditType != global::Pb.RoleCardAuditType.AuditNone) hash ^= CoverAuditType.GetHashCode();
+      if (CoverAuditType != global::Pb.RoleCardAuditType.RcatOperation) hash ^= CoverAuditType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -371,7 +371,7 @@ namespace Pb {
         output.WriteRawTag(114);
         output.WriteString(TaskName);
       }
-      if (CoverAuditType != global::Pb.RoleCardAuditType.AuditNone) {
+      if (CoverAuditType != global::Pb.RoleCardAuditType.RcatOperation) {
         // Tag 120 is field 15 as a varint (15*8+0). The enum is written as its int value.
         output.WriteRawTag(120);
         output.WriteEnum((int) CoverAuditType);
@@ -423,7 +423,7 @@ namespace Pb {
       if (TaskName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(TaskName);
       }
-      if (CoverAuditType != global::Pb.RoleCardAuditType.AuditNone) {
+      if (CoverAuditType != global::Pb.RoleCardAuditType.RcatOperation) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CoverAuditType);
       }
       if (_unknownFields != null) {
@@ -443,7 +443,7 @@ namespace Pb {
       coverList_.Add(other.coverList_);
       // A scalar field overwrites this message's value only when the other message holds a
       // non-default value. For that reason, merging can never reset a field back to empty, zero,
-      // false or AuditNone.
+      // false or RcatOperation.
       if (other.CoverTips.Length != 0) {
         CoverTips = other.CoverTips;
       }
@@ -479,7 +479,7 @@ namespace Pb {
       if (other.TaskName.Length != 0) {
         TaskName = other.TaskName;
       }
-      if (other.CoverAuditType != global::Pb.RoleCardAuditType.AuditNone) {
+      if (other.CoverAuditType != global::Pb.RoleCardAuditType.RcatOperation) {
         CoverAuditType = other.CoverAuditType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

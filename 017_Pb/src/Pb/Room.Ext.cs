@@ -9,7 +9,7 @@ namespace Pb {
 
 #region Messages
 
-public sealed class HeadlineRankListRes : pb::IMessage<HeadlineRankListRes> {
+public sealed partial class HeadlineRankListRes : pb::IMessage<HeadlineRankListRes> {
   private static readonly pb::MessageParser<HeadlineRankListRes> _parser = new pb::MessageParser<HeadlineRankListRes>(() => new HeadlineRankListRes());
   private pb::UnknownFieldSet _unknownFields;
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -349,7 +349,7 @@ public sealed class HeadlineRankListRes : pb::IMessage<HeadlineRankListRes> {
       = pb::FieldCodec.ForMessage(10, global::Pb.HeadlineRank.Parser);
 }
 
-public sealed class HeadlineRankEntryReq : pb::IMessage<HeadlineRankEntryReq> {
+public sealed partial class HeadlineRankEntryReq : pb::IMessage<HeadlineRankEntryReq> {
   private static readonly pb::MessageParser<HeadlineRankEntryReq> _parser = new pb::MessageParser<HeadlineRankEntryReq>(() => new HeadlineRankEntryReq());
   private pb::UnknownFieldSet _unknownFields;
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -450,7 +450,7 @@ public sealed class HeadlineRankEntryReq : pb::IMessage<HeadlineRankEntryReq> {
 
 }
 
-public sealed class HeadlineRankEntryRes : pb::IMessage<HeadlineRankEntryRes> {
+public sealed partial class HeadlineRankEntryRes : pb::IMessage<HeadlineRankEntryRes> {
   private static readonly pb::MessageParser<HeadlineRankEntryRes> _parser = new pb::MessageParser<HeadlineRankEntryRes>(() => new HeadlineRankEntryRes());
   private pb::UnknownFieldSet _unknownFields;
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -570,7 +570,7 @@ public sealed class HeadlineRankEntryRes : pb::IMessage<HeadlineRankEntryRes> {
       = pb::FieldCodec.ForMessage(10, global::Pb.HeadlineRank.Parser);
 }
 
-public sealed class HeadlineGiftBannerReq : pb::IMessage<HeadlineGiftBannerReq> {
+public sealed partial class HeadlineGiftBannerReq : pb::IMessage<HeadlineGiftBannerReq> {
   private static readonly pb::MessageParser<HeadlineGiftBannerReq> _parser = new pb::MessageParser<HeadlineGiftBannerReq>(() => new HeadlineGiftBannerReq());
   private pb::UnknownFieldSet _unknownFields;
   [global::System.Diagnostics.DebuggerNonUserCode]

@@ -144,10 +144,10 @@ namespace Pb {
     /// <summary>Field number for the "blackChairReportStatus" field.</summary>
     public const int BlackChairReportStatusFieldNumber = 8;
     /// <summary>
-    /// Starts at NoBlackRoom, the field's default. That is why this value is never written, hashed
+    /// Starts at BcsNone, the field's default. That is why this value is never written, hashed
     /// or copied by a merge.
     /// </summary>
-    private global::Pb.BlackChairStatus blackChairReportStatus_ = global::Pb.BlackChairStatus.NoBlackRoom;
+    private global::Pb.BlackChairStatus blackChairReportStatus_ = global::Pb.BlackChairStatus.BcsNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.BlackChairStatus BlackChairReportStatus {
       get { return blackChairReportStatus_; }
@@ -232,7 +232,7 @@ namespace Pb {
       if (ChairPlusMinusCharm != 0) hash ^= ChairPlusMinusCharm.GetHashCode();
       if (BlackChairReportId != 0L) hash ^= BlackChairReportId.GetHashCode();
       if (playerRelayInfo_ != null) hash ^= PlayerRelayInfo.GetHashCode();
-      if (BlackChairReportStatus != global::Pb.BlackChairStatus.NoBlackRoom) hash ^= BlackChairReportStatus.GetHashCode();
+      if (BlackChairReportStatus != global::Pb.BlackChairStatus.BcsNone) hash ^= BlackChairReportStatus.GetHashCode();
       if (blindDateInfo_ != null) hash ^= BlindDateInfo.GetHashCode();
       if (PolestarCardImg.Length != 0) hash ^= PolestarCardImg.GetHashCode();
       if (ChairIcon.Length != 0) hash ^= ChairIcon.GetHashCode();
@@ -250,7 +250,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A field equal to its default (zero, empty string, null or NoBlackRoom) is never written. A
+      // A field equal to its default (zero, empty string, null or BcsNone) is never written. A
       // receiver therefore cannot tell an explicit zero, such as chair 0, from an absent field.
       if (PlayerId != 0L) {
         // Each raw tag is the field number times eight plus the wire type. 8 is field 1 as a
@@ -290,7 +290,7 @@ namespace Pb {
         // type 2.
         output.WriteMessage(PlayerRelayInfo);
       }
-      if (BlackChairReportStatus != global::Pb.BlackChairStatus.NoBlackRoom) {
+      if (BlackChairReportStatus != global::Pb.BlackChairStatus.BcsNone) {
         output.WriteRawTag(64);
         output.WriteEnum((int) BlackChairReportStatus);
       }
@@ -338,7 +338,7 @@ namespace Pb {
       if (playerRelayInfo_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(PlayerRelayInfo);
       }
-      if (BlackChairReportStatus != global::Pb.BlackChairStatus.NoBlackRoom) {
+      if (BlackChairReportStatus != global::Pb.BlackChairStatus.BcsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BlackChairReportStatus);
       }
       if (blindDateInfo_ != null) {
@@ -390,7 +390,7 @@ namespace Pb {
         }
         PlayerRelayInfo.MergeFrom(other.PlayerRelayInfo);
       }
-      if (other.BlackChairReportStatus != global::Pb.BlackChairStatus.NoBlackRoom) {
+      if (other.BlackChairReportStatus != global::Pb.BlackChairStatus.BcsNone) {
         BlackChairReportStatus = other.BlackChairReportStatus;
       }
       if (other.blindDateInfo_ != null) {
@@ -552,10 +552,10 @@ namespace Pb {
     /// <summary>Field number for the "optType" field.</summary>
     public const int OptTypeFieldNumber = 4;
     /// <summary>
-    /// HostInvite is the default. A request carrying HostInvite sends no field 4, and the receiver
-    /// gets HostInvite only by falling back to the default.
+    /// CctZero is the default. A request carrying CctZero sends no field 4, and the receiver
+    /// gets CctZero only by falling back to the default.
     /// </summary>
-    private global::Pb.ClearChairType optType_ = global::Pb.ClearChairType.HostInvite;
+    private global::Pb.ClearChairType optType_ = global::Pb.ClearChairType.CctZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ClearChairType OptType {
       get { return optType_; }
@@ -588,7 +588,7 @@ namespace Pb {
       int hash = 1;
       if (TargetId != 0L) hash ^= TargetId.GetHashCode();
       if (ChairId != 0) hash ^= ChairId.GetHashCode();
-      if (OptType != global::Pb.ClearChairType.HostInvite) hash ^= OptType.GetHashCode();
+      if (OptType != global::Pb.ClearChairType.CctZero) hash ^= OptType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -612,7 +612,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteSInt32(ChairId);
       }
-      if (OptType != global::Pb.ClearChairType.HostInvite) {
+      if (OptType != global::Pb.ClearChairType.CctZero) {
         output.WriteRawTag(32);
         output.WriteEnum((int) OptType);
       }
@@ -630,7 +630,7 @@ namespace Pb {
       if (ChairId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeSInt32Size(ChairId);
       }
-      if (OptType != global::Pb.ClearChairType.HostInvite) {
+      if (OptType != global::Pb.ClearChairType.CctZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OptType);
       }
       if (_unknownFields != null) {
@@ -650,9 +650,9 @@ namespace Pb {
       if (other.ChairId != 0) {
         ChairId = other.ChairId;
       }
-      // Because HostInvite is skipped, a merge cannot switch OptType back to HostInvite once it
+      // Because CctZero is skipped, a merge cannot switch OptType back to CctZero once it
       // holds another value.
-      if (other.OptType != global::Pb.ClearChairType.HostInvite) {
+      if (other.OptType != global::Pb.ClearChairType.CctZero) {
         OptType = other.OptType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

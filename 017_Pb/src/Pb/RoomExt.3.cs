@@ -470,7 +470,7 @@ namespace Pb {
     /// PHT_HOME is the default, so a request for it sends no bytes for this field and reads back as
     /// PHT_HOME.
     /// </summary>
-    private global::Pb.PushHeadlineType pushType_ = global::Pb.PushHeadlineType.PHT_HOME;
+    private global::Pb.PushHeadlineType pushType_ = global::Pb.PushHeadlineType.PhtNormal;
     public global::Pb.PushHeadlineType PushType {
       get { return pushType_; }
       set {
@@ -495,7 +495,7 @@ namespace Pb {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (PushType != global::Pb.PushHeadlineType.PHT_HOME) hash ^= PushType.GetHashCode();
+      if (PushType != global::Pb.PushHeadlineType.PhtNormal) hash ^= PushType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -508,7 +508,7 @@ namespace Pb {
 
     public void WriteTo(pb::CodedOutputStream output) {
       // A request for PHT_HOME produces an empty field set on the wire.
-      if (PushType != global::Pb.PushHeadlineType.PHT_HOME) {
+      if (PushType != global::Pb.PushHeadlineType.PhtNormal) {
         output.WriteRawTag(8);
         output.WriteEnum((int) PushType);
       }
@@ -519,7 +519,7 @@ namespace Pb {
 
     public int CalculateSize() {
       int size = 0;
-      if (PushType != global::Pb.PushHeadlineType.PHT_HOME) {
+      if (PushType != global::Pb.PushHeadlineType.PhtNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PushType);
       }
       if (_unknownFields != null) {
@@ -533,7 +533,7 @@ namespace Pb {
         return;
       }
       // Merging cannot switch PushType back to PHT_HOME, because PHT_HOME is treated as unset.
-      if (other.PushType != global::Pb.PushHeadlineType.PHT_HOME) {
+      if (other.PushType != global::Pb.PushHeadlineType.PhtNormal) {
         PushType = other.PushType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

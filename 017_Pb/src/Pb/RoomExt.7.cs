@@ -9,7 +9,7 @@ using scg = global::System.Collections.Generic;
 namespace Pb {
 
     /// <summary>响应--获取荣誉气泡数据</summary>
-    public sealed class HonorInfoRes : pb::IMessage<HonorInfoRes> {
+    public sealed partial class HonorInfoRes : pb::IMessage<HonorInfoRes> {
         /// <summary>
         /// A single shared parser builds each new instance through the parameterless constructor.
         /// </summary>
@@ -200,7 +200,7 @@ namespace Pb {
 
         /// <summary>Field number for the "InfoType" field.</summary>
         public const int InfoTypeFieldNumber = 1;
-        private global::Pb.GlobalInfoType infoType_ = global::Pb.GlobalInfoType.Nobility;
+        private global::Pb.GlobalInfoType infoType_ = global::Pb.GlobalInfoType.GitNone;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Pb.GlobalInfoType InfoType {
             get { return infoType_; }
@@ -298,7 +298,7 @@ namespace Pb {
             // Fields at their default are left out of the hash in the same way they are left out
             // of the wire format. This keeps messages that Equals treats as equal hashing the
             // same.
-            if (InfoType != global::Pb.GlobalInfoType.Nobility) hash ^= InfoType.GetHashCode();
+            if (InfoType != global::Pb.GlobalInfoType.GitNone) hash ^= InfoType.GetHashCode();
             if (nobility_ != null) hash ^= Nobility.GetHashCode();
             if (activityLevel_ != null) hash ^= ActivityLevel.GetHashCode();
             if (genie_ != null) hash ^= Genie.GetHashCode();
@@ -320,7 +320,7 @@ namespace Pb {
             // Nobility is the default for InfoType and is never written, so a reader that finds
             // field 1 absent gets Nobility back. Tag 8 is field 1 with wire type 0 (varint): (1 <<
             // 3) | 0.
-            if (InfoType != global::Pb.GlobalInfoType.Nobility) {
+            if (InfoType != global::Pb.GlobalInfoType.GitNone) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) InfoType);
             }
@@ -354,7 +354,7 @@ namespace Pb {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int CalculateSize() {
             int size = 0;
-            if (InfoType != global::Pb.GlobalInfoType.Nobility) {
+            if (InfoType != global::Pb.GlobalInfoType.GitNone) {
                 // The tag costs one byte because every field number here is below 16. Adding a
                 // field numbered 16 or higher would need a two-byte tag.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) InfoType);
@@ -387,7 +387,7 @@ namespace Pb {
             }
             // MergeFrom cannot reset InfoType to Nobility, because a source holding Nobility looks
             // the same as one where the field was never set.
-            if (other.InfoType != global::Pb.GlobalInfoType.Nobility) {
+            if (other.InfoType != global::Pb.GlobalInfoType.GitNone) {
                 InfoType = other.InfoType;
             }
             // Sub-messages are merged field by field into any existing value rather than replaced.

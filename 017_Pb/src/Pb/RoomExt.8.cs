@@ -300,7 +300,7 @@ namespace Pb {
   /// Request for one ranking list. Both fields are sent only when non-zero, so room 0 or the list
   /// type valued 0 reach the other side as absent.
   /// </summary>
-  public sealed class NewHourRankReq : Google.Protobuf.IMessage<NewHourRankReq> {
+  public sealed partial class NewHourRankReq : Google.Protobuf.IMessage<NewHourRankReq> {
     private static readonly Google.Protobuf.MessageParser<NewHourRankReq> _parser = new Google.Protobuf.MessageParser<NewHourRankReq>(() => new NewHourRankReq());
     private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -468,7 +468,7 @@ namespace Pb {
   /// Hourly ranking response: the ranked rooms, the asking room's own entry, two time values, the
   /// previous leader and a list name.
   /// </summary>
-  public sealed class NewHourRankRes : Google.Protobuf.IMessage<NewHourRankRes> {
+  public sealed partial class NewHourRankRes : Google.Protobuf.IMessage<NewHourRankRes> {
     private static readonly Google.Protobuf.MessageParser<NewHourRankRes> _parser = new Google.Protobuf.MessageParser<NewHourRankRes>(() => new NewHourRankRes());
     private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -204,15 +204,6 @@ namespace Pb {
       {
         return CallInvoker.AsyncUnaryCall(__Method_WantPlayGame, null, options, request);
       }
-      /// <summary>
-      /// ClientBase calls this when it derives a client with a changed configuration, such as
-      /// another host. The derived client therefore keeps this concrete type and its generated
-      /// methods.
-      /// </summary>
-      protected override RoomExtObjClient NewInstance(grpc::ClientBase.ClientBaseConfiguration configuration)
-      {
-        return new RoomExtObjClient(configuration);
-      }
     }
 
   }

@@ -70,7 +70,7 @@ namespace Pb {
 
     /// <summary>Field number for the "DeviceType" field.</summary>
     public const int DeviceTypeFieldNumber = 3;
-    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.Unknown;
+    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DtUnknown;
     public global::Pb.DeviceType DeviceType {
       get { return deviceType_; }
       set {
@@ -103,7 +103,7 @@ namespace Pb {
       // with Equals, because a default field adds nothing on either side.
       if (GameRoomId.Length != 0) hash ^= GameRoomId.GetHashCode();
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
-      if (DeviceType != global::Pb.DeviceType.Unknown) hash ^= DeviceType.GetHashCode();
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -128,7 +128,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(PlayerId);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         // Tag 24 is (field 3 << 3) | wire type 0. The enum is sent as its int value.
         output.WriteRawTag(24);
         output.WriteEnum((int) DeviceType);
@@ -150,7 +150,7 @@ namespace Pb {
         // not zigzag-encoded.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
       }
       if (_unknownFields != null) {
@@ -171,7 +171,7 @@ namespace Pb {
       if (other.PlayerId != 0L) {
         PlayerId = other.PlayerId;
       }
-      if (other.DeviceType != global::Pb.DeviceType.Unknown) {
+      if (other.DeviceType != global::Pb.DeviceType.DtUnknown) {
         DeviceType = other.DeviceType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -343,7 +343,7 @@ namespace Pb {
     /// <summary>
     /// Unknown is the default and is never sent. A receiver that sees no field 1 reads Unknown.
     /// </summary>
-    private global::Pb.NPTGameType gameType_ = global::Pb.NPTGameType.Unknown;
+    private global::Pb.NPTGameType gameType_ = global::Pb.NPTGameType.NptgtNone;
     public global::Pb.NPTGameType GameType {
       get { return gameType_; }
       set {
@@ -368,7 +368,7 @@ namespace Pb {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (GameType != global::Pb.NPTGameType.Unknown) hash ^= GameType.GetHashCode();
+      if (GameType != global::Pb.NPTGameType.NptgtNone) hash ^= GameType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -380,7 +380,7 @@ namespace Pb {
     }
 
     public void WriteTo(pb::CodedOutputStream output) {
-      if (GameType != global::Pb.NPTGameType.Unknown) {
+      if (GameType != global::Pb.NPTGameType.NptgtNone) {
         // Tag 8 is (field 1 << 3) | wire type 0.
         output.WriteRawTag(8);
         output.WriteEnum((int) GameType);
@@ -392,7 +392,7 @@ namespace Pb {
 
     public int CalculateSize() {
       int size = 0;
-      if (GameType != global::Pb.NPTGameType.Unknown) {
+      if (GameType != global::Pb.NPTGameType.NptgtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameType);
       }
       if (_unknownFields != null) {
@@ -405,7 +405,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.GameType != global::Pb.NPTGameType.Unknown) {
+      if (other.GameType != global::Pb.NPTGameType.NptgtNone) {
         GameType = other.GameType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -489,7 +489,7 @@ namespace Pb {
 
     /// <summary>Field number for the "DeviceType" field.</summary>
     public const int DeviceTypeFieldNumber = 3;
-    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.Unknown;
+    private global::Pb.DeviceType deviceType_ = global::Pb.DeviceType.DtUnknown;
     public global::Pb.DeviceType DeviceType {
       get { return deviceType_; }
       set {
@@ -518,7 +518,7 @@ namespace Pb {
       int hash = 1;
       if (GameRoomId.Length != 0) hash ^= GameRoomId.GetHashCode();
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
-      if (DeviceType != global::Pb.DeviceType.Unknown) hash ^= DeviceType.GetHashCode();
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) hash ^= DeviceType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -540,7 +540,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(PlayerId);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         output.WriteRawTag(24);
         output.WriteEnum((int) DeviceType);
       }
@@ -558,7 +558,7 @@ namespace Pb {
         // Negative ids cost ten varint bytes, the same as in SudGameLoadSuccessReq.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
       }
-      if (DeviceType != global::Pb.DeviceType.Unknown) {
+      if (DeviceType != global::Pb.DeviceType.DtUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
       }
       if (_unknownFields != null) {
@@ -578,7 +578,7 @@ namespace Pb {
       if (other.PlayerId != 0L) {
         PlayerId = other.PlayerId;
       }
-      if (other.DeviceType != global::Pb.DeviceType.Unknown) {
+      if (other.DeviceType != global::Pb.DeviceType.DtUnknown) {
         DeviceType = other.DeviceType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

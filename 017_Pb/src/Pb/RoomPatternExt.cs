@@ -448,7 +448,7 @@ namespace Pb {
     /// BIRTHDAY_BLESS_MESSAGE is the default, so it is never written and a message without field 9
     /// reads back as this value.
     /// </summary>
-    private global::Pb.BWBirthdayBlessType blessType_ = global::Pb.BWBirthdayBlessType.BIRTHDAY_BLESS_MESSAGE;
+    private global::Pb.BWBirthdayBlessType blessType_ = global::Pb.BWBirthdayBlessType.BwbbtNone;
     /// <summary>
     ///弹幕祝福类型  = 0表示弹幕   = 1表示鲜花  = 2表示气球
     /// </summary>
@@ -498,7 +498,7 @@ namespace Pb {
       if (MsgColor.Length != 0) hash ^= MsgColor.GetHashCode();
       if (BirthdayTime.Length != 0) hash ^= BirthdayTime.GetHashCode();
       if (IsReset != false) hash ^= IsReset.GetHashCode();
-      if (BlessType != global::Pb.BWBirthdayBlessType.BIRTHDAY_BLESS_MESSAGE) hash ^= BlessType.GetHashCode();
+      if (BlessType != global::Pb.BWBirthdayBlessType.BwbbtNone) hash ^= BlessType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -547,7 +547,7 @@ namespace Pb {
         output.WriteRawTag(64);
         output.WriteBool(IsReset);
       }
-      if (BlessType != global::Pb.BWBirthdayBlessType.BIRTHDAY_BLESS_MESSAGE) {
+      if (BlessType != global::Pb.BWBirthdayBlessType.BwbbtNone) {
         output.WriteRawTag(72);
         output.WriteEnum((int) BlessType);
       }
@@ -586,7 +586,7 @@ namespace Pb {
         // One tag byte plus one varint byte, since true always encodes as 01.
         size += 1 + 1;
       }
-      if (BlessType != global::Pb.BWBirthdayBlessType.BIRTHDAY_BLESS_MESSAGE) {
+      if (BlessType != global::Pb.BWBirthdayBlessType.BwbbtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BlessType);
       }
       if (_unknownFields != null) {
@@ -637,7 +637,7 @@ namespace Pb {
       if (other.IsReset != false) {
         IsReset = other.IsReset;
       }
-      if (other.BlessType != global::Pb.BWBirthdayBlessType.BIRTHDAY_BLESS_MESSAGE) {
+      if (other.BlessType != global::Pb.BWBirthdayBlessType.BwbbtNone) {
         BlessType = other.BlessType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

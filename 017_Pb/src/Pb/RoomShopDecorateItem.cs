@@ -55,7 +55,6 @@ namespace Pb {
       return new RoomShopDecorateItem(this);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int ShopIdFieldNumber = 1;
     private long shopId_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -66,7 +65,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int NumFieldNumber = 2;
     private int num_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -77,7 +75,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int PriceFieldNumber = 3;
     private int price_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -88,7 +85,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int UnitFieldNumber = 4;
     private string unit_ = "";
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -100,7 +96,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int PicFieldNumber = 5;
     private string pic_ = "";
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -111,7 +106,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int PcPicFieldNumber = 6;
     private string pcPic_ = "";
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -122,7 +116,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int WeightFieldNumber = 7;
     private int weight_;
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -133,7 +126,6 @@ namespace Pb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public const int IsOffShelfFieldNumber = 8;
     private bool isOffShelf_;
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -82,9 +82,9 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
 
   public const int UnitTimeFieldNumber = 6;
   /// <summary>
-  /// TelremexKorTNone counts as unset and is never written.
+  /// XkortNone counts as unset and is never written.
   /// </summary>
-  private global::Pb.TelremexKickOutRoomType unitTime_ = global::Pb.TelremexKickOutRoomType.TelremexKorTNone;
+  private global::Pb.TelremexKickOutRoomType unitTime_ = global::Pb.TelremexKickOutRoomType.XkortNone;
   /// <summary>
   /// * 单位时间
   /// </summary>
@@ -149,7 +149,7 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
     if (ToPlayerId != 0L) hash ^= ToPlayerId.GetHashCode();
     if (CfgId != 0) hash ^= CfgId.GetHashCode();
     if (ExpiredTime != 0L) hash ^= ExpiredTime.GetHashCode();
-    if (UnitTime != global::Pb.TelremexKickOutRoomType.TelremexKorTNone) hash ^= UnitTime.GetHashCode();
+    if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) hash ^= UnitTime.GetHashCode();
     if (ViolateId != 0) hash ^= ViolateId.GetHashCode();
     if (Remark.Length != 0) hash ^= Remark.GetHashCode();
     if (_unknownFields != null) {
@@ -163,7 +163,7 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
   }
 
   public void WriteTo(pb::CodedOutputStream output) {
-    // Fields at their default (0, TelremexKorTNone or "") are never written, so a receiver cannot
+    // Fields at their default (0, XkortNone or "") are never written, so a receiver cannot
     // tell an unset field from a zero one.
     if (ToPlayerId != 0L) {
       // Tag 24 is field 3 with wire type 0 (3 << 3 | 0). It must match case 24 in MergeFrom, and
@@ -182,7 +182,7 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
       // Plain int64 rather than sint64, so a negative ExpiredTime takes ten bytes on the wire.
       output.WriteInt64(ExpiredTime);
     }
-    if (UnitTime != global::Pb.TelremexKickOutRoomType.TelremexKorTNone) {
+    if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
       output.WriteRawTag(48);
       output.WriteEnum((int) UnitTime);
     }
@@ -214,7 +214,7 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
     if (ExpiredTime != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(ExpiredTime);
     }
-    if (UnitTime != global::Pb.TelremexKickOutRoomType.TelremexKorTNone) {
+    if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UnitTime);
     }
     if (ViolateId != 0) {
@@ -246,7 +246,7 @@ public sealed class KickoutRoomReq : pb::IMessage<KickoutRoomReq> {
     if (other.ExpiredTime != 0L) {
       ExpiredTime = other.ExpiredTime;
     }
-    if (other.UnitTime != global::Pb.TelremexKickOutRoomType.TelremexKorTNone) {
+    if (other.UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
       UnitTime = other.UnitTime;
     }
     if (other.ViolateId != 0) {
@@ -418,7 +418,7 @@ public sealed class KickoutRoomRes : pb::IMessage<KickoutRoomRes> {
 /// <summary>
 /// * 获取KickoutRoom配置列表
 /// </summary>
-public sealed class GetKickOutRoomCfgReq : pb::IMessage<GetKickOutRoomCfgReq> {
+public sealed partial class GetKickOutRoomCfgReq : pb::IMessage<GetKickOutRoomCfgReq> {
   private static readonly pb::MessageParser<GetKickOutRoomCfgReq> _parser = new pb::MessageParser<GetKickOutRoomCfgReq>(() => new GetKickOutRoomCfgReq());
   private pb::UnknownFieldSet _unknownFields;
 
@@ -513,7 +513,7 @@ public sealed class GetKickOutRoomCfgReq : pb::IMessage<GetKickOutRoomCfgReq> {
 /// <summary>
 /// * 获取KickoutRoom配置列表
 /// </summary>
-public sealed class GetKickOutRoomCfgRes : pb::IMessage<GetKickOutRoomCfgRes> {
+public sealed partial class GetKickOutRoomCfgRes : pb::IMessage<GetKickOutRoomCfgRes> {
   private static readonly pb::MessageParser<GetKickOutRoomCfgRes> _parser = new pb::MessageParser<GetKickOutRoomCfgRes>(() => new GetKickOutRoomCfgRes());
   private pb::UnknownFieldSet _unknownFields;
 

@@ -9,8 +9,8 @@ namespace Pb {
 
   /// <summary>
   /// Message record for one scene participant, with a protobuf wire form. Fields left at their
-  /// defaults (zero, false, empty string, null sub-message, or the enum values UrsOffline,
-  /// ErtNoinfo and SexBoy) are never written. A reader therefore cannot tell an explicit default
+  /// defaults (zero, false, empty string, null sub-message, or the enum values OstOffline,
+  /// RatGuest and Unknown) are never written. A reader therefore cannot tell an explicit default
   /// from a field that was never set.
   /// </summary>
   public sealed class ScenePlayer : pb::IMessage<ScenePlayer> {
@@ -189,7 +189,7 @@ namespace Pb {
 
     /// <summary>Field number for the "onlineState" field.</summary>
     public const int OnlineStateFieldNumber = 7;
-    private global::Pb.OnlineStateType onlineState_ = global::Pb.OnlineStateType.UrsOffline;
+    private global::Pb.OnlineStateType onlineState_ = global::Pb.OnlineStateType.OstOffline;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.OnlineStateType OnlineState {
       get { return onlineState_; }
@@ -200,7 +200,7 @@ namespace Pb {
 
     /// <summary>Field number for the "adminType" field.</summary>
     public const int AdminTypeFieldNumber = 8;
-    private global::Pb.RoomAdminType adminType_ = global::Pb.RoomAdminType.ErtNoinfo;
+    private global::Pb.RoomAdminType adminType_ = global::Pb.RoomAdminType.RatGuest;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.RoomAdminType AdminType {
       get { return adminType_; }
@@ -310,7 +310,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 19;
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexBoy;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -873,8 +873,8 @@ namespace Pb {
       if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
       if (CharmLevel != 0) hash ^= CharmLevel.GetHashCode();
       if (Id2 != 0L) hash ^= Id2.GetHashCode();
-      if (OnlineState != global::Pb.OnlineStateType.UrsOffline) hash ^= OnlineState.GetHashCode();
-      if (AdminType != global::Pb.RoomAdminType.ErtNoinfo) hash ^= AdminType.GetHashCode();
+      if (OnlineState != global::Pb.OnlineStateType.OstOffline) hash ^= OnlineState.GetHashCode();
+      if (AdminType != global::Pb.RoomAdminType.RatGuest) hash ^= AdminType.GetHashCode();
       if (CreateAt != 0L) hash ^= CreateAt.GetHashCode();
       if (Flags != 0L) hash ^= Flags.GetHashCode();
       if (Flags2 != 0L) hash ^= Flags2.GetHashCode();
@@ -884,7 +884,7 @@ namespace Pb {
       if (ChairSpeakOnoff != false) hash ^= ChairSpeakOnoff.GetHashCode();
       if (AccompanyOnoff != false) hash ^= AccompanyOnoff.GetHashCode();
       if (SoundOnoff != false) hash ^= SoundOnoff.GetHashCode();
-      if (Sex != global::Pb.SexType.SexBoy) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       // Repeated fields are always mixed in. An empty list contributes a fixed hash, the same for
       // every instance.
       hash ^= effect_.GetHashCode();
@@ -970,11 +970,11 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteSInt64(Id2);
       }
-      if (OnlineState != global::Pb.OnlineStateType.UrsOffline) {
+      if (OnlineState != global::Pb.OnlineStateType.OstOffline) {
         output.WriteRawTag(56);
         output.WriteEnum((int) OnlineState);
       }
-      if (AdminType != global::Pb.RoomAdminType.ErtNoinfo) {
+      if (AdminType != global::Pb.RoomAdminType.RatGuest) {
         output.WriteRawTag(64);
         output.WriteEnum((int) AdminType);
       }
@@ -1019,7 +1019,7 @@ namespace Pb {
         output.WriteRawTag(144, 1);
         output.WriteBool(SoundOnoff);
       }
-      if (Sex != global::Pb.SexType.SexBoy) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(152, 1);
         output.WriteEnum((int) Sex);
       }
@@ -1209,10 +1209,10 @@ namespace Pb {
       if (Id2 != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeSInt64Size(Id2);
       }
-      if (OnlineState != global::Pb.OnlineStateType.UrsOffline) {
+      if (OnlineState != global::Pb.OnlineStateType.OstOffline) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OnlineState);
       }
-      if (AdminType != global::Pb.RoomAdminType.ErtNoinfo) {
+      if (AdminType != global::Pb.RoomAdminType.RatGuest) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AdminType);
       }
       // CreateAt is compared to 0 here and to 0L in WriteTo. For a uint both mean nonzero, so the
@@ -1246,7 +1246,7 @@ namespace Pb {
       if (SoundOnoff != false) {
         size += 2 + 1;
       }
-      if (Sex != global::Pb.SexType.SexBoy) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       // The codec's tag is counted once for each element, along with each element's length prefix.
@@ -1391,10 +1391,10 @@ namespace Pb {
       if (other.Id2 != 0L) {
         Id2 = other.Id2;
       }
-      if (other.OnlineState != global::Pb.OnlineStateType.UrsOffline) {
+      if (other.OnlineState != global::Pb.OnlineStateType.OstOffline) {
         OnlineState = other.OnlineState;
       }
-      if (other.AdminType != global::Pb.RoomAdminType.ErtNoinfo) {
+      if (other.AdminType != global::Pb.RoomAdminType.RatGuest) {
         AdminType = other.AdminType;
       }
       if (other.CreateAt != 0L) {
@@ -1424,7 +1424,7 @@ namespace Pb {
       if (other.SoundOnoff != false) {
         SoundOnoff = other.SoundOnoff;
       }
-      if (other.Sex != global::Pb.SexType.SexBoy) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       // Appends, it does not replace. Merging the same source twice duplicates its effects.

@@ -125,10 +125,10 @@ namespace Pb {
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 5;
     /// <summary>
-    /// SexUnknown is the default value: it is never written and never overrides a value during a
+    /// Unknown is the default value: it is never written and never overrides a value during a
     /// merge.
     /// </summary>
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexUnknown;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -387,7 +387,7 @@ namespace Pb {
       if (Id2 != 0L) hash ^= Id2.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
-      if (Sex != global::Pb.SexType.SexUnknown) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
       if (CharmLevel != 0) hash ^= CharmLevel.GetHashCode();
       if (Flags != 0L) hash ^= Flags.GetHashCode();
@@ -422,7 +422,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields at their default (0, empty, false, SexUnknown) are left out entirely. A reader
+      // Fields at their default (0, empty, false, Unknown) are left out entirely. A reader
       // cannot tell "set to zero" from "never set".
       if (Id != 0L) {
         // A tag is field number × 8 + wire type. Here that is 1 × 8 + 0 (varint) = 8. For Name it
@@ -442,7 +442,7 @@ namespace Pb {
         output.WriteRawTag(34);
         output.WriteString(Icon);
       }
-      if (Sex != global::Pb.SexType.SexUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Sex);
       }
@@ -548,7 +548,7 @@ namespace Pb {
       if (Icon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Icon);
       }
-      if (Sex != global::Pb.SexType.SexUnknown) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (WealthLevel != 0) {
@@ -633,7 +633,7 @@ namespace Pb {
       if (other.Icon.Length != 0) {
         Icon = other.Icon;
       }
-      if (other.Sex != global::Pb.SexType.SexUnknown) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.WealthLevel != 0) {

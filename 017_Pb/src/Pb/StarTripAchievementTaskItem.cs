@@ -86,7 +86,7 @@ namespace Pb {
 
     /// <summary>Field number for the "task_type" field.</summary>
     public const int TaskTypeFieldNumber = 3;
-    private global::Pb.StarTripAchievementTaskType taskType_ = global::Pb.StarTripAchievementTaskType.StarTripAchievementTaskUnknown;
+    private global::Pb.StarTripAchievementTaskType taskType_ = global::Pb.StarTripAchievementTaskType.StatNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripAchievementTaskType TaskType {
       get { return taskType_; }
@@ -97,7 +97,7 @@ namespace Pb {
 
     /// <summary>Field number for the "task_status" field.</summary>
     public const int TaskStatusFieldNumber = 4;
-    private global::Pb.StarTripTaskStatus taskStatus_ = global::Pb.StarTripTaskStatus.StarTripTaskStatusUnknow;
+    private global::Pb.StarTripTaskStatus taskStatus_ = global::Pb.StarTripTaskStatus.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripTaskStatus TaskStatus {
       get { return taskStatus_; }
@@ -130,7 +130,7 @@ namespace Pb {
 
     /// <summary>Field number for the "number_type" field.</summary>
     public const int NumberTypeFieldNumber = 7;
-    private global::Pb.StarTripAchievementTaskNumberType numberType_ = global::Pb.StarTripAchievementTaskNumberType.StarTripAchievementTaskNumberUnknwon;
+    private global::Pb.StarTripAchievementTaskNumberType numberType_ = global::Pb.StarTripAchievementTaskNumberType.StantNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripAchievementTaskNumberType NumberType {
       get { return numberType_; }
@@ -185,11 +185,11 @@ namespace Pb {
       int hash = 1;
       if (TaskId != 0L) hash ^= TaskId.GetHashCode();
       if (TaskName.Length != 0) hash ^= TaskName.GetHashCode();
-      if (TaskType != global::Pb.StarTripAchievementTaskType.StarTripAchievementTaskUnknown) hash ^= TaskType.GetHashCode();
-      if (TaskStatus != global::Pb.StarTripTaskStatus.StarTripTaskStatusUnknow) hash ^= TaskStatus.GetHashCode();
+      if (TaskType != global::Pb.StarTripAchievementTaskType.StatNone) hash ^= TaskType.GetHashCode();
+      if (TaskStatus != global::Pb.StarTripTaskStatus.None) hash ^= TaskStatus.GetHashCode();
       if (Progress != 0L) hash ^= Progress.GetHashCode();
       if (TargetProgress != 0L) hash ^= TargetProgress.GetHashCode();
-      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StarTripAchievementTaskNumberUnknwon) hash ^= NumberType.GetHashCode();
+      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StantNone) hash ^= NumberType.GetHashCode();
       hash ^= reward_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -214,11 +214,11 @@ namespace Pb {
         output.WriteRawTag(18);
         output.WriteString(TaskName);
       }
-      if (TaskType != global::Pb.StarTripAchievementTaskType.StarTripAchievementTaskUnknown) {
+      if (TaskType != global::Pb.StarTripAchievementTaskType.StatNone) {
         output.WriteRawTag(24);
         output.WriteEnum((int) TaskType);
       }
-      if (TaskStatus != global::Pb.StarTripTaskStatus.StarTripTaskStatusUnknow) {
+      if (TaskStatus != global::Pb.StarTripTaskStatus.None) {
         output.WriteRawTag(32);
         output.WriteEnum((int) TaskStatus);
       }
@@ -230,7 +230,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt64(TargetProgress);
       }
-      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StarTripAchievementTaskNumberUnknwon) {
+      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StantNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) NumberType);
       }
@@ -254,10 +254,10 @@ namespace Pb {
       if (TaskName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(TaskName);
       }
-      if (TaskType != global::Pb.StarTripAchievementTaskType.StarTripAchievementTaskUnknown) {
+      if (TaskType != global::Pb.StarTripAchievementTaskType.StatNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskType);
       }
-      if (TaskStatus != global::Pb.StarTripTaskStatus.StarTripTaskStatusUnknow) {
+      if (TaskStatus != global::Pb.StarTripTaskStatus.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskStatus);
       }
       if (Progress != 0L) {
@@ -266,7 +266,7 @@ namespace Pb {
       if (TargetProgress != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TargetProgress);
       }
-      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StarTripAchievementTaskNumberUnknwon) {
+      if (NumberType != global::Pb.StarTripAchievementTaskNumberType.StantNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NumberType);
       }
       size += reward_.CalculateSize(_repeated_reward_codec);
@@ -290,10 +290,10 @@ namespace Pb {
       if (other.TaskName.Length != 0) {
         TaskName = other.TaskName;
       }
-      if (other.TaskType != global::Pb.StarTripAchievementTaskType.StarTripAchievementTaskUnknown) {
+      if (other.TaskType != global::Pb.StarTripAchievementTaskType.StatNone) {
         TaskType = other.TaskType;
       }
-      if (other.TaskStatus != global::Pb.StarTripTaskStatus.StarTripTaskStatusUnknow) {
+      if (other.TaskStatus != global::Pb.StarTripTaskStatus.None) {
         TaskStatus = other.TaskStatus;
       }
       if (other.Progress != 0L) {
@@ -302,7 +302,7 @@ namespace Pb {
       if (other.TargetProgress != 0L) {
         TargetProgress = other.TargetProgress;
       }
-      if (other.NumberType != global::Pb.StarTripAchievementTaskNumberType.StarTripAchievementTaskNumberUnknwon) {
+      if (other.NumberType != global::Pb.StarTripAchievementTaskNumberType.StantNone) {
         NumberType = other.NumberType;
       }
       // Rewards are appended, not replaced. Merging the same item twice doubles its rewards.

@@ -90,7 +90,7 @@ namespace Pb {
 
     /// <summary>Field number for the "record_type" field.</summary>
     public const int RecordTypeFieldNumber = 4;
-    private global::Pb.StarTripTaskTimeType recordType_ = global::Pb.StarTripTaskTimeType.StarTripTaskTimeTypeNone;
+    private global::Pb.StarTripTaskTimeType recordType_ = global::Pb.StarTripTaskTimeType.SttttNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripTaskTimeType RecordType {
       get { return recordType_; }
@@ -126,7 +126,7 @@ namespace Pb {
 
     /// <summary>Field number for the "level_type" field.</summary>
     public const int LevelTypeFieldNumber = 7;
-    private global::Pb.StarTripLevelType levelType_ = global::Pb.StarTripLevelType.StarTripLevelTypeNone;
+    private global::Pb.StarTripLevelType levelType_ = global::Pb.StarTripLevelType.StltNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.StarTripLevelType LevelType {
       get { return levelType_; }
@@ -166,10 +166,10 @@ namespace Pb {
       if (TaskName.Length != 0) hash ^= TaskName.GetHashCode();
       if (CompleteTime != 0L) hash ^= CompleteTime.GetHashCode();
       if (Point != 0L) hash ^= Point.GetHashCode();
-      if (RecordType != global::Pb.StarTripTaskTimeType.StarTripTaskTimeTypeNone) hash ^= RecordType.GetHashCode();
+      if (RecordType != global::Pb.StarTripTaskTimeType.SttttNone) hash ^= RecordType.GetHashCode();
       hash ^= reward_.GetHashCode();
       if (RecordId != 0L) hash ^= RecordId.GetHashCode();
-      if (LevelType != global::Pb.StarTripLevelType.StarTripLevelTypeNone) hash ^= LevelType.GetHashCode();
+      if (LevelType != global::Pb.StarTripLevelType.StltNone) hash ^= LevelType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -197,7 +197,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteInt64(Point);
       }
-      if (RecordType != global::Pb.StarTripTaskTimeType.StarTripTaskTimeTypeNone) {
+      if (RecordType != global::Pb.StarTripTaskTimeType.SttttNone) {
         output.WriteRawTag(32);
         output.WriteEnum((int) RecordType);
       }
@@ -206,7 +206,7 @@ namespace Pb {
         output.WriteRawTag(48);
         output.WriteInt64(RecordId);
       }
-      if (LevelType != global::Pb.StarTripLevelType.StarTripLevelTypeNone) {
+      if (LevelType != global::Pb.StarTripLevelType.StltNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) LevelType);
       }
@@ -228,14 +228,14 @@ namespace Pb {
       if (Point != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Point);
       }
-      if (RecordType != global::Pb.StarTripTaskTimeType.StarTripTaskTimeTypeNone) {
+      if (RecordType != global::Pb.StarTripTaskTimeType.SttttNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RecordType);
       }
       size += reward_.CalculateSize(_repeated_reward_codec);
       if (RecordId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(RecordId);
       }
-      if (LevelType != global::Pb.StarTripLevelType.StarTripLevelTypeNone) {
+      if (LevelType != global::Pb.StarTripLevelType.StltNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LevelType);
       }
       if (_unknownFields != null) {
@@ -259,7 +259,7 @@ namespace Pb {
       if (other.Point != 0L) {
         Point = other.Point;
       }
-      if (other.RecordType != global::Pb.StarTripTaskTimeType.StarTripTaskTimeTypeNone) {
+      if (other.RecordType != global::Pb.StarTripTaskTimeType.SttttNone) {
         RecordType = other.RecordType;
       }
       // Rewards are appended. Merging the same record twice doubles them.
@@ -267,7 +267,7 @@ namespace Pb {
       if (other.RecordId != 0L) {
         RecordId = other.RecordId;
       }
-      if (other.LevelType != global::Pb.StarTripLevelType.StarTripLevelTypeNone) {
+      if (other.LevelType != global::Pb.StarTripLevelType.StltNone) {
         LevelType = other.LevelType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -89,7 +89,7 @@ namespace Pb {
     /// Kick is the default value of UnitTime. It is never written, not hashed, and a merge cannot
     /// copy it over another value.
     /// </summary>
-    private global::Pb.TelremexKickOutRoomType unitTime_ = global::Pb.TelremexKickOutRoomType.Kick;
+    private global::Pb.TelremexKickOutRoomType unitTime_ = global::Pb.TelremexKickOutRoomType.XkortNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.TelremexKickOutRoomType UnitTime {
       get { return unitTime_; }
@@ -125,7 +125,7 @@ namespace Pb {
       if (CfgId != 0) hash ^= CfgId.GetHashCode();
       if (CfgName.Length != 0) hash ^= CfgName.GetHashCode();
       if (ExpiredTime != 0L) hash ^= ExpiredTime.GetHashCode();
-      if (UnitTime != global::Pb.TelremexKickOutRoomType.Kick) hash ^= UnitTime.GetHashCode();
+      if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) hash ^= UnitTime.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -153,7 +153,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteInt64(ExpiredTime);
       }
-      if (UnitTime != global::Pb.TelremexKickOutRoomType.Kick) {
+      if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
         // Field 4 as a varint gives tag (4 << 3) | 0 = 32, which must match case 32 in the parser.
         output.WriteRawTag(32);
         output.WriteEnum((int) UnitTime);
@@ -177,7 +177,7 @@ namespace Pb {
         // bytes.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(ExpiredTime);
       }
-      if (UnitTime != global::Pb.TelremexKickOutRoomType.Kick) {
+      if (UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UnitTime);
       }
       if (_unknownFields != null) {
@@ -202,7 +202,7 @@ namespace Pb {
       if (other.ExpiredTime != 0L) {
         ExpiredTime = other.ExpiredTime;
       }
-      if (other.UnitTime != global::Pb.TelremexKickOutRoomType.Kick) {
+      if (other.UnitTime != global::Pb.TelremexKickOutRoomType.XkortNone) {
         // A source whose UnitTime is Kick leaves the target's UnitTime unchanged, so merging
         // cannot switch a record back to Kick.
         UnitTime = other.UnitTime;

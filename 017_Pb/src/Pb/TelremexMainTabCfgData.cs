@@ -516,7 +516,7 @@ namespace Pb {
     /// The default CLO_UNLOCK is the value treated as "unset" by WriteTo, CalculateSize, MergeFrom
     /// and GetHashCode. Changing this initialiser alone would make those methods disagree with it.
     /// </summary>
-    private global::Pb.ChannelLockOption channelLockOption_ = global::Pb.ChannelLockOption.CLO_UNLOCK;
+    private global::Pb.ChannelLockOption channelLockOption_ = global::Pb.ChannelLockOption.CloAll;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.ChannelLockOption ChannelLockOption {
       get { return channelLockOption_; }
@@ -696,7 +696,7 @@ namespace Pb {
       if (PageBeginTime != 0L) hash ^= PageBeginTime.GetHashCode();
       if (PageEndTime != 0L) hash ^= PageEndTime.GetHashCode();
       if (AndroidVerifyShow != false) hash ^= AndroidVerifyShow.GetHashCode();
-      if (ChannelLockOption != global::Pb.ChannelLockOption.CLO_UNLOCK) hash ^= ChannelLockOption.GetHashCode();
+      if (ChannelLockOption != global::Pb.ChannelLockOption.CloAll) hash ^= ChannelLockOption.GetHashCode();
       if (ChannelLockRule != 0L) hash ^= ChannelLockRule.GetHashCode();
       if (ChannelLockCfgId != 0L) hash ^= ChannelLockCfgId.GetHashCode();
       if (TabNameColor.Length != 0) hash ^= TabNameColor.GetHashCode();
@@ -885,7 +885,7 @@ namespace Pb {
       }
       // CLO_UNLOCK is treated as the default here, matching the field initialiser, so it is never
       // written. A reader that sees no field 40 gets CLO_UNLOCK back.
-      if (ChannelLockOption != global::Pb.ChannelLockOption.CLO_UNLOCK) {
+      if (ChannelLockOption != global::Pb.ChannelLockOption.CloAll) {
         output.WriteRawTag(192, 2);
         // The enum is written as its underlying int varint. A negative value takes ten bytes, as
         // with any negative int32.
@@ -1047,7 +1047,7 @@ namespace Pb {
       if (AndroidVerifyShow != false) {
         size += 2 + 1;
       }
-      if (ChannelLockOption != global::Pb.ChannelLockOption.CLO_UNLOCK) {
+      if (ChannelLockOption != global::Pb.ChannelLockOption.CloAll) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ChannelLockOption);
       }
       if (ChannelLockRule != 0L) {
@@ -1203,7 +1203,7 @@ namespace Pb {
         AndroidVerifyShow = other.AndroidVerifyShow;
       }
       // A source still set to CLO_UNLOCK cannot override a locked option already on this record.
-      if (other.ChannelLockOption != global::Pb.ChannelLockOption.CLO_UNLOCK) {
+      if (other.ChannelLockOption != global::Pb.ChannelLockOption.CloAll) {
         ChannelLockOption = other.ChannelLockOption;
       }
       if (other.ChannelLockRule != 0L) {

@@ -108,10 +108,10 @@ namespace Pb {
     /// <summary>Field number for the "TimeType" field.</summary>
     public const int TimeTypeFieldNumber = 4;
     /// <summary>
-    /// TimeException is the default value of this field. It is never serialized or hashed, and a
+    /// SotttZero is the default value of this field. It is never serialized or hashed, and a
     /// merge cannot copy it over another value.
     /// </summary>
-    private global::Pb.SolitaireTimeType timeType_ = global::Pb.SolitaireTimeType.TimeException;
+    private global::Pb.SolitaireTimeType timeType_ = global::Pb.SolitaireTimeType.SotttZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SolitaireTimeType TimeType {
       get { return timeType_; }
@@ -292,7 +292,7 @@ namespace Pb {
     /// <summary>
     /// DNone is the default value. It is skipped on write, in hashing, and as a merge source.
     /// </summary>
-    private global::Pb.SubInfoActivityType actType_ = global::Pb.SubInfoActivityType.DNone;
+    private global::Pb.SubInfoActivityType actType_ = global::Pb.SubInfoActivityType.SbiatZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SubInfoActivityType ActType {
       get { return actType_; }
@@ -361,7 +361,7 @@ namespace Pb {
       if (Id != 0) hash ^= Id.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (IsOpen != false) hash ^= IsOpen.GetHashCode();
-      if (TimeType != global::Pb.SolitaireTimeType.TimeException) hash ^= TimeType.GetHashCode();
+      if (TimeType != global::Pb.SolitaireTimeType.SotttZero) hash ^= TimeType.GetHashCode();
       if (StartTime.Length != 0) hash ^= StartTime.GetHashCode();
       if (EndTime.Length != 0) hash ^= EndTime.GetHashCode();
       if (StoreId != 0L) hash ^= StoreId.GetHashCode();
@@ -377,7 +377,7 @@ namespace Pb {
       if (EffectId != 0) hash ^= EffectId.GetHashCode();
       if (EffectRewardTimeLong != 0L) hash ^= EffectRewardTimeLong.GetHashCode();
       if (actPage_ != null) hash ^= ActPage.GetHashCode();
-      if (ActType != global::Pb.SubInfoActivityType.DNone) hash ^= ActType.GetHashCode();
+      if (ActType != global::Pb.SubInfoActivityType.SbiatZero) hash ^= ActType.GetHashCode();
       if (IncStoreId != 0) hash ^= IncStoreId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -407,7 +407,7 @@ namespace Pb {
         output.WriteRawTag(24);
         output.WriteBool(IsOpen);
       }
-      if (TimeType != global::Pb.SolitaireTimeType.TimeException) {
+      if (TimeType != global::Pb.SolitaireTimeType.SotttZero) {
         output.WriteRawTag(32);
         output.WriteEnum((int) TimeType);
       }
@@ -472,7 +472,7 @@ namespace Pb {
         output.WriteRawTag(154, 1);
         output.WriteMessage(ActPage);
       }
-      if (ActType != global::Pb.SubInfoActivityType.DNone) {
+      if (ActType != global::Pb.SubInfoActivityType.SbiatZero) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) ActType);
       }
@@ -502,7 +502,7 @@ namespace Pb {
         // A bool field is always one tag byte plus one value byte.
         size += 1 + 1;
       }
-      if (TimeType != global::Pb.SolitaireTimeType.TimeException) {
+      if (TimeType != global::Pb.SolitaireTimeType.SotttZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimeType);
       }
       if (StartTime.Length != 0) {
@@ -547,7 +547,7 @@ namespace Pb {
       if (actPage_ != null) {
         size += 2 + pb::CodedOutputStream.ComputeMessageSize(ActPage);
       }
-      if (ActType != global::Pb.SubInfoActivityType.DNone) {
+      if (ActType != global::Pb.SubInfoActivityType.SbiatZero) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ActType);
       }
       if (IncStoreId != 0) {
@@ -574,7 +574,7 @@ namespace Pb {
       if (other.IsOpen != false) {
         IsOpen = other.IsOpen;
       }
-      if (other.TimeType != global::Pb.SolitaireTimeType.TimeException) {
+      if (other.TimeType != global::Pb.SolitaireTimeType.SotttZero) {
         TimeType = other.TimeType;
       }
       if (other.StartTime.Length != 0) {
@@ -625,7 +625,7 @@ namespace Pb {
         }
         ActPage.MergeFrom(other.ActPage);
       }
-      if (other.ActType != global::Pb.SubInfoActivityType.DNone) {
+      if (other.ActType != global::Pb.SubInfoActivityType.SbiatZero) {
         ActType = other.ActType;
       }
       if (other.IncStoreId != 0) {

@@ -15,7 +15,7 @@ public sealed class TelremexStarTripLevelConf : pb::IMessage<TelremexStarTripLev
 {
   /// <summary>Field number for the "level_type" field.</summary>
   public const int LevelTypeFieldNumber = 1;
-  private global::Pb.StarTripLevelType levelType_ = global::Pb.StarTripLevelType.Unknow;
+  private global::Pb.StarTripLevelType levelType_ = global::Pb.StarTripLevelType.StltNone;
 
   /// <summary>Field number for the "level_name" field.</summary>
   public const int LevelNameFieldNumber = 2;
@@ -152,7 +152,7 @@ public sealed class TelremexStarTripLevelConf : pb::IMessage<TelremexStarTripLev
   public override int GetHashCode() {
     int hash = 1;
     // Default-valued fields are left out of the hash, matching WriteTo, which omits them too.
-    if (LevelType != global::Pb.StarTripLevelType.Unknow) hash ^= LevelType.GetHashCode();
+    if (LevelType != global::Pb.StarTripLevelType.StltNone) hash ^= LevelType.GetHashCode();
     if (LevelName.Length != 0) hash ^= LevelName.GetHashCode();
     if (PointThreshold != 0L) hash ^= PointThreshold.GetHashCode();
     if (LevelTagImg.Length != 0) hash ^= LevelTagImg.GetHashCode();
@@ -174,7 +174,7 @@ public sealed class TelremexStarTripLevelConf : pb::IMessage<TelremexStarTripLev
   public void WriteTo(pb::CodedOutputStream output) {
     // Default values (Unknow, empty string, 0) are skipped, so a field set back to its default is
     // indistinguishable on the wire from one never set.
-    if (LevelType != global::Pb.StarTripLevelType.Unknow) {
+    if (LevelType != global::Pb.StarTripLevelType.StltNone) {
       // Tag 8 is field 1 with wire type 0 (varint): 1 << 3 | 0. Tags 24 and 40 follow the same
       // rule for fields 3 and 5, and 18 and 34 are fields 2 and 4 with wire type 2
       // (length-delimited).
@@ -208,7 +208,7 @@ public sealed class TelremexStarTripLevelConf : pb::IMessage<TelremexStarTripLev
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (LevelType != global::Pb.StarTripLevelType.Unknow) {
+    if (LevelType != global::Pb.StarTripLevelType.StltNone) {
       // The 1 added here is the single-byte tag. It holds because every field number here is below
       // 16.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LevelType);
@@ -242,7 +242,7 @@ public sealed class TelremexStarTripLevelConf : pb::IMessage<TelremexStarTripLev
     }
     // Scalars from the source overwrite only when non-default, so merging cannot reset a value
     // back to Unknow, empty or 0.
-    if (other.LevelType != global::Pb.StarTripLevelType.Unknow) {
+    if (other.LevelType != global::Pb.StarTripLevelType.StltNone) {
       LevelType = other.LevelType;
     }
     if (other.LevelName.Length != 0) {

@@ -86,10 +86,10 @@ public sealed class UserRoleCardReq : pb::IMessage<UserRoleCardReq> {
   /// <summary>Field number for the "CartType" field.</summary>
   public const int CartTypeFieldNumber = 3;
   /// <summary>
-  /// CartType starts at RoleCardNone, and WriteTo and MergeFrom skip it when it equals 0, so
-  /// RoleCardNone has to be the enum's zero value for defaults to round-trip.
+  /// CartType starts at RctypeNone, and WriteTo and MergeFrom skip it when it equals 0, so
+  /// RctypeNone has to be the enum's zero value for defaults to round-trip.
   /// </summary>
-  private global::Pb.RoleCardType cartType_ = global::Pb.RoleCardType.RoleCardNone;
+  private global::Pb.RoleCardType cartType_ = global::Pb.RoleCardType.RctypeNone;
   /// <summary>
   /// 卡槽类型
   /// </summary>
@@ -348,7 +348,7 @@ public sealed class UserRoleCardRes : pb::IMessage<UserRoleCardRes> {
 
   /// <summary>Field number for the "CardType" field.</summary>
   public const int CardTypeFieldNumber = 2;
-  private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.RoleCardNone;
+  private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.RctypeNone;
   /// <summary>
   /// 更新操作的皮肤类型
   /// </summary>
@@ -832,7 +832,7 @@ public sealed class RoleCardAuditReq : pb::IMessage<RoleCardAuditReq> {
 
   /// <summary>Field number for the "CardType" field.</summary>
   public const int CardTypeFieldNumber = 1;
-  private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.RoleCardNone;
+  private global::Pb.RoleCardType cardType_ = global::Pb.RoleCardType.RctypeNone;
   /// <summary>
   /// 审核的皮肤类型
   /// </summary>
@@ -860,7 +860,7 @@ public sealed class RoleCardAuditReq : pb::IMessage<RoleCardAuditReq> {
 
   /// <summary>Field number for the "AuditSource" field.</summary>
   public const int AuditSourceFieldNumber = 3;
-  private global::Pb.RoleCardAuditSource auditSource_ = global::Pb.RoleCardAuditSource.RoleCardAuditSourceNone;
+  private global::Pb.RoleCardAuditSource auditSource_ = global::Pb.RoleCardAuditSource.RcasRoleCard;
   /// <summary>
   /// 审核源
   /// </summary>
@@ -874,7 +874,7 @@ public sealed class RoleCardAuditReq : pb::IMessage<RoleCardAuditReq> {
 
   /// <summary>Field number for the "AuditEntry" field.</summary>
   public const int AuditEntryFieldNumber = 4;
-  private global::Pb.RoleCardAuditEntry auditEntry_ = global::Pb.RoleCardAuditEntry.RoleCardAuditEntryNone;
+  private global::Pb.RoleCardAuditEntry auditEntry_ = global::Pb.RoleCardAuditEntry.RcaeNone;
   /// <summary>
   /// 审核入口
   /// </summary>

@@ -435,10 +435,10 @@ namespace Pb {
     /// <summary>Field number for the "view_type" field.</summary>
     public const int ViewTypeFieldNumber = 3;
     /// <summary>
-    /// The default is IntimateFansHostViewTypeNull, the value WriteTo skips, so leaving ViewType
+    /// The default is IfhvtHostView, the value WriteTo skips, so leaving ViewType
     /// unset sends nothing for field 3.
     /// </summary>
-    private global::Pb.IntimateFansHostViewType viewType_ = global::Pb.IntimateFansHostViewType.IntimateFansHostViewTypeNull;
+    private global::Pb.IntimateFansHostViewType viewType_ = global::Pb.IntimateFansHostViewType.IfhvtHostView;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.IntimateFansHostViewType ViewType {
       get { return viewType_; }
@@ -471,7 +471,7 @@ namespace Pb {
       int hash = 1;
       if (Index != 0) hash ^= Index.GetHashCode();
       if (HostId != 0L) hash ^= HostId.GetHashCode();
-      if (ViewType != global::Pb.IntimateFansHostViewType.IntimateFansHostViewTypeNull) hash ^= ViewType.GetHashCode();
+      if (ViewType != global::Pb.IntimateFansHostViewType.IfhvtHostView) hash ^= ViewType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -493,7 +493,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(HostId);
       }
-      if (ViewType != global::Pb.IntimateFansHostViewType.IntimateFansHostViewTypeNull) {
+      if (ViewType != global::Pb.IntimateFansHostViewType.IfhvtHostView) {
         output.WriteRawTag(24);
         output.WriteEnum((int) ViewType);
       }
@@ -511,7 +511,7 @@ namespace Pb {
       if (HostId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(HostId);
       }
-      if (ViewType != global::Pb.IntimateFansHostViewType.IntimateFansHostViewTypeNull) {
+      if (ViewType != global::Pb.IntimateFansHostViewType.IfhvtHostView) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ViewType);
       }
       if (_unknownFields != null) {
@@ -531,7 +531,7 @@ namespace Pb {
       if (other.HostId != 0L) {
         HostId = other.HostId;
       }
-      if (other.ViewType != global::Pb.IntimateFansHostViewType.IntimateFansHostViewTypeNull) {
+      if (other.ViewType != global::Pb.IntimateFansHostViewType.IfhvtHostView) {
         ViewType = other.ViewType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -572,7 +572,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
   }
 
   public const int TaskTypeFieldNumber = 1;
-  private global::Pb.CTOFlowCardTaskType taskType_ = global::Pb.CTOFlowCardTaskType.TaskInvalid;
+  private global::Pb.CTOFlowCardTaskType taskType_ = global::Pb.CTOFlowCardTaskType.CtofcttNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.CTOFlowCardTaskType TaskType {
     get { return taskType_; }
@@ -624,7 +624,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
   }
 
   public const int StateFieldNumber = 6;
-  private global::Pb.CTOFlowCardTaskState state_ = global::Pb.CTOFlowCardTaskState.TaskUnknown;
+  private global::Pb.CTOFlowCardTaskState state_ = global::Pb.CTOFlowCardTaskState.CtocttUnFinish;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.CTOFlowCardTaskState State {
     get { return state_; }
@@ -669,16 +669,16 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    // TaskInvalid and TaskUnknown act as the enum defaults. They are left out of the hash, the
+    // CtofcttNone and CtocttUnFinish act as the enum defaults. They are left out of the hash, the
     // size and the output, and MergeFrom never copies them.
-    if (TaskType != global::Pb.CTOFlowCardTaskType.TaskInvalid) hash ^= TaskType.GetHashCode();
+    if (TaskType != global::Pb.CTOFlowCardTaskType.CtofcttNone) hash ^= TaskType.GetHashCode();
     if (Info.Length != 0) hash ^= Info.GetHashCode();
     // Values are combined by XOR starting from 1, so equal values in different fields cancel. With
     // Process = Target = 5, those two contribute nothing to the hash.
     if (Process != 0L) hash ^= Process.GetHashCode();
     if (Target != 0L) hash ^= Target.GetHashCode();
     if (CardNum != 0L) hash ^= CardNum.GetHashCode();
-    if (State != global::Pb.CTOFlowCardTaskState.TaskUnknown) hash ^= State.GetHashCode();
+    if (State != global::Pb.CTOFlowCardTaskState.CtocttUnFinish) hash ^= State.GetHashCode();
     if (TaskId != 0L) hash ^= TaskId.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -693,7 +693,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (TaskType != global::Pb.CTOFlowCardTaskType.TaskInvalid) {
+    if (TaskType != global::Pb.CTOFlowCardTaskType.CtofcttNone) {
       output.WriteRawTag(8);
       output.WriteEnum((int) TaskType);
     }
@@ -713,7 +713,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
       output.WriteRawTag(40);
       output.WriteInt64(CardNum);
     }
-    if (State != global::Pb.CTOFlowCardTaskState.TaskUnknown) {
+    if (State != global::Pb.CTOFlowCardTaskState.CtocttUnFinish) {
       output.WriteRawTag(48);
       output.WriteEnum((int) State);
     }
@@ -729,7 +729,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (TaskType != global::Pb.CTOFlowCardTaskType.TaskInvalid) {
+    if (TaskType != global::Pb.CTOFlowCardTaskType.CtofcttNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskType);
     }
     if (Info.Length != 0) {
@@ -744,7 +744,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
     if (CardNum != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(CardNum);
     }
-    if (State != global::Pb.CTOFlowCardTaskState.TaskUnknown) {
+    if (State != global::Pb.CTOFlowCardTaskState.CtocttUnFinish) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
     }
     if (TaskId != 0L) {
@@ -762,8 +762,8 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
       return;
     }
     // This follows the same non-default rule as CTOFlowCardInfoRes. A task merged from one whose
-    // State is TaskUnknown keeps its own State.
-    if (other.TaskType != global::Pb.CTOFlowCardTaskType.TaskInvalid) {
+    // State is CtocttUnFinish keeps its own State.
+    if (other.TaskType != global::Pb.CTOFlowCardTaskType.CtofcttNone) {
       TaskType = other.TaskType;
     }
     if (other.Info.Length != 0) {
@@ -778,7 +778,7 @@ public sealed class CTOFlowCardTask : pb::IMessage<CTOFlowCardTask> {
     if (other.CardNum != 0L) {
       CardNum = other.CardNum;
     }
-    if (other.State != global::Pb.CTOFlowCardTaskState.TaskUnknown) {
+    if (other.State != global::Pb.CTOFlowCardTaskState.CtocttUnFinish) {
       State = other.State;
     }
     if (other.TaskId != 0L) {

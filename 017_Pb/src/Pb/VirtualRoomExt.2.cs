@@ -127,7 +127,7 @@ namespace Pb {
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 6;
-    private global::Pb.PTOrderStatus status_ = global::Pb.PTOrderStatus.Unknown;
+    private global::Pb.PTOrderStatus status_ = global::Pb.PTOrderStatus.PtosNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.PTOrderStatus Status {
       get { return status_; }
@@ -186,7 +186,7 @@ namespace Pb {
     /// Service is the default for this field, so an order of type Service never puts field 11 on
     /// the wire.
     /// </summary>
-    private global::Pb.PTOrderType orderType_ = global::Pb.PTOrderType.Service;
+    private global::Pb.PTOrderType orderType_ = global::Pb.PTOrderType.PtotNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.PTOrderType OrderType {
       get { return orderType_; }
@@ -208,7 +208,7 @@ namespace Pb {
 
     /// <summary>Field number for the "sexTarget" field.</summary>
     public const int SexTargetFieldNumber = 13;
-    private global::Pb.SexType sexTarget_ = global::Pb.SexType.AnyOne;
+    private global::Pb.SexType sexTarget_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.SexType SexTarget {
       get { return sexTarget_; }
@@ -262,14 +262,14 @@ namespace Pb {
       if (OrderName.Length != 0) hash ^= OrderName.GetHashCode();
       if (InviteEndTime != 0L) hash ^= InviteEndTime.GetHashCode();
       if (DispatchNum != 0) hash ^= DispatchNum.GetHashCode();
-      if (Status != global::Pb.PTOrderStatus.Unknown) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.PTOrderStatus.PtosNone) hash ^= Status.GetHashCode();
       if (AlarmTime != 0L) hash ^= AlarmTime.GetHashCode();
       if (GiftId != 0) hash ^= GiftId.GetHashCode();
       if (CanRecreate != false) hash ^= CanRecreate.GetHashCode();
       if (ApplyNum != 0) hash ^= ApplyNum.GetHashCode();
-      if (OrderType != global::Pb.PTOrderType.Service) hash ^= OrderType.GetHashCode();
+      if (OrderType != global::Pb.PTOrderType.PtotNone) hash ^= OrderType.GetHashCode();
       if (IsFree != false) hash ^= IsFree.GetHashCode();
-      if (SexTarget != global::Pb.SexType.AnyOne) hash ^= SexTarget.GetHashCode();
+      if (SexTarget != global::Pb.SexType.Unknown) hash ^= SexTarget.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -282,7 +282,7 @@ namespace Pb {
     }
 
     /// <summary>
-    /// Fields holding their default (0, false, an empty string, Unknown, Service or AnyOne) are not
+    /// Fields holding their default (0, false, an empty string, Unknown, Service or Unknown) are not
     /// written, so a reader cannot tell "set to default" from "absent". Fields go out in ascending
     /// number order, and this method must agree with CalculateSize byte for byte.
     /// </summary>
@@ -311,7 +311,7 @@ namespace Pb {
         output.WriteRawTag(40);
         output.WriteInt32(DispatchNum);
       }
-      if (Status != global::Pb.PTOrderStatus.Unknown) {
+      if (Status != global::Pb.PTOrderStatus.PtosNone) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Status);
       }
@@ -331,7 +331,7 @@ namespace Pb {
         output.WriteRawTag(80);
         output.WriteInt32(ApplyNum);
       }
-      if (OrderType != global::Pb.PTOrderType.Service) {
+      if (OrderType != global::Pb.PTOrderType.PtotNone) {
         output.WriteRawTag(88);
         output.WriteEnum((int) OrderType);
       }
@@ -339,7 +339,7 @@ namespace Pb {
         output.WriteRawTag(96);
         output.WriteBool(IsFree);
       }
-      if (SexTarget != global::Pb.SexType.AnyOne) {
+      if (SexTarget != global::Pb.SexType.Unknown) {
         output.WriteRawTag(104);
         output.WriteEnum((int) SexTarget);
       }
@@ -371,7 +371,7 @@ namespace Pb {
       if (DispatchNum != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(DispatchNum);
       }
-      if (Status != global::Pb.PTOrderStatus.Unknown) {
+      if (Status != global::Pb.PTOrderStatus.PtosNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (AlarmTime != 0L) {
@@ -387,13 +387,13 @@ namespace Pb {
       if (ApplyNum != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(ApplyNum);
       }
-      if (OrderType != global::Pb.PTOrderType.Service) {
+      if (OrderType != global::Pb.PTOrderType.PtotNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OrderType);
       }
       if (IsFree != false) {
         size += 1 + 1;
       }
-      if (SexTarget != global::Pb.SexType.AnyOne) {
+      if (SexTarget != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SexTarget);
       }
       if (_unknownFields != null) {
@@ -404,7 +404,7 @@ namespace Pb {
 
     /// <summary>
     /// Only non-default values in other overwrite this instance, so merging can never reset a field
-    /// to 0, false, an empty string, Unknown, Service or AnyOne. A null other is ignored.
+    /// to 0, false, an empty string, Unknown, Service or Unknown. A null other is ignored.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void MergeFrom(PTOrder other) {
@@ -426,7 +426,7 @@ namespace Pb {
       if (other.DispatchNum != 0) {
         DispatchNum = other.DispatchNum;
       }
-      if (other.Status != global::Pb.PTOrderStatus.Unknown) {
+      if (other.Status != global::Pb.PTOrderStatus.PtosNone) {
         Status = other.Status;
       }
       if (other.AlarmTime != 0L) {
@@ -441,13 +441,13 @@ namespace Pb {
       if (other.ApplyNum != 0) {
         ApplyNum = other.ApplyNum;
       }
-      if (other.OrderType != global::Pb.PTOrderType.Service) {
+      if (other.OrderType != global::Pb.PTOrderType.PtotNone) {
         OrderType = other.OrderType;
       }
       if (other.IsFree != false) {
         IsFree = other.IsFree;
       }
-      if (other.SexTarget != global::Pb.SexType.AnyOne) {
+      if (other.SexTarget != global::Pb.SexType.Unknown) {
         SexTarget = other.SexTarget;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -392,7 +392,7 @@ public sealed class VirtualRoomSetChairSpeakReq : pb::IMessage<VirtualRoomSetCha
   /// Mic is the enum's zero value. A room in Mic pattern is therefore never written and reads back
   /// as Mic.
   /// </summary>
-  private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.Mic;
+  private global::Pb.VirtualRoomPattern pattern_ = global::Pb.VirtualRoomPattern.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.VirtualRoomPattern Pattern {
     get { return pattern_; }
@@ -475,7 +475,7 @@ public sealed class VirtualRoomSetChairSpeakReq : pb::IMessage<VirtualRoomSetCha
     int hash = 1;
     // Fields at their defaults (Mic, "", 0, false) are skipped, in line with WriteTo and
     // CalculateSize.
-    if (Pattern != global::Pb.VirtualRoomPattern.Mic) hash ^= Pattern.GetHashCode();
+    if (Pattern != global::Pb.VirtualRoomPattern.None) hash ^= Pattern.GetHashCode();
     if (RoomId.Length != 0) hash ^= RoomId.GetHashCode();
     if (TargetId != 0L) hash ^= TargetId.GetHashCode();
     if (ChairBanSpeak != false) hash ^= ChairBanSpeak.GetHashCode();
@@ -493,7 +493,7 @@ public sealed class VirtualRoomSetChairSpeakReq : pb::IMessage<VirtualRoomSetCha
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (Pattern != global::Pb.VirtualRoomPattern.Mic) {
+    if (Pattern != global::Pb.VirtualRoomPattern.None) {
       output.WriteRawTag(8);
       // Enums travel as their int value.
       output.WriteEnum((int) Pattern);
@@ -524,7 +524,7 @@ public sealed class VirtualRoomSetChairSpeakReq : pb::IMessage<VirtualRoomSetCha
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (Pattern != global::Pb.VirtualRoomPattern.Mic) {
+    if (Pattern != global::Pb.VirtualRoomPattern.None) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Pattern);
     }
     if (RoomId.Length != 0) {
@@ -553,7 +553,7 @@ public sealed class VirtualRoomSetChairSpeakReq : pb::IMessage<VirtualRoomSetCha
     }
     // Setting Pattern back to Mic, ChairBanSpeak back to false or ChairId back to 0 in other
     // cannot override this message, because those are the defaults that are skipped.
-    if (other.Pattern != global::Pb.VirtualRoomPattern.Mic) {
+    if (other.Pattern != global::Pb.VirtualRoomPattern.None) {
       Pattern = other.Pattern;
     }
     if (other.RoomId.Length != 0) {

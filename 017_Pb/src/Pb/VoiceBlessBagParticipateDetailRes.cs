@@ -85,7 +85,7 @@ public sealed class VoiceBlessBagParticipateDetailRes : pb::IMessage<VoiceBlessB
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 4;
-  private global::Pb.VoiceBlessBagType type_ = global::Pb.VoiceBlessBagType.VoiceBlessBagTypeInvalid;
+  private global::Pb.VoiceBlessBagType type_ = global::Pb.VoiceBlessBagType.VbbtNone;
   public global::Pb.VoiceBlessBagType Type {
     get { return type_; }
     set {
@@ -132,7 +132,7 @@ public sealed class VoiceBlessBagParticipateDetailRes : pb::IMessage<VoiceBlessB
     hash ^= players_.GetHashCode();
     if (NextPage != 0) hash ^= NextPage.GetHashCode();
     if (SeqNo != 0L) hash ^= SeqNo.GetHashCode();
-    if (Type != global::Pb.VoiceBlessBagType.VoiceBlessBagTypeInvalid) hash ^= Type.GetHashCode();
+    if (Type != global::Pb.VoiceBlessBagType.VbbtNone) hash ^= Type.GetHashCode();
     if (CurrentJoinNum != 0) hash ^= CurrentJoinNum.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -159,7 +159,7 @@ public sealed class VoiceBlessBagParticipateDetailRes : pb::IMessage<VoiceBlessB
       output.WriteRawTag(24);
       output.WriteInt64(SeqNo);
     }
-    if (Type != global::Pb.VoiceBlessBagType.VoiceBlessBagTypeInvalid) {
+    if (Type != global::Pb.VoiceBlessBagType.VbbtNone) {
       output.WriteRawTag(32);
       output.WriteEnum((int) Type);
     }
@@ -184,7 +184,7 @@ public sealed class VoiceBlessBagParticipateDetailRes : pb::IMessage<VoiceBlessB
     if (SeqNo != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(SeqNo);
     }
-    if (Type != global::Pb.VoiceBlessBagType.VoiceBlessBagTypeInvalid) {
+    if (Type != global::Pb.VoiceBlessBagType.VbbtNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (CurrentJoinNum != 0) {
@@ -210,7 +210,7 @@ public sealed class VoiceBlessBagParticipateDetailRes : pb::IMessage<VoiceBlessB
     if (other.SeqNo != 0L) {
       SeqNo = other.SeqNo;
     }
-    if (other.Type != global::Pb.VoiceBlessBagType.VoiceBlessBagTypeInvalid) {
+    if (other.Type != global::Pb.VoiceBlessBagType.VbbtNone) {
       Type = other.Type;
     }
     if (other.CurrentJoinNum != 0) {

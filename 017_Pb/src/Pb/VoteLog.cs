@@ -116,7 +116,7 @@ namespace Pb {
     /// This enum value is the field's default, so it is omitted on write and ignored on merge like
     /// a zero.
     /// </summary>
-    private global::Pb.VoteType type_ = global::Pb.VoteType.VoteTypeForbidLiveLeft;
+    private global::Pb.VoteType type_ = global::Pb.VoteType.Default;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.VoteType Type {
       get { return type_; }
@@ -139,9 +139,9 @@ namespace Pb {
     /// <summary>Field number for the "Sex" field.</summary>
     public const int SexFieldNumber = 8;
     /// <summary>
-    /// Same rule as Type: SexException is the default and is never serialized.
+    /// Same rule as Type: Unknown is the default and is never serialized.
     /// </summary>
-    private global::Pb.SexType sex_ = global::Pb.SexType.SexException;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -186,9 +186,9 @@ namespace Pb {
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       if (Vote != 0) hash ^= Vote.GetHashCode();
       if (nobilityInfo_ != null) hash ^= NobilityInfo.GetHashCode();
-      if (Type != global::Pb.VoteType.VoteTypeForbidLiveLeft) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.VoteType.Default) hash ^= Type.GetHashCode();
       if (vestInfo_ != null) hash ^= VestInfo.GetHashCode();
-      if (Sex != global::Pb.SexType.SexException) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -225,7 +225,7 @@ namespace Pb {
         output.WriteRawTag(42);
         output.WriteMessage(NobilityInfo);
       }
-      if (Type != global::Pb.VoteType.VoteTypeForbidLiveLeft) {
+      if (Type != global::Pb.VoteType.Default) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Type);
       }
@@ -233,7 +233,7 @@ namespace Pb {
         output.WriteRawTag(58);
         output.WriteMessage(VestInfo);
       }
-      if (Sex != global::Pb.SexType.SexException) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Sex);
       }
@@ -265,13 +265,13 @@ namespace Pb {
       if (nobilityInfo_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(NobilityInfo);
       }
-      if (Type != global::Pb.VoteType.VoteTypeForbidLiveLeft) {
+      if (Type != global::Pb.VoteType.Default) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (vestInfo_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(VestInfo);
       }
-      if (Sex != global::Pb.SexType.SexException) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (_unknownFields != null) {
@@ -305,7 +305,7 @@ namespace Pb {
         }
         NobilityInfo.MergeFrom(other.NobilityInfo);
       }
-      if (other.Type != global::Pb.VoteType.VoteTypeForbidLiveLeft) {
+      if (other.Type != global::Pb.VoteType.Default) {
         Type = other.Type;
       }
       if (other.vestInfo_ != null) {
@@ -314,7 +314,7 @@ namespace Pb {
         }
         VestInfo.MergeFrom(other.VestInfo);
       }
-      if (other.Sex != global::Pb.SexType.SexException) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

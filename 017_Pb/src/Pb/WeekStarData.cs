@@ -130,7 +130,7 @@ namespace Pb {
     /// Secret is treated as the default. It is not serialized or hashed, and merging never copies
     /// it over an existing value.
     /// </summary>
-    private global::Pb.SexType sex_ = global::Pb.SexType.Secret;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     /// <summary> 性别 </summary>
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -246,7 +246,7 @@ namespace Pb {
       if (Charm != 0L) hash ^= Charm.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       if (Remark.Length != 0) hash ^= Remark.GetHashCode();
-      if (Sex != global::Pb.SexType.Secret) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (CharmLevel != 0) hash ^= CharmLevel.GetHashCode();
       if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
       if (DistanceCharm != 0L) hash ^= DistanceCharm.GetHashCode();
@@ -295,7 +295,7 @@ namespace Pb {
         output.WriteRawTag(50);
         output.WriteString(Remark);
       }
-      if (Sex != global::Pb.SexType.Secret) {
+      if (Sex != global::Pb.SexType.Unknown) {
         output.WriteRawTag(56);
         output.WriteEnum((int) Sex);
       }
@@ -354,7 +354,7 @@ namespace Pb {
       if (Remark.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Remark);
       }
-      if (Sex != global::Pb.SexType.Secret) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (CharmLevel != 0) {
@@ -407,7 +407,7 @@ namespace Pb {
       if (other.Remark.Length != 0) {
         Remark = other.Remark;
       }
-      if (other.Sex != global::Pb.SexType.Secret) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.CharmLevel != 0) {

@@ -22,7 +22,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 233 must match this message's position in the ActgameExtReflection descriptor.
-      get { return global::ActgameExtReflection.Descriptor.MessageTypes[233]; }
+      get { return global::Pb.ActgameExtReflection.Descriptor.MessageTypes[233]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -73,7 +73,7 @@ namespace Pb {
     /// <summary>
     /// Gold is the default, so a Gold award is sent without a type field and is read back as Gold.
     /// </summary>
-    private global::Pb.WeeklyCardAwardType awardType_ = global::Pb.WeeklyCardAwardType.Gold;
+    private global::Pb.WeeklyCardAwardType awardType_ = global::Pb.WeeklyCardAwardType.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.WeeklyCardAwardType AwardType {
       get { return awardType_; }
@@ -122,7 +122,7 @@ namespace Pb {
     /// <summary>
     /// New is the default, so the card type is omitted from the wire whenever it is New.
     /// </summary>
-    private global::Pb.WeeklyCardType weeklyCardType_ = global::Pb.WeeklyCardType.New;
+    private global::Pb.WeeklyCardType weeklyCardType_ = global::Pb.WeeklyCardType.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.WeeklyCardType WeeklyCardType {
       get { return weeklyCardType_; }
@@ -220,11 +220,11 @@ namespace Pb {
       int hash = 1;
       if (AwardId != 0) hash ^= AwardId.GetHashCode();
       // Default values are skipped here just as in WriteTo, so equal awards always hash equally.
-      if (AwardType != global::Pb.WeeklyCardAwardType.Gold) hash ^= AwardType.GetHashCode();
+      if (AwardType != global::Pb.WeeklyCardAwardType.None) hash ^= AwardType.GetHashCode();
       if (AwardName.Length != 0) hash ^= AwardName.GetHashCode();
       if (AwardIcon.Length != 0) hash ^= AwardIcon.GetHashCode();
       if (AwardTip.Length != 0) hash ^= AwardTip.GetHashCode();
-      if (WeeklyCardType != global::Pb.WeeklyCardType.New) hash ^= WeeklyCardType.GetHashCode();
+      if (WeeklyCardType != global::Pb.WeeklyCardType.None) hash ^= WeeklyCardType.GetHashCode();
       if (CheckinDay != 0L) hash ^= CheckinDay.GetHashCode();
       if (AwardNum != 0L) hash ^= AwardNum.GetHashCode();
       if (Duration != 0L) hash ^= Duration.GetHashCode();
@@ -251,7 +251,7 @@ namespace Pb {
         // A negative AwardId is written as a 10-byte varint.
         output.WriteInt32(AwardId);
       }
-      if (AwardType != global::Pb.WeeklyCardAwardType.Gold) {
+      if (AwardType != global::Pb.WeeklyCardAwardType.None) {
         output.WriteRawTag(16);
         output.WriteEnum((int) AwardType);
       }
@@ -267,7 +267,7 @@ namespace Pb {
         output.WriteRawTag(42);
         output.WriteString(AwardTip);
       }
-      if (WeeklyCardType != global::Pb.WeeklyCardType.New) {
+      if (WeeklyCardType != global::Pb.WeeklyCardType.None) {
         output.WriteRawTag(48);
         output.WriteEnum((int) WeeklyCardType);
       }
@@ -306,7 +306,7 @@ namespace Pb {
       if (AwardId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(AwardId);
       }
-      if (AwardType != global::Pb.WeeklyCardAwardType.Gold) {
+      if (AwardType != global::Pb.WeeklyCardAwardType.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AwardType);
       }
       if (AwardName.Length != 0) {
@@ -320,7 +320,7 @@ namespace Pb {
         // UTF-8 bytes, so non-ASCII text costs more than its character count.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(AwardTip);
       }
-      if (WeeklyCardType != global::Pb.WeeklyCardType.New) {
+      if (WeeklyCardType != global::Pb.WeeklyCardType.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WeeklyCardType);
       }
       if (CheckinDay != 0L) {
@@ -354,7 +354,7 @@ namespace Pb {
       if (other.AwardId != 0) {
         AwardId = other.AwardId;
       }
-      if (other.AwardType != global::Pb.WeeklyCardAwardType.Gold) {
+      if (other.AwardType != global::Pb.WeeklyCardAwardType.None) {
         AwardType = other.AwardType;
       }
       if (other.AwardName.Length != 0) {
@@ -366,7 +366,7 @@ namespace Pb {
       if (other.AwardTip.Length != 0) {
         AwardTip = other.AwardTip;
       }
-      if (other.WeeklyCardType != global::Pb.WeeklyCardType.New) {
+      if (other.WeeklyCardType != global::Pb.WeeklyCardType.None) {
         WeeklyCardType = other.WeeklyCardType;
       }
       if (other.CheckinDay != 0L) {

@@ -21,7 +21,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 234 must match this message's position in the ActgameExtReflection descriptor.
-      get { return global::ActgameExtReflection.Descriptor.MessageTypes[234]; }
+      get { return global::Pb.ActgameExtReflection.Descriptor.MessageTypes[234]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

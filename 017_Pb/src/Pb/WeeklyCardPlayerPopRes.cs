@@ -23,7 +23,7 @@ namespace Pb {
     public static pbr::MessageDescriptor Descriptor {
       // Index 232 must match this message's position in the ActgameExtReflection descriptor, or
       // reflection and JSON output describe the wrong message.
-      get { return global::ActgameExtReflection.Descriptor.MessageTypes[232]; }
+      get { return global::Pb.ActgameExtReflection.Descriptor.MessageTypes[232]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

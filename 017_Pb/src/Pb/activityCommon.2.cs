@@ -217,10 +217,10 @@ namespace Pb {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 3;
     /// <summary>
-    /// NotOverNotRev is treated as the default: it is never written, and a reader that finds no
+    /// StatusNoStart is treated as the default: it is never written, and a reader that finds no
     /// status gets it back.
     /// </summary>
-    private global::Pb.WelfareSataus status_ = global::Pb.WelfareSataus.NotOverNotRev;
+    private global::Pb.WelfareSataus status_ = global::Pb.WelfareSataus.StatusNoStart;
 
     /// <summary>Field number for the "created" field.</summary>
     public const int CreatedFieldNumber = 4;
@@ -481,7 +481,7 @@ namespace Pb {
       if (WelfareId != 0) hash ^= WelfareId.GetHashCode();
       if (Type != 0) hash ^= Type.GetHashCode();
       // As with every scalar here, a default status adds nothing to the hash.
-      if (Status != global::Pb.WelfareSataus.NotOverNotRev) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.WelfareSataus.StatusNoStart) hash ^= Status.GetHashCode();
       if (Created != 0L) hash ^= Created.GetHashCode();
       if (TriggerNum != 0L) hash ^= TriggerNum.GetHashCode();
       if (CompleteNum != 0) hash ^= CompleteNum.GetHashCode();
@@ -517,7 +517,7 @@ namespace Pb {
       }
       // The enum is written as its integer value in a varint under tag 24, which is (field 3 << 3)
       // | 0.
-      if (Status != global::Pb.WelfareSataus.NotOverNotRev) {
+      if (Status != global::Pb.WelfareSataus.StatusNoStart) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Status);
       }
@@ -581,7 +581,7 @@ namespace Pb {
       if (Type != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
       }
-      if (Status != global::Pb.WelfareSataus.NotOverNotRev) {
+      if (Status != global::Pb.WelfareSataus.StatusNoStart) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (Created != 0L) {
@@ -635,7 +635,7 @@ namespace Pb {
       if (other.Type != 0) {
         Type = other.Type;
       }
-      if (other.Status != global::Pb.WelfareSataus.NotOverNotRev) {
+      if (other.Status != global::Pb.WelfareSataus.StatusNoStart) {
         Status = other.Status;
       }
       if (other.Created != 0L) {

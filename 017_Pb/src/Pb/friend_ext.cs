@@ -254,7 +254,7 @@ public sealed class IntimateLevelPrivilegesInfo : pb::IMessage<IntimateLevelPriv
 
     private bool canReceived_;
 
-    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.Unknown;
+    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.IptIntimateGift;
 
     private pb::UnknownFieldSet _unknownFields;
 
@@ -361,7 +361,7 @@ public sealed class IntimateLevelPrivilegesInfo : pb::IMessage<IntimateLevelPriv
         var hash = 1;
         // Defaults are skipped so that an unset field and one set to its default hash the same,
         // which matches Equals comparing values only.
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             hash ^= PrivilegeType.GetHashCode();
         }
@@ -390,7 +390,7 @@ public sealed class IntimateLevelPrivilegesInfo : pb::IMessage<IntimateLevelPriv
     {
         // Default values are left out of the output, so Unknown here looks the same on the wire as
         // a field the sender never set; the receiver sees the default either way.
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             output.WriteRawTag(8);
             output.WriteEnum((int)PrivilegeType);
@@ -412,7 +412,7 @@ public sealed class IntimateLevelPrivilegesInfo : pb::IMessage<IntimateLevelPriv
     public int CalculateSize()
     {
         var size = 0;
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             // One tag byte plus the varint length of the enum's int value: 1 byte for 0 to 127, 2
             // bytes for 128 to 16383, and 10 bytes for any negative value.
@@ -444,7 +444,7 @@ public sealed class IntimateLevelPrivilegesInfo : pb::IMessage<IntimateLevelPriv
 
         // Scalars are copied only when the source holds a non-default value, so a merge can never
         // reset PrivilegeType to Unknown or CanReceived to false.
-        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             PrivilegeType = other.PrivilegeType;
         }
@@ -500,7 +500,7 @@ public sealed class ReceiveIntimateLevelPrivilegesReq : pb::IMessage<ReceiveInti
 
     private long attireId_;
 
-    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.Unknown;
+    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.IptIntimateGift;
 
     private pb::UnknownFieldSet _unknownFields;
 
@@ -603,7 +603,7 @@ public sealed class ReceiveIntimateLevelPrivilegesReq : pb::IMessage<ReceiveInti
     public override int GetHashCode()
     {
         var hash = 1;
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             hash ^= PrivilegeType.GetHashCode();
         }
@@ -630,7 +630,7 @@ public sealed class ReceiveIntimateLevelPrivilegesReq : pb::IMessage<ReceiveInti
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output)
     {
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             output.WriteRawTag(8);
             output.WriteEnum((int)PrivilegeType);
@@ -654,7 +654,7 @@ public sealed class ReceiveIntimateLevelPrivilegesReq : pb::IMessage<ReceiveInti
     public int CalculateSize()
     {
         var size = 0;
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int)PrivilegeType);
         }
@@ -682,7 +682,7 @@ public sealed class ReceiveIntimateLevelPrivilegesReq : pb::IMessage<ReceiveInti
             return;
         }
 
-        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             PrivilegeType = other.PrivilegeType;
         }
@@ -874,7 +874,7 @@ public sealed class CheckIntimateLevelPrivilegesReq : pb::IMessage<CheckIntimate
 
     private long friendId_;
 
-    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.Unknown;
+    private global::Pb.IntimatePrivilegeType privilegeType_ = global::Pb.IntimatePrivilegeType.IptIntimateGift;
 
     private pb::UnknownFieldSet _unknownFields;
 
@@ -977,7 +977,7 @@ public sealed class CheckIntimateLevelPrivilegesReq : pb::IMessage<CheckIntimate
     public override int GetHashCode()
     {
         var hash = 1;
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             hash ^= PrivilegeType.GetHashCode();
         }
@@ -1004,7 +1004,7 @@ public sealed class CheckIntimateLevelPrivilegesReq : pb::IMessage<CheckIntimate
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output)
     {
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             output.WriteRawTag(8);
             output.WriteEnum((int)PrivilegeType);
@@ -1028,7 +1028,7 @@ public sealed class CheckIntimateLevelPrivilegesReq : pb::IMessage<CheckIntimate
     public int CalculateSize()
     {
         var size = 0;
-        if (PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int)PrivilegeType);
         }
@@ -1054,7 +1054,7 @@ public sealed class CheckIntimateLevelPrivilegesReq : pb::IMessage<CheckIntimate
             return;
         }
 
-        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.Unknown)
+        if (other.PrivilegeType != global::Pb.IntimatePrivilegeType.IptIntimateGift)
         {
             PrivilegeType = other.PrivilegeType;
         }

@@ -90,7 +90,7 @@ namespace Pb {
     /// The default enum member. A CardType equal to it is never serialised and reads back as this
     /// value when the field is absent.
     /// </summary>
-    private global::Pb.BiggerThanCardType cardType_ = global::Pb.BiggerThanCardType.BiggerThanCardTypeWhatever;
+    private global::Pb.BiggerThanCardType cardType_ = global::Pb.BiggerThanCardType.Null;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.BiggerThanCardType CardType {
       get { return cardType_; }
@@ -155,7 +155,7 @@ namespace Pb {
       int hash = 1;
       if (player_ != null) hash ^= Player.GetHashCode();
       if (CardNum1 != 0L) hash ^= CardNum1.GetHashCode();
-      if (CardType != global::Pb.BiggerThanCardType.BiggerThanCardTypeWhatever) hash ^= CardType.GetHashCode();
+      if (CardType != global::Pb.BiggerThanCardType.Null) hash ^= CardType.GetHashCode();
       if (CardNum2 != 0L) hash ^= CardNum2.GetHashCode();
       if (Result != 0L) hash ^= Result.GetHashCode();
       if (_unknownFields != null) {
@@ -187,7 +187,7 @@ namespace Pb {
         output.WriteRawTag(16);
         output.WriteInt64(CardNum1);
       }
-      if (CardType != global::Pb.BiggerThanCardType.BiggerThanCardTypeWhatever) {
+      if (CardType != global::Pb.BiggerThanCardType.Null) {
         output.WriteRawTag(24);
         output.WriteEnum((int) CardType);
       }
@@ -219,7 +219,7 @@ namespace Pb {
         // bytes while 1 costs 1 + 1.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(CardNum1);
       }
-      if (CardType != global::Pb.BiggerThanCardType.BiggerThanCardTypeWhatever) {
+      if (CardType != global::Pb.BiggerThanCardType.Null) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CardType);
       }
       if (CardNum2 != 0L) {
@@ -253,7 +253,7 @@ namespace Pb {
       if (other.CardNum1 != 0L) {
         CardNum1 = other.CardNum1;
       }
-      if (other.CardType != global::Pb.BiggerThanCardType.BiggerThanCardTypeWhatever) {
+      if (other.CardType != global::Pb.BiggerThanCardType.Null) {
         CardType = other.CardType;
       }
       if (other.CardNum2 != 0L) {
@@ -368,7 +368,7 @@ namespace Pb {
 
     /// <summary>Field number for the "gameId" field.</summary>
     public const int GameIdFieldNumber = 1;
-    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.RoomGameIdXxx;
+    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.RoomGameNull;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.RoomGameId GameId {
       get { return gameId_; }
@@ -457,7 +457,7 @@ namespace Pb {
     /// TwaType equal to this default member is not written, so on the wire it looks the same as an
     /// unset field.
     /// </summary>
-    private global::Pb.TrueWordsAdventureType twaType_ = global::Pb.TrueWordsAdventureType.TrueWordsAdventureTypeRealWords;
+    private global::Pb.TrueWordsAdventureType twaType_ = global::Pb.TrueWordsAdventureType.TwatNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.TrueWordsAdventureType TwaType {
       get { return twaType_; }
@@ -506,7 +506,7 @@ namespace Pb {
     /// Status equal to this default member is not written, and a message without field 12 reads
     /// back with this status.
     /// </summary>
-    private global::Pb.TrueWordsAdventureStatus status_ = global::Pb.TrueWordsAdventureStatus.TrueWordsAdventureStatusBoss;
+    private global::Pb.TrueWordsAdventureStatus status_ = global::Pb.TrueWordsAdventureStatus.TwasNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.TrueWordsAdventureStatus Status {
       get { return status_; }
@@ -543,7 +543,7 @@ namespace Pb {
     /// OverType equal to this default member is not written and cannot be told apart from an unset
     /// value.
     /// </summary>
-    private global::Pb.TrueWordsAdventureOverType overType_ = global::Pb.TrueWordsAdventureOverType.TrueWordsAdventureOverTypeWhatever;
+    private global::Pb.TrueWordsAdventureOverType overType_ = global::Pb.TrueWordsAdventureOverType.TwaotNormal;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.TrueWordsAdventureOverType OverType {
       get { return overType_; }
@@ -600,7 +600,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      if (GameId != global::Pb.RoomGameId.RoomGameIdXxx) hash ^= GameId.GetHashCode();
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) hash ^= GameId.GetHashCode();
       if (GameKey.Length != 0) hash ^= GameKey.GetHashCode();
       // The player list always contributes, even when empty.
       hash ^= players_.GetHashCode();
@@ -608,14 +608,14 @@ namespace Pb {
       if (BossId != 0L) hash ^= BossId.GetHashCode();
       if (Step != 0) hash ^= Step.GetHashCode();
       if (EndTime != 0L) hash ^= EndTime.GetHashCode();
-      if (TwaType != global::Pb.TrueWordsAdventureType.TrueWordsAdventureTypeRealWords) hash ^= TwaType.GetHashCode();
+      if (TwaType != global::Pb.TrueWordsAdventureType.TwatNone) hash ^= TwaType.GetHashCode();
       if (Round != 0) hash ^= Round.GetHashCode();
       if (MaxRound != 0) hash ^= MaxRound.GetHashCode();
       if (Content.Length != 0) hash ^= Content.GetHashCode();
-      if (Status != global::Pb.TrueWordsAdventureStatus.TrueWordsAdventureStatusBoss) hash ^= Status.GetHashCode();
+      if (Status != global::Pb.TrueWordsAdventureStatus.TwasNone) hash ^= Status.GetHashCode();
       if (IsPunish != false) hash ^= IsPunish.GetHashCode();
       if (Timestamp != 0L) hash ^= Timestamp.GetHashCode();
-      if (OverType != global::Pb.TrueWordsAdventureOverType.TrueWordsAdventureOverTypeWhatever) hash ^= OverType.GetHashCode();
+      if (OverType != global::Pb.TrueWordsAdventureOverType.TwaotNormal) hash ^= OverType.GetHashCode();
       if (IsEnterRoom != false) hash ^= IsEnterRoom.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -630,7 +630,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (GameId != global::Pb.RoomGameId.RoomGameIdXxx) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         output.WriteRawTag(8);
         output.WriteEnum((int) GameId);
       }
@@ -658,7 +658,7 @@ namespace Pb {
         output.WriteRawTag(56);
         output.WriteInt64(EndTime);
       }
-      if (TwaType != global::Pb.TrueWordsAdventureType.TrueWordsAdventureTypeRealWords) {
+      if (TwaType != global::Pb.TrueWordsAdventureType.TwatNone) {
         output.WriteRawTag(64);
         output.WriteEnum((int) TwaType);
       }
@@ -674,7 +674,7 @@ namespace Pb {
         output.WriteRawTag(90);
         output.WriteString(Content);
       }
-      if (Status != global::Pb.TrueWordsAdventureStatus.TrueWordsAdventureStatusBoss) {
+      if (Status != global::Pb.TrueWordsAdventureStatus.TwasNone) {
         output.WriteRawTag(96);
         output.WriteEnum((int) Status);
       }
@@ -686,7 +686,7 @@ namespace Pb {
         output.WriteRawTag(112);
         output.WriteInt64(Timestamp);
       }
-      if (OverType != global::Pb.TrueWordsAdventureOverType.TrueWordsAdventureOverTypeWhatever) {
+      if (OverType != global::Pb.TrueWordsAdventureOverType.TwaotNormal) {
         output.WriteRawTag(120);
         output.WriteEnum((int) OverType);
       }
@@ -704,7 +704,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (GameId != global::Pb.RoomGameId.RoomGameIdXxx) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameId);
       }
       if (GameKey.Length != 0) {
@@ -723,7 +723,7 @@ namespace Pb {
       if (EndTime != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndTime);
       }
-      if (TwaType != global::Pb.TrueWordsAdventureType.TrueWordsAdventureTypeRealWords) {
+      if (TwaType != global::Pb.TrueWordsAdventureType.TwatNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TwaType);
       }
       if (Round != 0) {
@@ -735,7 +735,7 @@ namespace Pb {
       if (Content.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Content);
       }
-      if (Status != global::Pb.TrueWordsAdventureStatus.TrueWordsAdventureStatusBoss) {
+      if (Status != global::Pb.TrueWordsAdventureStatus.TwasNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (IsPunish != false) {
@@ -745,7 +745,7 @@ namespace Pb {
       if (Timestamp != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Timestamp);
       }
-      if (OverType != global::Pb.TrueWordsAdventureOverType.TrueWordsAdventureOverTypeWhatever) {
+      if (OverType != global::Pb.TrueWordsAdventureOverType.TwaotNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OverType);
       }
       if (IsEnterRoom != false) {
@@ -764,7 +764,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.GameId != global::Pb.RoomGameId.RoomGameIdXxx) {
+      if (other.GameId != global::Pb.RoomGameId.RoomGameNull) {
         GameId = other.GameId;
       }
       if (other.GameKey.Length != 0) {
@@ -785,7 +785,7 @@ namespace Pb {
       if (other.EndTime != 0L) {
         EndTime = other.EndTime;
       }
-      if (other.TwaType != global::Pb.TrueWordsAdventureType.TrueWordsAdventureTypeRealWords) {
+      if (other.TwaType != global::Pb.TrueWordsAdventureType.TwatNone) {
         TwaType = other.TwaType;
       }
       if (other.Round != 0) {
@@ -797,7 +797,7 @@ namespace Pb {
       if (other.Content.Length != 0) {
         Content = other.Content;
       }
-      if (other.Status != global::Pb.TrueWordsAdventureStatus.TrueWordsAdventureStatusBoss) {
+      if (other.Status != global::Pb.TrueWordsAdventureStatus.TwasNone) {
         Status = other.Status;
       }
       if (other.IsPunish != false) {
@@ -806,7 +806,7 @@ namespace Pb {
       if (other.Timestamp != 0L) {
         Timestamp = other.Timestamp;
       }
-      if (other.OverType != global::Pb.TrueWordsAdventureOverType.TrueWordsAdventureOverTypeWhatever) {
+      if (other.OverType != global::Pb.TrueWordsAdventureOverType.TwaotNormal) {
         OverType = other.OverType;
       }
       if (other.IsEnterRoom != false) {

@@ -70,7 +70,7 @@ namespace Pb {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 8;
-    private global::Pb.InteractionType type_ = global::Pb.InteractionType.ITFree;
+    private global::Pb.InteractionType type_ = global::Pb.InteractionType.IatDefault;
 
     /// <summary>Field number for the "virtualRoomId" field.</summary>
     public const int VirtualRoomIdFieldNumber = 9;
@@ -90,7 +90,7 @@ namespace Pb {
 
     /// <summary>Field number for the "virtualRoomPattern" field.</summary>
     public const int VirtualRoomPatternFieldNumber = 15;
-    private global::Pb.VirtualRoomPattern virtualRoomPattern_ = global::Pb.VirtualRoomPattern.VrpUnknow;
+    private global::Pb.VirtualRoomPattern virtualRoomPattern_ = global::Pb.VirtualRoomPattern.None;
 
     /// <summary>Field number for the "nptOrderId" field.</summary>
     public const int NptOrderIdFieldNumber = 16;
@@ -301,12 +301,12 @@ namespace Pb {
       if (AuctionId.Length != 0) hash ^= AuctionId.GetHashCode();
       if (IsAllChair != false) hash ^= IsAllChair.GetHashCode();
       if (coupon_ != null) hash ^= Coupon.GetHashCode();
-      if (Type != global::Pb.InteractionType.ITFree) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.InteractionType.IatDefault) hash ^= Type.GetHashCode();
       if (VirtualRoomId.Length != 0) hash ^= VirtualRoomId.GetHashCode();
       if (NamedRelation.Length != 0) hash ^= NamedRelation.GetHashCode();
       if (NamedRelationId.Length != 0) hash ^= NamedRelationId.GetHashCode();
       if (Source != global::Pb.SendGiftSource.Frame) hash ^= Source.GetHashCode();
-      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.VrpUnknow) hash ^= VirtualRoomPattern.GetHashCode();
+      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.None) hash ^= VirtualRoomPattern.GetHashCode();
       if (NptOrderId.Length != 0) hash ^= NptOrderId.GetHashCode();
       if (IsTimeLimitedZhekou != false) hash ^= IsTimeLimitedZhekou.GetHashCode();
       if (_unknownFields != null) {
@@ -350,8 +350,8 @@ namespace Pb {
         output.WriteMessage(Coupon);
       }
       // ITFree is the default for Type, so it never goes on the wire. The same holds for Frame on
-      // Source and VrpUnknow on VirtualRoomPattern.
-      if (Type != global::Pb.InteractionType.ITFree) {
+      // Source and None on VirtualRoomPattern.
+      if (Type != global::Pb.InteractionType.IatDefault) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Type);
       }
@@ -373,7 +373,7 @@ namespace Pb {
         output.WriteRawTag(112);
         output.WriteEnum((int) Source);
       }
-      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.VrpUnknow) {
+      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.None) {
         output.WriteRawTag(120);
         output.WriteEnum((int) VirtualRoomPattern);
       }
@@ -416,7 +416,7 @@ namespace Pb {
       if (coupon_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Coupon);
       }
-      if (Type != global::Pb.InteractionType.ITFree) {
+      if (Type != global::Pb.InteractionType.IatDefault) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (VirtualRoomId.Length != 0) {
@@ -431,7 +431,7 @@ namespace Pb {
       if (Source != global::Pb.SendGiftSource.Frame) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Source);
       }
-      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.VrpUnknow) {
+      if (VirtualRoomPattern != global::Pb.VirtualRoomPattern.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VirtualRoomPattern);
       }
       if (NptOrderId.Length != 0) {
@@ -482,7 +482,7 @@ namespace Pb {
         }
         Coupon.MergeFrom(other.Coupon);
       }
-      if (other.Type != global::Pb.InteractionType.ITFree) {
+      if (other.Type != global::Pb.InteractionType.IatDefault) {
         Type = other.Type;
       }
       if (other.VirtualRoomId.Length != 0) {
@@ -497,7 +497,7 @@ namespace Pb {
       if (other.Source != global::Pb.SendGiftSource.Frame) {
         Source = other.Source;
       }
-      if (other.VirtualRoomPattern != global::Pb.VirtualRoomPattern.VrpUnknow) {
+      if (other.VirtualRoomPattern != global::Pb.VirtualRoomPattern.None) {
         VirtualRoomPattern = other.VirtualRoomPattern;
       }
       if (other.NptOrderId.Length != 0) {

@@ -96,10 +96,10 @@ namespace Pb {
             int hash = 1;
             // Fields at their default are skipped, in line with WriteTo. This keeps the hash
             // consistent with Equals.
-            if (Pattern != global::Pb.VirtualRoomPattern.VirtrptPatternCommon) hash ^= Pattern.GetHashCode();
+            if (Pattern != global::Pb.VirtualRoomPattern.None) hash ^= Pattern.GetHashCode();
             if (RoomId.Length != 0) hash ^= RoomId.GetHashCode();
             if (ChairId != 0) hash ^= ChairId.GetHashCode();
-            if (Status != global::Pb.VirtualRoomChairStatus.VirtrcsNone) hash ^= Status.GetHashCode();
+            if (Status != global::Pb.VirtualRoomChairStatus.VrcsOpen) hash ^= Status.GetHashCode();
             if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
             }
@@ -114,7 +114,7 @@ namespace Pb {
             // Each tag is (field number << 3) | wire type. 8 is field 1 as a varint, 18 is field 2
             // length-delimited, 24 is field 3, and 32 is field 4. Renumbering a field means
             // changing these tags, the ones in MergeFrom and the sizes in CalculateSize together.
-            if (Pattern != global::Pb.VirtualRoomPattern.VirtrptPatternCommon) {
+            if (Pattern != global::Pb.VirtualRoomPattern.None) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) Pattern);
             }
@@ -129,7 +129,7 @@ namespace Pb {
                 // and a reader expecting sint32 would misread it.
                 output.WriteSInt32(ChairId);
             }
-            if (Status != global::Pb.VirtualRoomChairStatus.VirtrcsNone) {
+            if (Status != global::Pb.VirtualRoomChairStatus.VrcsOpen) {
                 output.WriteRawTag(32);
                 output.WriteEnum((int) Status);
             }
@@ -140,7 +140,7 @@ namespace Pb {
         [System.Diagnostics.DebuggerNonUserCode]
         public int CalculateSize() {
             int size = 0;
-            if (Pattern != global::Pb.VirtualRoomPattern.VirtrptPatternCommon) {
+            if (Pattern != global::Pb.VirtualRoomPattern.None) {
                 // The tag costs one byte because all field numbers here are below 16. For example,
                 // RoomId "ab" takes 1 tag byte + 1 length byte + 2 bytes = 4.
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Pattern);
@@ -153,7 +153,7 @@ namespace Pb {
                 // bytes.
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeSInt32Size(ChairId);
             }
-            if (Status != global::Pb.VirtualRoomChairStatus.VirtrcsNone) {
+            if (Status != global::Pb.VirtualRoomChairStatus.VrcsOpen) {
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Status);
             }
             if (_unknownFields != null) {
@@ -168,7 +168,7 @@ namespace Pb {
             }
             // Default values in other never overwrite this message. A merge therefore cannot reset
             // a field to zero, empty or the first enum value.
-            if (other.Pattern != global::Pb.VirtualRoomPattern.VirtrptPatternCommon) {
+            if (other.Pattern != global::Pb.VirtualRoomPattern.None) {
                 Pattern = other.Pattern;
             }
             if (other.RoomId.Length != 0) {
@@ -177,7 +177,7 @@ namespace Pb {
             if (other.ChairId != 0) {
                 ChairId = other.ChairId;
             }
-            if (other.Status != global::Pb.VirtualRoomChairStatus.VirtrcsNone) {
+            if (other.Status != global::Pb.VirtualRoomChairStatus.VrcsOpen) {
                 Status = other.Status;
             }
             _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -636,7 +636,7 @@ public sealed class PlaylistItem : pb::IMessage<PlaylistItem> {
   /// <summary>
   /// TPL is the value a reader assumes when field 1 is absent, because WriteTo omits it.
   /// </summary>
-  private global::Pb.PlaylistType type_ = global::Pb.PlaylistType.TPL;
+  private global::Pb.PlaylistType type_ = global::Pb.PlaylistType.PltZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pb.PlaylistType Type {
     get { return type_; }
@@ -729,7 +729,7 @@ public sealed class PlaylistItem : pb::IMessage<PlaylistItem> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    if (Type != global::Pb.PlaylistType.TPL) hash ^= Type.GetHashCode();
+    if (Type != global::Pb.PlaylistType.PltZero) hash ^= Type.GetHashCode();
     if (dataCase_ == DataOneofCase.Tpl) hash ^= Tpl.GetHashCode();
     if (dataCase_ == DataOneofCase.Works) hash ^= Works.GetHashCode();
     if (dataCase_ == DataOneofCase.Music) hash ^= Music.GetHashCode();
@@ -750,7 +750,7 @@ public sealed class PlaylistItem : pb::IMessage<PlaylistItem> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
     // Type is skipped when it equals TPL, the default, so a reader that sees no field 1 gets TPL.
-    if (Type != global::Pb.PlaylistType.TPL) {
+    if (Type != global::Pb.PlaylistType.PltZero) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
     }
@@ -775,7 +775,7 @@ public sealed class PlaylistItem : pb::IMessage<PlaylistItem> {
   public int CalculateSize() {
     int size = 0;
     // ComputeEnumSize sizes the value as a varint, so a negative value takes 10 bytes.
-    if (Type != global::Pb.PlaylistType.TPL) {
+    if (Type != global::Pb.PlaylistType.PltZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (dataCase_ == DataOneofCase.Tpl) {
@@ -799,7 +799,7 @@ public sealed class PlaylistItem : pb::IMessage<PlaylistItem> {
     if (other == null) {
       return;
     }
-    if (other.Type != global::Pb.PlaylistType.TPL) {
+    if (other.Type != global::Pb.PlaylistType.PltZero) {
       Type = other.Type;
     }
     // Only the case set on other is merged. If this item holds a different case, its getter

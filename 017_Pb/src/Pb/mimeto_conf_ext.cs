@@ -307,7 +307,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
   /// This member counts as unset, so it is never written and a merge never copies it over another
   /// value.
   /// </summary>
-  private global::Pb.InviteBountyRewardType rewardType_ = global::Pb.InviteBountyRewardType.IbrubkVocoin;
+  private global::Pb.InviteBountyRewardType rewardType_ = global::Pb.InviteBountyRewardType.IbrtNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.InviteBountyRewardType RewardType {
     get { return rewardType_; }
@@ -318,7 +318,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
 
   /// <summary>Field number for the "TaskType" field.</summary>
   public const int TaskTypeFieldNumber = 2;
-  private global::Pb.InviteBountyTaskType taskType_ = global::Pb.InviteBountyTaskType.IbtKol;
+  private global::Pb.InviteBountyTaskType taskType_ = global::Pb.InviteBountyTaskType.IbttNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.InviteBountyTaskType TaskType {
     get { return taskType_; }
@@ -398,10 +398,10 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 9;
   /// <summary>
-  /// A new entry starts at IbrwsNew, and this status is never written, so a reader sees it as the
+  /// A new entry starts at IbrsNone, and this status is never written, so a reader sees it as the
   /// default.
   /// </summary>
-  private global::Pb.InviteBountyRewardStatus status_ = global::Pb.InviteBountyRewardStatus.IbrwsNew;
+  private global::Pb.InviteBountyRewardStatus status_ = global::Pb.InviteBountyRewardStatus.IbrsNone;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Pb.InviteBountyRewardStatus Status {
     get { return status_; }
@@ -450,8 +450,8 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (RewardType != global::Pb.InviteBountyRewardType.IbrubkVocoin) hash ^= RewardType.GetHashCode();
-    if (TaskType != global::Pb.InviteBountyTaskType.IbtKol) hash ^= TaskType.GetHashCode();
+    if (RewardType != global::Pb.InviteBountyRewardType.IbrtNone) hash ^= RewardType.GetHashCode();
+    if (TaskType != global::Pb.InviteBountyTaskType.IbttNone) hash ^= TaskType.GetHashCode();
     if (RewardId != 0L) hash ^= RewardId.GetHashCode();
     if (RewardNum != 0L) hash ^= RewardNum.GetHashCode();
     if (RewardValidity != 0L) hash ^= RewardValidity.GetHashCode();
@@ -459,7 +459,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
     if (RewardName.Length != 0) hash ^= RewardName.GetHashCode();
     if (RewardIcon.Length != 0) hash ^= RewardIcon.GetHashCode();
     if (InvitedPersonCount != 0L) hash ^= InvitedPersonCount.GetHashCode();
-    if (Status != global::Pb.InviteBountyRewardStatus.IbrwsNew) hash ^= Status.GetHashCode();
+    if (Status != global::Pb.InviteBountyRewardStatus.IbrsNone) hash ^= Status.GetHashCode();
     if (Id != 0L) hash ^= Id.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -474,11 +474,11 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (RewardType != global::Pb.InviteBountyRewardType.IbrubkVocoin) {
+    if (RewardType != global::Pb.InviteBountyRewardType.IbrtNone) {
       output.WriteRawTag(8);
       output.WriteEnum((int) RewardType);
     }
-    if (TaskType != global::Pb.InviteBountyTaskType.IbtKol) {
+    if (TaskType != global::Pb.InviteBountyTaskType.IbttNone) {
       output.WriteRawTag(16);
       output.WriteEnum((int) TaskType);
     }
@@ -508,7 +508,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
       output.WriteRawTag(64);
       output.WriteInt64(InvitedPersonCount);
     }
-    if (Status != global::Pb.InviteBountyRewardStatus.IbrwsNew) {
+    if (Status != global::Pb.InviteBountyRewardStatus.IbrsNone) {
       output.WriteRawTag(72);
       output.WriteEnum((int) Status);
     }
@@ -526,10 +526,10 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (RewardType != global::Pb.InviteBountyRewardType.IbrubkVocoin) {
+    if (RewardType != global::Pb.InviteBountyRewardType.IbrtNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RewardType);
     }
-    if (TaskType != global::Pb.InviteBountyTaskType.IbtKol) {
+    if (TaskType != global::Pb.InviteBountyTaskType.IbttNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TaskType);
     }
     if (RewardId != 0L) {
@@ -552,7 +552,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
     if (InvitedPersonCount != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(InvitedPersonCount);
     }
-    if (Status != global::Pb.InviteBountyRewardStatus.IbrwsNew) {
+    if (Status != global::Pb.InviteBountyRewardStatus.IbrsNone) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (Id != 0L) {
@@ -569,10 +569,10 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
     if (other == null) {
       return;
     }
-    if (other.RewardType != global::Pb.InviteBountyRewardType.IbrubkVocoin) {
+    if (other.RewardType != global::Pb.InviteBountyRewardType.IbrtNone) {
       RewardType = other.RewardType;
     }
-    if (other.TaskType != global::Pb.InviteBountyTaskType.IbtKol) {
+    if (other.TaskType != global::Pb.InviteBountyTaskType.IbttNone) {
       TaskType = other.TaskType;
     }
     if (other.RewardId != 0L) {
@@ -593,7 +593,7 @@ public sealed class InviteBountyReward : pb::IMessage<InviteBountyReward> {
     if (other.InvitedPersonCount != 0L) {
       InvitedPersonCount = other.InvitedPersonCount;
     }
-    if (other.Status != global::Pb.InviteBountyRewardStatus.IbrwsNew) {
+    if (other.Status != global::Pb.InviteBountyRewardStatus.IbrsNone) {
       Status = other.Status;
     }
     if (other.Id != 0L) {

@@ -124,47 +124,6 @@ namespace Pb {
 
   }
   #region Enums
-  /// <summary>
-  /// Protobuf enums are open: a value received from a newer peer that is not 0 or 1 is still kept
-  /// as a raw SongType number rather than rejected, so switch statements need a default branch.
-  /// Zero is also the value of an unset field.
-  /// </summary>
-  public enum SongType {
-    [pbr::OriginalName("ST_Normal")] Normal = 0,
-    [pbr::OriginalName("ST_Fenverel")] Fenverel = 1,
-  }
-
-  /// <summary>
-  /// The numeric values are the wire encoding and are shared with the server; renumbering an
-  /// existing member silently changes the meaning of stored or in-flight requests, so new
-  /// operations must take new numbers.
-  /// </summary>
-  public enum LikeSongOperation {
-    /// <summary>
-    /// Zero is what an unset OperationType field reads as, so a LikeSongReq that omits the
-    /// operation arrives as None rather than as any real action.
-    /// </summary>
-    [pbr::OriginalName("LSO_None")] None = 0,
-    [pbr::OriginalName("LSO_Like")] Like = 1,
-    [pbr::OriginalName("LSO_Unlike")] Unlike = 2,
-    [pbr::OriginalName("LSO_Play")] Play = 3,
-    [pbr::OriginalName("LSO_Share")] Share = 4,
-  }
-
-  /// <summary>
-  /// The OriginalName attributes keep the proto spellings with their prefixes, which JSON
-  /// formatting and parsing use; the C# names drop the prefix, so renaming a member here does not
-  /// change the wire or JSON form.
-  /// </summary>
-  public enum UploadSongMsgType {
-    /// <summary>
-    /// Zero doubles as the default for an unset MsgType, so a message without a type reads as None.
-    /// </summary>
-    [pbr::OriginalName("USMT_NONE")] None = 0,
-    [pbr::OriginalName("USMT_DELETE")] Delete = 1,
-    [pbr::OriginalName("USMT_AUDIT")] Audit = 2,
-  }
-
   #endregion
 }
 

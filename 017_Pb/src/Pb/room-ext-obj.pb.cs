@@ -109,7 +109,6 @@ public sealed partial class GetKickOutRoomCfgReq : pb::IMessage<GetKickOutRoomCf
 }
 
 public sealed partial class GetKickOutRoomCfgRes : pb::IMessage<GetKickOutRoomCfgRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -455,7 +454,6 @@ public sealed partial class FindClanRoomBossCfgReq : pb::IMessage<FindClanRoomBo
 /// 获取副本bossid
 /// </summary>
 public sealed partial class FindClanRoomBossCfgRes : pb::IMessage<FindClanRoomBossCfgRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -470,7 +468,6 @@ public sealed partial class FindBossAppearsRoomReq : pb::IMessage<FindBossAppear
 /// 获取Boss出现的房间
 /// </summary>
 public sealed partial class FindBossAppearsRoomRes : pb::IMessage<FindBossAppearsRoomRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -531,7 +528,6 @@ public sealed partial class HeadlineRankListReq : pb::IMessage<HeadlineRankListR
 /// 限时头条排行榜
 /// </summary>
 public sealed partial class HeadlineRankListRes : pb::IMessage<HeadlineRankListRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -546,7 +542,6 @@ public sealed partial class HeadlineRankEntryReq : pb::IMessage<HeadlineRankEntr
 /// 大暑期活动1.5.0版本新增
 /// </summary>
 public sealed partial class HeadlineRankEntryRes : pb::IMessage<HeadlineRankEntryRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -576,7 +571,6 @@ public sealed partial class HonorInfoReq : pb::IMessage<HonorInfoReq>
 /// 1.5.0 大暑期活动
 /// </summary>
 public sealed partial class HonorInfoRes : pb::IMessage<HonorInfoRes>
-  , pb::IBufferMessage
 {
 }
 
@@ -870,7 +864,6 @@ public sealed partial class NewHourRankReq : pb::IMessage<NewHourRankReq>
 /// 新的小时榜排行榜数据
 /// </summary>
 public sealed partial class NewHourRankRes : pb::IMessage<NewHourRankRes>
-  , pb::IBufferMessage
 {
 }
 

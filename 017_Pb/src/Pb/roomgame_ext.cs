@@ -71,7 +71,7 @@ namespace Pb {
 
     /// <summary>Field number for the "gameID" field.</summary>
     public const int GameIdFieldNumber = 1;
-    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.Undefined;
+    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.RoomGameNull;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.RoomGameId GameId {
       get { return gameId_; }
@@ -182,7 +182,7 @@ namespace Pb {
     /// <summary>
     /// Ready is the default, so a round in the Ready status is omitted from the wire.
     /// </summary>
-    private global::Pb.BombGameStatus gameStatus_ = global::Pb.BombGameStatus.Ready;
+    private global::Pb.BombGameStatus gameStatus_ = global::Pb.BombGameStatus.Null;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.BombGameStatus GameStatus {
       get { return gameStatus_; }
@@ -308,7 +308,7 @@ namespace Pb {
       // Default-valued fields are skipped, so a field at its default hashes the same as one never
       // set. This stays consistent with Equals.
       int hash = 1;
-      if (GameId != global::Pb.RoomGameId.Undefined) hash ^= GameId.GetHashCode();
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) hash ^= GameId.GetHashCode();
       if (GameKey.Length != 0) hash ^= GameKey.GetHashCode();
       if (MaxBombProcess != 0L) hash ^= MaxBombProcess.GetHashCode();
       if (BombProcess != 0L) hash ^= BombProcess.GetHashCode();
@@ -317,7 +317,7 @@ namespace Pb {
       if (EndTime != 0L) hash ^= EndTime.GetHashCode();
       if (CurrentPlayerId != 0L) hash ^= CurrentPlayerId.GetHashCode();
       hash ^= bombPlayer_.GetHashCode();
-      if (GameStatus != global::Pb.BombGameStatus.Ready) hash ^= GameStatus.GetHashCode();
+      if (GameStatus != global::Pb.BombGameStatus.Null) hash ^= GameStatus.GetHashCode();
       if (RoundNum != 0L) hash ^= RoundNum.GetHashCode();
       if (Text.Length != 0) hash ^= Text.GetHashCode();
       if (MaxRoundNum != 0L) hash ^= MaxRoundNum.GetHashCode();
@@ -344,7 +344,7 @@ namespace Pb {
     public void WriteTo(pb::CodedOutputStream output) {
       // Each tag is the field number shifted left three bits, ORed with the wire type. For
       // example, 8 is field 1 as a varint (1 << 3 | 0).
-      if (GameId != global::Pb.RoomGameId.Undefined) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         output.WriteRawTag(8);
         output.WriteEnum((int) GameId);
       }
@@ -378,7 +378,7 @@ namespace Pb {
       }
       // Each player is written with its own tag 74. An empty list writes nothing.
       bombPlayer_.WriteTo(output, _repeated_bombPlayer_codec);
-      if (GameStatus != global::Pb.BombGameStatus.Ready) {
+      if (GameStatus != global::Pb.BombGameStatus.Null) {
         output.WriteRawTag(80);
         output.WriteEnum((int) GameStatus);
       }
@@ -424,7 +424,7 @@ namespace Pb {
       // This must produce exactly the byte count WriteTo emits. A buffer sized from it would
       // otherwise overflow or be left short.
       int size = 0;
-      if (GameId != global::Pb.RoomGameId.Undefined) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameId);
       }
       if (GameKey.Length != 0) {
@@ -453,7 +453,7 @@ namespace Pb {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(CurrentPlayerId);
       }
       size += bombPlayer_.CalculateSize(_repeated_bombPlayer_codec);
-      if (GameStatus != global::Pb.BombGameStatus.Ready) {
+      if (GameStatus != global::Pb.BombGameStatus.Null) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameStatus);
       }
       if (RoundNum != 0L) {
@@ -495,7 +495,7 @@ namespace Pb {
       }
       // Only non-default values overwrite. A merge can therefore never reset a field back to zero,
       // empty, Undefined or Ready; assign the property directly for that.
-      if (other.GameId != global::Pb.RoomGameId.Undefined) {
+      if (other.GameId != global::Pb.RoomGameId.RoomGameNull) {
         GameId = other.GameId;
       }
       if (other.GameKey.Length != 0) {
@@ -522,7 +522,7 @@ namespace Pb {
       // Players are appended, not replaced. Merging the same source twice leaves each player in
       // the list twice.
       bombPlayer_.Add(other.bombPlayer_);
-      if (other.GameStatus != global::Pb.BombGameStatus.Ready) {
+      if (other.GameStatus != global::Pb.BombGameStatus.Null) {
         GameStatus = other.GameStatus;
       }
       if (other.RoundNum != 0L) {
@@ -685,7 +685,7 @@ namespace Pb {
 
     /// <summary>Field number for the "gameID" field.</summary>
     public const int GameIdFieldNumber = 1;
-    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.Undefined;
+    private global::Pb.RoomGameId gameId_ = global::Pb.RoomGameId.RoomGameNull;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.RoomGameId GameId {
       get { return gameId_; }
@@ -722,7 +722,7 @@ namespace Pb {
     /// <summary>
     /// Undefined is the default and is never written.
     /// </summary>
-    private global::Pb.GameProceedStatus gameStatus_ = global::Pb.GameProceedStatus.Undefined;
+    private global::Pb.GameProceedStatus gameStatus_ = global::Pb.GameProceedStatus.Null;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.GameProceedStatus GameStatus {
       get { return gameStatus_; }
@@ -766,10 +766,10 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (GameId != global::Pb.RoomGameId.Undefined) hash ^= GameId.GetHashCode();
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) hash ^= GameId.GetHashCode();
       if (GameKey.Length != 0) hash ^= GameKey.GetHashCode();
       if (OptPlayerId != 0L) hash ^= OptPlayerId.GetHashCode();
-      if (GameStatus != global::Pb.GameProceedStatus.Undefined) hash ^= GameStatus.GetHashCode();
+      if (GameStatus != global::Pb.GameProceedStatus.Null) hash ^= GameStatus.GetHashCode();
       if (PunishSwitch != false) hash ^= PunishSwitch.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -784,7 +784,7 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (GameId != global::Pb.RoomGameId.Undefined) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         output.WriteRawTag(8);
         output.WriteEnum((int) GameId);
       }
@@ -797,7 +797,7 @@ namespace Pb {
         output.WriteRawTag(32);
         output.WriteInt64(OptPlayerId);
       }
-      if (GameStatus != global::Pb.GameProceedStatus.Undefined) {
+      if (GameStatus != global::Pb.GameProceedStatus.Null) {
         // Tag 64 is field 8 as a varint (8 << 3).
         output.WriteRawTag(64);
         output.WriteEnum((int) GameStatus);
@@ -815,7 +815,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (GameId != global::Pb.RoomGameId.Undefined) {
+      if (GameId != global::Pb.RoomGameId.RoomGameNull) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameId);
       }
       if (GameKey.Length != 0) {
@@ -824,7 +824,7 @@ namespace Pb {
       if (OptPlayerId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(OptPlayerId);
       }
-      if (GameStatus != global::Pb.GameProceedStatus.Undefined) {
+      if (GameStatus != global::Pb.GameProceedStatus.Null) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameStatus);
       }
       if (PunishSwitch != false) {
@@ -843,7 +843,7 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      if (other.GameId != global::Pb.RoomGameId.Undefined) {
+      if (other.GameId != global::Pb.RoomGameId.RoomGameNull) {
         GameId = other.GameId;
       }
       if (other.GameKey.Length != 0) {
@@ -853,7 +853,7 @@ namespace Pb {
         OptPlayerId = other.OptPlayerId;
       }
       // A merge can set GameStatus but never reset it to Undefined.
-      if (other.GameStatus != global::Pb.GameProceedStatus.Undefined) {
+      if (other.GameStatus != global::Pb.GameProceedStatus.Null) {
         GameStatus = other.GameStatus;
       }
       if (other.PunishSwitch != false) {

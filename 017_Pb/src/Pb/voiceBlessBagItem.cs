@@ -240,7 +240,7 @@ namespace Pb {
     /// Normal is the default. It is never written, and an item reads as Normal when the field is
     /// absent.
     /// </summary>
-    private global::Pb.VoiceBlessBagType type_ = global::Pb.VoiceBlessBagType.Normal;
+    private global::Pb.VoiceBlessBagType type_ = global::Pb.VoiceBlessBagType.VbbtNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.VoiceBlessBagType Type {
       get { return type_; }
@@ -266,9 +266,9 @@ namespace Pb {
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 17;
     /// <summary>
-    /// BothSex is the default and, like Normal above, is never written.
+    /// Unknown is the default and, like Normal above, is never written.
     /// </summary>
-    private global::Pb.SexType sex_ = global::Pb.SexType.BothSex;
+    private global::Pb.SexType sex_ = global::Pb.SexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Pb.SexType Sex {
       get { return sex_; }
@@ -331,9 +331,9 @@ namespace Pb {
       if (SystemNoticeOn != false) hash ^= SystemNoticeOn.GetHashCode();
       if (SystemNoticeBgPc.Length != 0) hash ^= SystemNoticeBgPc.GetHashCode();
       if (SystemNoticeBgMobile.Length != 0) hash ^= SystemNoticeBgMobile.GetHashCode();
-      if (Type != global::Pb.VoiceBlessBagType.Normal) hash ^= Type.GetHashCode();
+      if (Type != global::Pb.VoiceBlessBagType.VbbtNone) hash ^= Type.GetHashCode();
       if (vestInfo_ != null) hash ^= VestInfo.GetHashCode();
-      if (Sex != global::Pb.SexType.BothSex) hash ^= Sex.GetHashCode();
+      if (Sex != global::Pb.SexType.Unknown) hash ^= Sex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -347,7 +347,7 @@ namespace Pb {
     }
 
     /// <summary>
-    /// Fields go out in ascending field number. Zero, empty strings, false, Normal, BothSex and a
+    /// Fields go out in ascending field number. Zero, empty strings, false, Normal, Unknown and a
     /// null VestInfo are never written, so a reader cannot tell them from unset.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -405,7 +405,7 @@ namespace Pb {
         output.WriteRawTag(114);
         output.WriteString(SystemNoticeBgMobile);
       }
-      if (Type != global::Pb.VoiceBlessBagType.Normal) {
+      if (Type != global::Pb.VoiceBlessBagType.VbbtNone) {
         output.WriteRawTag(120);
         output.WriteEnum((int) Type);
       }
@@ -415,7 +415,7 @@ namespace Pb {
         output.WriteRawTag(130, 1);
         output.WriteMessage(VestInfo);
       }
-      if (Sex != global::Pb.SexType.BothSex) {
+      if (Sex != global::Pb.SexType.Unknown) {
         // Field 17 as a varint gives tag 17 << 3 | 0 = 136, which is also two bytes: 136 then 1.
         output.WriteRawTag(136, 1);
         output.WriteEnum((int) Sex);
@@ -474,7 +474,7 @@ namespace Pb {
       if (SystemNoticeBgMobile.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SystemNoticeBgMobile);
       }
-      if (Type != global::Pb.VoiceBlessBagType.Normal) {
+      if (Type != global::Pb.VoiceBlessBagType.VbbtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (vestInfo_ != null) {
@@ -482,7 +482,7 @@ namespace Pb {
         // disagree with the bytes actually written.
         size += 2 + pb::CodedOutputStream.ComputeMessageSize(VestInfo);
       }
-      if (Sex != global::Pb.SexType.BothSex) {
+      if (Sex != global::Pb.SexType.Unknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (_unknownFields != null) {
@@ -541,7 +541,7 @@ namespace Pb {
       if (other.SystemNoticeBgMobile.Length != 0) {
         SystemNoticeBgMobile = other.SystemNoticeBgMobile;
       }
-      if (other.Type != global::Pb.VoiceBlessBagType.Normal) {
+      if (other.Type != global::Pb.VoiceBlessBagType.VbbtNone) {
         Type = other.Type;
       }
       // VestInfo is merged field by field into the existing one. A new one is created first only
@@ -552,7 +552,7 @@ namespace Pb {
         }
         VestInfo.MergeFrom(other.VestInfo);
       }
-      if (other.Sex != global::Pb.SexType.BothSex) {
+      if (other.Sex != global::Pb.SexType.Unknown) {
         Sex = other.Sex;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -7,7 +7,7 @@ using scg = global::System.Collections.Generic;
 namespace PluginPb {
 #region Messages
 /// <summary>
-/// One broadcast message. Fields left at their default (zero, empty string, SexNone or null) are
+/// One broadcast message. Fields left at their default (zero, empty string, Unknown or null) are
 /// never written, so a receiver cannot tell an explicit zero from an unset field. Unrecognised tags
 /// are kept and written back out on the next write.
 /// </summary>
@@ -101,7 +101,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
 
   /// <summary>Field number for the "sendSex" field.</summary>
   public const int SendSexFieldNumber = 4;
-  private global::PluginPb.PluginSexType sendSex_ = global::PluginPb.PluginSexType.SexNone;
+  private global::PluginPb.PluginSexType sendSex_ = global::PluginPb.PluginSexType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::PluginPb.PluginSexType SendSex {
     get { return sendSex_; }
@@ -145,7 +145,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
 
   /// <summary>Field number for the "recvSex" field.</summary>
   public const int RecvSexFieldNumber = 8;
-  private global::PluginPb.PluginSexType recvSex_ = global::PluginPb.PluginSexType.SexNone;
+  private global::PluginPb.PluginSexType recvSex_ = global::PluginPb.PluginSexType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::PluginPb.PluginSexType RecvSex {
     get { return recvSex_; }
@@ -333,11 +333,11 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
     if (SendId != 0L) hash ^= SendId.GetHashCode();
     if (SendName.Length != 0) hash ^= SendName.GetHashCode();
     if (SendIcon.Length != 0) hash ^= SendIcon.GetHashCode();
-    if (SendSex != global::PluginPb.PluginSexType.SexNone) hash ^= SendSex.GetHashCode();
+    if (SendSex != global::PluginPb.PluginSexType.Unknown) hash ^= SendSex.GetHashCode();
     if (RecvId != 0L) hash ^= RecvId.GetHashCode();
     if (RecvName.Length != 0) hash ^= RecvName.GetHashCode();
     if (RecvIcon.Length != 0) hash ^= RecvIcon.GetHashCode();
-    if (RecvSex != global::PluginPb.PluginSexType.SexNone) hash ^= RecvSex.GetHashCode();
+    if (RecvSex != global::PluginPb.PluginSexType.Unknown) hash ^= RecvSex.GetHashCode();
     if (RoomId != 0L) hash ^= RoomId.GetHashCode();
     if (RoomPwd.Length != 0) hash ^= RoomPwd.GetHashCode();
     if (GiftId != 0) hash ^= GiftId.GetHashCode();
@@ -381,7 +381,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
       output.WriteRawTag(26);
       output.WriteString(SendIcon);
     }
-    if (SendSex != global::PluginPb.PluginSexType.SexNone) {
+    if (SendSex != global::PluginPb.PluginSexType.Unknown) {
       output.WriteRawTag(32);
       output.WriteEnum((int) SendSex);
     }
@@ -397,7 +397,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
       output.WriteRawTag(58);
       output.WriteString(RecvIcon);
     }
-    if (RecvSex != global::PluginPb.PluginSexType.SexNone) {
+    if (RecvSex != global::PluginPb.PluginSexType.Unknown) {
       output.WriteRawTag(64);
       output.WriteEnum((int) RecvSex);
     }
@@ -471,7 +471,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
     if (SendIcon.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(SendIcon);
     }
-    if (SendSex != global::PluginPb.PluginSexType.SexNone) {
+    if (SendSex != global::PluginPb.PluginSexType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SendSex);
     }
     if (RecvId != 0L) {
@@ -483,7 +483,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
     if (RecvIcon.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(RecvIcon);
     }
-    if (RecvSex != global::PluginPb.PluginSexType.SexNone) {
+    if (RecvSex != global::PluginPb.PluginSexType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RecvSex);
     }
     if (RoomId != 0L) {
@@ -544,7 +544,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
     if (other.SendIcon.Length != 0) {
       SendIcon = other.SendIcon;
     }
-    if (other.SendSex != global::PluginPb.PluginSexType.SexNone) {
+    if (other.SendSex != global::PluginPb.PluginSexType.Unknown) {
       SendSex = other.SendSex;
     }
     if (other.RecvId != 0L) {
@@ -556,7 +556,7 @@ public sealed class BradeTixBroadcastWorldGift : pb::IMessage<BradeTixBroadcastW
     if (other.RecvIcon.Length != 0) {
       RecvIcon = other.RecvIcon;
     }
-    if (other.RecvSex != global::PluginPb.PluginSexType.SexNone) {
+    if (other.RecvSex != global::PluginPb.PluginSexType.Unknown) {
       RecvSex = other.RecvSex;
     }
     if (other.RoomId != 0L) {

@@ -112,7 +112,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 3;
-    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.PB_PLUGIN_SEX_TYPE_ZERO;
+    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.Unknown;
     /// <summary>
     /// 通告，房间的话 无所谓
     /// </summary>
@@ -212,7 +212,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 10;
-    private global::PluginPb.PluginBcFriendType type_ = global::PluginPb.PluginBcFriendType.PB_PLUGIN_BC_FRIEND_TYPE_ZERO;
+    private global::PluginPb.PluginBcFriendType type_ = global::PluginPb.PluginBcFriendType.BcFriendTypeNone;
     /// <summary>
     /// 数量，通告传数量 房间ZERO
     /// </summary>
@@ -268,7 +268,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "record_type" field.</summary>
     public const int RecordTypeFieldNumber = 14;
-    private global::PluginPb.BF_RECORD_TYPE recordType_ = global::PluginPb.BF_RECORD_TYPE.BF_RECORD_ZERO;
+    private global::PluginPb.BF_RECORD_TYPE recordType_ = global::PluginPb.BF_RECORD_TYPE.BfrtNormal;
     /// <summary>
     /// 战绩类型
     /// </summary>
@@ -476,18 +476,18 @@ namespace PluginPb {
       int hash = 1;
       if (Id != 0L) hash ^= Id.GetHashCode();
       if (Index != 0) hash ^= Index.GetHashCode();
-      if (Sex != global::PluginPb.PluginSexType.PB_PLUGIN_SEX_TYPE_ZERO) hash ^= Sex.GetHashCode();
+      if (Sex != global::PluginPb.PluginSexType.Unknown) hash ^= Sex.GetHashCode();
       if (Id2 != 0L) hash ^= Id2.GetHashCode();
       if (WealthLevel != 0) hash ^= WealthLevel.GetHashCode();
       if (CharmLevel != 0) hash ^= CharmLevel.GetHashCode();
       if (Content.Length != 0) hash ^= Content.GetHashCode();
       if (EndTime != 0L) hash ^= EndTime.GetHashCode();
       if (HeadlineCost != 0) hash ^= HeadlineCost.GetHashCode();
-      if (Type != global::PluginPb.PluginBcFriendType.PB_PLUGIN_BC_FRIEND_TYPE_ZERO) hash ^= Type.GetHashCode();
+      if (Type != global::PluginPb.PluginBcFriendType.BcFriendTypeNone) hash ^= Type.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       if (RecordId.Length != 0) hash ^= RecordId.GetHashCode();
-      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BF_RECORD_ZERO) hash ^= RecordType.GetHashCode();
+      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BfrtNormal) hash ^= RecordType.GetHashCode();
       if (OnChairNum != 0) hash ^= OnChairNum.GetHashCode();
       if (RoomPatternBcName.Length != 0) hash ^= RoomPatternBcName.GetHashCode();
       if (RoomPatternBcNameColor.Length != 0) hash ^= RoomPatternBcNameColor.GetHashCode();
@@ -527,7 +527,7 @@ namespace PluginPb {
         output.WriteRawTag(16);
         output.WriteSInt32(Index);
       }
-      if (Sex != global::PluginPb.PluginSexType.PB_PLUGIN_SEX_TYPE_ZERO) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Sex);
       }
@@ -555,7 +555,7 @@ namespace PluginPb {
         output.WriteRawTag(72);
         output.WriteSInt32(HeadlineCost);
       }
-      if (Type != global::PluginPb.PluginBcFriendType.PB_PLUGIN_BC_FRIEND_TYPE_ZERO) {
+      if (Type != global::PluginPb.PluginBcFriendType.BcFriendTypeNone) {
         output.WriteRawTag(80);
         output.WriteEnum((int) Type);
       }
@@ -571,7 +571,7 @@ namespace PluginPb {
         output.WriteRawTag(106);
         output.WriteString(RecordId);
       }
-      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BF_RECORD_ZERO) {
+      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BfrtNormal) {
         output.WriteRawTag(112);
         output.WriteEnum((int) RecordType);
       }
@@ -627,7 +627,7 @@ namespace PluginPb {
       if (Index != 0) {
         size += 1 + pb::CodedOutputStream.ComputeSInt32Size(Index);
       }
-      if (Sex != global::PluginPb.PluginSexType.PB_PLUGIN_SEX_TYPE_ZERO) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (Id2 != 0L) {
@@ -648,7 +648,7 @@ namespace PluginPb {
       if (HeadlineCost != 0) {
         size += 1 + pb::CodedOutputStream.ComputeSInt32Size(HeadlineCost);
       }
-      if (Type != global::PluginPb.PluginBcFriendType.PB_PLUGIN_BC_FRIEND_TYPE_ZERO) {
+      if (Type != global::PluginPb.PluginBcFriendType.BcFriendTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (Name.Length != 0) {
@@ -660,7 +660,7 @@ namespace PluginPb {
       if (RecordId.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(RecordId);
       }
-      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BF_RECORD_ZERO) {
+      if (RecordType != global::PluginPb.BF_RECORD_TYPE.BfrtNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RecordType);
       }
       if (OnChairNum != 0) {
@@ -710,7 +710,7 @@ namespace PluginPb {
       if (other.Index != 0) {
         Index = other.Index;
       }
-      if (other.Sex != global::PluginPb.PluginSexType.PB_PLUGIN_SEX_TYPE_ZERO) {
+      if (other.Sex != global::PluginPb.PluginSexType.Unknown) {
         Sex = other.Sex;
       }
       if (other.Id2 != 0L) {
@@ -731,7 +731,7 @@ namespace PluginPb {
       if (other.HeadlineCost != 0) {
         HeadlineCost = other.HeadlineCost;
       }
-      if (other.Type != global::PluginPb.PluginBcFriendType.PB_PLUGIN_BC_FRIEND_TYPE_ZERO) {
+      if (other.Type != global::PluginPb.PluginBcFriendType.BcFriendTypeNone) {
         Type = other.Type;
       }
       if (other.Name.Length != 0) {
@@ -743,7 +743,7 @@ namespace PluginPb {
       if (other.RecordId.Length != 0) {
         RecordId = other.RecordId;
       }
-      if (other.RecordType != global::PluginPb.BF_RECORD_TYPE.BF_RECORD_ZERO) {
+      if (other.RecordType != global::PluginPb.BF_RECORD_TYPE.BfrtNormal) {
         RecordType = other.RecordType;
       }
       if (other.OnChairNum != 0) {

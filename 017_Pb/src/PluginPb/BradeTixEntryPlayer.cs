@@ -203,10 +203,10 @@ namespace PluginPb {
     /// <summary>Field number for the "sex" field.</summary>
     public const int SexFieldNumber = 10;
     /// <summary>
-    /// SexUnknown is the default. It is never written to the wire and is never copied over by
+    /// Unknown is the default. It is never written to the wire and is never copied over by
     /// MergeFrom.
     /// </summary>
-    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.SexUnknown;
+    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.PluginSexType Sex {
       get { return sex_; }
@@ -653,7 +653,7 @@ namespace PluginPb {
       if (RecommendWord.Length != 0) hash ^= RecommendWord.GetHashCode();
       if (Fans != 0L) hash ^= Fans.GetHashCode();
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
-      if (Sex != global::PluginPb.PluginSexType.SexUnknown) hash ^= Sex.GetHashCode();
+      if (Sex != global::PluginPb.PluginSexType.Unknown) hash ^= Sex.GetHashCode();
       // A null sub-message contributes nothing, which agrees with object.Equals treating two nulls
       // as equal.
       if (orderInfo_ != null) hash ^= OrderInfo.GetHashCode();
@@ -745,7 +745,7 @@ namespace PluginPb {
         output.WriteRawTag(72);
         output.WriteSInt64(RoomId);
       }
-      if (Sex != global::PluginPb.PluginSexType.SexUnknown) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         output.WriteRawTag(80);
         output.WriteEnum((int) Sex);
       }
@@ -903,7 +903,7 @@ namespace PluginPb {
       if (RoomId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeSInt64Size(RoomId);
       }
-      if (Sex != global::PluginPb.PluginSexType.SexUnknown) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
       }
       if (orderInfo_ != null) {
@@ -1004,7 +1004,7 @@ namespace PluginPb {
         return;
       }
       // Scalars are copied only when the other side holds a non-default value. A zero, false,
-      // empty string or SexUnknown in other can never reset a value already set here.
+      // empty string or Unknown in other can never reset a value already set here.
       if (other.Id != 0L) {
         Id = other.Id;
       }
@@ -1032,7 +1032,7 @@ namespace PluginPb {
       if (other.RoomId != 0L) {
         RoomId = other.RoomId;
       }
-      if (other.Sex != global::PluginPb.PluginSexType.SexUnknown) {
+      if (other.Sex != global::PluginPb.PluginSexType.Unknown) {
         Sex = other.Sex;
       }
       // Sub-messages are merged field by field rather than assigned. The target then never shares

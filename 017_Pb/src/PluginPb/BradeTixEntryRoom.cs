@@ -139,7 +139,7 @@ namespace PluginPb {
     /// <summary>
     /// The field starts at the zero member, which is also the value WriteTo skips.
     /// </summary>
-    private global::PluginPb.PluginRoomType type_ = global::PluginPb.PluginRoomType.Roomowner;
+    private global::PluginPb.PluginRoomType type_ = global::PluginPb.PluginRoomType.RtGuild;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.PluginRoomType Type {
       get { return type_; }
@@ -495,7 +495,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "game_status" field.</summary>
     public const int GameStatusFieldNumber = 34;
-    private global::PluginPb.PGameRoomStatusTypeExt gameStatus_ = global::PluginPb.PGameRoomStatusTypeExt.Unknow;
+    private global::PluginPb.PGameRoomStatusTypeExt gameStatus_ = global::PluginPb.PGameRoomStatusTypeExt.ExtPgrstNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.PGameRoomStatusTypeExt GameStatus {
       get { return gameStatus_; }
@@ -609,7 +609,7 @@ namespace PluginPb {
     /// <summary>
     /// Normal is the zero member and therefore the unsent default.
     /// </summary>
-    private global::PluginPb.BradeTixEntryRoomStatus status_ = global::PluginPb.BradeTixEntryRoomStatus.Normal;
+    private global::PluginPb.BradeTixEntryRoomStatus status_ = global::PluginPb.BradeTixEntryRoomStatus.PhersZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.BradeTixEntryRoomStatus Status {
       get { return status_; }
@@ -881,7 +881,7 @@ namespace PluginPb {
       int hash = 1;
       if (Id != 0L) hash ^= Id.GetHashCode();
       if (Index != 0) hash ^= Index.GetHashCode();
-      if (Type != global::PluginPb.PluginRoomType.Roomowner) hash ^= Type.GetHashCode();
+      if (Type != global::PluginPb.PluginRoomType.RtGuild) hash ^= Type.GetHashCode();
       if (Id2 != 0L) hash ^= Id2.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
@@ -914,7 +914,7 @@ namespace PluginPb {
       if (eightDescribe_ != null) hash ^= EightDescribe.GetHashCode();
       if (OwnerName.Length != 0) hash ^= OwnerName.GetHashCode();
       if (IsClan != false) hash ^= IsClan.GetHashCode();
-      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.Unknow) hash ^= GameStatus.GetHashCode();
+      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.ExtPgrstNone) hash ^= GameStatus.GetHashCode();
       hash ^= gamePlayerStatus_.GetHashCode();
       if (ActionTalk.Length != 0) hash ^= ActionTalk.GetHashCode();
       if (RoomTypeStr.Length != 0) hash ^= RoomTypeStr.GetHashCode();
@@ -923,7 +923,7 @@ namespace PluginPb {
       hash ^= Extend.GetHashCode();
       hash ^= labels_.GetHashCode();
       if (RoomTingTag.Length != 0) hash ^= RoomTingTag.GetHashCode();
-      if (Status != global::PluginPb.BradeTixEntryRoomStatus.Normal) hash ^= Status.GetHashCode();
+      if (Status != global::PluginPb.BradeTixEntryRoomStatus.PhersZero) hash ^= Status.GetHashCode();
       hash ^= heatArr_.GetHashCode();
       if (FlowSupportType != 0) hash ^= FlowSupportType.GetHashCode();
       if (Id2Fish != 0L) hash ^= Id2Fish.GetHashCode();
@@ -968,7 +968,7 @@ namespace PluginPb {
       }
       // Roomowner is the zero member of PluginRoomType, so it is never sent. A reader gets it back
       // only through the field initializer.
-      if (Type != global::PluginPb.PluginRoomType.Roomowner) {
+      if (Type != global::PluginPb.PluginRoomType.RtGuild) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Type);
       }
@@ -1106,7 +1106,7 @@ namespace PluginPb {
         output.WriteBool(IsClan);
       }
       // Unknow is the zero member of this enum and is never written.
-      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.Unknow) {
+      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.ExtPgrstNone) {
         output.WriteRawTag(144, 2);
         output.WriteEnum((int) GameStatus);
       }
@@ -1134,7 +1134,7 @@ namespace PluginPb {
         output.WriteString(RoomTingTag);
       }
       // Status is sent only when it differs from Normal.
-      if (Status != global::PluginPb.BradeTixEntryRoomStatus.Normal) {
+      if (Status != global::PluginPb.BradeTixEntryRoomStatus.PhersZero) {
         output.WriteRawTag(216, 2);
         output.WriteEnum((int) Status);
       }
@@ -1220,7 +1220,7 @@ namespace PluginPb {
         // Index costs 1 + 1.
         size += 1 + pb::CodedOutputStream.ComputeSInt32Size(Index);
       }
-      if (Type != global::PluginPb.PluginRoomType.Roomowner) {
+      if (Type != global::PluginPb.PluginRoomType.RtGuild) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (Id2 != 0L) {
@@ -1322,7 +1322,7 @@ namespace PluginPb {
       if (IsClan != false) {
         size += 2 + 1;
       }
-      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.Unknow) {
+      if (GameStatus != global::PluginPb.PGameRoomStatusTypeExt.ExtPgrstNone) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) GameStatus);
       }
       size += gamePlayerStatus_.CalculateSize(_repeated_gamePlayerStatus_codec);
@@ -1343,7 +1343,7 @@ namespace PluginPb {
       if (RoomTingTag.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(RoomTingTag);
       }
-      if (Status != global::PluginPb.BradeTixEntryRoomStatus.Normal) {
+      if (Status != global::PluginPb.BradeTixEntryRoomStatus.PhersZero) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       // For packed HeatArr, this counts one tag, one length prefix and the zigzag payload. An
@@ -1412,7 +1412,7 @@ namespace PluginPb {
       if (other.Index != 0) {
         Index = other.Index;
       }
-      if (other.Type != global::PluginPb.PluginRoomType.Roomowner) {
+      if (other.Type != global::PluginPb.PluginRoomType.RtGuild) {
         Type = other.Type;
       }
       if (other.Id2 != 0L) {
@@ -1519,7 +1519,7 @@ namespace PluginPb {
       if (other.IsClan != false) {
         IsClan = other.IsClan;
       }
-      if (other.GameStatus != global::PluginPb.PGameRoomStatusTypeExt.Unknow) {
+      if (other.GameStatus != global::PluginPb.PGameRoomStatusTypeExt.ExtPgrstNone) {
         GameStatus = other.GameStatus;
       }
       gamePlayerStatus_.Add(other.gamePlayerStatus_);
@@ -1539,7 +1539,7 @@ namespace PluginPb {
       if (other.RoomTingTag.Length != 0) {
         RoomTingTag = other.RoomTingTag;
       }
-      if (other.Status != global::PluginPb.BradeTixEntryRoomStatus.Normal) {
+      if (other.Status != global::PluginPb.BradeTixEntryRoomStatus.PhersZero) {
         Status = other.Status;
       }
       heatArr_.Add(other.heatArr_);

@@ -132,7 +132,7 @@ namespace PluginPb {
     /// <summary>
     /// This default member is the value treated as "unset": it is never written, hashed or merged.
     /// </summary>
-    private global::PluginPb.BradeTixNavStyle navStyle_ = global::PluginPb.BradeTixNavStyle.BradeTixImage;
+    private global::PluginPb.BradeTixNavStyle navStyle_ = global::PluginPb.BradeTixNavStyle.HmcNavStyleNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.BradeTixNavStyle NavStyle {
       get { return navStyle_; }
@@ -155,9 +155,9 @@ namespace PluginPb {
     /// <summary>Field number for the "classify" field.</summary>
     public const int ClassifyFieldNumber = 9;
     /// <summary>
-    /// ClassifyBlank plays the same "unset" role for Classify that BradeTixImage plays for NavStyle.
+    /// HmcClassifyNone plays the same "unset" role for Classify that HmcNavStyleNone plays for NavStyle.
     /// </summary>
-    private global::PluginPb.BradeTixClassify classify_ = global::PluginPb.BradeTixClassify.ClassifyBlank;
+    private global::PluginPb.BradeTixClassify classify_ = global::PluginPb.BradeTixClassify.HmcClassifyNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.BradeTixClassify Classify {
       get { return classify_; }
@@ -270,9 +270,9 @@ namespace PluginPb {
       if (ImgUrl.Length != 0) hash ^= ImgUrl.GetHashCode();
       if (SelectedImgUrl.Length != 0) hash ^= SelectedImgUrl.GetHashCode();
       if (IsDefault != false) hash ^= IsDefault.GetHashCode();
-      if (NavStyle != global::PluginPb.BradeTixNavStyle.BradeTixImage) hash ^= NavStyle.GetHashCode();
+      if (NavStyle != global::PluginPb.BradeTixNavStyle.HmcNavStyleNone) hash ^= NavStyle.GetHashCode();
       if (ShowSelectSex != false) hash ^= ShowSelectSex.GetHashCode();
-      if (Classify != global::PluginPb.BradeTixClassify.ClassifyBlank) hash ^= Classify.GetHashCode();
+      if (Classify != global::PluginPb.BradeTixClassify.HmcClassifyNone) hash ^= Classify.GetHashCode();
       hash ^= buttons_.GetHashCode();
       if (RedNum != 0) hash ^= RedNum.GetHashCode();
       if (NavState != 0) hash ^= NavState.GetHashCode();
@@ -322,7 +322,7 @@ namespace PluginPb {
         output.WriteRawTag(48);
         output.WriteBool(IsDefault);
       }
-      if (NavStyle != global::PluginPb.BradeTixNavStyle.BradeTixImage) {
+      if (NavStyle != global::PluginPb.BradeTixNavStyle.HmcNavStyleNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) NavStyle);
       }
@@ -330,7 +330,7 @@ namespace PluginPb {
         output.WriteRawTag(64);
         output.WriteBool(ShowSelectSex);
       }
-      if (Classify != global::PluginPb.BradeTixClassify.ClassifyBlank) {
+      if (Classify != global::PluginPb.BradeTixClassify.HmcClassifyNone) {
         output.WriteRawTag(72);
         output.WriteEnum((int) Classify);
       }
@@ -383,13 +383,13 @@ namespace PluginPb {
         // Tag byte plus one byte for the bool, which is always encoded as 0 or 1.
         size += 1 + 1;
       }
-      if (NavStyle != global::PluginPb.BradeTixNavStyle.BradeTixImage) {
+      if (NavStyle != global::PluginPb.BradeTixNavStyle.HmcNavStyleNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NavStyle);
       }
       if (ShowSelectSex != false) {
         size += 1 + 1;
       }
-      if (Classify != global::PluginPb.BradeTixClassify.ClassifyBlank) {
+      if (Classify != global::PluginPb.BradeTixClassify.HmcClassifyNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Classify);
       }
       size += buttons_.CalculateSize(_repeated_buttons_codec);
@@ -439,13 +439,13 @@ namespace PluginPb {
       if (other.IsDefault != false) {
         IsDefault = other.IsDefault;
       }
-      if (other.NavStyle != global::PluginPb.BradeTixNavStyle.BradeTixImage) {
+      if (other.NavStyle != global::PluginPb.BradeTixNavStyle.HmcNavStyleNone) {
         NavStyle = other.NavStyle;
       }
       if (other.ShowSelectSex != false) {
         ShowSelectSex = other.ShowSelectSex;
       }
-      if (other.Classify != global::PluginPb.BradeTixClassify.ClassifyBlank) {
+      if (other.Classify != global::PluginPb.BradeTixClassify.HmcClassifyNone) {
         Classify = other.Classify;
       }
       buttons_.Add(other.buttons_);

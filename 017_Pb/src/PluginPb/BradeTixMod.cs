@@ -137,7 +137,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "style" field.</summary>
     public const int StyleFieldNumber = 4;
-    private global::PluginPb.BradeTixModStyle style_ = global::PluginPb.BradeTixModStyle.PhomestyleUnknown;
+    private global::PluginPb.BradeTixModStyle style_ = global::PluginPb.BradeTixModStyle.HmsStyleZero;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.BradeTixModStyle Style {
       get { return style_; }
@@ -170,7 +170,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "ctrl_btn_rule" field.</summary>
     public const int CtrlBtnRuleFieldNumber = 7;
-    private global::PluginPb.BradeTixMoreRule ctrlBtnRule_ = global::PluginPb.BradeTixMoreRule.PhomerulMoreUnknow;
+    private global::PluginPb.BradeTixMoreRule ctrlBtnRule_ = global::PluginPb.BradeTixMoreRule.HmrRuleNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.BradeTixMoreRule CtrlBtnRule {
       get { return ctrlBtnRule_; }
@@ -207,9 +207,9 @@ namespace PluginPb {
     /// <summary>Field number for the "data_type" field.</summary>
     public const int DataTypeFieldNumber = 11;
     /// <summary>
-    /// BradetixDataEmpty counts as unset. A module with that data type writes no field 11 at all.
+    /// HdtDataTypeNone counts as unset. A module with that data type writes no field 11 at all.
     /// </summary>
-    private global::PluginPb.BradeTixDataType dataType_ = global::PluginPb.BradeTixDataType.BradetixDataEmpty;
+    private global::PluginPb.BradeTixDataType dataType_ = global::PluginPb.BradeTixDataType.HdtDataTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.BradeTixDataType DataType {
       get { return dataType_; }
@@ -231,7 +231,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "route_type" field.</summary>
     public const int RouteTypeFieldNumber = 13;
-    private global::PluginPb.BradeTixRouteType routeType_ = global::PluginPb.BradeTixRouteType.BradetixRouteUnknow;
+    private global::PluginPb.BradeTixRouteType routeType_ = global::PluginPb.BradeTixRouteType.HdtRouteTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.BradeTixRouteType RouteType {
       get { return routeType_; }
@@ -605,17 +605,17 @@ namespace PluginPb {
       if (Id != 0) hash ^= Id.GetHashCode();
       if (Title.Length != 0) hash ^= Title.GetHashCode();
       if (IsShowTitle != false) hash ^= IsShowTitle.GetHashCode();
-      if (Style != global::PluginPb.BradeTixModStyle.PhomestyleUnknown) hash ^= Style.GetHashCode();
+      if (Style != global::PluginPb.BradeTixModStyle.HmsStyleZero) hash ^= Style.GetHashCode();
       if (IsShowCtrlBtn != false) hash ^= IsShowCtrlBtn.GetHashCode();
       if (CtrlBtnImgUrl.Length != 0) hash ^= CtrlBtnImgUrl.GetHashCode();
-      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.PhomerulMoreUnknow) hash ^= CtrlBtnRule.GetHashCode();
+      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.HmrRuleNone) hash ^= CtrlBtnRule.GetHashCode();
       if (IsEnd != false) hash ^= IsEnd.GetHashCode();
       // Repeated fields are always mixed in. An empty list contributes the same value in every
       // instance.
       hash ^= classifys_.GetHashCode();
-      if (DataType != global::PluginPb.BradeTixDataType.BradetixDataEmpty) hash ^= DataType.GetHashCode();
+      if (DataType != global::PluginPb.BradeTixDataType.HdtDataTypeNone) hash ^= DataType.GetHashCode();
       if (DataByte.Length != 0) hash ^= DataByte.GetHashCode();
-      if (RouteType != global::PluginPb.BradeTixRouteType.BradetixRouteUnknow) hash ^= RouteType.GetHashCode();
+      if (RouteType != global::PluginPb.BradeTixRouteType.HdtRouteTypeNone) hash ^= RouteType.GetHashCode();
       if (Route.Length != 0) hash ^= Route.GetHashCode();
       if (IsInsterMod != false) hash ^= IsInsterMod.GetHashCode();
       if (ShowNum != 0) hash ^= ShowNum.GetHashCode();
@@ -674,7 +674,7 @@ namespace PluginPb {
         output.WriteRawTag(24);
         output.WriteBool(IsShowTitle);
       }
-      if (Style != global::PluginPb.BradeTixModStyle.PhomestyleUnknown) {
+      if (Style != global::PluginPb.BradeTixModStyle.HmsStyleZero) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Style);
       }
@@ -686,7 +686,7 @@ namespace PluginPb {
         output.WriteRawTag(50);
         output.WriteString(CtrlBtnImgUrl);
       }
-      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.PhomerulMoreUnknow) {
+      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.HmrRuleNone) {
         output.WriteRawTag(56);
         output.WriteEnum((int) CtrlBtnRule);
       }
@@ -695,7 +695,7 @@ namespace PluginPb {
         output.WriteBool(IsEnd);
       }
       classifys_.WriteTo(output, _repeated_classifys_codec);
-      if (DataType != global::PluginPb.BradeTixDataType.BradetixDataEmpty) {
+      if (DataType != global::PluginPb.BradeTixDataType.HdtDataTypeNone) {
         output.WriteRawTag(88);
         output.WriteEnum((int) DataType);
       }
@@ -703,7 +703,7 @@ namespace PluginPb {
         output.WriteRawTag(98);
         output.WriteBytes(DataByte);
       }
-      if (RouteType != global::PluginPb.BradeTixRouteType.BradetixRouteUnknow) {
+      if (RouteType != global::PluginPb.BradeTixRouteType.HdtRouteTypeNone) {
         output.WriteRawTag(104);
         output.WriteEnum((int) RouteType);
       }
@@ -838,7 +838,7 @@ namespace PluginPb {
         // This is the tag byte plus the bool, which always encodes as one byte.
         size += 1 + 1;
       }
-      if (Style != global::PluginPb.BradeTixModStyle.PhomestyleUnknown) {
+      if (Style != global::PluginPb.BradeTixModStyle.HmsStyleZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Style);
       }
       if (IsShowCtrlBtn != false) {
@@ -847,20 +847,20 @@ namespace PluginPb {
       if (CtrlBtnImgUrl.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(CtrlBtnImgUrl);
       }
-      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.PhomerulMoreUnknow) {
+      if (CtrlBtnRule != global::PluginPb.BradeTixMoreRule.HmrRuleNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CtrlBtnRule);
       }
       if (IsEnd != false) {
         size += 1 + 1;
       }
       size += classifys_.CalculateSize(_repeated_classifys_codec);
-      if (DataType != global::PluginPb.BradeTixDataType.BradetixDataEmpty) {
+      if (DataType != global::PluginPb.BradeTixDataType.HdtDataTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DataType);
       }
       if (DataByte.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeBytesSize(DataByte);
       }
-      if (RouteType != global::PluginPb.BradeTixRouteType.BradetixRouteUnknow) {
+      if (RouteType != global::PluginPb.BradeTixRouteType.HdtRouteTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RouteType);
       }
       if (Route.Length != 0) {
@@ -965,7 +965,7 @@ namespace PluginPb {
       if (other.IsShowTitle != false) {
         IsShowTitle = other.IsShowTitle;
       }
-      if (other.Style != global::PluginPb.BradeTixModStyle.PhomestyleUnknown) {
+      if (other.Style != global::PluginPb.BradeTixModStyle.HmsStyleZero) {
         Style = other.Style;
       }
       if (other.IsShowCtrlBtn != false) {
@@ -974,7 +974,7 @@ namespace PluginPb {
       if (other.CtrlBtnImgUrl.Length != 0) {
         CtrlBtnImgUrl = other.CtrlBtnImgUrl;
       }
-      if (other.CtrlBtnRule != global::PluginPb.BradeTixMoreRule.PhomerulMoreUnknow) {
+      if (other.CtrlBtnRule != global::PluginPb.BradeTixMoreRule.HmrRuleNone) {
         CtrlBtnRule = other.CtrlBtnRule;
       }
       if (other.IsEnd != false) {
@@ -982,13 +982,13 @@ namespace PluginPb {
       }
       // This appends, so merging the same message twice doubles the list.
       classifys_.Add(other.classifys_);
-      if (other.DataType != global::PluginPb.BradeTixDataType.BradetixDataEmpty) {
+      if (other.DataType != global::PluginPb.BradeTixDataType.HdtDataTypeNone) {
         DataType = other.DataType;
       }
       if (other.DataByte.Length != 0) {
         DataByte = other.DataByte;
       }
-      if (other.RouteType != global::PluginPb.BradeTixRouteType.BradetixRouteUnknow) {
+      if (other.RouteType != global::PluginPb.BradeTixRouteType.HdtRouteTypeNone) {
         RouteType = other.RouteType;
       }
       if (other.Route.Length != 0) {

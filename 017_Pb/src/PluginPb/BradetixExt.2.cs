@@ -55,7 +55,7 @@ namespace PluginPb {
     /// The enum's zero value counts as "not set". It is never written, never copied by MergeFrom,
     /// and adds nothing to the hash.
     /// </summary>
-    private global::PluginPb.BradeTixPlayerVestInfoType type_ = global::PluginPb.BradeTixPlayerVestInfoType.PreservedPlayerVestInfoTypeUnused;
+    private global::PluginPb.BradeTixPlayerVestInfoType type_ = global::PluginPb.BradeTixPlayerVestInfoType.BradetixPvitZero;
     /// <summary>
     ///坐骑类型
     /// </summary>
@@ -143,7 +143,7 @@ namespace PluginPb {
       int hash = 1;
       // The hash is an XOR of the non-default fields only. An all-default message with no unknown
       // fields hashes to 1.
-      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.PreservedPlayerVestInfoTypeUnused) hash ^= Type.GetHashCode();
+      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.BradetixPvitZero) hash ^= Type.GetHashCode();
       if (roomNobilityInfo_ != null) hash ^= RoomNobilityInfo.GetHashCode();
       if (chatNobilityInfo_ != null) hash ^= ChatNobilityInfo.GetHashCode();
       if (maskInfo_ != null) hash ^= MaskInfo.GetHashCode();
@@ -165,7 +165,7 @@ namespace PluginPb {
     /// one after a round trip.
     /// </summary>
     public void WriteTo(pb::CodedOutputStream output) {
-      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.PreservedPlayerVestInfoTypeUnused) {
+      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.BradetixPvitZero) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Type);
       }
@@ -197,7 +197,7 @@ namespace PluginPb {
     /// </summary>
     public int CalculateSize() {
       int size = 0;
-      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.PreservedPlayerVestInfoTypeUnused) {
+      if (Type != global::PluginPb.BradeTixPlayerVestInfoType.BradetixPvitZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (roomNobilityInfo_ != null) {
@@ -226,7 +226,7 @@ namespace PluginPb {
       if (other == null) {
         return;
       }
-      if (other.Type != global::PluginPb.BradeTixPlayerVestInfoType.PreservedPlayerVestInfoTypeUnused) {
+      if (other.Type != global::PluginPb.BradeTixPlayerVestInfoType.BradetixPvitZero) {
         Type = other.Type;
       }
       if (other.roomNobilityInfo_ != null) {

@@ -312,7 +312,7 @@ namespace PluginPb
 			if(PlayerId2 != 0L) hash ^= PlayerId2.GetHashCode();
 			if(Nickname.Length != 0) hash ^= Nickname.GetHashCode();
 			if(SingerIcon.Length != 0) hash ^= SingerIcon.GetHashCode();
-			if(Sex != global::PluginPb.PluginSexType.BradetixSecretSex) hash ^= Sex.GetHashCode();
+			if(Sex != global::PluginPb.PluginSexType.Unknown) hash ^= Sex.GetHashCode();
 			if(Age != 0) hash ^= Age.GetHashCode();
 			if(City.Length != 0) hash ^= City.GetHashCode();
 			if(Constellation.Length != 0) hash ^= Constellation.GetHashCode();
@@ -354,10 +354,10 @@ namespace PluginPb
 				output.WriteRawTag(34);
 				output.WriteString(SingerIcon);
 			}
-			// BradetixSecretSex is treated as the default and never written. A reader therefore gets
-			// BradetixSecretSex back when the sender set it explicitly and when the sender never set
+			// Unknown is treated as the default and never written. A reader therefore gets
+			// Unknown back when the sender set it explicitly and when the sender never set
 			// Sex at all.
-			if(Sex != global::PluginPb.PluginSexType.BradetixSecretSex) {
+			if(Sex != global::PluginPb.PluginSexType.Unknown) {
 				output.WriteRawTag(40);
 				output.WriteEnum((int) Sex);
 			}
@@ -431,7 +431,7 @@ namespace PluginPb
 			if(SingerIcon.Length != 0) {
 				size += 1 + pb::CodedOutputStream.ComputeStringSize(SingerIcon);
 			}
-			if(Sex != global::PluginPb.PluginSexType.BradetixSecretSex) {
+			if(Sex != global::PluginPb.PluginSexType.Unknown) {
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
 			}
 			if(Age != 0) {
@@ -489,7 +489,7 @@ namespace PluginPb
 			if(other.SingerIcon.Length != 0) {
 				SingerIcon = other.SingerIcon;
 			}
-			if(other.Sex != global::PluginPb.PluginSexType.BradetixSecretSex) {
+			if(other.Sex != global::PluginPb.PluginSexType.Unknown) {
 				Sex = other.Sex;
 			}
 			if(other.Age != 0) {

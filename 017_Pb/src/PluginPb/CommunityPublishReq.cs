@@ -112,7 +112,7 @@ namespace PluginPb {
     }
 
     public const int GroupTypeFieldNumber = 5;
-    private global::PluginPb.PublishGroupType groupType_ = global::PluginPb.PublishGroupType.Indifferent;
+    private global::PluginPb.PublishGroupType groupType_ = global::PluginPb.PublishGroupType.PublicGroupTypeNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.PublishGroupType GroupType {
       get { return groupType_; }
@@ -169,7 +169,7 @@ namespace PluginPb {
     }
 
     public const int TrendsTypeFieldNumber = 11;
-    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.Chitchat;
+    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.Normal;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.TrendsType TrendsType {
       get { return trendsType_; }
@@ -179,7 +179,7 @@ namespace PluginPb {
     }
 
     public const int RangeTypeFieldNumber = 12;
-    private global::PluginPb.PublishRangeType rangeType_ = global::PluginPb.PublishRangeType.Square;
+    private global::PluginPb.PublishRangeType rangeType_ = global::PluginPb.PublishRangeType.PrtAll;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.PublishRangeType RangeType {
       get { return rangeType_; }
@@ -189,7 +189,7 @@ namespace PluginPb {
     }
 
     public const int SourceFieldNumber = 13;
-    private global::PluginPb.CommunityPublishSource source_ = global::PluginPb.CommunityPublishSource.NormalPublish;
+    private global::PluginPb.CommunityPublishSource source_ = global::PluginPb.CommunityPublishSource.CpsNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::PluginPb.CommunityPublishSource Source {
       get { return source_; }
@@ -265,15 +265,15 @@ namespace PluginPb {
       hash ^= mediaUrls_.GetHashCode();
       if (ContentType != global::PluginPb.ContentType.Text) hash ^= ContentType.GetHashCode();
       hash ^= tags_.GetHashCode();
-      if (GroupType != global::PluginPb.PublishGroupType.Indifferent) hash ^= GroupType.GetHashCode();
+      if (GroupType != global::PluginPb.PublishGroupType.PublicGroupTypeNone) hash ^= GroupType.GetHashCode();
       hash ^= groups_.GetHashCode();
       hash ^= atPlayerId_.GetHashCode();
       hash ^= atPlayer_.GetHashCode();
       if (SkillId != 0L) hash ^= SkillId.GetHashCode();
       if (InteractionId != 0L) hash ^= InteractionId.GetHashCode();
-      if (TrendsType != global::PluginPb.TrendsType.Chitchat) hash ^= TrendsType.GetHashCode();
-      if (RangeType != global::PluginPb.PublishRangeType.Square) hash ^= RangeType.GetHashCode();
-      if (Source != global::PluginPb.CommunityPublishSource.NormalPublish) hash ^= Source.GetHashCode();
+      if (TrendsType != global::PluginPb.TrendsType.Normal) hash ^= TrendsType.GetHashCode();
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) hash ^= RangeType.GetHashCode();
+      if (Source != global::PluginPb.CommunityPublishSource.CpsNone) hash ^= Source.GetHashCode();
       if (vote_ != null) hash ^= Vote.GetHashCode();
       if (trendGiftConfess_ != null) hash ^= TrendGiftConfess.GetHashCode();
       if (_unknownFields != null) {
@@ -302,7 +302,7 @@ namespace PluginPb {
         output.WriteEnum((int) ContentType);
       }
       tags_.WriteTo(output, _repeated_tags_codec);
-      if (GroupType != global::PluginPb.PublishGroupType.Indifferent) {
+      if (GroupType != global::PluginPb.PublishGroupType.PublicGroupTypeNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) GroupType);
       }
@@ -317,15 +317,15 @@ namespace PluginPb {
         output.WriteRawTag(80);
         output.WriteInt64(InteractionId);
       }
-      if (TrendsType != global::PluginPb.TrendsType.Chitchat) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         output.WriteRawTag(88);
         output.WriteEnum((int) TrendsType);
       }
-      if (RangeType != global::PluginPb.PublishRangeType.Square) {
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         output.WriteRawTag(96);
         output.WriteEnum((int) RangeType);
       }
-      if (Source != global::PluginPb.CommunityPublishSource.NormalPublish) {
+      if (Source != global::PluginPb.CommunityPublishSource.CpsNone) {
         output.WriteRawTag(104);
         output.WriteEnum((int) Source);
       }
@@ -359,7 +359,7 @@ namespace PluginPb {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContentType);
       }
       size += tags_.CalculateSize(_repeated_tags_codec);
-      if (GroupType != global::PluginPb.PublishGroupType.Indifferent) {
+      if (GroupType != global::PluginPb.PublishGroupType.PublicGroupTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GroupType);
       }
       size += groups_.CalculateSize(_repeated_groups_codec);
@@ -371,13 +371,13 @@ namespace PluginPb {
       if (InteractionId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(InteractionId);
       }
-      if (TrendsType != global::PluginPb.TrendsType.Chitchat) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TrendsType);
       }
-      if (RangeType != global::PluginPb.PublishRangeType.Square) {
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RangeType);
       }
-      if (Source != global::PluginPb.CommunityPublishSource.NormalPublish) {
+      if (Source != global::PluginPb.CommunityPublishSource.CpsNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Source);
       }
       if (vote_ != null) {
@@ -406,7 +406,7 @@ namespace PluginPb {
         ContentType = other.ContentType;
       }
       tags_.Add(other.tags_);
-      if (other.GroupType != global::PluginPb.PublishGroupType.Indifferent) {
+      if (other.GroupType != global::PluginPb.PublishGroupType.PublicGroupTypeNone) {
         GroupType = other.GroupType;
       }
       groups_.Add(other.groups_);
@@ -418,13 +418,13 @@ namespace PluginPb {
       if (other.InteractionId != 0L) {
         InteractionId = other.InteractionId;
       }
-      if (other.TrendsType != global::PluginPb.TrendsType.Chitchat) {
+      if (other.TrendsType != global::PluginPb.TrendsType.Normal) {
         TrendsType = other.TrendsType;
       }
-      if (other.RangeType != global::PluginPb.PublishRangeType.Square) {
+      if (other.RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         RangeType = other.RangeType;
       }
-      if (other.Source != global::PluginPb.CommunityPublishSource.NormalPublish) {
+      if (other.Source != global::PluginPb.CommunityPublishSource.CpsNone) {
         Source = other.Source;
       }
       if (other.vote_ != null) {

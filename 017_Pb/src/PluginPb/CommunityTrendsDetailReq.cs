@@ -55,7 +55,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "TrendsType" field.</summary>
     public const int TrendsTypeFieldNumber = 2;
-    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.FullDirectory;
+    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.Normal;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.TrendsType TrendsType {
       get { return trendsType_; }
@@ -99,7 +99,7 @@ namespace PluginPb {
       int hash = 1;
       // Default values are skipped so that the hash stays consistent with Equals.
       if (TrendsId != 0L) hash ^= TrendsId.GetHashCode();
-      if (TrendsType != global::PluginPb.TrendsType.FullDirectory) hash ^= TrendsType.GetHashCode();
+      if (TrendsType != global::PluginPb.TrendsType.Normal) hash ^= TrendsType.GetHashCode();
       if (IsView != false) hash ^= IsView.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -114,7 +114,7 @@ namespace PluginPb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields holding their default (0, FullDirectory, false) are omitted, so an all-default
+      // Fields holding their default (0, Normal, false) are omitted, so an all-default
       // message encodes to zero bytes.
       if (TrendsId != 0L) {
         // Tag 8 is field 1 shifted left by three with varint wire type 0. Tags 16 and 24 follow
@@ -122,7 +122,7 @@ namespace PluginPb {
         output.WriteRawTag(8);
         output.WriteInt64(TrendsId);
       }
-      if (TrendsType != global::PluginPb.TrendsType.FullDirectory) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         output.WriteRawTag(16);
         output.WriteEnum((int) TrendsType);
       }
@@ -144,7 +144,7 @@ namespace PluginPb {
         // One byte for the tag plus the varint. A negative id always costs ten bytes.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TrendsId);
       }
-      if (TrendsType != global::PluginPb.TrendsType.FullDirectory) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TrendsType);
       }
       if (IsView != false) {
@@ -167,7 +167,7 @@ namespace PluginPb {
       if (other.TrendsId != 0L) {
         TrendsId = other.TrendsId;
       }
-      if (other.TrendsType != global::PluginPb.TrendsType.FullDirectory) {
+      if (other.TrendsType != global::PluginPb.TrendsType.Normal) {
         TrendsType = other.TrendsType;
       }
       if (other.IsView != false) {

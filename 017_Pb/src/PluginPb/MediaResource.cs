@@ -65,7 +65,7 @@ namespace PluginPb {
     /// <summary>
     /// Image is the default, so an image-type resource never writes this field.
     /// </summary>
-    private global::PluginPb.MediaType mediaType_ = global::PluginPb.MediaType.KMediaTypeImage;
+    private global::PluginPb.MediaType mediaType_ = global::PluginPb.MediaType.None;
     /// <summary>
     /// 媒体类型
     /// </summary>
@@ -253,7 +253,7 @@ namespace PluginPb {
       int hash = 1;
       // Fields at their default add nothing, as in WriteTo; equal messages still hash alike, and
       // XOR makes the field order irrelevant.
-      if (MediaType != global::PluginPb.MediaType.KMediaTypeImage) hash ^= MediaType.GetHashCode();
+      if (MediaType != global::PluginPb.MediaType.None) hash ^= MediaType.GetHashCode();
       if (MediaUrl.Length != 0) hash ^= MediaUrl.GetHashCode();
       if (CoverUrl.Length != 0) hash ^= CoverUrl.GetHashCode();
       if (MediaWidth != 0) hash ^= MediaWidth.GetHashCode();
@@ -280,7 +280,7 @@ namespace PluginPb {
     public void WriteTo(pb::CodedOutputStream output) {
       // A field equal to its default (image type, empty string or zero) is not written at all, so
       // a reader cannot tell a default value from an absent one.
-      if (MediaType != global::PluginPb.MediaType.KMediaTypeImage) {
+      if (MediaType != global::PluginPb.MediaType.None) {
         output.WriteRawTag(8);
         output.WriteEnum((int) MediaType);
       }
@@ -332,7 +332,7 @@ namespace PluginPb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (MediaType != global::PluginPb.MediaType.KMediaTypeImage) {
+      if (MediaType != global::PluginPb.MediaType.None) {
         // Each tag here takes one byte, because field numbers 1 to 15 fit in a single tag byte.
         // This sum must use the same conditions as WriteTo, or the length prefix written for this
         // message will not match its bytes.
@@ -384,7 +384,7 @@ namespace PluginPb {
       }
       // Only non-default values are copied, so a merge can never reset a field back to image type,
       // an empty string or zero.
-      if (other.MediaType != global::PluginPb.MediaType.KMediaTypeImage) {
+      if (other.MediaType != global::PluginPb.MediaType.None) {
         MediaType = other.MediaType;
       }
       if (other.MediaUrl.Length != 0) {

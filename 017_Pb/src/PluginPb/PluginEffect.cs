@@ -7,7 +7,7 @@ namespace PluginPb {
   #region Messages
   /// <summary>
   /// Wire record for one effect. Any field equal to its default (zero, false, empty string, or
-  /// EpetAlways for TimeType) is treated as unset and is skipped by hashing, writing, sizing and
+  /// Awary for TimeType) is treated as unset and is skipped by hashing, writing, sizing and
   /// merging.
   /// </summary>
   public sealed class PluginEffect : pb::IMessage<PluginEffect> {
@@ -94,7 +94,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "timeType" field.</summary>
     public const int TimeTypeFieldNumber = 4;
-    private PluginEffectTimeType timeType_ = PluginEffectTimeType.EpetAlways;
+    private PluginEffectTimeType timeType_ = PluginEffectTimeType.Awary;
     public PluginEffectTimeType TimeType {
       get { return timeType_; }
       set { timeType_ = value; }
@@ -244,7 +244,7 @@ namespace PluginPb {
       if (Id != 0) hash ^= Id.GetHashCode();
       if (Flag != 0) hash ^= Flag.GetHashCode();
       if (Str.Length != 0) hash ^= Str.GetHashCode();
-      if (TimeType != PluginEffectTimeType.EpetAlways) hash ^= TimeType.GetHashCode();
+      if (TimeType != PluginEffectTimeType.Awary) hash ^= TimeType.GetHashCode();
       if (EndTime != 0) hash ^= EndTime.GetHashCode();
       if (IsUse != false) hash ^= IsUse.GetHashCode();
       if (EffectDecOwn.Length != 0) hash ^= EffectDecOwn.GetHashCode();
@@ -286,7 +286,7 @@ namespace PluginPb {
         output.WriteRawTag(26);
         output.WriteString(Str);
       }
-      if (TimeType != PluginEffectTimeType.EpetAlways) {
+      if (TimeType != PluginEffectTimeType.Awary) {
         output.WriteRawTag(32);
         // The enum goes out as its underlying integer, so values outside PluginEffectTimeType are
         // kept as they are.
@@ -361,7 +361,7 @@ namespace PluginPb {
       if (Str.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Str);
       }
-      if (TimeType != PluginEffectTimeType.EpetAlways) {
+      if (TimeType != PluginEffectTimeType.Awary) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimeType);
       }
       if (EndTime != 0) {
@@ -425,7 +425,7 @@ namespace PluginPb {
       if (other.Str.Length != 0) {
         Str = other.Str;
       }
-      if (other.TimeType != PluginEffectTimeType.EpetAlways) {
+      if (other.TimeType != PluginEffectTimeType.Awary) {
         TimeType = other.TimeType;
       }
       if (other.EndTime != 0) {

@@ -343,7 +343,7 @@ namespace PluginPb {
     /// Vip is the default. It is never written, and input without field 1 reads back as Vip, so Vip
     /// cannot be told apart from a missing field.
     /// </summary>
-    private global::PluginPb.PAuthType authType_ = global::PluginPb.PAuthType.Vip;
+    private global::PluginPb.PAuthType authType_ = global::PluginPb.PAuthType.AuthTypeNone;
     /// <summary>
     /// 认证类型
     /// </summary>
@@ -401,7 +401,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 5;
-    private global::PluginPb.PAuthStatus status_ = global::PluginPb.PAuthStatus.Nil;
+    private global::PluginPb.PAuthStatus status_ = global::PluginPb.PAuthStatus.AosNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.PAuthStatus Status {
       get { return status_; }
@@ -569,11 +569,11 @@ namespace PluginPb {
       int hash = 1;
       // The default enum value and empty strings are skipped, the same as in WriteTo, which keeps
       // the hash consistent with Equals for messages that round-trip.
-      if (AuthType != global::PluginPb.PAuthType.Vip) hash ^= AuthType.GetHashCode();
+      if (AuthType != global::PluginPb.PAuthType.AuthTypeNone) hash ^= AuthType.GetHashCode();
       if (Level != 0) hash ^= Level.GetHashCode();
       if (LevExp != 0L) hash ^= LevExp.GetHashCode();
       if (Url.Length != 0) hash ^= Url.GetHashCode();
-      if (Status != global::PluginPb.PAuthStatus.Nil) hash ^= Status.GetHashCode();
+      if (Status != global::PluginPb.PAuthStatus.AosNone) hash ^= Status.GetHashCode();
       if (SongNum != 0L) hash ^= SongNum.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (StartColor.Length != 0) hash ^= StartColor.GetHashCode();
@@ -596,7 +596,7 @@ namespace PluginPb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (AuthType != global::PluginPb.PAuthType.Vip) {
+      if (AuthType != global::PluginPb.PAuthType.AuthTypeNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) AuthType);
       }
@@ -616,7 +616,7 @@ namespace PluginPb {
         output.WriteRawTag(34);
         output.WriteString(Url);
       }
-      if (Status != global::PluginPb.PAuthStatus.Nil) {
+      if (Status != global::PluginPb.PAuthStatus.AosNone) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Status);
       }
@@ -666,7 +666,7 @@ namespace PluginPb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (AuthType != global::PluginPb.PAuthType.Vip) {
+      if (AuthType != global::PluginPb.PAuthType.AuthTypeNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AuthType);
       }
       if (Level != 0) {
@@ -678,7 +678,7 @@ namespace PluginPb {
       if (Url.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Url);
       }
-      if (Status != global::PluginPb.PAuthStatus.Nil) {
+      if (Status != global::PluginPb.PAuthStatus.AosNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (SongNum != 0L) {
@@ -722,7 +722,7 @@ namespace PluginPb {
       // The same rule as in WriteTo applies: values at their default in other are skipped. A Vip
       // auth type, a zero level or an empty icon in other never overwrites what this message
       // holds.
-      if (other.AuthType != global::PluginPb.PAuthType.Vip) {
+      if (other.AuthType != global::PluginPb.PAuthType.AuthTypeNone) {
         AuthType = other.AuthType;
       }
       if (other.Level != 0) {
@@ -734,7 +734,7 @@ namespace PluginPb {
       if (other.Url.Length != 0) {
         Url = other.Url;
       }
-      if (other.Status != global::PluginPb.PAuthStatus.Nil) {
+      if (other.Status != global::PluginPb.PAuthStatus.AosNone) {
         Status = other.Status;
       }
       if (other.SongNum != 0L) {

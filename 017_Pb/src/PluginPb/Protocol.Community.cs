@@ -263,7 +263,7 @@ namespace PluginPb {
     /// The default is TT_NORMAL, and this value is treated as unset: it is neither written nor
     /// hashed, and merging it leaves the target's value unchanged.
     /// </summary>
-    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.TT_NORMAL;
+    private global::PluginPb.TrendsType trendsType_ = global::PluginPb.TrendsType.Normal;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.TrendsType TrendsType {
       get { return trendsType_; }
@@ -298,7 +298,7 @@ namespace PluginPb {
     /// <summary>
     /// PRT_TYPE_ALL is the default and is treated as unset, in the same way as TrendsType.
     /// </summary>
-    private global::PluginPb.PublishRangeType rangeType_ = global::PluginPb.PublishRangeType.PRT_TYPE_ALL;
+    private global::PluginPb.PublishRangeType rangeType_ = global::PluginPb.PublishRangeType.PrtAll;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.PublishRangeType RangeType {
       get { return rangeType_; }
@@ -421,10 +421,10 @@ namespace PluginPb {
       hash ^= authInfoList_.GetHashCode();
       if (TagUrl.Length != 0) hash ^= TagUrl.GetHashCode();
       if (PlayNum != 0) hash ^= PlayNum.GetHashCode();
-      if (TrendsType != global::PluginPb.TrendsType.TT_NORMAL) hash ^= TrendsType.GetHashCode();
+      if (TrendsType != global::PluginPb.TrendsType.Normal) hash ^= TrendsType.GetHashCode();
       if (IpArea.Length != 0) hash ^= IpArea.GetHashCode();
       if (ShareNum != 0) hash ^= ShareNum.GetHashCode();
-      if (RangeType != global::PluginPb.PublishRangeType.PRT_TYPE_ALL) hash ^= RangeType.GetHashCode();
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) hash ^= RangeType.GetHashCode();
       hash ^= likers_.GetHashCode();
       if (vote_ != null) hash ^= Vote.GetHashCode();
       if (Good != 0L) hash ^= Good.GetHashCode();
@@ -515,7 +515,7 @@ namespace PluginPb {
         output.WriteRawTag(152, 1);
         output.WriteInt32(PlayNum);
       }
-      if (TrendsType != global::PluginPb.TrendsType.TT_NORMAL) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         output.WriteRawTag(160, 1);
         output.WriteEnum((int) TrendsType);
       }
@@ -527,7 +527,7 @@ namespace PluginPb {
         output.WriteRawTag(176, 1);
         output.WriteInt32(ShareNum);
       }
-      if (RangeType != global::PluginPb.PublishRangeType.PRT_TYPE_ALL) {
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         output.WriteRawTag(184, 1);
         output.WriteEnum((int) RangeType);
       }
@@ -608,7 +608,7 @@ namespace PluginPb {
       if (PlayNum != 0) {
         size += 2 + pb::CodedOutputStream.ComputeInt32Size(PlayNum);
       }
-      if (TrendsType != global::PluginPb.TrendsType.TT_NORMAL) {
+      if (TrendsType != global::PluginPb.TrendsType.Normal) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) TrendsType);
       }
       if (IpArea.Length != 0) {
@@ -617,7 +617,7 @@ namespace PluginPb {
       if (ShareNum != 0) {
         size += 2 + pb::CodedOutputStream.ComputeInt32Size(ShareNum);
       }
-      if (RangeType != global::PluginPb.PublishRangeType.PRT_TYPE_ALL) {
+      if (RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) RangeType);
       }
       size += likers_.CalculateSize(_repeated_likers_codec);
@@ -701,7 +701,7 @@ namespace PluginPb {
       if (other.PlayNum != 0) {
         PlayNum = other.PlayNum;
       }
-      if (other.TrendsType != global::PluginPb.TrendsType.TT_NORMAL) {
+      if (other.TrendsType != global::PluginPb.TrendsType.Normal) {
         TrendsType = other.TrendsType;
       }
       if (other.IpArea.Length != 0) {
@@ -710,7 +710,7 @@ namespace PluginPb {
       if (other.ShareNum != 0) {
         ShareNum = other.ShareNum;
       }
-      if (other.RangeType != global::PluginPb.PublishRangeType.PRT_TYPE_ALL) {
+      if (other.RangeType != global::PluginPb.PublishRangeType.PrtAll) {
         RangeType = other.RangeType;
       }
       likers_.Add(other.likers_);

@@ -324,7 +324,7 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
   /// In proto3 the default enum value is the member numbered 0. This is the value WriteTo leaves
   /// off the wire and MergeFrom refuses to copy.
   /// </summary>
-  private global::PluginPb.VideoPlayerStatus status_ = global::PluginPb.VideoPlayerStatus.OperationalElementDefault;
+  private global::PluginPb.VideoPlayerStatus status_ = global::PluginPb.VideoPlayerStatus.VpsZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::PluginPb.VideoPlayerStatus Status {
     get { return status_; }
@@ -346,7 +346,7 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
 
   /// <summary>Field number for the "rec_reason" field.</summary>
   public const int RecReasonFieldNumber = 5;
-  private global::PluginPb.VideoRecReason recReason_ = global::PluginPb.VideoRecReason.VideoRecReasonDefault;
+  private global::PluginPb.VideoRecReason recReason_ = global::PluginPb.VideoRecReason.VrrZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::PluginPb.VideoRecReason RecReason {
     get { return recReason_; }
@@ -395,9 +395,9 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
     int hash = 1;
     if (contentTop_ != null) hash ^= ContentTop.GetHashCode();
     if (button_ != null) hash ^= Button.GetHashCode();
-    if (Status != global::PluginPb.VideoPlayerStatus.OperationalElementDefault) hash ^= Status.GetHashCode();
+    if (Status != global::PluginPb.VideoPlayerStatus.VpsZero) hash ^= Status.GetHashCode();
     if (RoomId != 0L) hash ^= RoomId.GetHashCode();
-    if (RecReason != global::PluginPb.VideoRecReason.VideoRecReasonDefault) hash ^= RecReason.GetHashCode();
+    if (RecReason != global::PluginPb.VideoRecReason.VrrZero) hash ^= RecReason.GetHashCode();
     if (extraInfoBtn_ != null) hash ^= ExtraInfoBtn.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -423,7 +423,7 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
       output.WriteMessage(Button);
     }
     // An explicitly set default status is indistinguishable from an unset one after a round trip.
-    if (Status != global::PluginPb.VideoPlayerStatus.OperationalElementDefault) {
+    if (Status != global::PluginPb.VideoPlayerStatus.VpsZero) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Status);
     }
@@ -431,7 +431,7 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
       output.WriteRawTag(32);
       output.WriteInt64(RoomId);
     }
-    if (RecReason != global::PluginPb.VideoRecReason.VideoRecReasonDefault) {
+    if (RecReason != global::PluginPb.VideoRecReason.VrrZero) {
       output.WriteRawTag(40);
       output.WriteEnum((int) RecReason);
     }
@@ -455,13 +455,13 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
     if (button_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Button);
     }
-    if (Status != global::PluginPb.VideoPlayerStatus.OperationalElementDefault) {
+    if (Status != global::PluginPb.VideoPlayerStatus.VpsZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (RoomId != 0L) {
       size += 1 + pb::CodedOutputStream.ComputeInt64Size(RoomId);
     }
-    if (RecReason != global::PluginPb.VideoRecReason.VideoRecReasonDefault) {
+    if (RecReason != global::PluginPb.VideoRecReason.VrrZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RecReason);
     }
     if (extraInfoBtn_ != null) {
@@ -492,13 +492,13 @@ public sealed class VideoPlayerRes : pb::IMessage<VideoPlayerRes> {
       }
       Button.MergeFrom(other.Button);
     }
-    if (other.Status != global::PluginPb.VideoPlayerStatus.OperationalElementDefault) {
+    if (other.Status != global::PluginPb.VideoPlayerStatus.VpsZero) {
       Status = other.Status;
     }
     if (other.RoomId != 0L) {
       RoomId = other.RoomId;
     }
-    if (other.RecReason != global::PluginPb.VideoRecReason.VideoRecReasonDefault) {
+    if (other.RecReason != global::PluginPb.VideoRecReason.VrrZero) {
       RecReason = other.RecReason;
     }
     if (other.extraInfoBtn_ != null) {
@@ -611,7 +611,7 @@ public sealed class ExtraInfo : pb::IMessage<ExtraInfo> {
 
   /// <summary>Field number for the "button_type" field.</summary>
   public const int ButtonTypeFieldNumber = 1;
-  private global::PluginPb.EIButtonType buttonType_ = global::PluginPb.EIButtonType.EiButtonDefault;
+  private global::PluginPb.EIButtonType buttonType_ = global::PluginPb.EIButtonType.EibtZero;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::PluginPb.EIButtonType ButtonType {
     get { return buttonType_; }
@@ -752,7 +752,7 @@ public sealed class ExtraInfo : pb::IMessage<ExtraInfo> {
     int hash = 1;
     // Enum fields hash through their underlying number, so an unrecognised raw value still hashes
     // consistently with Equals.
-    if (ButtonType != global::PluginPb.EIButtonType.EiButtonDefault) hash ^= ButtonType.GetHashCode();
+    if (ButtonType != global::PluginPb.EIButtonType.EibtZero) hash ^= ButtonType.GetHashCode();
     if (ButtonIcon.Length != 0) hash ^= ButtonIcon.GetHashCode();
     if (ButtonContent.Length != 0) hash ^= ButtonContent.GetHashCode();
     if (Icon.Length != 0) hash ^= Icon.GetHashCode();
@@ -775,7 +775,7 @@ public sealed class ExtraInfo : pb::IMessage<ExtraInfo> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (ButtonType != global::PluginPb.EIButtonType.EiButtonDefault) {
+    if (ButtonType != global::PluginPb.EIButtonType.EibtZero) {
       output.WriteRawTag(8);
       output.WriteEnum((int) ButtonType);
     }
@@ -823,7 +823,7 @@ public sealed class ExtraInfo : pb::IMessage<ExtraInfo> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (ButtonType != global::PluginPb.EIButtonType.EiButtonDefault) {
+    if (ButtonType != global::PluginPb.EIButtonType.EibtZero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ButtonType);
     }
     if (ButtonIcon.Length != 0) {
@@ -869,7 +869,7 @@ public sealed class ExtraInfo : pb::IMessage<ExtraInfo> {
       return;
     }
     // Empty strings and zero numbers in other never overwrite values already set here.
-    if (other.ButtonType != global::PluginPb.EIButtonType.EiButtonDefault) {
+    if (other.ButtonType != global::PluginPb.EIButtonType.EibtZero) {
       ButtonType = other.ButtonType;
     }
     if (other.ButtonIcon.Length != 0) {

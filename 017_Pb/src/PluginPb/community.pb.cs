@@ -388,7 +388,7 @@ namespace PluginPb {
 
     /// <summary>Field number for the "confType" field.</summary>
     public const int ConfTypeFieldNumber = 1;
-    private global::PluginPb.CommunityTrendsStyleType confType_ = global::PluginPb.CommunityTrendsStyleType.None;
+    private global::PluginPb.CommunityTrendsStyleType confType_ = global::PluginPb.CommunityTrendsStyleType.CtstNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PluginPb.CommunityTrendsStyleType ConfType {
       get { return confType_; }
@@ -491,7 +491,7 @@ namespace PluginPb {
       int hash = 1;
       // None is the default for ConfType, so it is neither hashed nor written. An item set to None
       // looks the same on the wire as one never given a type.
-      if (ConfType != global::PluginPb.CommunityTrendsStyleType.None) hash ^= ConfType.GetHashCode();
+      if (ConfType != global::PluginPb.CommunityTrendsStyleType.CtstNone) hash ^= ConfType.GetHashCode();
       if (GiftId != 0L) hash ^= GiftId.GetHashCode();
       if (BgUrl.Length != 0) hash ^= BgUrl.GetHashCode();
       if (StyleId != 0L) hash ^= StyleId.GetHashCode();
@@ -511,7 +511,7 @@ namespace PluginPb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (ConfType != global::PluginPb.CommunityTrendsStyleType.None) {
+      if (ConfType != global::PluginPb.CommunityTrendsStyleType.CtstNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) ConfType);
       }
@@ -551,7 +551,7 @@ namespace PluginPb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (ConfType != global::PluginPb.CommunityTrendsStyleType.None) {
+      if (ConfType != global::PluginPb.CommunityTrendsStyleType.CtstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ConfType);
       }
       if (GiftId != 0L) {
@@ -583,7 +583,7 @@ namespace PluginPb {
       if (other == null) {
         return;
       }
-      if (other.ConfType != global::PluginPb.CommunityTrendsStyleType.None) {
+      if (other.ConfType != global::PluginPb.CommunityTrendsStyleType.CtstNone) {
         ConfType = other.ConfType;
       }
       if (other.GiftId != 0L) {

@@ -751,7 +751,7 @@ namespace PluginPb {
     /// PSTUnknown is the default and is never written. A sex of PSTUnknown and an unset sex are
     /// identical on the wire.
     /// </summary>
-    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.PSTUnknown;
+    private global::PluginPb.PluginSexType sex_ = global::PluginPb.PluginSexType.Unknown;
     /// <summary>
     ///性别
     /// </summary>
@@ -786,7 +786,7 @@ namespace PluginPb {
       int hash = 1;
       if (Icon.Length != 0) hash ^= Icon.GetHashCode();
       // PSTUnknown is skipped, matching WriteTo and MergeFrom, so a default entry hashes to 1.
-      if (Sex != global::PluginPb.PluginSexType.PSTUnknown) hash ^= Sex.GetHashCode();
+      if (Sex != global::PluginPb.PluginSexType.Unknown) hash ^= Sex.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -804,7 +804,7 @@ namespace PluginPb {
         output.WriteRawTag(10);
         output.WriteString(Icon);
       }
-      if (Sex != global::PluginPb.PluginSexType.PSTUnknown) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         output.WriteRawTag(16);
         // The enum is written as the varint of its int value.
         output.WriteEnum((int) Sex);
@@ -820,7 +820,7 @@ namespace PluginPb {
       if (Icon.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Icon);
       }
-      if (Sex != global::PluginPb.PluginSexType.PSTUnknown) {
+      if (Sex != global::PluginPb.PluginSexType.Unknown) {
         // This must match WriteTo. One tag byte is followed by the varint size of the enum's int
         // value.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sex);
@@ -841,7 +841,7 @@ namespace PluginPb {
       }
       // A PSTUnknown source leaves the current sex in place, so a merge cannot reset it to
       // PSTUnknown.
-      if (other.Sex != global::PluginPb.PluginSexType.PSTUnknown) {
+      if (other.Sex != global::PluginPb.PluginSexType.Unknown) {
         Sex = other.Sex;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

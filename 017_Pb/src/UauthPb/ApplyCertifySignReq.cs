@@ -153,7 +153,7 @@ namespace UauthPb {
       int hash = 1;
       // Only values that WriteTo would emit feed the hash, so two messages that encode alike hash
       // alike.
-      if (CertifyType != global::UauthPb.CertifyType.A1) hash ^= CertifyType.GetHashCode();
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) hash ^= CertifyType.GetHashCode();
       if (IdCard.Length != 0) hash ^= IdCard.GetHashCode();
       if (IdCardSign.Length != 0) hash ^= IdCardSign.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
@@ -172,7 +172,7 @@ namespace UauthPb {
     [DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
       // A1 is never written. It acts as the unset value, both here and in the hash.
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         // Tag 8 is field 1 with the varint wire type: (1 << 3) | 0.
         output.WriteRawTag(8);
         output.WriteEnum((int) CertifyType);
@@ -203,7 +203,7 @@ namespace UauthPb {
     [DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         // Each tag costs one byte because field numbers up to 15 fit in one varint byte. A field
         // numbered 16 or more would need 2. Example: a 6-character ASCII IdCard costs 1 tag + 1
         // length + 6 bytes = 8.
@@ -235,7 +235,7 @@ namespace UauthPb {
       }
       // Only set values overwrite, so a merge can never reset a field to A1 or to empty. To clear
       // a field, assign it directly.
-      if (other.CertifyType != global::UauthPb.CertifyType.A1) {
+      if (other.CertifyType != global::UauthPb.CertifyType.CtNone) {
         CertifyType = other.CertifyType;
       }
       if (other.IdCard.Length != 0) {

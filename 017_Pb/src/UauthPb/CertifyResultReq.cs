@@ -79,7 +79,7 @@ namespace UauthPb {
       int hash = 1;
       // A1 is skipped, as in WriteTo. A request holding only A1 and no unknown fields therefore
       // hashes to 1.
-      if (CertifyType != global::UauthPb.CertifyType.A1) hash ^= CertifyType.GetHashCode();
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) hash ^= CertifyType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -93,7 +93,7 @@ namespace UauthPb {
 
     [DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         // Tag 8 is field 1, varint. When the value is A1 nothing is written, and the encoded
         // request is empty.
         output.WriteRawTag(8);
@@ -107,7 +107,7 @@ namespace UauthPb {
     [DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         // The cost is one tag byte plus the varint of the enum number. For example, a value of 2
         // costs 2 bytes in all, and a negative value takes 10 bytes as a varint.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CertifyType);
@@ -124,7 +124,7 @@ namespace UauthPb {
         return;
       }
       // A merge can never set CertifyType back to A1.
-      if (other.CertifyType != global::UauthPb.CertifyType.A1) {
+      if (other.CertifyType != global::UauthPb.CertifyType.CtNone) {
         CertifyType = other.CertifyType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -110,7 +110,7 @@ namespace UauthPb {
     [DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      if (CertifyType != global::UauthPb.CertifyType.A1) hash ^= CertifyType.GetHashCode();
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) hash ^= CertifyType.GetHashCode();
       if (IdCard.Length != 0) hash ^= IdCard.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (_unknownFields != null) {
@@ -126,7 +126,7 @@ namespace UauthPb {
 
     [DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) CertifyType);
       }
@@ -149,7 +149,7 @@ namespace UauthPb {
     [DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (CertifyType != global::UauthPb.CertifyType.A1) {
+      if (CertifyType != global::UauthPb.CertifyType.CtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CertifyType);
       }
       if (IdCard.Length != 0) {
@@ -171,7 +171,7 @@ namespace UauthPb {
         return;
       }
       // Empty or A1 values in the source never overwrite what this reply already holds.
-      if (other.CertifyType != global::UauthPb.CertifyType.A1) {
+      if (other.CertifyType != global::UauthPb.CertifyType.CtNone) {
         CertifyType = other.CertifyType;
       }
       if (other.IdCard.Length != 0) {

@@ -413,7 +413,6 @@ namespace UauthPb {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private static readonly pb::MessageParser<DeviceMessage> _parser = new pb::MessageParser<DeviceMessage>(() => new DeviceMessage());
   }
 

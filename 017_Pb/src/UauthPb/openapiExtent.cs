@@ -172,10 +172,10 @@ public sealed class LoginWithPhoneSMSReq : pb::IMessage<LoginWithPhoneSMSReq> {
   /// <summary>Field number for the "smsCodeTpl" field.</summary>
   public const int SmsCodeTplFieldNumber = 12;
   /// <summary>
-  /// SmsCodeTplInit is the default. Like the other defaults, it is not written, not hashed and not
+  /// Zero is the default. Like the other defaults, it is not written, not hashed and not
   /// merged.
   /// </summary>
-  private global::UauthPb.SMSCodeTpl smsCodeTpl_ = global::UauthPb.SMSCodeTpl.SmsCodeTplInit;
+  private global::UauthPb.SMSCodeTpl smsCodeTpl_ = global::UauthPb.SMSCodeTpl.Zero;
   public global::UauthPb.SMSCodeTpl SmsCodeTpl {
     get { return smsCodeTpl_; }
     set {
@@ -226,7 +226,7 @@ public sealed class LoginWithPhoneSMSReq : pb::IMessage<LoginWithPhoneSMSReq> {
     if (YidunToken.Length != 0) hash ^= YidunToken.GetHashCode();
     if (PhoneSign.Length != 0) hash ^= PhoneSign.GetHashCode();
     if (deviceMessage_ != null) hash ^= DeviceMessage.GetHashCode();
-    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.SmsCodeTplInit) hash ^= SmsCodeTpl.GetHashCode();
+    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.Zero) hash ^= SmsCodeTpl.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -284,7 +284,7 @@ public sealed class LoginWithPhoneSMSReq : pb::IMessage<LoginWithPhoneSMSReq> {
       output.WriteRawTag(90);
       output.WriteMessage(DeviceMessage);
     }
-    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.SmsCodeTplInit) {
+    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.Zero) {
       output.WriteRawTag(96);
       output.WriteEnum((int) SmsCodeTpl);
     }
@@ -330,7 +330,7 @@ public sealed class LoginWithPhoneSMSReq : pb::IMessage<LoginWithPhoneSMSReq> {
     if (deviceMessage_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(DeviceMessage);
     }
-    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.SmsCodeTplInit) {
+    if (SmsCodeTpl != global::UauthPb.SMSCodeTpl.Zero) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SmsCodeTpl);
     }
     if (_unknownFields != null) {
@@ -381,7 +381,7 @@ public sealed class LoginWithPhoneSMSReq : pb::IMessage<LoginWithPhoneSMSReq> {
       }
       DeviceMessage.MergeFrom(other.DeviceMessage);
     }
-    if (other.SmsCodeTpl != global::UauthPb.SMSCodeTpl.SmsCodeTplInit) {
+    if (other.SmsCodeTpl != global::UauthPb.SMSCodeTpl.Zero) {
       SmsCodeTpl = other.SmsCodeTpl;
     }
     // Unknown fields from both sides accumulate.

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using LibCore.Network;
-using Protocol.Pb;
+using Pb;
 
 namespace Protocol.Api
 {

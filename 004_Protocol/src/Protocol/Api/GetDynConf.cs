@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
-using Protocol.Pb;
+using Pb;
 
 namespace Protocol.Api
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Protocol;
 using Protocol.Api;
-using Protocol.Pb;
+using Pb;
 using LibCore;
 
 namespace Protocol.Api

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using Google.Protobuf.Protocol;
 using Pb;
-using Stat.Api;
 using StatPb;
-using Then;
 
 namespace Protocol.Api
 {

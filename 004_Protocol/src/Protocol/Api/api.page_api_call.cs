@@ -1,8 +1,5 @@
-using Google.Protobuf.Protocol;
 using Pb;
-using Stat.Api;
 using StatPb;
-using Then;
 
 namespace Protocol.Api
 {

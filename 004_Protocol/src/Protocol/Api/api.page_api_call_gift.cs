@@ -1,4 +1,3 @@
-using Google.Protobuf.Protocol;
 using Pb;
 
 namespace Protocol.Api

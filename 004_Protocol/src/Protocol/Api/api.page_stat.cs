@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
-using Google.Protobuf.Protocol;
+using Pb;
 using LibCore.Network;
 using StatPb;
 using Log;

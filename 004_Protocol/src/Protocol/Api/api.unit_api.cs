@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using Google.Protobuf.Protocol;
 using PluginPb;
 
 namespace Protocol.Api

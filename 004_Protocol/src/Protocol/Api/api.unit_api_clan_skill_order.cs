@@ -1,4 +1,3 @@
-using Google.Protobuf.Protocol;
 using LibCore.Network;
 using Pb;
 

@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using Google.Protobuf.Protocol;
 using PB = Pb;
 
 namespace Protocol.Api

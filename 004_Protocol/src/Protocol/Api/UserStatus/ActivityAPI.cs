@@ -3,7 +3,7 @@
 using Google.Protobuf;
 using LibCore;
 using LibCoreUtils;
-using Protocol.Proto;
+using Pb;
 
 namespace Protocol.Api.UserStatus
 {

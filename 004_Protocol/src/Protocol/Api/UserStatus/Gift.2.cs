@@ -1,4 +1,4 @@
-using Protocol.Pb;
+using Pb;
 
 namespace Protocol.Api.UserStatus
 {

@@ -1,6 +1,5 @@
 using System;
 using Google.Protobuf;
-using Pb = global::Protocol.Pb;
 
 namespace Protocol.Api.UserStatus
 {

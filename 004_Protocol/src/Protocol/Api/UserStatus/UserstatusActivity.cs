@@ -1,5 +1,5 @@
 using Protocol;
-using Protocol.Pb;
+using Pb;
 using LibCore;
 using Newtonsoft.Json;
 using Google.Protobuf;

@@ -1,5 +1,5 @@
 using Protocol;
-using Protocol.Pb;
+using Pb;
 using Google.Protobuf;
 
 namespace Protocol.Api.UserStatus {

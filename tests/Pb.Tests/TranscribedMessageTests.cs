@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Xunit;
+
+namespace Pb.Tests
+{
+    /// <summary>
+    /// Messages built from the descriptors the first commit's holders carry (017_Pb/proto/) must
+    /// read back what they wrote and print through their runtime descriptors.
+    /// </summary>
+    public class TranscribedMessageTests
+    {
+        [Fact]
+        public void TranscribedMessageRoundTripsAndPrints()
+        {
+            var coupon = new CouponInfo { Id = 42, CfgId = 7, Num = 3, IsNew = true };
+
+            var read = CouponInfo.Parser.ParseFrom(coupon.ToByteArray());
+
+            Assert.Equal(coupon, read);
+            Assert.Equal("{ \"id\": \"42\", \"cfgId\": \"7\", \"num\": 3, \"isNew\": true }", read.ToString());
+        }
+
+        [Fact]
+        public void TranscribedMessageHoldingFirstCommitMessageRoundTripsAndPrints()
+        {
+            // PAuthInfo is a first-commit class (src/PluginPb); PluginPlayer refers to it through
+            // proto/existing/plugin_pb.decl.proto.
+            var player = new PluginPb.PluginPlayer { Id = 9, Nickname = "n" };
+            player.AuthInfo.Add(new PluginPb.PAuthInfo { Level = 2, Url = "u" });
+            player.FlagsKv.Add(1, 5);
+
+            var read = PluginPb.PluginPlayer.Parser.ParseFrom(player.ToByteArray());
+
+            Assert.Equal(player, read);
+            Assert.Equal(2, read.AuthInfo[0].Level);
+            var text = read.ToString();
+            Assert.Contains("\"authInfo\": [ { \"level\": 2, \"url\": \"u\" } ]", text);
+            Assert.Contains("\"flagsKv\": { \"1\": 5 }", text);
+        }
+        [Fact]
+        public void EveryGeneratedFileBuildsItsDescriptorAndItsMessagesPrint()
+        {
+            // The holders protoc writes for proto/<package>/<Type>.msg.proto end in MsgReflection; the three
+            // whole files rebuilt from their descriptors keep their first-commit holder names.
+            var whole = new[] { "TaldaTix.GmRoomExtReflection", "Pb.RoomSingleLiveExtReflection", "ClanPb.ClanValderoExtReflection" };
+            var failures = new List<string>();
+            foreach (var holder in typeof(CouponInfo).Assembly.GetTypes()
+                .Where(t => t.IsAbstract && t.IsSealed && (t.Name.EndsWith("MsgReflection") || whole.Contains(t.FullName))))
+            {
+                try
+                {
+                    var file = (FileDescriptor)holder.GetProperty("Descriptor").GetValue(null);
+                    foreach (var message in file.MessageTypes)
+                    {
+                        ((IMessage)Activator.CreateInstance(message.ClrType)).ToString();
+                    }
+                }
+                catch (Exception e)
+                {
+                    failures.Add(holder.FullName + ": " + e.GetBaseException().Message);
+                }
+            }
+
+            Assert.Empty(failures);
+        }
+    }
+}
