@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Media;
-using Log = Fenverel.Utils.Log.LogExceptionHelper;
 using LibCore;
 using System.Threading.Tasks;
 using ZalneRel;

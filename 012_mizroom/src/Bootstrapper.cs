@@ -1,5 +1,4 @@
 using System.Windows;
-using Log = Fenverel.Utils.Log.LogExceptionHelper;
 using LibCore;
 using StyletIoC;
 using ZalneRel;

@@ -1,8 +1,6 @@
 using LibCore;
 using System.IO;
 using System.Windows;
-using Path = LibCore.Path;
-using ServiceApi.LiveBase.Event;
 using ServiceApi.Bean;
 
 namespace mizroom

@@ -1,4 +1,3 @@
-using Ali.TLogX;
 using LibCore;
 using LibCore.Network;
 using ZalneRel;
@@ -20,11 +19,11 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using System.Windows;
-using ServiceApi.Gift.GiftEvent;
-using ServiceApi.Mars.MarsEvent;
+using static ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Mars.MarsEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Emoji;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ZalneRel.Utils.WindowManager;
 using ZalneRel.Controls;
 using ZalneRel.UIEvent;
@@ -36,7 +35,6 @@ using LibCore.Network.Mars;
 using LibCore.Network.Http;
 
 using ServiceApi.Game.GameDLLEvent;
-using ALBENOR.VoiceService;
 using static ServiceApi.IM.Event.EventIM;
 using static ServiceApi.App.Event.EventApp;
 using static ServiceApi.InterProcess.InterProcessEvent;
@@ -112,7 +110,7 @@ namespace mizroom
 			WindowHelper.MainWindowType = typeof(RoomView);
 			// The storage path must be set before InitTempFilePath and InitLog, because both of
 			// those read APP_STORAGE_PATH.
-			var storagePath = Utils.StartCommand.getCommandStringParam("app_storage_path");
+			var storagePath = StartCommand.getCommandStringParam("app_storage_path");
 			if (!string.IsNullOrEmpty(storagePath))
 			{
 				LibCore.CoreValue.Instance.APP_STORAGE_PATH = storagePath;
@@ -132,7 +130,7 @@ namespace mizroom
 				Thread.Sleep(3000);
 				while (port == 0)
 				{
-					port = LibCore.CoreValue.Instance.CoreSettings.GetIntValue("MizPC.grpcServerPort");
+					port = LibCore.CoreValue.Instance.CoreSettings.GetIntValue("MizPC.grpcServerPort", 0);
 					Thread.Sleep(100);
 				}
 				// The stored port is reset to 0 so the next debug run waits for a fresh value
@@ -381,7 +379,7 @@ namespace mizroom
 			_eventBusMsgDispatcher.Regist<ChangeRoomMicMute>();
 			_eventBusMsgDispatcher.Regist<SelectMicDevEvent>();
 			_eventBusMsgDispatcher.Regist<SelectSpeakerDevEvent>();
-			_eventBusMsgDispatcher.Regist<UpdateOsAudioProcessingModeEvent>();
+			_eventBusMsgDispatcher.Regist<ServiceApi.Live.LiveEvent.UpdateOsAudioProcessingModeEvent>();
 			_eventBusMsgDispatcher.Regist<RoutingEvent>();
 			_eventBusMsgDispatcher.Regist<SetMaskSuccessEvent>();
 			_eventBusMsgDispatcher.Regist<LeaveRoomGameEvent>();

@@ -18,7 +18,6 @@ using ServiceApi.GlobalConfig;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
-using StyletUI;
 using ZalneRel.Helper;
 using Protocol;
 using ZalneRel.Widget.CustomToast;

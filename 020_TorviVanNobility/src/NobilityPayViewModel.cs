@@ -304,7 +304,7 @@ namespace TorviVan.Nobility
 			CodelUrl = codeurl;
 			try
 			{
-				var qrCodeImage = QrCodeUtils.GetQrCodeImage(CodelUrl);
+				var qrCodeImage = QrCodeUtils.GetQrCodeImage(CodelUrl, 5, null, 0, 0, false);
 				CodeImage = ZalneRel.Utils.ImageUtils.BitmapToBitmapImage(qrCodeImage);
 				qrCodeImage?.Dispose();
 			}

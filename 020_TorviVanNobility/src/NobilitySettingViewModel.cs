@@ -679,7 +679,7 @@ namespace TorviVan.Nobility
             if (BackBtn != null)
             {
                 BackBtn.Margin = new Thickness(15, 60, 0, 0);
-                BackBtn.Foreground = Application.Current.FindResource("FontColor_94") as SolidColorBrush;
+                BackBtn.Foreground = System.Windows.Application.Current.FindResource("FontColor_94") as SolidColorBrush;
                 // Only the shop-only mode hides the back button. The margin and colour are set in
                 // every case.
                 if (IsOnlyShop)

@@ -26,6 +26,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ServiceApi.Nobility;
 using ServiceApi.Utils;
+using Service = LibCore.Service;
 
 
 namespace TorviVan.Nobility

@@ -6,6 +6,7 @@ using Pb;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
+using Service = LibCore.Service;
 
 namespace TorviVan.Nobility
 {

@@ -3,7 +3,7 @@ using LibCore.Service;
 using ZalneRel.Services.AudioEffect;
 using ZalneRel.Widget.CustomToast;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Enum;
 using ServiceApi.User;

@@ -2,7 +2,7 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.User;

@@ -6,7 +6,7 @@ using ZalneRel.Utils.WindowManager;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.Friend;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -124,7 +124,7 @@ namespace TorviVan.Nobility
             var window = WindowHelper.GetWindow<NobilitySettingView>();
             if (window != null) 
                 window.Close();
-            Screen_OnClose();
+            this.OnClose();
         }
         #endregion
     }

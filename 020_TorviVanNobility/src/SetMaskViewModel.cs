@@ -1,7 +1,7 @@
 using ZalneRel.Behavior.Dialog;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Nobility;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 
 namespace TorviVan.Nobility

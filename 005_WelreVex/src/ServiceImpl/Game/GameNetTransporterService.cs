@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using ServiceApi.Game;
 using System;
 using Log;
+using Service = LibCore.Service;
 
 namespace ServiceImpl.Game
 {

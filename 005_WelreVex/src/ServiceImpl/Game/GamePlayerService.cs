@@ -6,6 +6,7 @@ using System;
 using System.Threading.Tasks;
 using ServiceApi.Room.Session;
 using System.Net.NetworkInformation;
+using Service = LibCore.Service;
 
 namespace ServiceImpl.Game
 {

@@ -8,6 +8,7 @@ using GamePb;
 using TaldaTix;
 using Log;
 using PluginPb;
+using Service = LibCore.Service;
 
 namespace ServiceImpl.Game
 {
@@ -33,34 +34,34 @@ namespace ServiceImpl.Game
             //房间push
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameList, typeof(GameListRes));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameInfo, typeof(GameInfo));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmLoadGameSnapshot, typeof(GMGameSnapshot));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameSnapshot, typeof(GMGameSnapshot));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmReturnGameLobby, typeof(ReturnGameLobby));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmToFollowList, typeof(ToFollowList));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGamePlayerRoomStatus, typeof(GMGamePlayerRoomStatus));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameAutoStartTimeRes, typeof(GameAutoStartTimeRes));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameAutoStartPush, typeof(GameAutoStartTimeRes));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSudGameStartLoad, typeof(SudGameStartLoad));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSudReady, typeof(GMSudGameStart));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSudStart, typeof(SudGameEnd));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSudGameStart, typeof(GMSudGameStart));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSudGameEnd, typeof(SudGameEnd));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSoltaLinStartLoad, typeof(SoltaLinStartLoad));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmLukReady, typeof(GMSoltaLinStart));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmLukStart, typeof(SoltaLinEnd));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSoltaLinStart, typeof(GMSoltaLinStart));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSoltaLinEnd, typeof(SoltaLinEnd));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSooFunGameStartLoad, typeof(SooFunGameStartLoad));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSooFunReady, typeof(GMSooFunGameStart));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmSooFunStart, typeof(SooFunGameEnd));
 
             //GM游戏push
             MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsGamePlayerRoomStatus, typeof(GamePlayerRoomStatusRes));
-            MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsGameError, typeof(PushGameError));
+            MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsPushError, typeof(PushGameError));
             MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsPushGame, typeof(PushGame));
             MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsUpdateServer, typeof(UpdateServer));
-            MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsPushGameNotice, typeof(PushGameNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)GameServerCmdId.GsGameNotice, typeof(PushGameNotice));
 
             //Plugin push
             MarsPushMgr.RegisterMessageDecoder((int)PluginServerCmdId.GsSysMatchMsgPush, typeof(SysMatchMsg));
 
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmYYH5GameSnapshot, typeof(YYH5GameSnapshot));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmYYStartedGameInfo, typeof(YYStartedGameInfo));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmYYGameLoadInfoRes, typeof(YYGameLoadInfoRes));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.Yyh5GameSnapshot, typeof(YYH5GameSnapshot));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.YyStartedGameInfo, typeof(YYStartedGameInfo));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.YySetGameLoadInfoInfo, typeof(YYGameLoadInfoRes));
         }
 
         /// <summary>
@@ -72,34 +73,34 @@ namespace ServiceImpl.Game
             //房间push
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameList, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameInfo, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmLoadGameSnapshot, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameSnapshot, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmReturnGameLobby, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmToFollowList, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGamePlayerRoomStatus, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameAutoStartTimeRes, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameAutoStartPush, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSudGameStartLoad, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSudReady, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSudStart, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSudGameStart, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSudGameEnd, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSoltaLinStartLoad, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmLukReady, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmLukStart, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSoltaLinStart, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSoltaLinEnd, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSooFunGameStartLoad, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSooFunReady, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmSooFunStart, this);
 
             //GM游戏push
             MarsPushMgr.AddObserver((int)GameServerCmdId.GsGamePlayerRoomStatus, this);
-            MarsPushMgr.AddObserver((int)GameServerCmdId.GsGameError, this);
+            MarsPushMgr.AddObserver((int)GameServerCmdId.GsPushError, this);
             MarsPushMgr.AddObserver((int)GameServerCmdId.GsUpdateServer, this);
             MarsPushMgr.AddObserver((int)GameServerCmdId.GsPushGame, this);
-            MarsPushMgr.AddObserver((int)GameServerCmdId.GsPushGameNotice, this);
+            MarsPushMgr.AddObserver((int)GameServerCmdId.GsGameNotice, this);
 
             //Plugin push
             MarsPushMgr.AddObserver((int)PluginServerCmdId.GsSysMatchMsgPush, this);
 
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmYYH5GameSnapshot, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmYYStartedGameInfo, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmYYGameLoadInfoRes, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.Yyh5GameSnapshot, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.YyStartedGameInfo, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.YySetGameLoadInfoInfo, this);
         }
 
         /// <summary>
@@ -110,34 +111,34 @@ namespace ServiceImpl.Game
             //房间push
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameList, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameInfo, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmLoadGameSnapshot, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameSnapshot, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmReturnGameLobby, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmToFollowList, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGamePlayerRoomStatus, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameAutoStartTimeRes, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameAutoStartPush, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSudGameStartLoad, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSudReady, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSudStart, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSudGameStart, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSudGameEnd, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSoltaLinStartLoad, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmLukReady, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmLukStart, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSoltaLinStart, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSoltaLinEnd, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSooFunGameStartLoad, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSooFunReady, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmSooFunStart, this);
 
             //GM游戏push
             MarsPushMgr.DelObserver((int)GameServerCmdId.GsGamePlayerRoomStatus, this);
-            MarsPushMgr.DelObserver((int)GameServerCmdId.GsGameError, this);
+            MarsPushMgr.DelObserver((int)GameServerCmdId.GsPushError, this);
             MarsPushMgr.DelObserver((int)GameServerCmdId.GsUpdateServer, this);
             MarsPushMgr.DelObserver((int)GameServerCmdId.GsPushGame, this);
-            MarsPushMgr.DelObserver((int)GameServerCmdId.GsPushGameNotice, this);
+            MarsPushMgr.DelObserver((int)GameServerCmdId.GsGameNotice, this);
 
             //Plugin push
             MarsPushMgr.DelObserver((int)PluginServerCmdId.GsSysMatchMsgPush, this);
 
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmYYH5GameSnapshot, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmYYStartedGameInfo, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmYYGameLoadInfoRes, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.Yyh5GameSnapshot, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.YyStartedGameInfo, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.YySetGameLoadInfoInfo, this);
         }
 
         /// <summary>
@@ -157,24 +158,24 @@ namespace ServiceImpl.Game
                 case (int)GMRoomCmdId.GmSudGameStartLoad:
                     EventBus.Publish(new ServiceApi.Game.GameEvent.SetGameEvent((SudGameStartLoad)message));
                     break;
-                case (int)GMRoomCmdId.GmSudReady:
+                case (int)GMRoomCmdId.GmSudGameStart:
                     EventBus.Publish(new ServiceApi.Game.GameEvent.SudGameStartEvent((GMSudGameStart)message));
                     break;
-                case (int)GMRoomCmdId.GmSudStart:
+                case (int)GMRoomCmdId.GmSudGameEnd:
                     EventBus.Publish(new ServiceApi.Game.GameEvent.SudGameEndEvent((SudGameEnd)message));
                     break;
                 case (int)GMRoomCmdId.GmSoltaLinStartLoad:
                     Log.L.info("GamePush - 收到 GmSoltaLinStartLoad (509015) 推送");
                     EventBus.Publish(new ServiceApi.Game.GameEvent.SetGameEvent((SoltaLinStartLoad)message));
                     break;
-                case (int)GMRoomCmdId.GmLukReady:
+                case (int)GMRoomCmdId.GmSoltaLinStart:
                     {
                         var gmLukStart = (GMSoltaLinStart)message;
                         Log.L.info($"GamePush - 收到 GmSoltaLinStart (509016) 推送, RoomId={gmLukStart?.RoomId}, PlayerCount={gmLukStart?.PlayerIds?.Count}");
                         EventBus.Publish(new ServiceApi.Game.GameEvent.SoltaLinStartEvent(gmLukStart));
                     }
                     break;
-                case (int)GMRoomCmdId.GmLukStart:
+                case (int)GMRoomCmdId.GmSoltaLinEnd:
                     {
                         var gmLukEnd = (SoltaLinEnd)message;
                         Log.L.info($"GamePush - 收到 GmSoltaLinEnd (509017) 推送, RoomId={gmLukEnd?.RoomId}");
@@ -196,7 +197,7 @@ namespace ServiceImpl.Game
                     break;
 
                 //GM游戏push
-                case (int)GameServerCmdId.GsGameError:
+                case (int)GameServerCmdId.GsPushError:
                     EventBus.Publish(new ServiceApi.Game.GameEvent.GameError((PushGameError)message));
                     break;
                 case (int)GameServerCmdId.GsPushGame:
@@ -236,7 +237,7 @@ namespace ServiceImpl.Game
                     break;
                 // A snapshot is repackaged as a PushGame so the engine consumes it through the
                 // same path as live pushes, with isPushCurrent false and no sync_all.
-                case (int)GMRoomCmdId.GmLoadGameSnapshot:
+                case (int)GMRoomCmdId.GmGameSnapshot:
                     {
                         PushGame pGame = new PushGame();
                         GMGameSnapshot snapshot = (GMGameSnapshot)message;
@@ -291,7 +292,7 @@ namespace ServiceImpl.Game
                         Service.SC.Get<IGameServer>().GetSession().SetRoomStatus(pushMessage.GameRoomStatus);
                     }
                     break;
-                case (int)GameServerCmdId.GsPushGameNotice:
+                case (int)GameServerCmdId.GsGameNotice:
                     {
                         var pushMessage = message as PushGameNotice;
                         // No null check, unlike its neighbours: a mismatched decoder would throw
@@ -299,7 +300,7 @@ namespace ServiceImpl.Game
                         EventBus.Publish(new ServiceApi.Game.GameEvent.PushGameNoticeEvent(pushMessage.NoticeType, pushMessage.Notice));
                     }
                     break;
-                case (int)GMRoomCmdId.GmGameAutoStartTimeRes:
+                case (int)GMRoomCmdId.GmGameAutoStartPush:
                     {
                         var pushMessage = message as GameAutoStartTimeRes;
                         if (pushMessage == null)
@@ -335,13 +336,13 @@ namespace ServiceImpl.Game
                         }
                     }
                     break;
-                case (int)GMRoomCmdId.GmYYH5GameSnapshot:
+                case (int)GMRoomCmdId.Yyh5GameSnapshot:
                     EventBus.Publish((YYH5GameSnapshot)message);
                     break;
-                case (int)GMRoomCmdId.GmYYGameLoadInfoRes:
+                case (int)GMRoomCmdId.YySetGameLoadInfoInfo:
                     EventBus.Publish((YYGameLoadInfoRes)message);
                     break;
-                case (int)GMRoomCmdId.GmYYStartedGameInfo:
+                case (int)GMRoomCmdId.YyStartedGameInfo:
                     EventBus.Publish((YYStartedGameInfo)message);
                     break;
             }

@@ -1,7 +1,7 @@
 using ServiceApi;
 using ServiceApi.Game;
 using ServiceApi.Game.GameDLLEvent;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using System;
 using Log;
 using WelreVex;
@@ -12,6 +12,7 @@ using GamePb;
 using TaldaTix;
 using LibCore;
 using ZalneRel.Widget.CustomToast;
+using Service = LibCore.Service;
 
 namespace ServiceImpl.Game
 {

@@ -19,12 +19,12 @@ using ServiceApi.Utils;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
 using WelreVex;
-using ALBENOR.VoiceService.Client;
 using ServiceApi.User;
 using Pb;
 using Protocol.Api.UserStatus;
 using ZalneRel.Widget.CustomToast;
 using Newtonsoft.Json.Linq;
+using Service = LibCore.Service;
 
 namespace ServiceImpl.Game {
     public class GameServer : AbsXService, ServiceApi.Game.IGameServer {

@@ -3,7 +3,7 @@ using System;
 using System.Windows;
 using ServiceApi.User.Event;
 using ServiceApi.Game;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using ServiceApi.User;
 using ServiceApi.WindowManager;
 using LibCore;

@@ -2,7 +2,7 @@ using System.Windows;
 using LibCore;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using ServiceApi.Utils;
 using Stylet;
 

@@ -1,7 +1,7 @@
 using LibCore;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using Stylet;
 
 namespace WelreVex.WelreVexModule
