@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using LibCore;
-using LibCore.CoreProtocol;
 using LibCore.Network;
 using LibCoreUtils.Utils;
 using ZalneRel;
@@ -19,7 +18,6 @@ using System.Threading.Tasks;
 using System.Timers;
 
 using static FenverelPb.GenericService;
-using LibCore.Utils;
 
 
 namespace Fenverel.GenericService
@@ -146,10 +144,10 @@ namespace Fenverel.GenericService
 			UpgradePb.ReportDeviceReq req = new UpgradePb.ReportDeviceReq
 			{
 				DeviceId = CoreValue.Instance.DeviceId,
-				DeviceType = UpgradePb.DeviceType.Windows,
+				DeviceType = UpgradePb.DeviceType.DtWindowsPc,
 				ClientVersion = request.ClientVersion,
 				BuildNo = request.BuildNo,
-				Network = UpgradePb.NetworkType.Wifi,
+				Network = UpgradePb.NetworkType.NtWifi,
 				AdChannel = request.AdChannel,
 				AppId = (UpgradePb.AppId)request.AppId,
 				Uid = request.Uid,
@@ -368,7 +366,7 @@ namespace Fenverel.GenericService
 				{
 					DeviceId = CoreValue.Instance.DeviceId,
 					PolicyId = reportDeviceRes.PolicyId,
-					ReportType = UpgradePb.ReportType.TypeActivation,
+					ReportType = UpgradePb.ReportType.RtActivation,
 				}).Execute<UpgradePb.ReportPolicyRes>(true);
 				CoreValue.Instance.CoreSettings.SetStringValue("ReportUpgradeActivation", $"{ reportDeviceRes.TargetVersion}_{reportDeviceRes.PolicyId}");
 				//记录md5
@@ -380,9 +378,9 @@ namespace Fenverel.GenericService
 			var msgFromServer = new PushVersion
 			{
 				TargetVersion = reportDeviceRes.TargetVersion,
-				IsForced = reportDeviceRes.UpgradeType == UpgradePb.UpgradeType.Forced,
+				IsForced = reportDeviceRes.UpgradeType == UpgradePb.UpgradeType.UtForced,
 			};
-			RpcStreamWriter.Instance.Enqueue(new PushMessageRes { Type = MessagesTypes.PushUpdate, Content = msgFromServer.ToByteString() });
+			RpcStreamWriter.Instance.Enqueue(new PushMessageRes { Type = MessagesTypes.UpgradeVersion, Content = msgFromServer.ToByteString() });
 			Fenverel.DongCha.DongChaEventReporterService.ReportTeachEvent("cl_usr_upgrade_result", new Dictionary<string, object>
 			{
 				["svr_version"] = CoreValue.Instance.Version,

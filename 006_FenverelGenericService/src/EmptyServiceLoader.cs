@@ -1,9 +1,6 @@
 using LibCore;
-using LibCore.ScriptPlay;
-using LibCore.Utils;
 using Protocol;
 using Protocol.Api;
-using Protocol.ResourceVersionAgent;
 
 namespace Fenverel.GenericService
 {

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using LibCore;
-using LibCore.CoreProtocol;
 using LibCore.Network;
 using Grpc.Core;
 using ZalneRel.Utils;
@@ -11,7 +10,6 @@ using System;
 using System.Threading.Tasks;
 using System.Timers;
 using Timer = System.Timers.Timer;
-using LibCore.Utils;
 using System.Diagnostics;
 using System.Collections.Concurrent;
 using System.Threading;

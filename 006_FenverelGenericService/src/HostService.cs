@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Utils;
 using Grpc.Core;
 using FenverelPb;
 using Fenverel.Utils;
@@ -9,8 +8,6 @@ using System.IO.Pipes;
 using System.ServiceProcess;
 using static FenverelPb.GenericService;
 
-using LibCore.CoreProtocol;
-using LibCore.ScriptPlay;
 using Fenverel.DongCha;
 using ZalneRel.SimpleDataTransporter;
 

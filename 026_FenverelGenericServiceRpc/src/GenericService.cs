@@ -137,7 +137,7 @@ namespace Fenverel.GenericServiceRpc
                 {
                     // Downloads run one after another, so the list order matches the order of the
                     // resources.
-                    var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcSkinUrl), ConfigType = ConfigType.Bosssupport, UserId = UserId, ResType = ResUrlType.JustPic });
+                    var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcSkinUrl), ConfigType = ConfigType.Boss, UserId = UserId, ResType = ResUrlType.Single });
                     result.Add(r.LocalPath);
                 }
             }
@@ -153,7 +153,7 @@ namespace Fenverel.GenericServiceRpc
             var res = await req.Execute<EffectConfigCDNRes>(true);
             if (res.IsSuccess)
             {
-                var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.ConfUrlProtoNew), ConfigType = ConfigType.EffectConfCDN, UserId = UserId });
+                var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.ConfUrlProtoNew), ConfigType = ConfigType.Effect, UserId = UserId });
                 return r.LocalPath;
             }
             return null;
@@ -175,7 +175,7 @@ namespace Fenverel.GenericServiceRpc
                     new UpdateConfigReq()
                     {
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.BaseConf.Url),
-                        ConfigType = ConfigType.GenieBaseConf,
+                        ConfigType = ConfigType.Genie,
                         UserId = UserId
                     });
                 return r.LocalPath;
@@ -199,7 +199,7 @@ namespace Fenverel.GenericServiceRpc
                     new UpdateConfigReq()
                     {
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.Conf.ConfUrlProtoNew),
-                        ConfigType = ConfigType.GiftDyncConfCDN,
+                        ConfigType = ConfigType.Gift,
                         UserId = UserId
                     });
                 return r.LocalPath;
@@ -218,7 +218,7 @@ namespace Fenverel.GenericServiceRpc
                 var r = await UpdateConfigAsync(new UpdateConfigReq()
                 {
                     ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.SkinBaseUrl),
-                    ConfigType = ConfigType.GiftSkinUrl,
+                    ConfigType = ConfigType.GiftSkin,
                     UserId = UserId
                 });
                 return r.LocalPath;
@@ -238,7 +238,7 @@ namespace Fenverel.GenericServiceRpc
                 var r = await UpdateConfigAsync(new UpdateConfigReq()
                 {
                     ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(res.Response.FileProtoUrl),
-                    ConfigType = ConfigType.IntimateConfigCdn,
+                    ConfigType = ConfigType.Intimate,
                     UserId = UserId
                 });
                 return r.LocalPath;
@@ -266,8 +266,8 @@ namespace Fenverel.GenericServiceRpc
                     var r = await UpdateConfigAsync(new UpdateConfigReq()
                     {
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcResourceUrl),
-                        ConfigType = ConfigType.RedEnvelopeRainConf,
-                        ResType = ResUrlType.JustPic,
+                        ConfigType = ConfigType.RedRain,
+                        ResType = ResUrlType.Single,
                         UserId = UserId
                     });
                     result.Add(r.LocalPath);
@@ -276,7 +276,7 @@ namespace Fenverel.GenericServiceRpc
                     await UpdateConfigAsync(new UpdateConfigReq()
                     {
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.JsonUrl),
-                        ConfigType = ConfigType.RedEnvelopeRainConf,
+                        ConfigType = ConfigType.RedRain,
                         UserId = UserId
                     });
                 }

@@ -1,3 +1,4 @@
+using LibGMESDK;
 using System;
 using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room.BaseMgr;

@@ -1,6 +1,4 @@
-using DongCha;
 using Voice;
-using LOGIC.ToolDefine;
 using Fenverel.VoiceRpcClient;
 using System;
 using System.Threading;

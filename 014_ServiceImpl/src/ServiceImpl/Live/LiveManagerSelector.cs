@@ -18,14 +18,14 @@ private class LiveManagerItem
     }
 }
 
-private LiveSDKType _CurrentType = LiveSDKType.LST_INVALID;
+private LiveSDKType _CurrentType = LiveSDKType.LIVE_SDK_NONE;
 
 private LiveManagerItem _CurrentLiveMgr = null;
 
 private Dictionary<LiveSDKType, LiveManagerItem> _AllLiveManagers =
     new Dictionary<LiveSDKType, LiveManagerItem>();
 
-private readonly LiveSDKType _DefaultType = LiveSDKType.LST_INVALID;
+private readonly LiveSDKType _DefaultType = LiveSDKType.LIVE_SDK_NONE;
 
 public bool IsFirstJoinChannel { get; private set; } = true;
 
@@ -54,7 +54,7 @@ public LiveManagerSelector(LiveSDKType defaultType, LiveSDKType[] types,
 
             // A repeated type in the array replaces the earlier entry.
             _AllLiveManagers[sdkType] = new LiveManagerItem(liveMgr);
-            if (defaultType != LiveSDKType.LST_INVALID)
+            if (defaultType != LiveSDKType.LIVE_SDK_NONE)
             {
                 if (sdkType == defaultType)
                 {
@@ -83,7 +83,7 @@ public void InitLiveManager(long uid, LiveSDKType sdkType, string token)
     if (!_CurrentLiveMgr.IsInited)
     {
         // sdkType is only passed through to init; the manager used is the one already selected.
-        _CurrentLiveMgr.LiveMgr.init(uid, sdkType, token);
+        _CurrentLiveMgr.LiveMgr.init(uid, (AudioSdk.AudioSdkType)sdkType, token);
         _CurrentLiveMgr.IsInited = true;
         IsFirstJoinChannel = true;
     }
@@ -121,13 +121,13 @@ private LiveManager CreateLiveManager(LiveSDKType type, LiveSession liveSess, Li
 {
     switch (type)
     {
-    case LiveSDKType.LST_TENCENT_LVB_SDK:
+    case LiveSDKType.LIVE_SDK_TENCENT:
         return new TMGManager(liveSess, liveSetting);
-    case LiveSDKType.LST_CC_SDK:
+    case LiveSDKType.LIVE_SDK_NERTC:
         return new AudioManager(liveSess, liveSetting);
-    case LiveSDKType.LST_TRTC_SDK:
+    case LiveSDKType.LIVE_TRTC:
         return new TrtcAudioManager(liveSess, liveSetting);
-    case LiveSDKType.LST_TENCENT_GME_SDK:
+    case LiveSDKType.LIVE_SDK_GME_V3:
         return new ALBENOR.VoiceService.Client.tencent.GMEManagerV3(liveSess, liveSetting);
     default:
         return null;
@@ -157,7 +157,7 @@ public LiveManager SwitchToLiveManager(LiveSDKType type)
     {
         _CurrentLiveMgr.LiveMgr.leaveChannel();
         _CurrentLiveMgr = null;
-        _CurrentType = LiveSDKType.LST_INVALID;
+        _CurrentType = LiveSDKType.LIVE_SDK_NONE;
     }
 
     _CurrentLiveMgr = _AllLiveManagers[type];

@@ -5,6 +5,7 @@ using ZalneRel;
 using Fenverel.DongCha;
 using Fenverel.VoiceRpcClient;
 using ServiceApi.Live;
+using UserRoleType = ServiceApi.Live.UserRoleType;
 using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
@@ -53,10 +54,10 @@ namespace ServiceImpl.Live
             mLiveSetting = new LiveSetting();
             // A placeholder selector with no SDKs, so calls made before onStart reach an object.
             // It is replaced only after the gRPC link succeeds.
-            mLiveMgrSelector = new LiveManagerSelector(LiveSDKType.None, new LiveSDKType[] { }, mLiveSession, mLiveSetting);
+            mLiveMgrSelector = new LiveManagerSelector(LiveSDKType.LIVE_SDK_NONE, new LiveSDKType[] { }, mLiveSession, mLiveSetting);
             // Start with empty AudioLive settings, so the first SwitchRoom has a room type to
             // exit.
-            CurrentSettings = new AudioSdkSettings(String.Empty, AudioRoomType.AudioLive);
+            CurrentSettings = new AudioSdkSettings(String.Empty, AudioRoomType.Normal);
         }
 
         public override bool enableAutoStart()
@@ -146,7 +147,7 @@ namespace ServiceImpl.Live
             if (await VoiceRpcClient.Instance.LinkGRPC())
             {
                 VoiceRpcClient.Instance.OnVoicePushHandler += OnEvent;
-                mLiveMgrSelector = new LiveManagerSelector(LiveSDKType.TRTC, new LiveSDKType[] { LiveSDKType.TRTC, LiveSDKType.NeTe, LiveSDKType.ENTE1V1, LiveSDKType.TRTC_ENTE }, mLiveSession, mLiveSetting);
+                mLiveMgrSelector = new LiveManagerSelector(LiveSDKType.LIVE_SDK_TENCENT, new LiveSDKType[] { LiveSDKType.LIVE_SDK_TENCENT, LiveSDKType.LIVE_SDK_NERTC, LiveSDKType.LIVE_TRTC, LiveSDKType.LIVE_SDK_GME_V3 }, mLiveSession, mLiveSetting);
                 mLiveManager = mLiveMgrSelector.GetCurrentLiveManager();
                 IsRunning = true;
             }
@@ -215,16 +216,16 @@ namespace ServiceImpl.Live
         {
             switch (voiceSdkType)
             {
-                case VoiceSdkType.Trtc:
-                    return LiveSDKType.TRTC;
-                case VoiceSdkType.Nete:
-                    return LiveSDKType.NeTe;
-                case VoiceSdkType.Ente1V1:
-                    return LiveSDKType.ENTE1V1;
-                case VoiceSdkType.TrtcEnte:
-                    return LiveSDKType.TRTC_ENTE;
+                case VoiceSdkType.VstTencent:
+                    return LiveSDKType.LIVE_SDK_TENCENT;
+                case VoiceSdkType.VstZenvalor:
+                    return LiveSDKType.LIVE_SDK_NERTC;
+                case VoiceSdkType.VstTrtc:
+                    return LiveSDKType.LIVE_TRTC;
+                case VoiceSdkType.VstTencentV3:
+                    return LiveSDKType.LIVE_SDK_GME_V3;
             }
-            return LiveSDKType.None;
+            return LiveSDKType.LIVE_SDK_NONE;
         }
 
         /// <summary>
@@ -252,7 +253,7 @@ namespace ServiceImpl.Live
         /// the channel and resets the session, before the target room is entered with its own
         /// settings.
         /// </summary>
-        public async void SwitchRoom(string targetRoomId, UserRoleType userRole, AudioRoomType targetRoomType, PermissionKeyType permissionKeyType = PermissionKeyType.KeyTokenExpire)
+        public async void SwitchRoom(string targetRoomId, UserRoleType userRole, AudioRoomType targetRoomType, PermissionKeyType permissionKeyType = PermissionKeyType.Normal)
         {
             var settings = GetAudioSdkSettings(targetRoomType);
             if (settings == null)
@@ -285,7 +286,7 @@ namespace ServiceImpl.Live
             CurrentSettings.IsInVoiceRoom = true;
         }
 
-        private ChannelOptions CreateChannelOptions(string channelId, UserRoleType userRole, PermissionKeyType keyType = PermissionKeyType.KeyTokenExpire)
+        private ChannelOptions CreateChannelOptions(string channelId, UserRoleType userRole, PermissionKeyType keyType = PermissionKeyType.Normal)
         {
             var uid = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
             var channelOptions = new ChannelOptions()
@@ -298,27 +299,27 @@ namespace ServiceImpl.Live
             // Each SDK type fills only its own field, using the first matching token. A type with
             // no token leaves its field at the default. The Ente1V1 token supplies the UserSig
             // pair.
-            var zenvalorToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.Nete);
+            var zenvalorToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.VstZenvalor);
             if (zenvalorToken != null)
             {
                 channelOptions.NertcKey = zenvalorToken.ZenvalorToken.Token;
                 channelOptions.NertcKeyExpireAt = zenvalorToken.ZenvalorToken.ExpireAt;
             }
-            var trtcToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.Ente1V1);
+            var trtcToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTrtc);
             if (trtcToken != null)
             {
-                channelOptions.UserSig = new UserSig()
+                channelOptions.UserSig = new TRTCSdk.UserSig()
                 {
                     SUserSig = trtcToken.UserSig,
                     SUserBgmSig = trtcToken.BgmUserSig
                 };
             }
-            var gmeToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.Trtc);
+            var gmeToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTencent);
             if (gmeToken != null)
             {
                 channelOptions.GMEPermissionKey = gmeToken.GmeAuthList;
             }
-            var trtcEnteToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.TrtcEnte);
+            var trtcEnteToken = GetCurrentVoiceSdkTokens().FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTencentV3);
             if (trtcEnteToken != null)
             {
                 channelOptions.GME3Key = trtcEnteToken.GME3Key;
@@ -387,7 +388,7 @@ namespace ServiceImpl.Live
             }
             // Both SDK fields are updated only when the switch succeeds. joinChannel reads
             // _sdkType to initialise the manager.
-            CurrentSettings.SdkType = sdkType;
+            CurrentSettings.SdkType = (VoiceSdkType)sdkType;
             _sdkType = sdkType;
             mLiveManager = livemanager;
             return true;
@@ -854,20 +855,20 @@ namespace ServiceImpl.Live
                 switch (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().AudioSdkSettings.SdkType)
                 {
                     //"通过设置为\"auto\"或者自动设置会导致切换不到声卡，设置为设备列表里为空时也不会设置默认设备"
-                    case VoiceSdkType.Ente1V1:
+                    case VoiceSdkType.VstTrtc:
                         message.DevID = "";
                         selectSpeaker(message.DevID);
                         Log.L.info("SelectSpeakerDevEvent selectSpeaker:" + message.DevID);
                         break;
-                    case VoiceSdkType.Trtc:
-                    case VoiceSdkType.TrtcEnte:
+                    case VoiceSdkType.VstTencent:
+                    case VoiceSdkType.VstTencentV3:
                         message.DevID = "0";
                         selectSpeaker(message.DevID);
                         Log.L.info("SelectSpeakerDevEvent selectSpeaker:" + message.DevID);
                         message.DevID = "";
                         break;
                     //"截至2020.12.15，网易保证切换到虚拟设备上时，停止管理 游戏语音网易一直保持上一次的默认设置，就是虚拟设备，这样能避免和游戏播放冲突"
-                    case VoiceSdkType.Nete:
+                    case VoiceSdkType.VstZenvalor:
                         message.DevID = "nertc-audio-device-auto";
                         selectSpeaker(message.DevID);
                         Log.L.info("SelectSpeakerDevEvent selectSpeaker:" + message.DevID);
@@ -935,20 +936,20 @@ namespace ServiceImpl.Live
                 PcVoiceOpenId setting;
                 switch (livemanagerType)
                 {
-                    case LiveSDKType.TRTC:
-                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.Trtc);
+                    case LiveSDKType.LIVE_SDK_TENCENT:
+                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTencent);
                         if (setting != null) openid = setting.OpenId;
                         break;
-                    case LiveSDKType.NeTe:
-                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.Nete);
+                    case LiveSDKType.LIVE_SDK_NERTC:
+                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.VstZenvalor);
                         if (setting != null) openid = setting.OpenId;
                         break;
-                    case LiveSDKType.ENTE1V1:
-                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.Ente1V1);
+                    case LiveSDKType.LIVE_TRTC:
+                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTrtc);
                         if (setting != null) openid = setting.OpenId;
                         break;
-                    case LiveSDKType.TRTC_ENTE:
-                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.TrtcEnte);
+                    case LiveSDKType.LIVE_SDK_GME_V3:
+                        setting = PcVoiceOpenIds[uid].FirstOrDefault(t => t.SdkType == VoiceSdkType.VstTencentV3);
                         if (setting != null) openid = setting.OpenId;
                         break;
                     default:
@@ -1079,7 +1080,7 @@ namespace ServiceImpl.Live
         {
             // Accepts only PC tokens addressed to this client's own open id. The session uid holds
             // the open id set in joinChannel.
-            if (message != null && message.DeviceType == DeviceType.Pc && message.OpenId == mLiveSession.getUid())
+            if (message != null && message.DeviceType == DeviceType.DtWindowsPc && message.OpenId == mLiveSession.getUid())
             {
                 mLiveSession.SetNertcKey(message.Token, message.ExpireAt);
             }
@@ -1345,7 +1346,7 @@ namespace ServiceImpl.Live
                         new JoinChannelEventArgs(CurrentSettings.RoomId,
                             CurrentSettings.RoomType,
                             CurrentSettings,
-                            true, 0));
+                            true, 0) { JoinStartedAt = _joinChannelTime });
             }
         }
 
@@ -1358,7 +1359,7 @@ namespace ServiceImpl.Live
                     new JoinChannelEventArgs(
                         CurrentSettings.RoomId,
                         CurrentSettings.RoomType,
-                        CurrentSettings, false, code));
+                        CurrentSettings, false, code) { JoinStartedAt = _joinChannelTime });
             }
         }
 

@@ -29,16 +29,16 @@ namespace ServiceImpl.Live
         }
 
         //TMG事件回调接口
-        public async void OnEvent(Voice.SvcPushMessage data)
+        public async void OnEvent(SvcPushMessage data)
         {
-            if (null == data || null == data.Msg || data.Msg.Type != Voice.SDKPushMsgType.Gme)
+            if (null == data || null == data.Msg || data.Msg.Type != SDKPushMsgType.Gme)
                 return;
             GMEEventType eventType = (GMEEventType)data.Msg.EventType;
 
             switch (eventType)
             {
                 //进房回调
-                case GMEEventType.Enterroom:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_ENTER_ROOM:
                 {
                     MainParams mainData = JsonUtils.DecodeObj<MainParams>(data.Msg.Data);
                     if (mainData != null)
@@ -71,7 +71,7 @@ namespace ServiceImpl.Live
                 }
                 break;
                 //退房回调
-                case GMEEventType.Exitroom:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_EXIT_ROOM:
                 {
                     // Leaving is reported before decoding, so it happens even when the payload
                     // cannot be parsed.
@@ -83,7 +83,7 @@ namespace ServiceImpl.Live
                     }
                 }
                 break;
-                case GMEEventType.ChangeRoomType:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_CHANGE_ROOM_TYPE:
                 {
                     RoomTypeParams mainData = JsonUtils.DecodeObj<RoomTypeParams>(data.Msg.Data);
                     if (mainData != null)
@@ -97,7 +97,7 @@ namespace ServiceImpl.Live
                 }
                 break;
                 //房间断开回调
-                case GMEEventType.Disconnect:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_ROOM_DISCONNECT:
                 {
                     // A disconnect is always treated as leaving; the connection-lost notice
                     // follows only when the result code is 0.
@@ -113,7 +113,7 @@ namespace ServiceImpl.Live
                     }
                 }
                 break;
-                case GMEEventType.MediaPlayerPlay:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_ACCOMPANY_FINISH:
                 {
                     PlayParams playData = JsonUtils.DecodeObj<PlayParams>(data.Msg.Data);
                     if (playData != null)
@@ -130,7 +130,7 @@ namespace ServiceImpl.Live
                 break;
 
                 //房间成员通知
-                case GMEEventType.UsersUpdate:
+                case GMEEventType.ITMG_MAIN_EVNET_TYPE_USER_UPDATE:
                 {
                     UserInfoParams userData = JsonUtils.DecodeObj<UserInfoParams>(data.Msg.Data);
                     if (userData != null)
@@ -164,7 +164,7 @@ namespace ServiceImpl.Live
                 }
                 break;
                 //网络上下行质量回调
-                case GMEEventType.LineQuality:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_CHANGE_ROOM_QUALITY:
                 {
                     NetWorkParams netWorkData = JsonUtils.DecodeObj<NetWorkParams>(data.Msg.Data);
                     if (netWorkData != null)
@@ -174,7 +174,7 @@ namespace ServiceImpl.Live
                 }
                 break;
                 //用户麦克风音量回调：音量大小
-                case GMEEventType.UserVolumeLevel:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_USER_VOLUMES:
                 {
                     // An empty payload is skipped before decoding a list of volumes.
                     if (data.Msg.Data.Length > 0)
@@ -191,17 +191,17 @@ namespace ServiceImpl.Live
                 }
                 break;
 
-                case GMEEventType.ChorusEvent:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_CHORUS_EVENT:
                     {
                         ChorusParams chorusData = JsonUtils.DecodeObj<ChorusParams>(data.Msg.Data);
                         if (chorusData != null)
                         {
                             Log.L.info(TAG, $"ChorusEvent: SubType:{chorusData.SubType} AccompanierOpenId:{chorusData.AccompanierOpenId} Result:{chorusData.Result} ErrorInfo:{chorusData.ErrorInfo}");
 
-                            var subType = (ChorusSubEvent)chorusData.SubType;
+                            var subType = (GMEEventChrous)chorusData.SubType;
                             switch (subType)
                             {
-                                case ChorusSubEvent.StopByPeer:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_NO_CMD_PACK:
                                     // One stop-by-peer message does not end the duet. Only the
                                     // third one in a row with no heartbeat, stop or
                                     // opposite-accompaniment-begin event in between publishes the
@@ -211,23 +211,23 @@ namespace ServiceImpl.Live
                                     if (NoCmdPackCount > 2)
                                     {
                                         EventBus.Publish(new ChorusTipEvent("对方已断开连接"));
-                                        EventBus.Publish(new EndChorusEvent(EndChorusType.SELF, chorusData.AccompanierOpenId, false));
+                                        EventBus.Publish(new EndChorusEvent(EndChorusType.NoCmdPack, chorusData.AccompanierOpenId, false));
                                     }
                                     break;
                                     
-                                case ChorusSubEvent.HeartBeat:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_CMD_PACK:
                                     // A heartbeat shows the peer is still there, so the miss count
                                     // starts over.
                                     NoCmdPackCount = 0;
                                     break;
-                                case ChorusSubEvent.Start:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_INVITE_RESULT:
                                     if (chorusData.Result != 0)
                                     {
                                         EventBus.Publish(new ChorusTipEvent(string.Format("GME邀请失败:{0} {1}", chorusData.Result, chorusData.ErrorInfo)));
                                     }
                                     else
                                     {
-                                        EventBus.Publish(new ChorusStageChangeEvent(ChorusOptType.ChorusBegin, "", chorusData.AccompanierOpenId));
+                                        EventBus.Publish(new ChorusStageChangeEvent(ChorusOptType.CotStart, "", chorusData.AccompanierOpenId));
                                         // The accompanier's audio is added to the blacklist when
                                         // the duet starts and removed on
                                         // opposite-accompaniment-begin. When GMEAudioRPC is null,
@@ -239,13 +239,13 @@ namespace ServiceImpl.Live
                                         Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{addAudioBlackListRes.Res} ::{chorusData.AccompanierOpenId}");
                                     }
                                     break;
-                                case ChorusSubEvent.Stop:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER:
                                     {
                                         NoCmdPackCount = 0;
                                         EventBus.Publish(new ChorusTipEvent("合唱已停止"));
                                     }
                                     break;
-                                case ChorusSubEvent.StartAccompaniment:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_ROOM_READY:
                                     {
                                         var result = VoiceRpcClient.Instance.GMERoomRPC?.StartChorusVocalAccompaniment(new StartChorusVocalAccompanimentReq()
                                         {
@@ -261,7 +261,7 @@ namespace ServiceImpl.Live
                                         }
                                     }
                                     break;
-                                case ChorusSubEvent.OppositeAccompanimentBegin:
+                                case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP:
                                     {
                                         NoCmdPackCount = 0;
                                         EventBus.Publish(new ChorusTipEvent("合唱已停止"));
@@ -271,7 +271,7 @@ namespace ServiceImpl.Live
                                             OpenId = chorusData.AccompanierOpenId,
                                         });
                                         // The log text refers to stop-by-peer, but this branch
-                                        // handles the opposite-accompaniment-begin sub-event.
+                                        // handles the stop sub-event.
                                         Log.L.info(TAG, $"ChorusEvent: RemoveAudioBlackList when receive ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER: result={removeAudioBlackListRes.Res} {chorusData.AccompanierOpenId}");
                                     }
                                     break;
@@ -447,7 +447,7 @@ namespace ServiceImpl.Live
                 }
                 // Looks up a switch in the on/off list; if the key is missing, the exception is
                 // caught and the volume is dropped.
-                bool SwitchMicr = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OFF_TYPE_SWITCH_MICROPHONE].Value;
+                bool SwitchMicr = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[(OnOffType)253].Value;
                 // Only positive volumes are published; zero comes from the stop-speaking path
                 // instead.
                 if (volume > 0)

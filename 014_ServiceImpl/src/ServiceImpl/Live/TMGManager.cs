@@ -1,8 +1,10 @@
+using LibGMESDK;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.VoiceRpcClient;
 using ServiceApi.Live;
+using UserRoleType = ServiceApi.Live.UserRoleType;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading;
@@ -289,7 +291,7 @@ namespace ServiceImpl.Live
             base.switchRole(toBroadcaster);
 
             // Only anchors keep the capture device open. Any other role closes it.
-            VoiceRpcClient.Instance.GMEAudioRPC?.EnableAudioCaptureDevice(new Voice.EnableAudioCaptureDeviceReq() { Enable = toBroadcaster == UserRoleType.ANCHOR });
+            VoiceRpcClient.Instance.GMEAudioRPC?.EnableAudioCaptureDevice(new Voice.EnableAudioCaptureDeviceReq() { Enable = toBroadcaster == UserRoleType.Anchor });
             // A broadcaster whose mic is off still has send disabled after the role switch.
             if (!isEnableMic())
             {

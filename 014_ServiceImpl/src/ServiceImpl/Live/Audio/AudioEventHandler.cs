@@ -1,10 +1,11 @@
 using ServiceApi;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ZalneRel.ShareMemory;
 using LibCore;
 using LibCore.Service;
 using Voice;
 using ServiceApi.Live;
+using EventType = AudioSdk.AudioSdkCallBackType;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 
@@ -138,7 +139,7 @@ namespace ServiceImpl.Live.Audio
                             Log.L.info(TAG, string.Format("CbWarning.{0},msg:{1}", tcBaseData.Code1, tcBaseData.Msg1));
                             break;
                         }
-                    case EventType.CbVolumeChanaged:
+                    case EventType.CbRemoteAudioVoluemIndication:
                         {
                             // Only positive levels are published, so silence (zero) never raises
                             // OnSpeakerVolume.
@@ -147,7 +148,7 @@ namespace ServiceImpl.Live.Audio
 
                             break;
                         }
-                    case EventType.CbNetworkQuality:
+                    case EventType.CbNetworkingQuality:
                         {
                             OnNetworkQuality OnQualityData = new OnNetworkQuality();
 

@@ -1,3 +1,4 @@
+using LibGMESDK;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -6,10 +7,12 @@ using Log;
 using AudioSdk;
 using System.Threading;
 using ServiceApi.Live;
+using UserRoleType = ServiceApi.Live.UserRoleType;
 using LibCore;
+using Service = LibCore.Service;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel.TimeReport;
@@ -168,10 +171,10 @@ namespace ServiceImpl.Live.Audio {
 			// types, or no chorus info, skip this step.
 			SongChorusInfo chorusInfo = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().SongChorusInfo;
 			if (chorusInfo != null) {
-				if (chorusInfo.CurrentUserType == SongChorusUserType.Anchor) {
+				if (chorusInfo.CurrentUserType == SongChorusUserType.Leader) {
 					StopChorus();
 				}
-				if (chorusInfo.CurrentUserType == SongChorusUserType.Assistant) {
+				if (chorusInfo.CurrentUserType == SongChorusUserType.Accompaniment) {
 					StopChorusVocalAccompaniment();
 				}
 			}
@@ -295,7 +298,7 @@ namespace ServiceImpl.Live.Audio {
 			// Only kThreeParty joins as a listener (false). Every other role is sent as a speaker
 			// (true).
 			VoiceRpcClient.Instance.AudioSdkRPC?.setClientRole(new AudioSdk.BoolReq {
-				B = iRole == UserRoleType.kThreeParty ? false : true
+				B = iRole == UserRoleType.Audience ? false : true
 			});
 			// 这里强制同步麦克风开关
 			if (!isEnableMic()) {
@@ -571,7 +574,7 @@ namespace ServiceImpl.Live.Audio {
 
 		public override async Task<int> StartRoomSharingAsync(string targetRoomID, string targetOpenID) {
 			AudioSdk.StartRoomSharingReq req = new StartRoomSharingReq() {
-				Token = Service.SC.Get<ILiveService>().GetLiveSession().GetRtcToken(LiveSDKType.GMEAudio),
+				Token = Service.SC.Get<ILiveService>().GetLiveSession().GetRtcToken(LiveSDKType.LIVE_SDK_NERTC),
 				TargetRoomId = targetRoomID,
 				Uid = Service.SC.Get<ILiveService>().CreatPCAudioId(((UserBean)Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id)
 			};

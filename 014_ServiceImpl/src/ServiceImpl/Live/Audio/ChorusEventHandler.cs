@@ -1,14 +1,14 @@
 using AudioSdk;
 using LibCore;
+using Service = LibCore.Service;
 using LibCoreUtils.Utils;
 using Fenverel.VoiceRpcClient;
 using ServiceApi.App.Event;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using System;
 using Voice;
-using Log = Fenverel.Utils.Log;
 
 namespace ServiceImpl.Live.Audio
 {
@@ -49,7 +49,7 @@ namespace ServiceImpl.Live.Audio
                             if (NoCmdPackCount > 2)
                             {
                                 EventBus.Publish(new ChorusTipEvent("对方已断开连接"));
-                                EventBus.Publish(new EndChorusEvent(EndChorusType.eNotConnectedEnd,
+                                EventBus.Publish(new EndChorusEvent(EndChorusType.NoCmdPack,
                                                                     info.AccompanierOpenId));
                             }
                             break;
@@ -65,7 +65,7 @@ namespace ServiceImpl.Live.Audio
                                 return;
                             }
 
-                            EventBus.Publish(new ChorusStageChangeEvent(Pb.ChorusOptType.EChorusOperateAccepted,
+                            EventBus.Publish(new ChorusStageChangeEvent(Pb.ChorusOptType.CotAccept,
                                                                         "", info.AccompanierOpenId));
                             break;
                         case ChorusEvent.ChorusEvent_Stop:
@@ -83,7 +83,7 @@ namespace ServiceImpl.Live.Audio
                             }
 
                             // If AudioSdkRPC is null, res is null and the Res check below throws.
-                            IntRes res = VoiceRpcClient.Instance.AudioSdkRPC?.StartChorusVocalAccompaniment(new StartChorusReq()
+                            AudioSdk.IntRes res = VoiceRpcClient.Instance.AudioSdkRPC?.StartChorusVocalAccompaniment(new StartChorusReq()
                                                                                                              {
                                                                                                                  Receiver = info.AccompanierOpenId,
                                                                                                                  Uid      = receiver
@@ -122,14 +122,14 @@ namespace ServiceImpl.Live.Audio
             SongChorusInfo chorus = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().SongChorusInfo;
             if (chorus != null)
             {
-                if (chorus.CurrentUserType == SongChorusUserType.AccompanimentAnchor)
+                if (chorus.CurrentUserType == SongChorusUserType.Leader)
                 {
-                    EventBus.Publish(new EndChorusEvent(EndChorusType.eSponsorEnd, "", bIsServerPush));
+                    EventBus.Publish(new EndChorusEvent(EndChorusType.LeadSingerStop, "", bIsServerPush));
                 }
 
-                if (chorus.CurrentUserType == SongChorusUserType.AccompanimentPeer)
+                if (chorus.CurrentUserType == SongChorusUserType.Accompaniment)
                 {
-                    EventBus.Publish(new EndChorusEvent(EndChorusType.eFollowerEnd, "", bIsServerPush));
+                    EventBus.Publish(new EndChorusEvent(EndChorusType.AccompanyStop, "", bIsServerPush));
                 }
             }
         }

@@ -22,7 +22,7 @@ namespace ServiceImpl.Live.Audio
                 // Data that is not a valid bool leaves enable false, so bad input turns recording
                 // off.
                 bool.TryParse(data.Msg.Data, out var enable);
-                EventBus.Publish(new EventApp.SnapshotTestEvent(NERtcSnapshotTestType.NERtcSnapshotTestType_Record,
+                EventBus.Publish(new EventApp.SnapshotTestEvent(NERtcSnapshotTestType.SetRoleClient,
                                                                 enable));
             }
         }

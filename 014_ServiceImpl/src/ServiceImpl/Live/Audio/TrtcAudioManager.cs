@@ -1,3 +1,4 @@
+using LibGMESDK;
 using System.IO;
 using Grpc.Core;
 using LibCore;
@@ -5,13 +6,13 @@ using LibCore.Service;
 using Fenverel.VoiceRpcClient;
 using Pb;
 using ServiceApi.Live;
+using UserRoleType = ServiceApi.Live.UserRoleType;
 using ServiceApi.Live.VoiceSdk;
 using TRTCSdk;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading;
 using System.Threading.Tasks;
-using Log=Fenverel.DongCha.Log.Log;
 using TaskService=Fenverel.Utils.Thread.TaskService;
 
 namespace ServiceImpl.Live.Audio
@@ -167,8 +168,8 @@ namespace ServiceImpl.Live.Audio
             Log.L.infoWithStackDepth("switchRole: role=" + iRole);
             base.switchRole(iRole);
             // The SDK open id is derived from the local uid through CreatPCAudioId, the same way
-            // joinChannel derives it. The user type is always sent as Audience, whatever the role.
-            setUserRole(iRole, mLiveSession.getUid().ToString(), SC.Get<ILiveService>().CreatPCAudioId(mLiveSession.getUid()).ToString(), UserType.Audience);
+            // joinChannel derives it. The user type is always sent as Self (the local user), whatever the role.
+            setUserRole(iRole, mLiveSession.getUid().ToString(), SC.Get<ILiveService>().CreatPCAudioId(mLiveSession.getUid()).ToString(), UserType.Self);
         }
 
         public override void setUserRole(UserRoleType iRole, string sUid, string sOpenId, UserType userType)
@@ -191,7 +192,7 @@ namespace ServiceImpl.Live.Audio
                     Config = new UserVoiceConfig()
                     {
                         IAudioType = (AudioProfileType)mLiveSession.getAudioProfile(),
-                        IRole = iRole,
+                        IRole = (TRTCSdk.UserRoleType)iRole,
                         SOpenUid = sOpenId,
                         SUid = sUid,
                         UserSig = mLiveSession.UserSig,
@@ -587,7 +588,7 @@ namespace ServiceImpl.Live.Audio
             {
                 Log.L.infoWithStackDepth("joinChannel - lock acquired, executing");
                 {
-                    EnterRoomReq req = new EnterRoomReq()
+                    TRTCSdk.EnterRoomReq req = new TRTCSdk.EnterRoomReq()
                     {
                         Type = AudioSdkType.VstTrtc,
                         CTrtcSdkConfig = new TrtcSdkConfig()
@@ -615,7 +616,7 @@ namespace ServiceImpl.Live.Audio
                         CVoiceCofig = new UserVoiceConfig()
                         {
                             IAudioType = (AudioProfileType)mLiveSession.getAudioProfile(),
-                            IRole = mLiveSession.Role >0? UserRoleType.Anchor:UserRoleType.Audience,
+                            IRole = mLiveSession.Role >0? TRTCSdk.UserRoleType.Anchor:TRTCSdk.UserRoleType.Audience,
                             SOpenUid = SC.Get<ILiveService>().CreatPCAudioId(mLiveSession.getUid()).ToString(),
                             SUid = mLiveSession.getUid().ToString(),
                             UserSig = mLiveSession.UserSig,
@@ -993,7 +994,7 @@ namespace ServiceImpl.Live.Audio
         {
             // The event is published before the base call, so listeners see Started even if the
             // base call then fails.
-            EventBus.Publish(new global::ServiceApi.Room.RoomEvent.ChorusStageChangeEvent(ChorusOptType.Started, "",openid));
+            EventBus.Publish(new global::ServiceApi.Room.RoomEvent.ChorusStageChangeEvent(ChorusOptType.CotStart, "",openid));
             return base.StartChorusWithOpenID(openid);
         }
 

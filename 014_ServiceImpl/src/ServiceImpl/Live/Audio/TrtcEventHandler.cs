@@ -1,9 +1,11 @@
 using LibCore;
 using ZalneRel;
 using ZalneRel.Widget.CustomToast;
-using Fenverel.Voice.Proto;
-using ServiceApi.Live.LiveEvent;
-using ServiceApi.Room.RoomEvent;
+using Voice;
+using ServiceApi.Live;
+using CustomToast = ZalneRel.Widget.CustomToast;
+using static ServiceApi.Live.LiveEvent;
+using static ServiceApi.Room.RoomEvent;
 using Newtonsoft.Json;
 using System.Text;
 using System;
@@ -65,8 +67,6 @@ namespace ServiceImpl.Live.Audio
           var exitRoomResult = TRTCSdkEvent.ExitRoomResult.Parser.ParseFrom(data.Msg.CallBackData);
           trtcAudioManager?.onLeaveChannelSuccess();
           break;
-        case TRTCSdkEvent.TrtcCallBackEvent.ConnectOtherRoomResult:
-          break;
         case TRTCSdkEvent.TrtcCallBackEvent.NetWorkingQuality:
           //网络情况质量
           var networkEvent = new OnNetworkQuality();
@@ -77,7 +77,7 @@ namespace ServiceImpl.Live.Audio
             var networkQualityResult = TRTCSdkEvent.NetWorkingQualityResult.Parser.ParseFrom(data.Msg.CallBackData);
             if (networkQualityResult.LocalQuality != null)
             {
-              networkEvent.LocalNetworkQuality = networkQualityResult.LocalQuality.ITRTCQuality;
+              networkEvent.LocalNetworkQuality = (NetworkQualityType)networkQualityResult.LocalQuality.ITRTCQuality;
             }
             if (networkQualityResult.RemoteQuality?.Count > 0)
             {
@@ -87,7 +87,7 @@ namespace ServiceImpl.Live.Audio
                 // id keeps the last value.
                 if (string.IsNullOrEmpty(item.SUserId))
                   continue;
-                networkEvent.RemoteNetworkQualityDic[item.SUserId] = item.ITRTCQuality;
+                networkEvent.RemoteNetworkQualityDic[item.SUserId] = (NetworkQualityType)item.ITRTCQuality;
               }
 
             }

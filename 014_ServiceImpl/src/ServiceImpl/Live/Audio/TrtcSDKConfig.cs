@@ -9,14 +9,14 @@ namespace ServiceImpl.Live.Audio
     {
         static public int BIZID = 0;
         /// <summary>
-        /// Both getters branch only on RunEnv.dev; every other environment gets the non-dev value,
+        /// Both getters branch only on RunEnv.Debug; every other environment gets the non-dev value,
         /// so adding an environment needs no change here.
         /// </summary>
         static public uint SDKAPPID
         {
             get
             {
-                if (CoreValue.Instance.RunEnv == RunEnv.dev)
+                if (CoreValue.Instance.RunEnv == RunEnv.Debug)
                 {
                     return 0; // YOUR_DEV_SDK_APP_ID
                 }
@@ -33,7 +33,7 @@ namespace ServiceImpl.Live.Audio
         {
             get
             {
-                if (CoreValue.Instance.RunEnv == RunEnv.dev)
+                if (CoreValue.Instance.RunEnv == RunEnv.Debug)
                 {
                     return "YOUR_DEV_SECRET_KEY";
                 }

@@ -151,7 +151,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                         }
                         break;
                     }
-                case GMEEventType.ITMG_MAIN_EVENT_TYPE_USER_UPDATE:
+                case GMEEventType.ITMG_MAIN_EVNET_TYPE_USER_UPDATE:
                     {
                         UserInfoParams resultParams = JsonUtils.DecodeObj<UserInfoParams>(data.Msg.Data);
                         if (resultParams != null)
@@ -183,7 +183,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                         }
                         break;
                     }
-                case GMEEventType.ITMG_MAIN_EVENT_TYPE_ROOM_QUALITY:
+                case GMEEventType.ITMG_MAIN_EVENT_TYPE_CHANGE_ROOM_QUALITY:
                     {
 
                         NetWorkParams resultParams = JsonUtils.DecodeObj<NetWorkParams>(data.Msg.Data);
@@ -230,7 +230,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                                         if (NoCmdPackCount > 2)
                                         {
                                             EventBus.Publish(new ServiceApi.Room.RoomEvent.ChorusTipEvent("对方已断开连接"));
-                                            EventBus.Publish(new ServiceApi.Room.RoomEvent.EndChorusEvent(ServiceApi.Room.RoomEvent.EndChorusType.Exception, chorusParams.AccompanierOpenId, false));
+                                            EventBus.Publish(new ServiceApi.Room.RoomEvent.EndChorusEvent(ServiceApi.Room.RoomEvent.EndChorusType.NoCmdPack, chorusParams.AccompanierOpenId, false));
                                         }
                                         break;
                                     }
@@ -252,7 +252,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                                         }
                                         else
                                         {
-                                            EventBus.Publish(new ServiceApi.Room.RoomEvent.ChorusStageChangeEvent(Pb.ChorusOptType.GmeInvite, "", chorusParams.AccompanierOpenId));
+                                            EventBus.Publish(new ServiceApi.Room.RoomEvent.ChorusStageChangeEvent(Pb.ChorusOptType.CotInvite, "", chorusParams.AccompanierOpenId));
                                             //先把合唱者加到音频黑名单里，等合唱连接建立后再打开
                                             var res = VoiceRpcClient.Instance.GMEAudioRPC?.AddAudioBlackList(new Voice.AddAudioBlackListReq { OpenId = chorusParams.AccompanierOpenId });
                                             Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{res.Res} ::{chorusParams.AccompanierOpenId}");
@@ -491,7 +491,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                     return;
                 }
 
-                int state = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[(Pb.OnOffType)253].Value;
+                bool state = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[(Pb.OnOffType)253].Value;
                 // Only positive volumes are published. A zero level is sent from the stop-speaking
                 // path instead.
                 if (volume > 0)
