@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 
 using ServiceApi.DynConf;
 using LibCoreUtils;
-using Protocol.Proto;
 using Google.Protobuf;
 
 namespace ServiceImpl

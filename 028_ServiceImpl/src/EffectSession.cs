@@ -4,7 +4,6 @@ using ServiceApi.Effect;
 using Newtonsoft.Json;
 
 using LibCoreUtils;
-using Protocol.Proto;
 using Google.Protobuf;
 
 namespace ServiceImpl

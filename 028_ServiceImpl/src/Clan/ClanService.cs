@@ -1,23 +1,13 @@
 using LibCore;
 using Protocol.Api;
 using LibCore.Service;
-using MsgInterface;
 using ServiceApi.Clan;
 using System;
 using System.Threading.Tasks;
-using Lib.Mars.Service;
-using Lib.Mars.Service.Push;
 using LibCore.Network;
 using Protocol;
 using Pb;
-using LibCore.Download;
 using Stylet;
-using LibCoreUtils.Device;
-using LibCoreUtils.SizeStr;
-using LibDownloader;
-using LibDownloader.DownloadHelper;
-using LibDownloader.DownloadTask;
-using MivaniaPC.Pages.UserInfoPopModule;
 using ServiceApi.Hall.bean;
 
 namespace ServiceImpl.Clan
@@ -37,7 +27,7 @@ namespace ServiceImpl.Clan
 
         private static void RegisterNobility()
         {
-            MarsPushMgr.RegisterMessageDecoder((int)ClanCmdId.RfyAnnouncementHasBeenRead, typeof(ClanPb.UnReadAnnouncementMsgRes));
+            MarsPushMgr.RegisterMessageDecoder((int)ClanPb.ClanCmdId.CcUnReadAnnouncementMsg, typeof(ClanPb.UnReadAnnouncementMsgRes));
         }
 
         public void startListen()
@@ -54,7 +44,7 @@ namespace ServiceImpl.Clan
                 bIsListen = true;
             }
             // The observer is added after the flag is set.
-            MarsPushMgr.AddObserver((int)ClanCmdId.RfyAnnouncementHasBeenRead, this);
+            MarsPushMgr.AddObserver((int)ClanPb.ClanCmdId.CcUnReadAnnouncementMsg, this);
         }
         public void stopListen()
         {
@@ -63,11 +53,19 @@ namespace ServiceImpl.Clan
                 return;
             }
             // The observer is removed before the flag is cleared.
-            MarsPushMgr.DelObserver((int)ClanCmdId.RfyAnnouncementHasBeenRead, this);
+            MarsPushMgr.DelObserver((int)ClanPb.ClanCmdId.CcUnReadAnnouncementMsg, this);
             lock (this)
             {
                 bIsListen = false;
             }
+        }
+
+        /// <summary>
+        /// Hands the decoded announcement push on to the EventBus as it is.
+        /// </summary>
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
+        {
+            LibCore.EventBus.Publish(message);
         }
     }
 

@@ -8,7 +8,6 @@ using MivaniaPC.Pages.CommunityModule.EventCommunity;
 using PluginPb;
 using Protocol.Api;
 using ServiceApi.Community;
-using ServiceApi.Contract;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Stylet;

@@ -1,5 +1,4 @@
 using Google.Protobuf.Collections;
-using LANproto;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
@@ -15,6 +14,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
+using CommunityPublishPermission = ServiceApi.Community.CommunityPublishPermission;
 
 namespace ServiceImpl.Community
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using LibCore.Service;
 using ServiceApi.Coupon;
-using Lib.Mars.Service;
 using LibCore.Network;
 using System.Collections.ObjectModel;
 using Pb;
@@ -10,7 +9,6 @@ using LibCore;
 using System.Linq;
 using System.Threading.Tasks;
 using ServiceApi.App.Event;
-using MsgInterface;
 using Stylet;
 
 namespace ServiceImpl.Coupon

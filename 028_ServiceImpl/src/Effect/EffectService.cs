@@ -11,18 +11,16 @@ using Protocol;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi.App.Event;
-using ServiceApi.CountDown;
 using ServiceApi.DownHtml;
 using ServiceApi.Effect;
 using ServiceApi.Gift;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User.Event;
 using ServiceApi.Utils;
 using Stylet;
 using CoreUtils = LibCoreUtils.CoreUtils;
 using FileUtils = LibCoreUtils.Utils.FileUtils;
-using Talk = ServiceApi.Room.Bean.Talk;
 using TalkMessage = ServiceApi.Room.TalkMessage;
 
 namespace ServiceImpl.Effect

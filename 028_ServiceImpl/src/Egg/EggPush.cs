@@ -46,5 +46,13 @@ namespace ServiceImpl.Egg
             MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteHammerIssue, typeof(TasteHammerIssue));
             MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushConfTasteLimit, typeof(ConfTasteLimit));
         }
+
+        /// <summary>
+        /// Hands each decoded push on to the EventBus as it is; views handle the message types.
+        /// </summary>
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
+        {
+            LibCore.EventBus.Publish(message);
+        }
     }
 }

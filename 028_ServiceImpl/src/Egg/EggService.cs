@@ -7,17 +7,15 @@ using LibCoreUtils.Utils;
 using Protocol.Api.UserStatus;
 using ServiceApi.Bag;
 using ServiceApi.Egg;
-using ServiceApi.Egg.EggEvent;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Egg.EggEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Store;
 using ServiceApi.User;
-using ServiceApi.User.Event.UserEvent;
 using System.Threading.Tasks;
 using System.IO;
 using ServiceApi.Utils;
 using ServiceApi.App.Event;
 using ServiceApi.WindowManager;
-using ServiceApi.MasterLetter.MasterLetterEvent;
 
 namespace ServiceImpl.Egg
 {

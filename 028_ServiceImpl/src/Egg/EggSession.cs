@@ -5,7 +5,6 @@ using LibCore;
 using LibCore.Service;
 using ServiceApi.User;
 using ServiceApi.Store;
-using ServiceApi.User.Event.UserEvent;
 
 namespace ServiceImpl.Egg
 {

@@ -11,7 +11,6 @@ using Aliyun.OSS;
 using Aliyun.OSS.Common;
 using Aliyun.OSS.Util;
 using Aliyun.OSS.Model;
-using Log = LibCore.Log;
 using Fenverel.DongCha;
 using LibCoreUtils.Utils;
 

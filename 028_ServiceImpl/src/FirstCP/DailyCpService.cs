@@ -7,7 +7,6 @@ using Protocol;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
 using ServiceApi.FirstCP;
-using ServiceApi.UserStatus.Bean.Consts;
 using Stylet;
 using System;
 using System.Collections.Concurrent;

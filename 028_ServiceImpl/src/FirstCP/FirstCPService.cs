@@ -2,7 +2,6 @@ using Protocol.Api;
 using Protocol.Api.UserStatus;
 using ServiceApi.FirstCP;
 using ServiceApi.User.Bean;
-using ServiceApi.UserStatus.Bean.Consts;
 using Stylet;
 using System;
 using System.Threading.Tasks;

@@ -22,13 +22,7 @@ using LibCoreUtils.Utils;
 using System.Timers;
 using Log;
 using System.Windows;
-using ZalneRel.DV;
 using Protocol;
-using ServiceApi.UserSetting.Bean;
-using LibDownloader.Downloader;
-using MusicPlayerUtilsClr;
-using FenverelPb.QiNiu;
-using MusicPlayer;
 
 namespace ServiceImpl.Genie
 {

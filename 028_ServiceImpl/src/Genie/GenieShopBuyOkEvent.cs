@@ -1,5 +1,4 @@
 using Pb;
-using ServiceApi.Shop.Bean;
 
 namespace ServiceImpl.Genie
 {

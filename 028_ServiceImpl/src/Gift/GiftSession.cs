@@ -1,8 +1,6 @@
 using Protocol.Api;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Session;
-using ServiceImpl.Data.Gift;
-using ServiceImpl.Gift.Rx;
 using System.Timers;
 
 using LibCore;

@@ -17,7 +17,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Fenverel.DongCha;
 using Fenverel.Utils;
-using ServiceApi.User.Event.NotfiyEvent;
 using Google.Protobuf.Collections;
 using System.Collections.ObjectModel;
 

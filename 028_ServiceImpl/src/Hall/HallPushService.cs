@@ -2,7 +2,6 @@ using LibCore.Network;
 using LibCore.Service;
 using Newtonsoft.Json.Linq;
 using PluginPb;
-using ServiceApi.Hall.bean.PushMessage;
 using ServiceApi.Hall;
 using ServiceApi.Hall.BaseMgr;
 using Pb;

@@ -4,7 +4,6 @@ using LibCore.Service;
 using ZalneRel.PKHeadLine;
 using Fenverel.GenericServiceRpc;
 using Pb;
-using Pb.ComplexType;
 using ServiceApi.Effect;
 using ServiceApi.HomePage;
 using ServiceApi.HomePage.Event;

@@ -9,7 +9,6 @@ using LibCore.Service;
 using ServiceApi.Intimate;
 using ServiceApi.Intimate.Bean;
 using Pb;
-using Protocol.Api.App;
 using Protocol.Api.UserStatus;
 using Fenverel.GenericServiceRpc;
 using ServiceApi.User.Bean;
@@ -18,6 +17,7 @@ using LibCoreUtils.Utils;
 using ServiceApi.Utils;
 using System.Timers;
 using ServiceApi.User;
+using IntimateConfExt = Pb.IntimateConfExt;
 
 namespace ServiceImpl.Intimate
 {

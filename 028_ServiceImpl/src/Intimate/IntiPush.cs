@@ -147,5 +147,39 @@ namespace ServiceImpl.Intimate
         {
             EventBus.Publish(new ServiceApi.Intimate.EventIntimate.RecIntimateChairListEvent(message));
         }
+
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
+        {
+            switch (cmdID)
+            {
+                case 600001:
+                    RecIntimateApply((Pb.IntimateApplyNotice)message);
+                    break;
+                case 600002:
+                    RecIntimateApplyRsp((Pb.IntimateApplyNotice)message);
+                    break;
+                case 600005:
+                    RecIntimateDismiss((Pb.IntimateApplyNotice)message);
+                    break;
+                case 600003:
+                    RecBeIntimateFriend((Pb.IntimateFriendBC)message);
+                    break;
+                case 600006:
+                    RecIntimateExpVal((Pb.BroadcastIntimateVal)message);
+                    break;
+                case 600007:
+                    RecIntimateUpLevel((Pb.BroadcastIntimateLevel)message);
+                    break;
+                case 100128:
+                    RecIntimateSitChair((Pb.BroadcastIntimateSitChair)message);
+                    break;
+                case 100129:
+                    RecIntimateChairList((Pb.BroadcastIntimateChairList)message);
+                    break;
+                case 600009:
+                    EventBus.Publish(message);
+                    break;
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ using ServiceApi.LuckyDraw;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using LuckyDrawStage = Protocol.Api.UserStatus.LuckyDrawStage;
 
 namespace ServiceImpl.LuckyDraw
 {

@@ -53,5 +53,13 @@ namespace ServiceImpl.MobaGame
             MarsPushMgr.DelObserver(800116, this);
             MarsPushMgr.DelObserver(800117, this);
         }
+
+        /// <summary>
+        /// Hands each decoded push on to the EventBus as it is; the team views handle the messages.
+        /// </summary>
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
+        {
+            LibCore.EventBus.Publish(message);
+        }
     }
 }

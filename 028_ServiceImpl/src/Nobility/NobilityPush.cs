@@ -5,7 +5,7 @@ using LibCore;
 using Pb;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 
 namespace ServiceImpl.Nobility
 {

@@ -8,7 +8,6 @@ using Fenverel.DongCha;
 using Pb;
 using Protocol.Api;
 using ServiceApi.Live;
-using ServiceApi.PKPattern.bean;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using LibCore.Network;
 using Fenverel.DongCha;
-using ServiceApi.PKPattern.bean;
 using ServiceApi.User.Bean;
 using LibCore;
 using Pb;

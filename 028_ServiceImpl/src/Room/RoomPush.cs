@@ -1,7 +1,5 @@
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
-using MoneyCallClient.Net;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
@@ -15,7 +13,7 @@ namespace ServiceImpl.Room
     using Google.Protobuf;
     using ServiceApi.Events;
     using ServiceApi.IM.Event;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.User.Event;
     using System.Linq;
 

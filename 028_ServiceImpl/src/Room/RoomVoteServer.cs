@@ -9,6 +9,8 @@ using System.Threading.Tasks;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Utils;
 using ServiceApi.Room.Bean;
+using VoteResult = ServiceApi.Room.Bean.VoteResult;
+using RoomVoteLog = Protocol.Api.UserStatus.RoomVoteLog;
 namespace ServiceImpl.Room
 {
     public class RoomVoteServer : AbsXService, IRoomVoteServer

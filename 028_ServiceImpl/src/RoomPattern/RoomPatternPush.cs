@@ -2,7 +2,7 @@ using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
 using Pb;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Collections.Generic;
 
 namespace ServiceImpl.RoomPattern

@@ -4,7 +4,7 @@ using LibCore;
 using LibCore.Network;
 using Pb;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.ShowMode;
 
 namespace ServiceImpl.ShowMode

@@ -15,11 +15,10 @@ using Protocol.Api;
 using Pb;
 using Protocol;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.ShowMode;
 using ServiceApi.ShowMode.Bean;
 using ServiceApi.Utils;
-using Log = ServiceImpl.Log;
 
 namespace ServiceImpl.ShowMode
 {

@@ -1,6 +1,4 @@
 using LibCore.Service;
-using LibCore.RichText;
-using LibCore.RichText.Style;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.Room.Session;

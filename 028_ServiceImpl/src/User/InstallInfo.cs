@@ -4,28 +4,8 @@ using System.Timers;
 using LibCore;
 using LibCoreUtils;
 using LibIMSDK;
-using LibMsgBox;
-using LibMsgBoxService;
-using Log4NetWrapper;
 using Newtonsoft.Json;
-using Fenverel.CommonLib;
-using Personalization;
-using ProtoDefine.Res;
-using ServiceApi.authserver.v1;
-using ServiceApi.CoreProvider;
 using ServiceApi.IM;
-using ServiceApi.LibIMSDK;
-using ServiceApi.LibMsgBox;
-using ServiceApi.LookBack;
-using ServiceApi.Map;
-using ServiceApi.MsgBox;
-using ServiceApi.MumbleClient;
-using ServiceApi.Notify;
-using ServiceImpl.Im;
-using ServiceImpl.Map;
-using ServiceImpl.Notify;
-using SvcDataTransporter;
-using VolDefine;
 
 namespace ServiceImpl.User
 {

@@ -3,7 +3,6 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
-using LibDownloader;
 using ZalneRel;
 using ZalneRel.RequestCache;
 using ZalneRel.TimeReport;
@@ -13,7 +12,7 @@ using Protocol.Api;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi.IM;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
@@ -33,7 +32,6 @@ using static ServiceApi.User.Event.EventUser;
 using Marspassthrough;
 using Newtonsoft.Json;
 using ALBENOR.VoiceService.Client;
-using static ALBENOR.VoiceService.Client.GetLiveStreamVoiceApi;
 using Fenverel.Utils;
 
 namespace ServiceImpl.User
@@ -947,7 +945,7 @@ namespace ServiceImpl.User
                     return;
                 }
                 SvcDTPushedMsg msg0 = SvcDTPushedMsg.Parser.ParseFrom(msg.MsgPayload);
-                if (msg0.MsgType != SvcDTPushedMsgType.MarsConnectStatus)
+                if (msg0.MsgType != SvcDTMsgType.MarsConnStatus)
                 {
                     Log.L.error($"MsgType not match. MsgType={msg0.MsgType}");
                     return;

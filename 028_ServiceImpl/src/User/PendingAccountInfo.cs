@@ -1,46 +1,15 @@
 using Google.Protobuf;
 using LibCore;
-using LibMsgBox;
-using LibMsgBoxService;
-using Fenverel.CommonUtils;
-using Protocol.Constants;
-using ServiceApi.CoreProvider;
-using ServiceApi.LibMsgBox;
-using ServiceApi.Map;
-using ServiceApi.MsgBox;
-using ServiceApi.MumbleClient;
-using ServiceApi.Notify;
 using ServiceApi.User;
-using ServiceImpl.Map;
-using ServiceImpl.Notify;
-using ProtoDefine.Res;
 using System.Net.Http;
-using ServiceImpl.MsgBox;
 using System.Web;
-using Fenverel.CommonLib;
-using ProtoDefine.Req;
-using DB.Sqlite.Impl;
-using static Protocol.Constants.Account;
-using Logger = ServiceImpl._自定义log库.Logger;
 using Fenverel.Utils;
 using System.Web.Script.Serialization;
 using ServiceApi.Events;
-using ServiceImpl.Launch;
-using ServiceApi.ReConnect;
-using ProtoDefine.MivaniaMq;
-using MivaniaMQ;
-using ProtoDefine.Push;
 using LibCoreUtils;
-using Log4NetWrapper;
-using LibHttp;
-using MusicPlayerUtilsClr;
 using Newtonsoft.Json;
 using ServiceApi;
 using System.Net.NetworkInformation;
-using VolDefine;
-using ALBENOR.VoiceService.Ipc;
-using ALBENOR.VoiceService.Proto;
-using ServiceApi.authserver.v1;
 
 namespace ServiceImpl.User
 {

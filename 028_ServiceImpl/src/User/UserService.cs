@@ -6,8 +6,6 @@ using Protocol.Api;
 using Protocol.Api.User;
 using System.Collections.Generic;
 using Protocol.Api.UserStatus;
-using ServiceApi.Notification.InnerEvent;
-using SvcDataTransporterProto;
 using System;
 using System.IO;
 using System.Linq;
@@ -21,9 +19,8 @@ using LibCore.Network;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.App;
 using ServiceApi.App.Event;
-using ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.PKHeadLine;
 using ServiceApi.Room;
 using ServiceApi.Utils;
 using Stylet;
@@ -31,13 +28,11 @@ using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using ZalneRel;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ZalneRel.Const;
-using Protocol.Dto;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.BaseMgr;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Bean.UserBean;
+using static ServiceApi.User.Bean.UserBean;
 using ServiceImpl.User.basicMgr;
 
 namespace ServiceImpl.User
@@ -455,7 +450,7 @@ namespace ServiceImpl.User
                 {
                     OnOff = new SettingOnOffStatus
                     {
-                        OnOffType = type,
+                        OnOffType = (int)type,
                         IsOpen = b
                     }
                 })

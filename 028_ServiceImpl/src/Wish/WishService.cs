@@ -1,5 +1,4 @@
 using LibCore.Service;
-using MusicPlayerUtilsClr;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ServiceApi.User;

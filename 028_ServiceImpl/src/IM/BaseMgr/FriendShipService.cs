@@ -5,7 +5,6 @@ using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.Event;
 using LibIMSDK;
 using LibCoreUtils.Utils;
-using ProtoAnonymousClass;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
 using ServiceApi.User;
@@ -1108,6 +1107,14 @@ namespace ServiceImpl.IM.BaseMgr
 
 
         #region IMarsPushServiceObserver
+
+        /// <summary>
+        /// MarsPushMgr delivers through IMarsPushObserver; the decoded message goes to onPush.
+        /// </summary>
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, IDictionary<string, string> opt)
+        {
+            onPush(cmdID, message);
+        }
 
         /// <summary>
         /// Every command is ignored until the session has finished starting, so pushes that arrive

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using LibCore;
-using LibCore.Bdc.ChannelLog;
 using LibCore.Network;
 using LibCore.Service;
 using Log;
@@ -9,20 +8,15 @@ using Protocol.Api.UserStatus;
 using ServiceApi.IM;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Event.EventIM;
-using ServiceApi.IM.Event.SayHelloEvent;
-using ServiceApi.IM.Param;
+using static ServiceApi.IM.Event.EventIM;
+using static ServiceApi.IM.Event.SayHelloEvent;
 using ServiceApi.Utils;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using LibIMSDK;
-using Protocol.Api.UserServant;
-using ServiceApi.IM.bean.conversation;
 using System.Windows;
-using ServiceApi.UIMessageBox;
-using ServiceApi.Utils.VoicePlay;
 namespace ServiceImpl.IM.BaseMgr
 {
     public class SayHelloService : ISayHelloService, IMarsPushObserver

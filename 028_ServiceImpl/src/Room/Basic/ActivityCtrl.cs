@@ -5,12 +5,8 @@ namespace ServiceImpl.Room.Basic {
     using LibCore;
     using LibCore.Network;
     using LibCore.Service;
-    using MBaseApp.UI;
     using ZalneRel.Utils;
-    using Fenverel.Guide;
-    using Fenverel.Lib.ALBENOR.VoiceService.Client;
     using Fenverel.Utils.Thread;
-    using Fenverel.Utils.Tools;
     using Protocol.Api;
     using Protocol.Api.UserStatus;
     using Pb;
@@ -19,9 +15,8 @@ namespace ServiceImpl.Room.Basic {
     using ServiceApi.Room;
     using ServiceApi.Room.Bean;
     using ServiceApi.Room.BaseMgr;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.Utils;
-    using ServiceImpl.Room.Activity;
     using Stylet;
     using System;
     using System.Collections;

@@ -2,11 +2,7 @@ namespace ServiceImpl.Room.Basic {
 
     using LibCore.Network;
     using log4net;
-    using MBaseApp.UI;
-    using Fenverel.Guide;
-    using Fenverel.Lib.ALBENOR.VoiceService.Client;
     using Fenverel.Utils.Thread;
-    using Fenverel.Utils.Tools;
     using Protocol.Api;
     using Protocol.Api.UserStatus;
     using Pb;

@@ -1,7 +1,6 @@
 using Pb;
 using Protocol.Api.UserStatus;
 using LibCore;
-using LibCore.Log;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
@@ -12,8 +11,7 @@ using System.Threading;
 using ServiceImpl.Room.Basic;
 using ServiceApi.MateModel;
 using ServiceApi.Utils;
-using LibCore.Event;
-using ServiceApi.MateModel.MateModelEvent;
+using static ServiceApi.MateModel.MateModelEvent;
 using ServiceApi.Nobility.Bean;
 
 namespace ServiceImpl.Room.Basic

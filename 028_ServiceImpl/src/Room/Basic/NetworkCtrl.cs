@@ -1,6 +1,5 @@
 using ServiceApi.Room.BaseMgr;
 using Pb;
-using LibCore.CallBacks;
 
 namespace ServiceImpl.Room.Basic {
     /// <summary>

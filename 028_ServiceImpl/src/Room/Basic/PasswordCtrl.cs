@@ -2,7 +2,6 @@ using LibCore;
 using Pb;
 using ServiceApi.Room.BaseMgr;
 using Google.Protobuf;
-using LibCore.CallBacks;
 
 namespace ServiceImpl.Room.Basic {
     public class PasswordCtrl : BaseCtrl, IPasswordCtrl {

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.CallBacks;
 using LibCore.Network;
 using Fenverel.Utils.Thread;
 using Pb;
@@ -7,13 +6,11 @@ using Protocol.Api.UserStatus;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.Sink;
 using ServiceApi.Room.Session;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using LibCore.Log;
 using Stylet;
 
 namespace ServiceImpl.Room.Basic

@@ -10,7 +10,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using LibCore;
 using Newtonsoft.Json;
-using ServiceApi.Auth;
 using ServiceApi.User;
 
 namespace ServiceImpl.Room.Basic
@@ -35,7 +34,7 @@ namespace ServiceImpl.Room.Basic
             return new CarnivalPartyBean(); //返回一个默认的CarnivalPartyBean
         }
 
-        public void RefreshRevelryPartyBean(CarnivalPartyConf conf)
+        public void RefreshRevelryPartyBean(Pb.CarnivalPartyConf conf)
         {
             // Clear and refill happen under one lock so a concurrent refresh cannot interleave
             // entries.
@@ -137,7 +136,7 @@ namespace ServiceImpl.Room.Basic
 
         public async Task RequestRevelryPartyResources()
         {
-            NetworkResult<CarnivalPartyConfRes> response = await new CarnivalPartyConf(new CarnivalPartyConfReq())
+            NetworkResult<CarnivalPartyConfRes> response = await new Protocol.Api.UserStatus.CarnivalPartyConf(new CarnivalPartyConfReq())
                     .Execute<CarnivalPartyConfRes>(true);
             if (response.IsSuccess)
             {

@@ -9,7 +9,6 @@ using ServiceApi.Room;
 using ServiceApi.App.Event;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.Msg;
 using ServiceApi.Room.Session;
 using Pb;
 using Protocol.Api.UserStatus;

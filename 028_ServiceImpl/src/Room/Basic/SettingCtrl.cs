@@ -8,7 +8,6 @@ using Log;
 using Fenverel.Utils.Thread;
 using Protocol;
 using Protocol.Api.User;
-using Protocol.Api.UserListInfo;
 using Protocol.Api.UserStatus;
 using Pb;
 using LibCore.Service;

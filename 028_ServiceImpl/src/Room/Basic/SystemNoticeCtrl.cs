@@ -1,7 +1,6 @@
 using Log;
 using LibCore;
 using Protocol;
-using Protocol.Api.UserNotice;
 using Pb;
 using LibCore.Service;
 using ServiceApi.Room;

@@ -6,7 +6,7 @@ using Protocol.Api.UserStatus;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,17 +14,14 @@ using System.Text;
 using System.Threading.Tasks;
 using ServiceApi.Effect;
 using Stylet;
-using ServiceApi.Sound;
 using System.Windows;
 using ServiceApi.Intimate;
-using ServiceApi.Intimate.RoomEvent;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Room.GreetingEvent;
-using ServiceApi.Room.Bean.Decorate;
 using ServiceApi.Room.Session;
 using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using Application = System.Windows.Application;
 
 namespace ServiceImpl.Room.Basic
 {

@@ -3,18 +3,15 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
 using ZalneRel.UIEvent;
 using Pb;
 using ServiceApi.Gift.Bean;
-using ServiceApi.ImMsg;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.ShowMode;
 using ServiceApi.Utils;
-using Fenverel.MizDataCenter.ImMsg;
 
 namespace ServiceApi.Gift
 {

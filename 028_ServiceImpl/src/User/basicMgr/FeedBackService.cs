@@ -16,11 +16,9 @@ using ServiceApi.App;
 using FileInfo = System.IO.FileInfo;
 using ServiceImpl.App;
 using LibCoreUtils.Utils;
-using LibCoreUtils.SqlLog;
 using System.Text;
 using Fenverel.Utils.Log;
 using LibCore.Service;
-using LibIMSDK.LiveMessage;
 
 namespace ServiceImpl.User.basicMgr
 {

@@ -1,17 +1,13 @@
 using Pb;
 using System.Collections.Generic;
 using System.Linq;
-using ServiceApi.User.Profile;
 using LibCore;
 using LibCore.Service;
 using LibIMSDK;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
-using Logic.User.BasicAbility;
-using ServiceApi.User.Event.EventUser;
+using static ServiceApi.User.Event.EventUser;
 using ServiceApi.Room;
-using ServiceApi.Access.Bean;
-using LibCore.SocketAccess;
 
 namespace ServiceImpl.User.basicMgr
 {

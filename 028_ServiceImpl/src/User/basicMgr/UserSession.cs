@@ -157,6 +157,23 @@ namespace ServiceImpl.User.basicMgr
             mData.masterProfile.IsNobilityPop = money.IsNobilityPop;
         }
 
+        /// <summary>
+        /// A money push naming a player other than the profile's Id: the money is fetched again
+        /// (GetMoney answers for the signed-in user) and stored as with SetMasterMoney.
+        /// </summary>
+        public async System.Threading.Tasks.Task UpdateUserMoney(long playerId)
+        {
+            var ret = await new GetMoney(new AssetsMoneyReq()).Execute<AssetsMoneyRes>();
+            if (ret.IsSuccess)
+            {
+                SetMasterMoney(ret.Response.Money);
+            }
+            else
+            {
+                Log.L.debug("UpdateUserMoney faild, playerId=" + playerId);
+            }
+        }
+
         public bool isSelf(long playerId)
         {
             // Either of the profile's two IDs counts as the signed-in user.

@@ -1,10 +1,9 @@
 using ServiceApi.Effect;
 using ServiceImpl.Room.Basic.Chair.RoomPush;
 using ServiceApi.Game;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using TaldaTix;
 using System.Threading.Tasks;
-using Network.Protocol.Api.UserEnergy;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -13,32 +12,20 @@ using Google.Protobuf;
 using DataTransResult = LibCore.Network.NetworkError;
 using LibCore.Network;
 using LibCore.Service;
-using Protocol.Api.ForceOnMic;
 using Pb;
 using ServiceApi.Live;
 using LibCore;
-using ServiceApi.Song;
-using ServiceApi.Effect.EffectEvent;
+using static ServiceApi.Effect.EffectEvent;
 using static ServiceApi.Effect.EffectEvent.PlayerEffectEvent;
-using ServiceApi.AppLifeCycle;
 using ServiceApi.Gift;
-using ServiceApi.KTV;
-using ServiceApi.Person;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
-using ServiceApi.Song.SongEvent;
 using ServiceApi.User;
-using ServiceApi.User.UserEvent;
 using ServiceApi.Utils;
 using static ServiceApi.Room.Session.ChairsInfo;
 using System.Collections;
-using ServiceApi.External;
-using ServiceApi.Theme.Bean;
-using ServiceApi.Theme.ThemeEvent;
-using ServiceApi.ServiceChannel.ServiceChannelBean;
-using ServiceApi.ServiceChannel;
 
 namespace ServiceImpl.Room.Basic.Chair.RoomPattern
 {
@@ -996,7 +983,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         {
             if (effectEvent != null && effectEvent.getEffects() != null)
             {
-                mRoomSession.GetChairsInfo().updateEffects(effectEvent.getPlayerId(), effectEvent.getEffects().ToList<Effect>());
+                mRoomSession.GetChairsInfo().updateEffects(effectEvent.getPlayerId(), effectEvent.getEffects().ToList<ServiceApi.Effect.Effect>());
             }
         }
 

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using ServiceImpl.Room.Basic.Chair.RoomPattern.Normal;
-using ServiceImpl.Room.Basic.Chair.RoomPattern.Personal;
-using ServiceImpl.Room.Basic.Chair.RoomPattern.Value;
-using ServiceImpl.Room.Basic.Chair.RoomPattern.Order;
 using Pb;
 
 namespace ServiceImpl.Room.Basic.Chair.RoomPattern

@@ -1,7 +1,6 @@
 using ServiceApi;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using Pb = global::Protocol.Proto.Message;
 
 namespace ServiceImpl.Room.Basic.Chair.RoomPattern
 {

@@ -2,21 +2,18 @@ using System;
 using Google.Protobuf.Collections;
 using LibCore;
 using LibCore.Network;
-using Fenverel.Utils.PacketUtils;
 using Pb;
-using ServiceApi.Common.IPC.BlackishConfig;
 using ServiceApi.Game;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.Chair;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 
 namespace ServiceImpl.Room.Basic.Chair.RoomPush
@@ -75,6 +72,35 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
             // Unsubscribing after the base leave logic keeps handlers active while base teardown
             // runs.
             EventBus.UnSubscribe(this);
+        }
+
+        /// <summary>
+        /// Hands each seat broadcast observed in AddPushObserver to the seat pattern, picked by the
+        /// decoded message's type. Until setPush runs, pushes are dropped.
+        /// </summary>
+        public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
+        {
+            if (mChairPush == null)
+            {
+                return;
+            }
+            switch (message)
+            {
+                case BroadcastChair m: mChairPush.chairPlayerChange(m); break;
+                case BroadcastChairLeave m: mChairPush.chairPlayerLeave(m); break;
+                case BroadcastChairQueueOpt m: mChairPush.optChairQueue(m); break;
+                case BroadcastChairStatus m: mChairPush.chairStatusChange(m); break;
+                case BroadcastChairSpeak m: mChairPush.chairBanSpeakChange(m); break;
+                case BroadcastChairSpeakOnOff m: mChairPush.chairSpeakOnOffEvent(m); break;
+                case BroadcastChairMove m: mChairPush.onChairMoveChange(m); break;
+                case BroadcastAccompanyOnOff m: mChairPush.onAccompanyOnOffEvent(m); break;
+                case BroadcastRoomSet m: mChairPush.roomSettingEvent(m); break;
+                case BroadcastIntimateChairList m: mChairPush.intimateChairListUpdate(m); break;
+                case BroadcastChairAdminOpt m: mChairPush.broadcastChairAdminOpt(m); break;
+                case BroadcastChairBanQueue m: mChairPush.chairBanQueue(m); break;
+                case BroadcastClearChairQueue m: mChairPush.clearChairQueue(m); break;
+                case BroadcastAddChairQueue m: mChairPush.addChairQueue(m); break;
+            }
         }
 
         #region roomsdk8
