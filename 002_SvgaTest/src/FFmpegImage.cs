@@ -1,8 +1,5 @@
 using FFmpeg.AutoGen;
 using ZalneRel.Controls.VapPlayer;
-using ZalneRel.Debuggers;
-using ZalneRel.Media.Extructure;
-using ZalneRel.Media.FFmpeg;
 using ZalneRel.Utils;
 using System;
 using System.Windows;
@@ -24,7 +21,7 @@ namespace SvgaTest
         /// </summary>
         public static readonly DependencyProperty SourceProperty =
             DependencyProperty.Register("Source", typeof(string), typeof(FFmpegImage),
-            new PropertyMetadata("", (s, e) => (s as FFmpegImage).LoadFile(e.NewValue as string)));
+            new PropertyMetadata("", (s, e) => (s as FFmpegImage).LoadFile2(e.NewValue as string)));
         public string Source
         {
             get

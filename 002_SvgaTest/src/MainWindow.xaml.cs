@@ -1,9 +1,6 @@
 using FFmpeg.AutoGen;
 using ZalneRel.Controls;
 using ZalneRel.Controls.VapPlayer;
-using ZalneRel.Debuggers;
-using ZalneRel.Media.Extructure;
-using ZalneRel.Media.FFmpeg;
 using ZalneRel.Utils;
 using Newtonsoft.Json;
 using System;

@@ -81,10 +81,10 @@ namespace Fenverel.Repair.Shell
 
         private bool RepairBrowser()
         {
-            // Any runtime type other than Edge or Cef returns false without installing anything.
+            // Any runtime type other than WebView or Cef returns false without installing anything.
             switch (WebBrowserInstallerManager.RuntimeType)
             {
-                case WebViewRuntimeType.Edge:
+                case WebViewRuntimeType.WebView:
                     return RepairWebView();
                 case WebViewRuntimeType.Cef:
                     return RepairCef();

@@ -4,7 +4,7 @@ using System.IO;
 using System.Threading;
 using LibCore;
 using PrineNix.VideoPlayer;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 
 namespace PrineNix

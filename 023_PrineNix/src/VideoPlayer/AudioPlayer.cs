@@ -1,6 +1,6 @@
 using LibCore;
 using ServiceApi.Gift;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Windows.Media;
 

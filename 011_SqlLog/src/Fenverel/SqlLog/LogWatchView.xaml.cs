@@ -18,7 +18,6 @@ using Microsoft.Win32;
 using ZalneRel.Utils;
 using ZalneRel.WindowManager;
 using Fenverel.Utils.Log;
-using Log = Fenverel.Utils.Log.Log;
 using LogService = Fenverel.Utils.Log.LogService;
 
 namespace Fenverel.SqlLog
@@ -483,7 +482,7 @@ namespace Fenverel.SqlLog
 
                 if (typeGroupList?.Count > 0)
                 {
-                    if (level != LogService.Level.None) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
+                    if (level != LogService.Level.All) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
                     if (module != LogService.Module.None) filterCondition.Add($"Module = '{module.ToString()}'");
                     if (!string.IsNullOrEmpty(parentPid.Trim()))
                     {
@@ -551,7 +550,7 @@ namespace Fenverel.SqlLog
                 {
                     sb.Append(@"WITH FilteredLogInfo AS (SELECT Id, LogDate, Level, Module, ParentPid, ProcessId, ProcessName, Stack, Message FROM LogInfo");
 
-                    if (level != LogService.Level.None) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
+                    if (level != LogService.Level.All) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
                     if (module != LogService.Module.None) filterCondition.Add($"Module = '{module.ToString()}'");
                     if (!string.IsNullOrEmpty(parentPid.Trim()))
                     {
