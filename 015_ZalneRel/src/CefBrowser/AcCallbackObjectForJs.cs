@@ -13,7 +13,6 @@ using ServiceApi.Gift;
 using ServiceApi.InterProcess;
 using ServiceApi.Room;
 using ServiceApi.Utils;
-using SvcDataTransporterProto;
 using System;
 using Stylet;
 using LibCore.Network;

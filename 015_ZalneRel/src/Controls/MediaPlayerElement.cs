@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using ShareMemoryVideo;
+using Rect = System.Windows.Rect;
 
 namespace ZalneRel.Controls
 {

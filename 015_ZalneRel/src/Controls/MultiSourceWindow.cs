@@ -5,6 +5,7 @@ using System.Linq;
 using LibCore.Network;
 using LibCoreUtils.Utils;
 using ZalneRel.WindowManager;
+using ZalneRel.CountDownTimer;
 
 namespace ZalneRel.Controls
 {

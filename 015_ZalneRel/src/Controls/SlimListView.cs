@@ -1,5 +1,6 @@
 using LibCore.Service;
 using ServiceApi.Room;
+using ServiceApi.Room.Session;
 using System;
 using System.Collections.Generic;
 using System.Linq;

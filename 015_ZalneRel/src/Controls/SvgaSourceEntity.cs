@@ -8,6 +8,58 @@ namespace ZalneRel.Controls
     //feature:特效播放 data from proto
     public class SvgaSourceEntity
     {
+        /// <summary>
+        /// Reads a parsed SVGA movie: the image bytes stay byte[] until InitializeImages, a
+        /// frame with no opacity becomes null (the host hides the sprite for it).
+        /// </summary>
+        public SvgaSourceEntity(Com.Opensource.Svga.MovieEntity movie)
+        {
+            Version = movie.Version;
+            if (movie.Params != null)
+            {
+                Width = movie.Params.ViewBoxWidth;
+                Height = movie.Params.ViewBoxHeight;
+                Fps = movie.Params.Fps;
+                FrameCount = movie.Params.Frames;
+            }
+            Images = movie.Images.ToDictionary(i => i.Key, i => (object)i.Value.ToByteArray());
+            Sprites = movie.Sprites.Select(sprite => new SvgaSprite(sprite.ImageKey,
+                sprite.Frames.Select(f => f.Alpha > 0 ? ToFrame(f) : null).ToArray())).ToList();
+        }
+
+        private static SvgaFrame ToFrame(Com.Opensource.Svga.FrameEntity f)
+        {
+            var frame = new SvgaFrame { Alpha = f.Alpha, ClipPath = f.ClipPath, Transform = ToMatrix(f.Transform) };
+            if (f.Layout != null)
+                frame.Layout = new SvgLayout { X = f.Layout.X, Y = f.Layout.Y, Width = f.Layout.Width, Height = f.Layout.Height };
+            foreach (var s in f.Shapes)
+            {
+                var shape = new SvgaShapeEntity { argsOneofCase = s.ArgsCase, shapeType = s.Type, Transform = ToMatrix(s.Transform) };
+                if (s.Shape != null) shape.ShapePath = s.Shape.D;
+                if (s.Rect != null) shape.Rect = new SvgaRect { X = s.Rect.X, Y = s.Rect.Y, Width = s.Rect.Width, Height = s.Rect.Height, CornerRadius = s.Rect.CornerRadius };
+                if (s.Ellipse != null) shape.Ellipse = new SvgaEllipse { X = s.Ellipse.X, Y = s.Ellipse.Y, RadiusX = s.Ellipse.RadiusX, RadiusY = s.Ellipse.RadiusY };
+                var st = s.Styles ?? new Com.Opensource.Svga.ShapeEntity.Types.ShapeStyle();
+                shape.Styles = new SvgaShapeSettings
+                {
+                    Fill = ToColor(st.Fill), Stroke = ToColor(st.Stroke), StrokeWidth = st.StrokeWidth, MiterLimit = st.MiterLimit,
+                    LineDashI = st.LineDashI, LineDashII = st.LineDashII, LineDashIII = st.LineDashIII,
+                    LineCap = (LineCap)st.LineCap, LineJoin = (LineJoin)st.LineJoin
+                };
+                frame.Shapes.Add(shape);
+            }
+            return frame;
+        }
+
+        private static MatrixTransform ToMatrix(Com.Opensource.Svga.Transform t)
+        {
+            return t == null ? null : new MatrixTransform(t.A, t.B, t.C, t.D, t.Tx, t.Ty);
+        }
+
+        private static Color ToColor(Com.Opensource.Svga.ShapeEntity.Types.ShapeStyle.Types.RGBAColor c)
+        {
+            return c == null ? Colors.Transparent : Color.FromArgb((byte)(c.A * 255), (byte)(c.R * 255), (byte)(c.G * 255), (byte)(c.B * 255));
+        }
+
 
         public bool IsImageReady { get; private set; } = false;
 

@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using ServiceApi.Room;
+using ServiceApi.Room.Session;
 
 namespace ZalneRel.Controls
 {

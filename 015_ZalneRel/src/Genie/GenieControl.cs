@@ -5,6 +5,7 @@ using Pb;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
 using System;
+using GenieComponentData = ServiceApi.Room.Bean.GenieItemInfo;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;

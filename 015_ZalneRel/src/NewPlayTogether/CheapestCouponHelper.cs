@@ -123,7 +123,7 @@ namespace ZalneRel.NewPlayTogether
             var giftPrice = -1;
             // The gift id is cast to int for the lookup, so ids beyond the int range do not map to
             // the same gift.
-            var gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)giftId);
+            var gift = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)giftId);
             if (gift != null)
             {
                 giftPrice = gift.Price;
@@ -159,7 +159,7 @@ namespace ZalneRel.NewPlayTogether
         private static async Task<List<CouponInfoBean>> GetVaildCouponListAsync(long price)
         {
             var resultCouponList = new List<CouponInfoBean>();
-            var coupons = await Service.SC.Get<ICouponService>().GetCouponBeans();
+            var coupons = await LibCore.Service.SC.Get<ICouponService>().GetCouponBeans();
             var now = NetworkTime.Instance.CurrentTime;
             foreach (var item in coupons)
             {

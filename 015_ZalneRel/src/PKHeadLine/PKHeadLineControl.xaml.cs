@@ -21,6 +21,7 @@ using Protocol.Api.UserStatus;
 using Stylet;
 using Google.Protobuf.Collections;
 using LibCore.Network;
+using ZalneRel.CountDownTimer;
 
 namespace ZalneRel.PKHeadLine
 {
@@ -292,7 +293,7 @@ namespace ZalneRel.PKHeadLine
 
     private async void EnterUserRoom(long playerId)
     {
-      var userBean = await Service.SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(playerId);
+      var userBean = await LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(playerId);
       EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent
       {
         RoomID = userBean.RoomId,
@@ -370,7 +371,7 @@ namespace ZalneRel.PKHeadLine
 
     private void ProcessWinTalk(PKHeadLineInfo message)
     {
-      if (Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PkheadlineSwitchBroadcast].Value == false)//头条pk排名通知开关
+      if (LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PkheadlineSwitchBroadcast].Value == false)//头条pk排名通知开关
         return;
       string winContent = message.WinContent;
       // Both placeholders must be present. The text is split into the pieces around them.
@@ -405,7 +406,7 @@ namespace ZalneRel.PKHeadLine
 
           talkMessage.ChannelType = RoomChannel.ALL;
           talkMessage.Data = outTalk;
-          Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talkMessage);
+          LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talkMessage);
         }
       }
     }

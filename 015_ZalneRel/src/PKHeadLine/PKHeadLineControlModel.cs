@@ -32,11 +32,11 @@ namespace ZalneRel.PKHeadLine
     /// <summary>
     /// 房间数据
     /// </summary>
-    public RoomBaseInfo RoomBaseInfo => Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
+    public RoomBaseInfo RoomBaseInfo => LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
     /// <summary>
     /// 开关配置
     /// </summary>
-    public BindableDictionary<OnOffType> OnOffSet => Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList;
+    public BindableDictionary<OnOffType> OnOffSet => LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList;
 
     private string _CountDownText;
     /// <summary>

@@ -31,7 +31,7 @@ namespace ZalneRel.PKHeadLine
     {
         public SendPkHeadLineModel Data => (SendPkHeadLineModel)DataContext;
 
-        public MasterProfile MasterProfile => Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
+        public MasterProfile MasterProfile => LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
 
         public SendPkHeadLineView()
         {
@@ -41,9 +41,9 @@ namespace ZalneRel.PKHeadLine
 
         public async Task InitData()
         {
-            RadioFriendItem radioFriendItem = Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioHeadLine();
+            RadioFriendItem radioFriendItem = LibCore.Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioHeadLine();
             Data.HeadlineId = radioFriendItem.HeadlineId;
-            var pkinfo = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().PKHeadLineInfo;
+            var pkinfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().PKHeadLineInfo;
             if (pkinfo?.IsShowPkHeadLine == true)
             {
                 Data.PkId = pkinfo.PkId;
@@ -157,7 +157,7 @@ namespace ZalneRel.PKHeadLine
             long basePrice = Data.BaseGold;
             if (Data.IsLimited)
             {
-                int limitbase = Service.SC.Get<IRadioFriendService>().getRadiofriendSession().LimitedHeadlineConf.LimitedBasePrice;
+                int limitbase = LibCore.Service.SC.Get<IRadioFriendService>().getRadiofriendSession().LimitedHeadlineConf.LimitedBasePrice;
                 if (limitbase > Data.BaseGold)
                 {
                     basePrice = limitbase;

@@ -33,7 +33,7 @@ namespace ZalneRel.RoomGame
 				Log.L.Error($"IsBossCloseGame gameKey is null");
 				return;
 			}
-			var value = MzMessageBoxEx.ShowDialog("确定要提前结束游戏吗？", okStyle: ButtonStyle.Ok, cancleStyle: ButtonStyle.Cancle);
+			var value = MzMessageBoxEx.ShowDialog("确定要提前结束游戏吗？", leftButton: ButtonStyle.Ok, rightButton: ButtonStyle.Cancle);
 			if (value == true)
 			{
 				var mySelf=SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
@@ -81,7 +81,7 @@ namespace ZalneRel.RoomGame
 			bool? value;
 			string key = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Info;
+			ButtonTheme style2 = ButtonTheme.Purple;
 			bool? value2 = null;
 			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
 
@@ -110,7 +110,7 @@ namespace ZalneRel.RoomGame
 			bool? value;
 			string key = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Info;
+			ButtonTheme style2 = ButtonTheme.Purple;
 			bool? value2 = null;
 			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
 			if (roomBaseInfo.RoomGameInfo != null && roomBaseInfo.RoomGameInfo.BossId == masterInfo.getMyId())
@@ -137,7 +137,7 @@ namespace ZalneRel.RoomGame
 			bool? value;
 			string key = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Info;
+			ButtonTheme style2 = ButtonTheme.Purple;
 			bool? value2 = null;
 			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
 			if (roomBaseInfo.RoomGameInfo != null && roomBaseInfo.RoomGameInfo.BossId == masterInfo.getMyId())

@@ -1,4 +1,3 @@
-using SvcDataTransporter.Data;
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -214,7 +214,7 @@ namespace ZalneRel.Controls.VapPlayer
             {
                 // Audio is decoded only for the gift player; other players fall through and the
                 // audio packet is discarded.
-                if (PlayerType == PlayerType.GiftPlayer)
+                if (PlayerType == RoomEvent.PlayerType.GiftPlayer)
                 {
                     return ReadAudioFrame();
                 }
@@ -384,7 +384,7 @@ namespace ZalneRel.Controls.VapPlayer
                 var bgraStrideImage = bgraImageFrame;
 
                 AVFrame* rgbImageBGRA = ffmpeg.av_frame_alloc();
-                rgbImageBGRA->format = ffmpeg.AV_PIX_FMT_BGRA;
+                rgbImageBGRA->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
                 rgbImageBGRA->width = rgbRect.Width;
                 rgbImageBGRA->height = rgbRect.Height;
                 ffmpeg.av_frame_get_buffer(rgbImageBGRA, 0);
@@ -566,7 +566,7 @@ namespace ZalneRel.Controls.VapPlayer
             // The scaler is made and freed on every call, which keeps no state between frames.
             var scale = ffmpeg.sws_getContext(input->width, input->height, (AVPixelFormat)input->format, outputWidth, outputHeight, AVPixelFormat.AV_PIX_FMT_BGRA, ffmpeg.SWS_FAST_BILINEAR, null, null, null);
             AVFrame* output = ffmpeg.av_frame_alloc();
-            output->format = ffmpeg.AV_PIX_FMT_BGRA;
+            output->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
             output->width = outputWidth;
             output->height = outputHeight;
             // The output frame belongs to the caller, who must unref and free it.
@@ -586,7 +586,7 @@ namespace ZalneRel.Controls.VapPlayer
         public unsafe AVFrame* CreateCropFrame(AVFrame* input, Int32Rect rect)
         {
             AVFrame* outputImage = ffmpeg.av_frame_alloc();
-            outputImage->format = ffmpeg.AV_PIX_FMT_BGRA;
+            outputImage->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
             outputImage->width = rect.Width;
             outputImage->height = rect.Height;
             ffmpeg.av_frame_get_buffer(outputImage, 0);
@@ -629,7 +629,7 @@ namespace ZalneRel.Controls.VapPlayer
         public unsafe AVFrame* CreateCropFrame2(byte[] originalBytes, int scrFrameStride, Int32Rect rect)
         {
             AVFrame* outputImage = ffmpeg.av_frame_alloc();
-            outputImage->format = ffmpeg.AV_PIX_FMT_BGRA;
+            outputImage->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
             outputImage->width = rect.Width;
             outputImage->height = rect.Height;
             ffmpeg.av_frame_get_buffer(outputImage, 0);
@@ -656,7 +656,7 @@ namespace ZalneRel.Controls.VapPlayer
         private unsafe int GetFrameLineSize(int width, int height)
         {
             AVFrame* outputImage = ffmpeg.av_frame_alloc();
-            outputImage->format = ffmpeg.AV_PIX_FMT_BGRA;
+            outputImage->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
             outputImage->width = width;
             outputImage->height = height;
             ffmpeg.av_frame_get_buffer(outputImage, 0);
@@ -872,11 +872,11 @@ namespace ZalneRel.Controls.VapPlayer
         private unsafe AVFrame* ScaleFrame(AVFrame* inputFrame, int width, int height)
         {
             AVFrame* outputFrame = ffmpeg.av_frame_alloc();
-            outputFrame->format = ffmpeg.AV_PIX_FMT_BGRA;
+            outputFrame->format = (int)AVPixelFormat.AV_PIX_FMT_BGRA;
             outputFrame->width = width;
             outputFrame->height = height;
             ffmpeg.av_frame_get_buffer(outputFrame, 0);
-            var sbs = ffmpeg.sws_getContext(inputFrame->width, inputFrame->height, (AVPixelFormat)ffmpeg.AV_PIX_FMT_BGRA, width, height, (AVPixelFormat)ffmpeg.AV_PIX_FMT_BGRA, ffmpeg.SWS_FAST_BILINEAR, null, null, null);
+            var sbs = ffmpeg.sws_getContext(inputFrame->width, inputFrame->height, (AVPixelFormat)(int)AVPixelFormat.AV_PIX_FMT_BGRA, width, height, (AVPixelFormat)(int)AVPixelFormat.AV_PIX_FMT_BGRA, ffmpeg.SWS_FAST_BILINEAR, null, null, null);
             ffmpeg.sws_scale(sbs, inputFrame->data, inputFrame->linesize, 0, inputFrame->height, outputFrame->data, outputFrame->linesize);
             ffmpeg.sws_freeContext(sbs);
             return outputFrame;

@@ -3,6 +3,7 @@ using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 using LibCore;
 using LibCore.Network;
+using ZalneRel.CountDownTimer;
 
 namespace ZalneRel.PlayTogether.BossCalled
 {

@@ -15,6 +15,7 @@ using System.Threading;
 using LibCoreUtils.Utils;
 using Stylet;
 using System.Windows.Threading;
+using ZalneRel.CountDownTimer;
 
 namespace ZalneRel.PlayTogether.BossCalled
 {

@@ -19,7 +19,7 @@ namespace ZalneRel.Widget.CustomMessageBox
             mzMessageBox.Title = "提示";
             mzMessageBox.Msg = text;
             mzMessageBox.RightButton = Widget.CustomMessageBox.ButtonStyle.Ok;
-            mzMessageBox.RightButton.Theme = ButtonTheme.确定;
+            mzMessageBox.RightButton.Theme = ButtonTheme.Purple;
             mzMessageBox.Show();
             // Activated after showing so the notice takes focus.
             mzMessageBox.Activate();
@@ -38,7 +38,7 @@ namespace ZalneRel.Widget.CustomMessageBox
             mzMessageBox.Title = "提示";
             mzMessageBox.Msg = text;
             mzMessageBox.RightButton = Widget.CustomMessageBox.ButtonStyle.Ok;
-            mzMessageBox.RightButton.Theme = ButtonTheme.确定;
+            mzMessageBox.RightButton.Theme = ButtonTheme.Purple;
             // Set before the modal call.
             mzMessageBox.IsShowDialog = true;
             return mzMessageBox.ShowDialog();
