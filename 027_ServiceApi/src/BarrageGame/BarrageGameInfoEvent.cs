@@ -1,7 +1,8 @@
 using BarrageGamePb;
+using Google.Protobuf;
+using System.Collections.Generic;
 using LibCore;
 using LibCore.Network;
-using Service;
 
 namespace ServiceApi.BarrageGame
 {
@@ -47,6 +48,22 @@ namespace ServiceApi.BarrageGame
             MarsPushMgr.AddObserver((int)MiniType.MiniGameGiftPush, this);
             MarsPushMgr.AddObserver((int)MiniType.ApplyPublicScreen, this);
             MarsPushMgr.AddObserver((int)MiniType.BarrageGameAnnouncement, this);
+        }
+
+        /// <summary>
+        /// A game-info push goes out wrapped in BarrageGameInfoEvent; the other decoded pushes are
+        /// published as they came.
+        /// </summary>
+        public void OnPush(int cmdID, IMessage message, IDictionary<string, string> opt)
+        {
+            if (message is GameInfo gameInfo)
+            {
+                EventBus.Publish(new BarrageGameInfoEvent(gameInfo));
+            }
+            else if (message != null)
+            {
+                EventBus.Publish(message);
+            }
         }
     }
 }

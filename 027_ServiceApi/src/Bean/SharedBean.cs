@@ -63,7 +63,7 @@ namespace ServiceApi.Bean
         /// </summary>
         void initDataSync()
         {
-            DataSyncSvc = Service.SC.Get<IDataBeanSyncService>();
+            DataSyncSvc = LibCore.Service.SC.Get<IDataBeanSyncService>();
             DataSyncSvc?.AddBean(BeanKey, this);
             DataSyncSvc?.RegistBeanChangedEventHandler(BeanKey, OnBeanChanged);
         }

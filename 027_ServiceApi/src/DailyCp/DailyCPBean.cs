@@ -1,7 +1,6 @@
 using System;
 using Pb;
 using ServiceApi.Bean;
-using ServiceApi.FamilyApp;
 using ServiceApi.Utils;
 
 namespace ServiceApi.DailyCp

@@ -4,7 +4,6 @@ using Log;
 using Newtonsoft.Json;
 using Pb;
 using ServiceApi.DynConf.Bean;
-using ServiceApi.Rooms;
 using System;
 using System.Collections.Generic;
 using System.Resources;

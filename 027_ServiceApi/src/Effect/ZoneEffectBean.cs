@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using LibCore.Service;
 using Pb;
 using ServiceApi.Bean;
-using ServiceApi.IMSDK;
 using EffectType=Pb.EffectType;
 
 namespace ServiceApi.Effect

@@ -1,11 +1,9 @@
 using Google.Protobuf;
-using LibCore.Collection;
 using LibCoreUtils.Utils;
 using Log;
 using Newtonsoft.Json;
 using Protocol;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Vip.Bean;
 using ShareMemoryVideo;
 using Stylet;
 using System;

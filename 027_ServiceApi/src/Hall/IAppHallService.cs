@@ -15,10 +15,10 @@ namespace ServiceApi.Hall
         /// </summary>
         Task<NetworkError> GetAppNavList(HomeType NavType = default(HomeType));
         /// <summary>
-        /// Both module list calls default Classify to BradeTixClassify.Recommend.
+        /// Both module list calls default Classify to BradeTixClassify.HmcClassifyNone.
         /// </summary>
-        Task<NetworkError> GetAppModList(AppHomeNavItem item, BradeTixClassify Classify = BradeTixClassify.Recommend, bool isAsyncList = true);
-        Task<NetworkError> GetAppLastModList(AppHomeNavItem item, BradeTixClassify Classify = BradeTixClassify.Recommend, bool bClear = false);
+        Task<NetworkError> GetAppModList(AppHomeNavItem item, BradeTixClassify Classify = BradeTixClassify.HmcClassifyNone, bool isAsyncList = true);
+        Task<NetworkError> GetAppLastModList(AppHomeNavItem item, BradeTixClassify Classify = BradeTixClassify.HmcClassifyNone, bool bClear = false);
         void ClearMyPrint();
         Task<NetworkError> getCtrlBtnData(AppHomeModItem mod, BradeTixMoreRule ru = default(BradeTixMoreRule));
     }

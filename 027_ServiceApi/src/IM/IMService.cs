@@ -3,9 +3,7 @@ using ServiceApi.IM.bean;
 using Pb;
 
 using System.Threading.Tasks;
-using ServiceApi.Bag.bean;
 using LibCore.Network;
-using ServiceApi.Birthday.Bean;
 using ServiceApi.Hall.bean;
 using ServiceApi.Bean;
 using LibCore.Service;

@@ -2,6 +2,7 @@ using System.Linq;
 using LibCore;
 using LibCore.Network;
 using Pb;
+using ServiceApi.IM;
 
 namespace ServiceApi.LuckyDraw
 {

@@ -1,5 +1,4 @@
 using Pb;
-using ServiceApi.MVC.Messenger;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
 

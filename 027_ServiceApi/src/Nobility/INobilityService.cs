@@ -23,9 +23,9 @@ namespace ServiceApi.Nobility
         /// string and the source to BU_NONE.
         /// </summary>
         void ShowOpenNobilityWin(int nobilityId, bool isUpgrade, long recommendId = 0, long roomId = 0
-            , String roomname = "", BuyNobilitySource buyNobilitySource = BuyNobilitySource.BU_NONE);
+            , String roomname = "", Pb.BuyNobilitySource buyNobilitySource = Pb.BuyNobilitySource.BnsNone);
 
-        void ShowOpenNobilityWinById(int nobilityId, BuyNobilitySource buyNobilitySource);
+        void ShowOpenNobilityWinById(int nobilityId, Pb.BuyNobilitySource buyNobilitySource);
 
         string GetOpenNobilityWebUrl(int nobilityId, long recommendId, bool isUpgrade);
         /// <summary>

@@ -16,12 +16,13 @@ using System.Linq;
 using Chair = ServiceApi.Room.Bean.Chair;
 using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 using Rank = ServiceApi.Room.Bean.Rank;
+using RankType = ServiceApi.Room.Bean.RankType;
 
 namespace ServiceApi.Room {
     /// <summary>
     /// 作用： 协议转换辅助方法
     /// </summary>
-    public class ConvertUtils {
+    public static class ConvertUtils {
         /// <summary>
         /// 转换方法集
         /// </summary>
@@ -340,7 +341,7 @@ namespace ServiceApi.Room {
         /// </summary>
         /// <param name="rankArray"></param>
         /// <returns></returns>
-        public static Rank[] GetRanks(Pb.Rank[] rankArray, RankType type, bool isShowFansCard = false) {
+        public static Rank[] GetRanks(this Pb.Rank[] rankArray, RankType type, bool isShowFansCard = false) {
             Rank[] ranks = null;
             if (rankArray != null) {
                 ranks = new Rank[rankArray.Length];
@@ -356,7 +357,7 @@ namespace ServiceApi.Room {
         /// </summary>
         /// <param name="pbArray"></param>
         /// <returns></returns>
-        public static Rank[] GetRanks(Pb.FamilyRankInfo[] pbArray) {
+        public static Rank[] GetRanks(this Pb.FamilyRankInfo[] pbArray) {
             // A null array gives null rather than an empty array.
             if (pbArray != null) {
                 Rank[] ranks = new Rank[pbArray.Length];

@@ -1,6 +1,5 @@
 using LibCore.Network;
 using Pb;
-using ServiceApi.Room.Event;
 using System;
 using System.Threading.Tasks;
 
@@ -25,7 +24,7 @@ namespace ServiceApi.Room
 		/// <summary>
 		/// 进入语音房间
 		/// </summary>
-		void EnterRoom(Int64 roomId, String password = "", EnterRoomWay enterRoomWay = EnterRoomWay.Ew_UnknowWay, NewFollowType followType = NewFollowType.NewFollowManual);
+		void EnterRoom(Int64 roomId, String password = "", EnterRoomWay enterRoomWay = EnterRoomWay.EroWayZero, NewFollowType followType = NewFollowType.NftDefault);
 
 		void EnterDisRoom(Int64 roomId);
 
@@ -34,7 +33,7 @@ namespace ServiceApi.Room
 		/// <summary>
 		/// 从感兴趣的人等处进入关注的房间
 		/// </summary>
-		void EnterRoom(Int64 roomId, Int64 followId, String followName, EnterRoomWay enterRoomWay = EnterRoomWay.Ew_UnknowWay, NewFollowType followType = NewFollowType.NewFollowManual, bool isShowFollowEffect = false, bool isShowPKHeadLineTip = false,Int64 sharedId =0L,Int64 shareRecvId =0L);
+		void EnterRoom(Int64 roomId, Int64 followId, String followName, EnterRoomWay enterRoomWay = EnterRoomWay.EroWayZero, NewFollowType followType = NewFollowType.NftDefault, bool isShowFollowEffect = false, bool isShowPKHeadLineTip = false,Int64 sharedId =0L,Int64 shareRecvId =0L);
 
 		void SayHelloEnterRoom(Int64 roomId, Int64 followId, String followName, NewFollowType NewType);
 
@@ -56,7 +55,7 @@ namespace ServiceApi.Room
 		/// <summary>
 		/// ischeck defaults to true. mobaMotorcadeId defaults to an empty string.
 		/// </summary>
-		void FollowRoom(Int64 roomId, Int64 userId, String username, bool ischeck = true, bool isShowFollowEffect = false, string mobaMotorcadeId = "", EnterRoomWay enterRoomWay = EnterRoomWay.Ew_UnknowWay, NewFollowType followType = NewFollowType.NewFollowManual, bool isShowPKHeadLineTip = false);
+		void FollowRoom(Int64 roomId, Int64 userId, String username, bool ischeck = true, bool isShowFollowEffect = false, string mobaMotorcadeId = "", EnterRoomWay enterRoomWay = EnterRoomWay.EroWayZero, NewFollowType followType = NewFollowType.NftDefault, bool isShowPKHeadLineTip = false);
 
 
 		/// <summary>

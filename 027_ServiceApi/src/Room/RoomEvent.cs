@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Pb;
 using ServiceApi.Activity.Bean;
-using ServiceApi.AnotherChannel.Bean;
 using ServiceApi.Events;
-using ServiceApi.FamilyFeature.Bean;
-using ServiceApi.FamilyFeature.Events;
 using ServiceApi.Gift;
 using ServiceApi.Live;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
-using ServiceApi.RoomListNewService.event_bean;
 using ServiceApi.RoomPattern.Bean;
-using ServiceApi.RoomView.Bean;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using ServiceApi.VoiceBlessBag;
@@ -1457,7 +1452,7 @@ namespace ServiceApi.Room
             /// state defaults to add (0) when the event is created without setting it.
             /// </summary>
             public State state;
-            public ScenePlayer player;
+            public Bean.ScenePlayer player;
 
             /// <summary>
             /// Numbered states let a handler tell a single-player change (add, delete, upate) apart

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Pb;
 using ServiceApi.Room.Bean;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace ServiceApi.Room
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ServiceApi.Room.Bean;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 using ServiceApi.User;
 using LibCore.Service;
 using LibCoreUtils.Utils;

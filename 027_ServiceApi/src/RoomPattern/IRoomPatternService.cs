@@ -1,7 +1,6 @@
 using LibCore.Network;
 using LibCore.Service;
 using Pb;
-using Protocol.Proto.BiddingUp;
 using ServiceApi.RoomPattern.Bean;
 using System.Threading.Tasks;
 

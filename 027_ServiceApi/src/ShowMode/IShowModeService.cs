@@ -1,4 +1,3 @@
-using LibCore.Download;
 using LibCore.Network;
 using LibCore.Service;
 using Pb;

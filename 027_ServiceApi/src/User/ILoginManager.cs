@@ -26,7 +26,7 @@ namespace ServiceApi.User
         /// <summary>
         /// Logs out as an active logout by default; returns a success flag.
         /// </summary>
-        Task<bool> Logout(Pb.LogoutType type = Pb.LogoutType.LogoutWithActive);
+        Task<bool> Logout(Pb.LogoutType type = Pb.LogoutType.LtNone);
 
         Task<NetworkError> ResetPsw(string password);
         

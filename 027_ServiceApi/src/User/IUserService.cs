@@ -1,10 +1,10 @@
-using LibCore.Download;
 using LibCore.Network;
 using LibCore.Service;
 using Newtonsoft.Json.Linq;
 using Pb;
 using ServiceApi.User.BaseMgr;
 using ServiceApi.User.Bean;
+using ServiceApi.InterProcess;
 using System.Threading.Tasks;
 
 namespace ServiceApi.User

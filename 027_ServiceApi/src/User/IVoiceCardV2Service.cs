@@ -1,6 +1,5 @@
 using LibCore.Network;
 using Pb;
-using Protocol.Proto.DraftedUp;
 using System.Threading.Tasks;
 
 namespace ServiceApi.User

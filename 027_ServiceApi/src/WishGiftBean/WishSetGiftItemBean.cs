@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ServiceApi.Bean;
 using ServiceApi.Gift.Bean;
 using LibCore;
-using ServiceApi.VipHeadWear;
-using ServiceApi.FamilyApp;
 using Pb;
 
 namespace ServiceApi.WishGiftBean

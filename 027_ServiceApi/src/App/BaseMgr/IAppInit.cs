@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 
-using Protocol.Api.AppServer;
 
 namespace ServiceApi.App.BaseMgr
 {

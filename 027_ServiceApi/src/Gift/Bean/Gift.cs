@@ -34,7 +34,7 @@ namespace ServiceApi.Gift.Bean
                     TelremexGiftSkinCfg telremexGiftSkinCfg = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGiftSkinCfg(SkinId);
                     if (telremexGiftSkinCfg != null)
                     {
-                        return Utils.PathData.GetWebPicUrl(telremexGiftSkinCfg.PcIcon);
+                        return ServiceApi.Utils.PathData.GetWebPicUrl(telremexGiftSkinCfg.PcIcon);
                     }
                 }
                 return giftIcon;
@@ -115,7 +115,7 @@ namespace ServiceApi.Gift.Bean
 
             if (!string.IsNullOrEmpty(mGiftConfigItem.PcActivityMark))
             {
-                return Utils.PathData.GetWebPicUrl(mGiftConfigItem.PcActivityMark);
+                return ServiceApi.Utils.PathData.GetWebPicUrl(mGiftConfigItem.PcActivityMark);
             }
 
             return string.Empty;

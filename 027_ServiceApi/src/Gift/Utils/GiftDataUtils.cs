@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-using LibCoreUtils.Logs;
 using ServiceApi.Utils;
 using LibCoreUtils.Utils;
 using ServiceApi.Gift.Bean;
 using Stylet;
 using LibCore.Service;
-using LibCore.Collection;
-using ServiceApi.Vip.Bean;
-using ServiceApi.Vip.Utils;
 using Newtonsoft.Json;
 using LibCore;
 

@@ -1,9 +1,7 @@
 using System.Collections.ObjectModel;
-using LibCoreUtils.Utils.Playerprefs;
 using PluginPb;
 using Pb;
 using ServiceApi.Bean;
-using LibCoreUtils.Logger;
 
 namespace ServiceApi.Hall.bean
 {

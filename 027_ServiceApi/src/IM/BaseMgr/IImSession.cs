@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using ServiceApi.Event;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.Event;
 using Pb;

@@ -21,9 +21,9 @@ namespace ServiceApi.IM.BaseMgr
 		Task<NetworkError> GetGreetContentList();
 
 		/// <summary>
-		/// When left out, time and mark are empty strings and type is ET_UserText.
+		/// When left out, time and mark are empty strings and type is UgctypeText.
 		/// </summary>
-		Task<NetworkError> AddGreetContent(int id,string content, string time = "" ,string mark = "", UserGreetContentType type = UserGreetContentType.ET_UserText);
+		Task<NetworkError> AddGreetContent(int id,string content, string time = "" ,string mark = "", UserGreetContentType type = UserGreetContentType.UgctypeText);
 
 		Task<NetworkError> DelGreetContent(int id);
 

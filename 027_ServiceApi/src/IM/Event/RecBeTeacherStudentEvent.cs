@@ -34,7 +34,7 @@ namespace ServiceApi.IM.Event
 
             // Looks up the gift by id in the gift service's current session. The Gift members read
             // below assume the lookup returned a gift.
-            GiftSj gift = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(Info.GiftId);
+            ServiceApi.Gift.Bean.Gift gift = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(Info.GiftId);
 
             animation.Gift = gift;
             animation.ReceiveId = Info.ToId;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Controls;
 using Pb;
 using ServiceApi.Bean;
-using ServiceApi.Configs;
 using ServiceApi.Utils;
 
 namespace ServiceApi.Intimate.Bean

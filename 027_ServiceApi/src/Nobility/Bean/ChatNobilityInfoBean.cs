@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Controls;
 using Pb;
-using Protocol.Message;
-using SDK.Common;
 using ServiceApi.Bean;
 using ServiceApi.Utils;
 

@@ -1,7 +1,5 @@
 using Pb;
-using Protocol.Message;
 using ServiceApi.Bean;
-using ServiceApi.Protocol;
 using ServiceApi.Utils;
 using System.Windows.Controls;
 

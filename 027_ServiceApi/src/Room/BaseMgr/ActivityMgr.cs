@@ -1,4 +1,3 @@
-using LibCore.Utils;
 using Pb;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -8,7 +7,7 @@ namespace ServiceApi.Room.BaseMgr
     /// <summary>
     /// Returns true to keep an activity.
     /// </summary>
-    public delegate bool ActivityFilter(Activity activity);
+    public delegate bool ActivityFilter(Pb.Activity activity);
 
     public interface IActivityCtrl
     {
@@ -31,6 +30,6 @@ namespace ServiceApi.Room.BaseMgr
 		/// <summary>
 		/// Returns the activities that the given filter accepts.
 		/// </summary>
-		Task<System.Collections.Generic.IList<Activity>> GetValidActivity(ActivityFilter filter);
+		Task<System.Collections.Generic.IList<Pb.Activity>> GetValidActivity(ActivityFilter filter);
 	}
 }

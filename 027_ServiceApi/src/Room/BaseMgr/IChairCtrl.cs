@@ -15,7 +15,7 @@ namespace ServiceApi.Room.BaseMgr
         /// isanonymous and sitCategory default to a plain, named seat request, so existing callers
         /// keep that behaviour when they omit them.
         /// </summary>
-        Task<NetworkError> sitChair(long targetPlayerId, int chairId, bool isanonymous = false, SitChairCategory sitCategory = SitChairCategory.DEFAULT);
+        Task<NetworkError> sitChair(long targetPlayerId, int chairId, bool isanonymous = false, SitChairCategory sitCategory = SitChairCategory.SccNormal);
         Task<NetworkError> leaveChair(long targetPlayerId, int chairId);
         Task<NetworkError> SingleLiveOptChair(bool state);
         Task<NetworkError> SingleLiveOcoptChair(bool state);

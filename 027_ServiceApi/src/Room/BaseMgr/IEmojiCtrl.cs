@@ -12,7 +12,7 @@ namespace ServiceApi.Room.BaseMgr
     public interface IEmojiCtrl
     {
         Task<EmojiListRes> GetEmojiIdsAsync();
-        Task<List<Emoji>> GetEmojiConfAsync();
+        Task<List<Pb.Emoji>> GetEmojiConfAsync();
         Task<bool> UpdateEmoji(EmojiConfigBeanNew bean);
     }
 }

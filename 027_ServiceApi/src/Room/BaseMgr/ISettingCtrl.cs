@@ -2,6 +2,7 @@ using LibCore.Network;
 using Pb;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
+using RoomBaseInfo = ServiceApi.Room.Session.RoomBaseInfo;
 using System.Threading.Tasks;
 
 namespace ServiceApi.Room.BaseMgr

@@ -1,9 +1,7 @@
-using Dongle.Utils;
 using Pb;
 using ServiceApi.Bean;
 using ServiceApi.VirtualRoom;
 using System;
-using Utils;
 
 namespace ServiceApi.Room.Bean
 {

@@ -2,7 +2,6 @@ using Pb;
 using ServiceApi.Bean;
 using ServiceApi.Utils;
 using System;
-using Utils;
 
 namespace ServiceApi.Room.Bean
 {

@@ -1,6 +1,5 @@
 using ServiceApi.Bean;
 using System;
-using Utils;
 
 namespace ServiceApi.Room.Bean
 {

@@ -1,4 +1,3 @@
-using Dongle.Utils;
 using Pb;
 using System;
 using System.Collections.Generic;

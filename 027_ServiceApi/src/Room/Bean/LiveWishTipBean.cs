@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
+using ARG = global::PropertyChangedEventArgsCache;
 
 namespace ServiceApi.Room.Bean {
 	/// <summary>

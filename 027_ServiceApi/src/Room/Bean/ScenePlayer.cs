@@ -1,24 +1,14 @@
-using Logic.Core;
-using Logic.Core.ImageResourceService;
-using LogicCore.ImageResourceService;
-using ProtoCoreNet;
 using Newtonsoft.Json;
 using Pb;
-using PT;
 using ServiceApi.Bean;
-using ServiceApi.Car.bean;
-using ServiceApi.Chair.Bean;
 using ServiceApi.Effect;
 using ServiceApi.Emoji;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Player.Service;
 using ServiceApi.Utils;
 using Stylet;
 using System;
 using System.Runtime.CompilerServices;
-using ServiceApi.Bean.LevelInfo.ShowLevel;
 using ServiceApi.User;
-using ServiceApi.Chair.Service;
 using System.Windows;
 
 namespace ServiceApi.Room.Bean

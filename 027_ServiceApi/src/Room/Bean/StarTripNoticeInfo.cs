@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.ComponentModel;
+using ARG = global::PropertyChangedEventArgsCache;
 
 namespace ServiceApi.Room.Bean {
 	/// <summary>

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using EventArgsCache = global::PropertyChangedEventArgsCache;
 
 namespace ServiceApi.Room.Session
 {

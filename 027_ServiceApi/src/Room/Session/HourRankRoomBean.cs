@@ -6,7 +6,7 @@ namespace ServiceApi.Room.Session
     /// Bindable state for one room's hourly ranking; every setter raises a change notice only when
     /// the value actually differs.
     /// </summary>
-    public class HourRankRoomBean : Bean.BaseBean
+    public class HourRankRoomBean : ServiceApi.Bean.BaseBean
     {
         private bool is_hour_rank_first;
         /// <summary>

@@ -1,10 +1,8 @@
-using LibCore.Download;
 using Newtonsoft.Json.Linq;
 using Pb;
 using ServiceApi.Room.Bean;
 
 using ServiceApi.Live.VoiceSdk;
-using ServiceApi.Report.Bean;
 using System.Collections.Generic;
 using ServiceApi.User.Bean;
 

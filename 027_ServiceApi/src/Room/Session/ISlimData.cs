@@ -1,4 +1,3 @@
-using ServiceApi.Im.BaseMgr.UgcMgr.Session;
 using ServiceApi.IM.bean;
 
 namespace ServiceApi.Room.Session

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Threading;
+using bv = global::PropertyChangedEventArgsCache;
 
 namespace ServiceApi.Room.Session
 {

@@ -8,6 +8,7 @@ using Pb;
 using Stylet;
 using ServiceApi.Bean;
 using ServiceApi.Room.Bean;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace ServiceApi.Room.Session
 {

@@ -1,7 +1,6 @@
 using Pb;
 using Protocol;
 using ServiceApi.Bean;
-using ServiceApi.Net;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,5 +1,4 @@
 using ServiceApi.Bean;
-using ServiceApi.Net;
 using System.Runtime.CompilerServices;
 
 namespace ServiceApi.RoomPattern.Bean

@@ -1,4 +1,3 @@
-using LibCore.Logger;
 using Pb;
 using ServiceApi.Bean;
 using ServiceApi.Utils;

@@ -1,7 +1,5 @@
-using LibCore.Download;
 using Newtonsoft.Json.Linq;
 using Pb;
-using Protocol.Proto.ContactsUp;
 using ServiceApi.User.Bean;
 using System.Threading.Tasks;
 using LibCore.Network;
@@ -22,7 +20,7 @@ namespace ServiceApi.User.BaseMgr
         /// <param name="desc"></param>
         /// <param name="fromCache"></param>
         /// <returns></returns>
-        Task<UserBean> QueryUserInfo(long id, RequestSourceType type = RequestSourceType.QUERY_PROFILE_PAGE, bool bIsSimple = false, string desc = "", bool fromCache = false);
+        Task<UserBean> QueryUserInfo(long id, RequestSourceType type = RequestSourceType.RstZero, bool bIsSimple = false, string desc = "", bool fromCache = false);
 
         /// <summary>
         /// 简化的个人信息

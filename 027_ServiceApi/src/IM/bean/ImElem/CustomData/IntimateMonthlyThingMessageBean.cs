@@ -1,7 +1,6 @@
 using System;
 using Pb;
 using ServiceApi.Bean;
-using ServiceApi.IM.bean.message;
 
 namespace ServiceApi.IM.bean.ImElem.CustomData
 {

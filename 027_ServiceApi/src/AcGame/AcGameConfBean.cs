@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.AcGame
+{
+    public class AcGameConfBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Community
+{
+    public class CommunityPlayerBean : BaseBean
+    {
+    }
+}

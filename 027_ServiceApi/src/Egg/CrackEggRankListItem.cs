@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Egg
+{
+    public class CrackEggRankListItem : BaseBean
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ServiceApi.Events
+{
+    public class EventContext
+    {
+    }
+}

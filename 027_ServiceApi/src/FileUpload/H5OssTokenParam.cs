@@ -1,0 +1,6 @@
+namespace ServiceApi.FileUpload
+{
+    public class H5OssTokenParam
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Game.bean
+{
+    public class GameInfoBean : BaseBean
+    {
+    }
+}

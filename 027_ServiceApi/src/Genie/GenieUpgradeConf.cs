@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Genie
+{
+    public class GenieUpgradeConf : BaseBean
+    {
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using ServiceApi.Bean;
+using ServiceApi.Nobility.Bean;
+
+namespace ServiceApi.Gift.Bean
+{
+    /// <summary>
+    /// One gift to play: who sent what to whom in which room, and how it is announced; filled by
+    /// GiftDataUtils from a gift broadcast and the gift's config.
+    /// </summary>
+    public class GiftAnimation : BaseBean
+    {
+        public Gift Gift { get; set; }
+        public int GiftId { get; set; }
+        public string GiftName { get; set; }
+        public string GiftIcon { get; set; }
+        public int GiftNum { get; set; }
+        public int GiftPrice { get; set; }
+        public long TotalGoldCoin { get; set; }
+        public int GiftType { get; set; }
+        public int Type { get; set; }
+        public long Duration { get; set; }
+        public string MutAnimationUrl { get; set; }
+        public string SmallAnimUrl { get; set; }
+        public int GiftBgType { get; set; }
+        public int WealthLevel { get; set; }
+        public int IsFullService { get; set; }
+        public Int64 RoomId { get; set; }
+        public Int64 RoomId2 { get; set; }
+        public string RoomName { get; set; }
+        public string VirtualRoomId { get; set; }
+        public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
+        public Pb.SendGiftSource SendGiftSource { get; set; }
+        public Int64 SenderId { get; set; }
+        public string SenderName { get; set; }
+        public string SenderIcon { get; set; }
+        public Pb.SexType SenderSex { get; set; }
+        public Int64 ReceiveId { get; set; }
+        public string ReceiveName { get; set; }
+        public string ReceiveIcon { get; set; }
+        public Pb.SexType ReceiveSex { get; set; }
+        public RoomNobilityBean SenderNobilityInfo { get; set; }
+        public RoomNobilityBean ReceiverNobilityInfo { get; set; }
+        public string Msg { get; set; }
+        public long TimeStamp { get; set; }
+        public bool NoShowTalkView { get; set; }
+        public bool IsShowBanner { get; set; }
+        public String BroadcastMsg { get; set; }
+        public Pb.GiftBroadcastType BroadcastType { get; set; }
+        public string PcBannerUrl { get; set; }
+        public bool IsEntryRoom { get; set; }
+        public string Clan_icon_word { get; set; }
+        public bool IsShowFlyPathOpen { get; set; }
+        public YearLevelInfoBean YearLevel { get; set; } = new YearLevelInfoBean();
+        public AsyncObservableCollection<Effect.Effect> Effects { get; set; }
+        public string sVapText { get; set; }
+        public bool bIsVapTextScroll { get; set; }
+        public Pb.GiftTreasureBoxExtraCfg GiftTBoxExtraCfg { get; set; }
+        public GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; }
+        public PackageGiftOriginType PackageGiftOrigin { get; set; }
+        public List<Pb.GiftBroadcast> GiftBroadcastList { get; set; } = new List<Pb.GiftBroadcast>();
+        public Pb.GiftTopLineConfig TopLineConfig { get; set; }
+        public Pb.GiftOpenBoxConfig GiftOpenBoxData { get; set; }
+        public string GiftBoxName { get; set; }
+        public int GiftBoxId { get; set; }
+        public List<GiftBoxNewBean> GiftBoxList { get; set; }
+    }
+
+    /// <summary>
+    /// One gift of a gift box sent with a broadcast, with the sender it was sent by.
+    /// </summary>
+    public class GiftBoxNewBean
+    {
+        public Pb.GiftBoxNew Box { get; }
+        public long SenderId { get; }
+
+        public GiftBoxNewBean(Pb.GiftBoxNew box, long senderId)
+        {
+            Box = box;
+            SenderId = senderId;
+        }
+    }
+
+    /// <summary>
+    /// How a gift's extra notice (its message box, scroll and card) is shown, from the gift's extra
+    /// config; sender and receiver ids name the two ends.
+    /// </summary>
+    public class GiftExtraNoticeInfo
+    {
+        public string SenderId { get; set; }
+        public string ReceiverId { get; set; }
+        public string ContentPrefix { get; set; }
+        public string NameColor { get; set; }
+        public string ContentColor { get; set; }
+        public string ShowContentColor { get; set; }
+        public string ScrollBackgroundUrl { get; set; }
+        public string BarrageGraduateColorStart { get; set; }
+        public string BarrageGraduateColorEnd { get; set; }
+        public bool IsCard { get; set; }
+        public string CardBackgroundUrl { get; set; }
+        public string CardTextColor { get; set; }
+        public string CardThumbnailUrl { get; set; }
+        public bool IsShowInput { get; set; }
+        public Pb.GiftCardVersion CardVersion { get; set; }
+
+        /// <summary>
+        /// The PC pictures are used; their addresses are relative to the CDN.
+        /// </summary>
+        public void SetData(Pb.GiftExtraNotice note, string senderId, string receiverId)
+        {
+            SenderId = senderId;
+            ReceiverId = receiverId;
+            ContentPrefix = note.ContentPrefix;
+            NameColor = note.NameColor;
+            ContentColor = note.ContentColor;
+            ShowContentColor = note.ShowContentColor;
+            ScrollBackgroundUrl = ServiceApi.Utils.PathData.GetWebPicUrl(note.PcScrollBackgroundUrl);
+            BarrageGraduateColorStart = note.BarrageGraduateColorStart;
+            BarrageGraduateColorEnd = note.BarrageGraduateColorEnd;
+            IsCard = note.IsCard;
+            CardBackgroundUrl = ServiceApi.Utils.PathData.GetWebPicUrl(note.PcCardBackgroundUrl);
+            CardTextColor = note.CardTextColor;
+            CardThumbnailUrl = ServiceApi.Utils.PathData.GetWebPicUrl(note.PcCardThumbnailUrl);
+            CardVersion = note.CardVersion;
+        }
+    }
+
+    /// <summary>
+    /// The notice of a gift package, from the package's config.
+    /// </summary>
+    public class GiftPackageConfigInfo : GiftExtraNoticeInfo
+    {
+        public void SetData(Pb.GiftPackageConfig config, string senderId, string receiverId)
+        {
+            SenderId = senderId;
+            ReceiverId = receiverId;
+            ContentPrefix = config.ContentPrefix;
+            NameColor = config.NameColor;
+            ContentColor = config.ContentColor;
+            ShowContentColor = config.ShowContentColor;
+            ScrollBackgroundUrl = ServiceApi.Utils.PathData.GetWebPicUrl(config.PcScrollBackgroundUrl);
+            BarrageGraduateColorStart = config.BarrageGraduateColorStart;
+            BarrageGraduateColorEnd = config.BarrageGraduateColorEnd;
+            IsCard = config.IsCard;
+            CardBackgroundUrl = ServiceApi.Utils.PathData.GetWebPicUrl(config.PcCardBackgroundUrl);
+            CardTextColor = config.CardTextColor;
+            CardThumbnailUrl = ServiceApi.Utils.PathData.GetWebPicUrl(config.PcCardThumbnailUrl);
+            IsShowInput = config.IsShowInput;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using Pb;
+using ServiceApi.Bean;
+using ServiceApi.Gift.Bean;
+
+namespace ServiceApi.Gift.Session
+{
+    /// <summary>
+    /// The gift catalogue of the session: the configured gifts by id and the gift skins by skin id.
+    /// </summary>
+    public class GiftInfo : BaseBean
+    {
+        private readonly Dictionary<int, Bean.Gift> gifts = new Dictionary<int, Bean.Gift>();
+        private readonly Dictionary<long, TelremexGiftSkinCfg> giftSkinCfgs = new Dictionary<long, TelremexGiftSkinCfg>();
+
+        /// <summary>
+        /// Replaces the catalogue; a repeated id keeps the last gift.
+        /// </summary>
+        public void SetGifts(List<Bean.Gift> list)
+        {
+            gifts.Clear();
+            if (list == null)
+            {
+                return;
+            }
+            foreach (var gift in list)
+            {
+                gifts[gift.getGiftId()] = gift;
+            }
+        }
+
+        /// <summary>
+        /// Null for an id the catalogue does not hold.
+        /// </summary>
+        public Bean.Gift GetGift(int giftId)
+        {
+            gifts.TryGetValue(giftId, out var gift);
+            return gift;
+        }
+
+        public void SetGiftSkinCfgs(IEnumerable<TelremexGiftSkinCfg> cfgs)
+        {
+            giftSkinCfgs.Clear();
+            foreach (var cfg in cfgs)
+            {
+                giftSkinCfgs[cfg.SkinId] = cfg;
+            }
+        }
+
+        /// <summary>
+        /// Null for an unknown skin.
+        /// </summary>
+        public TelremexGiftSkinCfg GetGiftSkinCfg(long skinId)
+        {
+            giftSkinCfgs.TryGetValue(skinId, out var cfg);
+            return cfg;
+        }
+
+        /// <summary>
+        /// A gift of the catalogue as the gift board lists it, with bagNum of it in the bag; null for
+        /// an unknown gift.
+        /// </summary>
+        public RoomGift CreateRoomGift(int giftId, int bagNum)
+        {
+            var gift = GetGift(giftId);
+            if (gift == null)
+            {
+                return null;
+            }
+            return new RoomGift { GiftId = giftId, Gift = gift, GiftName = gift.getName(), Type = gift.getType(), BagNum = bagNum };
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Hall.bean
+{
+    public class CouponInfoBean : BaseBean
+    {
+    }
+}

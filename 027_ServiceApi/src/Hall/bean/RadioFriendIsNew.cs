@@ -1,0 +1,6 @@
+namespace ServiceApi.Hall.bean
+{
+    public class RadioFriendIsNew
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.IM.bean
+{
+    public class FriendItem : BaseBean
+    {
+    }
+}

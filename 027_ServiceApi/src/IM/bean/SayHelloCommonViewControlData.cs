@@ -1,0 +1,6 @@
+namespace ServiceApi.IM.bean
+{
+    public class SayHelloCommonViewControlData
+    {
+    }
+}

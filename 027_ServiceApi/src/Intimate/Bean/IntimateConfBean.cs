@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Intimate.Bean
+{
+    public class IntimateConfBean : BaseBean
+    {
+    }
+}

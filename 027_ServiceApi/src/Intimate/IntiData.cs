@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Intimate
+{
+    public class IntiData : BaseBean
+    {
+    }
+}

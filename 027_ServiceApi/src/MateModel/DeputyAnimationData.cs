@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.MateModel
+{
+    public class DeputyAnimationData : BaseBean
+    {
+    }
+}

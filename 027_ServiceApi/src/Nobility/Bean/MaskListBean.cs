@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Nobility.Bean
+{
+    public class MaskListBean : BaseBean
+    {
+    }
+}

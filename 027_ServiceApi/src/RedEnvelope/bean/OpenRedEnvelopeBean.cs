@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.RedEnvelope.bean
+{
+    public class OpenRedEnvelopeBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Room.Bean
+{
+    /// <summary>
+    /// One seat of the room, filled by ConvertUtils.covertChair from Pb.Chair.
+    /// </summary>
+    public class Chair : BaseBean
+    {
+        public long ChairId { get; set; }
+        public int Status { get; set; }
+        public long OperatorId { get; set; }
+        public int GoldLevel { get; set; }
+        public ScenePlayer Player { get; set; }
+        public int ChairRealmPos { get; set; }
+        public int CharmValue { get; set; }
+        public long BlackChairReportId { get; set; }
+        public int BlackChairStatus { get; set; }
+        public string PolestarCardImg { get; set; }
+        public bool IsBusinessChair { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Room.Bean
+{
+    /// <summary>
+    /// A seat as the room shows it: the seat's data and the player sitting on it (null when empty).
+    /// </summary>
+    public class ChairBean : BaseBean
+    {
+        public int ChairId { get; set; }
+        public Chair Chair { get; set; }
+        public ScenePlayer Player { get; set; }
+    }
+}

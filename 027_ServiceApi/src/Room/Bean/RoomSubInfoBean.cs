@@ -1,0 +1,47 @@
+using System;
+using LibCoreUtils.Utils;
+using ServiceApi.Bean;
+
+namespace ServiceApi.Room.Bean
+{
+    /// <summary>
+    /// One room pendant (activity entry) from a Pb.SubInfo: where it shows, its picture and the
+    /// time it is active.
+    /// </summary>
+    public class RoomSubInfoBean : BaseBean
+    {
+        public long Id { get; set; }
+        public string Name { get; set; }
+        public string Url { get; set; }
+        public int Location { get; set; }
+        public string ImageUrl { get; set; }
+        public int Weight { get; set; }
+        public DateTime StartDateTime { get; set; }
+        public DateTime EndDateTime { get; set; }
+        public int RoomSubInfoShow { get; set; }
+        public int ActId { get; set; }
+        public int ActivityId { get; set; }
+        public int RelActId { get; set; }
+        public Pb.SubInfoActivity ActData { get; set; }
+
+        /// <summary>
+        /// The PC picture is used; start and end come as 1970-based times.
+        /// </summary>
+        public void SetData(Pb.SubInfo info)
+        {
+            Id = info.Id;
+            Name = info.Name;
+            Url = info.Url;
+            Location = info.Location;
+            ImageUrl = ServiceApi.Utils.PathData.GetWebPicUrl(info.PcBackgroundImg);
+            Weight = info.Weight;
+            StartDateTime = TimeUtil.GetDateTimeFrom1970Ticks(info.StartTime);
+            EndDateTime = TimeUtil.GetDateTimeFrom1970Ticks(info.EndTime);
+            RoomSubInfoShow = info.RoomsubinfoShow;
+            ActId = info.ActId;
+            ActivityId = info.ActivityId;
+            RelActId = info.RelActId;
+            ActData = info.ActData;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Room.Bean
+{
+    public class WearRingChairBean : BaseBean
+    {
+    }
+}

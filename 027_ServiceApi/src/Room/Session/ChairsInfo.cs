@@ -1,0 +1,23 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using ServiceApi.Bean;
+using ServiceApi.Room.Bean;
+
+namespace ServiceApi.Room.Session
+{
+    /// <summary>
+    /// The seats of the current room.
+    /// </summary>
+    public class ChairsInfo : BaseBean
+    {
+        public ObservableCollection<ChairBean> mChairBeans = new ObservableCollection<ChairBean>();
+
+        /// <summary>
+        /// The seat the player sits on, or null when the player has none.
+        /// </summary>
+        public ChairBean getChairByUid(long playerId)
+        {
+            return mChairBeans.FirstOrDefault(c => c.Player != null && c.Player.PlayerId == playerId);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Room.Session
+{
+    public class RoomConfigInfo : BaseBean
+    {
+    }
+}

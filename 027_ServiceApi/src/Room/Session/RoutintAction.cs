@@ -1,0 +1,6 @@
+namespace ServiceApi.Room.Session
+{
+    public class RoutintAction
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.RoomPattern.Bean
+{
+    /// <summary>
+    /// One place (1 to 3) of an auction's bidding ranking; an empty place has no Data.
+    /// </summary>
+    public class AuctionRankBean : BaseBean
+    {
+        public int Rank { get; set; }
+        public Pb.AuctionRank Data { get; set; }
+
+        public void SetData(Pb.AuctionRank rank)
+        {
+            Data = rank;
+        }
+    }
+}

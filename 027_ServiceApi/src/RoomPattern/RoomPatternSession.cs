@@ -1,0 +1,6 @@
+namespace ServiceApi.RoomPattern
+{
+    public class RoomPatternSession
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.ShowMode.Bean
+{
+    public class ShowInfoBean : BaseBean
+    {
+    }
+}

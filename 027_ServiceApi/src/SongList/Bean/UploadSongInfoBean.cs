@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.SongList.Bean
+{
+    public class UploadSongInfoBean : BaseBean
+    {
+    }
+}

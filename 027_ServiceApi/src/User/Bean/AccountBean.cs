@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.User.Bean
+{
+    public class AccountBean : BaseBean
+    {
+    }
+}

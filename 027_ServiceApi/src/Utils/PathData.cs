@@ -1,0 +1,72 @@
+using System;
+
+namespace ServiceApi.Utils
+{
+    /// <summary>
+    /// Local and web paths: the program folder, user head images and pictures the server sends as
+    /// paths relative to its CDN.
+    /// </summary>
+    public static class PathData
+    {
+        /// <summary>
+        /// Host the server's relative picture paths and head images hang under.
+        /// </summary>
+        public static string WebPicHost = "http://alpha.example/";
+
+        public static string StartUpDirectory => AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>
+        /// An address with a scheme is kept; a relative path is put under WebPicHost; empty stays empty.
+        /// </summary>
+        public static string GetWebPicUrl(string url)
+        {
+            if (string.IsNullOrEmpty(url) || url.Contains("://"))
+            {
+                return url;
+            }
+            return WebPicHost + url.TrimStart('/');
+        }
+
+        /// <summary>
+        /// As GetWebPicUrl, with defaultUrl standing in for an empty url.
+        /// </summary>
+        public static string GetWebPicUrlOrDefault(string url, string defaultUrl = "")
+        {
+            return string.IsNullOrEmpty(url) ? defaultUrl : GetWebPicUrl(url);
+        }
+
+        /// <summary>
+        /// As GetWebPicUrl, asking the picture store for the picture resized to width x height.
+        /// </summary>
+        public static string getOssWebImgUrl(string url, int width, int height)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return url;
+            }
+            return GetWebPicUrl(url) + "?x-oss-process=image/resize,w_" + width + ",h_" + height;
+        }
+
+        /// <summary>
+        /// Bundled picture shown for a player with no head image.
+        /// </summary>
+        public const string DefaultHeadImagePath = @"pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Photo.jpeg";
+
+        /// <summary>
+        /// Head image of an icon id at a thumbnail size (0 the original, 1 100x100); see
+        /// ServiceApi.Room.ConvertUtils.getHeadImgUrl. No icon gives the default picture.
+        /// </summary>
+        public static string getHeadImgUrl(string iconId, int index = 0)
+        {
+            return ServiceApi.Room.ConvertUtils.getHeadImgUrl(iconId, index);
+        }
+
+        /// <summary>
+        /// As getHeadImgUrl(iconId, index); the player's sex comes with it but picks no other picture.
+        /// </summary>
+        public static string getHeadImgUrl(string iconId, int index, Pb.SexType sex)
+        {
+            return getHeadImgUrl(iconId, index);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceApi.Bean;
+
+namespace ServiceApi.Visitor.bean
+{
+    public class VisitorItemInfo : BaseBean
+    {
+    }
+}
