@@ -113,8 +113,8 @@ namespace ServiceApi.Effect
                     {
                         // These types only count when worn; other types match whether worn or not.
                         // A positive roomId further requires the item to belong to that room.
-                        if (type == EffectType.EffectTypeProfile || type == EffectType.EffectTypeScreenBack ||
-                            type == EffectType.EffectTypeChatRoom || type == EffectType.EffectTypeMic ||
+                        if (type == EffectType.HomePage || type == EffectType.EffectTypeScreenBack ||
+                            type == EffectType.ChatLight || type == EffectType.OnChair ||
                             type == EffectType.EffectTypeFansLightMsg)
                         {
                             if (c.Is_use)

@@ -53,7 +53,7 @@ namespace ServiceApi.Room {
                 // The charm shown on a seat depends on the current room's pattern, read from the
                 // live room session, so the result of this conversion changes with the room the
                 // client is in.
-                if (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == Pb.NewRoomPattern.ROOM_PATTERN_BLIND_DATE) {
+                if (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == Pb.NewRoomPattern.NrpBlindDate) {
                     // In blind-date rooms an empty seat, or one with no blind-date info, shows
                     // zero charm rather than a stale value.
                     chair.CharmValue = (int)(chair.Player == null || PbChair.BlindDateInfo == null ? 0 : PbChair.BlindDateInfo.BlindDateCharm);
@@ -156,7 +156,7 @@ namespace ServiceApi.Room {
                 // The dynamic name equity is only looked up when the equity list is loaded and the
                 // player has a genie avatar; otherwise it is forced off.
                 if (genieAvatarLevelEquityInfo != null && player.GenieInfo?.Avatar != null) {
-                    var avatarDynamicEquity = genieAvatarLevelEquityInfo.Equities?.FirstOrDefault(t => t.EquityType == GenieAvatarLevelEquityType.GenieNameColor && t.AttireIds.Contains(player.GenieInfo.Avatar.Id));
+                    var avatarDynamicEquity = genieAvatarLevelEquityInfo.Equities?.FirstOrDefault(t => t.EquityType == GenieAvatarLevelEquityType.GaletDynamicNickname && t.AttireIds.Contains(player.GenieInfo.Avatar.Id));
                     player.HasDynamicNameEquity = avatarDynamicEquity != null;
 
                     player.NicknameColor = "#91F1F3";
@@ -171,7 +171,7 @@ namespace ServiceApi.Room {
                     foreach (AuthInfo authInfo in scenePlayer.AuthInfo) {
                         // The VipStar entry is kept apart from the other auth entries; if several
                         // arrive, the last one wins.
-                        if (authInfo.AuthType == AuthType.VipStar) {
+                        if (authInfo.AuthType == AuthType.Star) {
                             player.VipAuth = authInfo;
                         } else {
                             player.AuthInfo.Add(authInfo);
@@ -198,7 +198,7 @@ namespace ServiceApi.Room {
                     foreach (var itemEffect in scenePlayer.Effect) {
                         Effect.Effect temEffect = new Effect.Effect();
                         temEffect.setData(itemEffect);
-                        if (temEffect.EffectType == (int)EffectType.ET_ROOM_RANK) {
+                        if (temEffect.EffectType == (int)EffectType.RoomRankImage) {
                             player.RoomRankImg = temEffect;
                         }
                     }
@@ -273,7 +273,7 @@ namespace ServiceApi.Room {
             AsyncObservableCollection<MedalBean> list = new AsyncObservableCollection<MedalBean>();
             foreach (var item in effects) {
                 var effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(item.Id);
-                if (effectConfig != null && effectConfig.Type == EffectType.ET_EFFECT_HONOUR) {
+                if (effectConfig != null && effectConfig.Type == EffectType.Honour) {
                     MedalBean medal = new MedalBean();
                     medal.IsInitFromEffect = true;
                     medal.MedalName = effectConfig.Name;
@@ -308,7 +308,7 @@ namespace ServiceApi.Room {
             List<MedalBean> list = new List<MedalBean>();
             foreach (var item in effects) {
                 var effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(item.Id);
-                if (effectConfig != null && effectConfig.Type == EffectType.ET_EFFECT_DRIVER) {
+                if (effectConfig != null && effectConfig.Type == EffectType.Driver) {
                     MedalBean medal = new MedalBean();
                     medal.IsInitFromEffect = true;
                     medal.MedalName = effectConfig.Name;
@@ -424,7 +424,7 @@ namespace ServiceApi.Room {
                         Effect.Effect temEffect = new Effect.Effect();
                         temEffect.setData(itemEffect);
                         rank.EffectList.Add(temEffect);
-                        if (temEffect.EffectType == (int)EffectType.ET_ROOM_RANK) {
+                        if (temEffect.EffectType == (int)EffectType.RoomRankImage) {
                             rank.RoomRankImg = temEffect;
                         }
                     }

@@ -23,7 +23,7 @@ namespace ServiceApi.Room {
         /// <summary>
         /// Defaults to the normal pattern when the caller sets none.
         /// </summary>
-        public Pb.NewRoomPattern RoutPattern { get; set; } = NewRoomPattern.ROOM_PATTERN_NORMAL;
+        public Pb.NewRoomPattern RoutPattern { get; set; } = NewRoomPattern.NrpStandard;
         #endregion
 
         #region 密码关系

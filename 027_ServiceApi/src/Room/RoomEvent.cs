@@ -563,7 +563,7 @@ namespace ServiceApi.Room
             /// <summary>
             /// Pattern defaults to GroupChat when the sender does not set it.
             /// </summary>
-            public NewRoomPattern Pattern = NewRoomPattern.GroupChat;
+            public NewRoomPattern Pattern = NewRoomPattern.NrpStandard;
 
             public long FollowID { get; set; }
             public string FollowName { get; set; }

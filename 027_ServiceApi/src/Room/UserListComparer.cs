@@ -21,15 +21,15 @@ namespace ServiceApi.Room
 			{
 				// The results are not symmetric. Neither side is a super admin, so a lower-ranked
 				// x gives 3 and a higher-ranked x gives -1.
-				if (x.AdminType != RoomAdminType.RoomAdminSuperAdmin && y.AdminType != RoomAdminType.RoomAdminSuperAdmin)
+				if (x.AdminType != RoomAdminType.RatSuperAdmin && y.AdminType != RoomAdminType.RatSuperAdmin)
 				{
 					result = ((diff > 0) ? 3 : -1);
 				}
-				else if (x.AdminType == RoomAdminType.RoomAdminSuperAdmin)
+				else if (x.AdminType == RoomAdminType.RatSuperAdmin)
 				{
 					// A super admin sorts after owners and admins and otherwise falls through to
 					// the level comparison.
-					if (y.AdminType == RoomAdminType.RoomAdminOwner || y.AdminType == RoomAdminType.RoomAdminAdmin)
+					if (y.AdminType == RoomAdminType.RatOwner || y.AdminType == RoomAdminType.RatAdmin)
 					{
 						result = 3;
 					}
@@ -38,7 +38,7 @@ namespace ServiceApi.Room
 						result = this.CompareLevels(x, y);
 					}
 				}
-				else if (x.AdminType == RoomAdminType.RoomAdminOwner || x.AdminType == RoomAdminType.RoomAdminAdmin)
+				else if (x.AdminType == RoomAdminType.RatOwner || x.AdminType == RoomAdminType.RatAdmin)
 				{
 					result = -1;
 				}

@@ -83,15 +83,15 @@ namespace ServiceApi.Room
 		{
 			switch (player.AdminType)
 			{
-			case RoomAdminType.RoomAdminOwner:
+			case RoomAdminType.RatOwner:
 				return UserRoleType.RoomOwner;
-			case RoomAdminType.RoomAdminAdmin:
+			case RoomAdminType.RatAdmin:
 			// The super-admin password type ranks as Admin, while the plain super admin is ranked
 			// like a normal member below.
-			case RoomAdminType.RoomAdminSuperAdminPassword:
+			case RoomAdminType.RatTempAdmin:
 				return UserRoleType.Admin;
-			case RoomAdminType.RoomAdminNormal:
-			case RoomAdminType.RoomAdminSuperAdmin:
+			case RoomAdminType.RatNormal:
+			case RoomAdminType.RatSuperAdmin:
 				// The checks run in order and the first match wins: wealth, then flag bit 32, then
 				// charm, then account age, then robot. A robot that has wealth is therefore ranked
 				// by wealth.

@@ -54,24 +54,24 @@ namespace ServiceApi.Gift.Bean {
 			// Set Create_at first, because its setter also fills CreateDate, which is used for
 			// grouping entries by day.
 			giftBillInfo.Create_at = intimateTicketInfo.CreateAt;
-			giftBillInfo.Fans_icon = PathData.getHeadImgUrl(intimateTicketInfo.FansIcon, 1, SexType.SexFemale);
+			giftBillInfo.Fans_icon = PathData.getHeadImgUrl(intimateTicketInfo.FansIcon, 1, SexType.Female);
 			giftBillInfo.Fans_Sex = intimateTicketInfo.FansSex;
 			giftBillInfo.Fans_id = intimateTicketInfo.FansId;
 			giftBillInfo.Fans_name = intimateTicketInfo.FansName;
 			giftBillInfo.Gift_num = intimateTicketInfo.Num;
 			giftBillInfo.Gold = intimateTicketInfo.Price;
-			giftBillInfo.StrIcon = PathData.getHeadImgUrl(intimateTicketInfo.Icon, 1, SexType.SexFemale);
+			giftBillInfo.StrIcon = PathData.getHeadImgUrl(intimateTicketInfo.Icon, 1, SexType.Female);
 			giftBillInfo.Type = (uint)intimateTicketInfo.Type;
 			// Holds only the time of day; the calendar day is kept separately in CreateDate.
 			giftBillInfo.CreateAtStr = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(intimateTicketInfo.CreateAt).ToString("hh:mm");
 			// Only Send and Receive get a signed amount and a label. Any other type leaves StrGold
 			// and StrType null, while Gold still holds the unsigned price.
-			if (intimateTicketInfo.Type == IntimateTicketType.Send) {
+			if (intimateTicketInfo.Type == IntimateTicketType.IttConsume) {
 				// The sign is added to the text only. For example, a price of 30 shows as "-30"
 				// when sent and "+30" when received.
 				giftBillInfo.StrGold = $"-{intimateTicketInfo.Price}";
 				giftBillInfo.StrType = "送给";
-			} else if (intimateTicketInfo.Type == IntimateTicketType.Receive) {
+			} else if (intimateTicketInfo.Type == IntimateTicketType.IttIncome) {
 				giftBillInfo.StrGold = $"+{intimateTicketInfo.Price}";
 				giftBillInfo.StrType = "收到";
 			}

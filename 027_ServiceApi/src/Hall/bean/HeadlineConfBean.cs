@@ -121,12 +121,12 @@ namespace ServiceApi.Hall.bean
             switch (headlineColorType)
             {
                 case HeadlineColorType.HeadLineContentColor:
-                    if (HeadLineStyle == HeadLineStyle._RED)
+                    if (HeadLineStyle == HeadLineStyle.HlsNormal)
                     {
                         return "#FFB38E";
                     }
 
-                    if (HeadLineStyle == HeadLineStyle._BLUE)
+                    if (HeadLineStyle == HeadLineStyle.HlsSuper)
                     {
                         return "#BEB6F3";
                     }
@@ -135,12 +135,12 @@ namespace ServiceApi.Hall.bean
 
                 case HeadlineColorType.PublishThemeBackColor:
 
-                    if (HeadLineStyle == HeadLineStyle._RED)
+                    if (HeadLineStyle == HeadLineStyle.HlsNormal)
                     {
                         return "#FFFFFF";
                     }
 
-                    if (HeadLineStyle == HeadLineStyle._BLUE)
+                    if (HeadLineStyle == HeadLineStyle.HlsSuper)
                     {
                         return "#FFFFFF";
                     }
@@ -149,12 +149,12 @@ namespace ServiceApi.Hall.bean
 
                 case HeadlineColorType.PublishCaptionColor:
 
-                    if (HeadLineStyle == HeadLineStyle._RED)
+                    if (HeadLineStyle == HeadLineStyle.HlsNormal)
                     {
                         return "#FF8181";
                     }
 
-                    if (HeadLineStyle == HeadLineStyle._BLUE)
+                    if (HeadLineStyle == HeadLineStyle.HlsSuper)
                     {
                         return "#D3B4FF";
                     }
@@ -163,12 +163,12 @@ namespace ServiceApi.Hall.bean
 
                 case HeadlineColorType.PublishInputColor:
 
-                    if (HeadLineStyle == HeadLineStyle._RED)
+                    if (HeadLineStyle == HeadLineStyle.HlsNormal)
                     {
                         return "#FFFFFF";
                     }
 
-                    if (HeadLineStyle == HeadLineStyle._BLUE)
+                    if (HeadLineStyle == HeadLineStyle.HlsSuper)
                     {
                         return "#FFFFFF";
                     }
@@ -177,12 +177,12 @@ namespace ServiceApi.Hall.bean
 
                 case HeadlineColorType.PublishThemeForeColor:
 
-                    if (HeadLineStyle == HeadLineStyle._RED)
+                    if (HeadLineStyle == HeadLineStyle.HlsNormal)
                     {
                         return "#FFFFFF";
                     }
 
-                    if (HeadLineStyle == HeadLineStyle._BLUE)
+                    if (HeadLineStyle == HeadLineStyle.HlsSuper)
                     {
                         return "#FFFFFF";
                     }
@@ -542,12 +542,12 @@ namespace ServiceApi.Hall.bean
                 }
             }
 
-            if (HeadLineStyle == HeadLineStyle._RED)
+            if (HeadLineStyle == HeadLineStyle.HlsNormal)
             {
                 return "/MivaniaPcResourceV1;component/ResourcesV1/HeadLineStyle/red/" + name;
             }
 
-            if (HeadLineStyle == HeadLineStyle._BLUE)
+            if (HeadLineStyle == HeadLineStyle.HlsSuper)
             {
                 return "/MivaniaPcResourceV1;component/ResourcesV1/HeadLineStyle/blue/" + name;
             }

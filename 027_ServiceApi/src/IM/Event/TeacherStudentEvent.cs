@@ -114,7 +114,7 @@ namespace ServiceApi.IM.Event
             Opt = res.Opt;
             // Only the two invite options fill the counterpart fields. Any other Opt leaves Id,
             // ToName and Icon unset and IsTeacher false.
-            if (Opt == Pb.TeacherStudentOptType.TeacherStudentOptTeacherInvite)
+            if (Opt == Pb.TeacherStudentOptType.TsotApprentice)
             {
                 Id = res.TeacherId;
                 Id2 = res.TeacherId2;
@@ -125,7 +125,7 @@ namespace ServiceApi.IM.Event
 
             // A teacher invite means the counterpart is the teacher and a student invite means it
             // is the student, so IsTeacher describes the other party.
-            if (Opt == Pb.TeacherStudentOptType.TeacherStudentOptStudentInvite)
+            if (Opt == Pb.TeacherStudentOptType.TostStudent)
             {
                 Id = res.StudentId;
                 Id2 = res.StudentId2;

@@ -42,7 +42,7 @@ namespace ServiceApi.Nobility.Bean
             this.GodType = roomNobilityInfo.GodType;
             // ShowGodIcon is derived here only, so setting GodType alone elsewhere leaves the icon
             // flag stale.
-            this.ShowGodIcon = GodType == Pb.NobilityGodType.KingTime;
+            this.ShowGodIcon = GodType == Pb.NobilityGodType.NgtNobilityGod;
         }
 
         public void setData(PlayerVestInfo info)

@@ -84,7 +84,7 @@ namespace ServiceApi.Room.BlindDate {
                                                 out string playerName,
                                                 out SexType playerSex) {
             playerId = player?.Id ?? 0;
-            playerSex = player?.Sex ?? SexType.SexUnknown;
+            playerSex = player?.Sex ?? SexType.Unknown;
             playerIcon = PathData.getHeadImgUrl(player?.Icon, 2, playerSex);
             playerName = player?.Name ?? string.Empty;
 
@@ -102,7 +102,7 @@ namespace ServiceApi.Room.BlindDate {
 
             // Room nobility only disguises when seated in stealth, and stops here even if no mask
             // name is set.
-            if (playerVestInfo.Type == PlayerVestInfoType.PlayerVestTypeRoomNobility &&
+            if (playerVestInfo.Type == PlayerVestInfoType.PvitNobility &&
                 playerVestInfo.RoomNobilityInfo?.IsStealthSit == true) {
                 // A mask applies only with a name; a blank mask icon keeps the current icon but
                 // still replaces the name.
@@ -117,7 +117,7 @@ namespace ServiceApi.Room.BlindDate {
             }
 
             // Chat nobility also ends the search here, even without a usable mask.
-            if (playerVestInfo.Type == PlayerVestInfoType.PlayerVestTypeChatNobility) {
+            if (playerVestInfo.Type == PlayerVestInfoType.PvitChatNobility) {
                 if (!string.IsNullOrEmpty(playerVestInfo.ChatNobilityInfo?.MaskInfo?.MaskName)) {
                     var maskIcon = PathData.GetWebPicUrl(playerVestInfo.ChatNobilityInfo.MaskInfo?.MaskIcon?.Icon);
                     if (!string.IsNullOrWhiteSpace(maskIcon)) {
@@ -128,7 +128,7 @@ namespace ServiceApi.Room.BlindDate {
                 return;
             }
 
-            if (playerVestInfo.Type == PlayerVestInfoType.PlayerVestTypeDatePrivilege &&
+            if (playerVestInfo.Type == PlayerVestInfoType.PvitMask &&
                 !string.IsNullOrEmpty(playerVestInfo.MaskInfo?.MaskName)) {
                 var maskIcon = PathData.GetWebPicUrl(playerVestInfo.MaskInfo?.MaskIcon?.Icon);
                 if (!string.IsNullOrWhiteSpace(maskIcon)) {

@@ -172,7 +172,7 @@ namespace ServiceApi.Room.Session
             {
                 // A full push refreshes first-place state and picture for both rankings, but rank
                 // and gap text only for the ranking named by isFamilyData.
-                case Pb.HourRankRoomPushType.HrrpushTypeAll:    // 全部数据
+                case Pb.HourRankRoomPushType.HrrpyEnterRoom:    // 全部数据
                     Is_hour_rank_first = data.IsHourRankFirst;
                     Is_hour_rank_first_expire = data.IsHourRankFirstExpire;
                     if (isFamilyData)
@@ -211,19 +211,19 @@ namespace ServiceApi.Room.Session
                     break;
                 // A first-place push touches neither the rank text nor the gap text, so those keep
                 // their last values.
-                case Pb.HourRankRoomPushType.HrrpushTypeFirst:  //第一数据
+                case Pb.HourRankRoomPushType.HrrpyFirst:  //第一数据
                     Is_hour_rank_first = data.IsHourRankFirst;
                     Is_hour_rank_first_expire = data.IsHourRankFirstExpire;
                     First_image = Utils.PathData.GetWebPicUrl(data.FirstImage);
                     break;
                 // Rank pushes always write the normal-ranking rank text, even when isFamilyData is
                 // true; RankNumStrFamily is only set by the all-data push.
-                case Pb.HourRankRoomPushType.HrrpushTypeRank:   //排名数据
+                case Pb.HourRankRoomPushType.HrrpyRankNum:   //排名数据
                     Rank_num_str = data.RankNumText;
                     break;
                 // Gap pushes follow the same empty-text fallback as full pushes, split by
                 // isFamilyData.
-                case Pb.HourRankRoomPushType.HrrpushTypeGap:    //距离数据
+                case Pb.HourRankRoomPushType.HrrpyCharm:    //距离数据
                     if (isFamilyData)
                     {
                         if (string.IsNullOrEmpty(data.FirstGapText))

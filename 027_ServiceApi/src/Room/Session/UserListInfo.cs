@@ -216,7 +216,7 @@ namespace ServiceApi.Room.Session
             {
                 // A Showkeeper is always put on chair 0 and an on-chair event is sent, whatever
                 // the chair data says.
-                if (player.AdminType == RoomAdminType.Showkeeper)
+                if (player.AdminType == RoomAdminType.RatOwner)
                 {
                     player.IsOnChair = true;
                     player.ChairID = 0;
@@ -342,13 +342,13 @@ namespace ServiceApi.Room.Session
         public bool isAdmin(long uid)
         {
             ScenePlayer player = findScenePlayer(uid);
-            return (player != null) && (Pb.RoomAdminType.Admin == player.AdminType);
+            return (player != null) && (Pb.RoomAdminType.RatAdmin == player.AdminType);
         }
 
         public bool isSuperAdmin(long uid)
         {
             ScenePlayer player = findScenePlayer(uid);
-            return (player != null) && (Pb.RoomAdminType.Showadmin == player.AdminType);
+            return (player != null) && (Pb.RoomAdminType.RatSuperAdmin == player.AdminType);
         }
 
         public void updateCharmLevel(long playerId, int charmLevel, int plusMinusCharmLevel)
