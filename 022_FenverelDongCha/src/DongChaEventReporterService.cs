@@ -313,26 +313,26 @@ namespace Fenverel.DongCha
         }
         
         /// <summary>
-        /// int and long map to Long, double and float to Double. Anything else, e.g. bool or
-        /// decimal, maps to Unknow; its value is still sent as ToString text.
+        /// int and long map to Int64, double and float to Float. Anything else, e.g. bool or
+        /// decimal, maps to Default; its value is still sent as ToString text.
         /// </summary>
         private static TrackingParamType GetParamType(object obj)
         {
             if (obj is string)
             {
-                return TrackingParamType.String;
+                return TrackingParamType.Str;
             }
             else if (obj is long || obj is int)
             {
-                return TrackingParamType.Long;
+                return TrackingParamType.Int64;
             }
             else if (obj is double || obj is float)
             {
-                return TrackingParamType.Double;
+                return TrackingParamType.Float;
             }
             else
             {
-                return TrackingParamType.Unknow;
+                return TrackingParamType.Default;
             }
         }
     }

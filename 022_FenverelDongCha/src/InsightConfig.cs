@@ -117,13 +117,13 @@ namespace Fenverel.DongCha
             {
                 return strProduct;
             }
-            if (env == RunEnv.Alpha)
+            if (env == RunEnv.Test)
             {
-                if (severity == RunSev.Ten || severity == RunSev.Release)
+                if (severity == RunSev.AliBeta || severity == RunSev.TxBeta)
                 {
                     return strBeta;
                 }
-                if (severity == RunSev.Alpha || severity == RunSev.Pre)
+                if (severity == RunSev.AliPre || severity == RunSev.TxPre)
                 {
                     return strPre;
                 }
