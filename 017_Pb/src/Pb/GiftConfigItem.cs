@@ -307,6 +307,9 @@ namespace Pb {
         public const int IsClickIconJumpFieldNumber = 80;
         private bool isClickIconJump_;
 
+        public const int IsShowFlyPathOpenFieldNumber = 81;
+        private bool isShowFlyPathOpen_;
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public GiftConfigItem() {
         }
@@ -399,6 +402,7 @@ namespace Pb {
             chairBoomRollAnimationUrl_ = other.chairBoomRollAnimationUrl_;
             isDreamPlanet_ = other.isDreamPlanet_;
             isClickIconJump_ = other.isClickIconJump_;
+            isShowFlyPathOpen_ = other.isShowFlyPathOpen_;
             // Keeps fields this build does not know about, so a clone still re-serializes them.
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
@@ -1056,6 +1060,14 @@ namespace Pb {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool IsShowFlyPathOpen {
+            get { return isShowFlyPathOpen_; }
+            set {
+                isShowFlyPathOpen_ = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override bool Equals(object other) {
             return Equals(other as GiftConfigItem);
         }
@@ -1155,6 +1167,7 @@ namespace Pb {
             if (ChairBoomRollAnimationUrl != other.ChairBoomRollAnimationUrl) return false;
             if (IsDreamPlanet != other.IsDreamPlanet) return false;
             if (IsClickIconJump != other.IsClickIconJump) return false;
+            if (IsShowFlyPathOpen != other.IsShowFlyPathOpen) return false;
             // Static object.Equals handles the case where either side has no unknown-field set.
             return Equals(_unknownFields, other._unknownFields);
         }
@@ -1248,6 +1261,7 @@ namespace Pb {
             if (ChairBoomRollAnimationUrl.Length != 0) hash ^= ChairBoomRollAnimationUrl.GetHashCode();
             if (IsDreamPlanet != false) hash ^= IsDreamPlanet.GetHashCode();
             if (IsClickIconJump != false) hash ^= IsClickIconJump.GetHashCode();
+            if (IsShowFlyPathOpen != false) hash ^= IsShowFlyPathOpen.GetHashCode();
             if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
             }
@@ -1590,6 +1604,10 @@ namespace Pb {
                 output.WriteRawTag(128, 5);
                 output.WriteBool(IsClickIconJump);
             }
+            if (IsShowFlyPathOpen != false) {
+                output.WriteRawTag(136, 5);
+                output.WriteBool(IsShowFlyPathOpen);
+            }
             // Unknown fields go last so data from newer peers survives a round trip through this
             // class.
             if (_unknownFields != null) {
@@ -1840,6 +1858,9 @@ namespace Pb {
                 size += 2 + 1;
             }
             if (IsClickIconJump != false) {
+                size += 2 + 1;
+            }
+            if (IsShowFlyPathOpen != false) {
                 size += 2 + 1;
             }
             if (_unknownFields != null) {
@@ -2093,6 +2114,9 @@ namespace Pb {
             }
             if (other.IsClickIconJump != false) {
                 IsClickIconJump = other.IsClickIconJump;
+            }
+            if (other.IsShowFlyPathOpen != false) {
+                IsShowFlyPathOpen = other.IsShowFlyPathOpen;
             }
             // Unknown fields from both messages are combined rather than overwritten.
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -2441,6 +2465,10 @@ namespace Pb {
                     }
                     case 640: {
                         IsClickIconJump = input.ReadBool();
+                        break;
+                    }
+                    case 648: {
+                        IsShowFlyPathOpen = input.ReadBool();
                         break;
                     }
                 }

@@ -379,6 +379,7 @@ namespace Pb {
     [pbr::OriginalName("NRP_BIG_SHOT")] NrpBigShot = 98,
     [pbr::OriginalName("NRP_NORMAL_CLUB")] NrpNormalClub = 99,
     [pbr::OriginalName("NRP_RELAX_CLUB")] NrpRelaxClub = 100,
+    [pbr::OriginalName("NewRoomKtvSongPattern")] NewRoomKtvSongPattern = 101,
   }
 
   /// <summary>

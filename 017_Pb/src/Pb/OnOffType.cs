@@ -2205,6 +2205,7 @@ namespace Pb {
       ///* 财富值二阶段开关
       /// </summary>
       [pbr::OriginalName("REBIRTH_WEALTH_LEVEL_THIRD_ON_OFF")] RebirthWealthLevelThirdOnOff = 788,
+      [pbr::OriginalName("OnOffKtvSingingSinger")] OnOffKtvSingingSinger = 789,
     }
 
 }

@@ -80,6 +80,8 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("TailPeakTitleFriend")] TailPeakTitleFriend = 6,
     [pbr::OriginalName("TailAvatar")] TailAvatar = 7,
+    [pbr::OriginalName("EffectSubTypePeakStar")] EffectSubTypePeakStar = 8,
+    [pbr::OriginalName("EffectSubTypePeakKnight")] EffectSubTypePeakKnight = 9,
   }
 
   /// <summary>
@@ -105,6 +107,8 @@ namespace Pb {
   public enum EffectTimeType {
     [pbr::OriginalName("EffectTimeTypeAwary")] Awary = 0,
     [pbr::OriginalName("EffectTimeTypeUse")] Use = 1,
+    [pbr::OriginalName("EffectTimeTypeDay")] EffectTimeTypeDay = 2,
+    [pbr::OriginalName("EffectTimeTypeMin")] EffectTimeTypeMin = 3,
   }
 
   /// <summary>
@@ -290,6 +294,11 @@ namespace Pb {
     /// one.
     /// </summary>
     [pbr::OriginalName("EffectTypeSpecialInteraction")] SpecialInteraction = 42,
+    [pbr::OriginalName("EffectTypeScreenBack")] EffectTypeScreenBack = 43,
+    [pbr::OriginalName("EffectTypeFansLightMsg")] EffectTypeFansLightMsg = 44,
+    [pbr::OriginalName("EffectTypeFansHatInner")] EffectTypeFansHatInner = 45,
+    [pbr::OriginalName("EffectTypeDriverFans")] EffectTypeDriverFans = 46,
+    [pbr::OriginalName("EffectTypeAreaBorder")] AreaBorder = 47,
   }
 
   public enum EffectUseSource {

@@ -64,6 +64,7 @@ namespace Pb {
     /// 拍卖场-麦位-排行榜
     /// </summary>
     [pbr::OriginalName("SBIAT_AUCTION_GIFT")] SbiatAuctionGift = 11,
+    [pbr::OriginalName("ActivityNyshow")] ActivityNyshow = 12,
   }
 
   #endregion

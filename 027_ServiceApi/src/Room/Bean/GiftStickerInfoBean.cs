@@ -180,7 +180,7 @@ namespace ServiceApi.Room.Bean
             Position = data.Pos;
             // Centre stickers get a 100 by 100 image, all others 50 by 50, matching their larger
             // grid span.
-            ImageUrl = Position == GiftStickerShowPos.CenterScreen ? PathData.getOssWebImgUrl(data.ImgUrl, 100, 100) : PathData.getOssWebImgUrl(data.ImgUrl, 50, 50);
+            ImageUrl = Position == GiftStickerShowPos.Gssp1 ? PathData.getOssWebImgUrl(data.ImgUrl, 100, 100) : PathData.getOssWebImgUrl(data.ImgUrl, 50, 50);
             RotateAngle = data.RotateAngle;
             ValidAt = data.ValidAt;
             // Runs last so the grid cells follow the position just stored.
@@ -194,70 +194,70 @@ namespace ServiceApi.Room.Bean
         /// </summary>
         private void PositionTransform(GiftStickerShowPos position)
         {
-            if (position == GiftStickerShowPos.CenterScreen)
+            if (position == GiftStickerShowPos.Gssp1)
             {
                 Row = 0;
                 Column = 0;
                 RowSpan = 4;
                 ColumnSpan = 4;
             }
-            else if (position == GiftStickerShowPos.UpLeft)
+            else if (position == GiftStickerShowPos.Gssp2)
             {
                 Row = 0;
                 Column = 0;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.UpMiddle)
+            else if (position == GiftStickerShowPos.Gssp3)
             {
                 Row = 0;
                 Column = 1;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.UpRight)
+            else if (position == GiftStickerShowPos.Gssp4)
             {
                 Row = 0;
                 Column = 2;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.MiddleLeft)
+            else if (position == GiftStickerShowPos.Gssp5)
             {
                 Row = 1;
                 Column = 0;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.MiddleMiddle)
+            else if (position == GiftStickerShowPos.Gssp6)
             {
                 Row = 1;
                 Column = 1;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.MiddleRight)
+            else if (position == GiftStickerShowPos.Gssp7)
             {
                 Row = 1;
                 Column = 2;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.DownLeft)
+            else if (position == GiftStickerShowPos.Gssp8)
             {
                 Row = 2;
                 Column = 0;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.DownMiddle)
+            else if (position == GiftStickerShowPos.Gssp9)
             {
                 Row = 2;
                 Column = 1;
                 RowSpan = 2;
                 ColumnSpan = 2;
             }
-            else if (position == GiftStickerShowPos.DownRight)
+            else if (position == GiftStickerShowPos.Gssp10)
             {
                 Row = 2;
                 Column = 2;
