@@ -638,7 +638,7 @@ namespace ZalneRel
             {
                 foreach (string cdn in cdnHostList)
                 {
-                    if (cdnHostBlackList == null || !StringUtil.ContainsHost(cdnHostBlackList, cdn))
+                    if (cdnHostBlackList == null || !StringUtils.ContainsHost(cdnHostBlackList, cdn))
                     {
                         NetworkConfigure.CDN = cdn;
                         isSwitched = true;
@@ -651,7 +651,7 @@ namespace ZalneRel
             {
                 foreach (string cdn in backupCdnHostList)
                 {
-                    if (cdnHostBlackList == null || !StringUtil.ContainsHost(cdnHostBlackList, cdn))
+                    if (cdnHostBlackList == null || !StringUtils.ContainsHost(cdnHostBlackList, cdn))
                     {
                         NetworkConfigure.CDN = cdn;
                         isSwitched = true;

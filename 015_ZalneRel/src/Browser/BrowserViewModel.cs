@@ -17,6 +17,7 @@ using LibCoreUtils;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 
 namespace ZalneRel.Browser

@@ -9,6 +9,7 @@ using Pb;
 using Protocol.Api;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
+using ServiceApi.AcGame;
 using ServiceApi.Gift;
 using ServiceApi.InterProcess;
 using ServiceApi.Room;

@@ -1,3 +1,4 @@
+using Fenverel.Utils.UI;
 using ZalneRel.Animation;
 using System;
 using System.Collections.Concurrent;

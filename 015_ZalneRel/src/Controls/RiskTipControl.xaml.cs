@@ -1,3 +1,4 @@
+using Fenverel.Utils.UI;
 using System;
 using System.Windows.Controls;
 using System.Windows.Media;

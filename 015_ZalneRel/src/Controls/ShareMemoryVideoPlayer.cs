@@ -1,3 +1,4 @@
+using Fenverel.Utils.UI;
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Utils;

@@ -1,3 +1,4 @@
+using Fenverel.Utils.UI;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using System;

@@ -1,3 +1,4 @@
+using Fenverel.Utils.UI;
 using Log;
 using ServiceApi.Hall.bean;
 using System.Windows;
