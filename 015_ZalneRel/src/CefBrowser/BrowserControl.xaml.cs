@@ -1039,7 +1039,7 @@ namespace ZalneRel.CefBrowser
     {
         protected override void OnResourceLoadComplete(IWebBrowser chromiumWebBrowser, IBrowser browser, IFrame frame, IRequest request, IResponse response, CefSharp.UrlRequestStatus status, long receivedContentLength)
         {
-            if (status != UrlRequestStatus.Success)
+            if (status != CefSharp.UrlRequestStatus.Success)
             {
                 var loadCode = response.StatusCode;//接口请求失败响应
                 if (loadCode > 0)

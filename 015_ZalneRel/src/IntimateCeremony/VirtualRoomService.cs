@@ -1,3 +1,4 @@
+using ICReviewTime = Protocol.Api.ICReviewTime;
 using LibCore.Network;
 using LibCore.Service;
 using Protocol.Api;

@@ -2,6 +2,7 @@ using Fenverel.Utils.UI;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using System;
+using LibCore.Service;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;

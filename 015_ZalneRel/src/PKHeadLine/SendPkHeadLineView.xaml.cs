@@ -1,3 +1,4 @@
+using CouponCfg = Protocol.Api.CouponCfg;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;

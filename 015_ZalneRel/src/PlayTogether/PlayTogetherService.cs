@@ -1,3 +1,4 @@
+using CouponCfg = Protocol.Api.CouponCfg;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using RoomGameBehavior = Protocol.Api.RoomGameBehavior;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

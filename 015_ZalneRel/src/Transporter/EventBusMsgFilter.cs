@@ -16,7 +16,7 @@ namespace ZalneRel.Transporter
         private SortedSet<string> _eventTypes = new SortedSet<string>();
         private string _channelName;
 
-        public void Subscribe(string channelName)
+        public void Subscribe(string channelName = null)
         {
             if (String.IsNullOrEmpty(channelName))
                 EventBus.Subscribe(this);

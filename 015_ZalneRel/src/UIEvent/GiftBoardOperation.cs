@@ -7,5 +7,11 @@ namespace ZalneRel.UIEvent
     {
         GiftBoard,
         GiftWall,
+        CollectGram,
+        Display,
+        GiftBoardOpPresent,
+        Open,
+        Send,
+        Send_Gift,
     }
 }

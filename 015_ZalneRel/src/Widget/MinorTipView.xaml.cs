@@ -14,4 +14,12 @@ namespace ZalneRel.Widget
             this.RequestClose();
         }
     }
+
+    public partial class MinorTipView : Window
+    {
+        public MinorTipView()
+        {
+            InitializeComponent();
+        }
+    }
 }

@@ -40,6 +40,19 @@ namespace ZalneRel.Controls.VapPlayer
         int _loopCount = 1;
         public event EventHandler<EventArgs> Completed;
 
+        /// <summary>
+        /// Colour (ARGB hex, as ColorParaser reads it) filled behind each frame while playing; empty
+        /// for none.
+        /// </summary>
+        public static readonly DependencyProperty PlayingColorProperty =
+            DependencyProperty.Register("PlayingColor", typeof(string), typeof(VapPlayer), new PropertyMetadata(null));
+
+        public string PlayingColor
+        {
+            get { return (string)GetValue(PlayingColorProperty); }
+            set { SetValue(PlayingColorProperty, value); }
+        }
+
         public int LoopCount
         {
             get { return (int)GetValue(LoopCountProperty); }
@@ -518,6 +531,8 @@ namespace ZalneRel.Controls.VapPlayer
                 try
                 {
                     _frame.WritePixels(new Int32Rect(0, 0, data.Width, data.Height), data.Pixels, data.Pitch, 0);
+                    if (!string.IsNullOrEmpty(PlayingColor))
+                        drawingContext.DrawRectangle(new SolidColorBrush(Fenverel.Utils.ColorParaser.GetColor(PlayingColor)), null, ComputeFrameRenderSize(data.Width, data.Height));
                     drawingContext.DrawImage(_frame, ComputeFrameRenderSize(data.Width, data.Height));
                 }
                 catch (Exception ex)

@@ -1,3 +1,4 @@
+using UploadType = MinoZa.UploadType;
 using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
