@@ -15,7 +15,6 @@ using Stylet;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
-using MivaniaPcResource.Widget;
 using ServiceApi.User.Bean;
 
 using Object = System.Object;

@@ -1,5 +1,3 @@
-using MivaniaPcResource.Service;
-using MivaniaPcResource.Service.Bean;
 using System;
 using System.Windows.Data;
 

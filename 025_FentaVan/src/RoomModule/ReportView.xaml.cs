@@ -1,4 +1,3 @@
-using MivaniaPcResource.Theme;
 using System.Windows;
 using System.Windows.Controls;
 using Protocol;

@@ -1,5 +1,4 @@
 using LibCore.Service;
-using MivaniaPcResource.Theme;
 using Pb;
 using Protocol;
 using ServiceApi;

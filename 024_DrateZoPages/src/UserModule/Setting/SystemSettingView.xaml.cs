@@ -3,9 +3,6 @@ namespace DrateZo.Pages.UserModule.Setting
     using ZalneRel.Resources;
     using ZalneRel.Resources.MizIcon;
     using MizPC.Miscellaneous;
-    using MizPcResource.PageModule;
-    using MizPcResource.PageModule.Setting;
-    using MizPcResource.VMBase;
     using System.Windows;
     using System.Windows.Controls;
 

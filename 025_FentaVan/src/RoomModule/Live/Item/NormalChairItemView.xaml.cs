@@ -16,7 +16,6 @@ using LibCore.Service;
 using ZalneRel.Animation;
 using ZalneRel.Widget.CustomToast;
 using MivaniaPcResource;
-using MivaniaPcResource.Model;
 using FentaVan.Genie;
 using FentaVan.Genie.Chair;
 using Pb;

@@ -1,5 +1,4 @@
 using ZalneRel.Controls;
-using MivaniaPcResource.BackLabel.PublicXaml.Talk;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -1,4 +1,3 @@
-using MivaniaPcResource.Resources;
 using ServiceApi.App;
 using ServiceApi.Clan;
 using System.Windows;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using MivaniaPcResource.Resources;
 using ServiceApi.Clan;
 using ServiceApi.Room.Bean;
 

@@ -23,7 +23,6 @@ using ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.Services;
 using ZalneRel.Utils;
 using ZalneRel.Views.Dialogs;
-using MivaniaPcResource.Constant;
 using System.Windows.Media.Effects;
 
 namespace FentaVan.RoomModule.Talk.Message
