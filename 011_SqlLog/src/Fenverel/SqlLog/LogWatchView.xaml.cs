@@ -483,7 +483,7 @@ namespace Fenverel.SqlLog
                 if (typeGroupList?.Count > 0)
                 {
                     if (level != LogService.Level.All) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
-                    if (module != LogService.Module.None) filterCondition.Add($"Module = '{module.ToString()}'");
+                    if (module != LogService.Module.Default) filterCondition.Add($"Module = '{module.ToString()}'");
                     if (!string.IsNullOrEmpty(parentPid.Trim()))
                     {
                         filterCondition.Add("ParentPid = @parentPid");
@@ -551,7 +551,7 @@ namespace Fenverel.SqlLog
                     sb.Append(@"WITH FilteredLogInfo AS (SELECT Id, LogDate, Level, Module, ParentPid, ProcessId, ProcessName, Stack, Message FROM LogInfo");
 
                     if (level != LogService.Level.All) filterCondition.Add($"Level = '{level.ToString().ToUpper()}'");
-                    if (module != LogService.Module.None) filterCondition.Add($"Module = '{module.ToString()}'");
+                    if (module != LogService.Module.Default) filterCondition.Add($"Module = '{module.ToString()}'");
                     if (!string.IsNullOrEmpty(parentPid.Trim()))
                     {
                         filterCondition.Add("ParentPid = @parentPid");
