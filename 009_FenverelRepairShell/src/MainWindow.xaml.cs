@@ -15,6 +15,7 @@ namespace Fenverel.Repair.Shell
         public MainWindow(WebViewRuntimeType webViewRuntimeType)
         {
             InitializeComponent();
+            WebViewRuntimeType = webViewRuntimeType;
         }
 
         private WebViewRuntimeType WebViewRuntimeType
@@ -82,7 +83,7 @@ namespace Fenverel.Repair.Shell
         private bool RepairBrowser()
         {
             // Any runtime type other than WebView or Cef returns false without installing anything.
-            switch (WebBrowserInstallerManager.RuntimeType)
+            switch (WebViewRuntimeType)
             {
                 case WebViewRuntimeType.WebView:
                     return RepairWebView();
