@@ -254,7 +254,7 @@ namespace mizroom
 		{
 			eventBusMsgPushManager = new EventBusMsgPushManager(passthroughTransporter);
 			eventBusMsgPushManager.Regist<SendUserEvent>();
-			eventBusMsgPushManager.Regist<EnterRoomSuccessToMizPcEvent>(false, true);
+			eventBusMsgPushManager.Regist<EnterRoomSuccessToMivaniaPcEvent>(false, true);
 			eventBusMsgPushManager.Regist<LeaveRoomSuccess>(false, true);
 			eventBusMsgPushManager.Regist<NotifyBeanChangedEvent>(false, true);
 			eventBusMsgPushManager.Regist<QueryBeanDataEvent>();

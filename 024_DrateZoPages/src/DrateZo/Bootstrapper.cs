@@ -460,7 +460,7 @@ namespace DrateZo
 
             // ----------------------------------------- _eventBusMsgDispatcher
             _eventBusMsgDispatcher.Regist<ServiceApi.IM.Event.EventIM.SendUserEvent>();
-            _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.EnterRoomSuccessToMizPcEvent>();
+            _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.EnterRoomSuccessToMivaniaPcEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.LeaveRoomSuccess>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Bean.NotifyBeanChangedEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Bean.QueryBeanDataEvent>();

@@ -2574,5 +2574,20 @@ namespace ServiceApi.Room
             public long BagId { get; set; }
             public VoiceBlessBagEntrySource Type { set; get; }
         }
+
+        public class TopCloseEvent
+        {
+        }
+        public class StopWebSoundEvent
+        {
+        }
+
+        public class onWebCloseCallBlackEvent
+        {
+        }
+
+        public class onWebSubscribeEvent
+        {
+        }
     }
 }

@@ -1,5 +1,6 @@
 using LibGMESDK;
 using System;
+using Pb;
 using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Session;

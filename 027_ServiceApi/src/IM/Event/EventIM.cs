@@ -14,5 +14,76 @@ namespace ServiceApi.IM.Event
         {
             public UserBean User { get; set; }
         }
+        public class AfterAddSysMsgEvent
+        {
+        }
+
+        public class FamilyListRefreshEvent
+        {
+        }
+
+        public class IMChatWindowActivedEvent
+        {
+        }
+
+        public class LoadFriendFinish
+        {
+        }
+
+        public class ModifyAliasEventDone
+        {
+        }
+
+        public class ReceiveSysMsgEvent
+        {
+        }
+
+        public class ReceiveUserEvent
+        {
+        }
+
+        public class RemoveIMNotifyEvent
+        {
+        }
+
+        public class RevGreetEvent
+        {
+        }
+
+        public class RevMessageEvent
+        {
+        }
+
+        public class RevTrendsMsgEvent
+        {
+        }
+
+        public class RoomChangeInChatEvent
+        {
+        }
+
+        public class SendChatTextMessageEvent
+        {
+        }
+
+        public class SendFollowImEvent
+        {
+        }
+
+        public class SendUserEvent
+        {
+        }
+
+        public class SendVoiceMessageAcllBack
+        {
+        }
+
+        public class ShowModifyFriendShipResultEvent
+        {
+        }
+
+        public class SysMsgDeletedEvent
+        {
+        }
     }
 }

@@ -30,5 +30,11 @@ namespace ServiceApi.User.Bean
                 return onOffs.TryGetValue(onOffType, out bool open) && open;
             }
         }
+        /// <summary>
+        /// The user's clan as the user's profile carries it.
+        /// </summary>
+        public class ClanInfoBean
+        {
+        }
     }
 }

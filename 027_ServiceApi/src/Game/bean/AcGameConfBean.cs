@@ -1,6 +1,6 @@
 using ServiceApi.Bean;
 
-namespace ServiceApi.AcGame
+namespace ServiceApi.Game.bean
 {
     public class AcGameConfBean : BaseBean
     {

@@ -1,4 +1,4 @@
-namespace ServiceApi.User.Bean
+namespace ServiceApi.User
 {
     /// <summary>
     /// The CDN realm names synced from the server and their version; pages on these hosts get the

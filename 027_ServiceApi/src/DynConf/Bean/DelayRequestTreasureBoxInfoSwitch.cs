@@ -1,0 +1,9 @@
+namespace ServiceApi.DynConf.Bean
+{
+    /// <summary>
+    /// The dynamic config DelayRequestTreasureBoxInfoSwitch, read from its JSON.
+    /// </summary>
+    public class DelayRequestTreasureBoxInfoSwitch
+    {
+    }
+}

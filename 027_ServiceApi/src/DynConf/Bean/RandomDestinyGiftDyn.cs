@@ -1,0 +1,9 @@
+namespace ServiceApi.DynConf.Bean
+{
+    /// <summary>
+    /// The dynamic config RandomDestinyGiftDyn, read from its JSON.
+    /// </summary>
+    public class RandomDestinyGiftDyn
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ServiceApi.DynConf.Bean
+{
+    /// <summary>
+    /// The dynamic config RebirthWealthLevel, read from its JSON.
+    /// </summary>
+    public class RebirthWealthLevel
+    {
+    }
+}

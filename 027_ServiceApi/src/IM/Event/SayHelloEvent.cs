@@ -1,0 +1,16 @@
+namespace ServiceApi.IM.Event
+{
+    /// <summary>
+    /// The greeting events, each a nested class published on the event bus.
+    /// </summary>
+    public class SayHelloEvent
+    {
+        public class EditGreetContentEvent
+        {
+        }
+
+        public class GreetContentListChangeEvent
+        {
+        }
+    }
+}
