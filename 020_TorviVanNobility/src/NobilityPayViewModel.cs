@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using LibCore.EventMsg;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;

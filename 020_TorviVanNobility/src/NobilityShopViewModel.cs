@@ -1,7 +1,6 @@
 using System.Windows.Threading;
 using Google.Protobuf.Collections;
 using LibCore;
-using LibCore.Router;
 using LibCore.Service;
 using LibCoreUtils;
 using ZalneRel;

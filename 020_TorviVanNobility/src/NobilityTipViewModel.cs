@@ -1,4 +1,3 @@
-using LibCore.EventDefine;
 using LibCore.Service;
 using ZalneRel.Utils;
 using ZalneRel.Widget;

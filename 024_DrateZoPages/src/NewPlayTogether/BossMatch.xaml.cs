@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;

@@ -1,22 +1,16 @@
 using LibCore;
 using LibCore.Network;
-using LibCore.Plugin;
 using ZalneRel.WindowManager;
 using Google.Protobuf.Collections;
 using Protocol;
 using Protocol.Api.User;
-using Protocol.Api.Vip;
 using ServiceApi.User.Bean;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using DrateZo.Pages.HomeNavigation;
-using Protocol.Api.FriendCircle;
-using Protocol.Api.Album;
 using LibCoreUtils;
 using System.Web;
-using LibCore.Network.HttpUtil;
-using Pb = Protocol.Proto;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Room.RoomEvent;
@@ -28,9 +22,7 @@ using ServiceApi.User;
 using ServiceImpl.Constant;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.System;
-using Protocol.Api.Gift;
 using ServiceApi.Gift.GiftEvent;
-using Protocol.Api.Pay;
 using AppModule.Neo.PayCenter.Model;
 
 namespace DrateZo.Pages.NewPlayTogether

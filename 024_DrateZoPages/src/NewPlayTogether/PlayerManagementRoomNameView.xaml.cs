@@ -5,11 +5,7 @@ using LibCore.Network;
 using LibCoreUtils;
 using ZalneRel.WindowManager;
 using Protocol.Api;
-using Protocol.Api.FriendCircle;
-using Protocol.Api.Gift;
-using Protocol.Api.Picture;
 using Protocol.Api.User;
-using Pb = Protocol.Proto;
 using ServiceApi.Gift;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -18,7 +14,6 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
-using Protocol.Proto;
 using System.Windows.Controls;
 
 namespace DrateZo.Pages.NewPlayTogether

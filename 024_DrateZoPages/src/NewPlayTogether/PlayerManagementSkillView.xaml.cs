@@ -10,7 +10,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
-using Pb = Protocol.Proto;
 using ServiceApi.User.Bean;
 using LibCore.Network;
 using Protocol.Api.User;

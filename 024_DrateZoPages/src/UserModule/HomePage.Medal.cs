@@ -6,12 +6,9 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
-using Pb = Protocol.Proto;
 using Protocol.Api.UserStatus;
 using LibCore.Network;
 using ServiceApi.Room;
-using Fenverel.Log;
-using ILogger = Fenverel.Log.ILogger;
 using ZalneRel.Widget.CustomToast;
 using LibCoreUtils.Utils;
 

@@ -5,7 +5,6 @@ using LibCore;
 using ServiceApi.IM;
 using ZalneRel.Utils;
 using System;
-using Pb = Protocol.Proto;
 using ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.UserModule

@@ -9,7 +9,6 @@ using Protocol.Api.UserStatus;
 using ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.Utils;
-using Pb = Protocol.Proto;
 using ServiceApi.Room;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.Browser;

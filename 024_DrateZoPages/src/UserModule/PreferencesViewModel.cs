@@ -9,7 +9,6 @@ using Protocol.Api.User;
 using ServiceApi.App;
 using ServiceApi.User.Bean;
 using Stylet;
-using Pb = Protocol.Proto.Api.User;
 
 namespace DrateZo.Pages.UserModule
 {

@@ -7,7 +7,6 @@ using LibCore;
 using ServiceApi.User.Event;
 using DrateZo.Pages.BaseModule.NotifyIc;
 using System.Windows.Forms;
-using LibCoreUtils.KernelWrap;
 using System.Windows.Media.Animation;
 using ServiceApi.User;
 using ZalneRel.Widget;

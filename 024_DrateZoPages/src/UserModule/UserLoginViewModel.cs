@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using Protocol;
 using Protocol.Api;
-using LibCore.Manager;
 using DrateZo.Pages.UpgradeModule;
 using ServiceApi;
 using ServiceApi.User;

@@ -34,7 +34,6 @@ using DrateZo.Pages.UserModule.VipRecharge.Native;
 using DrateZo.Pages.UserModule.Wallet;
 using DrateZo.Pages.UserModule.Wallet.Ble;
 using DrateZo.Pages.UserModule.Wallet.BlinBox;
-using Fenverel.Download.Api;
 using Protocol.Api.User;
 using ServiceApi.App;
 using ServiceApi.App.Event;

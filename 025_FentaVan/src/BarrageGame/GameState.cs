@@ -2,19 +2,13 @@ using Pb;
 using System.Collections.Concurrent;
 using LibCore;
 using ZalneRel.Animation;
-using MTLog = ALBENOR.LogCore.Log;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 using ZalneRel.Controls;
 using ZalneRel.Data;
 using ZalneRel.Utils;
 using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
 using MivaniaXKWrapperService.Utils;
-using Fenverel.DongChaProxy;
-using Fenverel.DongChaProxy.Model;
-using Fenverel.Log;
 using Fenverel.StandardUI;
-using Fenverel.StandardUI.Popup;
 
 namespace FentaVan.BarrageGame
 {

@@ -2,10 +2,7 @@ using ZalneRel.Animation;
 using ZalneRel.Controls;
 using MivaniaRoomDataCenterWrapperService;
 using MivaniaXKWrapperService.Utils;
-using Fenverel.DongChaProxy;
-using Fenverel.DongChaProxy.Model;
 using Fenverel.GenericServiceRpc;
-using Fenverel.Log;
 
 namespace FentaVan.BlindDate
 {

@@ -1,5 +1,4 @@
 using LibCore.Network;
-using LibCore.Serialization;
 using ZalneRel.Widget;
 using Pb;
 using Protocol.Api.UserStatus;

@@ -1,5 +1,3 @@
-using LibCore.ImageLoadExt;
-using Protocol.Api.Neon;
 using Pb;
 using System;
 using System.Windows;

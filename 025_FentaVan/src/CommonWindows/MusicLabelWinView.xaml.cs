@@ -6,7 +6,6 @@ using LibCore;
 using ServiceApi.Player;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel;
-using LibCoreUtils.LogUtils;
 using Fenverel.DongCha;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

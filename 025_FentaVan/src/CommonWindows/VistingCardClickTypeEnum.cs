@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using LibCore;
-using LibCoreUtils.Events;
-using LibCoreUtils.Extensions;
-using LibCoreUtils.Helpers;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
@@ -11,11 +8,9 @@ using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
 using MivaniaXKWrapperService.Utils;
 using Fenverel.StandardUI;
-using Fenverel.DongChaProxy.Common;
 using Pb;
 using Stylet;
 using ServiceApi.Room.Bean;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace FentaVan.CommonWindows
 {

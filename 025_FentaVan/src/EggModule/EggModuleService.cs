@@ -4,7 +4,6 @@ using ServiceApi.App;
 
 using System.Collections.Generic;
 using ServiceApi.Utils;
-using Protocol.Api.Pet;
 using LibCore;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;

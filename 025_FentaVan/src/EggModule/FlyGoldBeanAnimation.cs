@@ -3,11 +3,8 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using Emoji.Wpf;
 using LibCore;
-using LibCoreUtils.Events;
-using LibCoreUtils.Extensions;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace FentaVan.EggModule
 {

@@ -1,12 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
-using LibCoreUtils.Events;
 using ZalneRel.Controls;
 using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
 using FentaVan.RoomModule.Live;
 using FentaVan.VirtualRoom;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 using Pb;
 using ServiceApi.Live;
 using ServiceApi.Room.Session.VirtualRoom;

@@ -1,7 +1,5 @@
 using LibCore;
-using LibCore.Ext;
 using LibCore.Service;
-using LibCore.Util;
 using ZalneRel;
 using ZalneRel.Controls;
 using ZalneRel.Http;

@@ -8,7 +8,6 @@ using ServiceApi.User.Bean;
 using ServiceApi.User.Fetch;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using Pb.Code;
 
 namespace FentaVan.Family
 {

@@ -3,7 +3,6 @@ using LibCoreUtils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using FentaVan.Control.ControlEx;
-using Pb.Code;
 using Protocol.Api.UserStatus;
 using Pb;
 using ServiceApi.User.Bean;

@@ -8,7 +8,6 @@ using ServiceApi.Utils;
 using LibCore;
 using ServiceApi.User;
 using ServiceApi.Gift;
-using LibCore.Log;
 using Data.Gift;
 
 namespace FentaVan.FirstCP

@@ -1,7 +1,5 @@
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
-using LibCore.StateMachine;
 using MaxBossCallView;
 using ZalneRel;
 using ZalneRel.Utils;
@@ -17,7 +15,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using LibCore.ThreadPool;
 using ServiceApi.Utils;
 using Stylet;
 using DynConf = ServiceApi.DynConf.IDynConfService;

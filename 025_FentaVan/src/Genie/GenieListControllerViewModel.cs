@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using LibCore;
-using LibCoreUtils.Events;
-using LibCoreUtils.Extensions;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
 using ZalneRel.Managers;
@@ -11,11 +9,9 @@ using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
 using MivaniaXKWrapperService;
 using MivaniaXKWrapperService.Utils;
-using Fenverel.DongChaProxy.Model;
 using Pb;
 using ServiceApi.Room;
 using Stylet;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 using MivaniaFramework.Helper.Base;
 
 namespace FentaVan.Genie

@@ -5,7 +5,6 @@ using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using Fenverel.Utils.UI;
 using Pb;
-using Protocol.Proto;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift.Bean.PackBoxGift;
 using ServiceApi.Room;

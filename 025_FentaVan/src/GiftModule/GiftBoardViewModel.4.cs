@@ -13,7 +13,6 @@ using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule.TreasureGiftBox;
-using Fenverel.StandardUI.Window;
 using Pb;
 using ServiceApi.Bag;
 using ServiceApi.Gift;

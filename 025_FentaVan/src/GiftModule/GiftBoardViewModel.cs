@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Network;
-using LibCore.StyletIOC;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Utils.WindowManager;
@@ -61,7 +60,6 @@ using ServiceImpl.Coupon;
 using ServiceImpl.Coupon.CouponEvent;
 using ZalneRel.UIEvent;
 using ServiceApi.CoinSensor;
-using LibCore.Encode;
 using FentaVan.TacitBox;
 
 namespace FentaVan.GiftModule

@@ -4,7 +4,6 @@ using ZalneRel;
 using ZalneRel.BaseMgr;
 using ZalneRel.Model;
 using ZalneRel.Widget;
-using Protocol.Client;
 using ServiceApi.AB_Test;
 using ServiceApi.Gift.Bean;
 using ServiceImpl.HchatService.Dao;

@@ -2,10 +2,8 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel.DisclaimerDispatcher;
 using Pb;
-using Protocol.Utils;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using Protocol.Proto;
 
 namespace FentaVan.GiftModule
 {

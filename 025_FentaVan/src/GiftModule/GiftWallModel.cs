@@ -16,7 +16,6 @@ using Protocol;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
 using System.Collections;
-using LibCore.Network.Rsp;
 using Fenverel.DongCha;
 using Color = System.Windows.Media.Color;
 using ZalneRel.Utils;

@@ -2,9 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
 using LibCore;
-using LibCore.Log;
 using Fenverel.DongCha;
-using Fenverel.UI.Windows;
 using ServiceApi.App;
 
 namespace FentaVan.GiftModule

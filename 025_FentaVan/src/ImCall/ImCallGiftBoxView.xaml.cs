@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Extension;
 using LibCore.Network;
 using ZalneRel.Gift.Controls;
 using Pb;

@@ -1,6 +1,5 @@
 using System;
 using Stylet;
-using Protocol.Api.AudioChat;
 using System.Threading.Tasks;
 using Protocol.Api.UserStatus;
 using System.Windows.Threading;

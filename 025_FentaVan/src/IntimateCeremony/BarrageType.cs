@@ -1,7 +1,6 @@
 using ZalneRel.Utils;
 using FentaVan.RoomModule;
 using MivaniaRoomDataCenterWrapperService;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace FentaVan.IntimateCeremony
 {

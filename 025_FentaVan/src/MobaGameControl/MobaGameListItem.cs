@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using LibCore.Network;
 using LibCore.Service;
-using LibCore.Util.ServiceImplUtil;
 using Pb;
 using Protocol;
 using ServiceApi.Account.Bean;

@@ -23,7 +23,6 @@ using FentaVan.StaticStore;
 using FentaVan.UserinfoModule;
 using Newtonsoft.Json;
 using Fenverel.DongCha;
-using Fenverel.StandardUI.Widget.AniContainer;
 using Pb;
 using Protocol;
 using ServiceApi.Bean;

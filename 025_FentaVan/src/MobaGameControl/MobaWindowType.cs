@@ -4,8 +4,6 @@ using Pb;
 using ServiceApi.LocalData;
 using Stylet;
 using ServiceApi.Moba.Bean;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
-using Fenverel.StandardUI.Popup;
 
 namespace FentaVan.MobaGameControl
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using LibCore.Network;
-using LibCore.Util.ServiceImplUtil;
 using LibCore.Service;
 using MizPcResource.Utils;
 using Pb;

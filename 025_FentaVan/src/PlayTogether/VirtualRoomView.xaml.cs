@@ -11,7 +11,6 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.IO;
 using LibCore;
-using LibCore.Animation;
 using LibCore.Network;
 using LibCoreUtils.Utils;
 using ZalneRel.Animation;

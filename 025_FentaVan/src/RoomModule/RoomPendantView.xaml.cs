@@ -10,7 +10,6 @@ using Fenverel.StandardUI;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ALBENOR.VoiceService.Client;
-using Protocol.Proto;
 using Google.Protobuf;
 
 namespace FentaVan.RoomModule

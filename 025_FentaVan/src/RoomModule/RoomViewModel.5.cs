@@ -71,8 +71,6 @@ using FentaVan.WindowManager;
 using Mobile.Api.Bean.PassBy;
 using Pb;
 using Protocol.Api;
-using Protocol.RequestHandle;
-using Protocol.RequestHandle.PB;
 using SK.IM.ServiceApi.Bean;
 using ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Friend.Event;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Logging;
 using LibCore.Service;
 using ZalneRel.BaseMgr;
 using ZalneRel.Controls;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Aop.HandleAspect;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel;

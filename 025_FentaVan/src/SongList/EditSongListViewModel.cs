@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
-using LibCore.Util;
 using ZalneRel.BaseMgr;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.Note;

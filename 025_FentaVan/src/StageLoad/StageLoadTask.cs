@@ -1,4 +1,3 @@
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace FentaVan.StageLoad
 {

@@ -1,7 +1,6 @@
 using ZalneRel.Animation;
 using ZalneRel.Data;
 using FentaVan.VoteModule;
-using Fenverel.StandardUI.Popup;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
 

@@ -26,7 +26,7 @@ namespace ServiceImpl.RoomPattern
         {
             m_PatternPush = new RoomPatternPush();
             m_PatternPush.AddObserver();
-            LibCore.Log.L.info("ShowModeService onStart");
+            Log.L.info("ShowModeService onStart");
         }
 
         public async Task<PatternAuctionConfBean> GetPatternConfig()

@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Service;
-using LibDownloader;
 using WelreVex;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
@@ -11,8 +10,6 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using PluginPb;
 using Protocol.Api;
-using Protocol.Msg.Def.Room;
-using Protocol.Msg.Game;
 using ServiceApi.App.Event;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;

@@ -191,7 +191,7 @@ namespace ZalneRel.PlayTogether.BossCalled
 
 			if (!string.IsNullOrEmpty(e.Error))
 			{
-				LibCore.Log.L.error(e.Error);
+				Log.L.error(e.Error);
 				Data.ToastTip = "语音发送失败，请重试！";
 				return;
 			}

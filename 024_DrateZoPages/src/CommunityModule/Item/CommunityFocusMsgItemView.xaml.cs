@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using ServiceApi.Community;
 using LibCore;
 using ServiceApi.ProgramMessage;
-using SvcDataTransporterProto;
 using Stylet;
 using ServiceApi.AppConfig;
 using Protocol;

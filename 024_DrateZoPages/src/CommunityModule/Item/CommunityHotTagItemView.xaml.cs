@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.UserInfo;
 using ServiceApi.Community;
 using System;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using ServiceApi.Community;
 using LibCore;
 using System.Collections.ObjectModel;
 using ServiceApi.ProgramMessage;
-using SvcDataTransporterProto;
 using Stylet;
 using ServiceApi.AppConfig;
 using Protocol;

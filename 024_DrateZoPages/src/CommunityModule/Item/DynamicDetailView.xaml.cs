@@ -2,7 +2,6 @@ using IMSDK;
 using LibCore;
 using DrateZo.Pages.CommunityModule.Service;
 using Fenverel.DongCha;
-using Protocol.Proto;
 using Pb;
 using PluginPb;
 using Protocol;

@@ -6,7 +6,6 @@ using ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.MainPanelModule.MainPanelAction;
 using DrateZo.Pages.UserModule;
 using Pb;
-using Protocol.Proto;
 using ServiceApi.Community;
 using ServiceApi.IM.bean;
 using ServiceApi.Room.RoomEvent;

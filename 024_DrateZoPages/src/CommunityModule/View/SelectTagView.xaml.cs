@@ -10,7 +10,6 @@ using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
-using SvcDataTransporterProto;
 using static ServiceApi.Community.TrendEvent;
 using ServiceApi.Community;
 using Stylet;

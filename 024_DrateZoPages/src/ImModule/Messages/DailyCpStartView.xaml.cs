@@ -1,4 +1,3 @@
-using LibCoreUtils.Logger;
 using Fenverel.DongCha;
 using Pb;
 using ServiceApi.IM.bean;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using LibCore.DI;
 using ServiceApi.App;
 using ZalneRel.Events;
 using ZalneRel.Controls;

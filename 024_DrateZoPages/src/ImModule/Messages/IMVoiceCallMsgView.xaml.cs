@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using ServiceApi.IM.bean;
 using ALBENOR.VoiceService.Client;
 using ZalneRel;
-using LibCore.DI;
 using ServiceApi.App;
 using ZalneRel.Widget.CustomMessageBox;
 using DrateZo.ForkPages.Activity;

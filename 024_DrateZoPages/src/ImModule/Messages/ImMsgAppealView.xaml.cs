@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using LibCore.DI;
 using LibCore.Network;
 using Fenverel.Utils.UI;
 using Pb;

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Markup;
 using System.Windows.Navigation;
-using LibCore.DI;
 using LibCore.Network;
 using Fenverel.Utils.UI;
 using Pb;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using LibCore.DI;
 using ServiceApi.App;
 using ServiceApi.IM.bean;
 using Fenverel.Utils.UI;

@@ -11,7 +11,6 @@ using DrateZo.Pages.ImModule.view.item;
 using DrateZo.Pages.ImModule.view.WeekCp;
 using Fenverel.DongCha;
 using Pb;
-using Protocol.Api.ImModuleInviteCP;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Event;
 using LibCore.Service;
 using Log;
 using ZalneRel;

@@ -14,8 +14,6 @@ using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
 using ServiceApi.WindowManager;
 using System;
-using LibCoreUtils.Service;
-using LibCore.MivaniaNotifyIcon;
 using DrateZo.Pages.MainPanelModule.item;
 using DrateZo.Pages.RoomModule.Notice;
 using Protocol;

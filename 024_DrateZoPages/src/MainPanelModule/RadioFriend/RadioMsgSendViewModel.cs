@@ -12,7 +12,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Hall.bean;
     using ZalneRel;
     using ServiceApi.Hall;
-    using LibCoreUtils.Utils.Color;
     using ServiceApi.Room.Session;
     using System.Windows.Interop;
     using LibCore.Service;

@@ -10,7 +10,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.User.Bean;
     using ServiceApi.Hall.bean;
     using ServiceApi.Hall;
-    using LibCoreUtils.Utils.Color;
     using ServiceApi.Room.Session;
     using System.Windows.Interop;
     using LibCore.Service;

@@ -4,7 +4,6 @@ using MizPC.Core;
 using ZalneRel.Service;
 using MizPC.Controls.DialogControl;
 
-using Protocol.Proto;
 using Protocol;
 using ProtoBuf;
 using DrateZo.Pages.MainPanelModule.Controller;

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Protocol;
-using Protocol.Proto;
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Controls;

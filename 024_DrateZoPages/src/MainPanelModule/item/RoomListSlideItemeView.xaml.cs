@@ -12,7 +12,6 @@ using MBC = ZalneRel.Consts;
 using MBMI = ZalneRel.ModuleInterface;
 using MBUI = MizPC.Utils;
 using MBS = ZalneRel.Service;
-using Protocol.Proto;
 using MizPC.Core;
 using DrateZo.Pages.MainPanelModule.Controller;
 namespace DrateZo.Pages.MainPanelModule.item

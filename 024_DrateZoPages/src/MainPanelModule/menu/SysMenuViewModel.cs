@@ -5,7 +5,6 @@ namespace DrateZo.Pages.MainPanelModule.menu
 	using LibCore;
 	using LibCore.Network;
 	using LibCore.Service;
-	using LibDownloader;
 	using ZalneRel;
 	using ZalneRel.Browser;
 	using ZalneRel.CloneRoom;

@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Emoji.Wpf;
 using LibCore;
-using LibCore.Events.Frame;
-using LibCore.Json.Serialization;
 using LibCore.Service;
 using ZalneRel.Messages;
 using ZalneRel.PlayTogether;

@@ -14,7 +14,6 @@ using ZalneRel;
 using ZalneRel.Widget.CustomToast;
 using LibCore.Network;
 using ZalneRel.PlayTogether;
-using BuildConfig = LibCore.BuildConfig;
 using Fenverel.DongCha;
 using ZalneRel.WindowManager;
 using ZalneRel.CountDownTimer;

@@ -2,7 +2,6 @@ using LibCore.Network;
 using ZalneRel.Controls;
 using ZalneRel.Widget;
 using MizModule.Utils;
-using Protocol.Api.UserAction;
 using ServiceApi.User.Bean;
 using System.Windows;
 using System.Windows.Controls;

@@ -17,7 +17,6 @@ using System.Windows.Media.Animation;
 using Emoji.Wpf;
 using ZalneRel.Widget;
 using ZalneRel.Modules.Gossip.Etiquette;
-using Protocol.Api.Musicpool;
 using ServiceApi.Voice;
 using ZalneRel;
 using ZalneRel.Style;

@@ -14,7 +14,6 @@ using LibCore.EventBus;
 using LibCore.Service;
 using LibCore.Utils;
 using PlayerModule.Page;
-using Protocol.Api.Tag;
 using Protocol.Api.User;
 using Pb;
 using ZalneRel.Modules.Gossip.Etiquette;

@@ -1,6 +1,5 @@
 using CSCore.CoreAudioAPI;
 using LibCore;
-using LibCoreUtils.Log;
 using ZalneRel.Manager.Config;
 using ZalneRel.Utils.AudioDevice;
 using ZalneRel.Widget.CustomMessageBox;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Util;
 using ZalneRel.Models.List;
 using ZalneRel.Utils;
 using ServiceApi.GameGobang;
@@ -21,7 +20,6 @@ using ZalneRel.ListEvent;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
 using Pb;
-using LibCore.BaseIM.Param;
 using LibCore.Network;
 using ServiceApi;
 

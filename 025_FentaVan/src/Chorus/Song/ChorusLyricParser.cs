@@ -1,4 +1,3 @@
-using LibCoreUtils.Logger;
 using ServiceApi.DynConf;
 using System.Collections.Generic;
 

@@ -6,7 +6,6 @@ using LibCore.Service;
 using ZalneRel.RoomModule;
 using Pb;
 using Protocol.Api;
-using Protocol.Api.Neon;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.User;

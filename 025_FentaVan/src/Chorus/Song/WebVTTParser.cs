@@ -1,4 +1,3 @@
-using LibCoreUtils.Logger;
 using ServiceApi.Bean;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using LibCore;
 using ServiceApi.Gift.Bean;
-using LibCore.CacheModel;
 
 namespace FentaVan.GiftModule.Animation
 {

@@ -38,7 +38,7 @@ namespace FentaVan.GiftModule.Animation
         /// </summary>
         public string GetVapSourceUrl(string url)
         {
-            LibCore.Log.L.info("GetVapSourceUrl 当前使用横幅资源资源：" + url);
+            Log.L.info("GetVapSourceUrl 当前使用横幅资源资源：" + url);
             if (url?.ToLower().EndsWith(".vap") == true)
             {
                 return url;
@@ -48,7 +48,7 @@ namespace FentaVan.GiftModule.Animation
 
         public string GetSvgaSourceUrl(string url)
         {
-            LibCore.Log.L.info("GetSvgaSourceUrl 当前使用横幅资源资源：" + url);
+            Log.L.info("GetSvgaSourceUrl 当前使用横幅资源资源：" + url);
             // Complement of GetVapSourceUrl, with one difference: a null URL gives an empty
             // string, since the null comparison is not false.
             if (url?.ToLower().EndsWith(".vap") == false)

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
-using LibCore.Log;
 using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Utils;
@@ -12,7 +11,6 @@ using ZalneRel.WebPage;
 using System.Drawing;
 using System.ComponentModel;
 using LibCoreUtils.Utils;
-using LibCoreUtils.Skin;
 using ServiceApi.User;
 namespace FentaVan.RoomModule.AppDownload
 {

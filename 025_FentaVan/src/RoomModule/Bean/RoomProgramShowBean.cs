@@ -1,6 +1,5 @@
 using Google.Protobuf.Collections;
 using Grpc.Core;
-using LibCore.Log;
 using LibCoreUtils.Utils;
 using ZalneRel.Base;
 using ZalneRel.Const;
@@ -10,8 +9,6 @@ using ZalneRel.ModuleSend;
 using ZalneRel.Utils;
 using ZalneRel.WebPage;
 using ZalneRel.Widget;
-using Protocol.Api.IM;
-using Protocol.Api.UserProfile;
 using Pb;
 using ServiceApi;
 using ServiceApi.Bean;

@@ -1,6 +1,5 @@
 using System;
 using LibCore;
-using LibCore.GenericRpcService;
 using LibCore.Utils;
 using LibCoreUtils.Utils;
 using Pb;
@@ -13,9 +12,7 @@ using ServiceApi.Net;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using Utils;
-using Log = LibCore.Log;
 using ServiceApi.DataStorage;
-using LibCore.DataStorage;
 using ServiceApi.EmSysPortal;
 using FentaVan.Event.Action.RoomAction;
 using ServiceApi.LittleYY;

@@ -2,14 +2,12 @@ using Pb;
 using Stylet;
 using LibCore;
 using Fenverel.StandardUI;
-using LibCoreUtils.Events;
 using ZalneRel.Const;
 using ZalneRel.Controls;
 using ZalneRel.Data;
 using ZalneRel.ThreadTimer;
 using ZalneRel.Threads;
 using ZalneRel.Utils;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace FentaVan.RoomModule.GoldToad
 {

@@ -1,4 +1,3 @@
-using Protocol.Proto;
 using ServiceApi.Effect;
 using System;
 using System.Linq;

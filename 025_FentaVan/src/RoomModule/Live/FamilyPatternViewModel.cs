@@ -1,10 +1,8 @@
 using Stylet;
 using LibCore;
 using ServiceApi;
-using LibCore.Helper;
 using System.Windows;
 using Fenverel.Utils;
-using Protocol.Proto;
 using System.Windows.Threading;
 using Fenverel.GenericServiceRpc;
 using ServiceApi.Session;

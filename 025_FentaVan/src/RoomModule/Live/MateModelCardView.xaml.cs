@@ -1,4 +1,3 @@
-using Protocol.Proto;
 using ServiceApi.Utils;
 using System.Windows.Controls;
 

@@ -13,7 +13,6 @@ using ServiceApi.Room;
 using System.Runtime.InteropServices.ComTypes;
 using ServiceApi.ShowMode.Bean;
 using Google.Protobuf.Collections;
-using Protocol.Event;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.ShowMode;
 using ServiceApi.Room.RoomEvent;

@@ -1,7 +1,5 @@
 using ZalneRel.Controls;
 using FentaVan.RoomModule;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
-using Fenverel.StandardUI.Popup;
 
 namespace FentaVan.RoomModule.TalentPK
 {

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using LibCore;
-using LibCore.Log;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;

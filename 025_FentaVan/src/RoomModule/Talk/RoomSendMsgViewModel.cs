@@ -25,7 +25,6 @@ using ALBENOR.VoiceService.Client;
 using ALBENOR.VoiceService.Commands.Voice;
 using ServiceApi.Svc;
 using ServiceApi.Room.Bean;
-using Protocol.MessageModels.Nobility;
 using ServiceApi.User.Bean;
 using ServiceApi.User;
 using Emoji.Wpf;

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using static FentaVan.RoomModule.RoomView;
 using Player = ServiceApi.Room.Session.Player;
 using Pb;
-using LibCore.Utils.Common;
 using ServiceApi.Room.RoomEvent;
 using System.Windows;
 using System.Windows.Controls;

@@ -12,7 +12,6 @@ using ZalneRel.Controls;
 using ZalneRel.Utils;
 using CustomToast = ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using Fenverel.Log;
 using Pb;
 using ServiceApi.DynConf.Bean;
 using ServiceApi.Gift;
@@ -22,7 +21,6 @@ using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.Utils;
 using Stylet;
-using Log = Fenverel.Log.Log;
 // ReSharper disable StyleCop.SA1629
 
 namespace FentaVan.RoomModule.TreasureGiftBox

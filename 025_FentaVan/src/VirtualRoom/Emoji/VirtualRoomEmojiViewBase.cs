@@ -3,8 +3,6 @@ using ZalneRel;
 using FentaVan.RoomModule;
 using FentaVan.RoomModule.Emoji;
 using FentaVan.User;
-using Fenverel.Helper;
-using Fenverel.View;
 using ServiceApi.Gift;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;

@@ -100,7 +100,7 @@ namespace ServiceImpl.Room.Basic
             }
             else
             {
-                LibCore.Log.Log.L.error("资源包解压后的路径不存在：" + bossPath);
+                Log.L.error("资源包解压后的路径不存在：" + bossPath);
             }
 
         }
@@ -115,7 +115,7 @@ namespace ServiceImpl.Room.Basic
                 return bgRankingPath;
             }
 
-            LibCore.Log.Log.L.error("无法找到资源文件：" + name);
+            Log.L.error("无法找到资源文件：" + name);
             return null;
         }
     }

@@ -145,7 +145,7 @@ namespace ServiceImpl.Room.Basic
             }
             else
             {
-                LibCore.Log.Log.L.error("下载狂欢派对资源失败" + response.Error?.ErrorMsg);
+                Log.L.error("下载狂欢派对资源失败" + response.Error?.ErrorMsg);
             }
         }
 

@@ -1,7 +1,6 @@
 using LibCore;
 using LibCore.Network;
 using LibCoreUtils.Utils;
-using LibDownloader.DownloadEngine.Tasks;
 using ZalneRel.CountDownTimer;
 using ZalneRel.Widget.CustomMessageBox;
 using Pb;

@@ -1,7 +1,6 @@
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
-using LibCore.UI;
 using LibCoreUtils;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.UI;
 using ServiceApi.IM.bean;
 using ServiceApi.Image;
 using ServiceApi.User;
@@ -8,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using LibCore.Network;
-using Protocol.Api.Im;
 using System.Windows.Threading;
 using DrateZo.Pages.ImModule.Messages;
 using DrateZo.Pages.ImModule;

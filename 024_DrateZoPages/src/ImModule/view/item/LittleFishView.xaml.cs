@@ -1,10 +1,8 @@
 using LibCore;
 using LibCore.Network;
-using LibCore.UI;
 using ServiceApi.Image;
 using System.Windows;
 using System.Windows.Controls;
-using Protocol.Api.Im;
 using static Pb.ECmdType.Types;
 using static Pb.EnumMessage.Types;
 using ZalneRel;

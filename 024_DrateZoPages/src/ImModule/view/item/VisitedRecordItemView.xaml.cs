@@ -4,9 +4,6 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media.Animation;
 using LibCore;
-using LibCore.IocContainerDependence;
-using LibCore.Persistence;
-using LibDownloader.Db;
 using Log;
 using ZalneRel;
 using ZalneRel.SnackBar.Notification;
@@ -19,7 +16,6 @@ using ServiceApi.IM.bean;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.MainHall.view;
 using ServiceApi.Utils;
-using AppId = Fenverel.Utils.AppId;
 
 namespace DrateZo.Pages.ImModule.view.item
 {

@@ -15,7 +15,6 @@ using Fenverel.DongCha;
 using Fenverel.Utils;
 using Pb;
 using Pb.PBVts;
-using Protocol.VtsModel;
 using ServiceApi.Utils;
 
 namespace DrateZo.Pages.PlayTogether.Boss.DetailPages

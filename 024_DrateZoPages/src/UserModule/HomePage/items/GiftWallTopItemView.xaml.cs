@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using LibCore;
 using LibCore.Service;
 using Pb;
-using Pb.sdk;
 using ServiceApi.Hall.bean;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;

@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using ZalneRel.Windows;
 using Pb;
 using ServiceApi.Bean;
-using VirtualRoomEvent = Fenverel.Pb.VirtualRoomEvent;
 
 namespace FentaVan.NewPlayTogether.Chat.Templates {
     /// <summary>

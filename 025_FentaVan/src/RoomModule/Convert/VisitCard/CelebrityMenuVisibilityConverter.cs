@@ -5,7 +5,6 @@ using System.Windows.Data;
 using ZalneRel;
 using ZalneRel.ShareMemory;
 using FentaVan.RoomModule.Permission;
-using Protocol.Constants;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;

@@ -1,5 +1,4 @@
 using LibCore;
-using LibCore.Child;
 using LibCore.Service;
 using ZalneRel.Controls;
 using ZalneRel.Extentions;

@@ -21,7 +21,6 @@ using FentaVan.Genie;
 using FentaVan.Genie.Chair;
 using Pb;
 using Protocol;
-using Protocol.ProtoDef;
 using ServiceApi.App;
 using ServiceApi.Avatar;
 using ServiceApi.DomainBG.Bean;

@@ -133,7 +133,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 				} catch (Exception ex) {
 					MzToastViewModel.Show(ex.Message, 3000);
 					btnPush.IsEnabled = true;
-					LibCore.Log.L.error("推送节目单", ex);
+					Log.L.error("推送节目单", ex);
 				}
 			}
 		}

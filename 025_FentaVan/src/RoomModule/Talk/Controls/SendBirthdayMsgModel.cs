@@ -1,4 +1,3 @@
-using Fenverel.DaymentBase.Bean;
 using ServiceApi.EventReport;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using MivaniaPcResource;
 using Log;
-using Fenverel.StandardUI.ViewModel;
 using ZalneRel.Widget.ImageItem.ImageBrowser;
 using FentaVan.GiftModule.Converter;
 using FentaVan.GiftModule.View;

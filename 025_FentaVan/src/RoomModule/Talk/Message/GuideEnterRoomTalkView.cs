@@ -1,6 +1,4 @@
 using LibCore;
-using Fenverel.StandardUI.Behavior;
-using Fenverel.StandardUI.ViewModel;
 using ZalneRel.Controls;
 using ZalneRel.Control.Hyperlink;
 using ZalneRel.ImagePicker;

@@ -1,6 +1,4 @@
 using LibCore;
-using Fenverel.StandardUI.Behavior;
-using Fenverel.StandardUI.ViewModel;
 using ZalneRel.Utils;
 using ZalneRel.Widget.ImageItem.ImageBrowser;
 using ServiceApi.Natasha.Gift;

@@ -3,7 +3,6 @@ using ZalneRel.GiftWallLightup;
 using ZalneRel.ScreenShot;
 using Newtonsoft.Json;
 using LibCore;
-using LibCore.Math;
 using Pb;
 using ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;

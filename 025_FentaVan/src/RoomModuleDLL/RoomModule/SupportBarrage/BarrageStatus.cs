@@ -1,8 +1,6 @@
-using LibCoreUtils.Events;
 using FentaVan.RoomModule;
 using System.Windows;
 using Stylet;
-using MTWrapper = ALBENOR.LogCore.LogWrapper;
 
 namespace RoomModuleDLL.RoomModule.SupportBarrage
 {
