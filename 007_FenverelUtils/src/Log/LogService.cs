@@ -66,6 +66,7 @@ namespace Fenverel.Utils.Log
 
         public enum Module
         {
+            None,
             Default, 
             IM,
             Voice,
@@ -271,6 +272,7 @@ namespace Fenverel.Utils.Log
                 var logger = GetLogger(logkey, LoggerType.RollingFile);
                 logger?.Error(string.Format("{0}: 【Error】 {1} ==> {2}", prefix, stack, msg), ex);
             });
+            if (ex != null) LogExceptionHelper.Report?.Invoke($"{msg} {ex}");
         }
 
         /// <summary>

@@ -168,7 +168,7 @@ namespace ZalneRel.Controls
         {
             // Size is tracked only while the channel is active; the cached _width/_height stop a
             // dispatcher post on every frame when the size has not changed.
-            if (e.Buffer?.Buffer != null && e.Buffer.State == ShareMemoryChannelState.Active)
+            if (e.Buffer?.Buffer != null && e.Buffer.State == ShareMemoryChannelState.Readable)
             {
                 if (_height != e.Buffer.Height)
                 {

@@ -19,13 +19,13 @@ namespace LibCoreUtils.Utils
         }
 
         /// <summary>Seconds since 1970 to a local time.</summary>
-        public static DateTime GetDateTimeFrom1970Ticks(long seconds)
+        public static DateTime GetDateTimeFrom1970Ticks(this long seconds)
         {
             return Epoch.AddSeconds(seconds).ToLocalTime();
         }
 
         /// <summary>A time to seconds since 1970.</summary>
-        public static long ConvertDateTimeToTimestamp(DateTime time)
+        public static long ConvertDateTimeToTimestamp(this DateTime time)
         {
             return (long)(time.ToUniversalTime() - Epoch).TotalSeconds;
         }
