@@ -13,17 +13,17 @@ namespace Pb {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChtwYi9nZW5pZV9yZXNvdXJjZS5leHQucHJvdG8SAnBiGh9wYi9HZW5pZVJl",
-            "c291cmNlc0luZm8ubXNnLnByb3RvKmIKDUdlbmllUHJvcFR5cGUSDwoLR1BU",
-            "X0RFRkFVTFQQABISCg5HUFRfQ09MT1JfQ0FSRBABEhMKD0dQVF9SRU5FV0FM",
-            "X0RBThACEhcKE0dQVF9TRVhfQ0hBTkdFX0NBUkQQAyoxChBBdmF0YXJUdXJu",
-            "U3RhdHVzEg8KC0FUU19ERUZBVUxUEAASDAoIQVRTX1RVUk4QASpcCgxHZW5p",
-            "ZVRhYlR5cGUSDwoLR1RUX0RFRkFVTFQQABIOCgpHVFRfQVZBVEFSEAESDgoK",
-            "R1RUX0FUVElSRRACEg0KCUdUVF9TS0lMTBADEgwKCEdUVF9QUk9QEAQqRQoS",
-            "R2VuaWVDYWxjdWxhdGVUeXBlEgwKCEdDVF9aRVJPEAASEAoMR0NUX0FERElU",
-            "SU9OEAESDwoLR0NUX09ORVRJTUUQAkIFqgICUGJQAGIGcHJvdG8z"));
+            "c291cmNlc0luZm8ubXNnLnByb3RvKkUKEkdlbmllQ2FsY3VsYXRlVHlwZRIM",
+            "CghHQ1RfWkVSTxAAEhAKDEdDVF9BRERJVElPThABEg8KC0dDVF9PTkVUSU1F",
+            "EAIqXAoMR2VuaWVUYWJUeXBlEg8KC0dUVF9ERUZBVUxUEAASDgoKR1RUX0FW",
+            "QVRBUhABEg4KCkdUVF9BVFRJUkUQAhINCglHVFRfU0tJTEwQAxIMCghHVFRf",
+            "UFJPUBAEKjEKEEF2YXRhclR1cm5TdGF0dXMSDwoLQVRTX0RFRkFVTFQQABIM",
+            "CghBVFNfVFVSThABKmIKDUdlbmllUHJvcFR5cGUSDwoLR1BUX0RFRkFVTFQQ",
+            "ABISCg5HUFRfQ09MT1JfQ0FSRBABEhMKD0dQVF9SRU5FV0FMX0RBThACEhcK",
+            "E0dQVF9TRVhfQ0hBTkdFX0NBUkQQA0IFqgICUGJQAGIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Pb.GenieResourcesInfoMsgReflection.Descriptor },
-          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.GeniePropType), typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GenieTabType), typeof(global::Pb.GenieCalculateType) }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.GenieCalculateType), typeof(global::Pb.GenieTabType), typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GeniePropType) }, null, new pbr::GeneratedClrTypeInfo[] {
             
           }));
     }
