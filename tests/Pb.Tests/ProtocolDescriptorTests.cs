@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Google.Protobuf;
+using Xunit;
+
+namespace Pb.Tests
+{
+    /// <summary>
+    /// Every message class reads its descriptor from the holder its code names (MessageTypes[i] of a file holder,
+    /// NestedTypes[i] of its outer message); the network layer prints each reply with ToString() through it.
+    /// </summary>
+    public class ProtocolDescriptorTests
+    {
+        static readonly Assembly[] ProtocolAssemblies =
+        {
+            typeof(CouponInfo).Assembly,                              // Pb: parts 017 and 004's message classes
+            typeof(Protocol.Api.CommunityPlayerStat).Assembly,        // Protocol: 004's request classes
+            typeof(Gmev3.InitRoomReq).Assembly,
+            typeof(Marspassthrough.RegistPushActionReq).Assembly,
+        };
+
+        [Fact]
+        public void EveryMessageTypeHasItsDescriptorAndPrints()
+        {
+            var failures = new List<string>();
+            foreach (var type in ProtocolAssemblies.SelectMany(a => a.GetTypes())
+                .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
+            {
+                try
+                {
+                    var message = (IMessage)Activator.CreateInstance(type);
+                    if (message.Descriptor.ClrType != type)
+                    {
+                        failures.Add(type.FullName + ": descriptor of " + message.Descriptor.ClrType);
+                        continue;
+                    }
+                    message.ToString();
+                }
+                catch (Exception e)
+                {
+                    failures.Add(type.FullName + ": " + e.GetBaseException().Message);
+                }
+            }
+
+            Assert.Empty(failures);
+        }
+
+        [Fact]
+        public void MessageOfARebuiltHolderRoundTripsAndPrintsItsFields()
+        {
+            // RoleCardDetailRes and RoleCardInfo are first-commit classes of user.ext, whose holder had no descriptor;
+            // RoleCardLabel is built from proto/pb/RoleCardLabel.msg.proto.
+            var res = new RoleCardDetailRes
+            {
+                CardType = RoleCardType.RctypeSing,
+                CardInfo = new RoleCardInfo { CoverList = { "c1", "c2" }, VoiceTime = 12, LabelList = { new RoleCardLabel { Id = 3, Name = "alto" } } },
+                AuditState = RoloCardAuditState.RcasPass,
+                TaskTypeId = 9,
+                TaskName = "sing",
+            };
+
+            var read = RoleCardDetailRes.Parser.ParseFrom(res.ToByteArray());
+
+            Assert.Equal(res, read);
+            Assert.Equal("{ \"cardType\": \"RCType_SING\", \"cardInfo\": { \"coverList\": [ \"c1\", \"c2\" ], \"voiceTime\": 12, "
+                + "\"labelList\": [ { \"id\": 3, \"name\": \"alto\" } ] }, \"auditState\": \"RCAS_PASS\", \"taskTypeId\": \"9\", \"taskName\": \"sing\" }",
+                read.ToString());
+        }
+    }
+}
