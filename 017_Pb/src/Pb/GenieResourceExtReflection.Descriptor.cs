@@ -13,17 +13,17 @@ namespace Pb {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChtwYi9nZW5pZV9yZXNvdXJjZS5leHQucHJvdG8SAnBiGh9wYi9HZW5pZVJl",
-            "c291cmNlc0luZm8ubXNnLnByb3RvKkUKEkdlbmllQ2FsY3VsYXRlVHlwZRIM",
-            "CghHQ1RfWkVSTxAAEhAKDEdDVF9BRERJVElPThABEg8KC0dDVF9PTkVUSU1F",
-            "EAIqXAoMR2VuaWVUYWJUeXBlEg8KC0dUVF9ERUZBVUxUEAASDgoKR1RUX0FW",
-            "QVRBUhABEg4KCkdUVF9BVFRJUkUQAhINCglHVFRfU0tJTEwQAxIMCghHVFRf",
-            "UFJPUBAEKjEKEEF2YXRhclR1cm5TdGF0dXMSDwoLQVRTX0RFRkFVTFQQABIM",
-            "CghBVFNfVFVSThABKmIKDUdlbmllUHJvcFR5cGUSDwoLR1BUX0RFRkFVTFQQ",
+            "c291cmNlc0luZm8ubXNnLnByb3RvKjEKEEF2YXRhclR1cm5TdGF0dXMSDwoL",
+            "QVRTX0RFRkFVTFQQABIMCghBVFNfVFVSThABKkUKEkdlbmllQ2FsY3VsYXRl",
+            "VHlwZRIMCghHQ1RfWkVSTxAAEhAKDEdDVF9BRERJVElPThABEg8KC0dDVF9P",
+            "TkVUSU1FEAIqXAoMR2VuaWVUYWJUeXBlEg8KC0dUVF9ERUZBVUxUEAASDgoK",
+            "R1RUX0FWQVRBUhABEg4KCkdUVF9BVFRJUkUQAhINCglHVFRfU0tJTEwQAxIM",
+            "CghHVFRfUFJPUBAEKmIKDUdlbmllUHJvcFR5cGUSDwoLR1BUX0RFRkFVTFQQ",
             "ABISCg5HUFRfQ09MT1JfQ0FSRBABEhMKD0dQVF9SRU5FV0FMX0RBThACEhcK",
             "E0dQVF9TRVhfQ0hBTkdFX0NBUkQQA0IFqgICUGJQAGIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Pb.GenieResourcesInfoMsgReflection.Descriptor },
-          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.GenieCalculateType), typeof(global::Pb.GenieTabType), typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GeniePropType) }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GenieCalculateType), typeof(global::Pb.GenieTabType), typeof(global::Pb.GeniePropType) }, null, new pbr::GeneratedClrTypeInfo[] {
             
           }));
     }
