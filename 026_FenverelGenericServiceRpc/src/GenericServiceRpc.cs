@@ -168,7 +168,16 @@ namespace Fenverel.GenericServiceRpc
         private ServiceState CheckedService()
         {
             // Looks up the Windows service by its fixed name each time, with no caching.
-            var services = ServiceController.GetServices();
+            ServiceController[] services;
+            try
+            {
+                services = ServiceController.GetServices();
+            }
+            catch (NotImplementedException)
+            {
+                // Mono off Windows has no service control manager, so the service can't be installed.
+                return ServiceState.NotInstall;
+            }
 
             var service = services.FirstOrDefault(t => t.ServiceName == "mivania_config");
 
