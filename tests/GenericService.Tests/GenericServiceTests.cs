@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using Fenverel.GenericServiceRpc;
+using FenverelPb;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GenericService.Tests
+{
+    /// <summary>
+    /// Registers the generic service link as the app's loader does, starts the backend stand-in (serving the upgrade
+    /// servant) and a file server on 127.0.0.1, and connects: 026 starts 006 from this folder.
+    /// </summary>
+    public class GenericServiceFixture : IDisposable
+    {
+        private class Provider : IConfigProvider
+        {
+            public void InitDefault() { }
+            public void InitEnv(RunEnv runEnv) { }
+            public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+        }
+
+        private class Loader : ICoreLoader
+        {
+            public void RegisterService()
+            {
+                ServiceCenter.Instance.RegisterService(typeof(IGenericService), "Fenverel.GenericServiceRpc", "Fenverel.GenericServiceRpc.GenericService");
+            }
+
+            public void RegisterModule() { }
+        }
+
+        private readonly Process _backend;
+        private readonly HttpListener _files = new HttpListener();
+        public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        public readonly string FileUrl;
+        public readonly IGenericService Service;
+
+        public GenericServiceFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=upgrade") { UseShellExecute = false, RedirectStandardOutput = true });
+            var backendPort = _backend.StandardOutput.ReadLine().Split(' ')[1];
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int filePort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            FileUrl = $"http://127.0.0.1:{filePort}/";
+            _files.Prefixes.Add(FileUrl);
+            _files.Start();
+            Task.Run(ServeFiles);
+
+            // The settings the service process reads too (one store for the app's processes).
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = new List<LocalDebugService> { new LocalDebugService("upgrade", backendPort) { IsSelected = true } };
+            CoreValue.Instance.CoreSettings.SetIntValue("ConfigPort", 0);
+
+            Core.Init(new Provider(), new Loader());
+            Service = SC.Get<IGenericService>();
+            // The first try finds no port yet (the service is still starting); the link's timer connects again.
+            Service.Connect().Wait();
+            var watch = Stopwatch.StartNew();
+            while (GenericServiceRpc.Instance.Client == null && watch.ElapsedMilliseconds < 30000)
+            {
+                Thread.Sleep(200);
+            }
+            Assert.NotNull(GenericServiceRpc.Instance.Client);
+        }
+
+        private void ServeFiles()
+        {
+            while (_files.IsListening)
+            {
+                HttpListenerContext ctx;
+                try { ctx = _files.GetContext(); } catch { return; }
+                byte[] body;
+                lock (Files) Files.TryGetValue(ctx.Request.Url.AbsolutePath.TrimStart('/'), out body);
+                ctx.Response.StatusCode = body == null ? 404 : 200;
+                if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
+                ctx.Response.Close();
+            }
+        }
+
+        /// <summary>The generic service processes started from this folder (by 026's link, once or on reconnects).</summary>
+        private static IEnumerable<int> ServiceProcesses()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fenverel.GenericService.exe");
+            foreach (var dir in Directory.GetDirectories("/proc"))
+            {
+                if (!int.TryParse(Path.GetFileName(dir), out int pid)) continue;
+                string cmd;
+                try { cmd = File.ReadAllText(Path.Combine(dir, "cmdline")); } catch { continue; }
+                if (cmd.Split('\0').Contains(exe)) yield return pid;
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var pid in ServiceProcesses().ToList())
+            {
+                try { Process.GetProcessById(pid).Kill(); } catch { }
+            }
+            _backend.Kill();
+            _files.Stop();
+        }
+    }
+
+    public class GenericServiceTests : IClassFixture<GenericServiceFixture>
+    {
+        private readonly GenericServiceFixture _f;
+
+        public GenericServiceTests(GenericServiceFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        [Fact]
+        public void ServiceAnswersTheConnectTest()
+        {
+            Assert.NotNull(GenericServiceRpc.Instance.Client.TestConnect(new TestConnectReq()));
+        }
+
+        [Fact]
+        public async Task ConfigIsDownloadedByTheServiceAndItsLocalPathReturned()
+        {
+            var name = "gift_" + Guid.NewGuid().ToString("N");
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var writer = new StreamWriter(archive.CreateEntry(name + ".js").Open()))
+            {
+                writer.Write("var giftConf = 1;");
+            }
+            lock (_f.Files) _f.Files[name + ".zip"] = zip.ToArray();
+
+            var res = await _f.Service.UpdateConfigAsync(new UpdateConfigReq { ResUrl = _f.FileUrl + name + ".zip", ConfigType = ConfigType.Gift, UserId = 42 });
+
+            Assert.NotEqual(string.Empty, res.LocalPath);
+            // A config pack is unpacked: into its .js file, or into a folder of the pack's name.
+            var js = File.Exists(res.LocalPath) ? res.LocalPath : Path.Combine(res.LocalPath, name + ".js");
+            Assert.Equal("var giftConf = 1;", File.ReadAllText(js));
+        }
+
+        [Fact]
+        public async Task ConfigTheServerLacksGivesAnEmptyPath()
+        {
+            var res = await _f.Service.UpdateConfigAsync(new UpdateConfigReq { ResUrl = _f.FileUrl + "missing_" + Guid.NewGuid().ToString("N") + ".zip", ConfigType = ConfigType.Effect, UserId = 42 });
+
+            Assert.Equal(string.Empty, res.LocalPath);
+        }
+
+        [Fact]
+        public async Task UpgradeCheckReturnsTheBackendsReply()
+        {
+            var res = await _f.Service.CheckUpgradeAsync(new CheckUpgradeReq { AppId = 1, ClientVersion = "1.0.0", BuildNo = 1, Uid = 42 });
+
+            // Info holds the backend's ReportDeviceRes; it stays empty when the check fails.
+            Assert.False(res.Info.IsEmpty);
+            UpgradePb.ReportDeviceRes.Parser.ParseFrom(res.Info);
+        }
+    }
+}
