@@ -53,6 +53,7 @@ namespace ALBENOR.VoiceService.Client.tencent
             {
                 return;
             }
+            EnginePollHelperV3.destroyEnginePollHelper();
             VoiceRpcClient.Instance.OnVoicePushHandler -= mEventHandler.OnEvent;
             VoiceRpcClient.Instance.GMEContextRPCV3?.Uninit(new Gmev3.NullReq());
             mIsInitEngine = false;
@@ -67,6 +68,8 @@ namespace ALBENOR.VoiceService.Client.tencent
                 onJoinChannelFail(-1);
                 return;
             }
+            // 引擎事件只在Poll时送出
+            EnginePollHelperV3.createEnginePollHelper();
             var openId = SC.Get<ILiveService>().CreatPCAudioId(mUid);
             int appId;
             int.TryParse(TMGConstant.APP_ID_V3, out appId);
