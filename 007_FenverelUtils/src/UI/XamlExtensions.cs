@@ -3,52 +3,56 @@ using System.Windows.Media;
 
 namespace Fenverel.Utils.UI
 {
+    /// <summary>Walks the visual and logical trees from an element to the nearest ancestor or descendant of a type.</summary>
     public static class XamlExtensions
     {
-        /// <summary>The nearest element of type T above this one in the visual tree, or null.</summary>
         public static T VisualAncestor<T>(this DependencyObject element) where T : class
         {
-            for (var current = element == null ? null : VisualTreeHelper.GetParent(element); current != null; current = VisualTreeHelper.GetParent(current))
+            var current = element == null ? null : GetParent(element);
+            while (current != null)
             {
                 if (current is T found)
-                {
                     return found;
-                }
+                current = GetParent(current);
             }
             return null;
         }
 
-        /// <summary>The first element of type T below this one in the visual tree (depth first), or null.</summary>
+        public static T LogicalAncestor<T>(this DependencyObject element) where T : class
+        {
+            var current = element == null ? null : LogicalTreeHelper.GetParent(element);
+            while (current != null)
+            {
+                if (current is T found)
+                    return found;
+                current = LogicalTreeHelper.GetParent(current);
+            }
+            return null;
+        }
+
         public static T VisualDescendant<T>(this DependencyObject element) where T : class
         {
             if (element == null)
-            {
                 return null;
-            }
-            int count = VisualTreeHelper.GetChildrenCount(element);
-            for (int i = 0; i < count; i++)
+            if (element is T self)
+                return self;
+            (element as FrameworkElement)?.ApplyTemplate();
+            if (!(element is Visual) && !(element is System.Windows.Media.Media3D.Visual3D))
+                return null;
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
             {
-                var child = VisualTreeHelper.GetChild(element, i);
-                var found = child as T ?? VisualDescendant<T>(child);
+                var found = VisualDescendant<T>(VisualTreeHelper.GetChild(element, i));
                 if (found != null)
-                {
                     return found;
-                }
             }
             return null;
         }
 
-        /// <summary>The nearest element of type T above this one in the logical tree, or null.</summary>
-        public static T LogicalAncestor<T>(this DependencyObject element) where T : class
+        private static DependencyObject GetParent(DependencyObject element)
         {
-            for (var current = element == null ? null : LogicalTreeHelper.GetParent(element); current != null; current = LogicalTreeHelper.GetParent(current))
-            {
-                if (current is T found)
-                {
-                    return found;
-                }
-            }
-            return null;
+            if (element is Visual || element is System.Windows.Media.Media3D.Visual3D)
+                return VisualTreeHelper.GetParent(element) ?? LogicalTreeHelper.GetParent(element);
+            return LogicalTreeHelper.GetParent(element);
         }
     }
 }
