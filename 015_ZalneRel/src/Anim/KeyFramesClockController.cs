@@ -121,7 +121,7 @@ namespace ZalneRel.Anim
         /// 通过指定xml文件开始动画
         /// </summary>
         /// <param name="xmlFilePath">帧信息文件</param>
-        public bool Start(string xmlFilePath, bool isGif)
+        public bool Start(string xmlFilePath, bool isGif = false)
         {
             if (this._clockStatus == ClockStatus.Running)
             {

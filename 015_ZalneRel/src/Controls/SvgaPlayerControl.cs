@@ -1,4 +1,5 @@
 using Fenverel.Utils.UI;
+using LibCore;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -2,6 +2,7 @@ using ZalneRel.Utils;
 using Fenverel.Utils;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
+using LibCore;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -339,7 +339,7 @@ namespace ZalneRel.RadioFriend
             return c;
         }
 
-        static SolidColorBrush GetSolidColorBrush(string color)
+        public static SolidColorBrush GetSolidColorBrush(string color)
         {
             // No opacity is applied, so the alpha comes from the colour string.
             SolidColorBrush brush = new SolidColorBrush(ColorParaser.GetColor(color));

@@ -23,7 +23,7 @@ namespace ZalneRel.SouvenirCard
             this.TextName.Text = "《" + namingSong.SongName + "》";
             string nickName = "";
             string iconUrl = "";
-            if (VestInfoHelper.IsUserVest(namingSong.PlayerVestInfo, out nickName, out iconUrl))
+            if (VestInfoHelper.IsUserVest(namingSong.PlayerVestInfo, ref nickName, ref iconUrl))
             {
                 TextSendName.Text = nickName;
                 SendIcon.AvatarUrl = iconUrl;
@@ -38,7 +38,7 @@ namespace ZalneRel.SouvenirCard
 
             string nickName2 = "";
             string iconUrl2 = "";
-            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, out nickName2, out iconUrl2))
+            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, ref nickName2, ref iconUrl2))
             {
                 TextReceiveName.Text = nickName2;
                 ReceiveIcon.AvatarUrl = iconUrl2;
