@@ -31,7 +31,7 @@ namespace ZalneRel.GiftConfessMsg
         /// </summary>
         public async void Init(GiftConfessMsgItem giftConfessMsgItem)
         {
-            GiftSession giftSession = SC.Get<IGiftService>().GetGiftSession();
+            IGiftSession giftSession = SC.Get<IGiftService>().GetGiftSession();
             Gift gift = giftSession.GetGiftInfo().GetGift((int)giftConfessMsgItem.GiftId);
             if (gift != null)
             {

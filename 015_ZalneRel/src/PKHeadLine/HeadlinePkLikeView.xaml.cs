@@ -1,3 +1,4 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
 using LibCore;
 using LibCore.Network;
 using ZalneRel.WindowManager;

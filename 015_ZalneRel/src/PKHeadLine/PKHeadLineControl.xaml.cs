@@ -1,3 +1,5 @@
+using ServiceApi.HomePage.Event;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using LibCore;
 using Log;
 using ZalneRel.Animation;

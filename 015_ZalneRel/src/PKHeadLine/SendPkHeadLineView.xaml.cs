@@ -1,3 +1,4 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
 using CouponCfg = Protocol.Api.CouponCfg;
 using LibCore;
 using LibCore.Network;

@@ -1,3 +1,4 @@
+using ServiceApi.Room.Session;
 using LibCore;
 using LibCore.Network;
 using Protocol.Api.UserStatus;

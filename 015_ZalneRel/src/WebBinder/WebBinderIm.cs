@@ -1,3 +1,4 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
 using LibCore;
 using ZalneRel.Browser;
 using Newtonsoft.Json;
