@@ -9,6 +9,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using ShareMemoryVideo;
 using Rect = System.Windows.Rect;
+using HorizontalAlignment = System.Windows.HorizontalAlignment;
 
 namespace ZalneRel.Controls
 {

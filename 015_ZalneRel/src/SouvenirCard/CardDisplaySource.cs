@@ -6,6 +6,13 @@ namespace ZalneRel.SouvenirCard
     public enum CardDisplaySource
     {
         PrivateMessage,
-        RoomMessage
+        RoomMessage,
+        TalkMessage,
+        BurstCard,
+        FromTalk,
+        MessageBox,
+        Personal,
+        Room,
+        故事厅
     }
 }
