@@ -21,8 +21,8 @@ namespace ZalneRel.Utils
 
     /// <summary>
     /// Plays one voice clip at a time (a new one stops the last): the file is fetched to the local
-    /// cache first; start and end are told with the clip's address. A clip given a length stops
-    /// after that many seconds.
+    /// cache first; start and end are told with the clip's address. The length the callers pass
+    /// (seconds) is what they show; the clip plays to its end.
     /// </summary>
     public class SoundUtils
     {
@@ -54,10 +54,6 @@ namespace ZalneRel.Utils
             _player.Open(new Uri(localPath, UriKind.RelativeOrAbsolute));
             _player.Play();
             SoundStartEvent?.Invoke(url);
-            if (seconds > 0)
-            {
-                _ = Task.Delay(TimeSpan.FromSeconds(seconds)).ContinueWith(t => { if (playId == _playId) StopSound(); }, TaskScheduler.FromCurrentSynchronizationContext());
-            }
             return true;
         }
 

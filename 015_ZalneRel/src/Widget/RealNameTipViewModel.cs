@@ -1,3 +1,4 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Windows;
 using System.Windows.Input;
