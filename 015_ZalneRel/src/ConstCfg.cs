@@ -9,12 +9,12 @@ namespace ZalneRel
     public class AppNetworkCfgConst
     {
         /// <summary>
-        /// Production hosts are used only for RunEnv.PRODUCTION; every other environment gets the
+        /// Production hosts are used only for RunEnv.Product; every other environment gets the
         /// test set. The OSS host is the same in both.
         /// </summary>
         public void SetDefault()
         {
-            if (CoreValue.Instance.RunEnv == RunEnv.PRODUCTION)
+            if (CoreValue.Instance.RunEnv == RunEnv.Product)
             {
                 // The LongLink and ShortLink setters route by IsUseTestHost at this moment, so
                 // only one of the two link pairs gets defaults.

@@ -145,7 +145,7 @@ namespace ZalneRel.IntimateCeremony
             // other pattern uses the generic virtual room request. Both take the same
             // GiftPresentReq, so adding a new pattern needs no change here unless it needs its own
             // endpoint.
-            if (pattern == VirtualRoomPattern.VrpIc)
+            if (pattern == VirtualRoomPattern.Ic)
             {
                 ret = await new ICVirtualPresent(req).Execute<GiftPresentRes>(true);
             }
@@ -189,7 +189,7 @@ namespace ZalneRel.IntimateCeremony
             NetworkResult<GiftPresentRes> ret;
             // This is the same pattern-based endpoint choice as in SendOneGift, applied to the
             // batch request.
-            if (pattern == VirtualRoomPattern.VrpIc)
+            if (pattern == VirtualRoomPattern.Ic)
             {
                 ret = await new ICVirtualBatchPresent(req).Execute<GiftPresentRes>(true);
             }
