@@ -947,7 +947,7 @@ namespace ZalneRel
                         .GetMasterProfile().Id.ToString();
                     if (ids.Any((id) => id == selfId))
                     {
-                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.CEF;
+                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.Cef;
                     }
                     else
                     {
