@@ -117,7 +117,7 @@ namespace ZalneRel.CloneRoom
                 {
                     foreach (var item in result.Response.OnOffList)
                     {
-                        if (item.OnOffType == Pb.PrivacyType.FtCloneEnterRoomSwitch)
+                        if (item.OnOffType == Pb.PrivacyType.CloneEnterRoomSwitch)
                         {
                             flagCloneEnterRoomSwitch = item.OnOffVal == 1;
                             break;

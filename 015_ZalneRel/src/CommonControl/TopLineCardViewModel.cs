@@ -222,14 +222,14 @@ namespace ZalneRel.CommonControl
             // Version 1 and the default version share the old-size layout and the first background
             // URL. Version 2 uses the new-size layout and the second URL. Any other version leaves
             // the background and both visibilities as they were, and both start Collapsed.
-            if (giftTopLineConfig.CardVersion == GiftCardVersion.GiftCv1 ||
-                giftTopLineConfig.CardVersion == GiftCardVersion.GiftCvDefault)
+            if (giftTopLineConfig.CardVersion == GiftCardVersion.GcvOne ||
+                giftTopLineConfig.CardVersion == GiftCardVersion.GcvNone)
             {
               m_BackImage = PathData.GetWebPicUrl(giftTopLineConfig.PcCardBackgroundUrl);
               OldSizeVisibility = Visibility.Visible;
               NewSizeVisibility = Visibility.Collapsed;
             }
-            else if (giftTopLineConfig.CardVersion == GiftCardVersion.GiftCv2)
+            else if (giftTopLineConfig.CardVersion == GiftCardVersion.GcvTwo)
             {
               m_BackImage = PathData.GetWebPicUrl(giftTopLineConfig.PcCardBackgroundUrl2);
               OldSizeVisibility = Visibility.Collapsed;
@@ -250,8 +250,8 @@ namespace ZalneRel.CommonControl
             TopLineCardView topLineCardView = View as TopLineCardView;
             if (topLineCardView != null)
             {
-                if (giftTopLineConfig.CardVersion == GiftCardVersion.GiftCv1 ||
-                    giftTopLineConfig.CardVersion == GiftCardVersion.GiftCvDefault)
+                if (giftTopLineConfig.CardVersion == GiftCardVersion.GcvOne ||
+                    giftTopLineConfig.CardVersion == GiftCardVersion.GcvNone)
                 {
                   ShowTextHelper.SetRichTextBoxContent(topLineCardView.rtbCardTopContent1, giftTopLineConfig.CardTopContent1, giftTopLineConfig.CardTopContentColor);
                   // The content must already be in the box before the placeholder can be replaced
@@ -264,7 +264,7 @@ namespace ZalneRel.CommonControl
                   ShowTextHelper.ReplaceText(topLineCardView.rtbCardTopContent2, "%room_id", Talk.RoomName.ToString(), giftTopLineConfig.CardTopPlaceholderColor);
                   ShowTextHelper.SetRichTextBoxWidth(topLineCardView.rtbCardTopContent2);
                 }
-                else if (giftTopLineConfig.CardVersion == GiftCardVersion.GiftCv2)
+                else if (giftTopLineConfig.CardVersion == GiftCardVersion.GcvTwo)
                 {
                     // Tokens and values match by index: the date part, the time part, then the
                     // room name. Version 2 fills date and time separately, unlike version 1.

@@ -130,7 +130,7 @@ namespace ZalneRel.IMControl
         }
 
         /// <summary>
-        /// Room-scene setup. IsIMMode=false makes Save send ChatClassify.Room and makes analytics
+        /// Room-scene setup. IsIMMode=false makes Save send ChatClassify.ChatRoom and makes analytics
         /// report scene_type "2" with room_type.
         /// </summary>
         public void Init(RoomQuickChatConfRes res)
@@ -160,7 +160,7 @@ namespace ZalneRel.IMControl
 
         /// <summary>
         /// IM-scene setup, the same as the room overload except that IsIMMode=true, which picks
-        /// ChatClassify.Im and scene_type "1".
+        /// ChatClassify.ChatIm and scene_type "1".
         /// </summary>
         public void Init(QuickChatConfRes res)
         {
@@ -471,7 +471,7 @@ namespace ZalneRel.IMControl
             try
             {
                 var request = new AddQuickChatReq();
-                request.Classify = IsIMMode ? ChatClassify.Im : ChatClassify.Room;
+                request.Classify = IsIMMode ? ChatClassify.ChatIm : ChatClassify.ChatRoom;
                 int index = 0;
                 foreach (var item in Source)
                 {

@@ -325,7 +325,7 @@ namespace ZalneRel.IntimateCeremony
             {
                 RedEnvelopeId = redEnvelopeId,
                 Aid = aid,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
                 RoomId = roomId,
             }).Execute<RedEnvelopeLuckyListRes>(true);
             if (ret.IsSuccess)
@@ -349,7 +349,7 @@ namespace ZalneRel.IntimateCeremony
                 Index = index,
                 Aid = aid,
                 RoomId = roomId,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
             }).Execute<RedEnvelopeLuckyListRes>(true);
             if (ret.IsSuccess)
             {
@@ -767,7 +767,7 @@ namespace ZalneRel.IntimateCeremony
                 RedEnvelopeId= redEnvelopeId,
                 Aid = icId,
                 RoomId = roomid,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
             }).Execute<BreakRedEnvelopeRes>(true);
             if (ret.IsSuccess)
             {

@@ -88,7 +88,7 @@ namespace ZalneRel.NewPlayTogether
                         }
 
                     }
-                    else if (x.DiscountType == CouponDiscountType.CouponDiscountTypeGratis)
+                    else if (x.DiscountType == CouponDiscountType.CdtTiyan)
                     {
                         //同价同过期时，免费券靠前
                         return -1;
@@ -165,23 +165,23 @@ namespace ZalneRel.NewPlayTogether
             {
                 // Only enabled song-request coupons whose window strictly contains the network
                 // time; a coupon exactly at ValidTime or ExpireTime is left out.
-                if (!(item.JumpType == CouponJumpType.CouponJumpPlayTogether && item.Status == CouponStatus.CouponStatusEnable && item.ValidTime < now && item.ExpireTime > now))
+                if (!(item.JumpType == CouponJumpType.CjtPlayTogether && item.Status == CouponStatus.CsNormal && item.ValidTime < now && item.ExpireTime > now))
                 {
                     continue;
                 }
 
                 // Gratis coupons apply at any price, so no threshold is checked.
-                if (item.DiscountType == CouponDiscountType.CouponDiscountTypeGratis)
+                if (item.DiscountType == CouponDiscountType.CdtTiyan)
                 {
                     resultCouponList.Add(item);
                     continue;
                 }
 
-                if (item.DiscountType == CouponDiscountType.CouponDiscountTypeForMoney)
+                if (item.DiscountType == CouponDiscountType.CdtDikou)
                 {
                     // Thresholds not in fire coin are scaled by 100 to fire coin; e.g. FullMoney 5
                     // needs price >= 500.
-                    if (item.CouponUnit != CouponDiscountUnit.CouponDiscountUnitFireCoin)
+                    if (item.CouponUnit != CouponDiscountUnit.CduFeng)
                     {
                         // A FullMoney of -1 means no minimum spend.
                         if (item.FullMoney == -1 || price >= item.FullMoney * 100)
@@ -214,16 +214,16 @@ namespace ZalneRel.NewPlayTogether
                 return 0;
             }
 
-            if (coupon.DiscountType == CouponDiscountType.CouponDiscountTypeGratis)
+            if (coupon.DiscountType == CouponDiscountType.CdtTiyan)
             {
                 return 0;
             }
 
-            if (coupon.DiscountType == CouponDiscountType.CouponDiscountTypeForMoney)
+            if (coupon.DiscountType == CouponDiscountType.CdtDikou)
             {
                 // Same threshold rule as the validity filter, so this agrees with what
                 // GetVaildCouponListAsync kept.
-                if (coupon.CouponUnit != CouponDiscountUnit.CouponDiscountUnitFireCoin)
+                if (coupon.CouponUnit != CouponDiscountUnit.CduFeng)
                 {
                     if (coupon.FullMoney == -1 || price >= coupon.FullMoney * 100)
                     {
@@ -279,13 +279,13 @@ namespace ZalneRel.NewPlayTogether
             }
 
             // Gratis coupons get no label text here.
-            if (coupon.DiscountType == CouponDiscountType.CouponDiscountTypeGratis)
+            if (coupon.DiscountType == CouponDiscountType.CdtTiyan)
             {
                 return string.Empty;
             }
-            else if (coupon.DiscountType == CouponDiscountType.CouponDiscountTypeForMoney)
+            else if (coupon.DiscountType == CouponDiscountType.CdtDikou)
             {
-                if (coupon.CouponUnit != CouponDiscountUnit.CouponDiscountUnitFireCoin)
+                if (coupon.CouponUnit != CouponDiscountUnit.CduFeng)
                 {
                     if (isShowInMainPage)
                     {

@@ -120,7 +120,7 @@ namespace ZalneRel.PKHeadLine
             NetworkResult<HeadlinePkLikeRes> result = await new Protocol.Api.UserStatus.HeadlinePkLike(new HeadlinePkLikeReq
             {
                 AddLikeNum = num,
-                LikeType = HeadlinePkLikeType.Gold,
+                LikeType = HeadlinePkLikeType.HpltPay,
                 PkId = pkId,
                 PlayerId = playerId
             }).Execute<HeadlinePkLikeRes>(true);

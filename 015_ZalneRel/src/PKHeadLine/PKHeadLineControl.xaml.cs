@@ -265,7 +265,7 @@ namespace ZalneRel.PKHeadLine
       NetworkResult<HeadlinePkLikeRes> result = await new HeadlinePkLike(new HeadlinePkLikeReq
       {
         AddLikeNum = 1,
-        LikeType = HeadlinePkLikeType.LikeByCoins,
+        LikeType = HeadlinePkLikeType.HpltPay,
         PkId = PKHeadLineInfo.PkId,
         PlayerId = playerId
       }).Execute<HeadlinePkLikeRes>(true);
@@ -406,7 +406,7 @@ namespace ZalneRel.PKHeadLine
             outTalk.PlayerList.Add(redPlayer);
           }
 
-          talkMessage.ChannelType = RoomChannel.ALL;
+          talkMessage.ChannelType = RoomChannel.All;
           talkMessage.Data = outTalk;
           LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talkMessage);
         }
@@ -498,12 +498,12 @@ namespace ZalneRel.PKHeadLine
 
     private void BtnRedPlayerIcon_Click(object sender, RoutedEventArgs e)
     {
-      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.RedPlayerId, PKHeadLineInfo.RedMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.VirtualRoomPatternDefault,FriendOperSource.Pkheadline,isShowRecommendFollow:true));
+      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.RedPlayerId, PKHeadLineInfo.RedMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None,FriendOperSource.Pkheadline,isShowRecommendFollow:true));
     }
 
     private void BtnBluePlayerIcon_Click(object sender, RoutedEventArgs e)
     {
-      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.BluePlayerId, PKHeadLineInfo.BlueMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.VirtualRoomPatternDefault, FriendOperSource.Pkheadline, isShowRecommendFollow: true));
+      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.BluePlayerId, PKHeadLineInfo.BlueMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.Pkheadline, isShowRecommendFollow: true));
     }
   }
 }

@@ -422,7 +422,7 @@ namespace ZalneRel.PlayTogether
                 foreach (var cfg in cfgResp.Response.CfgList)
                 {
                     //优惠券 需要是可用的 抵扣类型
-                    if (cfg.DiscountType == CouponDiscountType.Discount && cfg.JumpType == type && cfg.Status == CouponStatus.Normal)
+                    if (cfg.DiscountType == CouponDiscountType.CdtZhekou && cfg.JumpType == type && cfg.Status == CouponStatus.CsNormal)
                     {
                         // A bag entry matches a config only through CfgId; bag entries with no
                         // qualifying config are never offered.
@@ -439,7 +439,7 @@ namespace ZalneRel.PlayTogether
                                 // Amounts in the yuan unit are scaled by 100 before comparing with
                                 // gold, so a "spend 10, save 2" coupon in that unit needs gold of
                                 // at least 1000 and discounts 200.
-                                if (cfg.CouponUnit == CouponDiscountUnit.YuanCt)
+                                if (cfg.CouponUnit == CouponDiscountUnit.CduYuan)
                                 {
                                     subMoney = subMoney * 100;
                                     fullMoney = fullMoney * 100;

@@ -169,10 +169,10 @@ namespace ZalneRel.RoomGame
 			// Game ids not listed here report an empty game name.
 			switch (gameId)
 			{
-				case RoomGameId.CompareSize:
+				case RoomGameId.RoomGameBiggerThan:
 					gameName = "比谁大";
 					break;
-				case RoomGameId.TimeBomb:
+				case RoomGameId.RoomGameTimeBomb:
 					gameName = "定时炸弹";
 					break;
 				case RoomGameId.CheckRoom:
@@ -180,7 +180,7 @@ namespace ZalneRel.RoomGame
 					// Only this game reads behavior, so behavior must not be null for CheckRoom.
 					buttonType = behavior.OpenDoor.ToString();
 					break;
-				case RoomGameId.TruthWords:
+				case RoomGameId.RoomGameTrueWords:
 					gameName = "真心话";
 					break;
 			}

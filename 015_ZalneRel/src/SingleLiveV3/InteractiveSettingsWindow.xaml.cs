@@ -68,8 +68,8 @@ namespace ZalneRel.SingleLiveV3
                 Model.Greet = roomConfRes.Response.Greet;
                 Model.GameAutoBf = roomConfRes.Response.GameAutoBf;
                 // Either field under audit marks the whole window as auditing.
-                if (roomConfRes.Response.ReceptionStatus == Pb.AuditStatus.StatusAuditing
-                    || roomConfRes.Response.NameGreetStatus == Pb.AuditStatus.StatusAuditing)
+                if (roomConfRes.Response.ReceptionStatus == Pb.AuditStatus.AsAuditing
+                    || roomConfRes.Response.NameGreetStatus == Pb.AuditStatus.AsAuditing)
                 {
                     Model.AuditStatus = "(审核中)";
                 }
@@ -224,7 +224,7 @@ namespace ZalneRel.SingleLiveV3
         {
             NetworkResult<Pb.SingleLiveOptRes> res = await new Protocol.Api.SingleLiveOCOpt(new Pb.SingleLiveOptReq()
             {
-                OptType = state ? Pb.SingleLiveOptType.SingleliveOn : Pb.SingleLiveOptType.SingleliveOff
+                OptType = state ? Pb.SingleLiveOptType.SlotStart : Pb.SingleLiveOptType.SlotStop
             }).Execute<Pb.SingleLiveOptRes>(true);
             if (!res.IsSuccess)
             {

@@ -46,13 +46,13 @@ namespace ZalneRel.SouvenirCard
                 {
                     viewbox = await CreateCustomGiftCardControlAsync(Pb.GiftBroadcast.Parser.ParseFrom(souvenirCardPush.Data));
                 }
-                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.SouvenirBlindDate) //盲约引爆卡片
+                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.SctBlindDate) //盲约引爆卡片
                 {
                     Pb.BlindDateRoomMsg burstCard = Pb.BlindDateRoomMsg.Parser.ParseFrom(souvenirCardPush.Data);
                     Log.L.Info($"blind date souvenir card, id:{souvenirCardPush.CardId}, source:{burstCard.BombCard?.CardUrl}");
                     viewbox = await CreateBlindDateCardControlAsync(burstCard);
                 }
-                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.SouvenirNamingSong)  //点歌宝 起名播报
+                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.SctNamingSong)  //点歌宝 起名播报
                 {
                     Pb.BroadcastNamingSong namingSong = Pb.BroadcastNamingSong.Parser.ParseFrom(souvenirCardPush.Data);
                     // A naming-song push with an empty CardSource produces no card and no upload.
@@ -155,7 +155,7 @@ namespace ZalneRel.SouvenirCard
                 talk.GiftExtraNoticeInfo.SetData(extraNotice, giftBroadcast.Id.ToString(), giftBroadcast.ReceiveId.ToString());
                 // Version 02 prefers CardBackgroundUrl2 and falls back to CardBackgroundUrl; other
                 // versions prefer the reverse.
-                if (extraNotice.CardVersion == Pb.GiftCardVersion.CardVersion02)
+                if (extraNotice.CardVersion == Pb.GiftCardVersion.GcvTwo)
                 {
                     talk.GiftExtraNoticeInfo.CardBackgroundUrl = PathData.GetWebPicUrl(string.IsNullOrEmpty(extraNotice.CardBackgroundUrl2) ? extraNotice.CardBackgroundUrl : extraNotice.CardBackgroundUrl2);
                 }

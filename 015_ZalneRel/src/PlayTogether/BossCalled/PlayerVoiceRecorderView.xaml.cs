@@ -256,11 +256,11 @@ namespace ZalneRel.PlayTogether.BossCalled
 			{
 				switch (orderItem.OrderConf.Type)
 				{
-					case PTOrderType.PtTypeChart:
+					case PTOrderType.PtotChat:
 						return GetBitmapImage("lable_play_chat.png");
-					case PTOrderType.PtTypeSing:
+					case PTOrderType.PtotSing:
 						return GetBitmapImage("lable_play_song.png");
-					case PTOrderType.PtTypeGame:
+					case PTOrderType.PtotGame:
 						return GetBitmapImage("lable_play_game.png");
 				}
 			}
@@ -273,11 +273,11 @@ namespace ZalneRel.PlayTogether.BossCalled
 			{
 				switch (orderItem.OrderConf.Type)
 				{
-					case PTOrderType.PtTypeChart:
+					case PTOrderType.PtotChat:
 						return GetBitmapImage("icon_chat_half.png");
-					case PTOrderType.PtTypeSing:
+					case PTOrderType.PtotSing:
 						return GetBitmapImage("icon_music_half.png");
-					case PTOrderType.PtTypeGame:
+					case PTOrderType.PtotGame:
 						return GetBitmapImage("icon_game_half.png");
 				}
 			}
