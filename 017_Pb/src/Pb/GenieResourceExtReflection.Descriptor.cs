@@ -16,14 +16,14 @@ namespace Pb {
             "c291cmNlc0luZm8ubXNnLnByb3RvKjEKEEF2YXRhclR1cm5TdGF0dXMSDwoL",
             "QVRTX0RFRkFVTFQQABIMCghBVFNfVFVSThABKkUKEkdlbmllQ2FsY3VsYXRl",
             "VHlwZRIMCghHQ1RfWkVSTxAAEhAKDEdDVF9BRERJVElPThABEg8KC0dDVF9P",
-            "TkVUSU1FEAIqXAoMR2VuaWVUYWJUeXBlEg8KC0dUVF9ERUZBVUxUEAASDgoK",
-            "R1RUX0FWQVRBUhABEg4KCkdUVF9BVFRJUkUQAhINCglHVFRfU0tJTEwQAxIM",
-            "CghHVFRfUFJPUBAEKmIKDUdlbmllUHJvcFR5cGUSDwoLR1BUX0RFRkFVTFQQ",
-            "ABISCg5HUFRfQ09MT1JfQ0FSRBABEhMKD0dQVF9SRU5FV0FMX0RBThACEhcK",
-            "E0dQVF9TRVhfQ0hBTkdFX0NBUkQQA0IFqgICUGJQAGIGcHJvdG8z"));
+            "TkVUSU1FEAIqYgoNR2VuaWVQcm9wVHlwZRIPCgtHUFRfREVGQVVMVBAAEhIK",
+            "DkdQVF9DT0xPUl9DQVJEEAESEwoPR1BUX1JFTkVXQUxfREFOEAISFwoTR1BU",
+            "X1NFWF9DSEFOR0VfQ0FSRBADKlwKDEdlbmllVGFiVHlwZRIPCgtHVFRfREVG",
+            "QVVMVBAAEg4KCkdUVF9BVkFUQVIQARIOCgpHVFRfQVRUSVJFEAISDQoJR1RU",
+            "X1NLSUxMEAMSDAoIR1RUX1BST1AQBEIFqgICUGJQAGIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Pb.GenieResourcesInfoMsgReflection.Descriptor },
-          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GenieCalculateType), typeof(global::Pb.GenieTabType), typeof(global::Pb.GeniePropType) }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] { typeof(global::Pb.AvatarTurnStatus), typeof(global::Pb.GenieCalculateType), typeof(global::Pb.GeniePropType), typeof(global::Pb.GenieTabType) }, null, new pbr::GeneratedClrTypeInfo[] {
             
           }));
     }
