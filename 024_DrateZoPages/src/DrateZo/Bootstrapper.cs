@@ -1,12 +1,10 @@
 using AppModule;
 using HttpModule;
 using LibCore;
-using LibCore.DataReportListener;
 using LibCore.Network;
 using LibCore.Network.Http;
 using LibCore.Utils;
 using LibCoreUtils;
-using LibDownloader.Http;
 using ZalneRel;
 using ZalneRel.Command;
 using ZalneRel.Controls;
@@ -15,10 +13,7 @@ using ZalneRel.Transporter;
 using DrateZo.Pages.MainPanelModule;
 using Newtonsoft.Json;
 using Fenverel;
-using Fenverel.DeviceInfo.DataReportListener;
 using Fenverel.DongCha;
-using Fenverel.VoiceProcess.Service;
-using Fenverel.VoiceProcess.Service.OpenTeamVoice;
 using Stylet;
 using StyletIoC;
 using System;
@@ -460,7 +455,7 @@ namespace DrateZo
 
             // ----------------------------------------- _eventBusMsgDispatcher
             _eventBusMsgDispatcher.Regist<ServiceApi.IM.Event.EventIM.SendUserEvent>();
-            _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.EnterRoomSuccessToMizPcEvent>();
+            _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.EnterRoomSuccessToMivaniaPcEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.LeaveRoomSuccess>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Bean.NotifyBeanChangedEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Bean.QueryBeanDataEvent>();
