@@ -4,5 +4,7 @@ namespace ServiceApi.Community
 {
     public class CommunityPlayerBean : BaseBean
     {
+        public long ID { get; set; }
+        public string Name { get; set; }
     }
 }

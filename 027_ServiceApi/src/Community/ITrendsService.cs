@@ -15,11 +15,13 @@ namespace ServiceApi.Community
     {
         FoundGroup = 0,
         ChangeGroup = 1,
+        Setting,
     }
     public enum GroupType
     {
         Common = 0,
         Clan = 1,
+        CLAN,
     }
 
     public interface ITrendsService : IXService

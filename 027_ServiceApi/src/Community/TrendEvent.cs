@@ -11,6 +11,8 @@ namespace ServiceApi.Community
 
         public class PublishTrendEvent
         {
+        public string Content { get; set; }
+        public ServiceApi.Community.TrendTagBean Tag { get; set; }
         }
 
         public class RefreshTrendsMsgListEvent
@@ -27,6 +29,9 @@ namespace ServiceApi.Community
 
         public class SetTrendDataEvent
         {
+        public long AtId { get; set; }
+        public string AtName { get; set; }
+        public ServiceApi.Community.TrendTagBean Tag { get; set; }
         }
     }
 }

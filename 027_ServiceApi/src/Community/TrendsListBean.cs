@@ -4,5 +4,6 @@ namespace ServiceApi.Community
 {
     public class TrendsListBean : BaseBean
     {
+        public int Index { get; set; }
     }
 }

@@ -68,5 +68,7 @@ namespace ServiceApi.Effect
             EffectSubType = effect.EffectSubType;
             Counter = effect.Counter;
         }
+        public bool IsSelect { get; set; }
+        public string Url { get; set; }
     }
 }

@@ -2,5 +2,7 @@ namespace ServiceApi.FileUpload
 {
     public class FileUploadCompletedData
     {
+        public string Error { get; set; }
+        public MinoZa.FileInfo FileInfo { get; set; }
     }
 }

@@ -3,10 +3,14 @@ namespace ServiceApi.Game.GameDLLEvent
 {
     public class GameFinishEvent
     {
+        public string m_Msg { get; set; }
     }
 
     public class MicStatusChangeEvent
     {
+        public bool IsMicOn { get; set; }
+        public int RoleType { get; set; }
+        public long UserId { get; set; }
     }
 
     public class OnEngineStartedEvent
@@ -19,6 +23,7 @@ namespace ServiceApi.Game.GameDLLEvent
 
     public class OnLoadGameFailedEvent
     {
+        public string m_errmsg { get; set; }
     }
 
     public class OnWillLoadGameEvent

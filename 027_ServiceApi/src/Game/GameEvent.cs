@@ -15,6 +15,9 @@ namespace ServiceApi.Game
 
         public class DataSyncResponse
         {
+        public ServiceApi.Room.Session.RoomBaseInfo Data { get; set; }
+        public string DataTypeName { get; set; }
+        public ServiceApi.Room.Session.SettingInfo SettingInfo { get; set; }
         }
 
         public class DownLoadGameByOtherProcessFinish
@@ -31,6 +34,8 @@ namespace ServiceApi.Game
 
         public class EnterSubChannel
         {
+        public string ChannelId { get; set; }
+        public bool IsSoltaLinVoiceRoom { get; set; }
         }
 
         public class FollowOperationInMiz
@@ -55,6 +60,7 @@ namespace ServiceApi.Game
 
         public class GameSendRoomBean
         {
+        public int GamePID { get; set; }
         }
 
         public class GameShutdownEvent
@@ -75,6 +81,8 @@ namespace ServiceApi.Game
 
         public class PushGameNoticeEvent
         {
+        public string m_data { get; set; }
+        public string m_type { get; set; }
         }
 
         public class PushGamePlayerDeviceEvent
@@ -131,10 +139,13 @@ namespace ServiceApi.Game
 
         public class SoltaLinPullOtherEvent
         {
+        public bool IsPull { get; set; }
+        public long UserId { get; set; }
         }
 
         public class SoltaLinPushSelfEvent
         {
+        public bool IsPush { get; set; }
         }
 
         public class SoltaLinPushStateChangedEvent
@@ -151,6 +162,7 @@ namespace ServiceApi.Game
 
         public class SooFunGameActionEvent
         {
+        public string Data { get; set; }
         }
 
         public class SooFunGameDestroyEvent
@@ -179,6 +191,7 @@ namespace ServiceApi.Game
 
         public class ToGamePushGame
         {
+        public bool IsObserver { get; set; }
         }
 
         public class UpGameListEvent
@@ -191,6 +204,9 @@ namespace ServiceApi.Game
 
         public class UpdateGameResource
         {
+        public bool IsSuccess { get; set; }
+        public float RemainSize { get; set; }
+        public float TotalSize { get; set; }
         }
     }
 }

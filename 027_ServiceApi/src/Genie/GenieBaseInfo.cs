@@ -4,5 +4,13 @@ namespace ServiceApi.Genie
 {
     public class GenieBaseInfo : BaseBean
     {
+        public long CurrentRankConfId { get; set; }
+        public System.Collections.Generic.Dictionary<long, Pb.GenieConf> Genies { get; set; } = new System.Collections.Generic.Dictionary<long, Pb.GenieConf>();
+        public int GraceId { get; set; }
+        public bool IsExpired { get; set; }
+        public int NatureId { get; set; }
+        public long RouterEndTime { get; set; }
+        public long RouterStartTime { get; set; }
+        public string RouterUrl { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace ServiceApi.Genie
 {
     public class GenieUpgradeConf : BaseBean
     {
+        public string Desc { get; set; }
+        public long Id { get; set; }
+        public string Name { get; set; }
+        public System.DateTime StartAt { get; set; }
     }
 }

@@ -17,7 +17,8 @@ namespace ServiceApi.IM
     {
         NORMAL,
         BOSS,
-        PEIPEI
+        PEIPEI,
+        User,
     }
 
     /// <summary>

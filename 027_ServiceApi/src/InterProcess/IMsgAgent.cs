@@ -11,7 +11,9 @@ namespace ServiceApi.InterProcess
 		/// <summary>
 		/// 活动消息
 		/// </summary>
-		ActivityMsg//
+		ActivityMsg,//
+        SysMsgTypeActivity,
+        SysMsgTypeSYSTEM,
 	}
 
 	public enum RoleCardEntranceType
@@ -21,6 +23,8 @@ namespace ServiceApi.InterProcess
 		/// </summary>
 		RoleCard = 0,
 		Player,
+        LIST_TIPS,
+        RCET_CONFIG,
 	}
 
 	public enum RadioIndex
@@ -34,6 +38,8 @@ namespace ServiceApi.InterProcess
 		RadioFriend = 3,
 		Jump = 4,
 		GiftRadio = 5,
+        HOME,
+        RankList,
 	}
 
 	public enum SettingType
@@ -49,5 +55,17 @@ namespace ServiceApi.InterProcess
 		SoundPromptEnum = 5,
 		FriendSettingEnum = 6,
 		PersonalTagSettingEnum = 7,
+        ChangePasswordPage,
+        ChangePhonePage,
+        FaceSettingPage,
+        HotKeySettingPage,
+        PersonInfo,
+        PersonalInfoSettingPage,
+        PreferencesSettingsPage,
+        SayHello,
+        Setting,
+        SettingViewPos_VolumeParm,
+        SyncTimeSettingPage,
+        VoiceSettingPage,
 	}
 }

@@ -46,6 +46,8 @@ namespace ServiceApi.Live
         public static int AUDIO_PROFILE_HIGHQUALITY = 3;
 
         public static int AUDIO_VOLUME_NOTIFY_INTERVAL = 500;
+        public static ServiceApi.Live.UserRoleType USER_ROLE_AUDIENCE { get; set; }
+        public static ServiceApi.Live.UserRoleType USER_ROLE_BROADCASTER { get; set; }
     }
 
     public class MainParams

@@ -15,6 +15,13 @@ namespace ServiceApi.Live
         LIVE_TRTC = 5,//腾讯跨房连麦
 
         LIVE_SDK_GME_V3 = 6,//腾讯直播升级版
+        Baidu,
+        LiveSDKAGORA,
+        LiveSDKGuildin,
+        None,
+        Tencent,
+        Volcengine,
+        Zego,
     }
 
     public enum PermissionKeyType
@@ -24,6 +31,9 @@ namespace ServiceApi.Live
         /// </summary>
         Normal = 0,
         Wolf = 1,
+        Audio,
+        Temp,
+        Unknown,
     }
 
     public enum TmgVoiceType

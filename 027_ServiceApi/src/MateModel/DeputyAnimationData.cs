@@ -4,5 +4,8 @@ namespace ServiceApi.MateModel
 {
     public class DeputyAnimationData : BaseBean
     {
+        public string AnimationPath { get; set; }
+        public double AnimationTime { get; set; }
+        public Pb.MateRoomMatch UserData { get; set; }
     }
 }

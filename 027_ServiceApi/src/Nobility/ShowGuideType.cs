@@ -7,5 +7,8 @@ namespace ServiceApi.Nobility
 		/// </summary>
 		Stealth = 1,
 		Magic = 2,
+        SHOW_GUIDE_TYPE_HIDE,
+        SHOW_GUIDE_TYPE_SKILL,
+        SHOW_NOBILITY_OPEN_GUIDE_SKILL,
 	}
 }

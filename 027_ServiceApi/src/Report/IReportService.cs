@@ -24,6 +24,8 @@ namespace ServiceApi.Report
 		Trends = 2,
 		Comment = 3,
 		OrderId = 5,
+        RadioOrder,
+        Trend,
 	}
 
 }

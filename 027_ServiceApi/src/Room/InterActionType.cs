@@ -14,5 +14,10 @@ namespace ServiceApi.Room
 
         //点歌
         Song=3,
+        Dual,
+        InterActionTypeGame,
+        InterActionTypeHappySing,
+        InterActionTypeHomeInteraction,
+        Sing,
     }
 }

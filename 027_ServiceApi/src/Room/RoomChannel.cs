@@ -19,7 +19,11 @@ namespace ServiceApi.Room
 		Room	= 1,
 		Rumor	= 2,
 		Family	= 3, // 家族
-		World	= 4
+		World	= 4,
+        AnonymousChat,
+        FamilyChat,
+        RadioFriendChat,
+        TextChat,
 	}
 	public enum RoomChannel
 	{
@@ -51,5 +55,17 @@ namespace ServiceApi.Room
 		/// 全频道（房间资料卡频道）
 		/// </summary>
 		All = 6,
+        ALL,
+        AllMessage,
+        Anonymous,
+        Clan,
+        LINEUP,
+        OpenRoom,
+        RoomChannelFamily,
+        RoomChannelMsg,
+        RoomChannelRadio,
+        RoomChannelRoom,
+        RoomChannelRumaor,
+        Rumors,
 	}
 }

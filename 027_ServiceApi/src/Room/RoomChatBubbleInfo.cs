@@ -5,5 +5,11 @@ namespace ServiceApi.Room
     /// </summary>
     public class RoomChatBubbleInfo
     {
+        public string BackgroundImage { get; set; }
+        public bool IsShowBackgroundImage { get; set; }
+        public string LeftBottomSvga { get; set; }
+        public string LeftTopSvga { get; set; }
+        public string RightBottomSvga { get; set; }
+        public string RightTopSvga { get; set; }
     }
 }

@@ -1794,7 +1794,12 @@ namespace ServiceApi.Room
             Mp4,
             Vap,
             Svga,
-            Html
+            Html,
+        MateSvga,
+        Media,
+        ShareMemoryVap,
+        ShareMemoryVideo,
+        Unknow,
         }
         public enum PlayerType
         {
@@ -1813,7 +1818,16 @@ namespace ServiceApi.Room
             /// <summary>
             /// 视频播放器1.0 适用于播放视频
             /// </summary>
-            VideoV1
+            VideoV1,
+        Default,
+        GiftPlayer,
+        Mp4,
+        Mp4MultipleProcess,
+        MultipleProcess,
+        Vap,
+        Vap2,
+        Vap2Mgr,
+        VideoPlayer,
         }
 
         public enum PlayAction
@@ -1821,7 +1835,10 @@ namespace ServiceApi.Room
             Play,
             Pause,
             Stop,
-            Dispose
+            Dispose,
+        StartRc,
+        StopRc,
+        StopRcAll,
         }
 
         public class VideoPlayRequest
@@ -2211,7 +2228,8 @@ namespace ServiceApi.Room
         {
             ChairSit = 0,
             ChairMove = 1,
-            ChairLeave = 2
+            ChairLeave = 2,
+        Lift,
         }
 
         /// <summary>
@@ -2588,6 +2606,8 @@ namespace ServiceApi.Room
 
         public class onWebSubscribeEvent
         {
+        public string BrowserId { get; set; }
+        public int Id { get; set; }
         }
     }
 }

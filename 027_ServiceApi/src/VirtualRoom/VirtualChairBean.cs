@@ -9,5 +9,15 @@ namespace ServiceApi.VirtualRoom
     {
         public int ChairId { get; set; }
         public Pb.ScenePlayer Player { get; set; }
+        public int EmojiId { get; set; }
+        public string EmptyChairTipFlag { get; set; }
+        public bool IsBanSendChat { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsMicEnabled { get; set; }
+        public bool IsPhoneMicEnabled { get; set; }
+        public bool IsReply { get; set; }
+        public bool IsSpeakProhibited { get; set; }
+        public bool IsSpeaking { get; set; }
+        public string SpeakingSvgaUri { get; set; }
     }
 }

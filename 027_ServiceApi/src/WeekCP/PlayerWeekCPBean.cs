@@ -25,5 +25,7 @@ namespace ServiceApi.WeekCP
             Sex = cp.Sex;
             IsInvite = cp.IsInvite;
         }
+        public bool Is_clan_sign { get; set; }
+        public string Player_id { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace ServiceApi.DynConf.Bean
     /// </summary>
     public class DelayRequestTreasureBoxInfoSwitch
     {
+        public int DelayTime { get; set; }
+        public bool Enable { get; set; }
     }
 }

@@ -53,7 +53,7 @@ namespace ServiceApi.Gift.Bean
         public string Clan_icon_word { get; set; }
         public bool IsShowFlyPathOpen { get; set; }
         public YearLevelInfoBean YearLevel { get; set; } = new YearLevelInfoBean();
-        public AsyncObservableCollection<Effect.Effect> Effects { get; set; }
+        public AsyncObservableCollection<Effect.Effect> Effects { get; set; } = new AsyncObservableCollection<Effect.Effect>();
         public string sVapText { get; set; }
         public bool bIsVapTextScroll { get; set; }
         public Pb.GiftTreasureBoxExtraCfg GiftTBoxExtraCfg { get; set; }
@@ -64,7 +64,9 @@ namespace ServiceApi.Gift.Bean
         public Pb.GiftOpenBoxConfig GiftOpenBoxData { get; set; }
         public string GiftBoxName { get; set; }
         public int GiftBoxId { get; set; }
-        public List<GiftBoxNewBean> GiftBoxList { get; set; }
+        public List<GiftBoxNewBean> GiftBoxList { get; set; } = new List<GiftBoxNewBean>();
+        public string AnimationStatus { get; set; }
+        public bool DelayStart { get; set; }
     }
 
     /// <summary>
@@ -80,6 +82,10 @@ namespace ServiceApi.Gift.Bean
             Box = box;
             SenderId = senderId;
         }
+        public Pb.Effect Effect { get; set; }
+        public ServiceApi.Gift.Bean.Gift Gift { get; set; }
+        public bool GiftBelongToSender { get; set; }
+        public object Num { get; set; }
     }
 
     /// <summary>
@@ -124,6 +130,7 @@ namespace ServiceApi.Gift.Bean
             CardThumbnailUrl = ServiceApi.Utils.PathData.GetWebPicUrl(note.PcCardThumbnailUrl);
             CardVersion = note.CardVersion;
         }
+        public string ContentPrefix2 { get; set; }
     }
 
     /// <summary>

@@ -21,5 +21,20 @@ namespace ServiceApi.Gift.Bean
         GameBomb = 6, // 保龄球炸弹动画
         GameBombChair = 7, // 保龄球炸弹炸椅子动画
 
+        DRAKE_LEVEL,
+        DRAKE_LUCK,
+        FAMILY_GROUP_ENTER_ROOM,
+        Gift,
+        INTI_MSG,
+        Intimate,
+        MD_LUCK,
+        RED_PACKET,
+        SENDER_MSG,
+        SEND_NOBILITY_ENTER_ROOM,
+        SPECIAL_EFFECT,
+        STEALTH_ENTER,
+        TEACHER_MSG,
+        TEXT_MSG,
+        Teacher,
     }
 }

@@ -5,5 +5,7 @@ namespace ServiceApi.Gift.Bean
     /// </summary>
     public class GiftTextInfo
     {
+        public string Icon { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -12,5 +12,24 @@ namespace ServiceApi.Gift.Bean
         public string GiftName { get; set; }
         public int Type { get; set; }
         public int BagNum { get; set; }
+        public int CategoryId { get; set; }
+        public string GiftBigIcon { get; set; }
+        public string GiftIcon { get; set; }
+        public System.Collections.Generic.List<int> GiftNumber { get; set; } = new System.Collections.Generic.List<int>();
+        public int GiftPrice { get; set; }
+        public bool IsCanBuyGift { get; set; }
+        public bool IsChairRealm { get; set; }
+        public bool IsClickIconJump { get; set; }
+        public bool IsDreamPlanet { get; set; }
+        public bool IsLockGift { get; set; }
+        public bool IsLockRoomGift { get; set; }
+        public bool IsSelected { get; set; }
+        public bool IsShowGiftRankPopup { get; set; }
+        public bool IsShowUpGiftPop { get; set; }
+        public bool IsUnusualLockGift { get; set; }
+        public int Min_Price { get; set; }
+        public string MyRank { get; set; }
+        public int PresentType { get; set; }
+        public Pb.GiftTopRank[] TopRank { get; set; }
     }
 }

@@ -18,6 +18,9 @@ namespace ServiceApi.Hall.bean
         /// <summary>
         /// 订单
         /// </summary>
-        ORDER_DATA = 3      
+        ORDER_DATA = 3,      
+        Miliao,
+        Room,
+        RoomUser,
     }
 }

@@ -34,5 +34,15 @@ namespace ServiceApi.Hall.bean
                 Mod_list.Clear();
             }
         }
+        public bool IsDataError { get; set; }
+        public bool Is_end { get; set; }
+        public bool Is_have_sub { get; set; }
+        public string Mod_id { get; set; }
+        public int Mod_index { get; set; }
+        public int NavState { get; set; }
+        public int Nav_id { get; set; }
+        public System.Windows.Visibility ShowTab { get; set; }
+        public bool Show_select_sex { get; set; }
+        public int Sub_nav_id { get; set; }
     }
 }

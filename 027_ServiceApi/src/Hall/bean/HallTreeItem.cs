@@ -4,5 +4,15 @@ namespace ServiceApi.Hall.bean
 {
     public class HallTreeItem : BaseBean
     {
+        public int AppModID { get; set; }
+        public int BarIndex { get; set; }
+        public int Exp { get; set; }
+        public bool Expand { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Hall.bean.HallRoomItem> HallRoomItemList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Hall.bean.HallRoomItem>();
+        public bool Is_show_sort_icon { get; set; }
+        public int ModIndex { get; set; }
+        public bool Name_is_visible { get; set; }
+        public int TreeIndex { get; set; }
+        public string TreeItemName { get; set; }
     }
 }

@@ -2,5 +2,6 @@ namespace ServiceApi.Hall.bean
 {
     public class RadioFriendIsNew
     {
+        public string SendMsg { get; set; }
     }
 }

@@ -4,5 +4,16 @@ namespace ServiceApi.Hall.bean
 {
     public class RadioFriendItem : BaseBean
     {
+        public string Broadcast_content { get; set; }
+        public string HeadlineId { get; set; }
+        public string Icon { get; set; }
+        public string Name { get; set; }
+        public long Player_id { get; set; }
+        public int Pos { get; set; }
+        public int Protect_time { get; set; }
+        public long RadioHeadTiemd { get; set; }
+        public Pb.SexType Sex { get; set; }
+        public int Show_time { get; set; }
+        public Pb.HeadLineStyle Style { get; set; }
     }
 }

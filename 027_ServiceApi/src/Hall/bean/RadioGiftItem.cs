@@ -4,5 +4,9 @@ namespace ServiceApi.Hall.bean
 {
     public class RadioGiftItem : BaseBean
     {
+        public int Recv_id { get; set; }
+        public int Send_id { get; set; }
+        public int Type { get; set; }
+        public string VirtualRoomId { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace ServiceApi.HighLightGift.bean
         /// 结束特效
         /// </summary>
         End = 1,
+        EndItem,
+        Item,
     }
 }

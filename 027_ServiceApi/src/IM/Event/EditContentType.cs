@@ -20,5 +20,9 @@ namespace ServiceApi.IM.Event
         Reply = 1,
         Accept = 2,
         Over = 3,
+        Friend,
+        FriendMessageWindow,
+        MasterUpdate,
+        TeacherStudentGradute,
     }
 }

@@ -4,5 +4,26 @@ namespace ServiceApi.IM.bean
 {
     public class Conversation : BaseBean
     {
+        public string Id { get; set; }
+        public bool IsBirthday { get; set; }
+        public bool IsFirstLoad { get; set; }
+        public bool IsHostUnloading { get; set; }
+        public bool IsReadedMsg { get; set; }
+        public bool IsTalking { get; set; }
+        public ServiceApi.IM.bean.MessageBean LastMessage { get; set; }
+        public string LastMsg { get; set; }
+        public bool PreviousPageIsEnabled { get; set; }
+        public int Role { get; set; }
+        public long SelfLast { get; set; }
+        public string TalkImage { get; set; }
+        public long TargetLast { get; set; }
+        public ServiceApi.IM.bean.ImElem.Message conv_eraliest_msg_in_local_list { get; set; }
+        public string conv_id { get; set; }
+        public bool conv_is_has_earliestmsg_in_server { get; set; }
+        public object conv_last_msg { get; set; }
+        public string conv_type { get; set; }
+        public int conv_unread_num { get; set; }
+        public ServiceApi.IM.bean.FriendItem friendItem { get; set; }
+        public System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean> newMsgLst { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean>();
     }
 }

@@ -4,5 +4,6 @@ namespace ServiceApi.IM.bean
 {
     public class InviteBean : BaseBean
     {
+        public int type { get; set; }
     }
 }

@@ -4,5 +4,16 @@ namespace ServiceApi.IM.bean
 {
     public class SayHelloDataBean : BaseBean
     {
+        public string Content { get; set; }
+        public string Editcontent { get; set; }
+        public Pb.UserGreetContentType Greet_type { get; set; }
+        public int Id { get; set; }
+        public bool IsChecked { get; set; }
+        public bool IsNullItem { get; set; }
+        public bool IsPlay { get; set; }
+        public string Remark { get; set; }
+        public string Url { get; set; }
+        public Pb.GreetContentType User_set_type { get; set; }
+        public string Voice_time { get; set; }
     }
 }

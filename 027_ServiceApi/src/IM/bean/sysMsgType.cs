@@ -11,5 +11,7 @@ namespace ServiceApi.IM.bean
 		GetGift = 1,
 		GetGiftReward = 2,
 
+        Promot,
+        Reward,
     }
 }

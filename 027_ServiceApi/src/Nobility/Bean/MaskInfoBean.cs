@@ -54,5 +54,6 @@ namespace ServiceApi.Nobility.Bean
                 SetData(info?.VestInfo);
             }
         }
+        public long VestValidTime { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public enum AnimationType
     {
-        Mate = 1//缘分匹配动画
+        Mate = 1,//缘分匹配动画
+        MATE,
+        Personal,
     }
 }

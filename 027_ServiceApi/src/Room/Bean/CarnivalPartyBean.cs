@@ -4,5 +4,15 @@ namespace ServiceApi.Room.Bean
 {
     public class CarnivalPartyBean : BaseBean
     {
+        public long GiftId { get; set; }
+        public string HostUrl { get; set; }
+        public long Id { get; set; }
+        public bool IsDefaultResource { get; set; }
+        public bool IsReward { get; set; }
+        public string Name { get; set; }
+        public string RankUrl { get; set; }
+        public string RewardJumpUrl { get; set; }
+        public string RuleUrl { get; set; }
+        public Pb.CarnivalPartyConfStatus Status { get; set; }
     }
 }

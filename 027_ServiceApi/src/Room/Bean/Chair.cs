@@ -18,5 +18,11 @@ namespace ServiceApi.Room.Bean
         public int BlackChairStatus { get; set; }
         public string PolestarCardImg { get; set; }
         public bool IsBusinessChair { get; set; }
+        public bool IsGenieGridVisible { get; set; }
+        public bool IsMiracleGridVisible { get; set; }
+        public bool IsShowChairPolestarCard { get; set; }
+        public bool IsThemeIconGridVisible { get; set; }
+        public bool NobilityOnOff { get; set; }
+        public string ThemeName { get; set; }
     }
 }

@@ -10,5 +10,13 @@ namespace ServiceApi.Room.Bean
         public int ChairId { get; set; }
         public Chair Chair { get; set; }
         public ScenePlayer Player { get; set; }
+        public int ChairIndex { get; set; }
+        public int IntimateType { get; set; }
+        public bool IsHost { get; set; }
+        public bool IsSelected { get; set; }
+        public bool IsSell { get; set; }
+        public bool IsShowBossBeforeName { get; set; }
+        public int TargetId { get; set; }
+        public int TeacherType { get; set; }
     }
 }

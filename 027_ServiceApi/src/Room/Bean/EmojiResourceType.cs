@@ -12,7 +12,11 @@ namespace ServiceApi.Room.Bean
         IMG = 0,
         DYNAMIC_IMG = 1,
         GAME_DYNAMIC_IMG = 2,
-        ADDITONAL_RESOURCE = 3
+        ADDITONAL_RESOURCE = 3,
+        AdditionalResource,
+        DynamicEmoji,
+        DynamicEmoticon,
+        GameDynamicImg,
     }
 
 }

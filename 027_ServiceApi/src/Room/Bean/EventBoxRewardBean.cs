@@ -4,5 +4,10 @@ namespace ServiceApi.Room.Bean
 {
     public class EventBoxRewardBean : BaseBean
     {
+        public string GiftIcon { get; set; }
+        public string Num { get; set; }
+        public int Prize_id { get; set; }
+        public string ResPath { get; set; }
+        public int Type { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace ServiceApi.Room.Bean
 {
     public class FansRecallConfBean : BaseBean
     {
+        public bool IsShow { get; set; }
+        public string Remark { get; set; }
     }
 }

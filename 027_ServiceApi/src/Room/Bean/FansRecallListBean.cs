@@ -4,5 +4,6 @@ namespace ServiceApi.Room.Bean
 {
     public class FansRecallListBean : BaseBean
     {
+        public int Count { get; set; }
     }
 }

@@ -24,5 +24,6 @@ namespace ServiceApi.Room.Bean
             Avatar = usingItems?.FirstOrDefault(t => t.ItemType == Pb.GenieItemType.GatAvatar);
             Status = status;
         }
+        public bool IsTurn { get; set; }
     }
 }

@@ -5,5 +5,8 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class GiftTopLineTalk : Talk
     {
+        public string ContentPrefix { get; set; }
+        public int GiftType { get; set; }
+        public Pb.GiftTopLineConfig TopLineConfig { get; set; }
     }
 }

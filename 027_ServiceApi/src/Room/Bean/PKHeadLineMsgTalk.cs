@@ -5,5 +5,6 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class PKHeadLineMsgTalk : Talk
     {
+        public string WinContent { get; set; }
     }
 }

@@ -42,5 +42,7 @@ namespace ServiceApi.Room.Bean
             IsShowRebirthIcon = rank.IsShowRebirthIcon == 1;
             IsOnList = isOnList;
         }
+        public string FansNum { get; set; }
+        public bool IsShowFamilyData { get; set; }
     }
 }

@@ -43,5 +43,17 @@ namespace ServiceApi.Room.Bean
             RelActId = info.RelActId;
             ActData = info.ActData;
         }
+        public string BarColorValue { get; set; }
+        public string BarTextColorValue { get; set; }
+        public Pb.BoxGiftSendCount BoxGiftSendCount { get; set; }
+        public string ImageUrl2 { get; set; }
+        public bool IsLocalImage { get; set; }
+        public bool IsVisible { get; set; }
+        public int Num { get; set; }
+        public object RankText { get; set; }
+        public object ScoreText { get; set; }
+        public double SlipFrequency { get; set; }
+        public int Sort { get; set; }
+        public System.Collections.Generic.List<Pb.SubAssets> SubAssets { get; set; } = new System.Collections.Generic.List<Pb.SubAssets>();
     }
 }

@@ -4,5 +4,8 @@ namespace ServiceApi.Room.Bean
 {
     public class RoomVoteResult : BaseBean
     {
+        public string Count { get; set; }
+        public string Name { get; set; }
+        public long Time { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace ServiceApi.Room.Bean
 {
     public class ThemeConfigBean : BaseBean
     {
+        public string Content_url { get; set; }
+        public string Flag { get; set; }
+        public string ResPath { get; set; }
+        public string Url { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace ServiceApi.Room.Bean
 {
     public class WearRingChairBean : BaseBean
     {
+        public bool PlayAnim { get; set; }
     }
 }

@@ -9,5 +9,12 @@ namespace ServiceApi.Room.Session
     {
         public Pb.VoiceSdkType SdkType { get; set; }
         public bool IsMicrophoneOnOff { get; set; }
+        public string EntranceMetricSessionId { get; set; }
+        public bool IsInVoiceRoom { get; set; }
+        public int MicrophoneVolume { get; set; }
+        public string RoomId { get; set; }
+        public ServiceApi.Live.VoiceSdk.AudioRoomType RoomType { get; set; }
+        public Pb.RoomVoice RoomVoice { get; set; }
+        public System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> RoomVoiceSdkTokens { get; set; }
     }
 }

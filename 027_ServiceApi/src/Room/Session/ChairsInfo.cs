@@ -19,5 +19,8 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.Player != null && c.Player.PlayerId == playerId);
         }
+        public bool IsForbidRankChair { get; set; }
+        public bool IsNeedRankChair { get; set; }
+        public bool ServerExtendedChairMode { get; set; }
     }
 }

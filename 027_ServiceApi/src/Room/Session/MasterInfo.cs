@@ -21,5 +21,28 @@ namespace ServiceApi.Room.Session
         {
             IsDragonShowing = false;
         }
+        public bool AccompanyOnoff { get; set; }
+        public int ActivityDay { get; set; }
+        public Pb.RoomAdminType AdminType { get; set; }
+        public ServiceApi.Room.Session.AudioSdkSettings AudioSdkSettings { get; set; }
+        public int ChairID { get; set; }
+        public bool GameIsStart { get; set; }
+        public bool IsAdmin { get; set; }
+        public bool IsAssistMode { get; set; }
+        public bool IsBanSpeak { get; set; }
+        public bool IsFollowOwner { get; set; }
+        public bool IsHasGenie { get; set; }
+        public bool IsOnChair { get; set; }
+        public bool IsOnSingleLive { get; set; }
+        public bool IsOwnerOrAdmin { get; set; }
+        public bool IsOwnerOrRoomManager { get; set; }
+        public bool IsPresenter { get; set; }
+        public bool IsRoomOwner { get; set; }
+        public bool IsSecondSend { get; set; }
+        public bool IsShaking { get; set; }
+        public bool IsSpeakOnOff { get; set; }
+        public bool IsVirtualVest { get; set; }
+        public int SelfRankIndex { get; set; }
+        public long SingleLivePlayerId { get; set; }
     }
 }

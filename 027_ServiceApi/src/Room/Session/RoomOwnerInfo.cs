@@ -4,5 +4,12 @@ namespace ServiceApi.Room.Session
 {
     public class RoomOwnerInfo : BaseBean
     {
+        public int CharmLevel { get; set; }
+        public int CharmValue { get; set; }
+        public string Icon { get; set; }
+        public long Id { get; set; }
+        public string Name { get; set; }
+        public int PlusMinusCharmLevel { get; set; }
+        public int WealthLevel { get; set; }
     }
 }

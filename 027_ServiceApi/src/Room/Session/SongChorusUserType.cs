@@ -11,5 +11,18 @@ namespace ServiceApi.Room.Session
         None,
         Leader,
         Accompaniment,
+        ACCOMPANIMENT,
+        CoAuthor,
+        High,
+        Host,
+        LEADER,
+        Low,
+        Ordinary,
+        OriginalSinger,
+        Partner,
+        SingChorus,
+        SingMainUser,
+        SongChorusAccompaniment,
+        SongChorusLeader,
     }
 }

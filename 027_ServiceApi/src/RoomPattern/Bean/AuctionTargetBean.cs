@@ -11,5 +11,11 @@ namespace ServiceApi.RoomPattern.Bean
         {
             setData(player);
         }
+        public string Auction_id { get; set; }
+        public string Content { get; set; }
+        public int Gift_id { get; set; }
+        public int Sell_gift_id { get; set; }
+        public string Sell_gift_num { get; set; }
+        public Pb.AuctionType Type { get; set; }
     }
 }

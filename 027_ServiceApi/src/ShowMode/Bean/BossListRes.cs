@@ -4,5 +4,6 @@ namespace ServiceApi.ShowMode.Bean
 {
     public class BossListRes : BaseBean
     {
+        public int index { get; set; }
     }
 }

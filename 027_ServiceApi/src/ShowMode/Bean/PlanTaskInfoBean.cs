@@ -4,5 +4,11 @@ namespace ServiceApi.ShowMode.Bean
 {
     public class PlanTaskInfoBean : BaseBean
     {
+        public int ArtistNum { get; set; }
+        public int EndTime { get; set; }
+        public int ManualNum { get; set; }
+        public int MinTaskNum { get; set; }
+        public int StartTime { get; set; }
+        public int TopNum { get; set; }
     }
 }

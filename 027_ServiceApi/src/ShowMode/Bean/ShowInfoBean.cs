@@ -4,5 +4,12 @@ namespace ServiceApi.ShowMode.Bean
 {
     public class ShowInfoBean : BaseBean
     {
+        public string Desc { get; set; }
+        public string Lyric { get; set; }
+        public long PlayTime { get; set; }
+        public Pb.ShowType ProgramSettingType { get; set; }
+        public Pb.ShowType ShowType { get; set; }
+        public string Song { get; set; }
+        public string Title { get; set; }
     }
 }

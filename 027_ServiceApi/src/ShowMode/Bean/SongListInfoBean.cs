@@ -4,5 +4,12 @@ namespace ServiceApi.ShowMode.Bean
 {
     public class SongListInfoBean : BaseBean
     {
+        public string Lyric { get; set; }
+        public string Platform { get; set; }
+        public string Singer { get; set; }
+        public string Song { get; set; }
+        public string Song_id { get; set; }
+        public string Song_mid { get; set; }
+        public int Song_time { get; set; }
     }
 }

@@ -25,5 +25,8 @@ namespace ServiceApi.User.Bean
         public int StarNum { get; set; }
         public int Sort { get; set; }
         public string GetMethod { get; set; }
+        public bool IsInUse { get; set; }
+        public bool IsLightUp { get; set; }
+        public long UserId { get; set; }
     }
 }

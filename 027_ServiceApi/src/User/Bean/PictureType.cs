@@ -17,7 +17,8 @@ namespace ServiceApi.User.Bean
         /// <summary>
         /// 源文件
         /// </summary>
-        Source
+        Source,
 
+        LocalPath,
     }
 }

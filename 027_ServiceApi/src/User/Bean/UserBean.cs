@@ -29,6 +29,8 @@ namespace ServiceApi.User.Bean
             {
                 return onOffs.TryGetValue(onOffType, out bool open) && open;
             }
+        public bool CPMessage { get; set; }
+        public bool ShowGiftMessage { get; set; }
         }
         /// <summary>
         /// The user's clan as the user's profile carries it.
@@ -36,5 +38,41 @@ namespace ServiceApi.User.Bean
         public class ClanInfoBean
         {
         }
+        public string Birthday { get; set; }
+        public string ChairIcon { get; set; }
+        public long Charm { get; set; }
+        public int CharmLevel { get; set; }
+        public string City { get; set; }
+        public AsyncObservableCollection<ServiceApi.Effect.Effect> Effects { get; set; } = new AsyncObservableCollection<ServiceApi.Effect.Effect>();
+        public long Flag { get; set; }
+        public string FriendAlias { get; set; }
+        public int FriendType { get; set; }
+        public int GenderNum { get; set; }
+        public string GiftWallCollectedCount { get; set; }
+        public string Icon { get; set; }
+        public long Id { get; set; }
+        public int Id2 { get; set; }
+        public bool IsAllowAdminOperation { get; set; }
+        public bool IsBlackWhale { get; set; }
+        public bool IsBlockUser { get; set; }
+        public bool IsMask { get; set; }
+        public bool IsOnline { get; set; }
+        public bool IsVoiceTag { get; set; }
+        public bool Is_delete { get; set; }
+        public Pb.MaskInfo MaskInfo { get; set; }
+        public string Mind { get; set; }
+        public bool MusicWorkOnOff { get; set; }
+        public string Name { get; set; }
+        public Pb.NamedGiftInfo NamedGiftInfo { get; set; }
+        public bool NoFollowStatus { get; set; }
+        public long PlusMinusCharm { get; set; }
+        public int PlusMinusCharmLevel { get; set; }
+        public int RoomId { get; set; }
+        public string RoomName { get; set; }
+        public Pb.SexType Sex { get; set; }
+        public string Signature { get; set; }
+        public string Voice { get; set; }
+        public int VoiceTime { get; set; }
+        public int WealthLevel { get; set; }
     }
 }

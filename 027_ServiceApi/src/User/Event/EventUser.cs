@@ -27,6 +27,8 @@ namespace ServiceApi.User.Event
 
         public class LoginFromThirdPart
         {
+        public bool IsNew { get; set; }
+        public string Token { get; set; }
         }
 
         public class LogoutEvent
@@ -35,6 +37,8 @@ namespace ServiceApi.User.Event
 
         public class LongLoginEnd
         {
+        public bool IsGame { get; set; }
+        public string Token { get; set; }
         }
 
         public class MasterIconChange
@@ -47,6 +51,8 @@ namespace ServiceApi.User.Event
 
         public class OtherDeviceStatusEvent
         {
+        public int DeviceType { get; set; }
+        public bool Status { get; set; }
         }
 
         public class PhoneChange
@@ -55,6 +61,7 @@ namespace ServiceApi.User.Event
 
         public class QueryMasterInfoEvent
         {
+        public bool IsGame { get; set; }
         }
 
         public class RemoveTip
@@ -75,6 +82,8 @@ namespace ServiceApi.User.Event
 
         public class UserInfoLoadCompleteEvent
         {
+        public string ErrorMessage { get; set; }
+        public bool IsSuccess { get; set; }
         }
 
         public class VelveVikUploadCompletedEvent

@@ -4,5 +4,12 @@ namespace ServiceApi.Visitor.bean
 {
     public class VisitorItemInfo : BaseBean
     {
+        public System.Windows.Visibility IsShowBtn { get; set; }
+        public System.Windows.Visibility IsShowNum { get; set; }
+        public long Msgid { get; set; }
+        public string Name { get; set; }
+        public long Onwer_id { get; set; }
+        public long Room_id { get; set; }
+        public long Visitor_id { get; set; }
     }
 }

@@ -18,5 +18,7 @@ namespace ServiceApi.IM.bean.ImElem
         public bool message_is_read { get; set; }
         public int message_status { get; set; }
         public AsyncObservableCollection<object> message_elem_array { get; set; } = new AsyncObservableCollection<object>();
+        public bool IsSayHelloVoice { get; set; }
+        public int Voice_array { get; set; }
     }
 }
