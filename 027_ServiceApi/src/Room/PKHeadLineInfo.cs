@@ -36,5 +36,7 @@ namespace ServiceApi.Room
         public string WinContent { get; set; }
         public long WinPlayerId { get; set; }
         public string WinTitle { get; set; }
+        public Pb.SexType RedPlayerSex { get; set; }
+        public Pb.SexType BluePlayerSex { get; set; }
     }
 }

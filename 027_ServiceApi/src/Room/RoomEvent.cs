@@ -2602,6 +2602,7 @@ namespace ServiceApi.Room
 
         public class onWebCloseCallBlackEvent
         {
+            public string m_Url { get; set; }
         }
 
         public class onWebSubscribeEvent

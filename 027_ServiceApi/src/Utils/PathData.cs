@@ -68,5 +68,27 @@ namespace ServiceApi.Utils
         {
             return getHeadImgUrl(iconId, index);
         }
+        public const string DefaultManHeadImagePath = DefaultHeadImagePath;
+        public const string DefaultWomanHeadImagePath = DefaultHeadImagePath;
+
+        /// <summary>
+        /// The web address of a stored picture in one of the picture store's styles (type).
+        /// </summary>
+        public static string getOssImgUrl(string url, int type)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return url;
+            }
+            return GetWebPicUrl(url) + "?x-oss-process=style/" + type;
+        }
+
+        /// <summary>
+        /// The full-size picture of a photo of the player's photo wall.
+        /// </summary>
+        public static string getBigMeowNestPhoto(long photoId, string originUrl)
+        {
+            return GetWebPicUrl(originUrl);
+        }
     }
 }

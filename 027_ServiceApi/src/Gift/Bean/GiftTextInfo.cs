@@ -7,5 +7,6 @@ namespace ServiceApi.Gift.Bean
     {
         public string Icon { get; set; }
         public string Text { get; set; }
+        public System.Windows.Media.Brush Brush { get; set; }
     }
 }

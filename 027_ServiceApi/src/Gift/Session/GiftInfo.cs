@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Pb;
 using ServiceApi.Bean;
 using ServiceApi.Gift.Bean;
@@ -68,6 +69,10 @@ namespace ServiceApi.Gift.Session
                 return null;
             }
             return new RoomGift { GiftId = giftId, Gift = gift, GiftName = gift.getName(), Type = gift.getType(), BagNum = bagNum };
+        }
+        public List<Bean.Gift> getGifts()
+        {
+            return gifts.Values.ToList();
         }
     }
 }

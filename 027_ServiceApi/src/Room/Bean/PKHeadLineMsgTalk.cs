@@ -6,5 +6,8 @@ namespace ServiceApi.Room.Bean
     public class PKHeadLineMsgTalk : Talk
     {
         public string WinContent { get; set; }
+        public string Title { get; set; }
+        public System.Collections.Generic.List<PKHeadLineMsgPlayer> PlayerList { get; set; } = new System.Collections.Generic.List<PKHeadLineMsgPlayer>();
+        public System.Collections.Generic.List<string> StringList { get; set; } = new System.Collections.Generic.List<string>();
     }
 }

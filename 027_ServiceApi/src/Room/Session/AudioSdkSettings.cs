@@ -16,5 +16,9 @@ namespace ServiceApi.Room.Session
         public ServiceApi.Live.VoiceSdk.AudioRoomType RoomType { get; set; }
         public Pb.RoomVoice RoomVoice { get; set; }
         public System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> RoomVoiceSdkTokens { get; set; }
+        public void SetSdkTokens(System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> tokens)
+        {
+            RoomVoiceSdkTokens = tokens == null ? new System.Collections.Generic.List<Pb.RoomVoiceSdkToken>() : System.Linq.Enumerable.ToList(tokens);
+        }
     }
 }

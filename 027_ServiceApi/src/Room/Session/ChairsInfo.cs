@@ -22,5 +22,20 @@ namespace ServiceApi.Room.Session
         public bool IsForbidRankChair { get; set; }
         public bool IsNeedRankChair { get; set; }
         public bool ServerExtendedChairMode { get; set; }
+        /// <summary>
+        /// The seat the player sits on; null when the player sits on none.
+        /// </summary>
+        public ChairBean findChairIdByPlayer(long playerId)
+        {
+            return getChairByUid(playerId);
+        }
+
+        /// <summary>
+        /// The seat of a seat id; null for an id the room does not have.
+        /// </summary>
+        public ChairBean getChair(int chairId)
+        {
+            return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
+        }
     }
 }

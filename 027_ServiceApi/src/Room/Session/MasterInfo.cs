@@ -44,5 +44,12 @@ namespace ServiceApi.Room.Session
         public bool IsVirtualVest { get; set; }
         public int SelfRankIndex { get; set; }
         public long SingleLivePlayerId { get; set; }
+        /// <summary>
+        /// The signed-in player's id.
+        /// </summary>
+        public long getMyId()
+        {
+            return LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile()?.Id ?? 0;
+        }
     }
 }

@@ -87,9 +87,13 @@ namespace ServiceApi.Room.Session
         public Pb.ShowSingleLiveTplType SingleLiveTp { get; set; }
         public Pb.SingleLiveTplType SingleLiveTplType { get; set; }
         public bool SingleStatus { get; set; }
-        public Pb.SongChorusInfo SongChorusInfo { get; set; }
+        public SongChorusInfo SongChorusInfo { get; set; }
         public Pb.RoomType Type { get; set; }
         public uint ViewerNum { get; set; }
         public Pb.VoiceSdkType VoiceSdkType { get; set; }
+        /// <summary>
+        /// Players (voice open ids) whose audio is heard even when the room's audio blacklist would mute them.
+        /// </summary>
+        public System.Collections.Generic.List<string> AudioBlackExemptionList { get; set; } = new System.Collections.Generic.List<string>();
     }
 }

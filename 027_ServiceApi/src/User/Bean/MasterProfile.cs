@@ -5,29 +5,20 @@ namespace ServiceApi.User.Bean
     /// <summary>
     /// The signed-in player's profile.
     /// </summary>
-    public class MasterProfile : BaseBean
+    public class MasterProfile : UserBean
     {
-        public long Id { get; set; }
         public System.Collections.Generic.List<Pb.AuthInfo> AuthInfos { get; set; } = new System.Collections.Generic.List<Pb.AuthInfo>();
         public Pb.BindPhoneInfo BindPhoneInfo { get; set; }
-        public string ChairIcon { get; set; }
         public int Charge { get; set; }
-        public long Charm { get; set; }
-        public int CharmLevel { get; set; }
         public ServiceApi.User.Bean.UserBean.ClanInfoBean Clan { get; set; }
         public ServiceApi.User.Bean.UserBean.ClanInfoBean ClanInfo { get; set; }
         public bool Display_download_app_entry { get; set; }
-        public AsyncObservableCollection<ServiceApi.Effect.Effect> Effects { get; set; } = new AsyncObservableCollection<ServiceApi.Effect.Effect>();
         public uint Exp { get; set; }
         public int ExpRank { get; set; }
-        public long Flag { get; set; }
         public long Flag2 { get; set; }
         public System.Collections.Generic.Dictionary<int, int> Flags_kv { get; set; } = new System.Collections.Generic.Dictionary<int, int>();
         public int Gold { get; set; }
         public string Head { get; set; }
-        public string Icon { get; set; }
-        public long Id2 { get; set; }
-        public bool IsBlackWhale { get; set; }
         public bool IsCertificated { get; set; }
         public bool IsChairIconSwitchOn { get; set; }
         public bool IsClanSignMember { get; set; }
@@ -38,31 +29,19 @@ namespace ServiceApi.User.Bean
         public bool IsShowGodTemple { get; set; }
         public bool IsShowRebirthIcon { get; set; }
         public bool IsSupAdmin { get; set; }
-        public bool IsVoiceTag { get; set; }
         public Pb.LastRoomInfo LastRoomInfo { get; set; }
         public System.Collections.Generic.List<Pb.LastRoomInfo> LastRoomList { get; set; } = new System.Collections.Generic.List<Pb.LastRoomInfo>();
-        public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; }
-        public string Mind { get; set; }
         public TaldaTix.GMPlayerStatusType MyGameStatus { get; set; }
-        public string Name { get; set; }
         public long New_WealthLevel { get; set; }
-        public bool NoFollowStatus { get; set; }
         public Pb.NobilityGod NobilityGod { get; set; }
         public string PhoneNum { get; set; }
         public long RebirthWealth { get; set; }
         public int RebirthWealthLevel { get; set; }
         public int RebirthWealthStage { get; set; }
-        public long RoomId { get; set; }
-        public string RoomName { get; set; }
-        public Pb.SexType Sex { get; set; }
-        public string Signature { get; set; }
         public int Silver { get; set; }
         public string SudGameDataJson { get; set; }
         public int Ticket { get; set; }
-        public string Voice { get; set; }
-        public int VoiceTime { get; set; }
         public long Wealth { get; set; }
         public long WealthChangeTimestamp { get; set; }
-        public int WealthLevel { get; set; }
     }
 }

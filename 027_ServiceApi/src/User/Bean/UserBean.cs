@@ -74,5 +74,9 @@ namespace ServiceApi.User.Bean
         public string Voice { get; set; }
         public int VoiceTime { get; set; }
         public int WealthLevel { get; set; }
+        public long GiftWallUncollectedCount { get; set; }
+        public string Rule { get; set; }
+        public string WeekRule { get; set; }
+        public System.Collections.Generic.List<long> RoomIds { get; set; } = new System.Collections.Generic.List<long>();
     }
 }
