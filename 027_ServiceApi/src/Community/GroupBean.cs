@@ -8,5 +8,6 @@ namespace ServiceApi.Community
         public PluginPb.GroupDetail Detail { get; set; }
         public bool IsOwner { get; set; }
         public string MemberNum { get; set; }
+        public ServiceApi.Community.GroupType Type { get; set; }
     }
 }

@@ -11,8 +11,10 @@ namespace ServiceApi.Community
 
         public class PublishTrendEvent
         {
-        public string Content { get; set; }
-        public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public string Content { get; set; }
+            public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public long AtId { get; set; }
+            public string AtName { get; set; }
         }
 
         public class RefreshTrendsMsgListEvent
@@ -29,9 +31,10 @@ namespace ServiceApi.Community
 
         public class SetTrendDataEvent
         {
-        public long AtId { get; set; }
-        public string AtName { get; set; }
-        public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public long AtId { get; set; }
+            public string AtName { get; set; }
+            public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public string Content { get; set; }
         }
     }
 }

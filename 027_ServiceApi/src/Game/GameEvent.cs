@@ -15,9 +15,9 @@ namespace ServiceApi.Game
 
         public class DataSyncResponse
         {
-        public ServiceApi.Room.Session.RoomBaseInfo Data { get; set; }
-        public string DataTypeName { get; set; }
-        public ServiceApi.Room.Session.SettingInfo SettingInfo { get; set; }
+            public ServiceApi.Room.Session.RoomBaseInfo Data { get; set; }
+            public string DataTypeName { get; set; }
+            public ServiceApi.Room.Session.SettingInfo SettingInfo { get; set; }
         }
 
         public class DownLoadGameByOtherProcessFinish
@@ -34,8 +34,8 @@ namespace ServiceApi.Game
 
         public class EnterSubChannel
         {
-        public string ChannelId { get; set; }
-        public bool IsSoltaLinVoiceRoom { get; set; }
+            public string ChannelId { get; set; }
+            public bool IsSoltaLinVoiceRoom { get; set; }
         }
 
         public class FollowOperationInMiz
@@ -60,7 +60,9 @@ namespace ServiceApi.Game
 
         public class GameSendRoomBean
         {
-        public int GamePID { get; set; }
+            public int GamePID { get; set; }
+            public string LockPassword { get; set; }
+            public Pb.RoomAdminType adminType { get; set; }
         }
 
         public class GameShutdownEvent
@@ -81,8 +83,8 @@ namespace ServiceApi.Game
 
         public class PushGameNoticeEvent
         {
-        public string m_data { get; set; }
-        public string m_type { get; set; }
+            public string m_data { get; set; }
+            public string m_type { get; set; }
         }
 
         public class PushGamePlayerDeviceEvent
@@ -139,13 +141,13 @@ namespace ServiceApi.Game
 
         public class SoltaLinPullOtherEvent
         {
-        public bool IsPull { get; set; }
-        public long UserId { get; set; }
+            public bool IsPull { get; set; }
+            public long UserId { get; set; }
         }
 
         public class SoltaLinPushSelfEvent
         {
-        public bool IsPush { get; set; }
+            public bool IsPush { get; set; }
         }
 
         public class SoltaLinPushStateChangedEvent
@@ -162,7 +164,7 @@ namespace ServiceApi.Game
 
         public class SooFunGameActionEvent
         {
-        public string Data { get; set; }
+            public string Data { get; set; }
         }
 
         public class SooFunGameDestroyEvent
@@ -191,7 +193,7 @@ namespace ServiceApi.Game
 
         public class ToGamePushGame
         {
-        public bool IsObserver { get; set; }
+            public bool IsObserver { get; set; }
         }
 
         public class UpGameListEvent
@@ -204,9 +206,16 @@ namespace ServiceApi.Game
 
         public class UpdateGameResource
         {
-        public bool IsSuccess { get; set; }
-        public float RemainSize { get; set; }
-        public float TotalSize { get; set; }
+            public bool IsSuccess { get; set; }
+            public float RemainSize { get; set; }
+            public float TotalSize { get; set; }
+        }
+        public class JoinGameEvent
+        {
+        }
+
+        public class PKShareRoomEvent
+        {
         }
     }
 }

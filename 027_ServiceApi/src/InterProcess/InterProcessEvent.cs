@@ -40,17 +40,17 @@ namespace ServiceApi.InterProcess
 
         public class OpenGameInRoomEvent
         {
-        public int GameId { get; set; }
-        public string GameMode { get; set; }
-        public string GameName { get; set; }
-        public string GameType { get; set; }
-        public int Height { get; set; }
-        public bool IsPosCenter { get; set; }
-        public int MaxHeight { get; set; }
-        public int MinHeight { get; set; }
-        public string MinSdkVersion { get; set; }
-        public string Url { get; set; }
-        public int Width { get; set; }
+            public int GameId { get; set; }
+            public string GameMode { get; set; }
+            public string GameName { get; set; }
+            public string GameType { get; set; }
+            public int Height { get; set; }
+            public bool IsPosCenter { get; set; }
+            public int MaxHeight { get; set; }
+            public int MinHeight { get; set; }
+            public string MinSdkVersion { get; set; }
+            public string Url { get; set; }
+            public int Width { get; set; }
         }
 
         public class PlayVideoEvent
@@ -59,7 +59,7 @@ namespace ServiceApi.InterProcess
 
         public class SendBlackListEvent
         {
-        public System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem> Friends { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem>();
+            public System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem> Friends { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem>();
         }
 
         public class SendFocusListEvent
@@ -84,11 +84,11 @@ namespace ServiceApi.InterProcess
 
         public class SendVideoInfo
         {
-        public int Height { get; set; }
-        public string ImagePath { get; set; }
-        public int Time { get; set; }
-        public string VideoPath { get; set; }
-        public int Width { get; set; }
+            public int Height { get; set; }
+            public string ImagePath { get; set; }
+            public int Time { get; set; }
+            public string VideoPath { get; set; }
+            public int Width { get; set; }
         }
 
         public class ShowAcGame
@@ -193,31 +193,31 @@ namespace ServiceApi.InterProcess
 
         public class ShowWalletEvent
         {
-        public string Url { get; set; }
+            public string Url { get; set; }
         }
 
         public class ShowWebBrowserEvent
         {
-        public int BindingType { get; set; }
-        public bool CloseWhenLeaveRoom { get; set; }
-        public int Height { get; set; }
-        public bool IsHideTitleBar { get; set; }
-        public int MaxHeight { get; set; }
-        public int MaxWidth { get; set; }
-        public int MinHeight { get; set; }
-        public int MinWidth { get; set; }
-        public double PosLeft { get; set; }
-        public double PosTop { get; set; }
-        public System.Windows.ResizeMode ResizeMode { get; set; }
-        public bool SetPos { get; set; }
-        public bool SetWebStyle { get; set; }
-        public bool ShowInTaskBar { get; set; }
-        public ServiceApi.InterProcess.InterProcessEvent.ShowBrowserType ShowType { get; set; }
-        public string SymbolParam { get; set; }
-        public string Title { get; set; }
-        public bool Topmost { get; set; }
-        public string Url { get; set; }
-        public int Width { get; set; }
+            public BindingType BindingType { get; set; }
+            public bool CloseWhenLeaveRoom { get; set; }
+            public int Height { get; set; }
+            public bool IsHideTitleBar { get; set; }
+            public int MaxHeight { get; set; }
+            public int MaxWidth { get; set; }
+            public int MinHeight { get; set; }
+            public int MinWidth { get; set; }
+            public double PosLeft { get; set; }
+            public double PosTop { get; set; }
+            public System.Windows.ResizeMode ResizeMode { get; set; }
+            public bool SetPos { get; set; }
+            public bool SetWebStyle { get; set; }
+            public bool ShowInTaskBar { get; set; }
+            public ServiceApi.InterProcess.InterProcessEvent.ShowBrowserType ShowType { get; set; }
+            public string SymbolParam { get; set; }
+            public string Title { get; set; }
+            public bool Topmost { get; set; }
+            public string Url { get; set; }
+            public int Width { get; set; }
         }
 
         public class ShowWeekCpInviteWinEvent
@@ -238,10 +238,10 @@ namespace ServiceApi.InterProcess
 
         public class UploadVideoCallback
         {
-        public string fileId { get; set; }
-        public int percent { get; set; }
-        public int total { get; set; }
-        public string url { get; set; }
+            public string fileId { get; set; }
+            public int percent { get; set; }
+            public int total { get; set; }
+            public string url { get; set; }
         }
 
         public class VoiceSeatCallbackEvent

@@ -7,5 +7,6 @@ namespace ServiceApi.MateModel
         public string AnimationPath { get; set; }
         public double AnimationTime { get; set; }
         public Pb.MateRoomMatch UserData { get; set; }
+        public ServiceApi.Room.Bean.AnimationType Type { get; set; }
     }
 }

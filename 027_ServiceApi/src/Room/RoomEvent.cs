@@ -1795,11 +1795,11 @@ namespace ServiceApi.Room
             Vap,
             Svga,
             Html,
-        MateSvga,
-        Media,
-        ShareMemoryVap,
-        ShareMemoryVideo,
-        Unknow,
+            MateSvga,
+            Media,
+            ShareMemoryVap,
+            ShareMemoryVideo,
+            Unknow,
         }
         public enum PlayerType
         {
@@ -1818,16 +1818,16 @@ namespace ServiceApi.Room
             /// <summary>
             /// 视频播放器1.0 适用于播放视频
             /// </summary>
-            VideoV1,
-        Default,
-        GiftPlayer,
-        Mp4,
-        Mp4MultipleProcess,
-        MultipleProcess,
-        Vap,
-        Vap2,
-        Vap2Mgr,
-        VideoPlayer,
+                VideoV1,
+            Default,
+            GiftPlayer,
+            Mp4,
+            Mp4MultipleProcess,
+            MultipleProcess,
+            Vap,
+            Vap2,
+            Vap2Mgr,
+            VideoPlayer,
         }
 
         public enum PlayAction
@@ -1835,10 +1835,10 @@ namespace ServiceApi.Room
             Play,
             Pause,
             Stop,
-            Dispose,
-        StartRc,
-        StopRc,
-        StopRcAll,
+                Dispose,
+            StartRc,
+            StopRc,
+            StopRcAll,
         }
 
         public class VideoPlayRequest
@@ -2228,8 +2228,8 @@ namespace ServiceApi.Room
         {
             ChairSit = 0,
             ChairMove = 1,
-            ChairLeave = 2,
-        Lift,
+                ChairLeave = 2,
+            Lift,
         }
 
         /// <summary>
@@ -2607,8 +2607,15 @@ namespace ServiceApi.Room
 
         public class onWebSubscribeEvent
         {
-        public string BrowserId { get; set; }
-        public int Id { get; set; }
+            public string BrowserId { get; set; }
+            public int Id { get; set; }
+        }
+        public class PKStartPlayEvent
+        {
+        }
+
+        public class GetChairsInfoEvent
+        {
         }
     }
 }

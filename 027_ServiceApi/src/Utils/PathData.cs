@@ -90,5 +90,6 @@ namespace ServiceApi.Utils
         {
             return GetWebPicUrl(originUrl);
         }
+        public static int POST_TYPE_DETAIL { get; set; }
     }
 }

@@ -263,5 +263,8 @@ namespace ServiceApi.App.Event
             {
             }
         }
+        public class SendActivatedEvent
+        {
+        }
     }
 }

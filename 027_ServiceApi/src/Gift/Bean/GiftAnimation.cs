@@ -67,6 +67,8 @@ namespace ServiceApi.Gift.Bean
         public List<GiftBoxNewBean> GiftBoxList { get; set; } = new List<GiftBoxNewBean>();
         public string AnimationStatus { get; set; }
         public bool DelayStart { get; set; }
+        public ServiceApi.Gift.Bean.GiftAnimationType AnimationType { get; set; }
+        public string FamilyTag { get; set; }
     }
 
     /// <summary>

@@ -7,17 +7,17 @@ namespace ServiceApi.HomePage.Event
     {
         public class HeadLinePkStartEvent
         {
-        public Pb.HeadlinePkInfo Message { get; set; }
+            public Pb.HeadlinePkInfo Message { get; set; }
         }
 
         public class SubscribeChannel
         {
-        public Pb.ChannelPrefix ChannelPrefix { get; set; }
+            public Pb.ChannelPrefix ChannelPrefix { get; set; }
         }
 
         public class UnSubscribeChannel
         {
-        public Pb.ChannelPrefix ChannelPrefix { get; set; }
+            public Pb.ChannelPrefix ChannelPrefix { get; set; }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ServiceApi.IM.Event
         }
         public class AfterAddSysMsgEvent
         {
-        public ServiceApi.IM.bean.SysMsgBean Conv { get; set; }
+            public ServiceApi.IM.bean.SysMsgBean Conv { get; set; }
         }
 
         public class FamilyListRefreshEvent
@@ -25,7 +25,7 @@ namespace ServiceApi.IM.Event
 
         public class IMChatWindowActivedEvent
         {
-        public ServiceApi.IM.bean.Conversation Conv { get; set; }
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
         }
 
         public class LoadFriendFinish
@@ -34,13 +34,13 @@ namespace ServiceApi.IM.Event
 
         public class ModifyAliasEventDone
         {
-        public long Id { get; set; }
-        public string Name { get; set; }
+            public long Id { get; set; }
+            public string Name { get; set; }
         }
 
         public class ReceiveSysMsgEvent
         {
-        public object Conv { get; set; }
+            public object Conv { get; set; }
         }
 
         public class ReceiveUserEvent
@@ -53,17 +53,17 @@ namespace ServiceApi.IM.Event
 
         public class RevGreetEvent
         {
-        public object Conv { get; set; }
+            public object Conv { get; set; }
         }
 
         public class RevMessageEvent
         {
-        public object Conv { get; set; }
+            public object Conv { get; set; }
         }
 
         public class RevTrendsMsgEvent
         {
-        public object Conv { get; set; }
+            public object Conv { get; set; }
         }
 
         public class RoomChangeInChatEvent
@@ -72,13 +72,13 @@ namespace ServiceApi.IM.Event
 
         public class SendChatTextMessageEvent
         {
-        public string Msg { get; set; }
+            public string Msg { get; set; }
         }
 
         public class SendFollowImEvent
         {
-        public string Msg { get; set; }
-        public long ToPlayerId { get; set; }
+            public string Msg { get; set; }
+            public long ToPlayerId { get; set; }
         }
 
         public class SendUserEvent
@@ -91,8 +91,8 @@ namespace ServiceApi.IM.Event
 
         public class ShowModifyFriendShipResultEvent
         {
-        public Pb.Friender Friender { get; set; }
-        public string OperType { get; set; }
+            public Pb.Friender Friender { get; set; }
+            public string OperType { get; set; }
         }
 
         public class SysMsgDeletedEvent

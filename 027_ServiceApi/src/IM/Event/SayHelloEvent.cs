@@ -7,7 +7,7 @@ namespace ServiceApi.IM.Event
     {
         public class EditGreetContentEvent
         {
-        public ServiceApi.IM.bean.SayHelloDataBean m_data { get; set; }
+            public ServiceApi.IM.bean.SayHelloDataBean m_data { get; set; }
         }
 
         public class GreetContentListChangeEvent

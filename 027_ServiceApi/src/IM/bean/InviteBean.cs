@@ -5,5 +5,7 @@ namespace ServiceApi.IM.bean
     public class InviteBean : BaseBean
     {
         public int type { get; set; }
+        public string content { get; set; }
+        public string roomId { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace ServiceApi.IM.bean
         public string Name { get; set; }
         public string ThumpImage { get; set; }
         public string Time { get; set; }
+        public Pb.SexType Sex { get; set; }
     }
 }

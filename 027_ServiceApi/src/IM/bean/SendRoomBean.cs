@@ -4,5 +4,6 @@ namespace ServiceApi.IM.bean
 {
     public class SendRoomBean : BaseBean
     {
+        public string content { get; set; }
     }
 }

@@ -15,5 +15,19 @@ namespace ServiceApi.IM.bean
         public string Reward_flag { get; set; }
         public string Routerurl { get; set; }
         public Pb.SubMsgType SubMsgType { get; set; }
+        public string Content { get; set; }
+        public int GiftNum { get; set; }
+        public int GiftType { get; set; }
+        public string Gift_icon { get; set; }
+        public ServiceApi.IM.bean.sysMsgType Msg_type { get; set; }
+        public int Msgtype { get; set; }
+        public string Name { get; set; }
+        public string ReceiveIcon { get; set; }
+        public long ReceiveId { get; set; }
+        public string RoomName { get; set; }
+        public long SendId { get; set; }
+        public string SenderIcon { get; set; }
+        public bool ShowMsg { get; set; }
+        public string ToName { get; set; }
     }
 }

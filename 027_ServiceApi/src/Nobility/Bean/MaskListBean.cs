@@ -8,5 +8,6 @@ namespace ServiceApi.Nobility.Bean
         public bool IsSel { get; set; }
         public int MaskId { get; set; }
         public string MaskName { get; set; }
+        public Pb.MaskInfo.Types.MaskIcon MaskIcon { get; set; }
     }
 }

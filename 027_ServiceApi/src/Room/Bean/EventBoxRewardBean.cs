@@ -9,5 +9,7 @@ namespace ServiceApi.Room.Bean
         public int Prize_id { get; set; }
         public string ResPath { get; set; }
         public int Type { get; set; }
+        public string GiftName { get; set; }
+        public string Unit { get; set; }
     }
 }

@@ -12,5 +12,8 @@ namespace ServiceApi.Room.Bean
         {
             return (GenieStaticConfig)MemberwiseClone();
         }
+        public string AvatarIcon { get; set; }
+        public string HeadIcon { get; set; }
+        public string WingIcon { get; set; }
     }
 }

@@ -5,5 +5,8 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class PKHeadLineMsgPlayer
     {
+        public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfoBean { get; set; }
+        public long PlayerId { get; set; }
+        public string PlayerName { get; set; }
     }
 }

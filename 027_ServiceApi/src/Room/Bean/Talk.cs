@@ -59,5 +59,6 @@ namespace ServiceApi.Room.Bean
         public string VirtualRoomId { get; set; }
         public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
         public int WealthLevel { get; set; }
+        public string RouteUrl { get; set; }
     }
 }

@@ -95,5 +95,6 @@ namespace ServiceApi.Room.Session
         /// Players (voice open ids) whose audio is heard even when the room's audio blacklist would mute them.
         /// </summary>
         public System.Collections.Generic.List<string> AudioBlackExemptionList { get; set; } = new System.Collections.Generic.List<string>();
+        public bool IsOnlineIncludeClan { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace ServiceApi.RoomPattern.Bean
         public int Sell_gift_id { get; set; }
         public string Sell_gift_num { get; set; }
         public Pb.AuctionType Type { get; set; }
+        public string Time_long { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace ServiceApi.ShowMode.Bean
         public Pb.ShowType ShowType { get; set; }
         public string Song { get; set; }
         public string Title { get; set; }
+        public int LrcPlaytime { get; set; }
+        public string Singer { get; set; }
     }
 }

@@ -13,21 +13,16 @@ namespace ServiceApi.User.Bean
         public ServiceApi.User.Bean.UserBean.ClanInfoBean Clan { get; set; }
         public ServiceApi.User.Bean.UserBean.ClanInfoBean ClanInfo { get; set; }
         public bool Display_download_app_entry { get; set; }
-        public uint Exp { get; set; }
-        public int ExpRank { get; set; }
         public long Flag2 { get; set; }
         public System.Collections.Generic.Dictionary<int, int> Flags_kv { get; set; } = new System.Collections.Generic.Dictionary<int, int>();
         public int Gold { get; set; }
         public string Head { get; set; }
-        public bool IsCertificated { get; set; }
-        public bool IsChairIconSwitchOn { get; set; }
         public bool IsClanSignMember { get; set; }
         public bool IsForbidGiftAnimation { get; set; }
         public int IsMinors { get; set; }
         public bool IsNobilityPop { get; set; }
         public bool IsRankingHidd { get; set; }
         public bool IsShowGodTemple { get; set; }
-        public bool IsShowRebirthIcon { get; set; }
         public bool IsSupAdmin { get; set; }
         public Pb.LastRoomInfo LastRoomInfo { get; set; }
         public System.Collections.Generic.List<Pb.LastRoomInfo> LastRoomList { get; set; } = new System.Collections.Generic.List<Pb.LastRoomInfo>();
@@ -35,13 +30,10 @@ namespace ServiceApi.User.Bean
         public long New_WealthLevel { get; set; }
         public Pb.NobilityGod NobilityGod { get; set; }
         public string PhoneNum { get; set; }
-        public long RebirthWealth { get; set; }
-        public int RebirthWealthLevel { get; set; }
-        public int RebirthWealthStage { get; set; }
         public int Silver { get; set; }
         public string SudGameDataJson { get; set; }
         public int Ticket { get; set; }
-        public long Wealth { get; set; }
         public long WealthChangeTimestamp { get; set; }
+        public uint CreateAt { get; set; }
     }
 }

@@ -29,14 +29,17 @@ namespace ServiceApi.User.Bean
             {
                 return onOffs.TryGetValue(onOffType, out bool open) && open;
             }
-        public bool CPMessage { get; set; }
-        public bool ShowGiftMessage { get; set; }
+            public bool CPMessage { get; set; }
+            public bool ShowGiftMessage { get; set; }
         }
         /// <summary>
         /// The user's clan as the user's profile carries it.
         /// </summary>
         public class ClanInfoBean
         {
+            public long Id { get; set; }
+            public bool IsSignMember { get; set; }
+            public int SignLevel { get; set; }
         }
         public string Birthday { get; set; }
         public string ChairIcon { get; set; }
@@ -78,5 +81,20 @@ namespace ServiceApi.User.Bean
         public string Rule { get; set; }
         public string WeekRule { get; set; }
         public System.Collections.Generic.List<long> RoomIds { get; set; } = new System.Collections.Generic.List<long>();
+        public int CharmRank { get; set; }
+        public uint Exp { get; set; }
+        public int ExpRank { get; set; }
+        public bool IsCertificated { get; set; }
+        public bool IsChairIconSwitchOn { get; set; }
+        public bool IsShowRebirthIcon { get; set; }
+        public long RebirthWealth { get; set; }
+        public string RebirthWealthExp { get; set; }
+        public int RebirthWealthLevel { get; set; }
+        public int RebirthWealthMaxLevel { get; set; }
+        public int RebirthWealthStage { get; set; }
+        public long RoomIdV2 { get; set; }
+        public string RoomNameV2 { get; set; }
+        public long Wealth { get; set; }
+        public int WealthRank { get; set; }
     }
 }

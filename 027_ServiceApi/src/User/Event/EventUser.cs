@@ -27,8 +27,8 @@ namespace ServiceApi.User.Event
 
         public class LoginFromThirdPart
         {
-        public bool IsNew { get; set; }
-        public string Token { get; set; }
+            public bool IsNew { get; set; }
+            public string Token { get; set; }
         }
 
         public class LogoutEvent
@@ -37,8 +37,8 @@ namespace ServiceApi.User.Event
 
         public class LongLoginEnd
         {
-        public bool IsGame { get; set; }
-        public string Token { get; set; }
+            public bool IsGame { get; set; }
+            public string Token { get; set; }
         }
 
         public class MasterIconChange
@@ -47,12 +47,14 @@ namespace ServiceApi.User.Event
 
         public class MasterPasswordChange
         {
+            public string Password { get; set; }
         }
 
         public class OtherDeviceStatusEvent
         {
-        public int DeviceType { get; set; }
-        public bool Status { get; set; }
+            public int DeviceType { get; set; }
+            public bool Status { get; set; }
+            public int PlayerId { get; set; }
         }
 
         public class PhoneChange
@@ -61,7 +63,7 @@ namespace ServiceApi.User.Event
 
         public class QueryMasterInfoEvent
         {
-        public bool IsGame { get; set; }
+            public bool IsGame { get; set; }
         }
 
         public class RemoveTip
@@ -82,8 +84,8 @@ namespace ServiceApi.User.Event
 
         public class UserInfoLoadCompleteEvent
         {
-        public string ErrorMessage { get; set; }
-        public bool IsSuccess { get; set; }
+            public string ErrorMessage { get; set; }
+            public bool IsSuccess { get; set; }
         }
 
         public class VelveVikUploadCompletedEvent

@@ -20,5 +20,7 @@ namespace ServiceApi.IM.bean.ImElem
         public AsyncObservableCollection<object> message_elem_array { get; set; } = new AsyncObservableCollection<object>();
         public bool IsSayHelloVoice { get; set; }
         public int Voice_array { get; set; }
+        public bool MsgIsAppeal { get; set; }
+        public string _msg_sender { get; set; }
     }
 }
