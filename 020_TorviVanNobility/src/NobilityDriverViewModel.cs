@@ -14,7 +14,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Google.Protobuf.Collections;
-using ServiceApi.GlobalConfig;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;

@@ -1,6 +1,5 @@
 using System;
 using LibCore.Service;
-using ServiceApi.GlobalConfig;
 using ServiceApi.WindowManager;
 using ServiceApi;
 using ZalneRel.Widget.CustomToast;

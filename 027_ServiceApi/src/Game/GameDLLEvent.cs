@@ -33,4 +33,40 @@ namespace ServiceApi.Game.GameDLLEvent
     public class SetChairSpeakOnOffEvent
     {
     }
+
+    public class OnEngineStopedEvent
+    {
+    }
+
+    public class OnGameUnloadFailedEvent
+    {
+    }
+
+    public class OnGameUnloadedEvent
+    {
+    }
+
+    public class OnStartEngineFailedEvent
+    {
+    }
+
+    public class OnStopEngineFailedEvent
+    {
+    }
+
+    public class OnWillDestroyEngineEvent
+    {
+    }
+
+    public class OnWillStartEngineEvent
+    {
+    }
+
+    public class OnWillStopEngineEvent
+    {
+    }
+
+    public class OnWillUnloadGameEvent
+    {
+    }
 }

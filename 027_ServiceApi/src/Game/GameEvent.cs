@@ -137,6 +137,7 @@ namespace ServiceApi.Game
 
         public class SoltaLinLoadInfoCacheEvent
         {
+            public ServiceApi.Game.bean.SoltaLinLoadInfoBean LoadInfo { get; set; }
         }
 
         public class SoltaLinPullOtherEvent

@@ -10,5 +10,6 @@ namespace ServiceApi.Game.bean
         public string Name { get; set; }
         public string Pc_sdk_version_min { get; set; }
         public string Resource_url { get; set; }
+        public int Game_id { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace ServiceApi.IM.bean
         public int type { get; set; }
         public string content { get; set; }
         public string roomId { get; set; }
+        public string roomName { get; set; }
     }
 }

@@ -35,5 +35,6 @@ namespace ServiceApi.User.Bean
         public int Ticket { get; set; }
         public long WealthChangeTimestamp { get; set; }
         public uint CreateAt { get; set; }
+        public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; }
     }
 }

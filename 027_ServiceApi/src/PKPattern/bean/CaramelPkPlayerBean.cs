@@ -1,0 +1,11 @@
+namespace ServiceApi.PKPattern.bean
+{
+    /// <summary>
+    /// Caramel PK: Player as the PK service hands it to the room.
+    /// </summary>
+    public class CaramelPkPlayerBean
+    {
+        public object Icon { get; set; }
+        public long PlayerId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ServiceApi.PKPattern.bean
+{
+    /// <summary>
+    /// PK: Team as the PK service hands it to the room.
+    /// </summary>
+    public class PkTeamBean
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace ServiceApi.PKPattern.bean
+{
+    /// <summary>
+    /// Talent PK: Player as the PK service hands it to the room.
+    /// </summary>
+    public class TalentPkPlayerBean
+    {
+        public object Icon { get; set; }
+        public long PlayerId { get; set; }
+    }
+}
