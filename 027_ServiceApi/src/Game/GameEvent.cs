@@ -69,8 +69,22 @@ namespace ServiceApi.Game
         {
         }
 
+        /// <summary>
+        /// The game room's players' statuses (player id to GMPlayerStatusType) and the room's
+        /// status, pushed by the game server.
+        /// </summary>
         public class GsGamePlayerStatusEvent
         {
+            public GsGamePlayerStatusEvent(System.Collections.Generic.Dictionary<long, int> data, int roomStatus, string msg)
+            {
+                m_data = data;
+                m_RoomStatus = roomStatus;
+                m_Msg = msg;
+            }
+
+            public System.Collections.Generic.Dictionary<long, int> m_data { get; set; }
+            public int m_RoomStatus { get; set; }
+            public string m_Msg { get; set; }
         }
 
         public class IsShowGameWin
