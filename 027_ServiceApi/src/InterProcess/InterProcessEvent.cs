@@ -187,8 +187,44 @@ namespace ServiceApi.InterProcess
         {
         }
 
+        /// <summary>
+        /// Asks the main process to show a player's visiting card, with what the card may offer.
+        /// </summary>
         public class ShowVisitingCardEvent
         {
+            public ShowVisitingCardEvent()
+            {
+            }
+
+            public ShowVisitingCardEvent(long id, ServiceApi.Nobility.Bean.MaskInfoBean maskInfo = null, string cantFollow = "",
+                bool showChat = true, bool showActions = true, bool showGift = true, bool isRoomChat = false,
+                Pb.VirtualRoomPattern virtualRoomPattern = Pb.VirtualRoomPattern.None,
+                Pb.FriendOperSource friendOperSource = default(Pb.FriendOperSource), bool isShowRecommendFollow = false)
+            {
+                this.id = id;
+                MaskInfo = maskInfo;
+                CantFollow = cantFollow;
+                ShowChat = showChat;
+                ShowActions = showActions;
+                ShowGift = showGift;
+                IsRoomChat = isRoomChat;
+                VirtualRoomPattern = virtualRoomPattern;
+                FriendOperSource = friendOperSource;
+                IsShowRecommendFollow = isShowRecommendFollow;
+            }
+
+            public long id { get; set; }
+            public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; }
+            public string CantFollow { get; set; }
+            public bool ShowChat { get; set; }
+            public bool ShowActions { get; set; }
+            public bool ShowGift { get; set; }
+            public bool IsRoomChat { get; set; }
+            public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
+            public Pb.FriendOperSource FriendOperSource { get; set; }
+            public bool IsShowRecommendFollow { get; set; }
+            public ServiceApi.Report.ReportSourceType ReportSourceType { get; set; }
+            public string PlayTogetherOrderId { get; set; }
         }
 
         public class ShowWalletEvent

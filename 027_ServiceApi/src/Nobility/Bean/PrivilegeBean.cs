@@ -5,6 +5,18 @@ namespace ServiceApi.Nobility.Bean
     /// </summary>
     public class PrivilegeBean
     {
+        public PrivilegeBean()
+        {
+        }
+
+        public PrivilegeBean(Pb.NobilityPrivilege privilege)
+        {
+            Privilege = privilege.Privilege;
+            Status = privilege.Status;
+            ShowArrow = privilege.ShowArrow;
+        }
+
+        public Pb.NobilityPrivilegeConf Privilege { get; set; }
         public bool ShowArrow { get; set; }
         public bool Status { get; set; }
     }

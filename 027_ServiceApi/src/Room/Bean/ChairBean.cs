@@ -10,6 +10,11 @@ namespace ServiceApi.Room.Bean
         public int ChairId { get; set; }
         public Chair Chair { get; set; }
         public ScenePlayer Player { get; set; }
+
+        /// <summary>
+        /// The seated player's nobility (stealth seat, mask); null on an empty seat.
+        /// </summary>
+        public ServiceApi.Nobility.Bean.RoomNobilityBean RoomNobilityInfoBean => Player?.RoomNobilityInfoBean;
         public int ChairIndex { get; set; }
         public int IntimateType { get; set; }
         public bool IsHost { get; set; }

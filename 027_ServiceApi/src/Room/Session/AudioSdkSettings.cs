@@ -7,6 +7,19 @@ namespace ServiceApi.Room.Session
     /// </summary>
     public class AudioSdkSettings : BaseBean
     {
+        public AudioSdkSettings()
+        {
+        }
+
+        /// <summary>
+        /// The settings of one kind of voice room, before its room and tokens are known.
+        /// </summary>
+        public AudioSdkSettings(string roomId, ServiceApi.Live.VoiceSdk.AudioRoomType roomType)
+        {
+            RoomId = roomId;
+            RoomType = roomType;
+        }
+
         public Pb.VoiceSdkType SdkType { get; set; }
         public bool IsMicrophoneOnOff { get; set; }
         public string EntranceMetricSessionId { get; set; }
@@ -15,7 +28,7 @@ namespace ServiceApi.Room.Session
         public string RoomId { get; set; }
         public ServiceApi.Live.VoiceSdk.AudioRoomType RoomType { get; set; }
         public Pb.RoomVoice RoomVoice { get; set; }
-        public System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> RoomVoiceSdkTokens { get; set; }
+        public System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> RoomVoiceSdkTokens { get; set; } = new System.Collections.Generic.List<Pb.RoomVoiceSdkToken>();
         public void SetSdkTokens(System.Collections.Generic.IEnumerable<Pb.RoomVoiceSdkToken> tokens)
         {
             RoomVoiceSdkTokens = tokens == null ? new System.Collections.Generic.List<Pb.RoomVoiceSdkToken>() : System.Linq.Enumerable.ToList(tokens);

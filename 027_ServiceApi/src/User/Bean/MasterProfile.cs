@@ -35,6 +35,7 @@ namespace ServiceApi.User.Bean
         public int Ticket { get; set; }
         public long WealthChangeTimestamp { get; set; }
         public uint CreateAt { get; set; }
-        public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; }
+        public ServiceApi.Nobility.Bean.NobilityInfoBean NobilityInfo { get; set; } = new ServiceApi.Nobility.Bean.NobilityInfoBean();
+        public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean>();
     }
 }

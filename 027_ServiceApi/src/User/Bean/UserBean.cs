@@ -96,5 +96,48 @@ namespace ServiceApi.User.Bean
         public string RoomNameV2 { get; set; }
         public long Wealth { get; set; }
         public int WealthRank { get; set; }
+        public bool IsSupAdmin { get; set; }
+
+        /// <summary>
+        /// Takes a player's profile as the server sends it.
+        /// </summary>
+        public void SetData(Pb.PlayerInfo info)
+        {
+            if (info == null)
+            {
+                return;
+            }
+            var player = info.Player ?? new Pb.Player();
+            Id = player.Id;
+            Id2 = (int)player.Id2;
+            Name = player.Nickname;
+            Sex = player.Sex;
+            Icon = player.Icon;
+            Flag = player.Flags;
+            Charm = player.Charm;
+            CharmLevel = player.CharmLevel;
+            WealthLevel = player.WealthLevel;
+            Wealth = player.Wealth;
+            IsOnline = player.IsOnline;
+            Is_delete = player.IsDelete;
+            PlusMinusCharm = player.PlusMinusCharm;
+            PlusMinusCharmLevel = player.PlusMinusCharmLevel;
+            RebirthWealthStage = player.RebirthWealthStage;
+            RebirthWealthLevel = player.RebirthWealthLevel;
+            RebirthWealth = player.RebirthWealth;
+            IsShowRebirthIcon = player.IsShowRebirthIcon != 0;
+            RoomId = (int)info.RoomId;
+            RoomName = info.RoomName;
+            RoomIdV2 = info.RoomIdV2;
+            RoomNameV2 = info.RoomNameV2;
+            RoomIds = new System.Collections.Generic.List<long>(info.RoomIds);
+            FriendAlias = info.FriendAlias;
+            FriendType = info.FriendType;
+            IsMask = info.IsMask;
+            IsBlockUser = info.IsBlockUser;
+            IsBlackWhale = info.IsBlackWhale;
+            NoFollowStatus = info.NoFollowStatus;
+            NamedGiftInfo = info.NamedGiftInfo;
+        }
     }
 }

@@ -5,8 +5,21 @@ namespace ServiceApi.User.Event
     /// </summary>
     public class EventUser
     {
+        /// <summary>
+        /// A browser window of the given address closed.
+        /// </summary>
         public class BrowserOnCloseEvent
         {
+            public BrowserOnCloseEvent()
+            {
+            }
+
+            public BrowserOnCloseEvent(string address)
+            {
+                Address = address;
+            }
+
+            public string Address { get; set; }
         }
 
         public class ChairIconChanged
@@ -61,8 +74,21 @@ namespace ServiceApi.User.Event
         {
         }
 
+        /// <summary>
+        /// Asks the main process to query the signed-in player's profile again; IsGame when a
+        /// game asks.
+        /// </summary>
         public class QueryMasterInfoEvent
         {
+            public QueryMasterInfoEvent()
+            {
+            }
+
+            public QueryMasterInfoEvent(bool isGame)
+            {
+                IsGame = isGame;
+            }
+
             public bool IsGame { get; set; }
         }
 
