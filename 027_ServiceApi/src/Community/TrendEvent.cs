@@ -19,6 +19,18 @@ namespace ServiceApi.Community
 
         public class RefreshTrendsMsgListEvent
         {
+            public RefreshTrendsMsgListEvent()
+            {
+            }
+
+            public RefreshTrendsMsgListEvent(PluginPb.CommunityPlayerMsgRedPointType p0, int p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public PluginPb.CommunityPlayerMsgRedPointType m_data { get; set; }
+            public int m_data2 { get; set; }
         }
 
         public class SelectDubVideoEvent
@@ -27,6 +39,18 @@ namespace ServiceApi.Community
 
         public class SelectdTagEvent
         {
+            public SelectdTagEvent()
+            {
+            }
+
+            public SelectdTagEvent(System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> p0, long p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> m_data { get; set; }
+            public long m_data2 { get; set; }
         }
 
         public class SetTrendDataEvent

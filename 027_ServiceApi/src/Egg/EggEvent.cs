@@ -7,10 +7,36 @@ namespace ServiceApi.Egg
     {
         public class ChangeCrackEggVisiblseInRoom
         {
+            public ChangeCrackEggVisiblseInRoom()
+            {
+            }
+
+            public ChangeCrackEggVisiblseInRoom(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class EggBuyHammerEvent
         {
+            public EggBuyHammerEvent()
+            {
+            }
+
+            public EggBuyHammerEvent(bool p0, string p1, Pb.BuyRes p2, int p3)
+            {
+                StoreId = p0;
+                m_data = p1;
+                m_data3 = p2;
+                m_data4 = p3;
+            }
+
+            public bool StoreId { get; set; }
+            public string m_data { get; set; }
+            public Pb.BuyRes m_data3 { get; set; }
+            public int m_data4 { get; set; }
         }
 
         public class EggHourEvent

@@ -11,6 +11,16 @@ namespace ServiceApi.Game
 
         public class DataSyncRequest
         {
+            public DataSyncRequest()
+            {
+            }
+
+            public DataSyncRequest(string data)
+            {
+                m_data = data;
+            }
+
+            public string m_data { get; set; }
         }
 
         public class DataSyncResponse
@@ -22,20 +32,67 @@ namespace ServiceApi.Game
 
         public class DownLoadGameByOtherProcessFinish
         {
+            public DownLoadGameByOtherProcessFinish()
+            {
+            }
+
+            public DownLoadGameByOtherProcessFinish(ServiceApi.Game.bean.GameInfoBean data)
+            {
+                Bean = data;
+            }
+
+            public ServiceApi.Game.bean.GameInfoBean Bean { get; set; }
         }
 
         public class DownLoadGameFinish
         {
+            public DownLoadGameFinish()
+            {
+            }
+
+            public DownLoadGameFinish(ServiceApi.Game.bean.GameInfoBean data)
+            {
+                Bean = data;
+            }
+
+            public ServiceApi.Game.bean.GameInfoBean Bean { get; set; }
         }
 
         public class DownLoadGameSDKFinish
         {
+            public DownLoadGameSDKFinish()
+            {
+            }
+
+            public DownLoadGameSDKFinish(ServiceApi.Game.bean.GameInfoBean data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.Game.bean.GameInfoBean m_data { get; set; }
         }
 
         public class EnterSubChannel
         {
             public string ChannelId { get; set; }
             public bool IsSoltaLinVoiceRoom { get; set; }
+            public EnterSubChannel()
+            {
+            }
+
+            public EnterSubChannel(string data)
+            {
+                m_data = data;
+            }
+
+            public EnterSubChannel(string p0, bool p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public string m_data { get; set; }
+            public bool m_data2 { get; set; }
         }
 
         public class FollowOperationInMiz
@@ -48,6 +105,16 @@ namespace ServiceApi.Game
 
         public class GameError
         {
+            public GameError()
+            {
+            }
+
+            public GameError(GamePb.PushGameError data)
+            {
+                m_data = data;
+            }
+
+            public GamePb.PushGameError m_data { get; set; }
         }
 
         public class GameGetRoomBean
@@ -56,6 +123,16 @@ namespace ServiceApi.Game
 
         public class GamePullListCallbackEvent
         {
+            public GamePullListCallbackEvent()
+            {
+            }
+
+            public GamePullListCallbackEvent(System.Collections.Generic.List<long> data)
+            {
+                m_data = data;
+            }
+
+            public System.Collections.Generic.List<long> m_data { get; set; }
         }
 
         public class GameSendRoomBean
@@ -89,6 +166,16 @@ namespace ServiceApi.Game
 
         public class IsShowGameWin
         {
+            public IsShowGameWin()
+            {
+            }
+
+            public IsShowGameWin(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class LeaveRoomGameEvent
@@ -97,40 +184,51 @@ namespace ServiceApi.Game
 
         public class PushGameNoticeEvent
         {
+            public PushGameNoticeEvent()
+            {
+            }
+
+            public PushGameNoticeEvent(GamePb.GameNoticeType type, string data)
+            {
+                m_type = type;
+                m_data = data;
+            }
+
             public string m_data { get; set; }
-            public string m_type { get; set; }
+            public GamePb.GameNoticeType m_type { get; set; }
         }
 
-        public class PushGamePlayerDeviceEvent
-        {
-        }
-
-        public class QuerryCanSpeakInGameReqEvent
-        {
-        }
-
-        public class QuerryCanSpeakInGameResEvent
-        {
-        }
-
-        public class QuerryIsFollow
-        {
-        }
-
-        public class QuerryIsFollowRes
-        {
-        }
-
-        public class ReturnGameLobbyEvent
-        {
-        }
-
-        public class SelfPlayingGameStatusEvent
-        {
-        }
 
         public class SetGameEvent
         {
+            public SetGameEvent()
+            {
+            }
+
+            public SetGameEvent(TaldaTix.GameInfo data)
+            {
+                m_data = data;
+            }
+
+            public SetGameEvent(TaldaTix.SoltaLinStartLoad data)
+            {
+                LukData = data;
+            }
+
+            public SetGameEvent(TaldaTix.SooFunGameStartLoad data)
+            {
+                SooFunData = data;
+            }
+
+            public SetGameEvent(TaldaTix.SudGameStartLoad data)
+            {
+                SudData = data;
+            }
+
+            public TaldaTix.GameInfo m_data { get; set; }
+            public TaldaTix.SoltaLinStartLoad LukData { get; set; }
+            public TaldaTix.SooFunGameStartLoad SooFunData { get; set; }
+            public TaldaTix.SudGameStartLoad SudData { get; set; }
         }
 
         public class ShowGameWinTopEvent
@@ -139,10 +237,30 @@ namespace ServiceApi.Game
 
         public class ShowVisitingCard
         {
+            public ShowVisitingCard()
+            {
+            }
+
+            public ShowVisitingCard(long data)
+            {
+                m_data = data;
+            }
+
+            public long m_data { get; set; }
         }
 
         public class SoltaLinEndEvent
         {
+            public SoltaLinEndEvent()
+            {
+            }
+
+            public SoltaLinEndEvent(TaldaTix.SoltaLinEnd data)
+            {
+                m_data = data;
+            }
+
+            public TaldaTix.SoltaLinEnd m_data { get; set; }
         }
 
         public class SoltaLinH5OpenedEvent
@@ -152,6 +270,16 @@ namespace ServiceApi.Game
         public class SoltaLinLoadInfoCacheEvent
         {
             public ServiceApi.Game.bean.SoltaLinLoadInfoBean LoadInfo { get; set; }
+            public SoltaLinLoadInfoCacheEvent()
+            {
+            }
+
+            public SoltaLinLoadInfoCacheEvent(ServiceApi.Game.bean.SoltaLinLoadInfoBean data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.Game.bean.SoltaLinLoadInfoBean m_data { get; set; }
         }
 
         public class SoltaLinPullOtherEvent
@@ -167,10 +295,30 @@ namespace ServiceApi.Game
 
         public class SoltaLinPushStateChangedEvent
         {
+            public SoltaLinPushStateChangedEvent()
+            {
+            }
+
+            public SoltaLinPushStateChangedEvent(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class SoltaLinStartEvent
         {
+            public SoltaLinStartEvent()
+            {
+            }
+
+            public SoltaLinStartEvent(TaldaTix.GMSoltaLinStart data)
+            {
+                Data = data;
+            }
+
+            public TaldaTix.GMSoltaLinStart Data { get; set; }
         }
 
         public class SoltaLinVoiceModeCheckEvent
@@ -188,6 +336,16 @@ namespace ServiceApi.Game
 
         public class SooFunGameEndEvent
         {
+            public SooFunGameEndEvent()
+            {
+            }
+
+            public SooFunGameEndEvent(TaldaTix.SooFunGameEnd data)
+            {
+                m_data = data;
+            }
+
+            public TaldaTix.SooFunGameEnd m_data { get; set; }
         }
 
         public class SooFunGameLoadedEvent
@@ -196,19 +354,63 @@ namespace ServiceApi.Game
 
         public class SooFunGameStartEvent
         {
+            public SooFunGameStartEvent()
+            {
+            }
+
+            public SooFunGameStartEvent(TaldaTix.GMSooFunGameStart data)
+            {
+                m_data = data;
+            }
+
+            public TaldaTix.GMSooFunGameStart m_data { get; set; }
         }
 
         public class SudGameEndEvent
         {
+            public SudGameEndEvent()
+            {
+            }
+
+            public SudGameEndEvent(TaldaTix.SudGameEnd data)
+            {
+                m_data = data;
+            }
+
+            public TaldaTix.SudGameEnd m_data { get; set; }
         }
 
         public class SudGameStartEvent
         {
+            public SudGameStartEvent()
+            {
+            }
+
+            public SudGameStartEvent(TaldaTix.GMSudGameStart data)
+            {
+                Data = data;
+            }
+
+            public TaldaTix.GMSudGameStart Data { get; set; }
         }
 
         public class ToGamePushGame
         {
             public bool IsObserver { get; set; }
+            public ToGamePushGame()
+            {
+            }
+
+            public ToGamePushGame(GamePb.PushGame p0, bool p1, string p2)
+            {
+                m_data = p0;
+                SyncAll = p1;
+                m_data3 = p2;
+            }
+
+            public GamePb.PushGame m_data { get; set; }
+            public bool SyncAll { get; set; }
+            public string m_data3 { get; set; }
         }
 
         public class UpGameListEvent
@@ -217,6 +419,18 @@ namespace ServiceApi.Game
 
         public class UpdateGameFinish
         {
+            public UpdateGameFinish()
+            {
+            }
+
+            public UpdateGameFinish(ServiceApi.Game.bean.GameInfoBean p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public ServiceApi.Game.bean.GameInfoBean m_data { get; set; }
+            public string m_data2 { get; set; }
         }
 
         public class UpdateGameResource
@@ -224,6 +438,16 @@ namespace ServiceApi.Game
             public bool IsSuccess { get; set; }
             public float RemainSize { get; set; }
             public float TotalSize { get; set; }
+            public UpdateGameResource()
+            {
+            }
+
+            public UpdateGameResource(ServiceApi.Game.bean.GameInfoBean data)
+            {
+                Bean = data;
+            }
+
+            public ServiceApi.Game.bean.GameInfoBean Bean { get; set; }
         }
         public class JoinGameEvent
         {

@@ -16,6 +16,16 @@ namespace ServiceApi.InterProcess
 
         public class DomainOnOffEvent
         {
+            public DomainOnOffEvent()
+            {
+            }
+
+            public DomainOnOffEvent(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class GetBlackListEvent
@@ -32,6 +42,18 @@ namespace ServiceApi.InterProcess
 
         public class H5CallBackEvent
         {
+            public H5CallBackEvent()
+            {
+            }
+
+            public H5CallBackEvent(string p0, object[] p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public string m_data { get; set; }
+            public object[] m_data2 { get; set; }
         }
 
         public class LuckyBlessings
@@ -121,10 +143,34 @@ namespace ServiceApi.InterProcess
 
         public class ShowBuyRoomThemeEvent
         {
+            public ShowBuyRoomThemeEvent()
+            {
+            }
+
+            public ShowBuyRoomThemeEvent(string data)
+            {
+                m_data = data;
+            }
+
+            public string m_data { get; set; }
         }
 
         public class ShowChatWindowEvent
         {
+            public ShowChatWindowEvent()
+            {
+            }
+
+            public ShowChatWindowEvent(long p0, int p1, string p2)
+            {
+                m_data = p0;
+                m_data2 = p1;
+                m_data3 = p2;
+            }
+
+            public long m_data { get; set; }
+            public int m_data2 { get; set; }
+            public string m_data3 { get; set; }
         }
 
         public class ShowCustomGiftCardEvent
@@ -173,6 +219,16 @@ namespace ServiceApi.InterProcess
 
         public class ShowRadioFriendViewEvent
         {
+            public ShowRadioFriendViewEvent()
+            {
+            }
+
+            public ShowRadioFriendViewEvent(ServiceApi.InterProcess.RadioIndex data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.InterProcess.RadioIndex m_data { get; set; }
         }
 
         public class ShowSendRadioWinEvent

@@ -15,10 +15,32 @@ namespace ServiceApi.Nobility
 
         public class OpenNobilityDynamic
         {
+            public OpenNobilityDynamic()
+            {
+            }
+
+            public OpenNobilityDynamic(Pb.NobilityDynamic data)
+            {
+                m_data = data;
+            }
+
+            public Pb.NobilityDynamic m_data { get; set; }
         }
 
         public class OpenNobilityEvent
         {
+            public OpenNobilityEvent()
+            {
+            }
+
+            public OpenNobilityEvent(ServiceApi.Nobility.ShowGuideType p0, int p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public ServiceApi.Nobility.ShowGuideType m_data { get; set; }
+            public int m_data2 { get; set; }
         }
 
         public class OpenNobilityWinEvent
@@ -31,10 +53,30 @@ namespace ServiceApi.Nobility
 
         public class UpdateMask
         {
+            public UpdateMask()
+            {
+            }
+
+            public UpdateMask(Pb.NoticeUpdateMask data)
+            {
+                m_data = data;
+            }
+
+            public Pb.NoticeUpdateMask m_data { get; set; }
         }
 
         public class UpdatePrivilege
         {
+            public UpdatePrivilege()
+            {
+            }
+
+            public UpdatePrivilege(Pb.UpdatePrivilege data)
+            {
+                m_data = data;
+            }
+
+            public Pb.UpdatePrivilege m_data { get; set; }
         }
     }
 }

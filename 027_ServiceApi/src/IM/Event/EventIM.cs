@@ -36,6 +36,18 @@ namespace ServiceApi.IM.Event
         {
             public long Id { get; set; }
             public string Name { get; set; }
+            public ModifyAliasEventDone()
+            {
+            }
+
+            public ModifyAliasEventDone(long p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public string m_data2 { get; set; }
         }
 
         public class ReceiveSysMsgEvent
@@ -54,6 +66,16 @@ namespace ServiceApi.IM.Event
         public class RevGreetEvent
         {
             public object Conv { get; set; }
+            public RevGreetEvent()
+            {
+            }
+
+            public RevGreetEvent(ServiceApi.IM.bean.Conversation data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.IM.bean.Conversation m_data { get; set; }
         }
 
         public class RevMessageEvent
@@ -68,11 +90,33 @@ namespace ServiceApi.IM.Event
 
         public class RoomChangeInChatEvent
         {
+            public RoomChangeInChatEvent()
+            {
+            }
+
+            public RoomChangeInChatEvent(ServiceApi.IM.bean.Conversation data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.IM.bean.Conversation m_data { get; set; }
         }
 
         public class SendChatTextMessageEvent
         {
             public string Msg { get; set; }
+            public SendChatTextMessageEvent()
+            {
+            }
+
+            public SendChatTextMessageEvent(long p0, string p1)
+            {
+                ToPlayerId = p0;
+                m_data = p1;
+            }
+
+            public long ToPlayerId { get; set; }
+            public string m_data { get; set; }
         }
 
         public class SendFollowImEvent
@@ -93,6 +137,18 @@ namespace ServiceApi.IM.Event
         {
             public Pb.Friender Friender { get; set; }
             public string OperType { get; set; }
+            public ShowModifyFriendShipResultEvent()
+            {
+            }
+
+            public ShowModifyFriendShipResultEvent(Pb.OperType p0, Pb.Friender p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public Pb.OperType m_data { get; set; }
+            public Pb.Friender m_data2 { get; set; }
         }
 
         public class SysMsgDeletedEvent

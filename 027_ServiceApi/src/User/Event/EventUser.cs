@@ -24,6 +24,18 @@ namespace ServiceApi.User.Event
 
         public class ChairIconChanged
         {
+            public ChairIconChanged()
+            {
+            }
+
+            public ChairIconChanged(long p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public string m_data2 { get; set; }
         }
 
         public class ExitApp
@@ -42,6 +54,18 @@ namespace ServiceApi.User.Event
         {
             public bool IsNew { get; set; }
             public string Token { get; set; }
+            public LoginFromThirdPart()
+            {
+            }
+
+            public LoginFromThirdPart(string p0, bool p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public string m_data { get; set; }
+            public bool m_data2 { get; set; }
         }
 
         public class LogoutEvent
@@ -52,6 +76,22 @@ namespace ServiceApi.User.Event
         {
             public bool IsGame { get; set; }
             public string Token { get; set; }
+            public LongLoginEnd()
+            {
+            }
+
+            public LongLoginEnd(long p0, string p1, bool p2, ServiceApi.Room.RoomEvent.EnterRoomEvent p3)
+            {
+                ID = p0;
+                m_data = p1;
+                m_data3 = p2;
+                m_data4 = p3;
+            }
+
+            public long ID { get; set; }
+            public string m_data { get; set; }
+            public bool m_data3 { get; set; }
+            public ServiceApi.Room.RoomEvent.EnterRoomEvent m_data4 { get; set; }
         }
 
         public class MasterIconChange
@@ -68,6 +108,20 @@ namespace ServiceApi.User.Event
             public int DeviceType { get; set; }
             public bool Status { get; set; }
             public int PlayerId { get; set; }
+            public OtherDeviceStatusEvent()
+            {
+            }
+
+            public OtherDeviceStatusEvent(bool p0, int p1, long p2)
+            {
+                m_data = p0;
+                m_data2 = p1;
+                m_data3 = p2;
+            }
+
+            public bool m_data { get; set; }
+            public int m_data2 { get; set; }
+            public long m_data3 { get; set; }
         }
 
         public class PhoneChange
@@ -98,6 +152,16 @@ namespace ServiceApi.User.Event
 
         public class SelectAccountToLogin
         {
+            public SelectAccountToLogin()
+            {
+            }
+
+            public SelectAccountToLogin(Pb.BindPhonePlayer[] data)
+            {
+                m_data = data;
+            }
+
+            public Pb.BindPhonePlayer[] m_data { get; set; }
         }
 
         public class SendMainWinHandle
@@ -112,6 +176,18 @@ namespace ServiceApi.User.Event
         {
             public string ErrorMessage { get; set; }
             public bool IsSuccess { get; set; }
+            public UserInfoLoadCompleteEvent()
+            {
+            }
+
+            public UserInfoLoadCompleteEvent(bool p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public bool m_data { get; set; }
+            public string m_data2 { get; set; }
         }
 
         public class VelveVikUploadCompletedEvent
