@@ -199,6 +199,54 @@ namespace ServiceApi.Game
         }
 
 
+        public class PushGamePlayerDeviceEvent
+        {
+            public PushGamePlayerDeviceEvent()
+            {
+            }
+
+            public PushGamePlayerDeviceEvent(GamePb.PushGamePlayerDevice data)
+            {
+                m_data = data;
+            }
+
+            public GamePb.PushGamePlayerDevice m_data { get; set; }
+        }
+
+        public class QuerryCanSpeakInGameReqEvent
+        {
+        }
+
+        public class QuerryCanSpeakInGameResEvent
+        {
+        }
+
+        public class QuerryIsFollow
+        {
+        }
+
+        public class QuerryIsFollowRes
+        {
+        }
+
+        public class ReturnGameLobbyEvent
+        {
+        }
+
+        public class SelfPlayingGameStatusEvent
+        {
+            public SelfPlayingGameStatusEvent()
+            {
+            }
+
+            public SelfPlayingGameStatusEvent(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
+        }
+
         public class SetGameEvent
         {
             public SetGameEvent()
