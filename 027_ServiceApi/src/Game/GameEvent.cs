@@ -504,5 +504,17 @@ namespace ServiceApi.Game
         public class PKShareRoomEvent
         {
         }
+        /// <summary>
+        /// Follow a player shown on a game's result.
+        /// </summary>
+        public class FollowOperation
+        {
+            public FollowOperation(ServiceApi.Game.bean.GamePlayerBean player)
+            {
+                m_data = player;
+            }
+
+            public ServiceApi.Game.bean.GamePlayerBean m_data { get; set; }
+        }
     }
 }

@@ -91,5 +91,29 @@ namespace ServiceApi.Utils
             return GetWebPicUrl(originUrl);
         }
         public static int POST_TYPE_DETAIL { get; set; }
+        /// <summary>
+        /// The folder a game's resources are downloaded and unpacked to.
+        /// </summary>
+        public static string GetGameDirectory(string gameKey)
+        {
+            return System.IO.Path.Combine(StartUpDirectory, "Games", gameKey ?? string.Empty);
+        }
+
+        /// <summary>
+        /// The game's local update.json, compared with the server's to find the files to update.
+        /// </summary>
+        public static string GetGameUpdateJsonPath(string gameKey)
+        {
+            return System.IO.Path.Combine(GetGameDirectory(gameKey), "update.json");
+        }
+
+        /// <summary>
+        /// The files the engine starts the game from; null when the game has no resources here.
+        /// </summary>
+        public static string[] GetGameStartRes(string gameKey)
+        {
+            var dir = GetGameDirectory(gameKey);
+            return System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir) : null;
+        }
     }
 }

@@ -11,5 +11,35 @@ namespace ServiceApi.Game.bean
         public string Pc_sdk_version_min { get; set; }
         public string Resource_url { get; set; }
         public int Game_id { get; set; }
+        public TaldaTix.GMGameType GameType { get; set; }
+        public string Sdk_version_min { get; set; }
+
+        /// <summary>
+        /// Takes a game of the game list.
+        /// </summary>
+        public void SetData(TaldaTix.GameInfoSimple info)
+        {
+            Game_id = info.GameId;
+            Name = info.Name;
+            Game_key = info.GameKey;
+            Sdk_version_min = info.SdkVersionMin;
+            Pc_sdk_version_min = info.PcSdkVersionMin;
+            GameType = info.GameType;
+        }
+
+        /// <summary>
+        /// Takes the room's game, with its version and resource.
+        /// </summary>
+        public void SetData(TaldaTix.GameInfo info)
+        {
+            Game_id = info.GameId;
+            Name = info.Name;
+            Game_key = info.GameKey;
+            Game_version = info.GameVersion;
+            Resource_url = info.ResourceUrl;
+            Sdk_version_min = info.SdkVersionMin;
+            Pc_sdk_version_min = info.PcSdkVersionMin;
+            GameType = info.GameType;
+        }
     }
 }

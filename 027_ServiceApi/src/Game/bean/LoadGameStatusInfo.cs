@@ -10,5 +10,7 @@ namespace ServiceApi.Game.bean
         public FileDownloader.IFileDownloader m_Down { get; set; }
         public ServiceApi.Game.bean.GameInfoBean m_GameInfo { get; set; }
         public bool m_ShowWin { get; set; }
+        public string[] m_StartFiles { get; set; }
+        public string m_GamePath { get; set; }
     }
 }
