@@ -154,5 +154,11 @@ namespace ServiceApi.IM.Event
         public class SysMsgDeletedEvent
         {
         }
+        public class LoginImEvent
+        {
+            public int lCode { get; set; }
+            public long lUid { get; set; }
+            public string sReason { get; set; }
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace ServiceApi.PKPattern.bean
     /// </summary>
     public class PkTeamBean
     {
+        public long Host_id { get; set; }
     }
 }

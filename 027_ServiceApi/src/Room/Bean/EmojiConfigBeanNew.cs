@@ -4,5 +4,6 @@ namespace ServiceApi.Room.Bean
 {
     public class EmojiConfigBeanNew : BaseBean
     {
+        public System.Collections.Generic.List<ServiceApi.Room.Bean.EmojiBeanNew> emoji { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace ServiceApi.Room.Bean
         public string Flag { get; set; }
         public string ResPath { get; set; }
         public string Url { get; set; }
+        public ServiceApi.Room.Bean.RoomPendantContentBean ContentBean { get; set; }
     }
 }

@@ -193,5 +193,20 @@ namespace ServiceApi.User.Event
         public class VelveVikUploadCompletedEvent
         {
         }
+        public class LongLoginPush
+        {
+            public LongLoginPush()
+            {
+            }
+
+            public LongLoginPush(int p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public int m_data { get; set; }
+            public string m_data2 { get; set; }
+        }
     }
 }

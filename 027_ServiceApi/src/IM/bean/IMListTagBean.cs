@@ -1,0 +1,11 @@
+namespace ServiceApi.IM.bean
+{
+    /// <summary>
+    /// A tag of the IM conversation list.
+    /// </summary>
+    public class IMListTagBean
+    {
+        public string MsgContent { get; set; }
+        public long TargetId { get; set; }
+    }
+}

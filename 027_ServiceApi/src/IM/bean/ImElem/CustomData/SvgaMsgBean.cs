@@ -1,0 +1,10 @@
+namespace ServiceApi.IM.bean.ImElem.CustomData
+{
+    /// <summary>
+    /// The data of a custom IM message (SvgaMsgBean).
+    /// </summary>
+    public class SvgaMsgBean
+    {
+        public string content { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ServiceApi.IM.bean.ImElem
+{
+    /// <summary>
+    /// A text IM element.
+    /// </summary>
+    public class TextElem
+    {
+        public string text_elem_content { get; set; }
+    }
+}

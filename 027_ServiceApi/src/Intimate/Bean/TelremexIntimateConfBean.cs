@@ -1,0 +1,10 @@
+namespace ServiceApi.Intimate.Bean
+{
+    /// <summary>
+    /// The intimacy config.
+    /// </summary>
+    public class TelremexIntimateConfBean
+    {
+        public string Bg_url { get; set; }
+    }
+}
