@@ -10,5 +10,6 @@ namespace ServiceApi.Hall.bean
         public bool Is_show_banner { get; set; }
         public bool Is_show_radio { get; set; }
         public string TabName { get; set; }
+        public AsyncObservableCollection<HallTreeItem> TreeList { get; set; } = new AsyncObservableCollection<HallTreeItem>();
     }
 }

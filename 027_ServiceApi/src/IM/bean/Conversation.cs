@@ -25,5 +25,9 @@ namespace ServiceApi.IM.bean
         public int conv_unread_num { get; set; }
         public ServiceApi.IM.bean.FriendItem friendItem { get; set; }
         public System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean> newMsgLst { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean>();
+        /// <summary>
+        /// The conversation's messages, newest first.
+        /// </summary>
+        public AsyncObservableCollection<ServiceApi.IM.bean.MessageBean> RecordMsgLst { get; set; } = new AsyncObservableCollection<ServiceApi.IM.bean.MessageBean>();
     }
 }

@@ -15,5 +15,8 @@ namespace ServiceApi.Room.Bean
         public string IntimateDynamicImg { get; set; }
         public bool IsLocked { get; set; }
         public int MinIntimateLevel { get; set; }
+        public int CycleTimes { get; set; }
+        public string Img { get; set; }
+        public string IntimateImg { get; set; }
     }
 }

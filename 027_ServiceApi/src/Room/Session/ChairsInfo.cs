@@ -37,5 +37,30 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
         }
+        public ObservableCollection<ChairBean> getChairBeans()
+        {
+            return mChairBeans;
+        }
+
+        public ObservableCollection<ChairBean> getChairBeansOnly()
+        {
+            return mChairBeans;
+        }
+
+        /// <summary>
+        /// The player seated on a seat; null when the player sits on none.
+        /// </summary>
+        public ScenePlayer findPlayerOnChairs(long playerId)
+        {
+            return getChairByUid(playerId)?.Player;
+        }
+
+        /// <summary>
+        /// The id of the seat the player sits on; -1 when the player sits on none.
+        /// </summary>
+        public int findChairIdByPlayerId(long playerId)
+        {
+            return getChairByUid(playerId)?.ChairId ?? -1;
+        }
     }
 }

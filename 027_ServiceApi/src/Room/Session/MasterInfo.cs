@@ -51,5 +51,14 @@ namespace ServiceApi.Room.Session
         {
             return LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile()?.Id ?? 0;
         }
+        public bool IsCannotSpeakInRoom { get; set; }
+
+        /// <summary>
+        /// The player cannot speak when banned from speaking or when the seat's speaking is off.
+        /// </summary>
+        public bool CannotSpeakInRoom()
+        {
+            return IsBanSpeak || !IsSpeakOnOff;
+        }
     }
 }

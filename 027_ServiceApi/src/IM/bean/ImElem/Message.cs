@@ -22,5 +22,6 @@ namespace ServiceApi.IM.bean.ImElem
         public int Voice_array { get; set; }
         public bool MsgIsAppeal { get; set; }
         public string _msg_sender { get; set; }
+        public CloudCustomDataEntity CloudCustomData { get; set; }
     }
 }
