@@ -4,6 +4,30 @@ namespace ServiceApi.IM.bean
 {
     public class FriendItem : BaseBean
     {
+        public FriendItem()
+        {
+        }
+
+        /// <summary>
+        /// A friend as the friend lists of the server send it.
+        /// </summary>
+        public FriendItem(Pb.Friender f)
+        {
+            Id = f.Id.ToString();
+            Id2 = (long)f.Id2;
+            Alias = f.Alias;
+            Name = f.Name;
+            Sex = (Pb.SexType)f.Sex;
+            Icon = f.Icon;
+            IsOnLine = f.Online;
+            RoomId = f.RoomId;
+            RoomName = f.RoomName;
+            RoomIdV2 = f.RoomIdV2;
+            RoomNameV2 = f.RoomNameV2;
+            IsDelete = f.IsDelete;
+            IsBlockUser = f.IsBlockUser;
+        }
+
         public string Alias { get; set; }
         public bool FollowRoomVisibility { get; set; }
         public string Head { get; set; }
