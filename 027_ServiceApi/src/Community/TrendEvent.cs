@@ -11,10 +11,26 @@ namespace ServiceApi.Community
 
         public class PublishTrendEvent
         {
+            public string Content { get; set; }
+            public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public long AtId { get; set; }
+            public string AtName { get; set; }
         }
 
         public class RefreshTrendsMsgListEvent
         {
+            public RefreshTrendsMsgListEvent()
+            {
+            }
+
+            public RefreshTrendsMsgListEvent(PluginPb.CommunityPlayerMsgRedPointType p0, int p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public PluginPb.CommunityPlayerMsgRedPointType m_data { get; set; }
+            public int m_data2 { get; set; }
         }
 
         public class SelectDubVideoEvent
@@ -23,10 +39,26 @@ namespace ServiceApi.Community
 
         public class SelectdTagEvent
         {
+            public SelectdTagEvent()
+            {
+            }
+
+            public SelectdTagEvent(System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> p0, long p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> m_data { get; set; }
+            public long m_data2 { get; set; }
         }
 
         public class SetTrendDataEvent
         {
+            public long AtId { get; set; }
+            public string AtName { get; set; }
+            public ServiceApi.Community.TrendTagBean Tag { get; set; }
+            public string Content { get; set; }
         }
     }
 }

@@ -19,5 +19,48 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.Player != null && c.Player.PlayerId == playerId);
         }
+        public bool IsForbidRankChair { get; set; }
+        public bool IsNeedRankChair { get; set; }
+        public bool ServerExtendedChairMode { get; set; }
+        /// <summary>
+        /// The seat the player sits on; null when the player sits on none.
+        /// </summary>
+        public ChairBean findChairIdByPlayer(long playerId)
+        {
+            return getChairByUid(playerId);
+        }
+
+        /// <summary>
+        /// The seat of a seat id; null for an id the room does not have.
+        /// </summary>
+        public ChairBean getChair(int chairId)
+        {
+            return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
+        }
+        public ObservableCollection<ChairBean> getChairBeans()
+        {
+            return mChairBeans;
+        }
+
+        public ObservableCollection<ChairBean> getChairBeansOnly()
+        {
+            return mChairBeans;
+        }
+
+        /// <summary>
+        /// The player seated on a seat; null when the player sits on none.
+        /// </summary>
+        public ScenePlayer findPlayerOnChairs(long playerId)
+        {
+            return getChairByUid(playerId)?.Player;
+        }
+
+        /// <summary>
+        /// The id of the seat the player sits on; -1 when the player sits on none.
+        /// </summary>
+        public int findChairIdByPlayerId(long playerId)
+        {
+            return getChairByUid(playerId)?.ChairId ?? -1;
+        }
     }
 }

@@ -10,5 +10,91 @@ namespace ServiceApi.Room.Session
         public long RoomId { get; set; }
         public Pb.NewRoomPattern RoomPattern { get; set; }
         public AudioSdkSettings AudioSdkSettings { get; set; } = new AudioSdkSettings();
+        public Pb.RoomAdminType AdminType { get; set; }
+        public bool AutoClanChairLimit { get; set; }
+        public ServiceApi.Room.Session.BgCustomGiftRoomInfo BgCustomGiftRoomInfo { get; set; }
+        public bool BlindDateGenieOnOff { get; set; }
+        public ClanPb.ClanCategory ClanCategory { get; set; }
+        public object CloudDiscoBoothData { get; set; }
+        public long FamilyId { get; set; }
+        public int FansRecallingId { get; set; }
+        public bool GiftIsOpen { get; set; }
+        public bool IsBarrageIng { get; set; }
+        public bool IsCPPlay { get; set; }
+        public bool IsChairPresenceIconEnabled { get; set; }
+        public bool IsClan { get; set; }
+        public bool IsClanChairLimit { get; set; }
+        public bool IsClone { get; set; }
+        public bool IsDualPerformerChairs { get; set; }
+        public bool IsEnterRoom { get; set; }
+        public bool IsGameStart { get; set; }
+        public bool IsImCall { get; set; }
+        public bool IsInClone { get; set; }
+        public bool IsInMobaGameTeam { get; set; }
+        public bool IsInitOK { get; set; }
+        public bool IsInterationMode { get; set; }
+        public bool IsLinkMicing { get; set; }
+        public bool IsMsgEffect { get; set; }
+        public bool IsOnline { get; set; }
+        public bool IsRedEnvelopeIng { get; set; }
+        public bool IsReferralTraffic { get; set; }
+        public bool IsRoomOwner { get; set; }
+        public bool IsSelfPlayingGame { get; set; }
+        public bool IsShowChairCharm { get; set; }
+        public bool IsShowChairCharmLimit { get; set; }
+        public bool IsShowClanChairLimit { get; set; }
+        public bool IsShowPaoPao { get; set; }
+        public bool IsShowPolestarCard { get; set; }
+        public bool IsSupportHighQuality { get; set; }
+        public bool IsSupportIntimate { get; set; }
+        public bool IsSupportSendBill { get; set; }
+        public bool IsWelcomeEffectOn { get; set; }
+        public bool Is_show_presenter { get; set; }
+        public long LinkMicPlayerId { get; set; }
+        public string LockPassword { get; set; }
+        public bool LuckyMomentOnOffSet { get; set; }
+        public Pb.AuditStatus NameGreetStatus { get; set; }
+        public string NetIMToken { get; set; }
+        public string Notice { get; set; }
+        public Pb.PkEntryPush PKEntry { get; set; }
+        public ServiceApi.Room.PKHeadLineInfo PKHeadLineInfo { get; set; }
+        public string Password { get; set; }
+        public bool PcRoomFansRecall { get; set; }
+        public bool PwdEnable { get; set; }
+        public string Reception { get; set; }
+        public Pb.AuditStatus ReceptionStatus { get; set; }
+        public bool RoomChannelOnOff { get; set; }
+        public bool RoomChorus { get; set; }
+        public Pb.RoomGameInfo RoomGameInfo { get; set; }
+        public string RoomGreeting { get; set; }
+        public string RoomName { get; set; }
+        public ServiceApi.Room.Session.RoomPlayerInfoBean RoomPlayerInfo { get; set; }
+        public bool RoomSpotMusic { get; set; }
+        public bool RoomTrtcAudioQualityOnOff { get; set; }
+        public Pb.RoomVoice RoomVoice { get; set; }
+        public bool RootAcGameList { get; set; }
+        public bool RootRedEnvelopeLevel { get; set; }
+        public int RumorCDTime { get; set; }
+        public int RumorLeftTime { get; set; }
+        public string SdkVoice { get; set; }
+        public bool ShowBarrageIcon { get; set; }
+        public bool ShowLinkMicOnOff { get; set; }
+        public bool ShowModePlanOnOff { get; set; }
+        public System.Windows.Visibility ShowRadioHead { get; set; }
+        public Pb.SingleLiveInfo SingleLiveInfo { get; set; }
+        public Pb.SingleLiveOCPkEntryPush SingleLiveOCPkEntryPush { get; set; }
+        public Pb.SingleLivePkEntryPush SingleLivePkEntryPush { get; set; }
+        public Pb.ShowSingleLiveTplType SingleLiveTp { get; set; }
+        public Pb.SingleLiveTplType SingleLiveTplType { get; set; }
+        public bool SingleStatus { get; set; }
+        public SongChorusInfo SongChorusInfo { get; set; }
+        public Pb.RoomType Type { get; set; }
+        public uint ViewerNum { get; set; }
+        public Pb.VoiceSdkType VoiceSdkType { get; set; }
+        /// <summary>
+        /// Players (voice open ids) whose audio is heard even when the room's audio blacklist would mute them.
+        /// </summary>
+        public System.Collections.Generic.List<string> AudioBlackExemptionList { get; set; } = new System.Collections.Generic.List<string>();
+        public bool IsOnlineIncludeClan { get; set; }
     }
 }

@@ -18,5 +18,10 @@ namespace ServiceApi.IM.bean.ImElem
         public bool message_is_read { get; set; }
         public int message_status { get; set; }
         public AsyncObservableCollection<object> message_elem_array { get; set; } = new AsyncObservableCollection<object>();
+        public bool IsSayHelloVoice { get; set; }
+        public int Voice_array { get; set; }
+        public bool MsgIsAppeal { get; set; }
+        public string _msg_sender { get; set; }
+        public CloudCustomDataEntity CloudCustomData { get; set; }
     }
 }
