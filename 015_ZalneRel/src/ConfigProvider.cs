@@ -77,15 +77,15 @@ namespace ZalneRel
         private string GetTestHost()
         {
             RunSev sevCode = ((RunSev)CoreValue.Instance.CoreSettings.GetIntValue(CoreValue.Instance.GetRunSevKey(), 0));
-            if (sevCode == RunSev.Pre || sevCode == RunSev.PreNew)
+            if (sevCode == RunSev.TxPre || sevCode == RunSev.AliPre)
             {
                 return "pre";
             }
-            if (sevCode == RunSev.Audid || sevCode == RunSev.AudidNew)
+            if (sevCode == RunSev.TxAudit || sevCode == RunSev.AliAudit)
             {
                 return "audit";
             }
-            if (sevCode == RunSev.Gamma)
+            if (sevCode == RunSev.AliGamma)
             {
                 return "gamma";
             }
@@ -245,47 +245,47 @@ namespace ZalneRel
                     TMGConstant.APP_ID_V3 = GME_V3_BETA_APPID;
                     switch (CoreValue.Instance.RunSev)
                     {
-                        case RunSev.AlBetaNew://阿里线上
+                        case RunSev.AliBeta://阿里线上
                             TMGConstant.APP_ID = TMG_BETA_AL_APPID;
                             NetworkConfigure.LongHost = "beta-tx.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta-tx.svc-main.example";
                             NetworkConfigure.sCenterServeShortLink = "beta-tx.svc-ops.example";
                             NetworkConfigure.sDongChaShortLink = "beta-tx.svc-ops.example";
                             break;
-                        case RunSev.AudidNew:
+                        case RunSev.AliAudit:
                             TMGConstant.APP_ID = TMG_BETA_AL_APPID;
                             NetworkConfigure.LongHost = "beta.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta.svc-main.example";
                             break;
-                        case RunSev.Audid://审核环境固定使用腾讯TMG及host
+                        case RunSev.TxAudit://审核环境固定使用腾讯TMG及host
 
                             TMGConstant.APP_ID = TMG_BETA_TX_APPID;
                             NetworkConfigure.LongHost = "beta-tx.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta-tx.svc-main.example";
                             break;
-                        case RunSev.K1://腾讯S1
+                        case RunSev.TxBeta://腾讯S1
                             TMGConstant.APP_ID = TMG_BETA_TX_APPID;
                             TMGConstant.APP_KEY_V3 = GME_V3_BETA_APP_KEY;
                             TMGConstant.APP_ID_V3 = GME_V3_BETA_APPID;
                             NetworkConfigure.LongHost = "beta-tx.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta-tx.svc-main.example";
                             break;
-                        case RunSev.Pre:
+                        case RunSev.TxPre:
                             TMGConstant.APP_KEY_V3 = GME_V3_PRE_APP_KEY;
                             TMGConstant.APP_ID_V3 = GME_V3_PRE_APPID;
                             TMGConstant.APP_ID = TMG_PRE_TX_APPID;
                             NetworkConfigure.LongHost = "beta-tx.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta-tx.svc-main.example";
                             break;
-                        case RunSev.Dev:
-                        case RunSev.Gamma:
+                        case RunSev.Pressure:
+                        case RunSev.AliGamma:
                             TMGConstant.APP_KEY_V3 = GME_V3_BETA_APP_KEY;
                             TMGConstant.APP_ID_V3 = GME_V3_BETA_APPID;
                             TMGConstant.APP_ID = TMG_BETA_AL_APPID;
                             NetworkConfigure.LongHost = "beta.goim.svc-main.example";
                             NetworkConfigure.ShortHost = "beta1.svc-main.example";
                             break;
-                        case RunSev.PreNew:
+                        case RunSev.AliPre:
                             TMGConstant.APP_KEY_V3 = GME_V3_PRE_APP_KEY;
                             TMGConstant.APP_ID_V3 = GME_V3_PRE_APPID;
                             TMGConstant.APP_ID = TMG_PRE_AL_APPID;
@@ -387,7 +387,7 @@ namespace ZalneRel
                     break;
 
                 case RunEnv.Test:
-                    if (hostCfg != null && CoreValue.Instance.RunSev != RunSev.AlBetaNew)
+                    if (hostCfg != null && CoreValue.Instance.RunSev != RunSev.AliBeta)
                     {
                         if (hostCfg.CDNHostList.Length > 0)
                         {

@@ -14,7 +14,7 @@ namespace ZalneRel
         /// </summary>
         public void SetDefault()
         {
-            if (CoreValue.Instance.RunEnv == RunEnv.PRODUCTION)
+            if (CoreValue.Instance.RunEnv == RunEnv.Product)
             {
                 // The LongLink and ShortLink setters route by IsUseTestHost at this moment, so
                 // only one of the two link pairs gets defaults.

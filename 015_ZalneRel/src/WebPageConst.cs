@@ -35,7 +35,7 @@ namespace ZalneRel
         {
             get
             {
-                if (CoreValue.Instance.RunEnv == RunEnv.RUN_LIVE)
+                if (CoreValue.Instance.RunEnv == RunEnv.Product)
                     return LibCore.Network.NetworkConfigure.CDN;
                 return webPageHost;
             }
@@ -58,7 +58,7 @@ namespace ZalneRel
         /// </summary>
         public static string FENVEREL_2 {
             get {
-                if (CoreValue.Instance.RunEnv == RunEnv.RUN_LIVE)
+                if (CoreValue.Instance.RunEnv == RunEnv.Product)
                 {
                     return UrlHelper.CombineAndAdjuestUrl(PROD, FENVEREL);
                 }
@@ -947,7 +947,7 @@ namespace ZalneRel
                         .GetMasterProfile().Id.ToString();
                     if (ids.Any((id) => id == selfId))
                     {
-                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.CEF;
+                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.Cef;
                     }
                     else
                     {
@@ -1368,7 +1368,7 @@ namespace ZalneRel
             string actId;
             // The activity id depends on the environment. The values are fixed strings passed
             // through unchanged.
-            if (CoreValue.Instance.RunEnv == RunEnv.RUN_LIVE)
+            if (CoreValue.Instance.RunEnv == RunEnv.Product)
             {
                 actId = "210392";
             }
@@ -1540,7 +1540,7 @@ namespace ZalneRel
 
         public static string GetRequestCacheAddress()
         {
-            if (CoreValue.Instance.RunEnv != RunEnv.RUN_LIVE)
+            if (CoreValue.Instance.RunEnv != RunEnv.Product)
             {
                 // A TickCount query value makes each request address unique, which avoids cached
                 // copies. Non-live builds read the "beta" file and live builds read "prod".

@@ -115,7 +115,7 @@ namespace ZalneRel.CefBrowser
             SetCommonHostObjs(hostObjs);
             switch (WebBrowserInstallerManager.RuntimeType)
             {
-                case WebViewRuntimeType.Unknow:
+                case WebViewRuntimeType.Unknown:
                     if (EnvironmentEx.IsWin7)
                     {
                         webView = GetCefWebView(hostObjs);
@@ -124,12 +124,12 @@ namespace ZalneRel.CefBrowser
                     else
                     {
                         webView = GetWebView(hostObjs);
-                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView2;
+                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView;
                     }
 
                     break;
 
-                case WebViewRuntimeType.WebView2:
+                case WebViewRuntimeType.WebView:
                     webView = GetWebView(hostObjs);
                     break;
 

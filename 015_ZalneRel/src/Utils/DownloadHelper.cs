@@ -64,7 +64,7 @@ namespace ZalneRel.Utils
             string tempPath = string.Empty;
             foreach (ConfigType config in Enum.GetValues(typeof(ConfigType)))
             {
-                if (LibCore.CoreValue.Instance.RunEnv != LibCore.RunEnv.release)
+                if (LibCore.CoreValue.Instance.RunEnv != LibCore.RunEnv.Product)
                 {
                     tempPath = Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "Configs", config.ToString() + "_Test");
                 }

@@ -54,7 +54,7 @@ namespace LibCore.Network
             mars.StnComponent.Reset();
         }
 
-        private static bool LongLinkIsConnected()
+        public static bool LongLinkIsConnected()
         {
             return mars.StnComponent.LongLinkIsConnected();
         }

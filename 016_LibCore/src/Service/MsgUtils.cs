@@ -79,11 +79,11 @@ public class ServiceMgr {
     #region Login And Logout
 
     /// <summary>
-    /// async void, so callers cannot await it or observe its completion; the snapshot of running
+    /// The task ends once every service has been notified; the snapshot of running
     /// services is taken before the background work starts, and services started later get onLogin
     /// through doCallLifeCycle instead.
     /// </summary>
-    public async void onLogin() {
+    public async System.Threading.Tasks.Task onLogin() {
         List<IXService> services = mRunningServices.Values.ToList();
         await Fenverel.Utils.Thread.TaskService.BackGroundUiTask(() => {
 

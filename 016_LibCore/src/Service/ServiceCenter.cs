@@ -101,6 +101,19 @@ namespace LibCore.Service
             });
         }
 
+        /// <summary>As onLogin; the task ends once every running service has been notified.</summary>
+        public System.Threading.Tasks.Task onLoginAsync()
+        {
+            var done = new System.Threading.Tasks.TaskCompletionSource<bool>();
+            Execute.PostToUIThread(async () =>
+            {
+                Log.L.info("OnLogin");
+                await mServiceMsg.onLogin();
+                done.SetResult(true);
+            });
+            return done.Task;
+        }
+
         public void onLogout()
         {
             Execute.PostToUIThread(() =>

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
 using CSCore;
-using CSCore.SoundOut;
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Utils;

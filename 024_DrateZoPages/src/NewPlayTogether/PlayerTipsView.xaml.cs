@@ -37,7 +37,7 @@ public partial class PlayerTipsView : ManagedWindow
         {
             mainGridNotPass.Visibility = Visibility.Visible;
             // Shows the time left until TimeAt, in minute units.
-            var countDownStringFromTimestamp = TimeUtil.GetCountDownStringFromTimestamp(data.TimeAt, CountDownUnitFlag.Minute);
+            var countDownStringFromTimestamp = TimeUtil.GetCountDownStringFromTimestamp(data.TimeAt, CountDownUnitFlag.Minutes);
             txtTimeAt.Text = countDownStringFromTimestamp;
         }
     }

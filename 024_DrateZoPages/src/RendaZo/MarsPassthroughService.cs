@@ -761,7 +761,7 @@ namespace RendaZo
             arguments.Append($"--ppid={parentProcessId} ");
             arguments.Append($"--port={port} ");
             arguments.Append("--isclone=true ");
-            arguments.Append("--basepid=" + LibCore.Core.GetModuleBasePid() + " ");
+            arguments.Append("--basepid=" + Fenverel.VoiceRpcClient.VoiceRpcClient.GetModuleBasePid() + " ");
             arguments.Append("--module=room --app_storage_path=" + LibCore.CoreValue.Instance.APP_STORAGE_PATH);
             var startInfo = new ProcessStartInfo();
             startInfo.FileName = "mizroom";

@@ -47,7 +47,7 @@ namespace DrateZo.Pages.UserModule
                         UserModule.Restart();
                     }
                 }
-                else if (runtimeType == WebViewRuntimeType.WebView2)
+                else if (runtimeType == WebViewRuntimeType.WebView)
                 {
                     if (!WebBrowserInstallerManager.IsWebViewInstall())
                     {
@@ -109,8 +109,8 @@ namespace DrateZo.Pages.UserModule
                 {
                     if (!SwitchWebViewCore(WebViewRuntimeType.Cef))
                     {
-                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView2;
-                        viewModel.iWebKernal = WebViewRuntimeType.WebView2;
+                        WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView;
+                        viewModel.iWebKernal = WebViewRuntimeType.WebView;
                     }
                     else
                     {
@@ -123,7 +123,7 @@ namespace DrateZo.Pages.UserModule
                 });
                 builder.NegativeAction(() =>
                 {
-                    viewModel.iWebKernal = WebViewRuntimeType.WebView2;
+                    viewModel.iWebKernal = WebViewRuntimeType.WebView;
                 });
                 builder.build().ShowWindow();
             }
@@ -133,15 +133,15 @@ namespace DrateZo.Pages.UserModule
         {
             if (DataContext is SettingViewModel viewModel)
             {
-                if (viewModel.iWebKernal == WebViewRuntimeType.WebView2)
+                if (viewModel.iWebKernal == WebViewRuntimeType.WebView)
                     return;
-                viewModel.iWebKernal = WebViewRuntimeType.WebView2;
+                viewModel.iWebKernal = WebViewRuntimeType.WebView;
                 var builder = new MzMessageBoxViewModel.Builder("切换过程中，软件可能需要退出，是否继续？", false)
                     .Title("内核切换")
                     .ButtomType(MessageBoxButton.YesNo);
                 builder.ConfirmAction(() =>
                 {
-                    if (!SwitchWebViewCore(WebViewRuntimeType.WebView2))
+                    if (!SwitchWebViewCore(WebViewRuntimeType.WebView))
                     {
                         WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.Cef;
                         viewModel.iWebKernal = WebViewRuntimeType.Cef;
@@ -151,7 +151,7 @@ namespace DrateZo.Pages.UserModule
                         DongChaEventReporterService.ReportTeachEvent("cl_sys_user_webview_user", new Dictionary<string, object>()
                         {
                             ["oper_type"] = "内核切换",
-                            ["core_type"] = WebViewRuntimeType.WebView2.ToString()
+                            ["core_type"] = WebViewRuntimeType.WebView.ToString()
                         });
                     }
                 });
@@ -174,9 +174,9 @@ namespace DrateZo.Pages.UserModule
                 {
                     viewModel.iWebKernal = WebViewRuntimeType.Cef;
                 }
-                else if (WebBrowserInstallerManager.RuntimeType == WebViewRuntimeType.WebView2)
+                else if (WebBrowserInstallerManager.RuntimeType == WebViewRuntimeType.WebView)
                 {
-                    viewModel.iWebKernal = WebViewRuntimeType.WebView2;
+                    viewModel.iWebKernal = WebViewRuntimeType.WebView;
                 }
                 else
                 {

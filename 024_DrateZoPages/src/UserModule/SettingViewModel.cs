@@ -312,7 +312,7 @@ namespace DrateZo.Pages.UserModule
                 OnPropertyChanged("iWebKernal");
             }
         }
-        WebViewRuntimeType _iWebKernal = WebViewRuntimeType.CEF;
+        WebViewRuntimeType _iWebKernal = WebViewRuntimeType.Cef;
         /// <summary>
         /// Each page type maps to a fixed tab index from 0 to 4. Hot key, sync time and face
         /// settings fall through to break and leave the current tab unchanged.

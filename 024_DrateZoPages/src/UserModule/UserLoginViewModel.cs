@@ -517,7 +517,7 @@ namespace DrateZo.Pages.UserModule
         public bool IsInSnapshot
         {
             // Snapshot builds get developer login, except in the Release environment.
-            get { return CoreValue.Instance.IsSnapshot && (CoreValue.Instance.RunEnv != RunEnv.Release); }
+            get { return CoreValue.Instance.IsSnapshot && (CoreValue.Instance.RunEnv != RunEnv.Product); }
         }
 
         private bool _IsDevLogin;
@@ -1046,7 +1046,7 @@ namespace DrateZo.Pages.UserModule
         private async void InitLocalDebugServer()
         {
             // The local debug server is only set up outside Release builds and when enabled.
-            if (CoreValue.Instance.RunEnv != RunEnv.Release
+            if (CoreValue.Instance.RunEnv != RunEnv.Product
                 &&
                 LocalDebugManager.IsEnableLocalDebug)
             {
@@ -1319,11 +1319,11 @@ namespace DrateZo.Pages.UserModule
                 // fixed text.
                 switch (error.ErrorType)
                 {
-                    case ErrorType.TimeOut:
+                    case ErrorType.ERROR_NETWORK:
                         error.ErrorMsg = "网络超时，请检查网络。";
                         break;
                     //账户过期
-                    case ErrorType.AccountOut:
+                    case ErrorType.ERROR_OFF_LOGIN:
                         var offLoginTipWin = new OffLoginTipWin();
                         offLoginTipWin.SetTip1Text(Name, error.OffTime);
                         offLoginTipWin.ShowDialog();
@@ -1336,7 +1336,7 @@ namespace DrateZo.Pages.UserModule
 
                         return;
                     //实名认证账户不能登录
-                    case ErrorType.RelAccountOut:
+                    case ErrorType.ERROR_OFF_LOGIN:
                         new MzMessageBoxViewModel.Builder("账号登录异常，请使用短信验证码登录或者联系客服", false)
                             .Title("登录")
                             .ImageType(MessageBoxImage.None)
@@ -1344,7 +1344,7 @@ namespace DrateZo.Pages.UserModule
                             .ShowWindow();
                         return;
                     //异常登录
-                    case ErrorType.AnomalyLogin:
+                    case ErrorType.ERROR_ANOMALY_LOGIN:
                         // For an anomalous login, OffTime holds the masked phone number used for
                         // SMS verification. When it is empty no SMS route is offered, and error
                         // code 2 shows a locked-account dialog instead.
@@ -1644,7 +1644,7 @@ namespace DrateZo.Pages.UserModule
                 res = await LibCore.Service.SC.Get<IUserService>().getLoginManager()
                     .CreateNewToken(SelectedBindingAccountForLogin, isTimeOutEnable);
 
-                if (res == null || res.ErrorType != ErrorType.AccountOut)
+                if (res == null || res.ErrorType != ErrorType.ERROR_OFF_LOGIN)
                     break;
 
                 var offLoginTipWin = new OffLoginTipWin();
@@ -2023,7 +2023,7 @@ namespace DrateZo.Pages.UserModule
         /// </summary>
         public void isOpenTestLogin()
         {
-            if (CoreValue.Instance.RunEnv == RunEnv.Dev || CoreValue.Instance.RunEnv == RunEnv.PreRelease)
+            if (CoreValue.Instance.RunEnv == RunEnv.Debug || CoreValue.Instance.RunEnv == RunEnv.Test)
             {
                 IsTestRnv = Visibility.Collapsed;
             }

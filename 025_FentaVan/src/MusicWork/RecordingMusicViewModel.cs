@@ -295,7 +295,7 @@ namespace FentaVan.MusicWork
         }
         public async Task SevCover()
         {
-            string newPath = Path.Combine(LibCore.CoreValue.Instance.MivaniaPCTempFilePath, "MusicWork");
+            string newPath = Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "MusicWork");
             string oldPath = await ImageUtils.GetFileLocalPath(  RoomOwnerInfo.Icon);
 
             // 检查源文件是否存在

@@ -18,7 +18,6 @@ using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using FentaVan;
 using System.Windows.Media.Imaging;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using Path = System.IO.Path;
 using System.Windows;
 using Stylet;

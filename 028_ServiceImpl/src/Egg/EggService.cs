@@ -427,8 +427,8 @@ namespace ServiceImpl.Egg
                 string data_url = LibCore.Network.NetworkConfigure.CDN + "/" + res.Response.CopywritingUrl;
 
                 //测试服加载配置文案[Test]
-                if (CoreValue.Instance.RunEnv == RunEnv.UAT ||
-                        CoreValue.Instance.RunEnv == RunEnv.TEST)
+                if (CoreValue.Instance.RunEnv == RunEnv.Test ||
+                        CoreValue.Instance.RunEnv == RunEnv.Test)
                 {
                     data_url = "https://m.test-cdn.example/" + res.Response.CopywritingUrl;
                 }
@@ -490,7 +490,7 @@ namespace ServiceImpl.Egg
 
         private void OnDownloader(object state, FileDownloader.DownloadFileCompletedArgs eventArgs)
         {
-            if (eventArgs.State == FileDownloader.CompletedState.Succeeded)
+            if (eventArgs.State == FileDownloader.CompletedState.SUCCEED)
             {
                 // The file is loaded from the name the downloader reports, not from cfg_file.
                 LoadCrackEggCopywritingCfgFromLocalFile(eventArgs.FileName);
@@ -647,7 +647,7 @@ namespace ServiceImpl.Egg
         #region 下载资源
         private void OnCrackEggResourceDownloader(object state, FileDownloader.DownloadFileCompletedArgs eventArgs)
         {
-            if (eventArgs.State == FileDownloader.CompletedState.Succeeded)
+            if (eventArgs.State == FileDownloader.CompletedState.SUCCEED)
             {
 
                 // Unzips next to the zip, into a folder named after the zip without its extension.

@@ -79,7 +79,7 @@ namespace ServiceImpl.FirstCP
             if (string.IsNullOrEmpty(id))
             {
                 Log.L.error("抢CP单失败:参数错误，ID不能为空");
-                return new NetworkError(ErrorType.ClientErr, 0, $"参数错误，ID不能为空", 0);
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, $"参数错误，ID不能为空", 0);
             }
             var resp = await new GrabbingOrder(new GrabbingOrderReq() { Id = id, CpType = cpType }).Execute<GrabbingOrderRes>(true); ;
             if (resp.IsSuccess)

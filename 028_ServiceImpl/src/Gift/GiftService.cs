@@ -692,7 +692,7 @@ namespace ServiceImpl.Gift
                 Log.L.info(this, "receiverIds is null or num is zero");
                 // An empty or null receiver list returns a local error without contacting the
                 // server.
-                return new NetworkError(ErrorType.ServiceCustomDataError, 0, "请选择要赠送礼物的对象！！！", 0);
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "请选择要赠送礼物的对象！！！", 0);
             }
             var req = new PresentTimerGiftReq();
             req.ConfigId = configId;

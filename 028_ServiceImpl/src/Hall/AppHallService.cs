@@ -69,13 +69,13 @@ namespace ServiceImpl.Hall
             {
                 // Error code 0 with ErrorType.Default marks a local check failure, not a server
                 // one.
-                return new NetworkError(ErrorType.Default, 0, "Navitem为NULL");
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "Navitem为NULL");
             }
             if (Navitem.Is_have_sub)
             {
                 // Items that have second-level navigation load their content through their
                 // sub-items, so no request is made for them.
-                return new NetworkError(ErrorType.Default, 0, "有2级导航不请求");
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "有2级导航不请求");
             }
 
             // NavState 0 is an ordinary content page. Any other state falls through to the
@@ -238,11 +238,11 @@ namespace ServiceImpl.Hall
         {
             if (Navitem == null)
             {
-                return new NetworkError(ErrorType.Default, 0, "Navitem为NULL");
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "Navitem为NULL");
             }
             if (Navitem.Mod_list.Count < 1)
             {
-                return new NetworkError(ErrorType.Default, 0, "Navitem的list为空");
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "Navitem的list为空");
             }
 
             AppHomeModItem Moditem = Navitem.Mod_list[Navitem.Mod_list.Count - 1];

@@ -60,13 +60,13 @@ namespace ServiceImpl.Report
                 if (networkResult.Response.Code == 1)
                 {
                     Log.L.info(TAG, "感谢您的举报，我们会尽快核实处理");
-                    return new NetworkError(ErrorType.UserService, 0, "感谢您的举报，我们会尽快核实处理", 0);
+                    return new NetworkError(ErrorType.ERROR_BIZ, 0, "感谢您的举报，我们会尽快核实处理", 0);
                 }
 
                 if (networkResult.Response.Code == 0)
                 {
                     Log.L.info(TAG, "举报失败");
-                    return new NetworkError(ErrorType.UserService, 0, "举报失败", 0);
+                    return new NetworkError(ErrorType.ERROR_BIZ, 0, "举报失败", 0);
                 }
             }
             // Reached on failure, or on success with a code other than 0 or 1, where Error is

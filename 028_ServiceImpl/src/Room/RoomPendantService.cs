@@ -50,7 +50,7 @@ namespace ServiceImpl.Room
                         catch (Exception ex)
                         {
                             L.error("BottomOperationViewModel: 创建文件夹失败.Uri=" + localFilePath + "  ex=" + ex.ToString());
-                            return new NetworkError(ErrorType.Unknown, 0, "创建文件夹失败.Uri=" + localFilePath, 0);
+                            return new NetworkError(ErrorType.ERROR_BIZ, 0, "创建文件夹失败.Uri=" + localFilePath, 0);
                         }
                     }
 

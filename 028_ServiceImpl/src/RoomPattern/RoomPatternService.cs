@@ -78,7 +78,7 @@ namespace ServiceImpl.RoomPattern
             // A null request returns a local error without a network call.
             if (req == null)
             {
-                return new NetworkError(ErrorType.Http, 0, "参数为NULL！", 0);
+                return new NetworkError(ErrorType.ERROR_NETWORK, 0, "参数为NULL！", 0);
             }
             var res = await new AuctionSet(req).Execute<AuctionSetRes>(true);
             if (res.Error != null)

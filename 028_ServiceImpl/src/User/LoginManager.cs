@@ -92,7 +92,7 @@ namespace ServiceImpl.User
             {
                 if (!_mtx.WaitOne(1))
                 {
-                    return new NetworkError(ErrorType.Local, -1, "请勿重复登录同一账号，" + id, 0);
+                    return new NetworkError(ErrorType.ERROR_BIZ, -1, "请勿重复登录同一账号，" + id, 0);
                 }
             }
             catch (AbandonedMutexException)
@@ -100,7 +100,7 @@ namespace ServiceImpl.User
                 //重建mutex同步对象
                 if (!_mtx.WaitOne(1))
                 {
-                    return new NetworkError(ErrorType.Local, -1, "请勿重复登录同一账号，" + id, 0);
+                    return new NetworkError(ErrorType.ERROR_BIZ, -1, "请勿重复登录同一账号，" + id, 0);
                 }
             }
             NetworkError err = null;
@@ -124,7 +124,7 @@ namespace ServiceImpl.User
             }
             else
             {
-                err = new NetworkError(ErrorType.Local, -99999, "错误登录(LoginType = " + loginType.ToString() + ")", 0);
+                err = new NetworkError(ErrorType.ERROR_BIZ, -99999, "错误登录(LoginType = " + loginType.ToString() + ")", 0);
             }
 
             if (err != null)
@@ -201,7 +201,7 @@ namespace ServiceImpl.User
                 {
                     if (!isOffLogin)
                     {
-                        NetworkError ret = new NetworkError(ErrorType.VerifyToken, -1, "", 0);
+                        NetworkError ret = new NetworkError(ErrorType.ERROR_BIZ, -1, "", 0);
                         result.Response.Extends.TryGetValue("logoffExpired", out ret.OffTime);//因为不通的原因报错的处理，实际只需要到offtime
                         return ret;
                     }
@@ -211,7 +211,7 @@ namespace ServiceImpl.User
                 {
                     if (!isOffLogin)
                     {
-                        NetworkError ret = new NetworkError(ErrorType.NotBindPhone, -1, strvalue, result.Response.UserId);
+                        NetworkError ret = new NetworkError(ErrorType.ERROR_BIZ, -1, strvalue, result.Response.UserId);
                         result.Response.Extends.TryGetValue("logoffExpired", out ret.OffTime);//因为不通的原因报错的处理，实际只需要到offtime
                         return ret;
                     }
@@ -223,7 +223,7 @@ namespace ServiceImpl.User
                     {
                         int type = 0;
                         int.TryParse(strvalue, out type);
-                        NetworkError ret = new NetworkError(ErrorType.IPGeo, type, strvalue, result.Response.UserId);
+                        NetworkError ret = new NetworkError(ErrorType.ERROR_BIZ, type, strvalue, result.Response.UserId);
                         result.Response.Extends.TryGetValue("mask_phone", out ret.OffTime);
                         return ret;
                     }
@@ -303,7 +303,7 @@ namespace ServiceImpl.User
                 {
                     if (!isOffLogin)
                     {
-                        return new NetworkError(ErrorType.VerifyToken, -1, "", 0) { OffTime = result.Response.LogoffExpired };
+                        return new NetworkError(ErrorType.ERROR_BIZ, -1, "", 0) { OffTime = result.Response.LogoffExpired };
                     }
                 }
                 AppOptionHeaders.Token = result.Response.Key;
@@ -322,7 +322,7 @@ namespace ServiceImpl.User
             if (!await _longLoginSemaphore.WaitAsync(0))
             {
                 Log.L.info(TAG, "Another LongLogin is in progress, skip");
-                return new NetworkError(ErrorType.Local, -1, "登录正在进行中", 0);
+                return new NetworkError(ErrorType.ERROR_BIZ, -1, "登录正在进行中", 0);
             }
             
             try
@@ -341,7 +341,7 @@ namespace ServiceImpl.User
                         if (!_mtx2.WaitOne(1))
                         {
                             MarsService.IsLoginAuthed = false;
-                            return new NetworkError(ErrorType.Local, -1, string.Format("请勿重复登录同一账号，{0}", id), 0);
+                            return new NetworkError(ErrorType.ERROR_BIZ, -1, string.Format("请勿重复登录同一账号，{0}", id), 0);
                         }
                     }
                     catch (AbandonedMutexException)
@@ -350,7 +350,7 @@ namespace ServiceImpl.User
                         if (!_mtx2.WaitOne(1))
                         {
                             MarsService.IsLoginAuthed = false;
-                            return new NetworkError(ErrorType.Local, -1, string.Format("请勿重复登录同一账号，{0}", id), 0);
+                            return new NetworkError(ErrorType.ERROR_BIZ, -1, string.Format("请勿重复登录同一账号，{0}", id), 0);
                         }
                     }
                 }
@@ -1008,7 +1008,7 @@ namespace ServiceImpl.User
             if (!result.IsSuccess)
             {
                 Log.L.error($"Dev Login Failed. userName={userName} Error={result.Error.ErrorMsg} ErrorCode={result.Error.ErrorCode}");
-                return new NetworkError(ErrorType.Local, -1, result.Error.ErrorMsg, 0);
+                return new NetworkError(ErrorType.ERROR_BIZ, -1, result.Error.ErrorMsg, 0);
             }
 
             var lError = await LongLogin(result.Response.LoginToken, result.Response.UserId);

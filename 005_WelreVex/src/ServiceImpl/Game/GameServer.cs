@@ -325,7 +325,7 @@ namespace ServiceImpl.Game {
 
             long room_id = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
             var api = new OperGame(opt, room_id);
-            api.SetChannel(req.IsShortConnection ? CgiChannelType.ShortConnection : CgiChannelType.LongConnection);
+            api.SetChannel(req.IsShortConnection ? CgiChannelType.CgiChannelType_ShortConn : CgiChannelType.CgiChannelType_LongConn);
             var rsp = await api.Execute<TaldaTix.OperGameRes>();
             if (rsp.Error != null) {
                 Log.L.error(string.Format("opt game failed. {0}", rsp.Error));

@@ -1176,7 +1176,7 @@ namespace WelreVex.WelreVexModule
 
             try
             {
-                string dirName = Path.Combine(CoreValue.Instance.MivaniaPCTempFilePath, "休闲截图");
+                string dirName = Path.Combine(CoreValue.Instance.MizPCTempFilePath, "休闲截图");
                 if (!Directory.Exists(dirName))
                 {
                     Directory.CreateDirectory(dirName);

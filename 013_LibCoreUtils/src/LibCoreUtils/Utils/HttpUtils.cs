@@ -20,6 +20,12 @@ namespace LibCoreUtils.Utils
             return "?" + string.Join("&", strList);
         }
 
+        /// <summary>Undoes percent-encoding; null gives "".</summary>
+        public static string DecodeUri(string uri)
+        {
+            return uri == null ? "" : Uri.UnescapeDataString(uri);
+        }
+
         public static string GetQueryString(string uri)
         {
             try

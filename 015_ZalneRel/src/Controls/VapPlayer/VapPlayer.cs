@@ -551,7 +551,7 @@ namespace ZalneRel.Controls.VapPlayer
 
             string watermark = System.IO.Path.GetFileName(Source);
 
-            if (LibCore.CoreValue.Instance.RunEnv == LibCore.RunEnv.Production)
+            if (LibCore.CoreValue.Instance.RunEnv == LibCore.RunEnv.Product)
             {
                 // 移除水印
                 return;

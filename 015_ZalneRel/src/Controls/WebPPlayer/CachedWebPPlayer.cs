@@ -23,7 +23,7 @@ namespace ZalneRel.Controls.WebPPlayer
         /// through lock(cache).
         /// </summary>
         private static readonly Dictionary<string, WebPCache> cache = new Dictionary<string, WebPCache>();
-        private static readonly string frameCacheBasePath = Path.Combine(CoreValue.Instance.MivaniaPCTempFilePath, "WebPCache");
+        private static readonly string frameCacheBasePath = Path.Combine(CoreValue.Instance.MizPCTempFilePath, "WebPCache");
         private static string frameCachePath = null;
         public static string FrameCachePath
         {

@@ -278,17 +278,17 @@ namespace FentaVan.Chorus.Song
 
         private NetworkError GetIsSongNotExistsError()
         {
-            return new NetworkError(ErrorType.LocalError, -2, "该歌曲不在已点歌单列表", 0L);
+            return new NetworkError(ErrorType.ERROR_BIZ, -2, "该歌曲不在已点歌单列表", 0L);
         }
 
         private NetworkError GetIsSongTopError()
         {
-            return new NetworkError(ErrorType.LocalError, -3, "该歌曲已经处于置顶位置", 0L);
+            return new NetworkError(ErrorType.ERROR_BIZ, -3, "该歌曲已经处于置顶位置", 0L);
         }
 
         private NetworkError GetServiceNotStartError()
         {
-            return new NetworkError(ErrorType.LocalError, -4, "点歌服务尚未启动", 0L);
+            return new NetworkError(ErrorType.ERROR_BIZ, -4, "点歌服务尚未启动", 0L);
         }
 
         public static SongItemModel Convert(NeonOrderSongInfo songInfo)

@@ -53,7 +53,7 @@ namespace ServiceImpl.Room.Basic
                 case RunEnv.Test:
                     _environmentString = "test";
                     break;
-                case RunEnv.Release:
+                case RunEnv.Product:
                     _environmentString = "product";
                     break;
                 // Any unknown environment is treated as test.
@@ -397,7 +397,7 @@ namespace ServiceImpl.Room.Basic
   
   		private void OnEmojiBigFileDownloader(object state, DownloadFileCompletedArgs eventArgs)
   		{
-  			if (eventArgs.State == CompletedState.Succeeded)
+  			if (eventArgs.State == CompletedState.SUCCEED)
   			{
   				if (Path.GetExtension(eventArgs.FileName).Equals(".zip"))
   				{

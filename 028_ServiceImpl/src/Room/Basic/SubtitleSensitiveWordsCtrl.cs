@@ -30,13 +30,13 @@ namespace ServiceImpl.Room.Basic
             // 根据环境变量设置对应的路径
             switch (CoreValue.Instance.RunEnv)
             {
-                case RunEnv.DEBUG:
+                case RunEnv.Debug:
                     _environmentString = "debug";
                     break;
-                case RunEnv.TEST:
+                case RunEnv.Test:
                     _environmentString = "test";
                     break;
-                case RunEnv.PRODUCT:
+                case RunEnv.Product:
                     _environmentString = "product";
                     break;
                 default:

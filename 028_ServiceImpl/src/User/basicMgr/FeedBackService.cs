@@ -205,7 +205,7 @@ namespace ServiceImpl.User.basicMgr
                 if (string.IsNullOrEmpty(logFilePath))
                 {
                     Log.L.info(this, "日志上传 :获取日志路径错误");
-                    return new NetworkError(ErrorType.SEM_UNKNOWN, -1, "获取日志路径错误");
+                    return new NetworkError(ErrorType.ERROR_BIZ, -1, "获取日志路径错误");
                 }
 
 
@@ -219,7 +219,7 @@ namespace ServiceImpl.User.basicMgr
                 if (string.IsNullOrEmpty(url))
                 {
                     Log.L.info(this, "日志上传 :上传OSS失败");
-                    return new NetworkError(ErrorType.SEM_UNKNOWN, -1, "上传OSS失败");
+                    return new NetworkError(ErrorType.ERROR_BIZ, -1, "上传OSS失败");
                 }
 
                 return null;
@@ -228,7 +228,7 @@ namespace ServiceImpl.User.basicMgr
             {
                 Log.L.error(this, "UploadLogBack failed.", e);
             }
-            return new NetworkError(ErrorType.SEM_UNKNOWN, -1, "业务错误，请重试");
+            return new NetworkError(ErrorType.ERROR_BIZ, -1, "业务错误，请重试");
         }
 
         /// <summary>

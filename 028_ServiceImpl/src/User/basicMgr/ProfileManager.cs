@@ -153,7 +153,7 @@ namespace ServiceImpl.User.basicMgr
                 // A successful response with IsVoiceTag set is still reported as a failure with
                 // code 0. The deletion event is published only when IsVoiceTag is false.
                 if (ret.Response.IsVoiceTag)
-                    return new NetworkError(ErrorType.NormalError, 0) { ErrorMsg = "删除录音失败" };
+                    return new NetworkError(ErrorType.ERROR_BIZ, 0) { ErrorMsg = "删除录音失败" };
                 else
                     EventBus.Publish(ret.Response);
             }
@@ -237,7 +237,7 @@ namespace ServiceImpl.User.basicMgr
             if (string.IsNullOrEmpty(url))
             {
                 return uploadResult == null
-                    ? new NetworkError(ErrorType.NormalError, -2, "上传图片失败。未知错误。")
+                    ? new NetworkError(ErrorType.ERROR_BIZ, -2, "上传图片失败。未知错误。")
                     : uploadResult;
             }
             else
@@ -253,7 +253,7 @@ namespace ServiceImpl.User.basicMgr
                 if (saveOssImageListRes.IsSuccess)
                 {
                     // Code 0 signals success here, even though the error type is NormalError.
-                    return new NetworkError(ErrorType.NormalError, 0, "上传头像成功");
+                    return new NetworkError(ErrorType.ERROR_BIZ, 0, "上传头像成功");
                 }
                 else
                 {
@@ -281,7 +281,7 @@ namespace ServiceImpl.User.basicMgr
             catch
             {
                 Log.L.info(TAG, "该用户上传的头像文件打开失败");
-                var reserr = new NetworkError(ErrorType.NormalError, -1, "头像文件打开失败，请重新选择！");
+                var reserr = new NetworkError(ErrorType.ERROR_BIZ, -1, "头像文件打开失败，请重新选择！");
                 return reserr;
             }
 
@@ -307,7 +307,7 @@ namespace ServiceImpl.User.basicMgr
                     req.Sex = SexType.SEX_FEMALE;
                     break;
                 default:
-                    return new NetworkError(ErrorType.NormalError, -1, "参数不正确");
+                    return new NetworkError(ErrorType.ERROR_BIZ, -1, "参数不正确");
 
             }
             var dataFunction = new SetUserInfo(req);
@@ -621,7 +621,7 @@ namespace ServiceImpl.User.basicMgr
             foreach (PlayerGiftRank item in info)
             {
 
-                if (LibCore.CoreValue.Instance.RunEnv == RunEnv.RunEnvIsInTest)
+                if (LibCore.CoreValue.Instance.RunEnv == RunEnv.Test)
                 {
                     item.GiftIcon = NetworkConfigure.OSS_CDN_IN_TEST_ENV_WITH_App + '/' + item.GiftIcon;
                     item.GiftIconPc = NetworkConfigure.OSS_CDN_IN_TEST_ENV_WITH_App + '/' + item.GiftIconPc;
@@ -695,7 +695,7 @@ namespace ServiceImpl.User.basicMgr
                 if (string.IsNullOrEmpty(url))
                 {
                     Log.L.error(@"Upload photo to OSS failed. Path=" + filePath);
-                    onUploadPlayerPhotoFailed(filePath, new NetworkError(ErrorType.NetError, 0, "上传图片服务器失败"));
+                    onUploadPlayerPhotoFailed(filePath, new NetworkError(ErrorType.ERROR_NETWORK, 0, "上传图片服务器失败"));
                 }
                 else
                 {
@@ -954,7 +954,7 @@ namespace ServiceImpl.User.basicMgr
             catch
             {
                 Log.L.info(TAG, "上麦形象文件打开失败");
-                var reserr = new NetworkError(ErrorType.NormalError, -1, "上麦形象文件打开失败，请重新选择！");
+                var reserr = new NetworkError(ErrorType.ERROR_BIZ, -1, "上麦形象文件打开失败，请重新选择！");
                 return reserr;
             }
 
@@ -963,7 +963,7 @@ namespace ServiceImpl.User.basicMgr
             string strUrl = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.UtUserChairIcon));
             if (string.IsNullOrEmpty(strUrl))
             {
-                return uploadResult == null ? new NetworkError(ErrorType.NormalError, -2, "上传上麦形象失败。未知错误。") : uploadResult;
+                return uploadResult == null ? new NetworkError(ErrorType.ERROR_BIZ, -2, "上传上麦形象失败。未知错误。") : uploadResult;
             }
 
             var req = new SetChairIconReq();
@@ -981,7 +981,7 @@ namespace ServiceImpl.User.basicMgr
                 // it before the review ends.
                 LibCore.EventBus.Publish(new EventUser.ChairIconChanged((mMasterSession.GetMasterProfile() as UserBean).Id, req.Icon));
 
-                return new NetworkError(ErrorType.NormalError, 0, "上传上麦形象成功");
+                return new NetworkError(ErrorType.ERROR_BIZ, 0, "上传上麦形象成功");
             }
             else
             {

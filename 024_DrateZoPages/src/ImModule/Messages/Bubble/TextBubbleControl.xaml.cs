@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using LibIMSDK;
-using LibIMSDK.sdk_imp;
 using ServiceApi.IM.bean.ImElem;
 using System.Windows.Interop;
 using ServiceApi.IM.bean.ImElem.CustomData;

@@ -64,7 +64,7 @@ namespace FentaVan.RoomModule.Talk.Message
                     {
                         // This folder must match the extraction path built in InitResource.
                         string[] files = Directory.GetFiles(Path.Combine(
-                            LibCore.CoreValue.Instance.MivaniaPCTempFilePath,
+                            LibCore.CoreValue.Instance.MizPCTempFilePath,
                             "TaskInfoGift",
                             Path.GetFileNameWithoutExtension(data.ResourceUrl)), "*", SearchOption.AllDirectories);
                         this.Msg.Visibility = Visibility.Hidden;
@@ -113,7 +113,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 string webUrl = ServiceApi.Utils.PathData.GetWebPicUrl(url);
                 var cacheFilePath = ImageCacheManagerNew.Instance.GetCacheFile(webUrl);
                 string unZipFile = Path.Combine(
-                    LibCore.CoreValue.Instance.MivaniaPCTempFilePath,
+                    LibCore.CoreValue.Instance.MizPCTempFilePath,
                     "TaskInfoGift",
                     Path.GetFileNameWithoutExtension(url));
                 // An existing cache entry with a complete extraction skips the download and unzip.
