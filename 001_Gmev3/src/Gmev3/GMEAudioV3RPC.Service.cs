@@ -6,7 +6,8 @@ using grpc = global::Grpc.Core;
 namespace Gmev3 {
   /// The server base and the client of GMEAudioV3RPC, which none of the pieces GMEAudioV3RPC*.cs holds:
   /// grpc_csharp_plugin's output for the service in GMEAudioV3Reflection's descriptor; of the client,
-  /// only the constructors and the call the app makes (Poll) beside those GMEAudioV3RPC.5.cs has.
+  /// only the constructors and the calls the app makes (Poll, and the room and mic calls of 014's GMEManagerV3)
+  /// beside those GMEAudioV3RPC.5.cs has.
   public static partial class GMEAudioV3RPC
   {
     /// <summary>Base class for server-side implementations of GMEAudioV3RPC</summary>
@@ -455,6 +456,62 @@ namespace Gmev3 {
       public virtual global::Gmev3.VoidRes Poll(global::Gmev3.NullReq request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_Poll, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes Init(global::Gmev3.InitRoomReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return Init(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes Init(global::Gmev3.InitRoomReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_Init, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes Uninit(global::Gmev3.NullReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return Uninit(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes Uninit(global::Gmev3.NullReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_Uninit, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes EnterRoom(global::Gmev3.EnterRoomReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnterRoom(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes EnterRoom(global::Gmev3.EnterRoomReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_EnterRoom, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes ExitRoom(global::Gmev3.NullReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ExitRoom(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes ExitRoom(global::Gmev3.NullReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ExitRoom, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes EnableMic(global::Gmev3.EnableMicReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnableMic(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes EnableMic(global::Gmev3.EnableMicReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_EnableMic, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes SetSpeakerVolume(global::Gmev3.SetSpeakerVolumeReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetSpeakerVolume(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes SetSpeakerVolume(global::Gmev3.SetSpeakerVolumeReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetSpeakerVolume, null, options, request);
+      }
+      public virtual global::Gmev3.IntRes SetMicVolume(global::Gmev3.SetMicVolumeReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetMicVolume(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::Gmev3.IntRes SetMicVolume(global::Gmev3.SetMicVolumeReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetMicVolume, null, options, request);
       }
     }
   }

@@ -1,5 +1,6 @@
 using CSCore.CoreAudioAPI;
 using LibCore;
+using LibGMESDK;
 using ZalneRel.Manager.Config;
 using ZalneRel.Utils.AudioDevice;
 using ZalneRel.Widget.CustomMessageBox;
