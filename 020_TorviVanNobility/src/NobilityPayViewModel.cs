@@ -273,7 +273,7 @@ namespace TorviVan.Nobility
 
 		public void InitData(BuyNobilityReq nobilityReq, NobilityConf conf)
         {
-			Headimage = PathData.getHeadImgUrl(Master.Icon, 0, SexType.SexTypeUnset);
+			Headimage = PathData.getHeadImgUrl(Master.Icon, 0, SexType.Unknown);
 
 			Buyreq = nobilityReq;
 			SelectNobilityConf = conf;

@@ -487,7 +487,7 @@ namespace TorviVan.Nobility
             // For an upgrade, the given ID is replaced by the target level from the module service
             // before UpGradeNobility runs. Because it is no longer 0, the fallback in
             // UpGradeNobility is skipped.
-            if (BuyType == BuyNobilityType.Upgrade)
+            if (BuyType == BuyNobilityType.BntUpgrade)
             {
                 _upNobilityId = SC.Get<INobilityModuleService>().GetUpgradeNobilityId(_upNobilityId, true);
                 UpGradeNobility();

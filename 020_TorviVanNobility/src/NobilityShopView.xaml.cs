@@ -46,7 +46,7 @@ namespace TorviVan.Nobility
         {
             // God titles use their own panel, so this grid and IsShowNobilityGodGrid are exact
             // opposites and never both visible.
-            if (type == Pb.NobilityType.God)
+            if (type == Pb.NobilityType.NtNobilityGod)
                 return Visibility.Collapsed;
 
             return Visibility.Visible;
@@ -76,7 +76,7 @@ namespace TorviVan.Nobility
         /// <returns>显示隐藏</returns>
         public Visibility IsShowNobilityGodGrid(Pb.NobilityType type)
         {
-            if (type == Pb.NobilityType.God)
+            if (type == Pb.NobilityType.NtNobilityGod)
                 return Visibility.Visible;
 
             return Visibility.Collapsed;

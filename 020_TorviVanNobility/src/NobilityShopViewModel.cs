@@ -712,7 +712,7 @@ namespace TorviVan.Nobility
 
                     TipContent =
                         $"续费{SelectNobilityConf.Price[(int)DateType.Dt7Day].ShowPrice}{SelectNobilityConf.Price[(int)DateType.Dt7Day].ShowUnitName}，赠送{ShowPresentGold(SelectNobilityConf.Price[(int)DateType.Dt7Day].PresentGold.ToString())}";
-                    BuyType = BuyNobilityType.Open;
+                    BuyType = BuyNobilityType.BntOpen;
 
                     ButtonText = "开通" + SelectNobilityConf.Name;
                 }
@@ -772,7 +772,7 @@ namespace TorviVan.Nobility
             switch (BuyType)
             {
                 case BuyNobilityType.OpenClanRecommend:
-                case BuyNobilityType.Open:
+                case BuyNobilityType.BntOpen:
                     req.Price = SelectNobilityConf.Price[(int)DateType.Dt1M];
                     break;
                 case BuyNobilityType.OpenContinue:
@@ -781,7 +781,7 @@ namespace TorviVan.Nobility
             }
             // A plain open first asks for confirmation in a dialog, which runs the payment-limit
             // check itself. Every other type goes straight to the payment window.
-            if (req.BuyType == BuyNobilityType.Open)//开通普通贵族
+            if (req.BuyType == BuyNobilityType.BntOpen)//开通普通贵族
             {
                 var recommendName = RecommendId <= 0 ? "无" : $"{RecommendName}({req.BenefitId})";
 

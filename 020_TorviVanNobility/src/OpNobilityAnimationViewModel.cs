@@ -80,7 +80,7 @@ namespace TorviVan.Nobility
                 m_OpStr = (m_data.BuyType == BuyNobilityType.BUY_NOBILITY_RENEW)? "续费":"开通";
                 // Rewrites Icon on the passed object itself, so the caller sees the converted URL
                 // as well.
-                m_data.Icon = PathData.getHeadImgUrl(m_data.Icon, 4, SexType.SexUnknown);
+                m_data.Icon = PathData.getHeadImgUrl(m_data.Icon, 4, SexType.Unknown);
                 var cconfig = SC.Get<INobilityService>().getNobilityConf(Pbdata.NobilityId);
                 this.m_config = cconfig;
 

@@ -147,11 +147,11 @@ namespace ZalneRel.CefBrowser
                 }
                 else if (type == 0) //头像信息
                 {
-                    r = PathData.getHeadImgUrl(url, 1, Pb.SexType.SexUnknown);
+                    r = PathData.getHeadImgUrl(url, 1, Pb.SexType.Unknown);
                 }
                 else if (type == 10)//房间背景图
                 {
-                    r = PathData.getHeadImgUrl(url, 10, Pb.SexType.SexUnknown);
+                    r = PathData.getHeadImgUrl(url, 10, Pb.SexType.Unknown);
                 }
                 
                 else

@@ -117,7 +117,7 @@ namespace ZalneRel.Controls
                 nameof(Gender),
                 typeof(SexType),
                 typeof(AvatarHeadControl),
-                new PropertyMetadata(SexType.SexUnknownUnspecified, OnGenderChanged));
+                new PropertyMetadata(SexType.Unknown, OnGenderChanged));
 
         public static readonly DependencyProperty CornerRadiusProperty =
             DependencyProperty.Register(
@@ -210,7 +210,7 @@ namespace ZalneRel.Controls
 
       
             // Any gender other than female, unknown included, gets the male default picture.
-            string defaultUri = Gender == SexType.SexFemale 
+            string defaultUri = Gender == SexType.Female 
                 ? PathData.DefaultWomanHeadImagePath 
                 : PathData.DefaultManHeadImagePath;
 

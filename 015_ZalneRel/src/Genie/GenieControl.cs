@@ -188,7 +188,7 @@ namespace ZalneRel.Genie
             }
             // This runs even when the avatar is cleared, so it acts as the null-info path of
             // UpdatePosition.
-            UpdatePosition(avatar, GenieItemType.Avatar, Avatar?.Info, avatarZIndex);
+            UpdatePosition(avatar, GenieItemType.GatAvatar, Avatar?.Info, avatarZIndex);
         }
 
         private async Task UpdateWingViewAsync()
@@ -217,7 +217,7 @@ namespace ZalneRel.Genie
             {
                 wing.Visibility = Visibility.Collapsed;
             }
-            UpdatePosition(wing, GenieItemType.Wing, Wing?.Info, wingZIndex);
+            UpdatePosition(wing, GenieItemType.GatWing, Wing?.Info, wingZIndex);
         }
 
         private async Task UpdateWeaponViewAsync()
@@ -246,7 +246,7 @@ namespace ZalneRel.Genie
             {
                 weapon.Visibility = Visibility.Collapsed;
             }
-            UpdatePosition(weapon, GenieItemType.Weapon, Weapon?.Info, weaponZIndex);
+            UpdatePosition(weapon, GenieItemType.GatWeapon, Weapon?.Info, weaponZIndex);
         }
 
         private async Task UpdateRoundViewAsync()
@@ -275,7 +275,7 @@ namespace ZalneRel.Genie
             {
                 round.Visibility = Visibility.Collapsed;
             }
-            UpdatePosition(round, GenieItemType.Round, Round?.Info, roundZIndex);
+            UpdatePosition(round, GenieItemType.GatRound, Round?.Info, roundZIndex);
         }
 
         private async Task UpdateBodyViewAsync()
@@ -304,7 +304,7 @@ namespace ZalneRel.Genie
             {
                 body.Visibility = Visibility.Collapsed;
             }
-            UpdatePosition(body, GenieItemType.Body, Body?.Info, bodyZIndex);
+            UpdatePosition(body, GenieItemType.GatBody, Body?.Info, bodyZIndex);
         }
 
         /// <summary>
@@ -321,31 +321,31 @@ namespace ZalneRel.Genie
                 int zindex = 0;
                 if (element.Equals(avatar))
                 {
-                    type = GenieItemType.Avatar;
+                    type = GenieItemType.GatAvatar;
                     info = Avatar?.Info;
                     zindex = avatarZIndex;
                 }
                 else if (element.Equals(wing))
                 {
-                    type = GenieItemType.Wing;
+                    type = GenieItemType.GatWing;
                     info = Wing?.Info;
                     zindex = wingZIndex;
                 }
                 else if (element.Equals(weapon))
                 {
-                    type = GenieItemType.Weapon;
+                    type = GenieItemType.GatWeapon;
                     info = Weapon?.Info;
                     zindex = weaponZIndex;
                 }
                 else if (element.Equals(round))
                 {
-                    type = GenieItemType.Round;
+                    type = GenieItemType.GatRound;
                     info = Round?.Info;
                     zindex = roundZIndex;
                 }
                 else if (element.Equals(body))
                 {
-                    type = GenieItemType.Body;
+                    type = GenieItemType.GatBody;
                     info = Body?.Info;
                     zindex = bodyZIndex;
                 }
@@ -419,7 +419,7 @@ namespace ZalneRel.Genie
             // Non-avatar parts are shifted by the offset the avatar gives for their type. The
             // offset is added before scaling, so it is measured in canvas pixels. If no avatar is
             // set, or it has no entry for this type, only the part's own X/Y is used.
-            if (type != GenieItemType.Avatar)
+            if (type != GenieItemType.GatAvatar)
             {
                 //根据头像来修正位置
                 var comp = Avatar?.Info?.Comp?.FirstOrDefault(t => t.Name == type);
@@ -454,23 +454,23 @@ namespace ZalneRel.Genie
         {
             if (avatar != null)
             {
-                UpdatePosition(avatar, GenieItemType.Avatar, Avatar?.Info, avatarZIndex);
+                UpdatePosition(avatar, GenieItemType.GatAvatar, Avatar?.Info, avatarZIndex);
             }
             if (wing != null)
             {
-                UpdatePosition(wing, GenieItemType.Wing, Wing?.Info, wingZIndex);
+                UpdatePosition(wing, GenieItemType.GatWing, Wing?.Info, wingZIndex);
             }
             if (weapon != null)
             {
-                UpdatePosition(weapon, GenieItemType.Weapon, Weapon?.Info, weaponZIndex);
+                UpdatePosition(weapon, GenieItemType.GatWeapon, Weapon?.Info, weaponZIndex);
             }
             if (round != null)
             {
-                UpdatePosition(round, GenieItemType.Round, Round?.Info, roundZIndex);
+                UpdatePosition(round, GenieItemType.GatRound, Round?.Info, roundZIndex);
             }
             if (body != null)
             {
-                UpdatePosition(body, GenieItemType.Body, Body?.Info, bodyZIndex);
+                UpdatePosition(body, GenieItemType.GatBody, Body?.Info, bodyZIndex);
             }
         }
 

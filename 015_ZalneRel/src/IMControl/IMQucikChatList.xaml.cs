@@ -471,7 +471,7 @@ namespace ZalneRel.IMControl
             try
             {
                 var request = new AddQuickChatReq();
-                request.Classify = IsIMMode ? ChatClassify.Im : ChatClassify.Room;
+                request.Classify = IsIMMode ? ChatClassify.ChatIm : ChatClassify.ChatRoom;
                 int index = 0;
                 foreach (var item in Source)
                 {

@@ -118,8 +118,8 @@ namespace ZalneRel.PKHeadLine
                 foreach (var cfg in ts.Response.CfgList)
                 {
                     if (cfg.DiscountType == CouponDiscountType.Headline
-                        && cfg.JumpType == CouponJumpType.Headline
-                        && cfg.Status == CouponStatus.Normal)
+                        && cfg.JumpType == CouponJumpType.CjtHeadline
+                        && cfg.Status == CouponStatus.CsNormal)
                     {
                         foreach (var coupon in couponInfos.Where(x => x.CfgId == cfg.Id))
                         {

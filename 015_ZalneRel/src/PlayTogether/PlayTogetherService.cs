@@ -420,7 +420,7 @@ namespace ZalneRel.PlayTogether
                 foreach (var cfg in cfgResp.Response.CfgList)
                 {
                     //优惠券 需要是可用的 抵扣类型
-                    if (cfg.DiscountType == CouponDiscountType.Discount && cfg.JumpType == type && cfg.Status == CouponStatus.Normal)
+                    if (cfg.DiscountType == CouponDiscountType.Discount && cfg.JumpType == type && cfg.Status == CouponStatus.CsNormal)
                     {
                         // A bag entry matches a config only through CfgId; bag entries with no
                         // qualifying config are never offered.

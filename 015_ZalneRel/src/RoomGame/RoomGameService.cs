@@ -171,7 +171,7 @@ namespace ZalneRel.RoomGame
 				case RoomGameId.CompareSize:
 					gameName = "比谁大";
 					break;
-				case RoomGameId.TimeBomb:
+				case RoomGameId.RoomGameTimeBomb:
 					gameName = "定时炸弹";
 					break;
 				case RoomGameId.CheckRoom:

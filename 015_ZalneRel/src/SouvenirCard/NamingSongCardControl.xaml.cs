@@ -27,11 +27,11 @@ namespace ZalneRel.SouvenirCard
             {
                 TextSendName.Text = nickName;
                 SendIcon.AvatarUrl = iconUrl;
-                SendIcon.Gender = SexType.SexUnknow;
+                SendIcon.Gender = SexType.Unknown;
             }
             else
             {
-                SendIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Player.Icon, 1, SexType.SexUnknow);
+                SendIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Player.Icon, 1, SexType.Unknown);
                 SendIcon.Gender = namingSong.Player.Sex;
                 TextSendName.Text = namingSong.Player.Name;
             }
@@ -42,11 +42,11 @@ namespace ZalneRel.SouvenirCard
             {
                 TextReceiveName.Text = nickName2;
                 ReceiveIcon.AvatarUrl = iconUrl2;
-                ReceiveIcon.Gender = SexType.SexUnknow;
+                ReceiveIcon.Gender = SexType.Unknown;
             }
             else
             {
-                ReceiveIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Singer.Icon, 1, SexType.SexUnknow);
+                ReceiveIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Singer.Icon, 1, SexType.Unknown);
                 ReceiveIcon.Gender = namingSong.Singer.Sex;
                 TextReceiveName.Text = namingSong.Singer.Name;
             }

@@ -99,8 +99,8 @@ namespace ZalneRel.SouvenirCard
             var talk = new Talk
             {
                 GiftType = (int)giftBroadcast.GiftType,
-                SenderIcon = PathData.getHeadImgUrl(sendVestInfo == null ? giftBroadcast.Icon : sendVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.SexNullValue),
-                ReceiveIcon = PathData.getHeadImgUrl(receiveVestInfo == null ? giftBroadcast.ReceiveIcon : receiveVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.SexNullValue),
+                SenderIcon = PathData.getHeadImgUrl(sendVestInfo == null ? giftBroadcast.Icon : sendVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
+                ReceiveIcon = PathData.getHeadImgUrl(receiveVestInfo == null ? giftBroadcast.ReceiveIcon : receiveVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
                 TimeStamp = giftBroadcast.TimeStamp,
                 RoomName = giftBroadcast.RoomName,
                 Name = sendVestInfo == null ? giftBroadcast.Name : sendVestInfo.Name,
@@ -138,8 +138,8 @@ namespace ZalneRel.SouvenirCard
             var talk = new Talk
             {
                 GiftExtraNoticeInfo = new GiftExtraNoticeInfo(),
-                SenderIcon = PathData.getHeadImgUrl(sendVestInfo == null ? giftBroadcast.Icon : sendVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.SexNullValue),
-                ReceiveIcon = PathData.getHeadImgUrl(receiveVestInfo == null ? giftBroadcast.ReceiveIcon : receiveVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.SexNullValue),
+                SenderIcon = PathData.getHeadImgUrl(sendVestInfo == null ? giftBroadcast.Icon : sendVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
+                ReceiveIcon = PathData.getHeadImgUrl(receiveVestInfo == null ? giftBroadcast.ReceiveIcon : receiveVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
                 Name = sendVestInfo == null ? giftBroadcast.Name : sendVestInfo.Name,
                 ToName = receiveVestInfo == null ? giftBroadcast.ReceiveName : receiveVestInfo.Name,
                 Msg = giftBroadcast.Msg,

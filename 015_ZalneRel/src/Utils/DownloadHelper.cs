@@ -46,7 +46,7 @@ namespace ZalneRel.Utils
         /// </summary>
         private void InitOldConfigFolder()
         {
-            oldConfigFolder.Add(ConfigType.Redrain, Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "RedRainCfg"));
+            oldConfigFolder.Add(ConfigType.RedRain, Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "RedRainCfg"));
             oldConfigFolder.Add(ConfigType.Intimate, Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "IntimateConf"));
             oldConfigFolder.Add(ConfigType.GiftSkin, Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "GiftSkinConfig"));
             oldConfigFolder.Add(ConfigType.Gift, Path.Combine(LibCore.CoreValue.Instance.MizPCTempFilePath, "GiftConfig"));

@@ -35,14 +35,14 @@ namespace ZalneRel.Vest
             }
             // Each mask branch also requires a MaskIcon, so a mask without an icon falls through
             // to false.
-            if (playerVest.Type == Pb.PlayerVestInfoType.ChatNobility
+            if (playerVest.Type == Pb.PlayerVestInfoType.PvitChatNobility
               && playerVest.ChatNobilityInfo.MaskInfo.MaskIcon != null)
             {
                 name = playerVest.ChatNobilityInfo.MaskInfo.MaskName;
                 icon = PathData.GetWebPicUrl(playerVest.ChatNobilityInfo.MaskInfo.MaskIcon.Icon);
                 return true;
             }
-            if (playerVest.Type == Pb.PlayerVestInfoType.Mask
+            if (playerVest.Type == Pb.PlayerVestInfoType.PvitMask
              && playerVest.MaskInfo.MaskIcon != null)
             {
                 name = playerVest.MaskInfo.MaskName;
@@ -89,7 +89,7 @@ namespace ZalneRel.Vest
                     }
 
                     break;
-                case Pb.PlayerVestInfoType.ChatNobility:
+                case Pb.PlayerVestInfoType.PvitChatNobility:
                     {
                         // ChatNobility and Mask are gated on a non-empty MaskId rather than on
                         // MaskIcon.
@@ -104,7 +104,7 @@ namespace ZalneRel.Vest
 
                         break;
                     }
-                case Pb.PlayerVestInfoType.Mask:
+                case Pb.PlayerVestInfoType.PvitMask:
                     {
                         if (!string.IsNullOrEmpty(playerVestInfo.MaskInfo?.MaskId))
                         {

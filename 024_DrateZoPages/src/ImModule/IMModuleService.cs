@@ -499,7 +499,7 @@ namespace DrateZo.Pages.ImModule
                 case OperType.Block:
                     MzToastViewModel.Show("", 3000);
                     break;
-                case OperType.UnBlock:
+                case OperType.Unblock:
                     MzToastViewModel.Show("", 3000);
                     break;
                 case OperType.Remark:

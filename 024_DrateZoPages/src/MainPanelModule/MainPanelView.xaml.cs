@@ -622,7 +622,7 @@ namespace DrateZo.Pages.MainPanelModule {
         {
 			// A tip is shown only for a start push when the blur switch is on. Every other push
 			// removes the tip.
-			if (message.Status == ChatMaskDateStatus.Start && SC.Get<IAppService>().GetAppSession().GetAppInfo()
+			if (message.Status == ChatMaskDateStatus.ChatMdsStart && SC.Get<IAppService>().GetAppSession().GetAppInfo()
 				    .OnOffList[OnOffType.ThisSideBlurryStatus].Value)
 			{
 				int ts;

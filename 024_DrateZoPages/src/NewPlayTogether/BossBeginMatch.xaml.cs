@@ -56,7 +56,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 {
                     Name = "全部",
                     Icon = "/MizPcResource;component/Resources/NewPlayTogether/icon_screen_all.png",
-                    Data = SexType.All
+                    Data = SexType.Unknown
                 },
                 new ListItemModel
                 {
@@ -77,8 +77,8 @@ namespace DrateZo.Pages.NewPlayTogether
             model.SelectedSkill = model.Skills.FirstOrDefault();
             switch (pbGender)
             {
-                case SexType.All:
-                    model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.All);
+                case SexType.Unknown:
+                    model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.Unknown);
                     break;
                 case SexType.Male:
                     model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.Female);
@@ -87,7 +87,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.Male);
                     break;
                 default:
-                    model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.All);
+                    model.SelectedSex = model.Sexs.FirstOrDefault(t => (SexType)t.Data == SexType.Unknown);
                     break;
             }
             DataContext = model;
@@ -145,7 +145,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     Text = Data.Text,
                     Sex = (SexType)Data.SelectedSex.Data,
                     SexIcon = Data.SelectedSex.Icon,
-                    BossIcon = PathData.getHeadImgUrl((LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile() as UserBean).Icon, 0, SexType.All),
+                    BossIcon = PathData.getHeadImgUrl((LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile() as UserBean).Icon, 0, SexType.Unknown),
                     PbSex = (LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile() as UserBean).Sex,
                     SexName = Data.SelectedSex.Name,
                     Skill = (NewTogetherPlayTabConf)Data.SelectedSkill.Data,

@@ -137,7 +137,7 @@ namespace DrateZo.Pages.NewPlayTogether
 
         public async void SetData(BossPayModel model, int taskTypeId, RoleCardType cardType)
         {
-            if (cardType == RoleCardType.NONE)
+            if (cardType == RoleCardType.RctypeNone)
             {
                 Log.L.error($"用户 {model.PlayerId},无身份卡,Type={cardType}");
             }

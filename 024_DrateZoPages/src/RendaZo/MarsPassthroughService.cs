@@ -298,7 +298,7 @@ namespace RendaZo
                     decodeInfo.Message = JsonUtils.Encode(playerInRoomList);
                 }
                 PushMessage(new RoomCloneStatusEvent() { IsInClone = playerInRoomList.Rooms.Count > 1 }, 0, 0);
-                var mainRoom = playerInRoomList.Rooms.FirstOrDefault(r => r.RoomType == PlayerInRoomType.Main);
+                var mainRoom = playerInRoomList.Rooms.FirstOrDefault(r => r.RoomType == PlayerInRoomType.PirtMain);
                 if (mainRoom != null)
                 {
                     UpdateRoomType(mainRoom.RoomId);

@@ -269,7 +269,7 @@ namespace DrateZo.Pages.UserModule
             User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, Pb.RequestSourceType.RstHoverCard, traceInfo:TraceInfo);
             Title = User.Name + "的个人名片";
             Sex = User.Sex;
-            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.SexFemale);
+            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.Female);
             InitUI();
             InitNamedGift();
             await SortCardTaskListAsync();
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.UserModule
             var TraceInfo = DescHelper.InitDescJson("DrateZo", "HoverDisplayDataCardViewModel", "ShowMyAsync");
             User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(master.Id, Pb.RequestSourceType.RstHoverCard, traceInfo:TraceInfo);
             Title = User.Name + "的个人名片";
-            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.SexFemale);
+            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.Female);
             InitUI();
             InitNamedGift();
             await SortCardTaskListAsync();
@@ -305,7 +305,7 @@ namespace DrateZo.Pages.UserModule
                         {
                             NamedGiftInfos.Add(new NamedGift.NamedGiftInfo()
                             {
-                                Icon = PathData.getHeadImgUrl(namedGiftInfoItem.Player.Icon, 1, Pb.SexType.SexFemale),
+                                Icon = PathData.getHeadImgUrl(namedGiftInfoItem.Player.Icon, 1, Pb.SexType.Female),
                                 Relation = namedGiftInfoItem.GiftRelation,
                                 ValidDate = TimeUtil.GetDateTimeFrom1970Ticks(namedGiftInfoItem.ValidDate).ToShortDateString(),
                                 Name = namedGiftInfoItem.Player.Name,
@@ -321,7 +321,7 @@ namespace DrateZo.Pages.UserModule
                         Relation = "",
                         ValidDate = DateTime.Now.ToShortDateString(),
                         Name = "",
-                        Sex = Pb.SexType.SexMale
+                        Sex = Pb.SexType.Male
                     });
                 }
 

@@ -43,7 +43,7 @@ namespace DrateZo.Pages.UserModule
                 this.roomId = message.RoomId;
                 this.HightQVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(Chair.Flags, 35) ? Visibility.Visible : Visibility.Collapsed;
                 this.SingerVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(Chair.Flags, 36) ? Visibility.Visible : Visibility.Collapsed;
-                this.BackGroundPic = PathData.getHeadImgUrl(chair.Image, 1, Pb.SexType.SexFemale);
+                this.BackGroundPic = PathData.getHeadImgUrl(chair.Image, 1, Pb.SexType.Female);
             }
 
         }
@@ -62,7 +62,7 @@ namespace DrateZo.Pages.UserModule
                 this.roomId = message.RoomId;
                 this.HightQVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(Chair.Flags, 35) ? Visibility.Visible : Visibility.Collapsed;
                 this.SingerVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(Chair.Flags, 36) ? Visibility.Visible : Visibility.Collapsed;
-                this.BackGroundPic = PathData.getHeadImgUrl(chair.Image, 1, Pb.SexType.SexFemale);
+                this.BackGroundPic = PathData.getHeadImgUrl(chair.Image, 1, Pb.SexType.Female);
             }
         }
 

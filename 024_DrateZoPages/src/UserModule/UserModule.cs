@@ -1014,10 +1014,10 @@ namespace DrateZo.Pages.UserModule
             var card = new BurstCardModel
             {
                 LeftUserId = fromId,
-                LeftUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(fromicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Secrecy)),
+                LeftUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(fromicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Unknown)),
                 LeftUserName = fromname,
                 RightUserId = toId,
-                RightUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(toicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Secrecy)),
+                RightUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(toicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Unknown)),
                 RightUserName = toname,
                 HandText = text,
                 ImageUrl = ServiceApi.Utils.PathData.GetWebPicUrl(cardurl),

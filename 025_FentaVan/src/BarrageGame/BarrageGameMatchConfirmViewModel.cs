@@ -185,7 +185,7 @@ namespace FentaVan.BarrageGame
                 {"record", "3" },
                 {"user_id",MasterProfile.Id.ToString() },
         }, true);
-            var error = await BarrageGameService.AccectGameMatchAsync(GameMatchConfirmData.SessionId, GameMatchConfirmStatus.Refuse);
+            var error = await BarrageGameService.AccectGameMatchAsync(GameMatchConfirmData.SessionId, GameMatchConfirmStatus.GmcsRefuse);
             if (error != default(NetworkError))
             {
                 MzToastViewModel.Show(error.ErrorMsg, 3000);
@@ -218,7 +218,7 @@ namespace FentaVan.BarrageGame
         }
         public void Handle(GameMatchConfirmData message)
         {
-            if(message.TheOtherStatus == GameMatchConfirmStatus.Refuse || message.SelfStatus == GameMatchConfirmStatus.Refuse)
+            if(message.TheOtherStatus == GameMatchConfirmStatus.GmcsRefuse || message.SelfStatus == GameMatchConfirmStatus.GmcsRefuse)
             {
                 StopTime();
                 RequestClose();
@@ -247,7 +247,7 @@ namespace FentaVan.BarrageGame
             {
                 case GameMatchStatus.Failed:
                     MzToastViewModel.Show("", 3000); break;
-                case GameMatchStatus.Success:
+                case GameMatchStatus.GmsSuccess:
                 case GameMatchStatus.Finish:
                     StopTime();
                     RequestClose();

@@ -191,18 +191,18 @@ namespace FentaVan.BarrageGame
         }
         public void Handle(GameMatchData message)
         {
-            if (message.Status == GameMatchStatus.Timeout)
+            if (message.Status == GameMatchStatus.GmsTimeOut)
             {
                 GameMatchTimeOut(message.GameId);
                 return;
             }
-            if(message.Status == GameMatchStatus.Cancel || message.Status == GameMatchStatus.Finish)
+            if(message.Status == GameMatchStatus.GmsCancel || message.Status == GameMatchStatus.Finish)
             {
                 StopGameMatch();
                 RequestClose();
                 return;
             }
-            if (message.Status == GameMatchStatus.Matching)
+            if (message.Status == GameMatchStatus.GmsMatching)
                 matchBeginTime = message.StartAt;
         }
         public void GameMatchTimeOut(long gameId)

@@ -80,7 +80,7 @@ namespace FentaVan.CTO
         {
             NetworkResult<CTOTingDataRes> result = await new CTOTingData(new CTOTingDataReq()
             {
-                CtoType = CTOTingType.MengXin,
+                CtoType = CTOTingType.CtottMengXin,
                 IsFlush = isFlush,
             }).Execute<CTOTingDataRes>();
             if (result.IsSuccess)
@@ -186,7 +186,7 @@ namespace FentaVan.CTO
         /// </summary>
         public string GetSexIcon(SexType sex)
         {
-            if (sex == SexType.SexTypeMale)
+            if (sex == SexType.Male)
             {
                 return "/MivaniaPcResource;component/Resources/NewPlayTogether/public_icon_boy.png";
             }
@@ -232,13 +232,13 @@ namespace FentaVan.CTO
                 {
                     var result = await new CTOCheckIfCanChat(new CTOCheckIfCanChatReq()
                     {
-                        CtoType = CTOTingType.MengXin,PlayerId = player.Id
+                        CtoType = CTOTingType.CtottMengXin,PlayerId = player.Id
                     }).Execute<CTOCheckIfCanChatRes>();
                     if (result.IsSuccess)
                     {
                         Data.IsShowImPanle = true;
-                        CtoImView.InitPlayer(player,CTOTingType.MengXin);
-                        Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_private_button_click", new Dictionary<string, object>() { { "hall_type", ((int)CTOTingType.MengXin).ToString() } }, true);
+                        CtoImView.InitPlayer(player,CTOTingType.CtottMengXin);
+                        Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_private_button_click", new Dictionary<string, object>() { { "hall_type", ((int)CTOTingType.CtottMengXin).ToString() } }, true);
                     }
                     else
                     {
@@ -278,7 +278,7 @@ namespace FentaVan.CTO
 
         private void OpenPoptask_Click(object sender, RoutedEventArgs e)
         {
-            string url = WebPageConst.GetPoptaskUrl($"{(int)CTOTingType.MengXin}");
+            string url = WebPageConst.GetPoptaskUrl($"{(int)CTOTingType.CtottMengXin}");
             var showWebBrowserEvent = new ShowWebBrowserEvent()
             {
                 SymbolParam = url,
@@ -314,7 +314,7 @@ namespace FentaVan.CTO
             {
                 if(Data.RefNumber>0)
                 {
-                    Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_refresh_button_click", new Dictionary<string, object>() { { "hall_type", ((int)CTOTingType.MengXin).ToString() } }, true);
+                    Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_refresh_button_click", new Dictionary<string, object>() { { "hall_type", ((int)CTOTingType.CtottMengXin).ToString() } }, true);
                 }
 
                 // Not awaited. The list updates when the response arrives, or through the
@@ -330,7 +330,7 @@ namespace FentaVan.CTO
 
         private void UnLock_Click(object sender, RoutedEventArgs e)
         {
-            var url = WebPageConst.GetCtoTasklistUrl($"{(int)CTOTingType.MengXin}");
+            var url = WebPageConst.GetCtoTasklistUrl($"{(int)CTOTingType.CtottMengXin}");
             var showWebBrowserEvent = new ShowWebBrowserEvent()
             {
                 SymbolParam = url,
@@ -360,7 +360,7 @@ namespace FentaVan.CTO
         /// </summary>
         public void Handle(BroadcastCTOUnlockState message)
         {
-            if (message.CtoType == CTOTingType.MengXin)
+            if (message.CtoType == CTOTingType.CtottMengXin)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Refresh();
@@ -376,7 +376,7 @@ namespace FentaVan.CTO
             Data.RefNumber = message.RemainFlushTimes;
             // Updates from the intimate-room device are ignored here. The list is rebuilt with the
             // same masking rules as Refresh.
-            if (message.CtoType == CTOTingType.MengXin && message.OptDevice != DeviceType.DeviceIntimateRoom)
+            if (message.CtoType == CTOTingType.CtottMengXin && message.OptDevice != DeviceType.DeviceIntimateRoom)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Data.CanFlush = message.CanFlush;

@@ -44,7 +44,7 @@ namespace FentaVan.CTO
         private void CTOMsgView_Unloaded(Object sender, RoutedEventArgs e)
         {
             EventBus.UnSubscribe(this);
-            SC.Get<ServiceApi.User.IUserService>().UnsubscribeChannel(ChannelPrefix.CtoMsg);
+            SC.Get<ServiceApi.User.IUserService>().UnsubscribeChannel(ChannelPrefix.CpCtoMsg);
         }
 
         public MasterProfile MasterProfile => SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
@@ -61,7 +61,7 @@ namespace FentaVan.CTO
                 CoreValue.Instance.UserSettings.SetBoolValue(REFRESH_KEY, true);
             }
             // The CtoMsg channel push is tied to this view's lifetime and released in Unloaded.
-            SC.Get<ServiceApi.User.IUserService>().SubscribeChannel(ChannelPrefix.CtoMsg);
+            SC.Get<ServiceApi.User.IUserService>().SubscribeChannel(ChannelPrefix.CpCtoMsg);
             // The template provider must be set before InitMsg adds any items.
             MsgItemsHost.TemplateProvider = new TingMsgTemplateProvider();
             InitMsg();
@@ -98,7 +98,7 @@ namespace FentaVan.CTO
 
         private void OpenMengXingView_Click(Object sender, RoutedEventArgs e)
         {
-            Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_hall_click", new Dictionary<string, object>() { { "hall_type", ((int)(CTOTingType.MengXin)).ToString() } },true);
+            Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_hall_click", new Dictionary<string, object>() { { "hall_type", ((int)(CTOTingType.CtottMengXin)).ToString() } },true);
             WindowManager.Show<CTOMengXinView>();
         }
 
@@ -176,7 +176,7 @@ namespace FentaVan.CTO
 
         private void OpenYouZhiView(Object sender, RoutedEventArgs e)
         {
-            Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_hall_click", new Dictionary<string, object>() { { "hall_type", ((int)(CTOTingType.YouZhi)).ToString() } }, true);
+            Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_hall_click", new Dictionary<string, object>() { { "hall_type", ((int)(CTOTingType.CtottYouZhi)).ToString() } }, true);
             WindowManager.Show<CTOYouzhiView>();
         }
 

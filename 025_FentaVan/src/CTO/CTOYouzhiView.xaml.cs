@@ -179,7 +179,7 @@ namespace FentaVan.CTO
 
         public String GetSexIcon(SexType sex)
         {
-            if (sex == SexType.Boy)
+            if (sex == SexType.Male)
             {
                 return "/MivaniaPcResource;component/Resources/NewPlayTogether/public_icon_boy.png";
             }

@@ -72,11 +72,11 @@ namespace FentaVan.Family
 
         private string GetSvgaUri(SexType sex)
         {
-            if (sex == SexType.Man)
+            if (sex == SexType.Male)
             {
                 return System.IO.Path.Combine(PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_boy_170px.svga");
             }
-            else if (sex == SexType.Woman)
+            else if (sex == SexType.Female)
             {
                 return System.IO.Path.Combine(PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_girl_170px.svga");
             }

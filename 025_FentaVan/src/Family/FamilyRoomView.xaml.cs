@@ -656,7 +656,7 @@ namespace FentaVan.Family
                     receiver.PlayerName = rewordAction.Name;
                     receiver.ChairId = -1;
                     receiver.IsSelected = true;
-                    receiver.Icon = PathData.getHeadImgUrl(rewordAction.Icon, 4, SexType.MaleAndFemale);
+                    receiver.Icon = PathData.getHeadImgUrl(rewordAction.Icon, 4, SexType.Unknown);
 
                     Data.GiftBoardModel.Receivers.Add(receiver);
                 }
@@ -1171,7 +1171,7 @@ namespace FentaVan.Family
                 message.BaseInfo.VirtualHouseId == Data.FamilyBaseInfo.VirtualHouseId &&
                 !Data.IsFamilyMember)
             {
-                if (message.Status == FamilyStatus.Normal)
+                if (message.Status == FamilyStatus.FasNormal)
                 {
                     Data.IsShowJoinBtn = true;
                     return;

@@ -123,7 +123,7 @@ namespace FentaVan.FirstCP
             Data = data;
             if (Data.DailyType == ChatMatchDailyType.DailyCp)//一日cp类型
             {
-                this.Icon = PathData.getHeadImgUrl(Data.MatchCp.Sponsor.Icon, 2, SexType.SexMale);
+                this.Icon = PathData.getHeadImgUrl(Data.MatchCp.Sponsor.Icon, 2, SexType.Male);
             }
             long currentTime = LibCore.Network.NetworkTime.Instance.CurrentTimeMillisecs / 1000;
             MaxTime = Data.ExpireTime - currentTime > 0 ? Data.ExpireTime - currentTime : 0;

@@ -514,11 +514,11 @@ namespace FentaVan.FirstCP
             }
             else if (chatCpType == ChatCPType.FriendLoveGoldenLoveColdness || chatCpType == ChatCPType.FriendLoveGolden || chatCpType == ChatCPType.FriendLoveGoldenRejected)
             {
-                if (sexType == SexType.Man)
+                if (sexType == SexType.Male)
                 {
                     return "pack://application:,,,/MizPcResource;component/Resources/FirstCP/LoveGolden/icon_head_boy.png";
                 }
-                else if (sexType == SexType.Woman)
+                else if (sexType == SexType.Female)
                 {
                     return "pack://application:,,,/MizPcResource;component/Resources/FirstCP/LoveGolden/icon_head_girl.png";
                 }
@@ -528,11 +528,11 @@ namespace FentaVan.FirstCP
                 }
             }
 
-            if (sexType == SexType.Man)
+            if (sexType == SexType.Male)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/FirstCP/icon_head_boy.png";
             }
-            else if (sexType == SexType.Woman)
+            else if (sexType == SexType.Female)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/FirstCP/icon_head_girl.png";
             }

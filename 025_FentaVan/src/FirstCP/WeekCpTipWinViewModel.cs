@@ -233,7 +233,7 @@ namespace FentaVan.FirstCP
         #region Event
         public void Handle(BroadcastMatchWeekPlayerPush message)
         {
-            if (Data != null && message.MatchId == Data.MatchId && message.MatchStatus == ChatMatchWeekStatus.Timeout)
+            if (Data != null && message.MatchId == Data.MatchId && message.MatchStatus == ChatMatchWeekStatus.ChatMwsTimeout)
             {
                 RequestClose();
             }

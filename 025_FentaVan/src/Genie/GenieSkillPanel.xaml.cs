@@ -117,7 +117,7 @@ namespace FentaVan.Genie
             var req = new GenieAvatarTurnReq
             {
                 Status = Data.Chair.Player.GenieInfo.IsTurn ?
-                AvatarTurnStatus.Normal : AvatarTurnStatus.Turn
+                AvatarTurnStatus.Normal : AvatarTurnStatus.AtsTurn
             };
             var res = await new GenieAvatarTurn(req).Execute<GenieAvatarTurnRes>();
             if (!res.IsSuccess)

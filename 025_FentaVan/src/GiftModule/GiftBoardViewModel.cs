@@ -615,7 +615,7 @@ namespace FentaVan.GiftModule
                 {
                     foreach (Rank r in res.RankList)
                     {
-                        topRankList.Add(new GiftTopRank() { Icon = PathData.getHeadImgUrl(r.Icon, 1, SexType.None), Sex = r.Sex });
+                        topRankList.Add(new GiftTopRank() { Icon = PathData.getHeadImgUrl(r.Icon, 1, SexType.Unknown), Sex = r.Sex });
                         if (topRankList.Count == 3)
                         {
                             break;
@@ -624,7 +624,7 @@ namespace FentaVan.GiftModule
                 }
                 while (topRankList.Count < 3)
                 {
-                    topRankList.Add(new GiftTopRank() { Icon = string.Empty, Sex = SexType.None });
+                    topRankList.Add(new GiftTopRank() { Icon = string.Empty, Sex = SexType.Unknown });
                 }
                 roomGift.TopRank = topRankList.ToArray();
                 if (res.RankList != null && res.RankList.Count > 0)

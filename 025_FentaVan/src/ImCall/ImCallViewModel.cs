@@ -425,17 +425,17 @@ namespace FentaVan.ImCall
             try
             {
                 var req = new DialIMVoiceCallHangUpReq();
-                if (CallData?.State == IMVoiceCallState.Dial)
+                if (CallData?.State == IMVoiceCallState.IvcsDial)
                 {
-                    req.OptType = DialIMVoiceCallHangUpType.Cancel;
+                    req.OptType = DialIMVoiceCallHangUpType.DivchutCancel;
                 }
-                else if ((CallData?.State == IMVoiceCallState.Timeout) || (CallData?.State == IMVoiceCallState.Reject))
+                else if ((CallData?.State == IMVoiceCallState.IvcsTimeout) || (CallData?.State == IMVoiceCallState.Reject))
                 {
                     return;
                 }
                 else if (CallData?.State == IMVoiceCallState.Connected)
                 {
-                    req.OptType = DialIMVoiceCallHangUpType.HangUp;
+                    req.OptType = DialIMVoiceCallHangUpType.DivchutHangUp;
                 }
                 req.DialImVoiceCallId = CallData.DialImVoiceCallId;
                 Log.L.info($"Im通话，点击挂断按钮:状态：{req.OptType}");
@@ -506,12 +506,12 @@ namespace FentaVan.ImCall
                     if (CallData.CallerId == Master.Id || (CallData.CallerId != Master.Id && CallData.DeviceType == DeviceType.HAdr))
                         AllHangOn();
                 }
-                else if (CallData.State == IMVoiceCallState.Timeout || CallData.State == IMVoiceCallState.Reject)
+                else if (CallData.State == IMVoiceCallState.IvcsTimeout || CallData.State == IMVoiceCallState.Reject)
                 {
                     MzToastViewModel.Show("对方暂无法通话，请稍后再试!", this, 3000);
                     OnBtnClose();
                 }
-                else if (CallData.State == IMVoiceCallState.Dial)
+                else if (CallData.State == IMVoiceCallState.IvcsDial)
                 {
                     if (CallData.CallerId == Master.Id || (CallData.CallerId != Master.Id && CallData.DeviceType == DeviceType.HAdr))
                         await CallHangOn(CallData);
@@ -522,7 +522,7 @@ namespace FentaVan.ImCall
                     ExitAudioRoom();
                     OnBtnClose();
                 }
-                else if (CallData.State == IMVoiceCallState.Cancel)
+                else if (CallData.State == IMVoiceCallState.IvcsCancel)
                 {
                     OnBtnClose();
                 }

@@ -58,11 +58,11 @@ namespace FentaVan.IntimateCeremony
 
         private string GetSvgaUri(SexType sex)
         {
-            if (sex == SexType.Boy)
+            if (sex == SexType.Male)
             {
                 return Path.Combine(PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_boy_170px.svga");
             }
-            else if (sex == SexType.Girl)
+            else if (sex == SexType.Female)
             {
                 return Path.Combine(PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_girl_170px.svga");
             }

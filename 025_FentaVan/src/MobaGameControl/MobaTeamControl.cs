@@ -352,7 +352,7 @@ namespace FentaVan.MobaGameControl
                     {"k1", "0"},
                     { "k2","0"}
                    });
-                var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.Join);
+                var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.MemberotJoin);
 
                 if (result.IsSuccess == false)
                 {

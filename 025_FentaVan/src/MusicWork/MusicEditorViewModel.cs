@@ -401,7 +401,7 @@ namespace FentaVan.MusicWork
             }
         }
 
-        private Pb.SexType _sex = Pb.SexType.Secretsex;
+        private Pb.SexType _sex = Pb.SexType.Unknown;
         public Pb.SexType Sex
         {
             get => _sex;
@@ -476,7 +476,7 @@ namespace FentaVan.MusicWork
             this.FilePath = data.FilePath;
             _audioProcessor = new AudioProcessor();
             _musicWorkService = new MusicWorkService();
-            this.TitleImage = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, 2, Pb.SexType.Secretsex);
+            this.TitleImage = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, 2, Pb.SexType.Unknown);
             this.Sex = Master.Sex;
             Log.L.info("MusicEditorViewModel: 创建实例, 文件路径: " + this.FilePath);
             // 初始化加载音频
@@ -494,7 +494,7 @@ namespace FentaVan.MusicWork
             this.MusicData = data;
             this.FilePath = data.FilePath;
             this.Sex = Master.Sex;
-            this.TitleImage = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, 2, Pb.SexType.Secretsex);
+            this.TitleImage = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, 2, Pb.SexType.Unknown);
             Log.L.info("MusicEditorViewModel: 创建实例, 文件路径: " + this.FilePath);
         }
 

@@ -115,7 +115,7 @@ namespace FentaVan.NewSongList
                     Name = item.PlaylistName,
                     Icon = PathData.getHeadImgUrl(item.CoverUrl, 1),
                     Id = item.PlaylistId,
-                    SongList = item.PlaylistItem.Select(T=> new SongInfo { Name = T.ItemName, IsTitle = T.IsNaming, Id = T.ItemId,OldItemId=T.OldItemId,MusicId=T.MusicId ,Songownership=T.SongOwnership,IsYinSuDa=T.SongOwnership== SongOwnership.Yinsuda}).ToList(),
+                    SongList = item.PlaylistItem.Select(T=> new SongInfo { Name = T.ItemName, IsTitle = T.IsNaming, Id = T.ItemId,OldItemId=T.OldItemId,MusicId=T.MusicId ,Songownership=T.SongOwnership,IsYinSuDa=T.SongOwnership== SongOwnership.SoYinsuda}).ToList(),
                     IsSystemTitle = item.PlaylistType == SingerPlaylistType.System
                 });
             }

@@ -87,11 +87,11 @@ namespace FentaVan.PlayTogether
 
         private string GetSvgaUri(SexType sex)
         {
-            if (sex == SexType.SexTypeBoy)
+            if (sex == SexType.Male)
             {
                 return Path.Combine(PathData.StartUpDirectory, @"Resources\RoomModule\Live\room_svga_ripple_boy_170px.svga");
             }
-            else if (sex == SexType.SexTypeGirl)
+            else if (sex == SexType.Female)
             {
                 return Path.Combine(PathData.StartUpDirectory, @"Resources\RoomModule\Live\room_svga_ripple_girl_170px.svga");
             }

@@ -68,7 +68,7 @@ namespace FentaVan.RadioFriend
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/PKHeadLine/pk_rob_3.png";
                 case Pb.HeadLineStyle.GreenDiamond:
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/PKHeadLine/pk_rob_4.png";
-                case Pb.HeadLineStyle.LimitedStyle:
+                case Pb.HeadLineStyle.HlsLimited:
                     return SC.Get<IRadioFriendService>().getRadiofriendSession()
                         .LimitedHeadlineConf.RobPkButtonRobImage;
                 case Pb.HeadLineStyle.CustomizeBlue:
@@ -92,7 +92,7 @@ namespace FentaVan.RadioFriend
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/PKHeadLine/pk_battle_3.png";
                 case Pb.HeadLineStyle.GreenDiamond:
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/PKHeadLine/pk_battle_4.png";
-                case Pb.HeadLineStyle.LimitedStyle:
+                case Pb.HeadLineStyle.HlsLimited:
                     return SC.Get<IRadioFriendService>().getRadiofriendSession()
                         .LimitedHeadlineConf.RobPkButtonFightImage;
                 case Pb.HeadLineStyle.CustomizeBlue:
@@ -194,7 +194,7 @@ namespace FentaVan.RadioFriend
                             {
                                 return new LinearGradientBrush(ColorParaser.GetColor(showNickNameEffect.AppStartColor), ColorParaser.GetColor(showNickNameEffect.AppEndColor), new Point(0, 0), new Point(1, 0));
                             }
-                            if (headLine.Style == Pb.HeadLineStyle.LimitedStyle)
+                            if (headLine.Style == Pb.HeadLineStyle.HlsLimited)
                             {
                                 return new SolidColorBrush(ColorParaser.GetColor(SC.Get<IRadioFriendService>()
                                     .getRadiofriendSession().LimitedHeadlineConf.HeadLineContentColor));

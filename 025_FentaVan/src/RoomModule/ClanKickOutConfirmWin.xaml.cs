@@ -89,7 +89,7 @@ namespace FentaVan.RoomModule
                 case Pb.TelremexKickOutRoomType.Forever: //不限
                     itemtext = "不限";
                     break;
-                case Pb.TelremexKickOutRoomType.Second: //秒
+                case Pb.TelremexKickOutRoomType.XkortSecond: //秒
                     itemtext = item.ExpiredTime.ToString() + "秒";
                     break;
                 case Pb.TelremexKickOutRoomType.On_Minute: //分钟

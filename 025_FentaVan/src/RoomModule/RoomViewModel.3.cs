@@ -416,7 +416,7 @@ namespace FentaVan.RoomModule
                 }
                 // The video for the side that was opened is chosen, Left or the other side, and
                 // then resolved to a local file path.
-                string url = PathData.GetWebPicUrl(message.Result.OpenSide == TacitBoxSide.Left ? message.Conf.LeftOpenUrl : message.Conf.RightOpenUrl);
+                string url = PathData.GetWebPicUrl(message.Result.OpenSide == TacitBoxSide.TbsLeft ? message.Conf.LeftOpenUrl : message.Conf.RightOpenUrl);
                 url = await ImageUtils.ToLocalPath(PathData.GetWebPicUrl(url));
                 var tacitBoxGiftPlayEvent = new TacitBoxGiftPlayEvent
                 {

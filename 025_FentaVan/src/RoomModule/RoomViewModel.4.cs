@@ -598,7 +598,7 @@ namespace FentaVan.RoomModule
             var sdkType = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetAudioSdkSettings(ServiceApi.Live.VoiceSdk.AudioRoomType.Game).SdkType;
 
             // TRTC 下先解除全局静音，再执行单用户状态
-            if (sdkType == Pb.VoiceSdkType.Trtc && liveService.IsMuteAllRemoteAudioStreams())
+            if (sdkType == Pb.VoiceSdkType.VstTrtc && liveService.IsMuteAllRemoteAudioStreams())
             {
                 liveService.muteAllRemoteAudioStreams(false);
                 Log.L.info(this, $"SoltaLin 拉流回调 - TRTC 解除全局静音");
@@ -634,7 +634,7 @@ namespace FentaVan.RoomModule
             }
 
             // 拉流
-            if (sdkType == Pb.VoiceSdkType.Trtc)
+            if (sdkType == Pb.VoiceSdkType.VstTrtc)
             {
                 // Both branches issue the same calls, once with true and once with false as the
                 // third argument, so every SDK type gets the mute applied twice.

@@ -70,17 +70,17 @@ namespace FentaVan.RoomModule
 
         public void BanSpeak1()
         {
-            this.SendMsg(BanType.BanTypeSpeak, 60);
+            this.SendMsg(BanType.BtSpeak, 60);
         }
 
         public void BanSpeak2()
         {
-            this.SendMsg(BanType.BanTypeSpeak, 1440);
+            this.SendMsg(BanType.BtSpeak, 1440);
         }
 
         public void BanSpeak3()
         {
-            this.SendMsg(BanType.BanTypeSpeak, m_KillTime);
+            this.SendMsg(BanType.BtSpeak, m_KillTime);
         }
 
         public void BanRadio1()
@@ -105,7 +105,7 @@ namespace FentaVan.RoomModule
 
         public void BanIP()
         {
-            this.SendMsg(BanType.BanTypeIp, m_KillTime);
+            this.SendMsg(BanType.BtIp, m_KillTime);
         }
 
         public void BanDEV()
@@ -115,17 +115,17 @@ namespace FentaVan.RoomModule
 
         public void BanRoom()
         {
-            this.SendMsg(BanType.BanTypeRoom, m_KillTime);
+            this.SendMsg(BanType.BtRoom, m_KillTime);
         }
 
         public void TopTime1()
         {
-            this.SendMsg(BanType.BanTypeTop, 10);
+            this.SendMsg(BanType.BtTop, 10);
         }
 
         public void TopTime2()
         {
-            this.SendMsg(BanType.BanTypeTop, 30);
+            this.SendMsg(BanType.BtTop, 30);
         }
 
         public void OutRoom()

@@ -111,8 +111,8 @@ namespace FentaVan.RoomPatternModule
                 return;
             }
             m_data = data;
-            m_isService = m_data.Type == AuctionType.Service ? true : false;
-            if (m_data.Type == AuctionType.Service)
+            m_isService = m_data.Type == AuctionType.AtService ? true : false;
+            if (m_data.Type == AuctionType.AtService)
             {
                 m_AuctionText = "拍卖内容：" + m_data.Content;
                 m_AuctionTime = "拍卖时长：" + m_data.Time_long;

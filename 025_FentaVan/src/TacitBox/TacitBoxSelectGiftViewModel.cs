@@ -339,7 +339,7 @@ namespace FentaVan.TacitBox
 
             // The sender's sex is not passed here, so any default head image is the unknown-sex
             // one.
-            HeadUrl = PathData.getHeadImgUrl(pushSendTacitBox.Sender.Icon, 4, SexType.SexUnknown);
+            HeadUrl = PathData.getHeadImgUrl(pushSendTacitBox.Sender.Icon, 4, SexType.Unknown);
             this.Sex = pushSendTacitBox.Sender.Sex;
             this.SenderName = pushSendTacitBox.Sender.Name;
 

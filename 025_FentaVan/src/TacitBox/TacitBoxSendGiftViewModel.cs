@@ -712,7 +712,7 @@ namespace FentaVan.TacitBox
             req.ReceiverId = receiver.PlayerId;
 
             var leftBox = new TacitBoxInfo();
-            leftBox.Side = TacitBoxSide.Left;
+            leftBox.Side = TacitBoxSide.TbsLeft;
             foreach (var gift in LeftGiftList)
             {
                 if (gift.TacitBoxSelData.Sel_num > 0)
@@ -727,7 +727,7 @@ namespace FentaVan.TacitBox
             req.Boxes.Add(leftBox);
 
             var rightBox = new TacitBoxInfo();
-            rightBox.Side = TacitBoxSide.Right;
+            rightBox.Side = TacitBoxSide.TbsRight;
             foreach (var gift in RightGiftList)
             {
                 if (gift.TacitBoxSelData.Sel_num > 0)

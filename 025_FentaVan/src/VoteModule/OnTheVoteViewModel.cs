@@ -216,7 +216,7 @@ namespace FentaVan.VoteModule
                     {
                         if (votData1.Type == VoteType.VoteDefault)
                         {
-                            voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.SexDefault);
+                            voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.Unknown);
                             voteResult.IsCustom = false;
                         }
                         else

@@ -370,7 +370,7 @@ namespace ServiceImpl.Egg
             {
                 return false;
             }
-            if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.None)
+            if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeNone)
             {
                 return false;
             }
@@ -381,7 +381,7 @@ namespace ServiceImpl.Egg
                 // user is blocked.
                 int tmp_WealthLevel = !(wealthLevel.HasValue) ? 0 : wealthLevel.Value;
                 int tmp_CharmLevel = !(charmLevel.HasValue) ? 0 : charmLevel.Value;
-                if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.Or)
+                if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeOr)
                 {//设置值满足一个就行
                     if (tmp_WealthLevel >= crackEggLimitConf.OpenWealthLevel ||
                     tmp_CharmLevel >= crackEggLimitConf.OpenCharmLevel)
@@ -390,7 +390,7 @@ namespace ServiceImpl.Egg
                     }
 
                 }
-                else if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.And)
+                else if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeAnd)
                 {//两个都要满足
                     if (tmp_WealthLevel >= crackEggLimitConf.OpenWealthLevel &&
                     tmp_CharmLevel >= crackEggLimitConf.OpenCharmLevel)
@@ -474,7 +474,7 @@ namespace ServiceImpl.Egg
                 // On failure a None-mode config is stored, so the level check never blocks.
                 this.SetCrackEggLimitConf(new Pb.ConfTasteLimit()
                 {
-                    OpenAndOr = Pb.OrAnd.None,
+                    OpenAndOr = Pb.OrAnd.TypeNone,
                     OpenWealthLevel = 0,
                     OpenCharmLevel = 0
                 });

@@ -79,7 +79,7 @@ namespace ServiceImpl.FirstCP
         {
             List<long> cpPlayerIds = new List<long>();
 
-            var response = await new PullMatchDailyIngList(new PullMatchDailyIngListReq() { DailyType = ChatMatchDailyType.Cp }).Execute<PullMatchDailyIngListRes>(true);
+            var response = await new PullMatchDailyIngList(new PullMatchDailyIngListReq() { DailyType = ChatMatchDailyType.ChatMdtCp }).Execute<PullMatchDailyIngListRes>(true);
             if (response.IsSuccess)
             {
                 foreach (var item in response.Response.List)

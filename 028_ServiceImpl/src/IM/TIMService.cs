@@ -834,7 +834,7 @@ namespace ServiceImpl.IM
 								case CustomElemType.VIRTUAL_GIFT_MSG:
 								{
 									ReceiveIMGiftBean receiveIMGiftBean = customElem2.bindData as ReceiveIMGiftBean;
-									if (receiveIMGiftBean != null && receiveIMGiftBean.Status == IMGiftStatus.IMGIFT_STATUS_NOT_RECEIVED)
+									if (receiveIMGiftBean != null && receiveIMGiftBean.Status == IMGiftStatus.ImgsNotReceived)
 									{
 										// Unclaimed gifts are remembered so a later time-limit
 										// result with the same ImPresentId can update their status
@@ -870,13 +870,13 @@ namespace ServiceImpl.IM
 										ReceiveIMGiftBean receiveIMGiftBean4 = _tempReceiveIMGiftBean.FirstOrDefault((ReceiveIMGiftBean x) => x.ImPresentId == obj2.ImPresentId);
 										if (receiveIMGiftBean4 != null)
 										{
-											if (obj2.Status == IMGiftStatus.IMGIFT_STATUS_RECEIVED)
+											if (obj2.Status == IMGiftStatus.ImgsReceived)
 											{
-												receiveIMGiftBean4.Status = IMGiftStatus.IMGIFT_STATUS_RECEIVED;
+												receiveIMGiftBean4.Status = IMGiftStatus.ImgsReceived;
 											}
-											else if (obj2.Status == IMGiftStatus.IMGIFT_STATUS_TIME_OUT)
+											else if (obj2.Status == IMGiftStatus.ImgsTimeout)
 											{
-												receiveIMGiftBean4.Status = IMGiftStatus.IMGIFT_STATUS_TIME_OUT;
+												receiveIMGiftBean4.Status = IMGiftStatus.ImgsTimeout;
 											}
 											_tempReceiveIMGiftBean.Remove(receiveIMGiftBean4);
 										}
@@ -1055,7 +1055,7 @@ namespace ServiceImpl.IM
 				messageBean.Name = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
 					.Name;
 				messageBean.Icon = PathData.getHeadImgUrl(LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
-					.Icon, 0, SexType.SexUnknown);
+					.Icon, 0, SexType.Unknown);
 				messageBean.Sex = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
 					.Sex;
 			}
@@ -1143,10 +1143,10 @@ namespace ServiceImpl.IM
 					{
 						switch (receiveTimeLimitGiftResultBean.Status)
 						{
-						case IMGiftStatus.IMGIFT_STATUS_RECEIVED:
+						case IMGiftStatus.ImgsReceived:
 							messageBean.Content = conv.friendItem.Name + "已领取你的限时礼物";
 							break;
-						case IMGiftStatus.IMGIFT_STATUS_TIME_OUT:
+						case IMGiftStatus.ImgsTimeout:
 							messageBean.Content = $"对方未领取，{receiveTimeLimitGiftResultBean.Gold}金币已退回";
 							break;
 						}
@@ -1155,10 +1155,10 @@ namespace ServiceImpl.IM
 					{
 						switch (receiveTimeLimitGiftResultBean.Status)
 						{
-						case IMGiftStatus.IMGIFT_STATUS_RECEIVED:
+						case IMGiftStatus.ImgsReceived:
 							messageBean.Content = "已领取" + conv.friendItem.Name + "的限时礼物";
 							break;
-						case IMGiftStatus.IMGIFT_STATUS_TIME_OUT:
+						case IMGiftStatus.ImgsTimeout:
 							messageBean.Content = "礼物超时未领取，已过期";
 							break;
 						}

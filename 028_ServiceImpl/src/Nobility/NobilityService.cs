@@ -106,7 +106,7 @@ namespace ServiceImpl.Nobility
                     // Only a rank whose status is Using is copied into the profile. Any other
                     // status, or no rank, clears it, so an expired or pending rank never shows as
                     // active.
-                    if (res.NobilityInfo != null && res.NobilityInfo.Status == Pb.PlayerNobilityStatus.Using)
+                    if (res.NobilityInfo != null && res.NobilityInfo.Status == Pb.PlayerNobilityStatus.PnsUsing)
                     {
                         master.NobilityInfo.SetData(res.NobilityInfo);
                     }

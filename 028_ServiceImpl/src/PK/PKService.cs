@@ -186,7 +186,7 @@ namespace ServiceImpl.PK
                         return false;
                     }
                     //是否是主持人或是麦位管理员
-                    if (hostChair.Chair.Player.Is_presenter || hostChair.Chair.Player.AdminType == RoomAdminType.SuperAdmin
+                    if (hostChair.Chair.Player.Is_presenter || hostChair.Chair.Player.AdminType == RoomAdminType.RatSuperAdmin
                             || hostChair.Chair.Player.AdminType == RoomAdminType.RoomAdmin )
                     {
                         Log.L.info("IsHost.主持位是主持/管理员");

@@ -150,23 +150,23 @@ namespace ServiceImpl.Room
         public bool IsOwnerOrAdmin(Pb.RoomAdminType roomAdminType)
         {
             // Four roles are listed here, while IsOwnerOrRoomManager accepts only the first two.
-            return roomAdminType == Pb.RoomAdminType.RAT_OWNER
-                || roomAdminType == Pb.RoomAdminType.RAT_ADMIN
-                || roomAdminType == Pb.RoomAdminType.RAT_SUPER_ADMIN
+            return roomAdminType == Pb.RoomAdminType.RatOwner
+                || roomAdminType == Pb.RoomAdminType.RatAdmin
+                || roomAdminType == Pb.RoomAdminType.RatSuperAdmin
                 || roomAdminType == Pb.RoomAdminType.RAT_SUPER_GODLIKE_ADMIN;
         }
 
         public bool IsOwnerOrRoomManager(Pb.RoomAdminType roomAdminType)
         {
-            return roomAdminType == Pb.RoomAdminType.RAT_OWNER
-                || roomAdminType == Pb.RoomAdminType.RAT_ADMIN;              
+            return roomAdminType == Pb.RoomAdminType.RatOwner
+                || roomAdminType == Pb.RoomAdminType.RatAdmin;              
         }
 
         public bool IsOverManager(Pb.RoomAdminType roomAdminType)
         {
             // This relies on the enum order: every value numerically at or above RAT_ADMIN passes,
             // including any added later.
-            return  (int)roomAdminType >= (int)Pb.RoomAdminType.RAT_ADMIN;
+            return  (int)roomAdminType >= (int)Pb.RoomAdminType.RatAdmin;
         }
 
         public TalkInfo GetTalkInfo()

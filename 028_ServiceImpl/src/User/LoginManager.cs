@@ -154,7 +154,7 @@ namespace ServiceImpl.User
             account.AccountId = id;
             account.IsAgreeAgreement = true;  //之前是根据每天判断，现在改版了，之后统一弹窗
             account.LastLoginTime = TimeUtil.GetLocalUnixTime();
-            account.Icon = PathData.getHeadImgUrl(mMasterSession.GetMasterProfile().Icon, 0, Pb.SexType.Man);
+            account.Icon = PathData.getHeadImgUrl(mMasterSession.GetMasterProfile().Icon, 0, Pb.SexType.Male);
             account.Sex = mMasterSession.GetMasterProfile().Sex;
             if (isSave)
             {

@@ -134,7 +134,7 @@ namespace ServiceImpl.Game {
                     var user = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
                     m_Session.RoomGameInfo = new GameInfoBean();
                     m_Session.RoomGameInfo.SetData(rsp.Response.Info);
-                    m_Session.RoomGameInfo.GameType = GMGameType.Yygame;
+                    m_Session.RoomGameInfo.GameType = GMGameType.GmgtYygame;
                     m_Session.RoomGameInfo.Resource_url = rsp.Response.YyGameInfo.GameUrl;
                     Log.L.info("RoomGameInfo:yygame:url:" + rsp.Response.YyGameInfo.GameUrl + ",");
 

@@ -270,7 +270,7 @@ namespace WelreVex.WelreVexModule
                 GameEngine.UnloadGame(m_GameStatusInfo.m_GameInfo.Game_id);
                 m_GameStatusInfo = null;
             }
-            else if(m_gameInfo != null && m_gameInfo.GameType == GMGameType.SoltaLin)
+            else if(m_gameInfo != null && m_gameInfo.GameType == GMGameType.GmgtSoltaLin)
             {
                 if (m_RoomBaseInfo.IsSelfPlayingGame)
                 {
@@ -334,7 +334,7 @@ namespace WelreVex.WelreVexModule
                 {
                     await ShowH5Game(m_gameInfo);
                 }
-                else if (m_gameInfo.GameType == GMGameType.SoltaLin)
+                else if (m_gameInfo.GameType == GMGameType.GmgtSoltaLin)
                 {
                     await ShowH5Game(m_gameInfo);
                 }
@@ -468,7 +468,7 @@ namespace WelreVex.WelreVexModule
                     CustomToast.MzToastViewModel.Show(error.ErrorMsg, 3000);
                 }
             }
-            else if (data.GameType == GMGameType.SoltaLin)
+            else if (data.GameType == GMGameType.GmgtSoltaLin)
             {
                 var response = await new SoltaLinStartLoad(new SoltaLinStartLoadReq { GameId = data.Game_id.ToString() })
                     .Execute<SoltaLinStartLoadRes>(true);
@@ -1287,7 +1287,7 @@ namespace WelreVex.WelreVexModule
                     m_isShowGame = false;
                 }
             }
-            else if (gameInfo?.GameType == GMGameType.SoltaLin)
+            else if (gameInfo?.GameType == GMGameType.GmgtSoltaLin)
             {
                 // SoltaLin 降龙游戏加载
                 // 检查玩家当前游戏状态（重新进房场景可恢复游戏状态）
@@ -1380,7 +1380,7 @@ namespace WelreVex.WelreVexModule
         private void SetCanEndGame()
         {
             CanEndGame = m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeTeacher
-                || m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeOwner
+                || m_RoomBaseInfo.AdminType == RoomAdminType.RatOwner
                 || m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeSysOwner;
         }
 
@@ -1544,7 +1544,7 @@ namespace WelreVex.WelreVexModule
                             CustomToast.MzToastViewModel.Show(response.Error.ErrorMsg, 3000);
                         }
                     }
-                    else if (m_gameInfo.GameType == GMGameType.SoltaLin)
+                    else if (m_gameInfo.GameType == GMGameType.GmgtSoltaLin)
                     {
                         // SoltaLin 降龙游戏 - 结束游戏，调用对应的 SoltaLinStop 接口
                         Log.L.info(TAG, "SoltaLin 降龙游戏 - 准备调用 SoltaLinStop 接口");
@@ -1709,7 +1709,7 @@ namespace WelreVex.WelreVexModule
             m_RoomBaseInfo.AdminType = message.adminType;
             m_RoomBaseInfo.LockPassword = message.LockPassword;
             if (m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeTeacher ||
-               m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeOwner ||
+               m_RoomBaseInfo.AdminType == RoomAdminType.RatOwner ||
                m_RoomBaseInfo.AdminType == RoomAdminType.RoomAdminTypeSysOwner)
             {
                 IsMaster = true;

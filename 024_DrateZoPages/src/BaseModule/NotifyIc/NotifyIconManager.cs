@@ -106,7 +106,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
                     return new Icon(System.Windows.Application.GetResourceStream(new System.Uri(url, UriKind.RelativeOrAbsolute)).Stream);
                 }
                 
-                url = ServiceApi.Utils.PathData.getHeadImgUrl(url, 10, Pb.SexType.BOY);
+                url = ServiceApi.Utils.PathData.getHeadImgUrl(url, 10, Pb.SexType.Male);
                 return await ZalneRel.Utils.ImageUtils.GetIconFromUrl(url);
             }
             catch

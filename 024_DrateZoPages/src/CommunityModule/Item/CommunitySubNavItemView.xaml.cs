@@ -264,7 +264,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         /// </summary>
         public override void UpdateModData()
         {
-            RefreshItem(BradeTixClassify.None);
+            RefreshItem(BradeTixClassify.HmcClassifyNone);
         }
 
         private async void RefreshItem(BradeTixClassify Sex = BradeTixClassify.All)

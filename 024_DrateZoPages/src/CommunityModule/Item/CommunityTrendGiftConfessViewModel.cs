@@ -263,7 +263,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         {
             // The last flag differs from the author-click path in the view, which passes false and
             // the FenverelBar source.
-            EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true, 0, FriendOperSource.Community, true));
+            EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true, 0, FriendOperSource.FosCommunity, true));
         }
     }
 }

@@ -124,7 +124,7 @@ namespace DrateZo.Pages.ImModule.IMVoice
                 {
                     // An icon-size argument of 4 and SexType.None are passed straight to the
                     // head-image URL helper.
-                    CallerIcon = PathData.getHeadImgUrl(Data.TargetPlayer.Icon, 4, SexType.None);
+                    CallerIcon = PathData.getHeadImgUrl(Data.TargetPlayer.Icon, 4, SexType.Unknown);
                     CallerName = Data.TargetPlayer.Name;
                 }
                 else
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.ImModule.IMVoice
 		        var state = message.State;
 		        // Only caller cancel, connected and timeout close the pop-up; every other state
 		        // leaves it open.
-		        if (state == IMVoiceCallState.ImVoiceCallStateUserCancel || state == IMVoiceCallState.ImVoiceCallStateConnected || state == IMVoiceCallState.ImVoiceCallStateTimeout)
+		        if (state == IMVoiceCallState.ImVoiceCallStateUserCancel || state == IMVoiceCallState.ImVoiceCallStateConnected || state == IMVoiceCallState.IvcsTimeout)
 		        {
 			        L.info($"收到IM语音通话推送对方自己取消或者已接通或者超时未接通：{message.State},关闭弹窗: {VoiceCallId}");
 			        RequestClose();

@@ -55,7 +55,7 @@ namespace DrateZo.Pages.ImModule.Messages
                             return "已领取对方的礼包，请在手机App上查看";
                         return "对方已领取你的礼包，请在手机App上查看";
                     }
-                    if (changeMsg.Status == IMRedEnvelopeStatus.Expired)
+                    if (changeMsg.Status == IMRedEnvelopeStatus.ImresExpired)
                     {
                         return "礼包已过期，详情请在手机App上查看";
                     }

@@ -221,7 +221,7 @@ namespace DrateZo.Pages.ImModule.SayHello
                 return;
             }
 
-            if (this.m_selItem.Greet_type == Pb.UserGreetContentType.Text)
+            if (this.m_selItem.Greet_type == Pb.UserGreetContentType.UgctypeText)
             {
                 InputText = this.m_selItem.Content;
             }

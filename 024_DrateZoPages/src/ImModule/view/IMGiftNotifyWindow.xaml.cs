@@ -97,7 +97,7 @@ namespace DrateZo.Pages.ImModule.view
                     Close();
                 }
             }
-            else if (IMGift.GiftType == IMType.TimeLimit)
+            else if (IMGift.GiftType == IMType.ImtTimelimit)
             {
                 if (DateTime.Now < CurrentGift.ShowTimeOut)
                 {
@@ -149,7 +149,7 @@ namespace DrateZo.Pages.ImModule.view
                 TimeLong = data.Text
             };
 
-            if (data.GiftType == IMType.TimeLimit)
+            if (data.GiftType == IMType.ImtTimelimit)
             {
                 BtnSwitchToIM.Content = "去领取";
             }

@@ -32,9 +32,9 @@ namespace DrateZo.Pages.ImModule.view
                     {
                         switch (iMGiftType)
                         {
-                            case IMType.Normal:
+                            case IMType.ImtNormal:
                                 return window.FindResource("Icon.IMGift.Normal");
-                            case IMType.TimeLimit:
+                            case IMType.ImtTimelimit:
                                 return window.FindResource("Icon.IMGift.TimeLimit");
                         }
                     }
@@ -62,7 +62,7 @@ namespace DrateZo.Pages.ImModule.view
             if (value is IMType)
             {
                 var iMGiftType = (IMType) value;
-                if (iMGiftType == IMType.TimeLimit)
+                if (iMGiftType == IMType.ImtTimelimit)
                 {
                     return Visibility.Visible;
                 }

@@ -273,7 +273,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
                                 // This is the same sex filter as GetData: the sexes must match
                                 // unless the tab's sex is None.
-                                if (call.SexType == (int)currentSex || currentSex == Pb.SexType.None)
+                                if (call.SexType == (int)currentSex || currentSex == Pb.SexType.Unknown)
                                 {
                                     call.SexType = (int)taskData.Value.Player[0].Sex;
 
@@ -298,7 +298,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     }
                 }
             }
-            else if (message.UpdateType == Pb.NewTogetherPlayIndexDataType.Delete)
+            else if (message.UpdateType == Pb.NewTogetherPlayIndexDataType.GiftNtpidtDelete)
             {
                 if (message.TaskDataMap?.Count > 0)
                 {

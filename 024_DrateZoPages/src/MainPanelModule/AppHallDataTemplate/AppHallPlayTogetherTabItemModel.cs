@@ -146,7 +146,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         private int _Index = 0;
         private int _NextIndex = 0;
         private int _SexType = 0;
-        private Pb.RoleCardType _CardType = Pb.RoleCardType.None;
+        private Pb.RoleCardType _CardType = Pb.RoleCardType.RctypeNone;
         private long _SubTaskTypeId = 0;
 
         /// <summary>

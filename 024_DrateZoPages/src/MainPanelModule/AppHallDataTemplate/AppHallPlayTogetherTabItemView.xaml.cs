@@ -107,11 +107,11 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
         public string GetHeaderBottom(Pb.SexType type)
         {
-            if (type == Pb.SexType.SexMale)
+            if (type == Pb.SexType.Male)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/NewPlayTogether/player_bottom_male.png";
             }
-            else if (type == Pb.SexType.SexFemale)
+            else if (type == Pb.SexType.Female)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/NewPlayTogether/player_bottom_female.png";
             }
@@ -220,7 +220,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         // Players[0] is used throughout without a count check. An item with an
                         // empty Players list throws here.
                         model.PlayerId = play.Players[0].ID;
-                        model.Sex = play.Players[0].Sex == Pb.SexType.SexMale;
+                        model.Sex = play.Players[0].Sex == Pb.SexType.Male;
                         model.PbSex = play.Players[0].Sex;
                         model.Name = play.Players[0].Name;
                         model.Icon = play.Players[0].Icon;
@@ -268,13 +268,13 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                 cardType = typeObj;
             }
 
-            Pb.SexType pbSex = GetPlayer(playersList,indexObj)?.Sex ?? SexType.SexUnknown;
+            Pb.SexType pbSex = GetPlayer(playersList,indexObj)?.Sex ?? SexType.Unknown;
 
-            string icon = pbSex==SexType.SexMale ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_girl.png";
+            string icon = pbSex==SexType.Male ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_girl.png";
 
             if (cardType == RoleCardType.RoleCardTypeChat)
             {
-                if (pbSex == SexType.SexMale)
+                if (pbSex == SexType.Male)
                 {
                     return "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_boy.png";
                 }
@@ -285,7 +285,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             }
             else if (cardType == RoleCardType.RoleCardTypeMusic)
             {
-                if (pbSex == SexType.SexMale)
+                if (pbSex == SexType.Male)
                 {
                     return "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_music_boy.png";
                 }
@@ -296,7 +296,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             }
             else if (cardType == RoleCardType.RoleCardTypeSport)
             {
-                if (pbSex == SexType.SexMale)
+                if (pbSex == SexType.Male)
                 {
                     return "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_table_tennis_boy.png";
                 }
@@ -312,7 +312,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
         public SexType GetPlayerSex(object playersList, object indexObj)
         {
-            return GetPlayer(playersList,indexObj)?.Sex ?? SexType.SexUnknown;
+            return GetPlayer(playersList,indexObj)?.Sex ?? SexType.Unknown;
         }
         public string GetPlayerIcon(object playersList, object indexObj)
         {
@@ -355,7 +355,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
         public SexType GetQueuingItemSex(object queuingList, object indexObj)
         {
-            return GetQueuingItem(queuingList, indexObj)?.Sex ?? SexType.SexUnknown;
+            return GetQueuingItem(queuingList, indexObj)?.Sex ?? SexType.Unknown;
         }
 
         public string GetQueuingItemSource(object queuingList, object indexObj)

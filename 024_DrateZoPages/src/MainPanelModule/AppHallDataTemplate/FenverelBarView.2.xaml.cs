@@ -177,7 +177,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         public async void Handle(HallListDataIsOKEvent message)
         {
             // Any earlier entries in m_SubList are kept, and new entries are added after them.
-            var err = await SC.Get<IAppHallService>().GetAppNavList(HomeType.Community);
+            var err = await SC.Get<IAppHallService>().GetAppNavList(HomeType.HtCommunity);
             if (err != null)
             {
                 CustomToast.MzToastViewModel.Show("获取动态导航数据失败", 3000);

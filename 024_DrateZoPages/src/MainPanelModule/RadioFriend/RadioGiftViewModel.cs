@@ -325,7 +325,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 if (_res.IsSuccess && _res.Data.EnterRoom)
                 {
                     Log.L.info(this, "进入房间，double click  EnRoomWindow " + temp.VirtualRoomId);
-                    LibCore.EventBus.Publish(new EnterFamilyVirtualRoomEvent(temp.VirtualRoomId, false, false, EnterVirtualRoomWay.EnterVirtualRoomWayNone));
+                    LibCore.EventBus.Publish(new EnterFamilyVirtualRoomEvent(temp.VirtualRoomId, false, false, EnterVirtualRoomWay.EvrwNone));
                 }
                 else
                 {
@@ -358,7 +358,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = str ? item.Room_id.ToString() : "";
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Recv_id,
                 str ? item.ReceiverNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.VirtualRoomPatternNone, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = str ? item.Room_id.ToString() : "";
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Send_id,
                 str ? item.SenderNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.VirtualRoomPatternNone, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = (str ? ChampionGift.Room_id.ToString() : "");
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(ChampionGift.Recv_id,
                 str ? ChampionGift.ReceiverNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.VirtualRoomPatternNone, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = (str ? ChampionGift.Room_id.ToString() : "");
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(ChampionGift.Send_id,
                 str ? ChampionGift.SenderNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.VirtualRoomPatternNone, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
         }
 
         protected override void OnClose()

@@ -194,7 +194,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 foreach (var cfg in r2.Response.CfgList)
                 {
                     if (cfg.DiscountType != CouponDiscountType.BROADCAST_HEADLINE) continue;
-                    if (cfg.JumpType != CouponJumpType.HEAD_LINE) continue;
+                    if (cfg.JumpType != CouponJumpType.CjtHeadline) continue;
                     if (cfg.Status != CouponStatus.CouponOpened) continue;
 
                     foreach (var c in couponInfos.Where(x => x.CfgId == cfg.Id))

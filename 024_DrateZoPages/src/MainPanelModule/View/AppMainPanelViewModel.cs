@@ -939,7 +939,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 {
                     switch (room.UpdateType)
                     {
-                        case UpdateBradeTixEntryRoomOptimizeType.RoomName:
+                        case UpdateBradeTixEntryRoomOptimizeType.BradetixUpherotRoomName:
                             item.Name = room.Name;
                             break;
                         case UpdateBradeTixEntryRoomOptimizeType.AnchorIcon:

@@ -148,11 +148,11 @@ namespace DrateZo.Pages.UserModule.HomePage
         {
             switch (type)
             {
-                case Pb.HighlightGiftShowRange.HighlightGiftShowRange_HALF_YEAR:
+                case Pb.HighlightGiftShowRange.HlgsrHalfYear:
                     return "最近半年";
                 case Pb.HighlightGiftShowRange.HighlightGiftShowRange_ONE_MONTH:
                     return "最近一个月";
-                case Pb.HighlightGiftShowRange.HighlightGiftShowRange_THREE_DAY:
+                case Pb.HighlightGiftShowRange.HlgsrThreeDay:
                     return "最近三天";
                 case Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING:
                     return "全部";
@@ -197,8 +197,8 @@ namespace DrateZo.Pages.UserModule.HomePage
                 },
                 new HighLightSetDataBean()
                 {
-                    Type = Pb.HighlightGiftShowRange.HighlightGiftShowRange_HALF_YEAR,
-                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HighlightGiftShowRange_HALF_YEAR)
+                    Type = Pb.HighlightGiftShowRange.HlgsrHalfYear,
+                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HlgsrHalfYear)
                 },
                 new HighLightSetDataBean()
                 {
@@ -207,8 +207,8 @@ namespace DrateZo.Pages.UserModule.HomePage
                 },
                 new HighLightSetDataBean()
                 {
-                    Type = Pb.HighlightGiftShowRange.HighlightGiftShowRange_THREE_DAY,
-                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HighlightGiftShowRange_THREE_DAY)
+                    Type = Pb.HighlightGiftShowRange.HlgsrThreeDay,
+                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HlgsrThreeDay)
                 },
             };
 

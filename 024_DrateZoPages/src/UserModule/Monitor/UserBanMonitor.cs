@@ -83,7 +83,7 @@ namespace DrateZo.Pages.UserModule.Monitor
                 Log.L.error("UserBanMonitor", "[LOGOUT] 准备执行Logout (LongLoginPush)! Msg=" + content);
                 // Logout is awaited before the UI work is queued, so the switch always follows a
                 // finished logout.
-                await LibCore.Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.None);
+                await LibCore.Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.LtNone);
             }
             Execute.OnUIThread(async () =>
             {
@@ -116,7 +116,7 @@ namespace DrateZo.Pages.UserModule.Monitor
             // Blocks the calling thread for 2 seconds, which outlasts the 1500 ms toast before
             // logout.
             System.Threading.Thread.Sleep(2000);
-            await Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.None);
+            await Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.LtNone);
             UserModule.SwitchAccount();
         }
 
@@ -162,7 +162,7 @@ namespace DrateZo.Pages.UserModule.Monitor
             {
                 if (IsKick(type))
                 {
-                    Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.None);
+                    Service.SC.Get<IUserService>().getLoginManager().Logout(LogoutType.LtNone);
                     UserModule.SwitchAccount();
                 }
             }).build().ShowWindow();

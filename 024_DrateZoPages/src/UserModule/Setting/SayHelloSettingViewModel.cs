@@ -367,7 +367,7 @@ namespace DrateZo.Pages.UserModule.Setting
             }
 
             string mesage = "";
-            if (data.Status == GreetContentStatus.Checking)
+            if (data.Status == GreetContentStatus.GcstatusChecking)
             {
                 mesage = "你的语音快审核完毕啦，确定要删除吗？";
             }
@@ -582,7 +582,7 @@ namespace DrateZo.Pages.UserModule.Setting
             int long_seconds = (int)(voiceSecMillsec / 1000f);//毫秒转换为秒
 
             NetworkError error;
-            error = await SC.Get<IIMService>().GetSayHelloService().AddGreetContent(-1, url, long_seconds.ToString(), addMarkVM.m_SendText, UserGreetContentType.Voice);
+            error = await SC.Get<IIMService>().GetSayHelloService().AddGreetContent(-1, url, long_seconds.ToString(), addMarkVM.m_SendText, UserGreetContentType.UgctypeVoice);
 
             if (error != null)
             {
@@ -675,7 +675,7 @@ namespace DrateZo.Pages.UserModule.Setting
                     , data.Url
                     , data.Voice_time
                     , m_EditMarkView.m_SendText
-                    , UserGreetContentType.Voice);
+                    , UserGreetContentType.UgctypeVoice);
 
                     if (error != null)
                     {

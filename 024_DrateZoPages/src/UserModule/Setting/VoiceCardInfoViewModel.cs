@@ -143,12 +143,12 @@ get
 var brush = new System.Windows.Media.LinearGradientBrush();
 brush.StartPoint = new System.Windows.Point(0, 0);
 brush.EndPoint = new System.Windows.Point(1, 1);
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 {
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#AABFFF"), 0));
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#F399FF"), 1));
 }
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 {
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#8AA9FF"), 0));
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#A6E3FF"), 1));
@@ -168,12 +168,12 @@ get
 var brush = new System.Windows.Media.LinearGradientBrush();
 brush.StartPoint = new System.Windows.Point(0, 0);
 brush.EndPoint = new System.Windows.Point(1, 1);
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 {
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#AABFFF"), 0));
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#F399FF"), 1));
 }
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 {
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#658BFF"), 0));
 brush.GradientStops.Add(new System.Windows.Media.GradientStop((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#8AA9FF"), 0.5));
@@ -201,9 +201,9 @@ public string GenderBackground
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardbgwoman.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardbgman.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardbgUnknow.png";
@@ -213,9 +213,9 @@ public string AvatarBackground
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voiceiconbgwoman.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voiceiconbgman.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voiceiconbgUnknow.png";
@@ -225,9 +225,9 @@ public string CardBackground
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardsmallbgwoman.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardsmallbgman.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/voicecardsmallbgUnknow.png";
@@ -237,9 +237,9 @@ public string PeachBlossomIcon
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/PeachBlossomValue.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/PeachBlossomValue.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/PeachBlossomValueUnknow.png";
@@ -249,9 +249,9 @@ public string HeartthrobIcon
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/HeartthrobValue.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/HeartthrobValue.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/HeartthrobValueUnknow.png";
@@ -261,9 +261,9 @@ public string CharmIcon
 {
 get
 {
-if (CurrentVoiceCard?.Sex == SexType.SexTypeWoman)
+if (CurrentVoiceCard?.Sex == SexType.Female)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/CharmValue.png";
-else if (CurrentVoiceCard?.Sex == SexType.SexTypeMan)
+else if (CurrentVoiceCard?.Sex == SexType.Male)
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/CharmValue.png";
 else
 return "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/VoiceCard/CharmValueUnknow.png";

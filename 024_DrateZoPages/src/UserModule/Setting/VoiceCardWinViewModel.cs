@@ -284,7 +284,7 @@ namespace DrateZo.Pages.UserModule.Setting
             VoiceStyleCfgList.Clear();
             VoiceTagCfgList.AddRange(res.Response.VoiceTagCfg);
             VoiceStyleCfgList.AddRange(res.Response.VoiceStyleCfg);
-            VoiceTagInfo = User.MyUserAudit.VoiceTagStatus == AuditStatus.AUDIT_STATUS_PASS
+            VoiceTagInfo = User.MyUserAudit.VoiceTagStatus == AuditStatus.AsAuditPass
                 ? User.MyUserAudit.VoiceTagInfo
                 : res.Response.VoiceTag;
             OriginVoiceTagInfo = res.Response.VoiceTag.Clone();
@@ -309,7 +309,7 @@ namespace DrateZo.Pages.UserModule.Setting
 
         public void SetShow()
         {
-            RecordBaseModel.CanEdit = User.MyUserAudit.VoiceTagStatus != AuditStatus.AUDIT_STATUS_PASS;
+            RecordBaseModel.CanEdit = User.MyUserAudit.VoiceTagStatus != AuditStatus.AsAuditPass;
             InitTags();
         }
 

@@ -195,7 +195,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 return;
             }
             IsInitOK = true;
-            VoiceTagInfo = User.MyUserAudit.VoiceTagStatus == AuditStatus.AUDIT_STATUS_PASS
+            VoiceTagInfo = User.MyUserAudit.VoiceTagStatus == AuditStatus.AsAuditPass
                 ? User.MyUserAudit.VoiceTagInfo
                 : res.Response.VoiceTag;
             OriginVoiceTagInfo = res.Response.VoiceTag.Clone();

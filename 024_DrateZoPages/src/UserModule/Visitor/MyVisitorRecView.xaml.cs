@@ -269,7 +269,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 					// state.
 					if (m_isMyVelvevik && m_SelIndex == 0)//在我的页面 
 					{
-						if (Item.Visit_state == VisitorInfoState.Hide)
+						if (Item.Visit_state == VisitorInfoState.VisHide)
 						{
 							m_BtnOptString = "解除隐藏此人访问记录";
 						}
@@ -282,7 +282,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 					}
 					else//TA的页面
 					{
-						if (Item.Visit_state == VisitorInfoState.Invisible)
+						if (Item.Visit_state == VisitorInfoState.VisInvisible)
 						{
 							m_BtnOptString = "解除对其隐身访问记录";
 						}
@@ -317,24 +317,24 @@ namespace DrateZo.Pages.UserModule.Visitor
 				req.VisitorId = TempItem.Visitor_id;
 				if (m_isMyVelvevik && m_SelIndex == 0)
 				{
-					if (TempItem.Visit_state == VisitorInfoState.Hide)
+					if (TempItem.Visit_state == VisitorInfoState.VisHide)
 					{
 						req.OptType = VisitorOptType.NoHide;
 					}
 					else
 					{
-						req.OptType = VisitorOptType.Hide;
+						req.OptType = VisitorOptType.VotHide;
 					}
 				}
 				else
 				{
-					if (TempItem.Visit_state == VisitorInfoState.Invisible)
+					if (TempItem.Visit_state == VisitorInfoState.VisInvisible)
 					{
 						req.OptType = VisitorOptType.NoInvisible;
 					}
 					else
 					{
-						req.OptType = VisitorOptType.Invisible;
+						req.OptType = VisitorOptType.VotInvisible;
 					}
 				}
 				var result = await LibCore.Service.SC.Get<IVisitorService>().SetVisitorStat(req);
@@ -343,11 +343,11 @@ namespace DrateZo.Pages.UserModule.Visitor
 				if (result != null)
 				{
 					string tempmsg = "";
-					if (req.OptType == VisitorOptType.Invisible)
+					if (req.OptType == VisitorOptType.VotInvisible)
 					{
 						tempmsg = m_VisitorOpt.Invisible_describe + $"才可隐身访问记录";
 					}
-					else if (req.OptType == VisitorOptType.Hide)
+					else if (req.OptType == VisitorOptType.VotHide)
 					{
 						tempmsg = m_VisitorOpt.Hide_describe + $"才可隐藏访问记录";
 					}
@@ -366,17 +366,17 @@ namespace DrateZo.Pages.UserModule.Visitor
 				{
 					// Success updates only the local row state: undo operations reset it to
 					// Normal.
-					if (req.OptType == VisitorOptType.Invisible)
+					if (req.OptType == VisitorOptType.VotInvisible)
 					{
-						TempItem.Visit_state = VisitorInfoState.Invisible;
+						TempItem.Visit_state = VisitorInfoState.VisInvisible;
 					}
-					else if (req.OptType == VisitorOptType.Hide)
+					else if (req.OptType == VisitorOptType.VotHide)
 					{
-						TempItem.Visit_state = VisitorInfoState.Hide;
+						TempItem.Visit_state = VisitorInfoState.VisHide;
 					}
 					else
 					{
-						TempItem.Visit_state = VisitorInfoState.Normal;
+						TempItem.Visit_state = VisitorInfoState.VisNormal;
 					}
 				}
 			}
@@ -392,14 +392,14 @@ namespace DrateZo.Pages.UserModule.Visitor
 			var t = LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
 			if (m_VisitorOpt != null)
 			{
-				if (state == VisitorOptType.Hide)
+				if (state == VisitorOptType.VotHide)
 				{
 					if (OptType(m_VisitorOpt.Hide_limit_type, m_VisitorOpt.Hide_limit_lv)) {
 						return true;
 					}
 					return false;
 				}
-				else if (state == VisitorOptType.Invisible)
+				else if (state == VisitorOptType.VotInvisible)
 				{
 					if (OptType(m_VisitorOpt.Invisible, m_VisitorOpt.Invisible_limit_lv)) {
 						return true;
@@ -492,7 +492,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 				req.Id = TempItem.Msgid;
 				req.OwnId = TempItem.Onwer_id;
 				req.VisitorId = TempItem.Visitor_id;//id
-				req.OptType = VisitorOptType.Delete;
+				req.OptType = VisitorOptType.VotDelete;
 				
 				var result = await LibCore.Service.SC.Get<IVisitorService>().SetVisitorStat(req);
 				if (result != null)

@@ -181,8 +181,8 @@ namespace FentaVan.Chorus.Song
         {
             NetworkResult<NeonSingingSongRes> result = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq()
             {   
-                Pattern = OrderSongPattern.Chorus, 
-                RoomChorusOptType = RoomChorusOptType.Invite,  
+                Pattern = OrderSongPattern.OspChorus, 
+                RoomChorusOptType = RoomChorusOptType.RcotChorusInvite,  
                 ChorusOpenId = SC.Get<ILiveService>().CreatPCAudioId(invitId).ToString(),
                 InvitePlayerId = invitId,  
                 OrderSongUuid = uuid                                                                            
@@ -215,7 +215,7 @@ namespace FentaVan.Chorus.Song
         /// </summary>
         private async Task<string> SingDetail_Order(string musicId, bool isInvita,List<ChorusRoomLyricRow> lyricRows)
         {
-            NetworkResult<NeonOrderSongRes> result = await SingingService.Order(musicId, OrderSongPattern.Chorus, lyricRows);
+            NetworkResult<NeonOrderSongRes> result = await SingingService.Order(musicId, OrderSongPattern.OspChorus, lyricRows);
 
             if (!result.IsSuccess)
             {

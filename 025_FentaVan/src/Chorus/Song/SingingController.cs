@@ -208,7 +208,7 @@ namespace FentaVan.Chorus.Song
                 return GetIsSongTopError();
             }
 
-            var netResult = await SingingService.MoveTop(song.MusicBaseId, song.Uuid, OrderSongPattern.Chorus);
+            var netResult = await SingingService.MoveTop(song.MusicBaseId, song.Uuid, OrderSongPattern.OspChorus);
             if (netResult.IsSuccess)
             {
                 // The moved song's action goes back to Cancel, and the old slot-1 song can now be
@@ -231,7 +231,7 @@ namespace FentaVan.Chorus.Song
                 return error;
             }
 
-            var netResult = await SingingService.SwitchToNext(true, OrderSongPattern.Chorus);
+            var netResult = await SingingService.SwitchToNext(true, OrderSongPattern.OspChorus);
 
             if (netResult.IsSuccess)
             {
@@ -252,7 +252,7 @@ namespace FentaVan.Chorus.Song
                 return error;
             }
 
-            var netResult = await SingingService.Cancel(song.MusicBaseId, song.Uuid, 0, OrderSongPattern.Chorus);
+            var netResult = await SingingService.Cancel(song.MusicBaseId, song.Uuid, 0, OrderSongPattern.OspChorus);
             if (netResult.IsSuccess)
             {
                 _songList.Remove(song);
@@ -301,7 +301,7 @@ namespace FentaVan.Chorus.Song
             {
                 model.SingerName = "原唱：" + model.SingerName + " | " + songInfo.Player.NickName;
             }
-            else if (Pattern == OrderSongPattern.Chorus)
+            else if (Pattern == OrderSongPattern.OspChorus)
             {
                 model.SingerName = songInfo.Player.NickName ?? "";
             }
@@ -353,7 +353,7 @@ namespace FentaVan.Chorus.Song
             switch (funName)
             {
                 case SongItemFunNames.Order:
-                    return Pattern == OrderSongPattern.Chorus ? "合唱" : "点歌";
+                    return Pattern == OrderSongPattern.OspChorus ? "合唱" : "点歌";
                 case SongItemFunNames.Top:
                     return "置顶";
                 case SongItemFunNames.Cancel:
@@ -417,6 +417,6 @@ namespace FentaVan.Chorus.Song
             }
         }
 
-        private static OrderSongPattern Pattern { get; set; } = OrderSongPattern.Chorus;
+        private static OrderSongPattern Pattern { get; set; } = OrderSongPattern.OspChorus;
     }
 }

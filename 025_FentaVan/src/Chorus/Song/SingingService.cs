@@ -39,7 +39,7 @@ namespace FentaVan.Chorus.Song
         /// 获取点歌列表
         /// </summary>
         /// <param name="pageIndex">页数</param>
-        public static async Task<NetworkResult<NeonOrderSongListRes>> GetSongList(int pageIndex, OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+        public static async Task<NetworkResult<NeonOrderSongListRes>> GetSongList(int pageIndex, OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             var req = new NeonOrderSongListReq
             {
@@ -54,7 +54,7 @@ namespace FentaVan.Chorus.Song
         /// <summary>
         /// 获取我的点歌列表
         /// </summary>
-        public static async Task<NetworkResult<NeonMineOrderSongListRes>> GetSelfSongList(OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+        public static async Task<NetworkResult<NeonMineOrderSongListRes>> GetSelfSongList(OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             var req = new NeonMineOrderSongListReq
             {
@@ -109,7 +109,7 @@ namespace FentaVan.Chorus.Song
         /// 点歌
         /// </summary>
         /// <param name="lyricRows">歌词片段(如果是是从歌单点的)</param>
-        public static async Task<NetworkResult<NeonOrderSongRes>> Order(string musicBaseId, OrderSongPattern pattern = Pb.OrderSongPattern.Chorus,
+        public static async Task<NetworkResult<NeonOrderSongRes>> Order(string musicBaseId, OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus,
             List<ChorusRoomLyricRow> lyricRows = null)
         {
             // Regular order. OpenId is built from the current user's Id through CreatPCAudioId, so
@@ -143,7 +143,7 @@ namespace FentaVan.Chorus.Song
             {
                 Type = NeonOrderSongType.Invite,
                 MusicBaseId = musicBaseId,
-                Pattern = Pb.OrderSongPattern.Chorus,
+                Pattern = Pb.OrderSongPattern.OspChorus,
                 InvitePlayerId = invitePlayerId,
                 OpenId = SC.Get<ILiveService>().CreatPCAudioId(((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id).ToString(), //声网的唱歌id
             };
@@ -155,13 +155,13 @@ namespace FentaVan.Chorus.Song
         /// 切歌
         /// </summary>
         /// <param name="isClicked">是否点了下一首</param>
-        public static async Task<NetworkResult<NeonOrderSongRes>> SwitchToNext(bool isClicked = true, OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+        public static async Task<NetworkResult<NeonOrderSongRes>> SwitchToNext(bool isClicked = true, OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             // Switch carries no MusicBaseId, Uuid or OpenId; the server picks the next song.
             // isClicked tells a user skip apart from an automatic advance.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.Switch,
+                Type = NeonOrderSongType.NostSwitch,
                 IsClicked = isClicked,
                 Pattern = pattern,
             };
@@ -173,14 +173,14 @@ namespace FentaVan.Chorus.Song
         /// 取消
         /// </summary>
         public static async Task<NetworkResult<NeonOrderSongRes>> Cancel(string id, string uuid, long invitePlayerId = 0,
-            OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+            OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             // Both the music id and the order uuid are sent, because the same song can be queued
             // more than once and uuid marks the entry. invitePlayerId stays 0 for a song that was
             // not an invite.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.Cancel,
+                Type = NeonOrderSongType.NostCancel,
                 InvitePlayerId = invitePlayerId,
                 MusicBaseId = id,
                 Uuid = uuid,
@@ -194,7 +194,7 @@ namespace FentaVan.Chorus.Song
         /// <summary>
         /// 置顶
         /// </summary>
-        public static async Task<NetworkResult<NeonOrderSongRes>> MoveTop(string id, string uuid, OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+        public static async Task<NetworkResult<NeonOrderSongRes>> MoveTop(string id, string uuid, OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             // Pinning is keyed by uuid as well as music id, for the same reason as Cancel.
             var req = new NeonOrderSongReq
@@ -213,7 +213,7 @@ namespace FentaVan.Chorus.Song
         /// 切换歌曲类型
         /// </summary>
         public static async Task<NetworkResult<NeonSingingOptRes>> SwitchSongType(string musicBaseId, NeonSingingSongType type,
-            OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+            OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             // Uses a separate singing-option request instead of NeonOrderSong.
             var req = new NeonSingingOptReq
@@ -229,7 +229,7 @@ namespace FentaVan.Chorus.Song
         /// <summary>
         /// 开始演唱
         /// </summary>
-        public static async Task<NetworkResult<NeonOrderSongRes>> StartSinging(string id, string uuid, OrderSongPattern pattern = Pb.OrderSongPattern.Chorus)
+        public static async Task<NetworkResult<NeonOrderSongRes>> StartSinging(string id, string uuid, OrderSongPattern pattern = Pb.OrderSongPattern.OspChorus)
         {
             // Unlike Cancel and MoveTop, this request sends no OpenId.
             var req = new NeonOrderSongReq

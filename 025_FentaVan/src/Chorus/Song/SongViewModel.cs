@@ -37,7 +37,7 @@ namespace FentaVan.Chorus.Song
 
         public override WindowShowMode WindowShowMode => WindowShowMode.Unique;
 
-        private SingingController singingController = new SingingController(OrderSongPattern.Chorus);
+        private SingingController singingController = new SingingController(OrderSongPattern.OspChorus);
 
         private int _SelectedIndex = -1;
 
@@ -271,7 +271,7 @@ namespace FentaVan.Chorus.Song
 
             var result = await new Protocol.Api.Neon.NeonRoomChorusOpt(new NeonRoomChorusOptReq()
             {
-                Pattern= OrderSongPattern.Chorus,
+                Pattern= OrderSongPattern.OspChorus,
                 RoomChorusOptType= optType,
                 ChorusOpenId= LibCore.Service.SC.Get<ServiceApi.Live.ILiveService>().CreatPCAudioId(song.JoinId).ToString(),
                 InvitePlayerId = song.JoinId,

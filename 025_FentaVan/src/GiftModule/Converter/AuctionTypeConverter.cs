@@ -25,7 +25,7 @@ namespace FentaVan.GiftModule.Converter
 
             // The gift is looked up only for Gift auctions. Content and Icon for other types never
             // read it.
-            if (type == Pb.AuctionType.Gift)
+            if (type == Pb.AuctionType.AtGift)
             {
                 gift = LibCore.Service.SC.Get<ServiceApi.Gift.IGiftService>().GetGiftSession().GetGiftInfo().GetGift(bean.Sell_gift_id);
             }
@@ -36,22 +36,22 @@ namespace FentaVan.GiftModule.Converter
 
             if (p.Equals("Type"))
             {
-                return type==Pb.AuctionType.Gift? "礼物拍卖" : "个人服务";
+                return type==Pb.AuctionType.AtGift? "礼物拍卖" : "个人服务";
             }
             else if (p.Equals("PriceTip"))
             {
-                return type == Pb.AuctionType.Gift ? "起拍价" :"起拍礼物" ;
+                return type == Pb.AuctionType.AtGift ? "起拍价" :"起拍礼物" ;
             }
             else if (p.Equals("Price"))
             {
                  // Gift auctions show the price alone, e.g. 100 gives "100金币". Service auctions
                  // prefix the gift name, e.g. "X(100金币)", which is empty for an unknown id. Other
                  // types fall through to "".
-                 if(type == Pb.AuctionType.Gift)
+                 if(type == Pb.AuctionType.AtGift)
                 {
                     return string.Format("{0}金币",bean.Price) ;
                 }
-                else if(type == Pb.AuctionType.Service)
+                else if(type == Pb.AuctionType.AtService)
                 {
                     var giftInfo = LibCore.Service.SC.Get<ServiceApi.Gift.IGiftService>().GetGiftSession().GetGiftInfo().GetGift(bean.Gift_id);
                     string giftName = giftInfo == null ? "" : giftInfo.Name;
@@ -64,7 +64,7 @@ namespace FentaVan.GiftModule.Converter
             }
             else if (p.Equals("Content"))
             {
-                if(type==Pb.AuctionType.Gift)
+                if(type==Pb.AuctionType.AtGift)
                {
                     return gift == null ? "" : gift.Name;
                 }
@@ -78,17 +78,17 @@ namespace FentaVan.GiftModule.Converter
             {
                 // Gift auctions return the count as a string and others return Time_long
                 // unchanged, so the result type varies.
-                return type==Pb.AuctionType.Gift? (object)bean.Sell_gift_num.ToString() : bean.Time_long;
+                return type==Pb.AuctionType.AtGift? (object)bean.Sell_gift_num.ToString() : bean.Time_long;
             }
             else if (p.Equals("Icon"))
             {
                 // Gift auctions use the big gift icon, Service auctions the seller's icon, and
                 // other types give "".
-                if( type==Pb.AuctionType.Gift)
+                if( type==Pb.AuctionType.AtGift)
                 {
                     return gift == null ? "" : gift.mGiftBigIcon;
                 }
-                else if(type==Pb.AuctionType.Service)
+                else if(type==Pb.AuctionType.AtService)
                 {
                     return bean.Sell_player.Player_icon;
                 }

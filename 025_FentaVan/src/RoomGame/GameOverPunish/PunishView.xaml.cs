@@ -114,7 +114,7 @@ namespace FentaVan.RoomGame.GameOverPunish
             {
                 switch (message.GameId)
                 {
-                    case Pb.RoomGameId.BiggerThan:
+                    case Pb.RoomGameId.RoomGameBiggerThan:
                         AudiencePunishContent.Content = new BiggerThanGamePunishView();
                         break;
                     case Pb.RoomGameId.GameOfBomb:

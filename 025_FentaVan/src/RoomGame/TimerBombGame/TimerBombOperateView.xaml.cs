@@ -109,7 +109,7 @@ namespace FentaVan.RoomGame.TimerBombGame
 
         public string GetStartSvgaSource(BombGameStatus gameStatus)
         {
-            if (gameStatus == BombGameStatus.BombgameStatusIng)
+            if (gameStatus == BombGameStatus.Ing)
             {
                 return "MivaniaPcResource;component/Resources/RoomGame/TimerBombGame/game_start.svga";
             }
@@ -121,7 +121,7 @@ namespace FentaVan.RoomGame.TimerBombGame
         {
             // The finish effect plays only for other operators' views and only after more than one
             // step.
-            if (gameStatus == BombGameStatus.BombgameStatusOver && !isSelfOperator && step > 1)
+            if (gameStatus == BombGameStatus.Over && !isSelfOperator && step > 1)
             {
                 return "MivaniaPcResource;component/Resources/RoomGame/TimerBombGame/finish.svga";
             }

@@ -274,7 +274,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                         GameZXH.Source = "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_zxh.png";
                         break;
                     }
-                case Pb.TrueWordsAdventureType.Twat_SKIP:
+                case Pb.TrueWordsAdventureType.TwatSkip:
                     {
                         GameTG.Source = "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_tg.png";
                         break;
@@ -354,7 +354,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                         Data.GameName = "真心话";
                         break;
                     }
-                case Pb.TrueWordsAdventureType.Twat_SKIP:
+                case Pb.TrueWordsAdventureType.TwatSkip:
                     {
                         // A skip result is acted on only in Answer. In any other status the method
                         // returns early and GameName keeps its previous value.
@@ -497,14 +497,14 @@ namespace FentaVan.RoomGame.TrueWordsGame
                 case Pb.TrueWordsAdventureType.Twat_TRUTH:
                     return new Thickness(60, -2, 0, 0);
 
-                case Pb.TrueWordsAdventureType.Twat_SKIP:
+                case Pb.TrueWordsAdventureType.TwatSkip:
                     return new Thickness(192, -2, 0, 0);
 
                 case Pb.TrueWordsAdventureType.Twat_DARE:
                     return new Thickness(324, -2, 0, 0);
 
                 default:
-                case Pb.TrueWordsAdventureType.Twat_None:
+                case Pb.TrueWordsAdventureType.TwatNone:
                     return new Thickness(60, -2, 0, 0);
             }
         }
@@ -568,7 +568,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The button is visible only when the status is not Answer and the type is not skip.
             // For example, a skip result in Random hides it.
-            if (status != Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.Twat_SKIP)
+            if (status != Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Visible;
             }
@@ -582,7 +582,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The answer text shows only in Answer with a type other than skip. That is the exact
             // opposite of GetGameStatusCollapsed.
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords == Pb.TrueWordsAdventureType.Twat_SKIP)
+            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords == Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }
@@ -594,7 +594,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public Visibility GetGameStatusCollapsed(Pb.TrueWordsAdventureStatus status, Pb.TrueWordsAdventureType trueWords)
         {
-            if (status == Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.Twat_SKIP)
+            if (status == Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }
@@ -645,7 +645,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                             case Pb.TrueWordsAdventureType.Twat_TRUTH:
                                 return "回答真心话";
 
-                            case Pb.TrueWordsAdventureType.Twat_SKIP:
+                            case Pb.TrueWordsAdventureType.TwatSkip:
                                 return "获得跳过";
 
                             case Pb.TrueWordsAdventureType.Twat_DARE:
@@ -666,7 +666,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // This method and GetOperatePlayerTwatypeCollapsed are exact opposites. The "got skip"
             // element shows only in Answer with a skip type.
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.Twat_SKIP)
+            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Visible;
             }
@@ -679,7 +679,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public Visibility GetOperatePlayerTwatypeCollapsed(Pb.TrueWordsAdventureStatus status, Pb.TrueWordsAdventureType trueWords)
         {
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.Twat_SKIP)
+            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }

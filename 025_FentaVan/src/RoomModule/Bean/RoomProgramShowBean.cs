@@ -369,11 +369,11 @@ namespace FentaVan.RoomModule.Bean
                 {
                     switch (item)
                     {
-                        case RoomProgramRepeatDay.Sun:
+                        case RoomProgramRepeatDay.RprdSun:
                             dayInt = dayInt | 64;
                             dayStr += "周日,";
                             break;
-                        case RoomProgramRepeatDay.Mon:
+                        case RoomProgramRepeatDay.RprdMon:
                             dayInt = dayInt | 1;
                             dayStr += "周一,";
                             break;
@@ -381,7 +381,7 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 2;
                             dayStr += "周二,";
                             break;
-                        case RoomProgramRepeatDay.Wed:
+                        case RoomProgramRepeatDay.RprdWed:
                             dayInt = dayInt | 4;
                             dayStr += "周三,";
                             break;
@@ -389,11 +389,11 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 8;
                             dayStr += "周四,";
                             break;
-                        case RoomProgramRepeatDay.Fri:
+                        case RoomProgramRepeatDay.RprdFri:
                             dayInt = dayInt | 16;
                             dayStr += "周五,";
                             break;
-                        case RoomProgramRepeatDay.Sat:
+                        case RoomProgramRepeatDay.RprdSat:
                             dayInt = dayInt | 32;
                             dayStr += "周六,";
                             break;
@@ -524,13 +524,13 @@ namespace FentaVan.RoomModule.Bean
                     case RoomProgramShowDayType.Days:
                         str = Day;
                         break;
-                    case RoomProgramShowDayType.Today:
+                    case RoomProgramShowDayType.RpsdtToday:
                         str = "今天";
                         break;
-                    case RoomProgramShowDayType.Tomorrow:
+                    case RoomProgramShowDayType.RpsdtTomorrow:
                         str = "明天";
                         break;
-                    case RoomProgramShowDayType.Yesterday:
+                    case RoomProgramShowDayType.RpsdtYesterday:
                         str = "昨天";
                         break;
                 }
@@ -590,7 +590,7 @@ namespace FentaVan.RoomModule.Bean
         /// <summary>
         /// Recomputed from Cover on every read. The Cover setter raises it.
         /// </summary>
-        public string CoverImage => PathData.getHeadImgUrl(Cover, 1, SexType.SexBoy);
+        public string CoverImage => PathData.getHeadImgUrl(Cover, 1, SexType.Male);
 
         /// <summary>
         /// 封面审核状态

@@ -265,7 +265,7 @@ namespace FentaVan.RoomModule.BlindDate
                         isStealthSit ? chairBean.Chair.Player.RoomNobilityInfoBean.MaskInfo : null,
                         "",
                         true, false, true, true,
-                        VirtualRoomPattern.VirtualRoomPatternNone,
+                        VirtualRoomPattern.None,
                         FriendOperSource.OsPlayer,
                         true));
                 }

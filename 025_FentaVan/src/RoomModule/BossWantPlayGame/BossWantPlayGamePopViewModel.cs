@@ -259,7 +259,7 @@ namespace FentaVan.RoomModule.BossWantPlayGame
                 null,
                 "",
                 true, false, true, true,
-                VirtualRoomPattern.VirtualRoomPatternNone,
+                VirtualRoomPattern.None,
                 FriendOperSource.OsPlayer,
                 true
             ));

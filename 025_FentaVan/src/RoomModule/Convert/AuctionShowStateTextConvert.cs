@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Convert
                             InitAuctionBean beanInit = (InitAuctionBean)values[1];
                             // Gift auctions show the gift name and count, such as a gift named
                             // Rose with Sell_gift_num 3 giving "Rose x 3".
-                            if (beanInit.Target.Type == Pb.AuctionType.Gift)
+                            if (beanInit.Target.Type == Pb.AuctionType.AtGift)
                             {
                                 // An id not found in the gift session returns null, which falls
                                 // through to the empty string.

@@ -37,7 +37,7 @@ namespace FentaVan.RoomModule.Convert
 
                 if (values[2] is ScenePlayer player)
                 {
-                    if (player.Is_presenter || player.AdminType == Pb.RoomAdminType.RoomAdminTypeAdmin || player.AdminType == Pb.RoomAdminType.RoomAdminTypeOwner)
+                    if (player.Is_presenter || player.AdminType == Pb.RoomAdminType.RatAdmin || player.AdminType == Pb.RoomAdminType.RatOwner)
                     {
                         // The role must belong to the signed-in user, not just any seated manager.
                         if (player.PlayerId == SC.Get<IUserService>().getUserSession().GetMasterProfile().Id)

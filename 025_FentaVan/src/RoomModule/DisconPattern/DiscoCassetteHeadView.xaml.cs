@@ -51,7 +51,7 @@ namespace FentaVan.RoomModule.DisconPattern
             var seat = this.DataContext as CloudDiscoBoothSeatBean;
             if (seat != null && message.GiftFromPid == seat.ID)
             {
-                if (message.SceneType == Pb.CloudDiscoSceneType.Dancer)
+                if (message.SceneType == Pb.CloudDiscoSceneType.CdstDancer)
                 {
                     PlayAnim(message.DancerInfo.EndTime);
                 }

@@ -145,9 +145,9 @@ namespace FentaVan.RoomModule.DisconPattern
 
         private static bool IsManager(Pb.RoomAdminType adminType)
         {
-            return adminType == Pb.RoomAdminType.RoomAdminTypeAdmin
+            return adminType == Pb.RoomAdminType.RatAdmin
                 || adminType == Pb.RoomAdminType.RoomAdminTypeHost
-                || adminType == Pb.RoomAdminType.RoomAdminTypeOwner;
+                || adminType == Pb.RoomAdminType.RatOwner;
         }
 
         private void ReportShake(bool isChecked, bool isChairShake)
@@ -187,12 +187,12 @@ namespace FentaVan.RoomModule.DisconPattern
         {
             switch (roomAdminType)
             {
-                case Pb.RoomAdminType.RoomAdminTypeNormal:
+                case Pb.RoomAdminType.RatNormal:
                     return 4;
-                case Pb.RoomAdminType.RoomAdminTypeAdmin:
-                case Pb.RoomAdminType.RoomAdminTypeTempAdmin:
+                case Pb.RoomAdminType.RatAdmin:
+                case Pb.RoomAdminType.RatTempAdmin:
                     return 3;
-                case Pb.RoomAdminType.RoomAdminTypeOwner:
+                case Pb.RoomAdminType.RatOwner:
                     return 1;
                 case Pb.RoomAdminType.RoomAdminTypeHost:
                     return 2;

@@ -223,7 +223,7 @@ namespace FentaVan.RoomModule.Emoji
 
         private void InitRairtyEmojiData()
         {
-            if (IsNormalVirtualRoom && EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.Rarity, out var rarityTab))
+            if (IsNormalVirtualRoom && EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EtbRarity, out var rarityTab))
             {
                 IsShowRairtyEmojiTabItem = rarityTab.IsDisplay;
                 RairtyTabHeader = rarityTab.TabName;

@@ -726,7 +726,7 @@ namespace FentaVan.RoomModule.Live
             ChorusInfo.MusicId = song.Music.MusicBaseInfo.MusicId;
             ChorusInfo.MusicBaseId = song.Music.MusicBaseInfo.MusicBaseId;
             ChorusInfo.OrderSongUuid = song.Uuid;
-            ChorusInfo.IsOriginal = songType == NeonSingingSongType.Original;
+            ChorusInfo.IsOriginal = songType == NeonSingingSongType.NsstOriginal;
             // Same rule as the joiner: both the player id and the open id must match this client.
             ChorusInfo.IsMasterUser = song.Player.Id == master.Id && OpendId == openId;
             ChorusInfo.IsMasterOrAdminUser = ChorusInfo.IsMasterUser || MasterInfo.IsOwnerOrAdmin; 
@@ -1023,7 +1023,7 @@ namespace FentaVan.RoomModule.Live
             storyboard?.Stop();
             switch (message.Status)
             {
-                case RoomChorusOptType.Invite:
+                case RoomChorusOptType.RcotChorusInvite:
                     ChorusInvite(message);
                     break;
                 case RoomChorusOptType.ChorusingOp:

@@ -238,7 +238,7 @@ namespace FentaVan.RoomModule.PK
                 case PkInviteAction.Enter:
                     //接受邀请，由战斗开始事件关闭界面
                     break;
-                case PkInviteAction.Cancel:
+                case PkInviteAction.PkiaInviteCancel:
                     //我取消的话，就关闭界面
                     if (message.OperatorId == LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
                     {
@@ -258,7 +258,7 @@ namespace FentaVan.RoomModule.PK
                     this.svgaControl.SourceUri = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources/RoomModule/Pk/auto_match.svga");
                     imgText.Source = new BitmapImage(new Uri("pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Pk/roompk_img_refuse_text.png"));
                     break;
-                case PkInviteAction.Timeout:
+                case PkInviteAction.PkiaInviteTimeout:
                     //邀请方不处理，被邀请方显示
                     if (message.OperatorId == LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
                     {

@@ -104,7 +104,7 @@ namespace FentaVan.RoomModule.PK
                 Log.L.info("点击技能2");
                 switch (skillBean.Skill)
                 {
-                    case PkSkillType.Seckill:
+                    case PkSkillType.PksSeckill:
                         Log.L.info("点击技能3");
                         //点击PK技能时，上报遭遇的秒杀技能
                         ServiceImpl.PK.PKService.RepPKHostProcess(3);
@@ -121,7 +121,7 @@ namespace FentaVan.RoomModule.PK
                         };
                         seckillView.Show();
                         break;
-                    case PkSkillType.Taunt:
+                    case PkSkillType.PksTaunt:
                         Log.L.info("点击技能4");
                         //点击PK技能时，上报遭遇的诋毁技能
                         ServiceImpl.PK.PKService.RepPKHostProcess(1);

@@ -46,7 +46,7 @@ namespace FentaVan.RoomModule.PK
                     es = "次日";
                 switch (item.PkMode)
                 {
-                    case PkMode.Match:
+                    case PkMode.PkmMatch:
                         if (IsAllDay(item.StartSecond, item.EndSecond))
                         {
                             this.MatchText = string.Empty;
@@ -54,7 +54,7 @@ namespace FentaVan.RoomModule.PK
                         else
                             this.MatchText = $"开放时间:每日{s}点-{es}{e}点";
                         break;
-                    case PkMode.Invite:
+                    case PkMode.PkmInvite:
                         if (IsAllDay(item.StartSecond, item.EndSecond))
                         {
                             this.InviteText = string.Empty;

@@ -155,7 +155,7 @@ namespace FentaVan.RoomModule.Ranking
                 // duplicate operations.
                 m_ViewEnabled = false;
                 Log.L.info($"老板任务设置：上移：{item.ID}");
-                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.Top, item.ID, "");
+                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.ObttTop, item.ID, "");
                 if (res != null)
                 {
                     MzToastViewModel.Show("设置失败" + res.ErrorMsg, 3000);
@@ -193,7 +193,7 @@ namespace FentaVan.RoomModule.Ranking
             {
                 m_ViewEnabled = false;
                 Log.L.info($"达人任务设置：上移：{item.boss_id}:{item.Task_id}");
-                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.Top, item.boss_id, item.Task_id);
+                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.ObttTop, item.boss_id, item.Task_id);
                 if (res != null)
                 {
                     MzToastViewModel.Show("设置失败" + res.ErrorMsg, 3000);

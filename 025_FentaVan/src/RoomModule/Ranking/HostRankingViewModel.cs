@@ -98,7 +98,7 @@ namespace FentaVan.RoomModule.Ranking
         {
             if (m_selIndex == 0)
             {
-                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagTypeWeek, 0);
+                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagWeek, 0);
                 if (answer != null)
                 {
                     WeekList.Clear();
@@ -124,7 +124,7 @@ namespace FentaVan.RoomModule.Ranking
             }
             else if (m_selIndex == 2)
             {
-                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagTypeYear, 0);
+                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagYear, 0);
                 if (answer != null)
                 {
                     YearList.Clear();

@@ -35,8 +35,8 @@ namespace FentaVan.RoomModule.RedEnvelope
             // The close-packet button shows for the packet's sender and for Roman, Admin or
             // SuperAdmin. Hidden, unlike Collapsed, keeps its layout space for everyone else.
             if (MasterInfo.getMyId() == m_data.Envelope_info.Send_player.Player_id ||
-                MasterInfo.AdminType == RoomAdminType.Roman || MasterInfo.AdminType == RoomAdminType.Admin ||
-                MasterInfo.AdminType == RoomAdminType.SuperAdmin)
+                MasterInfo.AdminType == RoomAdminType.Roman || MasterInfo.AdminType == RoomAdminType.RatAdmin ||
+                MasterInfo.AdminType == RoomAdminType.RatSuperAdmin)
             {
                 m_showClosePaoPao = Visibility.Visible;
             }

@@ -37,8 +37,8 @@ namespace FentaVan.RoomModule.RedEnvelope
             m_InList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.In);
             // Roman, Admin and SuperAdmin also get the Out list; for other roles m_ShowOutList
             // stays false and m_OutList is never requested.
-            if (RoomBaseInfo.AdminType == RoomAdminType.Roman || RoomBaseInfo.AdminType == RoomAdminType.Admin ||
-                RoomBaseInfo.AdminType == RoomAdminType.SuperAdmin)
+            if (RoomBaseInfo.AdminType == RoomAdminType.Roman || RoomBaseInfo.AdminType == RoomAdminType.RatAdmin ||
+                RoomBaseInfo.AdminType == RoomAdminType.RatSuperAdmin)
             {
                 // The Out list is set visible before its request, so it appears empty until the
                 // data arrives.

@@ -352,7 +352,7 @@ namespace FentaVan.RoomModule.RedEnvelope
         {
             m_TimeList = await SC.Get<IRedEnvelopeService>().GetRedEnvelopeSet();
             m_rate = await SC.Get<IRedEnvelopeService>().GetRedServiceCharge();
-            m_LvOption = LevelOption.LevelOptionOr;
+            m_LvOption = LevelOption.LvoOr;
 
             m_OrEnd = "或";
             m_WealthLevel = "0";
@@ -401,13 +401,13 @@ namespace FentaVan.RoomModule.RedEnvelope
 
         public void OnBtnOrEnd()
         {
-            if (m_LvOption == LevelOption.LevelOptionAnd)
+            if (m_LvOption == LevelOption.LvoAnd)
             {
-                m_LvOption = LevelOption.LevelOptionOr;
+                m_LvOption = LevelOption.LvoOr;
                 m_OrEnd = "或";
             }
             else {
-                m_LvOption = LevelOption.LevelOptionAnd;
+                m_LvOption = LevelOption.LvoAnd;
                 m_OrEnd = "且";
             }
         }

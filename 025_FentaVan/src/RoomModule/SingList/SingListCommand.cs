@@ -104,7 +104,7 @@ namespace FentaVan.RoomModule.SingList
                 if (parameter is long)
                 {
                     var id = (long)parameter;
-                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.Top);
+                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.OstTop);
                     if (result.IsSuccess == false)
                     {
                         MzToastViewModel.Show("操作失败", 3000);
@@ -160,7 +160,7 @@ namespace FentaVan.RoomModule.SingList
                 if (parameter is long)
                 {
                     var id = (long)parameter;
-                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.Notice);
+                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.OstNotice);
                     if (result.IsSuccess == false)
                     {
                         MzToastViewModel.Show("操作失败", 3000);

@@ -242,7 +242,7 @@ namespace FentaVan.RoomModule.SingList
             {
                 ChairId = singer.ChairId,
                 IsQualitySinger = singer.IsGood,
-                SingerIcon = PathData.getHeadImgUrl(singer.SingerIcon, 1, Pb.SexType.Boy),
+                SingerIcon = PathData.getHeadImgUrl(singer.SingerIcon, 1, Pb.SexType.Male),
                 SingerName = singer.SingerName,
                 SingerId = singer.SingerId
             };

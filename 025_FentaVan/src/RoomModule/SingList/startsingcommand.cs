@@ -19,7 +19,7 @@ namespace FentaVan.RoomModule.SingList
                         ZalneRel.Widget.CustomToast.MzToastViewModel.Show("", 3000);
                         return;
                     }
-                    var opt_res = await SC.Get<IGiftService>().OptSingList(item.Id, OptSingType.OptSingTypeStart);
+                    var opt_res = await SC.Get<IGiftService>().OptSingList(item.Id, OptSingType.OstStart);
                     if (!opt_res.IsSuccess)
                     {
                         ZalneRel.Widget.CustomToast.MzToastViewModel.Show("", 3000);

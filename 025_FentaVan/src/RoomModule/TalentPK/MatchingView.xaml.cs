@@ -175,7 +175,7 @@ namespace FentaVan.RoomModule.TalentPK
                     receiveView.Show();
                     this.CloseView();
                     break;
-                case SingleLivePkMatchAction.Cancel:
+                case SingleLivePkMatchAction.SlPkmaMatchCancel:
                     this.CloseView();
                     break;
                 case SingleLivePkMatchAction.ErrorCreate:

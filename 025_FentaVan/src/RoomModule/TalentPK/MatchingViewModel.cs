@@ -116,7 +116,7 @@ namespace FentaVan.RoomModule.TalentPK
             // DataContext is set before Icon is replaced, so the Icon binding relies on UserBean
             // raising change notification to show the rewritten URL.
             this.DataContext = UserData;
-            UserData.Icon = ServiceApi.Utils.PathData.getHeadImgUrl(UserData.Icon, 0, SexType.None);
+            UserData.Icon = ServiceApi.Utils.PathData.getHeadImgUrl(UserData.Icon, 0, SexType.Unknown);
         }
 
         private void Button_Close_Click(object sender, RoutedEventArgs e)

@@ -182,7 +182,7 @@ namespace FentaVan.RoomModule.TalentPK
                     {
                         break;
                     }
-                case SingleLivePkInviteAction.Cancel:
+                case SingleLivePkInviteAction.SlPkiaInviteCancel:
                     {
                         // Cancel closes only when this room is the operator. OperatorId is
                         // converted from a string, so a non-numeric id throws.
@@ -205,7 +205,7 @@ namespace FentaVan.RoomModule.TalentPK
                         }
                         break;
                     }
-                case SingleLivePkInviteAction.Timeout:
+                case SingleLivePkInviteAction.SlPkiaInviteTimeout:
                     {
                         if (System.Convert.ToInt64(message.OperatorId) != LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
                         {

@@ -138,14 +138,14 @@ namespace FentaVan.RoomModule.TalentPK
 			{
 				case Pb.SingleLivePkInviteAction.SingleLivePkInviteActionNew:
 					break;
-				case Pb.SingleLivePkInviteAction.SingleLivePkInviteActionReject:
+				case Pb.SingleLivePkInviteAction.SlPkiaInviteReject:
 					CloseView();
 					if (message.OperatorId != SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
 					{
 						ZalneRel.Widget.CustomToast.MzToastViewModel.Show("您选择的用户拒绝此次PK", 3000);
 					}
 					break;
-				case Pb.SingleLivePkInviteAction.SingleLivePkInviteActionTimeout:
+				case Pb.SingleLivePkInviteAction.SlPkiaInviteTimeout:
 					if (message.OperatorId == SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
 					{
 						CloseView();

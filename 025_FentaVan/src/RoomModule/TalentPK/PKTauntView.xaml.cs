@@ -33,7 +33,7 @@ namespace FentaVan.RoomModule.TalentPK
 			var data = await TalentPKService.GetPKSkillList();
 			foreach (var item in data)
 			{
-				if (item.Skill == Pb.SingleLivePkSkillType.SingleLivePkSkillTypeTaunt)
+				if (item.Skill == Pb.SingleLivePkSkillType.SlPksTaunt)
 				{
 					SkillData.TauntData.Gold = item.TauntData.Gold;
 					break;
@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.TalentPK
 		private async void Button_Click(object sender, RoutedEventArgs e)
 		{
 			TalentPKService.RepPKHostProcess(2);
-			LibCore.Network.NetworkError rt = await TalentPKService.UsePkSkill(SkillData.Id, Pb.SingleLivePkSkillType.SingleLivePkSkillTypeTaunt, SkillData.TauntData.Gold);
+			LibCore.Network.NetworkError rt = await TalentPKService.UsePkSkill(SkillData.Id, Pb.SingleLivePkSkillType.SlPksTaunt, SkillData.TauntData.Gold);
 			if (rt != null)
 			{
 				ZalneRel.Widget.CustomToast.MzToastViewModel.Show(rt.ErrorMsg, 3000);

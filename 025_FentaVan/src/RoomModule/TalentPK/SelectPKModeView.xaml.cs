@@ -73,7 +73,7 @@ namespace FentaVan.RoomModule.TalentPK
 
 				switch (pkEntryItem.PkMode)
 				{
-					case Pb.SingleLivePkMode.SingleLivePkModeMatch:
+					case Pb.SingleLivePkMode.SlPkmMatch:
 						if (IsAllDay(pkEntryItem.StartSecond, pkEntryItem.EndSecond))
 						{
 							MatchText = "全天开放";
@@ -83,7 +83,7 @@ namespace FentaVan.RoomModule.TalentPK
 							MatchText = string.Format("开放时间:每日{0}点-{1}{2}点", startTime, nextDay, endTime);
 						}
 						break;
-					case Pb.SingleLivePkMode.SingleLivePkModeInvite:
+					case Pb.SingleLivePkMode.SlPkmInvite:
 						if (IsAllDay(pkEntryItem.StartSecond, pkEntryItem.EndSecond))
 						{
 							InviteText = "全天开放";

@@ -530,7 +530,7 @@ namespace FentaVan.RoomModule.Talk
 
                 case RoomChannel.World:
                     {
-                        msg.Channel = Pb.ChannelType.Global;
+                        msg.Channel = Pb.ChannelType.CtGlobal;
                         break;
                     }
             }

@@ -426,10 +426,10 @@ namespace FentaVan.RoomModule.Talk
                     Type = ChannelType.Family;
                     break;
                 case ChannelTabItem.TextChat:
-                    Type = ChannelType.Room;
+                    Type = ChannelType.CtRoom;
                     break;
                 case ChannelTabItem.AnonymousChat:
-                    Type = ChannelType.Anonymous;
+                    Type = ChannelType.CtAnonymous;
                     break;
                 default:
                     Type = ChannelType.Radio;

@@ -156,7 +156,7 @@ namespace FentaVan.RoomModule.Talk
                 case MsgType.EmotionMsg:
                     // Emotion messages in intimate chat get their own view; every other chat type
                     // uses the second emoji view.
-                    if (talkMessage.ChatType == ChatType.Intimate)
+                    if (talkMessage.ChatType == ChatType.CtIntimate)
                     {
                         return new FrameworkElementProvider<IntimateEmojiMsgView>();
                     }

@@ -73,7 +73,7 @@ namespace FentaVan.RoomModule.TopTask
 
             ClanTaskReq request = new ClanTaskReq()
             {
-                Type = ClanTaskType.Save,
+                Type = ClanTaskType.CttSave,
                 BeginTime = TimeUtil.ConvertDateTimeToTimestamp(beginTime),
                 EndTime = TimeUtil.ConvertDateTimeToTimestamp(endTime),
             };

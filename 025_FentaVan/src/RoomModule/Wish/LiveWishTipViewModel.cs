@@ -93,7 +93,7 @@ namespace FentaVan.RoomModule.Wish
         private async void Init()
         {
             WishItems.Clear();
-            var netResult = await new WishGiftOpt(new WishGiftReq() {Type = WishGiftType.Get }).Execute<WishGiftRes>(true);
+            var netResult = await new WishGiftOpt(new WishGiftReq() {Type = WishGiftType.WgtGet }).Execute<WishGiftRes>(true);
             if (netResult.IsSuccess)
             {
                 SetData(netResult.Response);

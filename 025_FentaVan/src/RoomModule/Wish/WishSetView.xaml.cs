@@ -29,7 +29,7 @@ namespace FentaVan.RoomModule.Wish
         {
             WishItems.Clear();
             WishService.OldWishItems.Clear();
-            var data = await new WishGiftOpt(new WishGiftReq() { Type = WishGiftType.Get }).Execute<WishGiftRes>(true);
+            var data = await new WishGiftOpt(new WishGiftReq() { Type = WishGiftType.WgtGet }).Execute<WishGiftRes>(true);
             if (data.IsSuccess)
             {
                 foreach(var i in data.Response.Gifts)

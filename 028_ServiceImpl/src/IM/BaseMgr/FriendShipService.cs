@@ -105,7 +105,7 @@ namespace ServiceImpl.IM.BaseMgr
                 case FriendType.FriendTypeFocus:
                     mImSession.InsertFocus(new FriendItem(f));
                     break;
-                case FriendType.FriendTypeFriend:
+                case FriendType.FtFriend:
                     mImSession.InsertFriend(new FriendItem(f));
                     break;
                 case FriendType.FriendTypeBlock:
@@ -299,7 +299,7 @@ namespace ServiceImpl.IM.BaseMgr
                     mImSession.RemoveFriend(f);
                     mImSession.InsertBlack(f);
                     break;
-                case FriendType.FriendTypeStranger:
+                case FriendType.FtStranger:
                     mImSession.RemoveBlack(f);
                     mImSession.RemoveFocus(f);
                     mImSession.RemoveFriend(f);
@@ -309,7 +309,7 @@ namespace ServiceImpl.IM.BaseMgr
                     mImSession.RemoveBlack(f);
                     mImSession.InsertFocus(f);
                     break;
-                case FriendType.FriendTypeFriend:
+                case FriendType.FtFriend:
                     mImSession.RemoveBlack(f);
                     mImSession.RemoveFocus(f);
                     mImSession.InsertFriend(f);
@@ -410,7 +410,7 @@ namespace ServiceImpl.IM.BaseMgr
                 || (CoreValue.Instance.LastFullRequestCommunicationVersion.Equals(CoreValue.Instance.Version) == false))
             {
                 string md5local = CaluculateLocalMd5();
-                ContactListMD5Res md5Res = await GetContactListMD5(ContactType.All);
+                ContactListMD5Res md5Res = await GetContactListMD5(ContactType.CtAll);
                 // A failed MD5 request gives false, so the caller falls back to an incremental
                 // pull instead of forcing a full one. A null server MD5 also gives false.
                 if (md5Res != null)
@@ -576,7 +576,7 @@ namespace ServiceImpl.IM.BaseMgr
             List<Friender> friendList = new List<Friender>();
             while (remain > 0 || firstPull)
             {
-                ContactListRes contact = await GetContactList(ContactType.All, 0, true, ++pageIndex);
+                ContactListRes contact = await GetContactList(ContactType.CtAll, 0, true, ++pageIndex);
                 if (contact != null)
                 {
                     if (firstPull)
@@ -620,7 +620,7 @@ namespace ServiceImpl.IM.BaseMgr
             List<Friender> friendList = new List<Friender>();
             // A single unpaged request for the changes since the last refresh. The time of the
             // last full pull is kept, so the seven-day check keeps counting from it.
-            ContactListRes contact = await GetContactList(ContactType.All, CoreValue.Instance.LastRefreshCommunicationTime, false, 0);
+            ContactListRes contact = await GetContactList(ContactType.CtAll, CoreValue.Instance.LastRefreshCommunicationTime, false, 0);
             if (contact != null)
             {
                 version = contact.SyncTime;
@@ -662,11 +662,11 @@ namespace ServiceImpl.IM.BaseMgr
         {
             try
             {
-                await getFriendListFromLocal(id, FriendType.FriendTypeFriend);
+                await getFriendListFromLocal(id, FriendType.FtFriend);
                 await getFriendListFromLocal(id, FriendType.FriendTypeFocus);
                 await getFriendListFromLocal(id, FriendType.FriendTypeBlock);
                 await getFriendListFromLocal(id, FriendType.FriendTypeEither);
-                await getFriendListFromLocal(id, FriendType.FriendTypeStranger);
+                await getFriendListFromLocal(id, FriendType.FtStranger);
             }
             catch (Exception e)
             {
@@ -683,7 +683,7 @@ namespace ServiceImpl.IM.BaseMgr
 
             // These requests are not awaited. Online and room fields fill in after the lists are
             // already shown.
-            GetOnlineFriendList(ContactType.Friend); // 异步更新在线状态并回调刷新
+            GetOnlineFriendList(ContactType.CtFriend); // 异步更新在线状态并回调刷新
             GetOnlineFriendList(ContactType.Focus);
             GetOnlineFriendList(ContactType.Locked);
         }
@@ -820,7 +820,7 @@ namespace ServiceImpl.IM.BaseMgr
 
                 // Strangers have no online list on the server. They get an empty map, so every
                 // stranger loads as offline with no room.
-                if (type != FriendType.FriendTypeStranger)
+                if (type != FriendType.FtStranger)
                 {
                     onlineList = await UpdateOnlineInfoAsync(type);
                 }
@@ -828,7 +828,7 @@ namespace ServiceImpl.IM.BaseMgr
                 // up empty and no data from an earlier user remains.
                 switch (type)
                 {
-                    case FriendType.FriendTypeFriend:
+                    case FriendType.FtFriend:
                         mImSession.ClearFriendList();
                         break;
                     case FriendType.FriendTypeFocus:
@@ -840,7 +840,7 @@ namespace ServiceImpl.IM.BaseMgr
                     case FriendType.FriendTypeEither:
                         mImSession.ClearFansList();
                         break;
-                    case FriendType.FriendTypeStranger:
+                    case FriendType.FtStranger:
                         mImSession.ClearConvFriendList();
                         break;
                 }
@@ -885,7 +885,7 @@ namespace ServiceImpl.IM.BaseMgr
                     {
                         switch (type)
                         {
-                            case FriendType.FriendTypeFriend:
+                            case FriendType.FtFriend:
                                 mImSession.InitFriendList(fl);
                                 break;
                             case FriendType.FriendTypeFocus:
@@ -897,7 +897,7 @@ namespace ServiceImpl.IM.BaseMgr
                             case FriendType.FriendTypeEither:
                                 mImSession.InitFansList(fl);
                                 break;
-                            case FriendType.FriendTypeStranger:
+                            case FriendType.FtStranger:
                                 mImSession.InitConvFriendList(fl);
                                 break;
                         }
@@ -971,8 +971,8 @@ namespace ServiceImpl.IM.BaseMgr
             req.Page = page;
             switch (type)
             {
-                case FriendType.FriendTypeFriend:
-                    req.ContactType = ContactType.Friend;
+                case FriendType.FtFriend:
+                    req.ContactType = ContactType.CtFriend;
                     break;
                 case FriendType.FriendTypeFocus:
                     req.ContactType = ContactType.Focus;
@@ -981,7 +981,7 @@ namespace ServiceImpl.IM.BaseMgr
                     req.ContactType = ContactType.Locked;
                     break;
                 case FriendType.FriendTypeEither:
-                    req.ContactType = ContactType.Fans;
+                    req.ContactType = ContactType.CtFans;
                     break;
             }
 
@@ -1084,13 +1084,13 @@ namespace ServiceImpl.IM.BaseMgr
                 {
                     switch (type)
                     {
-                        case ContactType.Friend:
+                        case ContactType.CtFriend:
                             UpdateOnline(mImSession.getFriendList(), contactListRes.Response);
                             break;
                         case ContactType.Focus:
                             UpdateOnline(mImSession.getFocusList(), contactListRes.Response);
                             break;
-                        case ContactType.Fans:
+                        case ContactType.CtFans:
                             UpdateOnline(mImSession.getFansList(), contactListRes.Response);
                             break;
                     }

@@ -125,7 +125,7 @@ namespace ServiceImpl.Room.Basic
             {
                 case Pb.VoiceSdkType.Zego: return LiveSDKType.Zego;
                 case Pb.VoiceSdkType.Baidu: return LiveSDKType.Baidu;
-                case Pb.VoiceSdkType.Tencent: return LiveSDKType.Tencent;
+                case Pb.VoiceSdkType.VstTencent: return LiveSDKType.Tencent;
                 case Pb.VoiceSdkType.Volcengine: return LiveSDKType.Volcengine;
                 default: return LiveSDKType.None;
             }
@@ -300,7 +300,7 @@ namespace ServiceImpl.Room.Basic
                     mLiveService.selectSpeaker(speakerId);
                     Log.L.info(TAG, "onEnterRoom selectSpeaker:" + speakerId);
                     break;
-                case Pb.VoiceSdkType.Tencent:
+                case Pb.VoiceSdkType.VstTencent:
                 case Pb.VoiceSdkType.Baidu:
                     speakerId = "0";
                     mLiveService.selectSpeaker(speakerId);
@@ -871,7 +871,7 @@ namespace ServiceImpl.Room.Basic
                 
                 // Only Tencent requests fresh room tokens on return. If the request fails, the
                 // tokens already held are used.
-                if (roomBaseInfo.VoiceSdkType == Pb.VoiceSdkType.Tencent)
+                if (roomBaseInfo.VoiceSdkType == Pb.VoiceSdkType.VstTencent)
                 {
                     // 回到普通房请求普通房Token
                     Log.L.info(TAG, $"SoltaLin - 请求回到普通房Token，SDK类型: {roomBaseInfo.VoiceSdkType}, 频道ID: {getRoomSession().GetRoomBaseInfo().RoomId}");
@@ -1010,7 +1010,7 @@ namespace ServiceImpl.Room.Basic
                     });
                 }
             }
-            else if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().VoiceSdkType == Pb.VoiceSdkType.Tencent|| LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().VoiceSdkType == Pb.VoiceSdkType.Baidu) //腾讯和百度判断是否成功
+            else if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().VoiceSdkType == Pb.VoiceSdkType.VstTencent|| LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().VoiceSdkType == Pb.VoiceSdkType.Baidu) //腾讯和百度判断是否成功
             {
                 // Tencent and Baidu change the profile only for owners, managers and presenters. A
                 // mismatch between the profile read back and the one requested is then reported.

@@ -197,7 +197,7 @@ namespace ServiceApi.Gift
             roomInteractionTalk.Name = interactionGift.Name;
             // Passes the raw icon value through PathData with size 1 and no sex, so the default
             // head image applies when none is set.
-            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.SexNull);
+            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.Unknown);
             roomInteractionTalk.RoomId = interactionGift.RoomId;
             roomInteractionTalk.GiftName = interactionGift.InteractionName;
             roomInteractionTalk.GiftNum = interactionGift.InteractionNum;
@@ -269,7 +269,7 @@ namespace ServiceApi.Gift
             var roomInteractionTalk = new InteractionTalk();
             roomInteractionTalk.SendId = interactionGift.Id;
             roomInteractionTalk.Name = interactionGift.Name;
-            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.SexNull);
+            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.Unknown);
             roomInteractionTalk.RoomId = interactionGift.RoomId;
             roomInteractionTalk.GiftName = interactionGift.InteractionName;
             roomInteractionTalk.GiftNum = interactionGift.InteractionNum;
@@ -372,7 +372,7 @@ namespace ServiceApi.Gift
             var roomInteractionTalk = new InteractionTalk();
             roomInteractionTalk.SendId = interactionGift.Id;
             roomInteractionTalk.Name = interactionGift.Name;
-            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.SexNull);
+            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Icon, 1, SexType.Unknown);
             roomInteractionTalk.RoomId = interactionGift.RoomId;
             roomInteractionTalk.GiftName = interactionGift.InteractionName;
             roomInteractionTalk.GiftNum = interactionGift.InteractionNum;
@@ -572,7 +572,7 @@ namespace ServiceApi.Gift
             roomInteractionTalk.SendId = interactionGift.Sender.Id;
             roomInteractionTalk.Name = interactionGift.Sender.Name;
             roomInteractionTalk.SendText = "发起了游戏互动";
-            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Sender.Icon, 1, SexType.SexNull);
+            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(interactionGift.Sender.Icon, 1, SexType.Unknown);
             roomInteractionTalk.RoomId = interactionGift.RoomId;
             roomInteractionTalk.GiftName = "《" + interactionGift.GameName + "》";
             
@@ -668,7 +668,7 @@ namespace ServiceApi.Gift
             var roomInteractionTalk = new InteractionTalk();
             roomInteractionTalk.SendId = data.Sender.Id;
             roomInteractionTalk.Name = data.Sender.Name;
-            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(data.Sender.Icon, 1, SexType.SexNull);
+            roomInteractionTalk.SenderIcon = PathData.getHeadImgUrl(data.Sender.Icon, 1, SexType.Unknown);
             roomInteractionTalk.RoomId = data.RoomId;
             roomInteractionTalk.SendText = "发起了狂欢派对";
 

@@ -117,7 +117,7 @@ namespace ServiceImpl.User.basicMgr
         public void Handle(MasterIconChange message)
         {
             mUserSession.GetCurrentAccount().Icon =
-                 PathData.getHeadImgUrl(mUserSession.GetMasterProfile().Icon, 0, SexType.Girl);
+                 PathData.getHeadImgUrl(mUserSession.GetMasterProfile().Icon, 0, SexType.Female);
             mUserSession.GetCurrentAccount().Sex = mUserSession.GetMasterProfile().Sex;
             AddAccount(mUserSession.GetCurrentAccount());
         }

@@ -301,10 +301,10 @@ namespace ServiceImpl.User.basicMgr
             switch (sextype)
             {
                 case 1:
-                    req.Sex = SexType.SEX_MALE;
+                    req.Sex = SexType.Male;
                     break;
                 case 2:
-                    req.Sex = SexType.SEX_FEMALE;
+                    req.Sex = SexType.Female;
                     break;
                 default:
                     return new NetworkError(ErrorType.ERROR_BIZ, -1, "参数不正确");

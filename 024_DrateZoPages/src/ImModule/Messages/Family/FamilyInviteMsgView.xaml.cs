@@ -139,7 +139,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                     { "operation", "1"}
                 });
             }
-            await SendReply(FamilyReplyType.Accept);
+            await SendReply(FamilyReplyType.FrtAccept);
         }
 
         private async void btnRefuse_Click(object sender, RoutedEventArgs e)
@@ -153,7 +153,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                     { "operation", "0"}
                 });
             }
-            await SendReply(FamilyReplyType.Refuse);
+            await SendReply(FamilyReplyType.FrtRefuse);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                 req.CustomType = IMCustomType.CustomFamilyApplyReply;
                 req.Data = new FamilyApplyReply
                 {
-                    Agree = type == FamilyReplyType.Accept
+                    Agree = type == FamilyReplyType.FrtAccept
                 }.ToByteString();
             }
             else
@@ -188,7 +188,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                 req.CustomType = IMCustomType.CustomFamilyInviteReply;
                 req.Data = new FamilyInviteReply
                 {
-                    Agree = type == FamilyReplyType.Accept
+                    Agree = type == FamilyReplyType.FrtAccept
                 }.ToByteString();
             }
 

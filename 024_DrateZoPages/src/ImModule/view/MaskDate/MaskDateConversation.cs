@@ -252,7 +252,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                 conversation.Target.RealName = session.DatePlayer.Nickname;
                 // The gender is passed as Uncertain here because the real-player head URL does not
                 // use the masked gender.
-                conversation.Target.RealHeadUrl = PathData.getHeadImgUrl(session.DatePlayer.Icon, 4, Pb.SexType.Uncertain);
+                conversation.Target.RealHeadUrl = PathData.getHeadImgUrl(session.DatePlayer.Icon, 4, Pb.SexType.Unknown);
             }
 
             return conversation;

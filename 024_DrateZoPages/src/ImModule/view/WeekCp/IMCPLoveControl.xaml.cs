@@ -238,7 +238,7 @@ namespace DrateZo.Pages.ImModule.view.WeekCp
         public WeekCpTaskItem(WeeklyCPTask cpTask)
         {
             TaskType = cpTask.TaskType;
-            IsFinished = cpTask.TaskStatus == CPTaskStatus.Finish;
+            IsFinished = cpTask.TaskStatus == CPTaskStatus.ChatCptsFinish;
             TaskName = cpTask.TaskName;
             TaskIntro = cpTask.TaskIntro;
             if (cpTask.TaskType == WeeklyCPTaskType.ListendMusicMinute)

@@ -266,13 +266,13 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
            
             switch (config.Type)
             {
-                case PTOrderType.Chat:
+                case PTOrderType.PtotChat:
                     ChatTogether(config);
                     break;
-                case PTOrderType.Sing:
+                case PTOrderType.PtotSing:
                     SingTogether(config);
                     break;
-                case PTOrderType.Game:
+                case PTOrderType.PtotGame:
                     GameTogether(config);
                     break;
                 // Unknown types do nothing and send no report.

@@ -437,7 +437,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             IsShowRefundMessage = false;
 
             var masterProfile = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
-            Icon = PathData.getHeadImgUrl(masterProfile.Icon, 1, SexType.SexNone);
+            Icon = PathData.getHeadImgUrl(masterProfile.Icon, 1, SexType.Unknown);
             Sex = masterProfile.Sex;
 
             await GetMates();

@@ -189,7 +189,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
         public void InitData(UserBean user)
         {
             User = user;
-            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, SexType.SEXTYPE_FEMALE);
+            IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, SexType.Female);
             IsSelf = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id == User.Id;
             HonourIndex = 0;
             UpdateHonourMedal();

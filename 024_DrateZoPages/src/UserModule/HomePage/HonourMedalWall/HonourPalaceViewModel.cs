@@ -166,7 +166,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
             {
                 var effect = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
                     .GetEffectConfig(honour.HonourEffect.Id);
-                if (effect != null && effect.Type == EffectType.HONOUR)
+                if (effect != null && effect.Type == EffectType.Honour)
                 {
                     MedalBean medal = new MedalBean();
                     // Only the signed-in user's own medal is looked up in their profile effects,

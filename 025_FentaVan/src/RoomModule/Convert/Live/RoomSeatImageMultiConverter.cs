@@ -31,7 +31,7 @@ namespace FentaVan.RoomModule.Convert.Live
                 {
                     switch (status)
                     {
-                        case ChairStatus.Open:
+                        case ChairStatus.CsOpen:
                         {
                             // A supplied open image takes priority; without one, the flag picks
                             // the Domain open image, otherwise the plain sofa default stays.

@@ -85,13 +85,13 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
             cboDay.Profiles.Add(day2);
             showDates = new ObservableCollection<ShowDate>()
             {
-                 new ShowDate(){Name="周一",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Mon},
+                 new ShowDate(){Name="周一",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdMon},
                  new ShowDate(){Name="周二",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Tue},
-                 new ShowDate(){Name="周三",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Wed},
+                 new ShowDate(){Name="周三",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdWed},
                  new ShowDate(){Name="周四",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Thu},
-                 new ShowDate(){Name="周五",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Fri},
-                 new ShowDate(){Name="周六",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Sat},
-                 new ShowDate(){Name="周日",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Sun},
+                 new ShowDate(){Name="周五",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdFri},
+                 new ShowDate(){Name="周六",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdSat},
+                 new ShowDate(){Name="周日",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdSun},
             };
             cboDay.ItemsSource = showDates;
             timePickBegin.SelectedHour = 9;

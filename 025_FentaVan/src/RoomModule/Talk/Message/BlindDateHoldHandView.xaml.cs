@@ -172,7 +172,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.RoomNobilityInfo?.MaskInfo);
                 }
-                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PlayerVestInfoTypeChatNobility)
+                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PvitChatNobility)
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.ChatNobilityInfo?.MaskInfo);
                 }

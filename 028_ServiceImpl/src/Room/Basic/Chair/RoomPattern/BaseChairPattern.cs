@@ -349,12 +349,12 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                 if (!isAudienceToSinger)
                 {
                     var sdkType = roomBaseInfo.AudioSdkSettings.SdkType;
-                    if (sdkType == Pb.VoiceSdkType.Agora || sdkType == Pb.VoiceSdkType.Zego)
+                    if (sdkType == Pb.VoiceSdkType.VstAgora || sdkType == Pb.VoiceSdkType.Zego)
                     {
                         SC.Get<ILiveService>().RemoveAudioBlackList(chairPlayer.PlayerId.ToString());
                         SC.Get<ILiveService>().RemoveAudioBlackList(SC.Get<ILiveService>().CreatPCAudioId(chairPlayer.PlayerId).ToString());
                     }
-                    else if (sdkType == Pb.VoiceSdkType.Tencent)
+                    else if (sdkType == Pb.VoiceSdkType.VstTencent)
                     {
                         SC.Get<ILiveService>().muteRemoteAudioStream(chairPlayer.PlayerId, false, true);
                         SC.Get<ILiveService>().muteRemoteAudioStream(chairPlayer.PlayerId, false, false);
@@ -677,7 +677,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
 
             if (!string.IsNullOrEmpty(chairMove.ChairIcon))
             {
-                toChair.Player.ChairPresenceIcon = PathData.getHeadImgUrl(chairMove.ChairIcon, 2, SexType.SexNone);
+                toChair.Player.ChairPresenceIcon = PathData.getHeadImgUrl(chairMove.ChairIcon, 2, SexType.Unknown);
             }
             else
             {

@@ -150,7 +150,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
             // Game-mute filtering applies only when the client audio SDK is Tencent. Volumes from
             // game-muted users are dropped before reaching the seat view, and my own uid is never
             // filtered.
-            if (Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Client).SdkType == VoiceSdkType.Tencent)
+            if (Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Client).SdkType == VoiceSdkType.VstTencent)
             {
                 long uid = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
                 if (speakerVolume.getUid() != uid)

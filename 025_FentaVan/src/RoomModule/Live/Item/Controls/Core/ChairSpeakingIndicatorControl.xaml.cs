@@ -52,7 +52,7 @@ namespace FentaVan.RoomModule.Live.Item.Controls.Core
                 if (effect != null && effect.Is_use) return effectConfig.BgUrl;
             }
             // Any sex other than Woman, including unset, falls back to the boy ripple.
-            return player.Sex == Pb.SexType.Woman
+            return player.Sex == Pb.SexType.Female
                 ? Path.Combine(ServiceApi.Utils.PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_girl_170px.svga")
                 : Path.Combine(ServiceApi.Utils.PathData.StartUpDirectory, "Resources\\RoomModule\\Live\\room_svga_ripple_boy_170px.svga");
 
