@@ -21,6 +21,7 @@ namespace UpgradePb
     [pbr::OriginalName("APP_ID_BANTANG")] Bantang = 33,
     [pbr::OriginalName("APP_ID_CAIJI_MAJIA")] CaijiMajia = 200,
     [pbr::OriginalName("APP_ID_Neon")] Neon = 55,
+    [pbr::OriginalName("Miz")] Miz = 201,
   }
 
   /// <summary>
@@ -35,6 +36,7 @@ namespace UpgradePb
     [pbr::OriginalName("DT_WINDOWS_ASSISTANT")] DtWindowsAssistant = 80,
     [pbr::OriginalName("DT_WINDOWS_PC")] DtWindowsPc = 90,
     [pbr::OriginalName("DT_ROBOT")] DtRobot = 100,
+    [pbr::OriginalName("Pc")] Pc = 101,
   }
 
   #endregion

@@ -316,7 +316,7 @@ namespace ZalneRel.Genie
         {
             if (sender is FrameworkElement element)
             {
-                var type = GenieItemType.Unknown;
+                var type = GenieItemType.GatZero;
                 GenieResourcesInfo info = null;
                 int zindex = 0;
                 if (element.Equals(avatar))

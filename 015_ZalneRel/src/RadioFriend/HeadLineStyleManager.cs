@@ -53,7 +53,7 @@ namespace ZalneRel.RadioFriend
                     return GetBaseUri() + "headline_btn_rank2.png";
                 case HeadLineStyle.HighRole:
                     return GetBaseUri() + "headline_btn_rank3.png";
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     // Luxury returns an .svga animation rather than a png, so consumers of this
                     // value must handle both formats.
                     return GetBaseUri() + "headline_grab_rank4.svga";
@@ -81,7 +81,7 @@ namespace ZalneRel.RadioFriend
                     // The alpha byte in this string is discarded because GetColor overwrites A
                     // with (byte)(255 * 0.8) = 204.
                     return GetColor("#CCFFA8FD", 0.8);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetColor("#E2BB9A", 1);
                 case HeadLineStyle.Ramadan:
                     // The configured colour is forced fully opaque whatever alpha its string
@@ -105,7 +105,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#FFFFFF", 0.8);
                 case HeadLineStyle.HighRole:
                     return GetSolidColorBrush("#FFA8FD", 0.8);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#E2BB9A", 0.8);
                 case HeadLineStyle.Ramadan:
                     // The one-argument overload keeps the configured string's own alpha, while
@@ -130,7 +130,7 @@ namespace ZalneRel.RadioFriend
                     return GetBaseUri() + "headline_frame_rank2.svga";
                 case HeadLineStyle.HighRole:
                     return GetBaseUri() + "headline_frame_rank3.svga";
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetBaseUri() + "headline_frame_rank4.svga";
                 case HeadLineStyle.Ramadan:
                     return GetLimitedHeadlineConf().HeadBorderSvga;
@@ -151,7 +151,7 @@ namespace ZalneRel.RadioFriend
                 case HeadLineStyle.HighRole:
                 case HeadLineStyle.SingleGreen:
                     return Brushes.Black;
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return Brushes.White;
                 case HeadLineStyle.Ramadan:
                     // Keeps the configured alpha, whereas Rank5 and Rank6 below are forced opaque.
@@ -173,7 +173,7 @@ namespace ZalneRel.RadioFriend
                 case HeadLineStyle.HighRole:
                 case HeadLineStyle.SingleGreen:
                     return GetSolidColorBrush("#1F1F1F", 1);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#FFE5AE", 1);
                 case HeadLineStyle.Ramadan:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishCaptionColor);
@@ -194,7 +194,7 @@ namespace ZalneRel.RadioFriend
                 case HeadLineStyle.HighRole:
                 case HeadLineStyle.SingleGreen:
                     return GetSolidColorBrush("#1F1F1F", 1);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return Brushes.White;
                 case HeadLineStyle.Ramadan:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishThemeForeColor);
@@ -220,7 +220,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#79CBFF", opacity);
                 case HeadLineStyle.HighRole:
                     return GetSolidColorBrush("#A895FF", opacity);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#9C6945", opacity);
                 case HeadLineStyle.Ramadan:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishThemeBackColor, opacity);
@@ -243,7 +243,7 @@ namespace ZalneRel.RadioFriend
                     return GetBaseUri() + "headline_btn_pub2.png";
                 case HeadLineStyle.HighRole:
                     return GetBaseUri() + "headline_btn_pub3.png";
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return GetBaseUri() + "headline_btn_pub4.png";
                 case HeadLineStyle.Ramadan:
                     return GetLimitedHeadlineConf().PublishButtonBackImage;
@@ -309,7 +309,7 @@ namespace ZalneRel.RadioFriend
                     return string.Format(formatString, 2);
                 case HeadLineStyle.HighRole:
                     return string.Format(formatString, 3);
-                case HeadLineStyle.HlsHlsLuxury:
+                case HeadLineStyle.HlsLuxury:
                     return string.Format(formatString, 4);
                 case HeadLineStyle.Ramadan:
                     return GetLimitedHeadlineConf().Background;

@@ -33,7 +33,12 @@ namespace LibCore.Network
         /// <summary>
         /// 登录保护事件
         /// </summary>
-        ERROR_LOGIN_PROTECT = 5
+        ERROR_LOGIN_PROTECT = 5,
+
+        /// <summary>
+        /// 实名认证账户不能登录
+        /// </summary>
+        RelAccountOut = 6
     }
 
     /// <summary>

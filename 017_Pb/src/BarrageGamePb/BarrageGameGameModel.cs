@@ -80,6 +80,7 @@ namespace BarrageGamePb {
     /// 甜甜圈
     /// </summary>
     [pbr::OriginalName("GRT_DONUT")] GrtDonut = 1,
+    [pbr::OriginalName("Result")] Result = 2,
   }
 
   /// <summary>
@@ -98,6 +99,8 @@ namespace BarrageGamePb {
     /// 拒绝
     /// </summary>
     [pbr::OriginalName("GMCS_REFUSE")] GmcsRefuse = 2,
+    [pbr::OriginalName("Accept")] Accept = 3,
+    [pbr::OriginalName("Waiting")] Waiting = 4,
   }
 
   /// <summary>
@@ -129,6 +132,9 @@ namespace BarrageGamePb {
     /// 游戏结束匹配
     /// </summary>
     [pbr::OriginalName("GMS_GAME_END_MATCH")] GmsGameEndMatch = 5,
+    [pbr::OriginalName("BgTalk")] BgTalk = 6,
+    [pbr::OriginalName("ClMatchpopToQueue")] ClMatchpopToQueue = 7,
+    [pbr::OriginalName("Match")] Match = 8,
   }
 
   /// <summary>
@@ -172,6 +178,8 @@ namespace BarrageGamePb {
     /// 等待召回时运营发起匹配
     /// </summary>
     [pbr::OriginalName("GMS_WAIT_RECALL")] GmsWaitRecall = 8,
+    [pbr::OriginalName("Failed")] Failed = 9,
+    [pbr::OriginalName("Finish")] Finish = 10,
   }
 
   /// <summary>
@@ -204,6 +212,7 @@ namespace BarrageGamePb {
     [pbr::OriginalName("GameStatus_Start")] Start = 1,
     [pbr::OriginalName("GameStatus_End")] End = 2,
     [pbr::OriginalName("GameStatus_Abort")] Abort = 3,
+    [pbr::OriginalName("Playing")] Playing = 4,
   }
 
   /// <summary>

@@ -236,6 +236,7 @@ public enum ClanNewMemberListSrc {
   [pbr::OriginalName("CNMLS_NONE")] CnmlsNone = 0,
   [pbr::OriginalName("CNMLS_WELFARE")] CnmlsWelfare = 1,
   [pbr::OriginalName("CNMLS_BOSS_BAG")] CnmlsBossBag = 2,
+  [pbr::OriginalName("Report")] Report = 3,
 }
 
 /// <summary>

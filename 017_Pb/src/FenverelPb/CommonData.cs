@@ -27,6 +27,11 @@ namespace FenverelPb {
     ///红包雨
     ///</summary>
     [pbr::OriginalName("redRain")] RedRain = 7,
+    [pbr::OriginalName("ConfigIntimateConf")] ConfigIntimateConf = 8,
+    [pbr::OriginalName("GiftConfigData")] GiftConfigData = 9,
+    [pbr::OriginalName("RedRainCfg")] RedRainCfg = 10,
+    [pbr::OriginalName("TypeGiftConf")] TypeGiftConf = 11,
+    [pbr::OriginalName("TypeGiftSkinSetting")] TypeGiftSkinSetting = 12,
   }
 
   public enum EnUpgradeStatu {
@@ -56,6 +61,7 @@ namespace FenverelPb {
     ///app升级更新
     ///</summary>
     [pbr::OriginalName("upgradeVersion")] UpgradeVersion = 1,
+    [pbr::OriginalName("PtypeUpgrade")] PtypeUpgrade = 2,
   }
 
   public enum ResUrlType {
@@ -65,6 +71,8 @@ namespace FenverelPb {
     /// </summary>
     [pbr::OriginalName("single")] Single = 0,
     [pbr::OriginalName("zipPack")] ZipPack = 1,
+    [pbr::OriginalName("ConfigZip")] ConfigZip = 2,
+    [pbr::OriginalName("Zip")] Zip = 3,
   }
 
 }

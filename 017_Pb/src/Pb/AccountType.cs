@@ -36,6 +36,7 @@ namespace Pb {
     [pbr::OriginalName("AT_ROBOT")] AtRobot = 200,
     /// <summary>新添加的, 分公司账户类型</summary>
     [pbr::OriginalName("AT_PHONE_SUBSIDIARY")] AtPhoneSubsidiary = 203,
+    [pbr::OriginalName("Local")] Local = 204,
   }
 
 }

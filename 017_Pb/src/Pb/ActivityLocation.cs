@@ -13,6 +13,7 @@ namespace Pb {
     [pbr::OriginalName("Location_Right_Top")] LocationRightTop = 2,
     [pbr::OriginalName("Location_Bottom")] LocationBottom = 3,
     [pbr::OriginalName("Location_Center")] LocationCenter = 4,
+    [pbr::OriginalName("NoHall")] NoHall = 5,
   }
 
   #endregion

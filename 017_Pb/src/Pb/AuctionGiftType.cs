@@ -12,6 +12,10 @@ namespace Pb {
     [pbr::OriginalName("COMMON_AGT_STOP")] CommonAgtStop = 1,
     [pbr::OriginalName("COMMON_AGT_START")] CommonAgtStart = 2,
     [pbr::OriginalName("COMMON_AGT_SHOW")] CommonAgtShow = 3,
+    [pbr::OriginalName("AuctionHorseRace")] AuctionHorseRace = 4,
+    [pbr::OriginalName("AuctionTripod")] AuctionTripod = 5,
+    [pbr::OriginalName("TypeFrozen")] TypeFrozen = 6,
+    [pbr::OriginalName("TypeLiving")] TypeLiving = 7,
   }
 
   #endregion

@@ -26,6 +26,19 @@ public enum AuditStatus {
   ///审核拒绝
   /// </summary>
   [pbr::OriginalName("AS_Audit_Refuse")] AsAuditRefuse = 2,
+  [pbr::OriginalName("AsWaitAudit")] AsWaitAudit = 3,
+  [pbr::OriginalName("Audit")] Audit = 4,
+  [pbr::OriginalName("AuditFail")] AuditFail = 5,
+  [pbr::OriginalName("AuditReject")] AuditReject = 6,
+  [pbr::OriginalName("AuditStatusAuditing")] AuditStatusAuditing = 7,
+  [pbr::OriginalName("Audited")] Audited = 8,
+  [pbr::OriginalName("AuditingPass")] AuditingPass = 9,
+  [pbr::OriginalName("Before")] Before = 10,
+  [pbr::OriginalName("IsAuditing")] IsAuditing = 11,
+  [pbr::OriginalName("StatusAuditing")] StatusAuditing = 12,
+  [pbr::OriginalName("StatusChecking")] StatusChecking = 13,
+  [pbr::OriginalName("Unknow")] Unknow = 14,
+  [pbr::OriginalName("Verifying")] Verifying = 15,
 }
 
 /// <summary>
@@ -43,6 +56,8 @@ public enum AuditInfoType {
   [pbr::OriginalName("AIT_NONE")] AitNone = 0,
   [pbr::OriginalName("AIT_VIRTUAL_ROOM_NAME")] AitVirtualRoomName = 1,
   [pbr::OriginalName("AIT_VIRTUAL_ROOM_NOTICE")] AitVirtualRoomNotice = 2,
+  [pbr::OriginalName("InfoTypeNotice")] InfoTypeNotice = 3,
+  [pbr::OriginalName("InfoTypeRoomName")] InfoTypeRoomName = 4,
 }
 
 /// <summary>
@@ -63,6 +78,8 @@ public enum AuditChannelCode {
   [pbr::OriginalName("ACC_RoleCardVoice")] AccRoleCardVoice = 81,
   [pbr::OriginalName("ACC_RoleCardIntroduction")] AccRoleCardIntroduction = 82,
   [pbr::OriginalName("ACC_RoleCardSing")] AccRoleCardSing = 83,
+  [pbr::OriginalName("AcChannelPic")] AcChannelPic = 84,
+  [pbr::OriginalName("AcChannelVoice")] AcChannelVoice = 85,
 }
 
 /// <summary>
@@ -79,6 +96,8 @@ public enum AuditType {
   [pbr::OriginalName("AType_Text")] AtypeText = 1,
   [pbr::OriginalName("AType_Voice")] AtypeVoice = 2,
   [pbr::OriginalName("AType_Image")] AtypeImage = 3,
+  [pbr::OriginalName("AtAudio")] AtAudio = 4,
+  [pbr::OriginalName("AtImage")] AtImage = 5,
 }
 
 #endregion

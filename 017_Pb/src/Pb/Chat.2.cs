@@ -33,6 +33,17 @@ namespace Pb {
         [pbr::OriginalName("CCPT_DIAL_LOG")] CcptDialLog = 7,
         [pbr::OriginalName("CCPT_CUSTOM_LOVER")] CcptCustomLover = 8,
         [pbr::OriginalName("CCPT_TOAST")] CcptToast = 9,
+        [pbr::OriginalName("CpDarkKnight")] CpDarkKnight = 10,
+        [pbr::OriginalName("CpLoveBlue")] CpLoveBlue = 11,
+        [pbr::OriginalName("CpLoveDarkBlue")] CpLoveDarkBlue = 12,
+        [pbr::OriginalName("CpLoveGold")] CpLoveGold = 13,
+        [pbr::OriginalName("CpLoveGreen")] CpLoveGreen = 14,
+        [pbr::OriginalName("CpLovePink")] CpLovePink = 15,
+        [pbr::OriginalName("CpLoveRed")] CpLoveRed = 16,
+        [pbr::OriginalName("FriendLoveGolden")] FriendLoveGolden = 17,
+        [pbr::OriginalName("FriendLoveGoldenLoveColdness")] FriendLoveGoldenLoveColdness = 18,
+        [pbr::OriginalName("FriendLoveGoldenRejected")] FriendLoveGoldenRejected = 19,
+        [pbr::OriginalName("OwnerCallFriend")] OwnerCallFriend = 20,
     }
 
     /// <summary>
@@ -89,6 +100,7 @@ namespace Pb {
         [pbr::OriginalName("CMDS_SUCCESS")] CmdsSuccess = 5,
         [pbr::OriginalName("CMDS_BE_ROBBED")] CmdsBeRobbed = 6,
         [pbr::OriginalName("CMDS_FAIL")] CmdsFail = 7,
+        [pbr::OriginalName("Finish")] Finish = 8,
     }
 
     /// <summary>
@@ -98,6 +110,8 @@ namespace Pb {
         [pbr::OriginalName("CHAT_MDT_NONE")] ChatMdtNone = 0,
         [pbr::OriginalName("CHAT_MDT_CP")] ChatMdtCp = 1,
         [pbr::OriginalName("CHAT_MDT_LOGIN")] ChatMdtLogin = 2,
+        [pbr::OriginalName("ChatMatchDailyCp")] ChatMatchDailyCp = 3,
+        [pbr::OriginalName("DailyCp")] DailyCp = 4,
     }
 
     /// <summary>

@@ -42,6 +42,9 @@ namespace Pb {
     [pbr::OriginalName("OSP_CHORUS")] OspChorus = 1,
     [pbr::OriginalName("OSP_GRAB_SING")] OspGrabSing = 2,
     [pbr::OriginalName("OSP_RELAY_SINGING")] OspRelaySinging = 3,
+    [pbr::OriginalName("FriendsSing")] FriendsSing = 4,
+    [pbr::OriginalName("Normal")] Normal = 5,
+    [pbr::OriginalName("OrderSongNeon")] OrderSongNeon = 6,
   }
 
   /// <summary>
@@ -90,6 +93,13 @@ namespace Pb {
     [pbr::OriginalName("RCOT_CHORUSING_REFUSE")] RcotChorusingRefuse = 7,
     [pbr::OriginalName("RCOT_CHORUSING_EXIT")] RcotChorusingExit = 8,
     [pbr::OriginalName("RCOT_CHORUS_JOIN")] RcotChorusJoin = 9,
+    [pbr::OriginalName("AGREE")] AGREE = 10,
+    [pbr::OriginalName("CancelAndBan")] CancelAndBan = 11,
+    [pbr::OriginalName("CancelOthersInvited")] CancelOthersInvited = 12,
+    [pbr::OriginalName("ChorusingOp")] ChorusingOp = 13,
+    [pbr::OriginalName("JOIN_NOW")] JOIN_NOW = 14,
+    [pbr::OriginalName("OutChorusing")] OutChorusing = 15,
+    [pbr::OriginalName("SocketByTimeout")] SocketByTimeout = 16,
   }
 
   /// <summary>

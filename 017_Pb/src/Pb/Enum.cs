@@ -130,6 +130,7 @@ namespace Pb {
     ///搜索玩家
     /// </summary>
     [pbr::OriginalName("CST_PLAYER")] CstPlayer = 2,
+    [pbr::OriginalName("TypePlayer")] TypePlayer = 3,
   }
 
   /// <summary>
@@ -228,6 +229,8 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CT_FANS")] CtFans = 4,
     [pbr::OriginalName("CT_BAN")] CtBan = 5,
+    [pbr::OriginalName("Focus")] Focus = 6,
+    [pbr::OriginalName("Locked")] Locked = 7,
   }
 
   /// <summary>
@@ -283,6 +286,16 @@ namespace Pb {
     ///抵用卡
     /// </summary>
     [pbr::OriginalName("CDT_DIYONG")] CdtDiyong = 4,
+    [pbr::OriginalName("BROADCAST_HEADLINE")] BROADCAST_HEADLINE = 5,
+    [pbr::OriginalName("Cash")] Cash = 6,
+    [pbr::OriginalName("CouponDiscountTypeForMoney")] CouponDiscountTypeForMoney = 7,
+    [pbr::OriginalName("CouponDiscountTypeGratis")] CouponDiscountTypeGratis = 8,
+    [pbr::OriginalName("Discount")] Discount = 9,
+    [pbr::OriginalName("FreeGift")] FreeGift = 10,
+    [pbr::OriginalName("Full")] Full = 11,
+    [pbr::OriginalName("Gold")] Gold = 12,
+    [pbr::OriginalName("Headline")] Headline = 13,
+    [pbr::OriginalName("Reduce")] Reduce = 14,
   }
 
   /// <summary>
@@ -298,6 +311,9 @@ namespace Pb {
     ///坚果
     /// </summary>
     [pbr::OriginalName("CDU_FENG")] CduFeng = 2,
+    [pbr::OriginalName("Cent")] Cent = 3,
+    [pbr::OriginalName("CouponDiscountUnitFireCoin")] CouponDiscountUnitFireCoin = 4,
+    [pbr::OriginalName("YuanCt")] YuanCt = 5,
   }
 
   /// <summary>
@@ -388,6 +404,9 @@ namespace Pb {
     ///每日匹配
     /// </summary>
     [pbr::OriginalName("CJT_DAILY_MATCH_CP")] CjtDailyMatchCp = 15,
+    [pbr::OriginalName("CouponJumpPlayTogether")] CouponJumpPlayTogether = 16,
+    [pbr::OriginalName("GiftPanel")] GiftPanel = 17,
+    [pbr::OriginalName("JumpTypePowerSquareTask")] JumpTypePowerSquareTask = 18,
   }
 
   public enum CouponLimitType {
@@ -456,6 +475,8 @@ namespace Pb {
     ///停止
     /// </summary>
     [pbr::OriginalName("CS_STOP")] CsStop = 2,
+    [pbr::OriginalName("CouponOpened")] CouponOpened = 3,
+    [pbr::OriginalName("CouponStatusEnable")] CouponStatusEnable = 4,
   }
 
   /// <summary>
@@ -613,6 +634,7 @@ namespace Pb {
     [pbr::OriginalName("CMPFT_FROM_TYPE__CUSTOMER")] CmpftFromTypeCustomer = 1,
     [pbr::OriginalName("CMPFT_FROM_TYPE_USER")] CmpftFromTypeUser = 2,
     [pbr::OriginalName("CMPFT_FROM_TYPE_SYSTEM")] CmpftFromTypeSystem = 3,
+    [pbr::OriginalName("CustomerMsgPushFromTypeAutoReply")] CustomerMsgPushFromTypeAutoReply = 4,
   }
 
   public enum CustomerMsgPushMsgType {
@@ -642,6 +664,10 @@ namespace Pb {
     ///邀请缔结成功
     /// </summary>
     [pbr::OriginalName("DCFS_SUCCESS_FORMED")] DcfsSuccessFormed = 2,
+    [pbr::OriginalName("DailyCpformStatusStart")] DailyCpformStatusStart = 3,
+    [pbr::OriginalName("DcpDone")] DcpDone = 4,
+    [pbr::OriginalName("DcpNotStart")] DcpNotStart = 5,
+    [pbr::OriginalName("SELF_BREAK_OFF_CP")] SELF_BREAK_OFF_CP = 6,
   }
 
   /// <summary>
@@ -668,6 +694,15 @@ namespace Pb {
     ///无入口
     /// </summary>
     [pbr::OriginalName("DCPIS_NO_ENTRANCE")] DcpisNoEntrance = 4,
+    [pbr::OriginalName("Cpdoing")] Cpdoing = 5,
+    [pbr::OriginalName("DailyCpinfostatusCountdown")] DailyCpinfostatusCountdown = 6,
+    [pbr::OriginalName("DailyCpinfostatusNormal")] DailyCpinfostatusNormal = 7,
+    [pbr::OriginalName("DailyCpinfostatusOver")] DailyCpinfostatusOver = 8,
+    [pbr::OriginalName("DailyCpinfostatusSuccess")] DailyCpinfostatusSuccess = 9,
+    [pbr::OriginalName("TODAY_FREE_COUPLE")] TODAY_FREE_COUPLE = 10,
+    [pbr::OriginalName("TODAY_NO_COUPLE")] TODAY_NO_COUPLE = 11,
+    [pbr::OriginalName("TODAY_RELIA_COUPLE")] TODAY_RELIA_COUPLE = 12,
+    [pbr::OriginalName("Use")] Use = 13,
   }
 
   /// <summary>
@@ -690,6 +725,12 @@ namespace Pb {
     ///已同意
     /// </summary>
     [pbr::OriginalName("DCPIS_AGREE")] DcpisAgree = 3,
+    [pbr::OriginalName("AcceptInvite")] AcceptInvite = 4,
+    [pbr::OriginalName("BeInvited")] BeInvited = 5,
+    [pbr::OriginalName("Init")] Init = 6,
+    [pbr::OriginalName("Refuse")] Refuse = 7,
+    [pbr::OriginalName("RefuseInvite")] RefuseInvite = 8,
+    [pbr::OriginalName("Sure")] Sure = 9,
   }
 
   /// <summary>
@@ -716,6 +757,10 @@ namespace Pb {
     /// 随机匹配CP
     /// </summary>
     [pbr::OriginalName("DCPS_MATCH_CP")] DcpsMatchCp = 4,
+    [pbr::OriginalName("CpInviteCp")] CpInviteCp = 5,
+    [pbr::OriginalName("MIO")] MIO = 6,
+    [pbr::OriginalName("PcIm")] PcIm = 7,
+    [pbr::OriginalName("YRCPMIO")] YRCPMIO = 8,
   }
 
   /// <summary>
@@ -742,6 +787,8 @@ namespace Pb {
     ///公屏互动 8 次
     /// </summary>
     [pbr::OriginalName("CHAT_DCPTT_Calling")] ChatDcpttCalling = 4,
+    [pbr::OriginalName("DcpttChat")] DcpttChat = 5,
+    [pbr::OriginalName("ONLINE_TIME")] ONLINE_TIME = 6,
   }
 
   /// <summary>
@@ -757,6 +804,13 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("DRT_DreamPlanet")] DrtDreamPlanet = 5,
     [pbr::OriginalName("DRT_SendGiftCount")] DrtSendGiftCount = 6,
+    [pbr::OriginalName("AllTarget")] AllTarget = 7,
+    [pbr::OriginalName("EffectCommonType")] EffectCommonType = 8,
+    [pbr::OriginalName("EffectComplexType")] EffectComplexType = 9,
+    [pbr::OriginalName("EffectDressTab")] EffectDressTab = 10,
+    [pbr::OriginalName("EffectGiftTab")] EffectGiftTab = 11,
+    [pbr::OriginalName("GiftIntimateType")] GiftIntimateType = 12,
+    [pbr::OriginalName("GiftWallType")] GiftWallType = 13,
   }
 
   public enum DecorateType {
@@ -767,6 +821,8 @@ namespace Pb {
     [pbr::OriginalName("DT_ROOM_ID")] DtRoomId = 4,
     [pbr::OriginalName("DT_ROOM_HOME_BG")] DtRoomHomeBg = 5,
     [pbr::OriginalName("DT_ROOM_WELCOME_BANNER")] DtRoomWelcomeBanner = 6,
+    [pbr::OriginalName("DtUnknow")] DtUnknow = 7,
+    [pbr::OriginalName("Theme")] Theme = 8,
   }
 
   /// <summary>
@@ -804,6 +860,22 @@ namespace Pb {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
+    [pbr::OriginalName("Android")] Android = 131,
+    [pbr::OriginalName("Cto")] Cto = 132,
+    [pbr::OriginalName("DeviceIntimateRoom")] DeviceIntimateRoom = 133,
+    [pbr::OriginalName("DeviceTypeVroamAuto")] DeviceTypeVroamAuto = 134,
+    [pbr::OriginalName("HAdr")] HAdr = 135,
+    [pbr::OriginalName("Ios")] Ios = 136,
+    [pbr::OriginalName("MobileApp")] MobileApp = 137,
+    [pbr::OriginalName("Online")] Online = 138,
+    [pbr::OriginalName("Pc")] Pc = 139,
+    [pbr::OriginalName("PcMz")] PcMz = 140,
+    [pbr::OriginalName("PlatformApp")] PlatformApp = 141,
+    [pbr::OriginalName("SDKThunderbolt")] SDKThunderbolt = 142,
+    [pbr::OriginalName("Web")] Web = 143,
+    [pbr::OriginalName("WinMini")] WinMini = 144,
+    [pbr::OriginalName("WinPc")] WinPc = 145,
+    [pbr::OriginalName("_Ios")] _Ios = 146,
   }
 
   #endregion

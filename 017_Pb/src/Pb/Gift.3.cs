@@ -17,6 +17,8 @@ public enum GameOverPunishOptType {
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_START")] Start = 1,
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_CANCEL")] Cancel = 2,
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_OVER")] Over = 3,
+  [pbr::OriginalName("PushPunish")] PushPunish = 4,
+  [pbr::OriginalName("TaskCancel")] TaskCancel = 5,
 }
 
 /// <summary>
@@ -145,6 +147,16 @@ public enum GenieItemType {
   [pbr::OriginalName("GAT_BODY")] GatBody = 5,
   [pbr::OriginalName("GAT_SKILL")] GatSkill = 6,
   [pbr::OriginalName("GAT_PROP")] GatProp = 7,
+  [pbr::OriginalName("AvatarTabType")] AvatarTabType = 8,
+  [pbr::OriginalName("BodyTabType")] BodyTabType = 9,
+  [pbr::OriginalName("ColorCard")] ColorCard = 10,
+  [pbr::OriginalName("GameCardTabType")] GameCardTabType = 11,
+  [pbr::OriginalName("GenieAvatarType")] GenieAvatarType = 12,
+  [pbr::OriginalName("ItemAvatar")] ItemAvatar = 13,
+  [pbr::OriginalName("RoundTabType")] RoundTabType = 14,
+  [pbr::OriginalName("SkillTabType")] SkillTabType = 15,
+  [pbr::OriginalName("WeaponTabType")] WeaponTabType = 16,
+  [pbr::OriginalName("WingTabType")] WingTabType = 17,
 }
 
 public enum GeniePropType {
@@ -152,6 +164,8 @@ public enum GeniePropType {
   [pbr::OriginalName("GPT_COLOR_CARD")] GptColorCard = 1,
   [pbr::OriginalName("GPT_RENEWAL_DAN")] GptRenewalDan = 2,
   [pbr::OriginalName("GPT_SEX_CHANGE_CARD")] GptSexChangeCard = 3,
+  [pbr::OriginalName("Color")] Color = 4,
+  [pbr::OriginalName("Sex")] Sex = 5,
 }
 
 /// <summary>
@@ -165,6 +179,8 @@ public enum GenieShopItemGetType {
   [pbr::OriginalName("GSIGT_ACTIVITY")] GsigtActivity = 3,
   [pbr::OriginalName("GSIGT_GIFT")] GsigtGift = 4,
   [pbr::OriginalName("GSIGT_COLOR_CARD")] GsigtColorCard = 5,
+  [pbr::OriginalName("ProtoCostType")] ProtoCostType = 6,
+  [pbr::OriginalName("SoulCostType")] SoulCostType = 7,
 }
 
 public enum GenieSkillType {
@@ -173,6 +189,9 @@ public enum GenieSkillType {
   [pbr::OriginalName("GST_LIGHT_SHOW")] GstLightShow = 2,
   [pbr::OriginalName("GST_MIRACLES")] GstMiracles = 3,
   [pbr::OriginalName("GST_THEME_ICON")] GstThemeIcon = 4,
+  [pbr::OriginalName("SkillTypeChangeRoomBg")] SkillTypeChangeRoomBg = 5,
+  [pbr::OriginalName("SkillTypeChangeRoomTop")] SkillTypeChangeRoomTop = 6,
+  [pbr::OriginalName("SkillTypeHideRoomBanner")] SkillTypeHideRoomBanner = 7,
 }
 
 /// <summary>
@@ -373,6 +392,8 @@ public enum GiftBannerOpera {
   [pbr::OriginalName("GBA_None")] GbaNone = 0,
   [pbr::OriginalName("GBA_AddOrUpdate")] GbaAddOrUpdate = 1,
   [pbr::OriginalName("GBA_Del")] GbaDel = 2,
+  [pbr::OriginalName("BannerOperaStart")] BannerOperaStart = 3,
+  [pbr::OriginalName("BannerOperaStop")] BannerOperaStop = 4,
 }
 
 /// <summary>
@@ -576,6 +597,11 @@ public enum GiftCardVersion {
   ///默认大礼物
   /// </summary>
   [pbr::OriginalName("GCV_TWO")] GcvTwo = 2,
+  [pbr::OriginalName("CardVersion02")] CardVersion02 = 3,
+  [pbr::OriginalName("GiftCardVersionNew2")] GiftCardVersionNew2 = 4,
+  [pbr::OriginalName("GiftCv1")] GiftCv1 = 5,
+  [pbr::OriginalName("GiftCv2")] GiftCv2 = 6,
+  [pbr::OriginalName("GiftCvDefault")] GiftCvDefault = 7,
 }
 #endregion
 

@@ -194,6 +194,10 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("NT_Nobility")] NtNobility = 1,
     [pbr::OriginalName("NT_NobilityGod")] NtNobilityGod = 2,
+    [pbr::OriginalName("Mystery")] Mystery = 3,
+    [pbr::OriginalName("NewWorthBuyable")] NewWorthBuyable = 4,
+    [pbr::OriginalName("NtGod")] NtGod = 5,
+    [pbr::OriginalName("NtGovernmental")] NtGovernmental = 6,
   }
 
   /// <summary>
@@ -243,6 +247,7 @@ namespace Pb {
     /// 守护传说
     /// </summary>
     [pbr::OriginalName("NNGT_Protect")] NngtProtect = 2,
+    [pbr::OriginalName("Cancel")] Cancel = 3,
   }
 
   /// <summary>
@@ -323,6 +328,10 @@ namespace Pb {
     /// 强制登出
     /// </summary>
     [pbr::OriginalName("NT_FORCE_LOGOUT")] NtForceLogout = 3,
+    [pbr::OriginalName("First")] First = 4,
+    [pbr::OriginalName("InformationPerfect")] InformationPerfect = 5,
+    [pbr::OriginalName("Push")] Push = 6,
+    [pbr::OriginalName("Remind")] Remind = 7,
   }
 
   #endregion

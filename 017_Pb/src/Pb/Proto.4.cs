@@ -30,6 +30,9 @@ namespace Pb {
     [pbr::OriginalName("CMT_NONE")] CmtNone = 0,
     [pbr::OriginalName("CMT_VOICE_Normal_Chat")] CmtVoiceNormalChat = 1,
     [pbr::OriginalName("CMT_VOICE_BLESS_BAG")] CmtVoiceBlessBag = 2,
+    [pbr::OriginalName("ByteChat")] ByteChat = 3,
+    [pbr::OriginalName("ByteDefault")] ByteDefault = 4,
+    [pbr::OriginalName("ByteVoiceChat")] ByteVoiceChat = 5,
   }
 
   /// <summary>
@@ -161,6 +164,7 @@ namespace Pb {
   public enum DisconnectedType {
     [pbr::OriginalName("DIST_None")] DistNone = 0,
     [pbr::OriginalName("DIST_UserDisconnected")] DistUserDisconnected = 1,
+    [pbr::OriginalName("DeviceOtherLogin")] DeviceOtherLogin = 2,
   }
 
   /// <summary>
@@ -306,6 +310,9 @@ namespace Pb {
     /// 文字红包
     /// </summary>
     [pbr::OriginalName("VBBT_TEXT")] VbbtText = 2,
+    [pbr::OriginalName("UserTypeText")] UserTypeText = 3,
+    [pbr::OriginalName("UserTypeVoice")] UserTypeVoice = 4,
+    [pbr::OriginalName("VoiceBlessBagTypeVote")] VoiceBlessBagTypeVote = 5,
   }
 
   /// <summary>

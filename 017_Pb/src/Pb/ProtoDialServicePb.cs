@@ -28,6 +28,8 @@ namespace Pb {
     [pbr::OriginalName("DIVCHUT_IGNORE")] DivchutIgnore = 2,
     [pbr::OriginalName("DIVCHUT_REFUSE")] DivchutRefuse = 3,
     [pbr::OriginalName("DIVCHUT_HANG_UP")] DivchutHangUp = 4,
+    [pbr::OriginalName("DialImVcHangupTypeCancelIgnore")] DialImVcHangupTypeCancelIgnore = 5,
+    [pbr::OriginalName("DialImVcHangupTypeReject")] DialImVcHangupTypeReject = 6,
   }
 
   /// <summary>
@@ -206,6 +208,9 @@ namespace Pb {
     [pbr::OriginalName("DPRT_NONE")] DprtNone = 0,
     [pbr::OriginalName("DPRT_ACCEPT")] DprtAccept = 1,
     [pbr::OriginalName("DPRT_REFUSE")] DprtRefuse = 2,
+    [pbr::OriginalName("DREAM_PLANET_NO_REPLY")] DREAM_PLANET_NO_REPLY = 3,
+    [pbr::OriginalName("DprtNoOperate")] DprtNoOperate = 4,
+    [pbr::OriginalName("DprtReject")] DprtReject = 5,
   }
 
   /// <summary>

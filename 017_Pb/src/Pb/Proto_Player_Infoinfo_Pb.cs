@@ -553,6 +553,10 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("PNGT_EXPERIENCE_CARD_ADMIN")] PngtExperienceCardAdmin = 2,
     [pbr::OriginalName("PNGT_EXPERIENCE_CARD_ACTIVITY")] PngtExperienceCardActivity = 3,
+    [pbr::OriginalName("PngLimiteTimeCharge")] PngLimiteTimeCharge = 4,
+    [pbr::OriginalName("PngLimiteTimeTrial")] PngLimiteTimeTrial = 5,
+    [pbr::OriginalName("Special")] Special = 6,
+    [pbr::OriginalName("SpecialUpLvExp")] SpecialUpLvExp = 7,
   }
 
   /// <summary>
@@ -567,6 +571,9 @@ namespace Pb {
     [pbr::OriginalName("NobilityOpenType_RENEW")] NobilityOpenTypeRenew = 2,
     [pbr::OriginalName("NobilityOpenType_FIRST_NOOPT")] NobilityOpenTypeFirstNoopt = 3,
     [pbr::OriginalName("NobilityOpenType_EXPRIENCE_CARD")] NobilityOpenTypeExprienceCard = 4,
+    [pbr::OriginalName("PlayerNobilityRenew")] PlayerNobilityRenew = 5,
+    [pbr::OriginalName("PnotBuy")] PnotBuy = 6,
+    [pbr::OriginalName("PnotRemain")] PnotRemain = 7,
   }
 
   /// <summary>
@@ -664,6 +671,9 @@ namespace Pb {
     [pbr::OriginalName("PVIT_Chat_Nobility")] PvitChatNobility = 2,
     [pbr::OriginalName("PVIT_Mask")] PvitMask = 3,
     [pbr::OriginalName("PVIT_VestCard")] PvitVestCard = 4,
+    [pbr::OriginalName("ChatMask")] ChatMask = 5,
+    [pbr::OriginalName("PlayerVestInfoTypeInfluencerLabel")] PlayerVestInfoTypeInfluencerLabel = 6,
+    [pbr::OriginalName("PlayerVestInfoTypeRoomNobility")] PlayerVestInfoTypeRoomNobility = 7,
   }
 
   /// <summary>
@@ -686,6 +696,7 @@ namespace Pb {
     ///导唱/背景音乐/领唱音乐/游戏面板
     /// </summary>
     [pbr::OriginalName("PLTT_MUSIC_PANEL")] PlttMusicPanel = 3,
+    [pbr::OriginalName("Chorus")] Chorus = 4,
   }
 
   /// <summary>
@@ -828,6 +839,23 @@ namespace Pb {
     /// 隐藏房间装扮
     /// </summary>
     [pbr::OriginalName("RoomPublishEffectSwitch")] RoomPublishEffectSwitch = 38,
+    [pbr::OriginalName("DayGiftConsumerLimit")] DayGiftConsumerLimit = 39,
+    [pbr::OriginalName("DayGiftConsumerNotice")] DayGiftConsumerNotice = 40,
+    [pbr::OriginalName("EnterChairShowNotice")] EnterChairShowNotice = 41,
+    [pbr::OriginalName("FlowerDataNorecord")] FlowerDataNorecord = 42,
+    [pbr::OriginalName("FtCloneEnterRoomSwitch")] FtCloneEnterRoomSwitch = 43,
+    [pbr::OriginalName("HideGiftDiscount")] HideGiftDiscount = 44,
+    [pbr::OriginalName("HideMakeFriendDiscount")] HideMakeFriendDiscount = 45,
+    [pbr::OriginalName("IncognitoPurpleCover")] IncognitoPurpleCover = 46,
+    [pbr::OriginalName("IncognitoYellowCover")] IncognitoYellowCover = 47,
+    [pbr::OriginalName("JoinRoomShowNotice")] JoinRoomShowNotice = 48,
+    [pbr::OriginalName("Privacy40")] Privacy40 = 49,
+    [pbr::OriginalName("PrivacyBlockWelcomeAnimation")] PrivacyBlockWelcomeAnimation = 50,
+    [pbr::OriginalName("PrivacyCloneEnterRoom")] PrivacyCloneEnterRoom = 51,
+    [pbr::OriginalName("PrivacyLuckyMoment")] PrivacyLuckyMoment = 52,
+    [pbr::OriginalName("ProtectOnChair")] ProtectOnChair = 53,
+    [pbr::OriginalName("ProtectOnline")] ProtectOnline = 54,
+    [pbr::OriginalName("StrangerHello")] StrangerHello = 55,
   }
 
   /// <summary>
@@ -929,6 +957,7 @@ namespace Pb {
     /// Value 4 has no payload type listed in the mapping above.
     /// </summary>
     [pbr::OriginalName("PSDT_MoreDealFriendInt")] PsdtMoreDealFriendInt = 4,
+    [pbr::OriginalName("ptPrivilegeSetFriendFollow")] ptPrivilegeSetFriendFollow = 5,
   }
 
   /// <summary>
@@ -944,6 +973,8 @@ namespace Pb {
     [pbr::OriginalName("PST_BOOL")] PstBool = 1,
     [pbr::OriginalName("PST_OtherPageSet")] PstOtherPageSet = 2,
     [pbr::OriginalName("PST_ProtectEnterRoom")] PstProtectEnterRoom = 3,
+    [pbr::OriginalName("ptPrivilegeSetFriendFollow")] ptPrivilegeSetFriendFollow = 4,
+    [pbr::OriginalName("ptPrivilegeSetOnOff")] ptPrivilegeSetOnOff = 5,
   }
 
   #endregion

@@ -18,6 +18,8 @@ namespace Pb {
     [pbr::OriginalName("CHAT_MWT_TRAVEL")] ChatMwtTravel = 1,
     [pbr::OriginalName("CHAT_MWT_CP")] ChatMwtCp = 2,
     [pbr::OriginalName("CHAT_MWT_LOGIN")] ChatMwtLogin = 3,
+    [pbr::OriginalName("CpOrder")] CpOrder = 4,
+    [pbr::OriginalName("TravelCp")] TravelCp = 5,
   }
 
   /// <summary>
@@ -27,6 +29,7 @@ namespace Pb {
   public enum ChatShowSiteType {
     [pbr::OriginalName("CSST_None")] CsstNone = 0,
     [pbr::OriginalName("CSST_OnlyPublicScreen")] CsstOnlyPublicScreen = 1,
+    [pbr::OriginalName("ChatShowCartoon")] ChatShowCartoon = 2,
   }
 
   /// <summary>
@@ -51,6 +54,15 @@ namespace Pb {
     /// 亲密
     /// </summary>
     [pbr::OriginalName("CT_Intimate")] CtIntimate = 1,
+    [pbr::OriginalName("ChatMale")] ChatMale = 2,
+    [pbr::OriginalName("ChatTypeEnterRoom")] ChatTypeEnterRoom = 3,
+    [pbr::OriginalName("ChatTypeFollow")] ChatTypeFollow = 4,
+    [pbr::OriginalName("ChatTypeFollowEnter")] ChatTypeFollowEnter = 5,
+    [pbr::OriginalName("ChatTypeRoomFriends")] ChatTypeRoomFriends = 6,
+    [pbr::OriginalName("ChatTypeRoomLevelup")] ChatTypeRoomLevelup = 7,
+    [pbr::OriginalName("ChatTypeTeacherEffect")] ChatTypeTeacherEffect = 8,
+    [pbr::OriginalName("ChatVirtual")] ChatVirtual = 9,
+    [pbr::OriginalName("Public")] Public = 10,
   }
 
   /// <summary>
@@ -136,6 +148,9 @@ namespace Pb {
     [pbr::OriginalName("CRLT_LEAD_SINGER")] CrltLeadSinger = 1,
     [pbr::OriginalName("CRLT_CHORUS")] CrltChorus = 2,
     [pbr::OriginalName("CRLT_TOGETHER")] CrltTogether = 3,
+    [pbr::OriginalName("Lead")] Lead = 4,
+    [pbr::OriginalName("MasterSinging")] MasterSinging = 5,
+    [pbr::OriginalName("Repeat")] Repeat = 6,
   }
 
   /// <summary>
@@ -154,6 +169,10 @@ namespace Pb {
     /// 单人直播间
     /// </summary>
     [pbr::OriginalName("CA_SINGLELIVE_ONE_CHAIR")] CaSingleliveOneChair = 2,
+    [pbr::OriginalName("ClanAttributeClanMode")] ClanAttributeClanMode = 3,
+    [pbr::OriginalName("ClanOrga")] ClanOrga = 4,
+    [pbr::OriginalName("Entertainment")] Entertainment = 5,
+    [pbr::OriginalName("XfcConsanguinity")] XfcConsanguinity = 6,
   }
 
   /// <summary>
@@ -348,6 +367,9 @@ namespace Pb {
     /// 找会员
     /// </summary>
     [pbr::OriginalName("CTT_GET_USER")] CttGetUser = 4,
+    [pbr::OriginalName("Search")] Search = 5,
+    [pbr::OriginalName("TaskQuery")] TaskQuery = 6,
+    [pbr::OriginalName("Update")] Update = 7,
   }
 
   /// <summary>
@@ -462,6 +484,15 @@ namespace Pb {
     /// 换绑
     /// </summary>
     [pbr::OriginalName("CLT_CHANGE")] CltChange = 17,
+    [pbr::OriginalName("CTtLoginAPPLE")] CTtLoginAPPLE = 18,
+    [pbr::OriginalName("CTtLoginGAmssion")] CTtLoginGAmssion = 19,
+    [pbr::OriginalName("CTtLoginNormal")] CTtLoginNormal = 20,
+    [pbr::OriginalName("CTtLoginPwdsecurity")] CTtLoginPwdsecurity = 21,
+    [pbr::OriginalName("CTtLoginQQ")] CTtLoginQQ = 22,
+    [pbr::OriginalName("CTtLoginSinaweiBO")] CTtLoginSinaweiBO = 23,
+    [pbr::OriginalName("CTtLoginSms")] CTtLoginSms = 24,
+    [pbr::OriginalName("CTtLoginTmp")] CTtLoginTmp = 25,
+    [pbr::OriginalName("CTtLoginWec")] CTtLoginWec = 26,
   }
 
   /// <summary>
@@ -502,6 +533,7 @@ namespace Pb {
     /// 未参与
     /// </summary>
     [pbr::OriginalName("STATUS_NOT_JOIN")] StatusNotJoin = 2,
+    [pbr::OriginalName("CdaNowin")] CdaNowin = 3,
   }
   /// <summary>
   /// Only the push trigger is carried here. None (0) is also what an omitted field decodes to.
@@ -583,6 +615,13 @@ namespace Pb {
     /// they should be checked by equality.
     /// </summary>
     [pbr::OriginalName("CLOUD_DISCO_INTERACT_NOT_VAILD_USE_STATUS")] CloudDiscoInteractNotVaildUseStatus = 3,
+    [pbr::OriginalName("CdisTaskBtnBgStatusAppear")] CdisTaskBtnBgStatusAppear = 4,
+    [pbr::OriginalName("CdisTaskBtnBgStatusComplete")] CdisTaskBtnBgStatusComplete = 5,
+    [pbr::OriginalName("CdisTaskBtnBgStatusJoined")] CdisTaskBtnBgStatusJoined = 6,
+    [pbr::OriginalName("CdisTaskBtnBgStatusNone")] CdisTaskBtnBgStatusNone = 7,
+    [pbr::OriginalName("Not")] Not = 8,
+    [pbr::OriginalName("Unlock")] Unlock = 9,
+    [pbr::OriginalName("Wear")] Wear = 10,
   }
 
   /// <summary>
@@ -609,6 +648,9 @@ namespace Pb {
     /// 金币
     /// </summary>
     [pbr::OriginalName("CLOUD_DISCO_INTERACT_HEAD_TASK_GOLD_TYPE")] CloudDiscoInteractHeadTaskGoldType = 4,
+    [pbr::OriginalName("CaTask")] CaTask = 5,
+    [pbr::OriginalName("FruitTask")] FruitTask = 6,
+    [pbr::OriginalName("InteractTask")] InteractTask = 7,
   }
 
   /// <summary>
@@ -641,6 +683,8 @@ namespace Pb {
     /// 不使用
     /// </summary>
     [pbr::OriginalName("CLOUD_DISCO_INTERACT_NOT_USE_TYPE")] CloudDiscoInteractNotUseType = 2,
+    [pbr::OriginalName("UnWear")] UnWear = 3,
+    [pbr::OriginalName("UseWear")] UseWear = 4,
   }
 
   /// <summary>
@@ -659,6 +703,9 @@ namespace Pb {
     /// 碟小姐
     /// </summary>
     [pbr::OriginalName("CDST_Dancer")] CdstDancer = 2,
+    [pbr::OriginalName("Decorate")] Decorate = 3,
+    [pbr::OriginalName("NotedSceneType")] NotedSceneType = 4,
+    [pbr::OriginalName("PcSceneType")] PcSceneType = 5,
   }
 
   /// <summary>
@@ -679,6 +726,7 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CDS_Normal")] CdsNormal = 0,
     [pbr::OriginalName("CDS_Rock")] CdsRock = 1,
+    [pbr::OriginalName("Start")] Start = 2,
   }
 
   /// <summary>
@@ -809,6 +857,12 @@ namespace Pb {
     [pbr::OriginalName("CmnOper_None")] CmnOperNone = 0,
     [pbr::OriginalName("CmnOper_Add")] CmnOperAdd = 1,
     [pbr::OriginalName("CmnOper_Del")] CmnOperDel = 2,
+    [pbr::OriginalName("Off")] Off = 3,
+    [pbr::OriginalName("On")] On = 4,
+    [pbr::OriginalName("Operator_Add")] Operator_Add = 5,
+    [pbr::OriginalName("Operator_Delete")] Operator_Delete = 6,
+    [pbr::OriginalName("RankInvisible")] RankInvisible = 7,
+    [pbr::OriginalName("RankVisible")] RankVisible = 8,
   }
   #endregion
 

@@ -136,6 +136,8 @@ namespace Pb {
     [pbr::OriginalName("BT_INCOME")] BtIncome = 1,
     /// <summary>消费</summary>
     [pbr::OriginalName("BT_CONSUME")] BtConsume = 2,
+    [pbr::OriginalName("BillAccept")] BillAccept = 3,
+    [pbr::OriginalName("BillCost")] BillCost = 4,
   }
 
   /// <summary>玩家当前生日活动状态</summary>
@@ -292,6 +294,11 @@ namespace Pb {
     [pbr::OriginalName("BDS_CHOICE")] BdsChoice = 3,
     /// <summary>结果</summary>
     [pbr::OriginalName("BDS_RESULT")] BdsResult = 4,
+    [pbr::OriginalName("BlindDateFinish")] BlindDateFinish = 5,
+    [pbr::OriginalName("BlindDateProceed")] BlindDateProceed = 6,
+    [pbr::OriginalName("BlindDateStart")] BlindDateStart = 7,
+    [pbr::OriginalName("BlindDateWait")] BlindDateWait = 8,
+    [pbr::OriginalName("Vamp")] Vamp = 9,
   }
 
   /// <summary>炸弹游戏状态</summary>
@@ -308,6 +315,7 @@ namespace Pb {
     [pbr::OriginalName("BOMB_GAME_ADD_SCORE")] BombGameAddScore = 4,
     /// <summary>试玩结束</summary>
     [pbr::OriginalName("BOMB_GAME_STATUS_OVER")] Over = 5,
+    [pbr::OriginalName("BombgameStatusUnreal")] BombgameStatusUnreal = 6,
   }
 
   /// <summary>宝箱类型</summary>
@@ -370,6 +378,13 @@ namespace Pb {
     [pbr::OriginalName("BHIT_HOUSE_MEMBER_NUM")] BhitHouseMemberNum = 6,
     /// <summary>房间排行</summary>
     [pbr::OriginalName("BHIT_HOUSE_RANK")] BhitHouseRank = 7,
+    [pbr::OriginalName("BhitFamilyDesc")] BhitFamilyDesc = 8,
+    [pbr::OriginalName("BhitFamilyEnterPermission")] BhitFamilyEnterPermission = 9,
+    [pbr::OriginalName("BhitFamilyIcon")] BhitFamilyIcon = 10,
+    [pbr::OriginalName("BhitFamilyLevel")] BhitFamilyLevel = 11,
+    [pbr::OriginalName("BhitFamilyMemberNum")] BhitFamilyMemberNum = 12,
+    [pbr::OriginalName("BhitFamilyName")] BhitFamilyName = 13,
+    [pbr::OriginalName("BhitRank")] BhitRank = 14,
   }
 
   /// <summary>红包消息类型</summary>
@@ -382,6 +397,12 @@ namespace Pb {
     [pbr::OriginalName("BRET_ENTER")] BretEnter = 2,
     /// <summary>红包关闭</summary>
     [pbr::OriginalName("BRET_CLOSE")] BretClose = 3,
+    [pbr::OriginalName("BreakRedEnvelopeEnd")] BreakRedEnvelopeEnd = 4,
+    [pbr::OriginalName("BroadcastRedEnvelopeTypeStart")] BroadcastRedEnvelopeTypeStart = 5,
+    [pbr::OriginalName("Expire")] Expire = 6,
+    [pbr::OriginalName("Issue")] Issue = 7,
+    [pbr::OriginalName("PauseCountdown")] PauseCountdown = 8,
+    [pbr::OriginalName("RedStatusTimeOut")] RedStatusTimeOut = 9,
   }
 
   /// <summary>建楼积分类型</summary>
@@ -410,6 +431,9 @@ namespace Pb {
     [pbr::OriginalName("BTYPE_CONFIRM")] BtypeConfirm = 1,
     /// <summary>取消按钮</summary>
     [pbr::OriginalName("BTYPE_CANCEL")] BtypeCancel = 2,
+    [pbr::OriginalName("CertificationNoticeForExit")] CertificationNoticeForExit = 3,
+    [pbr::OriginalName("CertificationNoticeForGoToCertification")] CertificationNoticeForGoToCertification = 4,
+    [pbr::OriginalName("Ok")] Ok = 5,
   }
 
   /// <summary>支付类型</summary>
@@ -434,6 +458,13 @@ namespace Pb {
     [pbr::OriginalName("BNS_Zone")] BnsZone = 3,
     /// <summary>送礼窗口</summary>
     [pbr::OriginalName("BNS_GiftCardIcon")] BnsGiftCardIcon = 4,
+    [pbr::OriginalName("BnsMoreSource")] BnsMoreSource = 5,
+    [pbr::OriginalName("BuyNobilityFromNobilitySetting")] BuyNobilityFromNobilitySetting = 6,
+    [pbr::OriginalName("FrontPage")] FrontPage = 7,
+    [pbr::OriginalName("NobilityBubble")] NobilityBubble = 8,
+    [pbr::OriginalName("Normal")] Normal = 9,
+    [pbr::OriginalName("PcRooomMore")] PcRooomMore = 10,
+    [pbr::OriginalName("Source_Unknown")] Source_Unknown = 11,
   }
 
   /// <summary>购买贵族状态</summary>
@@ -446,6 +477,13 @@ namespace Pb {
     [pbr::OriginalName("BNT_RENEW")] BntRenew = 2,
     /// <summary>升级状态</summary>
     [pbr::OriginalName("BNT_UPGRADE")] BntUpgrade = 3,
+    [pbr::OriginalName("BUY_NOBILITY_RENEW")] BUY_NOBILITY_RENEW = 4,
+    [pbr::OriginalName("Continue")] Continue = 5,
+    [pbr::OriginalName("Install")] Install = 6,
+    [pbr::OriginalName("NobilityNew")] NobilityNew = 7,
+    [pbr::OriginalName("NobilityUpgrade")] NobilityUpgrade = 8,
+    [pbr::OriginalName("OpenClanRecommend")] OpenClanRecommend = 9,
+    [pbr::OriginalName("OpenContinue")] OpenContinue = 10,
   }
 
   /// <summary>CP送礼 - 礼券审核状态</summary>
@@ -500,6 +538,8 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPCPSIST_FOCUS")] ChatCpcpsistFocus = 1,
     /// <summary>安抚CP</summary>
     [pbr::OriginalName("CHAT_LOVER_POKE")] ChatLoverPoke = 2,
+    [pbr::OriginalName("FollowUser")] FollowUser = 3,
+    [pbr::OriginalName("PokeLover")] PokeLover = 4,
   }
 
   /// <summary>CP聊天 - 公屏内容类型</summary> 
@@ -514,6 +554,10 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPCPST_TOPIC")] ChatCpcpstTopic = 3,
     /// <summary>互动</summary>
     [pbr::OriginalName("CHAT_CPCPST_INTERACTION")] ChatCpcpstInteraction = 4,
+    [pbr::OriginalName("MsgChat")] MsgChat = 5,
+    [pbr::OriginalName("MsgInteraction")] MsgInteraction = 6,
+    [pbr::OriginalName("MsgNotifyCall")] MsgNotifyCall = 7,
+    [pbr::OriginalName("MsgTopic")] MsgTopic = 8,
   }
 
   /// <summary>CP聊天 - 公屏内容接受者类型</summary>
@@ -538,6 +582,7 @@ namespace Pb {
     [pbr::OriginalName("CPCS_ON_CHAT")] CpcsOnChat = 2,
     /// <summary>CP聊天完成</summary>
     [pbr::OriginalName("CPCS_ACCOMPLISH")] CpcsAccomplish = 3,
+    [pbr::OriginalName("Pending")] Pending = 4,
   }
 
   /// <summary>点击来源</summary>
@@ -588,6 +633,7 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPTS_ING")] ChatCptsIng = 1,
     /// <summary>发放</summary>
     [pbr::OriginalName("CHAT_CPTS_FINISH")] ChatCptsFinish = 2,
+    [pbr::OriginalName("CpTaskStatusDone")] CpTaskStatusDone = 3,
   }
 
   /// <summary>CP普本 - 语音审核状态</summary>
@@ -662,6 +708,7 @@ namespace Pb {
     [pbr::OriginalName("CTOGCStatus_Pass")] CtogcstatusPass = 1,
     /// <summary>2-不合规 ／ 审核拒绝</summary>
     [pbr::OriginalName("CTOGCStatus_Refuse")] CtogcstatusRefuse = 2,
+    [pbr::OriginalName("CtogreetOn")] CtogreetOn = 3,
   }
 
   /// <summary>CTO打招呼 - 内容类型</summary>
@@ -670,6 +717,10 @@ namespace Pb {
     [pbr::OriginalName("CTOGCType_Text")] CtogctypeText = 0,
     /// <summary>语音 - 展示的时候才会有</summary>
     [pbr::OriginalName("CTOGCType_Voice")] CtogctypeVoice = 1,
+    [pbr::OriginalName("CtogreetText")] CtogreetText = 2,
+    [pbr::OriginalName("CtogreetVoice")] CtogreetVoice = 3,
+    [pbr::OriginalName("GreetTypeNormal")] GreetTypeNormal = 4,
+    [pbr::OriginalName("GreetTypeVoice")] GreetTypeVoice = 5,
   }
 
   #endregion

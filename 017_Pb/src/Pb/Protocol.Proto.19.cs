@@ -124,6 +124,39 @@ namespace Pb {
     ///@deprecated
     ///</summary>
     [OriginalName("VIRTUAL_ROOM_TOGETHER_PLAY")] VirtualRoomTogetherPlay = 3,
+    [OriginalName("BlackGoldRoomPattern")] BlackGoldRoomPattern = 4,
+    [OriginalName("CHAT")] CHAT = 5,
+    [OriginalName("DEFAULT_CARD")] DEFAULT_CARD = 6,
+    [OriginalName("EmHeadKick")] EmHeadKick = 7,
+    [OriginalName("Forum")] Forum = 8,
+    [OriginalName("Host")] Host = 9,
+    [OriginalName("KIcSquareBroadcast")] KIcSquareBroadcast = 10,
+    [OriginalName("LivePlaza")] LivePlaza = 11,
+    [OriginalName("NOR")] NOR = 12,
+    [OriginalName("NormalRoomMode")] NormalRoomMode = 13,
+    [OriginalName("NormalRoomPattern")] NormalRoomPattern = 14,
+    [OriginalName("NormalVroom")] NormalVroom = 15,
+    [OriginalName("NotVirtualRoom")] NotVirtualRoom = 16,
+    [OriginalName("NullVirtualRoom")] NullVirtualRoom = 17,
+    [OriginalName("PatternVirtual")] PatternVirtual = 18,
+    [OriginalName("RoomMutual")] RoomMutual = 19,
+    [OriginalName("RoomPatternNormal")] RoomPatternNormal = 20,
+    [OriginalName("RoomShare")] RoomShare = 21,
+    [OriginalName("ShowPosition")] ShowPosition = 22,
+    [OriginalName("Together")] Together = 23,
+    [OriginalName("UndefinedPattern")] UndefinedPattern = 24,
+    [OriginalName("VR_CHAT")] VR_CHAT = 25,
+    [OriginalName("VirPkTalent")] VirPkTalent = 26,
+    [OriginalName("VirtualNineFixedMicPattern")] VirtualNineFixedMicPattern = 27,
+    [OriginalName("VirtualRoomPatternDefault")] VirtualRoomPatternDefault = 28,
+    [OriginalName("VirtualRoomPatternFami")] VirtualRoomPatternFami = 29,
+    [OriginalName("VirtualRoomPatternFamily")] VirtualRoomPatternFamily = 30,
+    [OriginalName("VirtualRoomPatternSecretIntimate")] VirtualRoomPatternSecretIntimate = 31,
+    [OriginalName("VrPianruan")] VrPianruan = 32,
+    [OriginalName("Vrp2D")] Vrp2D = 33,
+    [OriginalName("VrpDefault")] VrpDefault = 34,
+    [OriginalName("VrpIc")] VrpIc = 35,
+    [OriginalName("VrpStandard")] VrpStandard = 36,
   }
 
   /// <summary>
@@ -186,6 +219,8 @@ namespace Pb {
     /// opposite order, so choose by number or name, not by word order.
     /// </summary>
     [OriginalName("CharmLvAndWealthLv")] CharmLvAndWealthLv = 4,
+    [OriginalName("AnyLv")] AnyLv = 5,
+    [OriginalName("Damond")] Damond = 6,
   }
 
   /// <summary>
@@ -203,6 +238,8 @@ namespace Pb {
     [OriginalName("VOT_Invisible")] VotInvisible = 3,
     [OriginalName("VOT_UnInvisible")] VotUnInvisible = 4,
     [OriginalName("VOT_Delete")] VotDelete = 5,
+    [OriginalName("NoHide")] NoHide = 6,
+    [OriginalName("NoInvisible")] NoInvisible = 7,
   }
 
   /// <summary>
@@ -264,6 +301,16 @@ namespace Pb {
     /// it.
     /// </summary>
     [OriginalName("VST_TENCENT_V3")] VstTencentV3 = 6,
+    [OriginalName("AudioLiveSdk")] AudioLiveSdk = 7,
+    [OriginalName("Baidu")] Baidu = 8,
+    [OriginalName("GvoicePc")] GvoicePc = 9,
+    [OriginalName("GvoicePcVipChannel")] GvoicePcVipChannel = 10,
+    [OriginalName("VoiceSdkTypeTxKlvip")] VoiceSdkTypeTxKlvip = 11,
+    [OriginalName("VoiceSdkTypeTxKugou")] VoiceSdkTypeTxKugou = 12,
+    [OriginalName("VoiceSdkTypeTxVipRoom")] VoiceSdkTypeTxVipRoom = 13,
+    [OriginalName("Volc")] Volc = 14,
+    [OriginalName("Volcengine")] Volcengine = 15,
+    [OriginalName("Zego")] Zego = 16,
   }
 
   /// <summary>
@@ -279,6 +326,11 @@ namespace Pb {
     ///文字
     ///</summary>
     [OriginalName("VoteType_Defined")] Defined = 1,
+    [OriginalName("Custom")] Custom = 2,
+    [OriginalName("CustomVote")] CustomVote = 3,
+    [OriginalName("Normal")] Normal = 4,
+    [OriginalName("Vote")] Vote = 5,
+    [OriginalName("VoteCustom")] VoteCustom = 6,
   }
 
   /// <summary>
@@ -335,6 +387,8 @@ namespace Pb {
     ///成功达成
     ///</summary>
     [OriginalName("WCFS_SUCCESS_FORMED")] WcfsSuccessFormed = 2,
+    [OriginalName("WcpDone")] WcpDone = 3,
+    [OriginalName("WcpNotStart")] WcpNotStart = 4,
   }
 
   /// <summary>
@@ -361,6 +415,13 @@ namespace Pb {
     ///无权限
     ///</summary>
     [OriginalName("WCPIS_NO_ENTRANCE")] WcpisNoEntrance = 4,
+    [OriginalName("Cpdoing")] Cpdoing = 5,
+    [OriginalName("StatusWaitExpend")] StatusWaitExpend = 6,
+    [OriginalName("TO_INVITE")] TO_INVITE = 7,
+    [OriginalName("WEEK_CP_INFO_STATUS_MUTUAL")] WEEK_CP_INFO_STATUS_MUTUAL = 8,
+    [OriginalName("WeekcpinfostatusCountdown")] WeekcpinfostatusCountdown = 9,
+    [OriginalName("WeekcpinfostatusNormal")] WeekcpinfostatusNormal = 10,
+    [OriginalName("WeekcpinfostatusOver")] WeekcpinfostatusOver = 11,
   }
 
   /// <summary>
@@ -385,6 +446,11 @@ namespace Pb {
     ///同意邀请
     ///</summary>
     [OriginalName("WCPIS_AGREE")] WcpisAgree = 3,
+    [OriginalName("Accept")] Accept = 4,
+    [OriginalName("Refuse")] Refuse = 5,
+    [OriginalName("TO_REPLY")] TO_REPLY = 6,
+    [OriginalName("WEEK_CP_PRE_OCCUPY")] WEEK_CP_PRE_OCCUPY = 7,
+    [OriginalName("WIX_REJECTED")] WIX_REJECTED = 8,
   }
 
   /// <summary>
@@ -412,6 +478,12 @@ namespace Pb {
     ///广场
     ///</summary>
     [OriginalName("WCPS_MATCH_CP")] WcpsMatchCp = 4,
+    [OriginalName("Daily")] Daily = 5,
+    [OriginalName("MachMatch")] MachMatch = 6,
+    [OriginalName("PcIm")] PcIm = 7,
+    [OriginalName("SourceInRoom")] SourceInRoom = 8,
+    [OriginalName("WEEK_CP")] WEEK_CP = 9,
+    [OriginalName("WeekcpsourceChat")] WeekcpsourceChat = 10,
   }
 
   /// <summary>
@@ -671,6 +743,7 @@ namespace Pb {
     ///双人趣味
     ///</summary>
     [OriginalName("CHAT_WCPTT_Romantic_Full_House")] ChatWcpttRomanticFullHouse = 6,
+    [OriginalName("ListendMusicMinute")] ListendMusicMinute = 7,
   }
 
   /// <summary>

@@ -104,6 +104,7 @@ namespace Pb {
     /// 冷漠一起玩
     /// </summary>
     [pbr::OriginalName("RF_NewTogetherPlay")] RfNewTogetherPlay = 9,
+    [pbr::OriginalName("RfUserInfo")] RfUserInfo = 10,
   }
 
   /// <summary>
@@ -186,6 +187,10 @@ namespace Pb {
     /// 黑色麦试音   
     /// </summary>
     [pbr::OriginalName("BLACK_MICRO_AUDITION")] BlackMicroAudition = 18,
+    [pbr::OriginalName("ReportAdvertisement")] ReportAdvertisement = 19,
+    [pbr::OriginalName("ReportPolitical")] ReportPolitical = 20,
+    [pbr::OriginalName("ReportPornNudationViolence")] ReportPornNudationViolence = 21,
+    [pbr::OriginalName("ReportRumor")] ReportRumor = 22,
   }
 
   public enum ReqCustomerType {
@@ -208,6 +213,12 @@ namespace Pb {
     /// 推送触发访问
     /// </summary>
     [pbr::OriginalName("RFT_PUSH")] RftPush = 1,
+    [pbr::OriginalName("FromClient")] FromClient = 2,
+    [pbr::OriginalName("FromSettingsTool")] FromSettingsTool = 3,
+    [pbr::OriginalName("ManagerEdit")] ManagerEdit = 4,
+    [pbr::OriginalName("ReqFromPush")] ReqFromPush = 5,
+    [pbr::OriginalName("ReqFromSdk")] ReqFromSdk = 6,
+    [pbr::OriginalName("Undefined")] Undefined = 7,
   }
 
   public enum RequestSourceType {
@@ -269,6 +280,25 @@ namespace Pb {
     /// 在一起玩轮盘用户反馈
     /// </summary>
     [pbr::OriginalName("RST_RoomPlayerFeedback")] RstRoomPlayerFeedback = 15,
+    [pbr::OriginalName("AppTypeFriend")] AppTypeFriend = 16,
+    [pbr::OriginalName("BY_JOIN_SOURCE")] BY_JOIN_SOURCE = 17,
+    [pbr::OriginalName("GroupProfile")] GroupProfile = 18,
+    [pbr::OriginalName("Host")] Host = 19,
+    [pbr::OriginalName("Load")] Load = 20,
+    [pbr::OriginalName("REQUEST_SOURCE_NONE")] REQUEST_SOURCE_NONE = 21,
+    [pbr::OriginalName("RST_PERSONAL")] RST_PERSONAL = 22,
+    [pbr::OriginalName("RequestSourceFollowList")] RequestSourceFollowList = 23,
+    [pbr::OriginalName("RequestSourceTypeNone")] RequestSourceTypeNone = 24,
+    [pbr::OriginalName("Roombox")] Roombox = 25,
+    [pbr::OriginalName("RsHttp")] RsHttp = 26,
+    [pbr::OriginalName("RstBase")] RstBase = 27,
+    [pbr::OriginalName("RstHoverCard")] RstHoverCard = 28,
+    [pbr::OriginalName("RstMatch")] RstMatch = 29,
+    [pbr::OriginalName("RstNone")] RstNone = 30,
+    [pbr::OriginalName("RstypeInvalid")] RstypeInvalid = 31,
+    [pbr::OriginalName("Smart")] Smart = 32,
+    [pbr::OriginalName("SourceIdCard")] SourceIdCard = 33,
+    [pbr::OriginalName("SourceRoomActivity")] SourceRoomActivity = 34,
   }
 
   public enum RewardType {
@@ -332,6 +362,9 @@ namespace Pb {
     /// 一起玩
     /// </summary>
     [pbr::OriginalName("RCAE_TOGETHER_PLAYER")] RcaeTogetherPlayer = 2,
+    [pbr::OriginalName("AUDIT_ENTRY_AUDITING")] AUDIT_ENTRY_AUDITING = 3,
+    [pbr::OriginalName("RcaeCooperateIndex")] RcaeCooperateIndex = 4,
+    [pbr::OriginalName("RcaeOwnerCenter")] RcaeOwnerCenter = 5,
   }
 
   /// <summary>
@@ -346,6 +379,9 @@ namespace Pb {
     /// 一起玩
     /// </summary>
     [pbr::OriginalName("RCAS_TOGETHER_PLAYER")] RcasTogetherPlayer = 1,
+    [pbr::OriginalName("AUDIT_SOURCE_REAPPLY")] AUDIT_SOURCE_REAPPLY = 2,
+    [pbr::OriginalName("RcasCacheCopy")] RcasCacheCopy = 3,
+    [pbr::OriginalName("RcasCurrentUser")] RcasCurrentUser = 4,
   }
 
   /// <summary>
@@ -370,6 +406,14 @@ namespace Pb {
     [pbr::OriginalName("RCType_SING")] RctypeSing = 1,
     [pbr::OriginalName("RCType_INTERACTION")] RctypeInteraction = 2,
     [pbr::OriginalName("RCType_GAME")] RctypeGame = 3,
+    [pbr::OriginalName("GULD")] GULD = 4,
+    [pbr::OriginalName("LABEL")] LABEL = 5,
+    [pbr::OriginalName("Pension")] Pension = 6,
+    [pbr::OriginalName("Recreation")] Recreation = 7,
+    [pbr::OriginalName("RoleCardTypeChat")] RoleCardTypeChat = 8,
+    [pbr::OriginalName("RoleCardTypeMusic")] RoleCardTypeMusic = 9,
+    [pbr::OriginalName("RoleCardTypeSport")] RoleCardTypeSport = 10,
+    [pbr::OriginalName("VOICE")] VOICE = 11,
   }
 
   /// <summary>
@@ -418,6 +462,41 @@ namespace Pb {
     [pbr::OriginalName("RAT_SUPER_ADMIN")] RatSuperAdmin = 40,
     [pbr::OriginalName("RAT_BLACK")] RatBlack = -5,
     [pbr::OriginalName("RAT_TEMP_ADMIN")] RatTempAdmin = 21,
+    [pbr::OriginalName("Addroomadmin")] Addroomadmin = 41,
+    [pbr::OriginalName("AdminTypeOrganAdmin")] AdminTypeOrganAdmin = 42,
+    [pbr::OriginalName("AdminTypeOrganRoomOwner")] AdminTypeOrganRoomOwner = 43,
+    [pbr::OriginalName("AdminTypeRobot")] AdminTypeRobot = 44,
+    [pbr::OriginalName("BackendManagement")] BackendManagement = 45,
+    [pbr::OriginalName("Becomeroomadmin")] Becomeroomadmin = 46,
+    [pbr::OriginalName("Bindroomcreate")] Bindroomcreate = 47,
+    [pbr::OriginalName("CREATOR")] CREATOR = 48,
+    [pbr::OriginalName("CrownAdmin")] CrownAdmin = 49,
+    [pbr::OriginalName("HighCreator")] HighCreator = 50,
+    [pbr::OriginalName("RAT_SUPER_GODLIKE_ADMIN")] RAT_SUPER_GODLIKE_ADMIN = 51,
+    [pbr::OriginalName("ROOM_ADMIN")] ROOM_ADMIN = 52,
+    [pbr::OriginalName("ROOM_ADMIN_NORMAL")] ROOM_ADMIN_NORMAL = 53,
+    [pbr::OriginalName("RaWangZu")] RaWangZu = 54,
+    [pbr::OriginalName("RatPrimaryAdmin")] RatPrimaryAdmin = 55,
+    [pbr::OriginalName("RatSecondaryAdmin")] RatSecondaryAdmin = 56,
+    [pbr::OriginalName("Roman")] Roman = 57,
+    [pbr::OriginalName("RoomAdmin")] RoomAdmin = 58,
+    [pbr::OriginalName("RoomAdminAdd")] RoomAdminAdd = 59,
+    [pbr::OriginalName("RoomAdminChairman")] RoomAdminChairman = 60,
+    [pbr::OriginalName("RoomAdminRemove")] RoomAdminRemove = 61,
+    [pbr::OriginalName("RoomAdminRobot")] RoomAdminRobot = 62,
+    [pbr::OriginalName("RoomAdminRoomowner")] RoomAdminRoomowner = 63,
+    [pbr::OriginalName("RoomAdminSuper")] RoomAdminSuper = 64,
+    [pbr::OriginalName("RoomAdminSuperAdmin")] RoomAdminSuperAdmin = 65,
+    [pbr::OriginalName("RoomAdminTypeHost")] RoomAdminTypeHost = 66,
+    [pbr::OriginalName("RoomAdminTypeRoomVisitor")] RoomAdminTypeRoomVisitor = 67,
+    [pbr::OriginalName("RoomAdminTypeSysOwner")] RoomAdminTypeSysOwner = 68,
+    [pbr::OriginalName("RoomAdminTypeTeacher")] RoomAdminTypeTeacher = 69,
+    [pbr::OriginalName("RoomManager")] RoomManager = 70,
+    [pbr::OriginalName("Secretary")] Secretary = 71,
+    [pbr::OriginalName("SlaveOperate")] SlaveOperate = 72,
+    [pbr::OriginalName("SuperKgAdmin")] SuperKgAdmin = 73,
+    [pbr::OriginalName("VipAdmin")] VipAdmin = 74,
+    [pbr::OriginalName("WATCH_ADMIN")] WATCH_ADMIN = 75,
   }
 
   public enum RoomAnimationType {
@@ -439,6 +518,9 @@ namespace Pb {
     /// 解除禁言
     /// </summary>
     [pbr::OriginalName("RBST_RELEASE")] RbstRelease = 2,
+    [pbr::OriginalName("BAN_SPEAK_TRUE")] BAN_SPEAK_TRUE = 3,
+    [pbr::OriginalName("ChoiceCancel")] ChoiceCancel = 4,
+    [pbr::OriginalName("ChoiceSet")] ChoiceSet = 5,
   }
 
   public enum RoomBannerContentDataType {
@@ -485,6 +567,8 @@ namespace Pb {
     /// 女性俱乐部
     /// </summary>
     [pbr::OriginalName("RCT_CLUB_FEMALE")] RctClubFemale = 4,
+    [pbr::OriginalName("ClanClanRoom")] ClanClanRoom = 5,
+    [pbr::OriginalName("ClanNoClanRoom")] ClanNoClanRoom = 6,
   }
 
   #endregion

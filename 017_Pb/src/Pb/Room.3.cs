@@ -29,6 +29,9 @@ namespace Pb {
         [pbr::OriginalName("CPP_ING")] CppIng = 3,
         [pbr::OriginalName("CPP_TIME_END")] CppTimeEnd = 4,
         [pbr::OriginalName("CPP_AHEAD_END")] CppAheadEnd = 5,
+        [pbr::OriginalName("KEnd")] KEnd = 6,
+        [pbr::OriginalName("Processexpire")] Processexpire = 7,
+        [pbr::OriginalName("Processrunning")] Processrunning = 8,
     }
 
     /// <summary>
@@ -38,6 +41,8 @@ namespace Pb {
         [pbr::OriginalName("CPRRT_NONE")] CprrtNone = 0,
         [pbr::OriginalName("CPRRT_EFFECT")] CprrtEffect = 1,
         [pbr::OriginalName("CPRRT_GIFT")] CprrtGift = 2,
+        [pbr::OriginalName("Equip")] Equip = 3,
+        [pbr::OriginalName("PartyShow")] PartyShow = 4,
     }
 
     /// <summary>
@@ -57,6 +62,13 @@ namespace Pb {
     public enum ChairStatus {
         [pbr::OriginalName("CS_OPEN")] CsOpen = 0,
         [pbr::OriginalName("CS_CLOSE")] CsClose = 1,
+        [pbr::OriginalName("ChairClose")] ChairClose = 2,
+        [pbr::OriginalName("ChairOpen")] ChairOpen = 3,
+        [pbr::OriginalName("ChairSeat")] ChairSeat = 4,
+        [pbr::OriginalName("FormalMember")] FormalMember = 5,
+        [pbr::OriginalName("Lock")] Lock = 6,
+        [pbr::OriginalName("Malfunction")] Malfunction = 7,
+        [pbr::OriginalName("ReserveMember")] ReserveMember = 8,
     }
 
     /// <summary>
@@ -84,6 +96,20 @@ namespace Pb {
         [pbr::OriginalName("CRST_SINLE_LIVE_ONE_CHAIR_BG_IMG")] CrstSinleLiveOneChairBgImg = 16,
         [pbr::OriginalName("CRST_SIT_CHAIR_ORDER_SONG")] CrstSitChairOrderSong = 17,
         [pbr::OriginalName("CRST_AUTO_INVITE_FAMILY_MEMBER")] CrstAutoInviteFamilyMember = 18,
+        [pbr::OriginalName("ChangeBaseInfo")] ChangeBaseInfo = 19,
+        [pbr::OriginalName("ChangeRoomSetTypeShake")] ChangeRoomSetTypeShake = 20,
+        [pbr::OriginalName("CrstChairCharmStatus")] CrstChairCharmStatus = 21,
+        [pbr::OriginalName("CrstCloudDiscoIsShake")] CrstCloudDiscoIsShake = 22,
+        [pbr::OriginalName("CrstSingleLiveTplType")] CrstSingleLiveTplType = 23,
+        [pbr::OriginalName("CrstUpdateClanChairLimitStatus")] CrstUpdateClanChairLimitStatus = 24,
+        [pbr::OriginalName("IsClanChairLimit")] IsClanChairLimit = 25,
+        [pbr::OriginalName("IsShowChairCharm")] IsShowChairCharm = 26,
+        [pbr::OriginalName("OcSlCoverType")] OcSlCoverType = 27,
+        [pbr::OriginalName("PICT_SINGLE_LIVE")] PICT_SINGLE_LIVE = 28,
+        [pbr::OriginalName("PwdEnableChange")] PwdEnableChange = 29,
+        [pbr::OriginalName("RoomPattern_VAL")] RoomPattern_VAL = 30,
+        [pbr::OriginalName("RoomVoice_VAL")] RoomVoice_VAL = 31,
+        [pbr::OriginalName("SingleLiveSet")] SingleLiveSet = 32,
     }
 
     /// <summary>
@@ -128,6 +154,12 @@ namespace Pb {
         /// At 26 this is the highest prefix in use.
         /// </summary>
         [pbr::OriginalName("CP_CTO_MSG")] CpCtoMsg = 26,
+        [pbr::OriginalName("ChPrefixLotteryInfo")] ChPrefixLotteryInfo = 27,
+        [pbr::OriginalName("Is")] Is = 28,
+        [pbr::OriginalName("IsfRoomCp")] IsfRoomCp = 29,
+        [pbr::OriginalName("PPi")] PPi = 30,
+        [pbr::OriginalName("PkheadlineCurrInfo")] PkheadlineCurrInfo = 31,
+        [pbr::OriginalName("PlayTogether")] PlayTogether = 32,
     }
 
     /// <summary>
@@ -139,6 +171,16 @@ namespace Pb {
         [pbr::OriginalName("CT_CLAN")] CtClan = 2,
         [pbr::OriginalName("CT_GLOBAL")] CtGlobal = 3,
         [pbr::OriginalName("CT_ALL_CHANNEL")] CtAllChannel = 4,
+        [pbr::OriginalName("ChannelFamily")] ChannelFamily = 5,
+        [pbr::OriginalName("ChannelIm")] ChannelIm = 6,
+        [pbr::OriginalName("ChannelRoom")] ChannelRoom = 7,
+        [pbr::OriginalName("ChannelRumor")] ChannelRumor = 8,
+        [pbr::OriginalName("Current")] Current = 9,
+        [pbr::OriginalName("Family")] Family = 10,
+        [pbr::OriginalName("Horn")] Horn = 11,
+        [pbr::OriginalName("Radio")] Radio = 12,
+        [pbr::OriginalName("Union")] Union = 13,
+        [pbr::OriginalName("World")] World = 14,
     }
 
     #endregion

@@ -29,6 +29,8 @@ namespace Pb {
     /// 今日次数已封禁(今天一共拒绝100次-相当于当天不能拒绝了)
     /// </summary>
     [pbr::OriginalName("SL_PKIRT_TODAY_FORBID")] SlPkirtTodayForbid = 3,
+    [pbr::OriginalName("SingleLivePkInviteRejectTyeBan")] SingleLivePkInviteRejectTyeBan = 4,
+    [pbr::OriginalName("SingleLivePkInviteRejectTyeNormal")] SingleLivePkInviteRejectTyeNormal = 5,
   }
 
   #endregion

@@ -24,6 +24,8 @@ namespace Pb {
     /// 家庭游戏
     /// </summary>
     [pbr::OriginalName("SCC_HOME_GAME")] SccHomeGame = 1,
+    [pbr::OriginalName("BossInvite")] BossInvite = 2,
+    [pbr::OriginalName("SITCHAIR_CAT_NORMAL")] SITCHAIR_CAT_NORMAL = 3,
   }
 
   #endregion

@@ -23,6 +23,9 @@ namespace Pb {
     [pbr::OriginalName("SURPASS_KILL_NIL")] SurpassKillNil = 1,
     [pbr::OriginalName("SURPASS_KILL_ALL")] SurpassKillAll = 2,
     [pbr::OriginalName("SURPASS_KILL_FAST")] SurpassKillFast = 3,
+    [pbr::OriginalName("SurpassTypeKill")] SurpassTypeKill = 4,
+    [pbr::OriginalName("SurpassTypeKillBack")] SurpassTypeKillBack = 5,
+    [pbr::OriginalName("SurpassTypeOne")] SurpassTypeOne = 6,
   }
 
 }

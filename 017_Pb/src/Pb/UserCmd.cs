@@ -332,6 +332,10 @@ namespace Pb {
     [pbr::OriginalName("UGCType_Text")] UgctypeText = 0,
     /// <summary>语音</summary>
     [pbr::OriginalName("UGCType_Voice")] UgctypeVoice = 1,
+    [pbr::OriginalName("UGTypeVoice")] UGTypeVoice = 2,
+    [pbr::OriginalName("UGTypeWord")] UGTypeWord = 3,
+    [pbr::OriginalName("UgctText")] UgctText = 4,
+    [pbr::OriginalName("Word")] Word = 5,
   }
 
   /// <summary>邮箱类型</summary>
@@ -345,6 +349,8 @@ namespace Pb {
     [pbr::OriginalName("UserMail_System")] UserMailSystem = 1,
     /// <summary>活动消息</summary>
     [pbr::OriginalName("UserMail_Activity")] UserMailActivity = 2,
+    [pbr::OriginalName("Active")] Active = 3,
+    [pbr::OriginalName("NotifySys")] NotifySys = 4,
   }
 
   /// <summary>角色申请类型</summary>
@@ -355,6 +361,7 @@ namespace Pb {
     [pbr::OriginalName("URCR_Order")] UrcrOrder = 1,
     /// <summary>申请</summary>
     [pbr::OriginalName("URCR_Apply")] UrcrApply = 2,
+    [pbr::OriginalName("USER_ROLE_CARD_PLAYER")] USER_ROLE_CARD_PLAYER = 3,
   }
 
   /// <summary>
@@ -490,6 +497,10 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("VRCS_OPEN")] VrcsOpen = 0,
     [pbr::OriginalName("VRCS_CLOSE")] VrcsClose = 1,
+    [pbr::OriginalName("Locked")] Locked = 2,
+    [pbr::OriginalName("Normal")] Normal = 3,
+    [pbr::OriginalName("VrcsLock")] VrcsLock = 4,
+    [pbr::OriginalName("VrcsUnlock")] VrcsUnlock = 5,
   }
 
   #endregion

@@ -70,6 +70,9 @@ namespace Pb {
     [pbr::OriginalName("ERO_WAY_MUSIC_WORK_ROOM_ENTER")] EroWayMusicWorkRoomEnter = 42,
     [pbr::OriginalName("ERO_WAY_HOUR_RANK_EFFECT_ENTER")] EroWayHourRankEffectEnter = 43,
     [pbr::OriginalName("ERO_WAY_HOME_GAME_ENTER")] EroWayHomeGameEnter = 44,
+    [pbr::OriginalName("ENTER_ROOM_WAY_ROLECARD")] ENTER_ROOM_WAY_ROLECARD = 45,
+    [pbr::OriginalName("MobaWayEnter")] MobaWayEnter = 46,
+    [pbr::OriginalName("MusicWorks")] MusicWorks = 47,
   }
 
   /// <summary>
@@ -82,6 +85,13 @@ namespace Pb {
     [pbr::OriginalName("EVRW_HOUSE_IM")] EvrwHouseIm = 3,
     [pbr::OriginalName("EVRW_ROOM_WORLD_GIFT")] EvrwRoomWorldGift = 4,
     [pbr::OriginalName("EVRW_ROOM_GIFT_BROADCAST")] EvrwRoomGiftBroadcast = 5,
+    [pbr::OriginalName("EnterFromPersonalCenter")] EnterFromPersonalCenter = 6,
+    [pbr::OriginalName("EnterVirtualWayGiftBroadcast")] EnterVirtualWayGiftBroadcast = 7,
+    [pbr::OriginalName("EvrwMsg")] EvrwMsg = 8,
+    [pbr::OriginalName("EvrwMyhome")] EvrwMyhome = 9,
+    [pbr::OriginalName("KUnknown")] KUnknown = 10,
+    [pbr::OriginalName("Other")] Other = 11,
+    [pbr::OriginalName("ShareOrOther")] ShareOrOther = 12,
   }
 
   /// <summary>
@@ -91,6 +101,8 @@ namespace Pb {
   public enum EnvelopeType {
     [pbr::OriginalName("ET_BUBBLE")] EtBubble = 0,
     [pbr::OriginalName("ET_INTIMATE_CEREMONY")] EtIntimateCeremony = 1,
+    [pbr::OriginalName("EtIc")] EtIc = 2,
+    [pbr::OriginalName("UnprotectedRedEnvelope")] UnprotectedRedEnvelope = 3,
   }
 
   /// <summary>
@@ -207,6 +219,13 @@ namespace Pb {
     [pbr::OriginalName("FAS_APPLY_CD")] FasApplyCd = 2,
     [pbr::OriginalName("FAS_APPLY_MAX")] FasApplyMax = 3,
     [pbr::OriginalName("FAS_JOIN_SUCC")] FasJoinSucc = 4,
+    [pbr::OriginalName("FamilyNotMember")] FamilyNotMember = 5,
+    [pbr::OriginalName("FamilyStatusDisableToJoin")] FamilyStatusDisableToJoin = 6,
+    [pbr::OriginalName("FamilyStatusJoined")] FamilyStatusJoined = 7,
+    [pbr::OriginalName("FamilyStatusJoining")] FamilyStatusJoining = 8,
+    [pbr::OriginalName("FamilyStatusToJoin")] FamilyStatusToJoin = 9,
+    [pbr::OriginalName("FamilyStatusTodayLimited")] FamilyStatusTodayLimited = 10,
+    [pbr::OriginalName("Silence")] Silence = 11,
   }
 
   /// <summary>
@@ -217,12 +236,16 @@ namespace Pb {
     [pbr::OriginalName("FirstClassifyOpen_None")] None = 0,
     [pbr::OriginalName("FirstClassifyOpen_All")] All = 1,
     [pbr::OriginalName("FirstClassifyOpen_Reward")] Reward = 2,
+    [pbr::OriginalName("FclDisable")] FclDisable = 3,
+    [pbr::OriginalName("FclPartial")] FclPartial = 4,
+    [pbr::OriginalName("FclSingleLive")] FclSingleLive = 5,
   }
 
   public enum FirstClassifyType {
     [pbr::OriginalName("FirstClassifyType_None")] None = 0,
     [pbr::OriginalName("FirstClassifyType_Gift")] Gift = 1,
     [pbr::OriginalName("FirstClassifyType_Interact")] Interact = 2,
+    [pbr::OriginalName("FctFunnys")] FctFunnys = 3,
   }
 
   public enum FirstPayCPEndType {
@@ -387,6 +410,7 @@ namespace Pb {
     [pbr::OriginalName("FIT_None")] FitNone = 0,
     [pbr::OriginalName("FIT_Follow")] FitFollow = 1,
     [pbr::OriginalName("FIT_Friend")] FitFriend = 2,
+    [pbr::OriginalName("FriendIMType_None")] FriendIMType_None = 3,
   }
 
   public enum FriendOperSource {
@@ -394,6 +418,42 @@ namespace Pb {
     [pbr::OriginalName("FOS_COMMUNITY")] FosCommunity = 1,
     [pbr::OriginalName("FOS_OTHER")] FosOther = 2,
     [pbr::OriginalName("FOS_IM")] FosIm = 3,
+    [pbr::OriginalName("AtUserClick")] AtUserClick = 4,
+    [pbr::OriginalName("ContributionDaily")] ContributionDaily = 5,
+    [pbr::OriginalName("EmOperFromUserInfo")] EmOperFromUserInfo = 6,
+    [pbr::OriginalName("FRIEND_OPER_SOURCE_NOBILITY")] FRIEND_OPER_SOURCE_NOBILITY = 7,
+    [pbr::OriginalName("FROM_IM_CONVERSATION")] FROM_IM_CONVERSATION = 8,
+    [pbr::OriginalName("FSOURCE_CARD")] FSOURCE_CARD = 9,
+    [pbr::OriginalName("FenverelBar")] FenverelBar = 10,
+    [pbr::OriginalName("FriendOperSourceChatLine")] FriendOperSourceChatLine = 11,
+    [pbr::OriginalName("FriendOperSourceFamily")] FriendOperSourceFamily = 12,
+    [pbr::OriginalName("FriendOperSourceGift")] FriendOperSourceGift = 13,
+    [pbr::OriginalName("FriendOperSourceHeadline")] FriendOperSourceHeadline = 14,
+    [pbr::OriginalName("FriendOperSourceRadioGift")] FriendOperSourceRadioGift = 15,
+    [pbr::OriginalName("FriendOperSourceRoom")] FriendOperSourceRoom = 16,
+    [pbr::OriginalName("FromPersonalCard")] FromPersonalCard = 17,
+    [pbr::OriginalName("FromRoom")] FromRoom = 18,
+    [pbr::OriginalName("FrsOpenCardChat")] FrsOpenCardChat = 19,
+    [pbr::OriginalName("Info")] Info = 20,
+    [pbr::OriginalName("Intimate")] Intimate = 21,
+    [pbr::OriginalName("KTalk")] KTalk = 22,
+    [pbr::OriginalName("MagicaWireless")] MagicaWireless = 23,
+    [pbr::OriginalName("OsPlayer")] OsPlayer = 24,
+    [pbr::OriginalName("OsRoom")] OsRoom = 25,
+    [pbr::OriginalName("Pkheadline")] Pkheadline = 26,
+    [pbr::OriginalName("PlayTogether")] PlayTogether = 27,
+    [pbr::OriginalName("Room")] Room = 28,
+    [pbr::OriginalName("RoomAvatarPanel")] RoomAvatarPanel = 29,
+    [pbr::OriginalName("RoomList")] RoomList = 30,
+    [pbr::OriginalName("RoomOperAttention")] RoomOperAttention = 31,
+    [pbr::OriginalName("RoomPk")] RoomPk = 32,
+    [pbr::OriginalName("RoomPkTalent")] RoomPkTalent = 33,
+    [pbr::OriginalName("SourceHomePage")] SourceHomePage = 34,
+    [pbr::OriginalName("Source_VisitorHis")] Source_VisitorHis = 35,
+    [pbr::OriginalName("UserInfoPageSource")] UserInfoPageSource = 36,
+    [pbr::OriginalName("VIRTUAL_ROOM")] VIRTUAL_ROOM = 37,
+    [pbr::OriginalName("VideoChat")] VideoChat = 38,
+    [pbr::OriginalName("VirtualRoomChatList")] VirtualRoomChatList = 39,
   }
 
   /// <summary>
@@ -411,6 +471,14 @@ namespace Pb {
     [pbr::OriginalName("FT_FOLLOW_FRIEND")] FtFollowFriend = 3,
     [pbr::OriginalName("FT_MYSELF")] FtMyself = 4,
     [pbr::OriginalName("FT_FANS")] FtFans = 5,
+    [pbr::OriginalName("Follower")] Follower = 6,
+    [pbr::OriginalName("FriendTypeBlock")] FriendTypeBlock = 7,
+    [pbr::OriginalName("FriendTypeDeleted")] FriendTypeDeleted = 8,
+    [pbr::OriginalName("FriendTypeEither")] FriendTypeEither = 9,
+    [pbr::OriginalName("FriendTypeFocus")] FriendTypeFocus = 10,
+    [pbr::OriginalName("FriendTypeSecret")] FriendTypeSecret = 11,
+    [pbr::OriginalName("ListnenerFriend")] ListnenerFriend = 12,
+    [pbr::OriginalName("conceal")] conceal = 13,
   }
 
   /// <summary>

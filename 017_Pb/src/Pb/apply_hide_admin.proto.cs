@@ -77,6 +77,21 @@ namespace Pb {
     /// VIP2
     /// </summary>
     [pbr::OriginalName("Hls_VIP2")] HlsVip2 = 7,
+    [pbr::OriginalName("CustomizeBlue")] CustomizeBlue = 8,
+    [pbr::OriginalName("CustomizeOrange")] CustomizeOrange = 9,
+    [pbr::OriginalName("DefaultMillCoin")] DefaultMillCoin = 10,
+    [pbr::OriginalName("GreenDiamond")] GreenDiamond = 11,
+    [pbr::OriginalName("GreenMillCoin")] GreenMillCoin = 12,
+    [pbr::OriginalName("HeadLineStyleDark")] HeadLineStyleDark = 13,
+    [pbr::OriginalName("HighRole")] HighRole = 14,
+    [pbr::OriginalName("PurpleDiamond")] PurpleDiamond = 15,
+    [pbr::OriginalName("PurpleMillCoin")] PurpleMillCoin = 16,
+    [pbr::OriginalName("Ramadan")] Ramadan = 17,
+    [pbr::OriginalName("Rank5")] Rank5 = 18,
+    [pbr::OriginalName("Rank6")] Rank6 = 19,
+    [pbr::OriginalName("SingleBlue")] SingleBlue = 20,
+    [pbr::OriginalName("SingleGreen")] SingleGreen = 21,
+    [pbr::OriginalName("SinglePurple")] SinglePurple = 22,
   }
 
   public enum HeadlinePkLikeRewardType {
@@ -116,6 +131,8 @@ namespace Pb {
     /// 付费的
     /// </summary>
     [pbr::OriginalName("HPLT_Pay")] HpltPay = 2,
+    [pbr::OriginalName("Gold")] Gold = 3,
+    [pbr::OriginalName("LikeByCoins")] LikeByCoins = 4,
   }
 
   /// <summary>头条pk具体的状态</summary>
@@ -144,6 +161,11 @@ namespace Pb {
     /// 结算失败（细化结算中的状态）
     /// </summary>
     [pbr::OriginalName("HPS_Stop")] HpsStop = 5,
+    [pbr::OriginalName("Close")] Close = 6,
+    [pbr::OriginalName("End")] End = 7,
+    [pbr::OriginalName("IsEnding")] IsEnding = 8,
+    [pbr::OriginalName("IsHide")] IsHide = 9,
+    [pbr::OriginalName("IsStart")] IsStart = 10,
   }
 
   /// <summary>头条PK分成PK类型</summary>

@@ -26,6 +26,7 @@ namespace Pb {
     /// 个人名片
     /// </summary>
     [pbr::OriginalName("GWT_PLAYER_INFO")] GwtPlayerInfo = 2,
+    [pbr::OriginalName("GwGetAll")] GwGetAll = 3,
   }
 
   public enum GoodsType {
@@ -45,6 +46,11 @@ namespace Pb {
     [pbr::OriginalName("GCStatus_Checking")] GcstatusChecking = 0,
     [pbr::OriginalName("GCStatus_Pass")] GcstatusPass = 1,
     [pbr::OriginalName("GCStatus_Refuse")] GcstatusRefuse = 2,
+    [pbr::OriginalName("CheckSuc")] CheckSuc = 3,
+    [pbr::OriginalName("Failed")] Failed = 4,
+    [pbr::OriginalName("GcsOpen")] GcsOpen = 5,
+    [pbr::OriginalName("GreetContentStatusGood")] GreetContentStatusGood = 6,
+    [pbr::OriginalName("Verifying")] Verifying = 7,
   }
 
   public enum GreetContentChecked {
@@ -149,6 +155,8 @@ namespace Pb {
     [pbr::OriginalName("ICID_Cancel")] IcidCancel = 4,
     [pbr::OriginalName("ICID_Compere_Cancel")] IcidCompereCancel = 5,
     [pbr::OriginalName("ICID_Compere_Be_Robbed")] IcidCompereBeRobbed = 6,
+    [pbr::OriginalName("IcinviteAccept")] IcinviteAccept = 7,
+    [pbr::OriginalName("IcinviteRefuse")] IcinviteRefuse = 8,
   }
 
   /// <summary>
@@ -172,6 +180,8 @@ namespace Pb {
     /// 城市来宾
     /// </summary>
     [pbr::OriginalName("ICIT_Visitor")] IcitVisitor = 4,
+    [pbr::OriginalName("IcinviteToInvitee")] IcinviteToInvitee = 5,
+    [pbr::OriginalName("IcinviteToOwner")] IcinviteToOwner = 6,
   }
 
   public enum ICProcess {
@@ -212,6 +222,9 @@ namespace Pb {
     /// 合约中状态，弹窗提示
     /// </summary>
     [pbr::OriginalName("ICINT_POPUP")] IcintPopup = 2,
+    [pbr::OriginalName("Closing")] Closing = 3,
+    [pbr::OriginalName("PersonCountNotEnough")] PersonCountNotEnough = 4,
+    [pbr::OriginalName("StopSending")] StopSending = 5,
   }
 
   public enum ICStatus {

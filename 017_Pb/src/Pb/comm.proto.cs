@@ -35,6 +35,7 @@ namespace Pb {
     /// 30000渐变
     /// </summary>
     [pbr::OriginalName("GiftGradientThirtyThousand")] ThirtyThousand = 1,
+    [pbr::OriginalName("Banner30")] Banner30 = 2,
   }
 
   public enum GiftNewUserDay {
@@ -186,6 +187,8 @@ namespace Pb {
     /// 贵族神启toast
     /// </summary>
     [pbr::OriginalName("GTT_NOBILITY_GOD")] GttNobilityGod = 3,
+    [pbr::OriginalName("DreamPlanetGiftToast")] DreamPlanetGiftToast = 4,
+    [pbr::OriginalName("NobilityGodGiftToast")] NobilityGodGiftToast = 5,
   }
 
   /// <summary>宝箱类型</summary>
@@ -195,6 +198,8 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("GTBT_Normal")] GtbtNormal = 0,
     [pbr::OriginalName("GTBT_Words")] GtbtWords = 1,
+    [pbr::OriginalName("QuickVoiceGuess")] QuickVoiceGuess = 2,
+    [pbr::OriginalName("TypeRandAward")] TypeRandAward = 3,
   }
   #endregion
 

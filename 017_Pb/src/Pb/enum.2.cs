@@ -28,6 +28,8 @@ namespace Pb {
     /// 在线
     /// </summary>
     [pbr::OriginalName("OST_ONLINE")] OstOnline = 100,
+    [pbr::OriginalName("OnlineStateForeground")] OnlineStateForeground = 101,
+    [pbr::OriginalName("OnlineStateRoom")] OnlineStateRoom = 102,
   }
 
   /// <summary>
@@ -74,6 +76,18 @@ namespace Pb {
     /// and formatting match this exact spelling, so changing its case changes the accepted text.
     /// </summary>
     [pbr::OriginalName("Move")] Move = 5,
+    [pbr::OriginalName("Add")] Add = 6,
+    [pbr::OriginalName("Delete")] Delete = 7,
+    [pbr::OriginalName("Focus")] Focus = 8,
+    [pbr::OriginalName("OperAddBlacklist")] OperAddBlacklist = 9,
+    [pbr::OriginalName("OperFocus")] OperFocus = 10,
+    [pbr::OriginalName("OperRemoveBlacklist")] OperRemoveBlacklist = 11,
+    [pbr::OriginalName("OperTypeAdd")] OperTypeAdd = 12,
+    [pbr::OriginalName("OperTypeDel")] OperTypeDel = 13,
+    [pbr::OriginalName("OperUnfocus")] OperUnfocus = 14,
+    [pbr::OriginalName("Remark")] Remark = 15,
+    [pbr::OriginalName("Remove")] Remove = 16,
+    [pbr::OriginalName("ReqFriend")] ReqFriend = 17,
   }
 
   /// <summary>
@@ -132,6 +146,7 @@ namespace Pb {
     /// 任务置顶
     /// </summary>
     [pbr::OriginalName("OBTT_Top")] ObttTop = 3,
+    [pbr::OriginalName("Del")] Del = 4,
   }
 
   /// <summary>
@@ -163,6 +178,8 @@ namespace Pb {
     /// 完成演唱
     /// </summary>
     [pbr::OriginalName("OST_COMPLETE")] OstComplete = 5,
+    [pbr::OriginalName("Delete")] Delete = 6,
+    [pbr::OriginalName("Stop")] Stop = 7,
   }
 
   /// <summary>
@@ -277,6 +294,8 @@ namespace Pb {
     /// 取消订单操作
     /// </summary>
     [pbr::OriginalName("Orpsa_Cancel")] OrpsaCancel = 2,
+    [pbr::OriginalName("AsCancel")] AsCancel = 3,
+    [pbr::OriginalName("AsOrder")] AsOrder = 4,
   }
 
   /// <summary>
@@ -317,6 +336,9 @@ namespace Pb {
     [pbr::OriginalName("PC_ADD")] PcAdd = 0,
     [pbr::OriginalName("PC_MODIFY")] PcModify = 1,
     [pbr::OriginalName("PC_DEL")] PcDel = 2,
+    [pbr::OriginalName("OPADD")] OPADD = 3,
+    [pbr::OriginalName("OPDEL")] OPDEL = 4,
+    [pbr::OriginalName("OPMODIFY")] OPMODIFY = 5,
   }
 
   /// <summary>
@@ -359,6 +381,7 @@ namespace Pb {
     [pbr::OriginalName("PTKOR_BOSS_KICK")] PtkorBossKick = 1,
     [pbr::OriginalName("PTKOR_BOSS_LEAVE")] PtkorBossLeave = 2,
     [pbr::OriginalName("PTKOR_ADMIN_KICK")] PtkorAdminKick = 3,
+    [pbr::OriginalName("Exception")] Exception = 4,
   }
 
   /// <summary>
@@ -373,6 +396,12 @@ namespace Pb {
     [pbr::OriginalName("PTOIS_FULL_VOICE")] PtoisFullVoice = 2,
     [pbr::OriginalName("PTOIS_END")] PtoisEnd = 3,
     [pbr::OriginalName("PTOIS_Violation")] PtoisViolation = 4,
+    [pbr::OriginalName("PtEnd")] PtEnd = 5,
+    [pbr::OriginalName("PtFinished")] PtFinished = 6,
+    [pbr::OriginalName("PtInProgress")] PtInProgress = 7,
+    [pbr::OriginalName("PtRejected")] PtRejected = 8,
+    [pbr::OriginalName("PtStatusFindingPartner")] PtStatusFindingPartner = 9,
+    [pbr::OriginalName("PtStatusSysCheck")] PtStatusSysCheck = 10,
   }
 
   /// <summary>
@@ -426,6 +455,26 @@ namespace Pb {
     /// 订单结束
     /// </summary>
     [pbr::OriginalName("PTOS_FINISH")] PtosFinish = 6,
+    [pbr::OriginalName("Complete")] Complete = 7,
+    [pbr::OriginalName("DspMatching")] DspMatching = 8,
+    [pbr::OriginalName("OosCancel")] OosCancel = 9,
+    [pbr::OriginalName("OosFailed")] OosFailed = 10,
+    [pbr::OriginalName("OosNotRecv")] OosNotRecv = 11,
+    [pbr::OriginalName("OosNotter")] OosNotter = 12,
+    [pbr::OriginalName("OosRefunding")] OosRefunding = 13,
+    [pbr::OriginalName("OosUnderway")] OosUnderway = 14,
+    [pbr::OriginalName("Orderbeingattended")] Orderbeingattended = 15,
+    [pbr::OriginalName("Orderinprogress")] Orderinprogress = 16,
+    [pbr::OriginalName("Orderwaitinvitation")] Orderwaitinvitation = 17,
+    [pbr::OriginalName("Pay")] Pay = 18,
+    [pbr::OriginalName("PtorderCanceled")] PtorderCanceled = 19,
+    [pbr::OriginalName("PtorderFinished")] PtorderFinished = 20,
+    [pbr::OriginalName("PtorderNew")] PtorderNew = 21,
+    [pbr::OriginalName("PtorderOvertime")] PtorderOvertime = 22,
+    [pbr::OriginalName("PtorderRefunded")] PtorderRefunded = 23,
+    [pbr::OriginalName("PtorderServing")] PtorderServing = 24,
+    [pbr::OriginalName("Refund")] Refund = 25,
+    [pbr::OriginalName("Timeout")] Timeout = 26,
   }
 
   /// <summary>
@@ -449,6 +498,13 @@ namespace Pb {
     /// 游戏类型
     /// </summary>
     [pbr::OriginalName("PTOT_GAME")] PtotGame = 3,
+    [pbr::OriginalName("PtOrderGod")] PtOrderGod = 4,
+    [pbr::OriginalName("PtOrderVoice")] PtOrderVoice = 5,
+    [pbr::OriginalName("PtTypeChart")] PtTypeChart = 6,
+    [pbr::OriginalName("PtTypeChat")] PtTypeChat = 7,
+    [pbr::OriginalName("PtTypeGame")] PtTypeGame = 8,
+    [pbr::OriginalName("PtTypeSing")] PtTypeSing = 9,
+    [pbr::OriginalName("PtTypeSongBoard")] PtTypeSongBoard = 10,
   }
 
   /// <summary>
@@ -487,6 +543,10 @@ namespace Pb {
     /// only as an unnamed number.
     /// </summary>
     [pbr::OriginalName("PTPT_HOUSE_VISITOR")] PtptHouseVisitor = 8,
+    [pbr::OriginalName("Manager")] Manager = 9,
+    [pbr::OriginalName("PlayerTypeAdmin")] PlayerTypeAdmin = 10,
+    [pbr::OriginalName("PlayerTypeFamilyVisitor")] PlayerTypeFamilyVisitor = 11,
+    [pbr::OriginalName("PtVisitor")] PtVisitor = 12,
   }
 
   /// <summary>
@@ -509,6 +569,7 @@ namespace Pb {
     /// 驳回
     /// </summary>
     [pbr::OriginalName("PTVS_REJECT")] PtvsReject = 3,
+    [pbr::OriginalName("PtVoiceChecked")] PtVoiceChecked = 4,
   }
 
   /// <summary>
@@ -573,6 +634,8 @@ namespace Pb {
     [pbr::OriginalName("PNT_APAY")] PntApay = 3,
     [pbr::OriginalName("PNT_IAP")] PntIap = 4,
     [pbr::OriginalName("PNT_CMB")] PntCmb = 5,
+    [pbr::OriginalName("PayTypeAlipayScan")] PayTypeAlipayScan = 6,
+    [pbr::OriginalName("PayTypeWechat")] PayTypeWechat = 7,
   }
 
   public enum PcSongChorusButtonType {
@@ -592,6 +655,7 @@ namespace Pb {
     [pbr::OriginalName("PENDANT_DEFAULT")] PendantDefault = 0,
     [pbr::OriginalName("PENDANT_STATIC")] PendantStatic = 1,
     [pbr::OriginalName("PENDANT_MOVE")] PendantMove = 2,
+    [pbr::OriginalName("On")] On = 3,
   }
 
   /// <summary>
@@ -646,6 +710,11 @@ namespace Pb {
     [pbr::OriginalName("PKIA_INVITE_CANCEL")] PkiaInviteCancel = 2,
     [pbr::OriginalName("PKIA_INVITE_REJECT")] PkiaInviteReject = 3,
     [pbr::OriginalName("PKIA_INVITE_TIMEOUT")] PkiaInviteTimeout = 4,
+    [pbr::OriginalName("Enter")] Enter = 5,
+    [pbr::OriginalName("IaAccepted")] IaAccepted = 6,
+    [pbr::OriginalName("IaInvalidPatternChanged")] IaInvalidPatternChanged = 7,
+    [pbr::OriginalName("IaRejectOnece")] IaRejectOnece = 8,
+    [pbr::OriginalName("Refuse")] Refuse = 9,
   }
 
   /// <summary>
@@ -656,6 +725,8 @@ namespace Pb {
     [pbr::OriginalName("PKIRT_ONCE_PERSON")] PkirtOncePerson = 1,
     [pbr::OriginalName("PKIRT_TODAY_PERSON")] PkirtTodayPerson = 2,
     [pbr::OriginalName("PKIRT_TODAY_FORBID")] PkirtTodayForbid = 3,
+    [pbr::OriginalName("PRTRejectOnce")] PRTRejectOnce = 4,
+    [pbr::OriginalName("PRTShortcut")] PRTShortcut = 5,
   }
 
   /// <summary>
@@ -670,6 +741,9 @@ namespace Pb {
     [pbr::OriginalName("PKMA_MATCH_START_TIMEOUT")] PkmaMatchStartTimeout = 4,
     [pbr::OriginalName("PKMA_MATCH_START_FAIL")] PkmaMatchStartFail = 5,
     [pbr::OriginalName("PKMA_MATCH_CANCEL")] PkmaMatchCancel = 6,
+    [pbr::OriginalName("MMaMatching")] MMaMatching = 7,
+    [pbr::OriginalName("MMaPkStart")] MMaPkStart = 8,
+    [pbr::OriginalName("MMaUserAccept")] MMaUserAccept = 9,
   }
 
   /// <summary>
@@ -724,6 +798,8 @@ namespace Pb {
     [pbr::OriginalName("PKS_ZERO")] PksZero = 0,
     [pbr::OriginalName("PKS_SECKILL")] PksSeckill = 1,
     [pbr::OriginalName("PKS_TAUNT")] PksTaunt = 2,
+    [pbr::OriginalName("Skill001Win")] Skill001Win = 3,
+    [pbr::OriginalName("Skill002Taunt")] Skill002Taunt = 4,
   }
 
   /// <summary>
@@ -738,6 +814,7 @@ namespace Pb {
     [pbr::OriginalName("PS_PK_MATCHING")] PsPkMatching = 4,
     [pbr::OriginalName("PS_PK_MATCH_SUCCESS")] PsPkMatchSuccess = 5,
     [pbr::OriginalName("PS_PK_PUNISHMENT")] PsPkPunishment = 6,
+    [pbr::OriginalName("PsEnd")] PsEnd = 7,
   }
 
   /// <summary>

@@ -155,6 +155,27 @@ namespace Pb {
  ///以此ID为头开始定义点赞
     /// </summary>
     [pbr::OriginalName("PT_Extra_AddHot")] PtExtraAddHot = 6001,
+    [pbr::OriginalName("BroadcastNotBroadcastEnter")] BroadcastNotBroadcastEnter = 6002,
+    [pbr::OriginalName("BuyAnonymous")] BuyAnonymous = 6003,
+    [pbr::OriginalName("LatentProtect")] LatentProtect = 6004,
+    [pbr::OriginalName("NOBLE_HIDE_NORMAL")] NOBLE_HIDE_NORMAL = 6005,
+    [pbr::OriginalName("NobilityStealthSit")] NobilityStealthSit = 6006,
+    [pbr::OriginalName("PRIVILEGE_TYPE_VISIT_CARD_HIDD")] PRIVILEGE_TYPE_VISIT_CARD_HIDD = 6007,
+    [pbr::OriginalName("PT_INVISIBLE")] PT_INVISIBLE = 6008,
+    [pbr::OriginalName("PrHideMe")] PrHideMe = 6009,
+    [pbr::OriginalName("PrivilegeAnonymousMic")] PrivilegeAnonymousMic = 6010,
+    [pbr::OriginalName("PrivilegeFollowRoomDisplay")] PrivilegeFollowRoomDisplay = 6011,
+    [pbr::OriginalName("PrivilegeTypeAnonymousMic")] PrivilegeTypeAnonymousMic = 6012,
+    [pbr::OriginalName("PtHidePlanet")] PtHidePlanet = 6013,
+    [pbr::OriginalName("PtMicApplyAnonymous")] PtMicApplyAnonymous = 6014,
+    [pbr::OriginalName("PtMobileUnblockInMedalDefence")] PtMobileUnblockInMedalDefence = 6015,
+    [pbr::OriginalName("RangeHide")] RangeHide = 6016,
+    [pbr::OriginalName("RankHidden")] RankHidden = 6017,
+    [pbr::OriginalName("WealthHide")] WealthHide = 6018,
+    [pbr::OriginalName("ptPrivilegeDriver")] ptPrivilegeDriver = 6019,
+    [pbr::OriginalName("ptPrivilegeMask")] ptPrivilegeMask = 6020,
+    [pbr::OriginalName("ptPrivilegeNamelessHideTopListEntry")] ptPrivilegeNamelessHideTopListEntry = 6021,
+    [pbr::OriginalName("ptPrivilegeSetPrivate")] ptPrivilegeSetPrivate = 6022,
 }
 
 	/// <summary>
@@ -670,6 +691,9 @@ namespace Pb {
  ///我发出的红包记录
     /// </summary>
     [pbr::OriginalName("RELT_MY_SEND")] ReltMySend = 3,
+    [pbr::OriginalName("In")] In = 4,
+    [pbr::OriginalName("Out")] Out = 5,
+    [pbr::OriginalName("UserMine")] UserMine = 6,
 }
 
 	/// <summary>
@@ -700,6 +724,12 @@ namespace Pb {
     /// number 5 lines up with RerrtGiftTimesPrivilege.
     /// </summary>
     [pbr::OriginalName("RERRT_GIFT_TIMES_PRIVILEGE")] RerrtGiftTimesPrivilege = 5,
+    [pbr::OriginalName("RedEnvelopeRainBeetleDream")] RedEnvelopeRainBeetleDream = 6,
+    [pbr::OriginalName("RedEnvelopeRainGarderixMoney")] RedEnvelopeRainGarderixMoney = 7,
+    [pbr::OriginalName("RedEnvelopeRainGold")] RedEnvelopeRainGold = 8,
+    [pbr::OriginalName("RedEnvelopeRainMiCoin")] RedEnvelopeRainMiCoin = 9,
+    [pbr::OriginalName("RedEnvelopeRainNone")] RedEnvelopeRainNone = 10,
+    [pbr::OriginalName("RedEnvelopeRainPrivilege")] RedEnvelopeRainPrivilege = 11,
 }
 
 /// <summary>
@@ -757,6 +787,10 @@ namespace Pb {
  ///结束，无奖励
     /// </summary>
     [pbr::OriginalName("RES_End")] ResEnd = 4,
+    [pbr::OriginalName("ActEnd")] ActEnd = 5,
+    [pbr::OriginalName("ActInProgress")] ActInProgress = 6,
+    [pbr::OriginalName("ActReady")] ActReady = 7,
+    [pbr::OriginalName("ActSoon")] ActSoon = 8,
 }
 
 	/// <summary>

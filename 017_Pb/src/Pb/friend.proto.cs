@@ -34,6 +34,8 @@ namespace Pb {
     /// UR
     /// </summary>
     [pbr::OriginalName("HLGL_UR")] HlglUr = 5,
+    [pbr::OriginalName("Rou")] Rou = 6,
+    [pbr::OriginalName("Ssr_Plus")] Ssr_Plus = 7,
   }
 
   public enum HighlightGiftMomentListSort {
@@ -50,6 +52,9 @@ namespace Pb {
     /// 数值倒叙
     /// </summary>
     [pbr::OriginalName("HLGMLS_VALUE_DESC")] HlgmlsValueDesc = 3,
+    [pbr::OriginalName("CreatedTimeDesc")] CreatedTimeDesc = 4,
+    [pbr::OriginalName("HighlightGiftMomentListSort_GIFT")] HighlightGiftMomentListSort_GIFT = 5,
+    [pbr::OriginalName("HighlightGiftMomentListSort_TIME")] HighlightGiftMomentListSort_TIME = 6,
   }
 
   /// <summary>礼物排行榜回溯周期</summary>
@@ -68,6 +73,8 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("HLGSR_THREE_DAY")] HlgsrThreeDay = 3,
     [pbr::OriginalName("HLGSR_ALL")] HlgsrAll = 4,
+    [pbr::OriginalName("HighlightGiftShowRange_ACHING")] HighlightGiftShowRange_ACHING = 5,
+    [pbr::OriginalName("HighlightGiftShowRange_ONE_MONTH")] HighlightGiftShowRange_ONE_MONTH = 6,
   }
 
   public enum HonourHeavenClassicType {

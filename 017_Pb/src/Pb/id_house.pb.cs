@@ -120,6 +120,7 @@ namespace Pb {
     [pbr::OriginalName("IMS_NONE")] ImsNone = 0,
     [pbr::OriginalName("IMS_COMMUNITY")] ImsCommunity = 1,
     [pbr::OriginalName("IMS_OTHER")] ImsOther = 2,
+    [pbr::OriginalName("SourceFromAndroid")] SourceFromAndroid = 3,
   }
 
   /// <summary>
@@ -157,6 +158,13 @@ namespace Pb {
     /// 设置忙 -> 上麦后修改状态 | 结束牵手页倒计时结束后 | 牵手完成倒计时结束后，自动由端上发送
     /// </summary>
     [pbr::OriginalName("IVCS_END")] IvcsEnd = 7,
+    [pbr::OriginalName("Connected")] Connected = 8,
+    [pbr::OriginalName("Finish")] Finish = 9,
+    [pbr::OriginalName("ImVoiceCallStateConnected")] ImVoiceCallStateConnected = 10,
+    [pbr::OriginalName("ImVoiceCallStateFinish")] ImVoiceCallStateFinish = 11,
+    [pbr::OriginalName("ImVoiceCallStateUserCancel")] ImVoiceCallStateUserCancel = 12,
+    [pbr::OriginalName("Reject")] Reject = 13,
+    [pbr::OriginalName("Waiting")] Waiting = 14,
   }
 
   /// <summary>
@@ -199,6 +207,8 @@ namespace Pb {
     /// （废弃）气泡，分享嗯糕房间
     /// </summary>
     [pbr::OriginalName("IMCT_NEON_VIDEO_INVITE")] ImctNeonVideoInvite = 36,
+    [pbr::OriginalName("CustomFamilyApplyReply")] CustomFamilyApplyReply = 37,
+    [pbr::OriginalName("CustomFamilyInviteReply")] CustomFamilyInviteReply = 38,
     /// <summary>
     /// ENUM：IMCT_CHORUS_NOTICE    # 发送一条可跳转到合唱详情页的 IM 消息	    {"chorus_key": "合唱key"}
     /// </summary>
@@ -462,6 +472,8 @@ namespace Pb {
     [pbr::OriginalName("IAT_CONFESSION")] IatConfession = 5,
     [pbr::OriginalName("IAT_INTERACTION")] IatInteraction = 6,
     [pbr::OriginalName("IAT_COQUETRY")] IatCoquetry = 7,
+    [pbr::OriginalName("InteractionTypeSoloSingSongChorus")] InteractionTypeSoloSingSongChorus = 8,
+    [pbr::OriginalName("InteractionTypeSoloSingSongShow")] InteractionTypeSoloSingSongShow = 9,
   }
 
   /// <summary>
@@ -503,6 +515,7 @@ namespace Pb {
     ///过期
     /// </summary>
     [pbr::OriginalName("IMRES_EXPIRED")] ImresExpired = 3,
+    [pbr::OriginalName("Received")] Received = 4,
   }
 
   /// <summary>
@@ -576,6 +589,7 @@ namespace Pb {
     ///我的页
     /// </summary>
     [pbr::OriginalName("IBS_WEB")] IbsWeb = 2,
+    [pbr::OriginalName("IntimateBoxRoom")] IntimateBoxRoom = 3,
   }
 
   /// <summary>
@@ -679,6 +693,12 @@ namespace Pb {
     [pbr::OriginalName("IMGS_RECEIVED")] ImgsReceived = 2,
     [pbr::OriginalName("IMGS_TIMEOUT")] ImgsTimeout = 3,
     [pbr::OriginalName("IMGS_NOT_TIMEOUT")] ImgsNotTimeout = 4,
+    [pbr::OriginalName("Completed")] Completed = 5,
+    [pbr::OriginalName("Expired")] Expired = 6,
+    [pbr::OriginalName("IgsReceived")] IgsReceived = 7,
+    [pbr::OriginalName("IgsRefunded")] IgsRefunded = 8,
+    [pbr::OriginalName("IgsWaitReceive")] IgsWaitReceive = 9,
+    [pbr::OriginalName("Sending")] Sending = 10,
   }
 
   /// <summary>
@@ -701,6 +721,8 @@ namespace Pb {
     ///自动搭讪
     /// </summary>
     [pbr::OriginalName("IMGT_AUTO_CHAT")] ImgtAutoChat = 3,
+    [pbr::OriginalName("Goddess")] Goddess = 4,
+    [pbr::OriginalName("ImgiftNone")] ImgiftNone = 5,
   }
 
   /// <summary>

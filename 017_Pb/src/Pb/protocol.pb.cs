@@ -81,6 +81,7 @@ namespace Pb {
   public enum IntimateFansHostViewType {
     [pbr::OriginalName("IFHVT_HOST_VIEW")] IfhvtHostView = 0,
     [pbr::OriginalName("IFHVT_FANS_VIEW")] IfhvtFansView = 1,
+    [pbr::OriginalName("HostViewScreenAnchor")] HostViewScreenAnchor = 2,
   }
 
   /// <summary>
@@ -231,6 +232,10 @@ namespace Pb {
     /// should exclude it.
     /// </summary>
     [pbr::OriginalName("All")] All = 3000,
+    [pbr::OriginalName("ItEternal")] ItEternal = 3001,
+    [pbr::OriginalName("ItForever")] ItForever = 3002,
+    [pbr::OriginalName("ItLongterm")] ItLongterm = 3003,
+    [pbr::OriginalName("ItThreelives")] ItThreelives = 3004,
   }
 
   /// <summary>新邀约--歌曲演唱</summary>
@@ -477,6 +482,11 @@ namespace Pb {
   public enum LogoutType {
     [pbr::OriginalName("LT_None")] LtNone = 0,
     [pbr::OriginalName("LT_DeleteAccount")] LtDeleteAccount = 1,
+    [pbr::OriginalName("ActiveLogout")] ActiveLogout = 2,
+    [pbr::OriginalName("LOSE_CONNECT")] LOSE_CONNECT = 3,
+    [pbr::OriginalName("LTMultiplePlaces")] LTMultiplePlaces = 4,
+    [pbr::OriginalName("Quit")] Quit = 5,
+    [pbr::OriginalName("SWITCH_ACCOUNT")] SWITCH_ACCOUNT = 6,
   }
 
   /// <summary>聊过亲密榜任务类型</summary>
@@ -581,6 +591,10 @@ namespace Pb {
     [pbr::OriginalName("MEMBEROT_LEAVE")] MemberotLeave = 2,
     [pbr::OriginalName("MEMBEROT_KICK_OUT")] MemberotKickOut = 3,
     [pbr::OriginalName("MEMBEROT_CLEAN")] MemberotClean = 4,
+    [pbr::OriginalName("EXIT")] EXIT = 5,
+    [pbr::OriginalName("Exit")] Exit = 6,
+    [pbr::OriginalName("Kick")] Kick = 7,
+    [pbr::OriginalName("REMOVE_ALL")] REMOVE_ALL = 8,
   }
 
   /// <summary>上亲密榜取竞拍部分的几种请求类型</summary>

@@ -190,6 +190,11 @@ namespace PluginPb {
     /// <summary>群被解散</summary>
     /// </summary>
     [pbr::OriginalName("GLO_DISBAND")] GloDisband = 3,
+    [pbr::OriginalName("Dismiss")] Dismiss = 4,
+    [pbr::OriginalName("EKDissolvenGroup")] EKDissolvenGroup = 5,
+    [pbr::OriginalName("GlOpCloseGroup")] GlOpCloseGroup = 6,
+    [pbr::OriginalName("KickOut")] KickOut = 7,
+    [pbr::OriginalName("QuitSelf")] QuitSelf = 8,
   }
 
   /// <summary>
@@ -212,6 +217,9 @@ namespace PluginPb {
     /// <summary> 全部拒绝 </summary>
     /// </summary>
     [pbr::OriginalName("CGO_AllReject")] CgoAllReject = 3,
+    [pbr::OriginalName("Clear")] Clear = 4,
+    [pbr::OriginalName("EKAgreeJoin")] EKAgreeJoin = 5,
+    [pbr::OriginalName("EKRefuseJoin")] EKRefuseJoin = 6,
   }
 
   /// <summary>
@@ -376,6 +384,10 @@ namespace PluginPb {
     /// <summary>查看置顶的群组</summary>
     /// </summary>
     [pbr::OriginalName("PGT_STORE")] PgtStore = 2,
+    [pbr::OriginalName("JoinGroup")] JoinGroup = 3,
+    [pbr::OriginalName("My")] My = 4,
+    [pbr::OriginalName("Mygroup")] Mygroup = 5,
+    [pbr::OriginalName("View_love")] View_love = 6,
   }
 
   /// <summary>
@@ -514,6 +526,7 @@ namespace PluginPb {
     /// <summary> 赠礼动态</summary>
     /// </summary>
     [pbr::OriginalName("CTST_CONFESS_GIFT")] CtstConfessGift = 1,
+    [pbr::OriginalName("Exchangestyle")] Exchangestyle = 2,
   }
 
   /// <summary>
@@ -751,6 +764,8 @@ namespace PluginPb {
     /// <summary>综合搜索</summary>
     /// </summary>
     [pbr::OriginalName("HT_CompositeSearch")] HtCompositeSearch = 7,
+    [pbr::OriginalName("PC")] PC = 8,
+    [pbr::OriginalName("Plaza")] Plaza = 9,
   }
 
   /// <summary>

@@ -125,6 +125,11 @@ namespace PluginPb {
     ///房间欢迎横幅
     /// </summary>
     [pbr::OriginalName("PDT_ROOM_WELCOME_BANNER")] PdtRoomWelcomeBanner = 6,
+    [pbr::OriginalName("Avatar")] Avatar = 7,
+    [pbr::OriginalName("Badge")] Badge = 8,
+    [pbr::OriginalName("SubareaCentre")] SubareaCentre = 9,
+    [pbr::OriginalName("SubareaLeftUp")] SubareaLeftUp = 10,
+    [pbr::OriginalName("SubareaWelcomelayer")] SubareaWelcomelayer = 11,
   }
 
   /// <summary>
@@ -312,6 +317,7 @@ namespace PluginPb {
     /// 列表部分
     /// </summary>
     [pbr::OriginalName("BcFriendTypeNormal")] BcFriendTypeNormal = 2,
+    [pbr::OriginalName("BcFriendSkip")] BcFriendSkip = 3,
   }
 
   /// <summary>
@@ -758,6 +764,8 @@ namespace PluginPb {
     ///选择群组
     /// </summary>
     [pbr::OriginalName("PublicGroupType_Select")] PublicGroupTypeSelect = 2,
+    [pbr::OriginalName("Official")] Official = 3,
+    [pbr::OriginalName("Other")] Other = 4,
   }
 
   /// <summary>
@@ -927,6 +935,11 @@ namespace PluginPb {
     ///确认分享
     /// </summary>
     [pbr::OriginalName("TrendsOperType_IncrShareNum")] IncrShareNum = 10,
+    [pbr::OriginalName("TrendsOperDeleteComment")] TrendsOperDeleteComment = 11,
+    [pbr::OriginalName("TrendsOperOnlyPublishComment")] TrendsOperOnlyPublishComment = 12,
+    [pbr::OriginalName("TrendsOperOnlyUpdateLike")] TrendsOperOnlyUpdateLike = 13,
+    [pbr::OriginalName("TrendsOperOnlyUpdateUnLike")] TrendsOperOnlyUpdateUnLike = 14,
+    [pbr::OriginalName("TrendsOper_Delete")] TrendsOper_Delete = 15,
   }
 
   /// <summary>
@@ -991,6 +1004,7 @@ namespace PluginPb {
     ///座位玩家信息变化
     /// </summary>
     [pbr::OriginalName("BRADETIX_UPHEROT_CHAIR_PLAYER_INFO")] BradetixUpherotChairPlayerInfo = 2,
+    [pbr::OriginalName("AnchorIcon")] AnchorIcon = 3,
   }
 
   public enum UserSongType {

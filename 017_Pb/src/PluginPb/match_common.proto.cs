@@ -50,6 +50,7 @@ namespace PluginPb {
     /// 接龙匹配
     /// </summary>
     [pbr::OriginalName("MatchDirectTypeLink")] Link = 8,
+    [pbr::OriginalName("GameData")] GameData = 9,
   }
 
   /// <summary>
@@ -68,6 +69,8 @@ namespace PluginPb {
     /// 取消匹配中
     /// </summary>
     [pbr::OriginalName("MatchStatusCancel")] MatchStatusCancel = 2,
+    [pbr::OriginalName("MatchInit")] MatchInit = 3,
+    [pbr::OriginalName("MatchStatusStart")] MatchStatusStart = 4,
   }
 
   #endregion

@@ -31,6 +31,8 @@ namespace TaldaTix {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
+    [pbr::OriginalName("DeviceTypePc")] DeviceTypePc = 131,
+    [pbr::OriginalName("Pc")] Pc = 132,
   }
 
   /// <summary>
@@ -44,6 +46,12 @@ namespace TaldaTix {
     [pbr::OriginalName("GMGT_SUD")] GmgtSud = 1,
     [pbr::OriginalName("GMGT_YYGame")] GmgtYygame = 2,
     [pbr::OriginalName("GMGT_SoltaLin")] GmgtSoltaLin = 3,
+    [pbr::OriginalName("GameCocosGame")] GameCocosGame = 4,
+    [pbr::OriginalName("GameYayaJoy")] GameYayaJoy = 5,
+    [pbr::OriginalName("GmGameTypeFishing")] GmGameTypeFishing = 6,
+    [pbr::OriginalName("LuckGame")] LuckGame = 7,
+    [pbr::OriginalName("MeridianGame")] MeridianGame = 8,
+    [pbr::OriginalName("SooFun")] SooFun = 9,
   }
 
   public enum GMPlayerStatusType {
@@ -51,6 +59,10 @@ namespace TaldaTix {
     [pbr::OriginalName("GPST_UnReady")] GpstUnReady = 1,
     [pbr::OriginalName("GPST_Ready")] GpstReady = 2,
     [pbr::OriginalName("GPST_Start")] GpstStart = 3,
+    [pbr::OriginalName("GmPlayerGaming")] GmPlayerGaming = 4,
+    [pbr::OriginalName("GmPlayerNone")] GmPlayerNone = 5,
+    [pbr::OriginalName("GmPlayerOffline")] GmPlayerOffline = 6,
+    [pbr::OriginalName("GmPlayerPlaying")] GmPlayerPlaying = 7,
   }
 
   public enum GMRoomCmdId {
@@ -80,12 +92,21 @@ namespace TaldaTix {
     [pbr::OriginalName("GM_SoltaLinStartLoad")] GmSoltaLinStartLoad = 509015,
     [pbr::OriginalName("GM_SoltaLinStart")] GmSoltaLinStart = 509016,
     [pbr::OriginalName("GM_SoltaLinEnd")] GmSoltaLinEnd = 509017,
+    [pbr::OriginalName("GM_GameInfo")] GmGameInfo = 509018,
+    [pbr::OriginalName("GM_SooFunGameStartLoad")] GmSooFunGameStartLoad = 509019,
+    [pbr::OriginalName("GM_SooFunReady")] GmSooFunReady = 509020,
+    [pbr::OriginalName("GM_SooFunStart")] GmSooFunStart = 509021,
   }
 
   public enum GMRoomStatusType {
     [pbr::OriginalName("GRST_None")] GrstNone = 0,
     [pbr::OriginalName("GRST_Wait")] GrstWait = 1,
     [pbr::OriginalName("GRST_Playing")] GrstPlaying = 2,
+    [pbr::OriginalName("GMroomStatusTypeNoGame")] GMroomStatusTypeNoGame = 3,
+    [pbr::OriginalName("GmGamePk")] GmGamePk = 4,
+    [pbr::OriginalName("StatusGaming")] StatusGaming = 5,
+    [pbr::OriginalName("StatusNone")] StatusNone = 6,
+    [pbr::OriginalName("StatusReady")] StatusReady = 7,
   }
 
   public enum GMSexType {

@@ -189,6 +189,8 @@ namespace UauthPb {
     [pbr::OriginalName("UPCT_AGENT")] UpctAgent = 253,
     [pbr::OriginalName("UPCT_MANUAL")] UpctManual = 254,
     [pbr::OriginalName("UPCT_DEVTEST")] UpctDevtest = 255,
+    [pbr::OriginalName("PayChannelAlipayH5")] PayChannelAlipayH5 = 256,
+    [pbr::OriginalName("PayChannelWeChatH5")] PayChannelWeChatH5 = 257,
   }
 
   /// <summary>
@@ -284,6 +286,7 @@ namespace UauthPb {
     [pbr::OriginalName("LT_BING_NEON")] LtBingNeon = 24,
     [pbr::OriginalName("LT_TIKTOK")] LtTiktok = 25,
     [pbr::OriginalName("LT_H5_MESSAGE")] LtH5Message = 26,
+    [pbr::OriginalName("NeonBinding")] NeonBinding = 27,
   }
 
   /// <summary>

@@ -1336,7 +1336,7 @@ namespace DrateZo.Pages.UserModule
 
                         return;
                     //实名认证账户不能登录
-                    case ErrorType.ERROR_OFF_LOGIN:
+                    case ErrorType.RelAccountOut:
                         new MzMessageBoxViewModel.Builder("账号登录异常，请使用短信验证码登录或者联系客服", false)
                             .Title("登录")
                             .ImageType(MessageBoxImage.None)

@@ -31,7 +31,7 @@ namespace FentaVan.Chorus
             {
                 // IsInvite picks the operation: AGREE answers an invitation and JOIN_NOW joins a
                 // chorus already open.
-                RoomChorusOptType roomChorusOptType = RoomChorusOptType.Unknown;
+                RoomChorusOptType roomChorusOptType = RoomChorusOptType.RcotZero;
                 if (data.IsInvite)
                 {
                     roomChorusOptType = RoomChorusOptType.AGREE;

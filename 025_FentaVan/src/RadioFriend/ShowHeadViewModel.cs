@@ -271,7 +271,7 @@ namespace FentaVan.RadioFriend
         {
             Log.L.info(this, "Room ShowHeadViewModel EnRoomWindow1");
             User = await SC.Get<IUserService>().getProfileManager()
-                .QueryUserInfo(headData.Player_id, RequestSourceType.Default, true);
+                .QueryUserInfo(headData.Player_id, RequestSourceType.RstZero, true);
             EventBus.Publish(new EnterRoomEvent
             {
                 RoomID = User.RoomId,

@@ -29,7 +29,7 @@ namespace FentaVan.RoomModule
         /// </summary>
         public double GetPolestarCardRankScale(Pb.NewRoomPattern roomPattern)
         {
-            return roomPattern == Pb.NewRoomPattern.BigShot
+            return roomPattern == Pb.NewRoomPattern.NrpBigShot
                 ? BigShotPolestarCardRankScale
                 : DefaultPolestarCardRankScale;
         }

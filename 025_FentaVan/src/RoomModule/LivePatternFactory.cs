@@ -48,15 +48,15 @@ namespace FentaVan.RoomModule
                 case Pb.NewRoomPattern.LoveParty:
                 case Pb.NewRoomPattern.Connect:
                     return new Live.NormalPatternViewModel();
-                case Pb.NewRoomPattern.SingleLive:
+                case Pb.NewRoomPattern.NrpSingleLive:
                     return new SingleLivePatternViewModel();
-                case Pb.NewRoomPattern.SingleLiveVsn2:
+                case Pb.NewRoomPattern.NrpSingleLiveVsn2:
                     return new SingleLiveVsn2ViewModel();
-                case Pb.NewRoomPattern.SingleLiveOneChair3:
+                case Pb.NewRoomPattern.NrpSingleLiveOneChair3:
                     return new SingleLiveOneChair3PatternViewModel();
-                case Pb.NewRoomPattern.Personal:
+                case Pb.NewRoomPattern.NrpPersonal:
                     return new PersonalPatternViewModel();
-                case Pb.NewRoomPattern.Intimate:
+                case Pb.NewRoomPattern.NrpIntimate:
                     return new IntimatePatternViewModel();
                 case Pb.NewRoomPattern.MateLive:
                     return new MatePatternViewModel();
@@ -76,7 +76,7 @@ namespace FentaVan.RoomModule
                         return new DomainPatternViewModel();
                     }
                     return new PerformPatternViewModel();
-                case Pb.NewRoomPattern.Auction:
+                case Pb.NewRoomPattern.NrpAuction:
                     return new AuctionPatternViewModel();
                 case Pb.NewRoomPattern.MosbaLive:
                     // Triggers the MOBA callback only when asked, but the room still uses the
@@ -111,7 +111,7 @@ namespace FentaVan.RoomModule
                     // The CarnivalParty pattern maps to the blind-date layout, not the carnival
                     // overlay.
                     return new BlindDateViewModel();
-                case Pb.NewRoomPattern.BigShot:
+                case Pb.NewRoomPattern.NrpBigShot:
                     if (roomBaseInfo.BgCustomGiftRoomInfo.IsShowBgCustomGift)
                     {
                         return new BgCustomPatternViewModel();

@@ -172,7 +172,7 @@ namespace FentaVan.RoomModule
             ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportAdvertisement, IsChecked = false, Describe = "广告骚扰" });
 
             ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportRumor, IsChecked = false, Describe = "网络谣言/虚假信息" });
-            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportOther, IsChecked = false, Describe = "其他" });
+            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.Other, IsChecked = false, Describe = "其他" });
         }
 
         public void ReprotCheckChanged(ReportType type)

@@ -630,7 +630,7 @@ namespace FentaVan.RoomModule
         // Only an Invited action opens the receive dialog; the other actions are ignored here.
         public void Handle(Pb.PkInviteInfo message)
         {
-            if (message.PkInviteAction != Pb.PkInviteAction.Invited)
+            if (message.PkInviteAction != Pb.PkInviteAction.PkiaInvited)
             {
                 return;
             }

@@ -214,7 +214,7 @@ namespace FentaVan.VoteModule
                     }
                     else
                     {
-                        if (votData1.Type == VoteType.VoteDefault)
+                        if (votData1.Type == VoteType.Default)
                         {
                             voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.Unknown);
                             voteResult.IsCustom = false;

@@ -459,7 +459,7 @@ namespace ServiceImpl.Intimate
             var res = await SC.Get<IGenericService>().UpdateConfigAsync(new FenverelPb.UpdateConfigReq
             {
                 UserId = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id,
-                ConfigType = FenverelPb.ConfigType.ConfigIntimate,
+                ConfigType = FenverelPb.ConfigType.Intimate,
                 ResUrl = PathData.GetWebPicUrl(url)
             });
             // A missing or unparsable download falls back to the last saved config. A bad

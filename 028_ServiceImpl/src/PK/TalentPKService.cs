@@ -183,7 +183,7 @@ namespace ServiceImpl.PK
         public static bool IsTalentPkRoomPattern()
         {
             var type = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-            if (NewRoomPattern.SingleLive == type)
+            if (NewRoomPattern.NrpSingleLive == type)
             {
                 return true;
             }

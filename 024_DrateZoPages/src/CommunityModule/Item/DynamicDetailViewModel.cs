@@ -764,7 +764,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     Status = MediaStatus.Uploading
                 };
                 SelectedPic.Add(mediaInfo);
-                if (media.MediaType == MediaType.MediaGif)
+                if (media.MediaType == MediaType.Gif)
                 {
                     UploadConver(UploadPath, mediaInfo);
                 }
@@ -806,7 +806,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                         && CanTrendGif))
                     {
                         param.canIssue = true;
-                        param.mediaType = img.RawFormat.Equals(ImageFormat.Gif) ? MediaType.MediaGif : MediaType.MediaImage;
+                        param.mediaType = img.RawFormat.Equals(ImageFormat.Gif) ? MediaType.Gif : MediaType.MediaImage;
                         param.width = img.Width;
                         param.height = img.Height;
                     }
@@ -936,7 +936,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                         }
                         media.Media.MediaUrl = args.FileInfo.RemoteUrl;
                         media.Status = MediaStatus.UploadSuccess;
-                        if (media.Media.MediaType == MediaType.MediaGif)
+                        if (media.Media.MediaType == MediaType.Gif)
                         {
                             if (!string.IsNullOrEmpty(media.Media.CoverUrl))
                             {

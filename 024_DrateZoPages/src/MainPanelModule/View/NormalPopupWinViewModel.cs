@@ -44,7 +44,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                     LibCore.EventBus.Publish(new RoutingEvent(data.Route, "NormalPopupWinView:BtypeConfirm", null));
                     RequestClose();
                     break;
-                case ButtonType.Cancel:
+                case ButtonType.BtypeCancel:
                     RequestClose();
                     break;
                 // Any other button type simply closes, like Cancel.

@@ -237,7 +237,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 		public void SetMenuPop(Popup menuPop)
 		{
 			this.ShowCancellation = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCancellation].Value;
-			this.ShowPrivacySetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffPrivacySetting].Value;
+			this.ShowPrivacySetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PrivacySetting].Value;
 			this.Master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
 			this.ShowCloneRoomSetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCloneEnterRoom].Value;
 			this.popUp = menuPop;

@@ -681,7 +681,7 @@ namespace FentaVan.RoomModule.Bean
             get
             {
                 return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "(审核失败)" :
-                    SubjectStatus == AuditStatus.AuditIng || IntroStatus == AuditStatus.AuditIng || CoverStatus == AuditStatus.AuditIng ? "(审核中)" : "";
+                    SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "(审核中)" : "";
             }
         }
         public string SHColor
@@ -691,7 +691,7 @@ namespace FentaVan.RoomModule.Bean
                 // This must keep the same precedence as SHText so that text and colour agree. When
                 // there is no status to show it returns "".
                 return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "#FF5757" :
-                                    SubjectStatus == AuditStatus.AuditIng || IntroStatus == AuditStatus.AuditIng || CoverStatus == AuditStatus.AuditIng ? "#E6A534" : "";
+                                    SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "#E6A534" : "";
             }
         }
 

@@ -536,7 +536,7 @@ namespace FentaVan.RoomModule.Bottom
                 case Pb.RoomOnOffType.RoomOnOffPanelBan:
                     RefreshRoomBanSpeakState(); //房间禁言开启时，可以禁言
                     break;
-                case Pb.RoomOnOffType.RoomOnOffPcRoomGreeting://房间问候开关
+                case Pb.RoomOnOffType.PcRoomGreeting://房间问候开关
                     m_roomThemeInfo.PcRoomGreetingOnOff = message.Status == (int)Pb.Switch.On;
                     Log.L.info("gll[GetPlayer]:RoomOnOffType.PcRoomGreeting");
                     SetGreetingOnOff(null);
@@ -561,7 +561,7 @@ namespace FentaVan.RoomModule.Bottom
                 case Pb.RoomOnOffType.RoomOnOffBarrageGame:
                     m_roomThemeInfo.BarrageGameOnOff = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.RoomOnOffRoomChorus:
+                case Pb.RoomOnOffType.RoomChorus:
                     m_roomBaseInfo.RoomChorus = message.Status == (int)Pb.Switch.On;
                     break;
                 case Pb.RoomOnOffType.RoomOnOffLuckyMoment:

@@ -1029,7 +1029,7 @@ namespace FentaVan.RoomModule.Live
                 case RoomChorusOptType.ChorusingOp:
                     ChorusingJoin(message);
                     break;
-                case RoomChorusOptType.ChorusingPass:
+                case RoomChorusOptType.RcotChorusingPass:
                     ChorusingPass(message);
                     break;
                 case RoomChorusOptType.OutChorusing:

@@ -151,7 +151,7 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
     /// </summary>
     public void Handle(Pb.SingleLiveInfo message)
     {
-        if (message.Status == Pb.SingleLiveStatus.OnLine && MainChair.Count > 0 && MainChair[0].Chair.Player != null)
+        if (message.Status == Pb.SingleLiveStatus.SlsOnline && MainChair.Count > 0 && MainChair[0].Chair.Player != null)
         {
             SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().IsOnSingleLive = true;
             SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().SingleLivePlayerId = MainChair[0].Chair.Player.PlayerId;

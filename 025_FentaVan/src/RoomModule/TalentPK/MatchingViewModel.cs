@@ -161,7 +161,7 @@ namespace FentaVan.RoomModule.TalentPK
             // undefined enum number falls to default and yields an empty path.
             switch ((SingleLivePkResult)value)
             {
-                case SingleLivePkResult.None:
+                case SingleLivePkResult.SlPkrZero:
                 case SingleLivePkResult.LpkResultWin:
                 case SingleLivePkResult.LpkResultDraw:
                     // Any parameter other than "my", including null, selects the blue image; a

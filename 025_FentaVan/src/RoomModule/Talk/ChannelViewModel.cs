@@ -826,7 +826,7 @@ namespace FentaVan.RoomModule.Talk
         public async void EnRoomWindow()//进入房间
         {
             Log.L.info(this, "点击频道广播头条，跳转到房间");
-            UserBean userBean = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(headData.Player_id, RequestSourceType.Unknown, true);//不同类型有特殊用处，暂时用Unknown，如为null，或者RoomId==0，则通知外部打开头像卡片
+            UserBean userBean = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(headData.Player_id, RequestSourceType.RstZero, true);//不同类型有特殊用处，暂时用Unknown，如为null，或者RoomId==0，则通知外部打开头像卡片
             if (userBean.RoomId == 0)
             {
                 //不在房间则打开个人主页
@@ -836,7 +836,7 @@ namespace FentaVan.RoomModule.Talk
             {
                 MzToastViewModel.Show(StringResources.Key_Listener_Already_In_Room); return;
             }
-            SC.Get<IRoomModuleService>().EnterRoom(userBean.RoomId, "", EnterRoomWay.None, NewFollowType.No);//不同类型有特殊用处，暂时用方式未知
+            SC.Get<IRoomModuleService>().EnterRoom(userBean.RoomId, "", EnterRoomWay.EroWayZero, NewFollowType.No);//不同类型有特殊用处，暂时用方式未知
 
 
         }

@@ -109,7 +109,7 @@ namespace ServiceImpl.Room.Basic
                 SessionId = e.SessionId ?? string.Empty,
                 RoomId = e.RoomId ?? string.Empty,
                 ChannelId = e.RoomId ?? string.Empty,
-                SdkType = e.SdkSettings?.SdkType ?? Pb.VoiceSdkType.Unknown,
+                SdkType = e.SdkSettings?.SdkType ?? Pb.VoiceSdkType.VstNone,
                 JoinStartedAt = e.JoinStartedAt
             };
 
@@ -383,7 +383,7 @@ namespace ServiceImpl.Room.Basic
             var channelId = !string.IsNullOrWhiteSpace(context.ChannelId)
                 ? context.ChannelId
                 : mLiveService.GetLiveSession().getChannelId();
-            var joinSdkType = context.SdkType != Pb.VoiceSdkType.Unknown ? context.SdkType : (Pb.VoiceSdkType)sdkType;
+            var joinSdkType = context.SdkType != Pb.VoiceSdkType.VstNone ? context.SdkType : (Pb.VoiceSdkType)sdkType;
 
             if (isSuccess)
             {
@@ -439,7 +439,7 @@ namespace ServiceImpl.Room.Basic
                     ChannelId = getRoomSession()?.GetRoomBaseInfo()?.RoomId.ToString(),
                     SessionId = RoomProcessReporter.Instance.SessionId,
                     RoomType = AudioRoomType.RoomAudio,
-                    SdkType = response?.SdkType ?? Pb.VoiceSdkType.Unknown,
+                    SdkType = response?.SdkType ?? Pb.VoiceSdkType.VstNone,
                     IsStarted = true,
                     IsCompleted = false,
                     IsSuccess = false,
@@ -464,7 +464,7 @@ namespace ServiceImpl.Room.Basic
                         ChannelId = mLiveService?.GetLiveSession()?.getChannelId(),
                         SessionId = RoomProcessReporter.Instance.SessionId,
                         RoomType = AudioRoomType.RoomAudio,
-                        SdkType = getRoomSession()?.GetRoomBaseInfo()?.VoiceSdkType ?? Pb.VoiceSdkType.Unknown,
+                        SdkType = getRoomSession()?.GetRoomBaseInfo()?.VoiceSdkType ?? Pb.VoiceSdkType.VstNone,
                         StartedAt = DateTime.MinValue
                     };
                 }

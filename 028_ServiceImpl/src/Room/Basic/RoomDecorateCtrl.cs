@@ -52,7 +52,7 @@ namespace ServiceImpl.Room.Basic
                                 // cleared inside the callee when the room does not support it.
                                 UpdateNormalClubLeftBackground(item.Value, false);
                                 break;
-                            case DecorateType.RoomId:
+                            case DecorateType.DtRoomId:
                                 SetRoomId(item.Value);
                                 break;
                             case DecorateType.DtUnknow: break;
@@ -370,7 +370,7 @@ namespace ServiceImpl.Room.Basic
                     // just applied; for users who are neither owner nor manager this does nothing.
                     await GetAllRoomThemes();
                     break;
-                case DecorateType.RoomId:
+                case DecorateType.DtRoomId:
                     mRoomSession.GetRoomDecorateInfo().SetRoomIdDecorate(roomIdDecorate);
                     break;
                 case DecorateType.DtUnknow: break;

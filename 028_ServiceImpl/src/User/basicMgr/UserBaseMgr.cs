@@ -475,28 +475,28 @@ namespace ServiceImpl.User.basicMgr
 
                 // Each field is copied only when its own status passed. Rejected or pending fields
                 // keep their previous profile value.
-                if (res.IconStatus == AuditStatus.AuditPass)
+                if (res.IconStatus == AuditStatus.AsAuditPass)
                 {
                     masterProfile.Icon = res.Icon;
                 }
 
-                if (res.MindStatus == AuditStatus.AuditPass)
+                if (res.MindStatus == AuditStatus.AsAuditPass)
                 {
                     masterProfile.Mind = res.Mind;
                 }
 
-                if (res.NickNameStatus == AuditStatus.AuditPass)
+                if (res.NickNameStatus == AuditStatus.AsAuditPass)
                 {
                     masterProfile.Name = res.NickName;
                 }
 
-                if (res.SignStatus == AuditStatus.AuditPass)
+                if (res.SignStatus == AuditStatus.AsAuditPass)
                 {
                     masterProfile.Signature = res.Sign;
                 }
 
                 // A passed voice with an empty URL leaves the current voice unchanged.
-                if (res.VoiceStatus == AuditStatus.AuditPass && !string.IsNullOrEmpty(res.Voice))
+                if (res.VoiceStatus == AuditStatus.AsAuditPass && !string.IsNullOrEmpty(res.Voice))
                 {
                     masterProfile.Voice = res.Voice;
                     masterProfile.VoiceTime = res.VoiceTime;
@@ -504,7 +504,7 @@ namespace ServiceImpl.User.basicMgr
 
                 // This runs after the plain voice check, so when both passed, the voice-tag URL
                 // and duration overwrite the plain voice.
-                if(res.VoiceTagStatus == AuditStatus.AuditPass && res.VoiceTagInfo != null)
+                if(res.VoiceTagStatus == AuditStatus.AsAuditPass && res.VoiceTagInfo != null)
                 {
                     masterProfile.Voice = res.VoiceTagInfo.VoiceUrl;
                     masterProfile.VoiceTime = res.VoiceTagInfo.VoiceTime;
@@ -727,7 +727,7 @@ namespace ServiceImpl.User.basicMgr
                 // An approved chair icon clears the pending audit copy and marks it passed, so the
                 // profile shows no outstanding review.
                 this.mUserSession.GetMasterProfile().MyUserAudit.ChairIcon = "";
-                this.mUserSession.GetMasterProfile().MyUserAudit.ChairIconStatus = AuditStatus.AuditPass;
+                this.mUserSession.GetMasterProfile().MyUserAudit.ChairIconStatus = AuditStatus.AsAuditPass;
                 
             }
 

@@ -277,7 +277,7 @@ namespace DrateZo.Pages.ImModule.view.DailyCp
             // checks.
             MasterProfile mp = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
             TaskType = cpTask.TaskType;
-            IsFinished = cpTask.TaskStatus == CPTaskStatus.CP_TS_FINISH;
+            IsFinished = cpTask.TaskStatus == CPTaskStatus.ChatCptsFinish;
             TaskName = cpTask.TaskName;
             // The boss text is used only when ClanInfo exists and IsSignMember is false; a null
             // ClanInfo gets the player text.
@@ -287,7 +287,7 @@ namespace DrateZo.Pages.ImModule.view.DailyCp
                 MinuteExtendTextVisibility = Visibility.Collapsed;
                 // Online-time tasks show as 0/1 or 1/1 by finish state, whatever raw progress the
                 // server sends.
-                TaskCurrentProgress = cpTask.TaskStatus == CPTaskStatus.CP_TS_FINISH ? 1 : 0;
+                TaskCurrentProgress = cpTask.TaskStatus == CPTaskStatus.ChatCptsFinish ? 1 : 0;
                 TaskFinishProgress = 1;
             }
             else

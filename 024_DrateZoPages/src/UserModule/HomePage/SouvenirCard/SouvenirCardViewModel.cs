@@ -254,7 +254,7 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
     /// <summary>
     /// Returns null on failure after logging and showing a toast, so every caller must handle null.
     /// </summary>
-    private async Task<SouvenirCardListRes> GetSouvenirCardListAsync(long lastId = 0, SouvenirCardType type = SouvenirCardType.Unknown)
+    private async Task<SouvenirCardListRes> GetSouvenirCardListAsync(long lastId = 0, SouvenirCardType type = SouvenirCardType.SctNone)
     {
         var result = await new SouvenirCardList(new SouvenirCardListReq() { PlayerId = ownerId, LastId = lastId, CardType = type }).Execute<SouvenirCardListRes>();
         if (result.IsSuccess)
@@ -300,7 +300,7 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
         TabImage5 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_dingzhi2.png";
         switch ((SouvenirCardType)index)
         {
-            case SouvenirCardType.Default:
+            case SouvenirCardType.SctNone:
                 TabImage1 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_heijing1.png";
                 break;
             case SouvenirCardType.Horizontal:

@@ -46,7 +46,7 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.MakeFriends:
                             imagePath = "交友模式";
                             break;
-                        case NewRoomPattern.SendOrder:
+                        case NewRoomPattern.NrpSendOrder:
                             imagePath = "派单模式";
                             break;
                         case NewRoomPattern.Recreation:
@@ -86,7 +86,7 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.OneChairVSN3:
                             imagePath = "达人模式";
                             break;
-                        case NewRoomPattern.CloudDisco:
+                        case NewRoomPattern.NrpCloudDisco:
                             imagePath = "云蹦迪模式";
                             break;
                         case NewRoomPattern.FamilyMode:

@@ -49,7 +49,7 @@ namespace FentaVan.RoomModule.Convert.Live
                 case "SingleLiveOneChair3":
                     return pattern == NewRoomPattern.OneChairVSN3 ? Visibility.Visible : Visibility.Collapsed;
                 case "CloudDisco":
-                    return pattern == NewRoomPattern.CloudDisco ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpCloudDisco ? Visibility.Visible : Visibility.Collapsed;
                 case "celebrity":
                     return pattern == NewRoomPattern.CelebrityMode ? Visibility.Visible : Visibility.Collapsed;
                 // An unrecognised parameter key always collapses.

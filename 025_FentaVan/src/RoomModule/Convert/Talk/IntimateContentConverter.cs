@@ -22,7 +22,7 @@ namespace FentaVan.RoomModule.Convert.Talk
             var content = "结为了亲密挚友，以后天高地厚，携手闯荡～";
             switch (intimateType)
             {
-                case (int)Pb.IntimateType.ItLove:
+                case (int)Pb.IntimateType.Love:
                     content = "结为了亲密挚友，以后天高地厚，携手闯荡～";
                     break;
                 case (int)Pb.IntimateType.ItLongterm:
@@ -34,10 +34,10 @@ namespace FentaVan.RoomModule.Convert.Talk
                 case (int)Pb.IntimateType.ItEternal:
                     content = "使用永恒黑钻结为永恒挚友，感情的小船化为巨轮，什么惊涛骇浪也挡不住他们嘿咻前进～";
                     break;
-                case (int)Pb.IntimateType.ItAngel:
+                case (int)Pb.IntimateType.Angel:
                     content = "结为天使挚友，闪亮亮的天使祝福降临，让他们的情谊像天使之心一样纯粹发光～";
                     break;
-                case (int)Pb.IntimateType.ItOnly:
+                case (int)Pb.IntimateType.Only:
                     content = "结为唯一挚友，往后山水漫漫，相依相连，余生再不羡慕，天上人间～";
                     break;
                 case (int)Pb.IntimateType.ItThreelives:

@@ -222,7 +222,7 @@ namespace FentaVan.RoomModule.Live.Item
                 // Normal or one of the clan patterns in a clan room, the theme icon is shown and a
                 // theme name exists.
                 if (isGenieOnOff
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub)))
+                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && isShowThemeIcon && themeName != null)
                 {
                     return themeName;
@@ -267,7 +267,7 @@ namespace FentaVan.RoomModule.Live.Item
                 // of them without the others makes the nickname styles disagree. The font rule
                 // alone does not need a nickname colour.
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub)))
+                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -286,7 +286,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub)))
+                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
                 {
@@ -306,7 +306,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub)))
+                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -325,7 +325,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub)))
+                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -363,7 +363,7 @@ namespace FentaVan.RoomModule.Live.Item
             if (isShowDomain)
                 return Visibility.Collapsed;
             bool isModel = pattern == NewRoomPattern.Normal || (RoomBaseInfo.IsClan &&
-               (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NormalClub));
+               (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub));
             // The menu is offered only to the local user who owns a genie that is not yet shown,
             // is not using a vest, and is not stealth-seated with nobility on.
             if (player != null && isGenieOnOff && !isShowGenie && isSelf && isModel && isHasGenie && !isUseVest && !(nobilityOnOff && isStealthSit))
@@ -503,7 +503,7 @@ namespace FentaVan.RoomModule.Live.Item
 
 
             RoomBaseInfo info = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            if (info.RoomPattern == NewRoomPattern.NormalClub || info.RoomPattern == NewRoomPattern.NormalClubOperator)
+            if (info.RoomPattern == NewRoomPattern.NrpNormalClub || info.RoomPattern == NewRoomPattern.NormalClubOperator)
             {
                 // Chair 5 is the boss seat in club rooms and is scaled by 1.25, so its nickname is
                 // pulled up further than the other seats.
@@ -522,7 +522,7 @@ namespace FentaVan.RoomModule.Live.Item
         /// </summary>
         public Visibility GetNormalClubHostIconVisibility(NewRoomPattern roomPattern, int chairId, ScenePlayer player, bool isPresenter)
         {
-            if (roomPattern != NewRoomPattern.NormalClub && roomPattern != NewRoomPattern.NormalClubOperator)
+            if (roomPattern != NewRoomPattern.NrpNormalClub && roomPattern != NewRoomPattern.NormalClubOperator)
                 return Visibility.Collapsed;
             // Only chair 1 can carry the host multiplier icon, and only while a presenter sits
             // there.
@@ -538,7 +538,7 @@ namespace FentaVan.RoomModule.Live.Item
         /// </summary>
         public Visibility GetNormalClubBossIconVisibility(NewRoomPattern roomPattern, int chairId, ScenePlayer player, bool isShowPolestarCard)
         {
-            if (roomPattern != NewRoomPattern.NormalClub && roomPattern != NewRoomPattern.NormalClubOperator)
+            if (roomPattern != NewRoomPattern.NrpNormalClub && roomPattern != NewRoomPattern.NormalClubOperator)
                 return Visibility.Collapsed;
             if (chairId != 5)
                 return Visibility.Collapsed;
@@ -571,7 +571,7 @@ namespace FentaVan.RoomModule.Live.Item
                 case NewRoomPattern.Normal:
                 case NewRoomPattern.ClanPrettyGirl:
                 case NewRoomPattern.MikeClanSilent:
-                case NewRoomPattern.NormalClub:
+                case NewRoomPattern.NrpNormalClub:
                     return Visibility.Visible;
 
                 default:
@@ -644,7 +644,7 @@ namespace FentaVan.RoomModule.Live.Item
         public bool IsBossChairInNormalClub(int chairId, NewRoomPattern pattern)
         {
             return chairId == 5
-                && (pattern == NewRoomPattern.NormalClub || pattern == NewRoomPattern.NormalClubOperator);
+                && (pattern == NewRoomPattern.NrpNormalClub || pattern == NewRoomPattern.NormalClubOperator);
         }
 
         /// <summary>

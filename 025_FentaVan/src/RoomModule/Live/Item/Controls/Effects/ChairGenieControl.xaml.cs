@@ -86,7 +86,7 @@ namespace FentaVan.RoomModule.Live.Item.Controls.Effects
             }
             // Blind-date rooms add their own gate: the room switch must be on, the seat must hold
             // a user id, and during Vamp only the local user sees their own genie.
-            if (roomBaseInfo.RoomPattern == NewRoomPattern.BlindDate)
+            if (roomBaseInfo.RoomPattern == NewRoomPattern.NrpBlindDate)
             {
                 if (!blindDateGenieOnOff || id == 0 || (status == BlindDateStatus.Vamp && !SC.Get<IUserService>().getUserSession().isSelf(id)))
                 {
