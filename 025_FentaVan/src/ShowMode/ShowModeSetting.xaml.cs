@@ -45,7 +45,7 @@ namespace FentaVan.ShowMode
 
         private void SetPopupStatus()
         {
-            var popUp = TreeHelper.FindVisualParent<Popup>(this);
+            var popUp = Fenverel.Utils.UI.XamlExtensions.VisualAncestor<Popup>(this);
             if (popUp!=null)
             {
                 //排班和双模禁止自动关闭

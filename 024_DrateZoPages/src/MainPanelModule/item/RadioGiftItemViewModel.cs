@@ -5,7 +5,6 @@ using ZalneRel.Service;
 using MizPC.Controls.DialogControl;
 
 using Protocol;
-using ProtoBuf;
 using DrateZo.Pages.MainPanelModule.Controller;
 using MizPC.Common;
 using MizPC.Core.Bean;

@@ -1,4 +1,3 @@
-using ProtoBuf;
 using Protocol;
 using System.Windows;
 using System.Windows.Controls;

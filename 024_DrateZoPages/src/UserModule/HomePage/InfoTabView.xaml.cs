@@ -1,4 +1,3 @@
-using I18NPortable;
 using ZalneRel.Converter;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;

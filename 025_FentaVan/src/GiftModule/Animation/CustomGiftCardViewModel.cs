@@ -21,7 +21,6 @@ using ServiceApi.Task.Bean;
 using ServiceApi.Utils;
 using Stylet;
 using ServiceApi.Gift.Bean;
-using SQLite;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Pb;

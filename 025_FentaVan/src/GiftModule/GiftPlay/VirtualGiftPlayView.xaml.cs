@@ -9,7 +9,6 @@ using ZalneRel.Utils;
 using FentaVan.BackPackageModule.BackPackage;
 using FentaVan.NobilityModule.Helper;
 using ServiceApi.Gift;
-using SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,3 @@
-using MqttImcLib;
-using MqttImcLib.Entity;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,3 @@
-using MqttImcLib;
-using MqttImcLib.Entity;
 using ServiceApi.IM.bean.ImElem;
 using System.Windows;
 using System.Windows.Controls;

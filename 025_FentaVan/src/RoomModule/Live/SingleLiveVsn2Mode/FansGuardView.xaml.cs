@@ -93,7 +93,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         }
         private void Button_Click_Close(object sender, RoutedEventArgs e)
         {
-            var p = TreeHelper.FindVisualParent<Popup>(this);
+            var p = Fenverel.Utils.UI.XamlExtensions.VisualAncestor<Popup>(this);
             if(p != null)
                 p.IsOpen = false;
         }

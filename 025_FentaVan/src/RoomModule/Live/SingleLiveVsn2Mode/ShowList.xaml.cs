@@ -38,7 +38,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
 
         private void BtnClose_Click(object sender, RoutedEventArgs e)
         {
-            var parentPop = LibCoreUtils.Utils.TreeHelper.FindVisualParent<System.Windows.Controls.Primitives.Popup>(this);
+            var parentPop = Fenverel.Utils.UI.XamlExtensions.VisualAncestor<System.Windows.Controls.Primitives.Popup>(this);
             if (parentPop != null)
             {
                 parentPop.IsOpen = false;

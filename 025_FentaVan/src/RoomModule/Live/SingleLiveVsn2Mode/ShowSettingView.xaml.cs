@@ -44,7 +44,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         private void ShowSettingView_Loaded(object sender, RoutedEventArgs e)
         {
             EventBus.Subscribe(this);
-            pop = LibCoreUtils.Utils.TreeHelper.FindVisualParent<System.Windows.Controls.Primitives.Popup>(this);
+            pop = Fenverel.Utils.UI.XamlExtensions.VisualAncestor<System.Windows.Controls.Primitives.Popup>(this);
             GetShow();
             addItemView.pop = popAddOrEdit;
             addItemView.ParentView = this;
