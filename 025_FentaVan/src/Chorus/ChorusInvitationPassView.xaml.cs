@@ -1,3 +1,4 @@
+using Protocol.Api.Neon;
 using Pb;
 using System;
 using System.Windows;

@@ -1,6 +1,7 @@
 using ZalneRel.Widget.CustomToast;
 using FentaVan.Chorus.Song;
 using Fenverel.Utils.UI;
+using Protocol.Api.Neon;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;

@@ -1,8 +1,8 @@
 using LibCore;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using FentaVan.Pb;
-using FentaVan.Protocol.Api;
+using Pb;
+using Protocol.Api;
 using ServiceApi.Utils;
 using Stylet;
 using System;

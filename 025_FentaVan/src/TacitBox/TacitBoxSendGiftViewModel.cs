@@ -38,7 +38,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using LibCore.Network;
 using ZalneRel.Controls;
-using static Protocol.Api.UserStatus;
+using Protocol.Api.UserStatus;
 using ZalneRel.Utils;
 
 namespace FentaVan.TacitBox

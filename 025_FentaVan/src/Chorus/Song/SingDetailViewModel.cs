@@ -14,6 +14,7 @@ using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using Pb;
 using Protocol.Api;
+using Protocol.Api.Neon;
 using ServiceApi.Bean;
 using ServiceApi.Live;
 using ServiceApi.User;

@@ -6,6 +6,7 @@ using LibCore.Service;
 using ZalneRel.RoomModule;
 using Pb;
 using Protocol.Api;
+using Protocol.Api.Neon;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.User;

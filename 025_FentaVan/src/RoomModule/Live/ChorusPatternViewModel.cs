@@ -3,6 +3,7 @@ using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using Pb;
 using LibCore.Network;
+using Protocol.Api.Neon;
 using ServiceApi.Live.LiveEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;

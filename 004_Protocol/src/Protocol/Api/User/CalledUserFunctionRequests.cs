@@ -241,4 +241,44 @@ namespace Protocol.Api.User
             return "VoiceTagInfo";
         }
     }
+
+    public class SetIntimateFansCardInfo : UserFunction<Pb.SetIntimateFansCardInfoReq, Pb.SetIntimateFansCardInfoRes>
+    {
+        public SetIntimateFansCardInfo(Pb.SetIntimateFansCardInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SetIntimateFansCardInfo";
+        }
+    }
+
+    public class IntimateFansHostView : UserFunction<Pb.IntimateFansHostViewReq, Pb.IntimateFansHostViewRes>
+    {
+        public IntimateFansHostView(Pb.IntimateFansHostViewReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "IntimateFansHostView";
+        }
+    }
+
+    public class RoleCardDetail : UserFunction<Pb.RoleCardDetailReq, Pb.RoleCardDetailRes>
+    {
+        public RoleCardDetail(Pb.RoleCardDetailReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "RoleCardDetail";
+        }
+    }
+
+    public class UserRoleCard : UserFunction<Pb.UserRoleCardReq, Pb.UserRoleCardRes>
+    {
+        public UserRoleCard(Pb.UserRoleCardReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "UserRoleCard";
+        }
+    }
 }

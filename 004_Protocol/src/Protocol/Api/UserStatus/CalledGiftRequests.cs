@@ -471,4 +471,14 @@ namespace Protocol.Api.UserStatus
             return "WeekGiftWallIsLighten";
         }
     }
+
+    public class SendTacitBox : Gift<Pb.SendTacitBoxReq, Pb.SendTacitBoxRes>
+    {
+        public SendTacitBox(Pb.SendTacitBoxReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SendTacitBox";
+        }
+    }
 }
