@@ -46,8 +46,10 @@ namespace Fenverel.Utils.UI
         private readonly Action<ContentPresenter> _initialize;
         private HostVisual _hostVisual;
         private VisualTarget _visualTarget;
-        private ContentPresenter _rootVisual;
         private Size _size;
+
+        /// <summary>The root of the content, on the composition thread (use its Dispatcher to reach it).</summary>
+        public ContentPresenter RootVisual { get; private set; }
 
         public bool IsDispose { get; private set; } = true;
 
@@ -56,6 +58,22 @@ namespace Fenverel.Utils.UI
         {
             _initialize = initialize;
             _ = Restore();
+        }
+
+        /// <summary>For subclasses that fill the root in OnInitialize.</summary>
+        protected AsyncUIElement() : this(null)
+        {
+        }
+
+        /// <summary>Runs on the composition thread each time the content is built.</summary>
+        protected virtual void OnInitialize(ContentPresenter rootVisual)
+        {
+            _initialize?.Invoke(rootVisual);
+        }
+
+        /// <summary>Runs on this element's thread once the content has been built again by Restore.</summary>
+        protected virtual void OnRestore()
+        {
         }
 
         /// <summary>Builds the content again after Dispose; does nothing while it is shown.</summary>
@@ -71,11 +89,12 @@ namespace Fenverel.Utils.UI
             await CompositionDispatcher.Dispatcher.InvokeAsync(() =>
             {
                 _visualTarget = new VisualTarget(hostVisual);
-                _rootVisual = new ContentPresenter();
-                _initialize(_rootVisual);
-                _visualTarget.RootVisual = _rootVisual;
+                RootVisual = new ContentPresenter();
+                OnInitialize(RootVisual);
+                _visualTarget.RootVisual = RootVisual;
                 Layout(size);
             });
+            OnRestore();
         }
 
         /// <summary>Drops the content on the composition thread and detaches it from this element.</summary>
@@ -92,7 +111,7 @@ namespace Fenverel.Utils.UI
                     _visualTarget.Dispose();
                 }
                 _visualTarget = null;
-                _rootVisual = null;
+                RootVisual = null;
             });
             if (_hostVisual != null)
                 RemoveVisualChild(_hostVisual);
@@ -120,10 +139,10 @@ namespace Fenverel.Utils.UI
         /// <summary>Runs on the composition thread: the root there has no layout pass of its own.</summary>
         private void Layout(Size size)
         {
-            if (_rootVisual == null)
+            if (RootVisual == null)
                 return;
-            _rootVisual.Measure(size);
-            _rootVisual.Arrange(new Rect(size));
+            RootVisual.Measure(size);
+            RootVisual.Arrange(new Rect(size));
         }
     }
 }
