@@ -1,8 +1,0 @@
-using ServiceApi.Bean;
-
-namespace ServiceApi.AcGame
-{
-    public class AcGameConfBean : BaseBean
-    {
-    }
-}
