@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
 using CSCore;
-using CSCore.SoundOut;
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Utils;
@@ -500,7 +499,7 @@ namespace DrateZo.Pages.ImModule
                 case OperType.Block:
                     MzToastViewModel.Show("", 3000);
                     break;
-                case OperType.UnBlock:
+                case OperType.Unblock:
                     MzToastViewModel.Show("", 3000);
                     break;
                 case OperType.Remark:

@@ -1,6 +1,7 @@
 using ZalneRel.Widget.CustomToast;
 using FentaVan.Chorus.Song;
 using Fenverel.Utils.UI;
+using Protocol.Api.Neon;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
@@ -31,7 +32,7 @@ namespace FentaVan.Chorus
             {
                 // IsInvite picks the operation: AGREE answers an invitation and JOIN_NOW joins a
                 // chorus already open.
-                RoomChorusOptType roomChorusOptType = RoomChorusOptType.Unknown;
+                RoomChorusOptType roomChorusOptType = RoomChorusOptType.RcotZero;
                 if (data.IsInvite)
                 {
                     roomChorusOptType = RoomChorusOptType.AGREE;

@@ -214,9 +214,9 @@ namespace FentaVan.VoteModule
                     }
                     else
                     {
-                        if (votData1.Type == VoteType.VoteDefault)
+                        if (votData1.Type == VoteType.Default)
                         {
-                            voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.SexDefault);
+                            voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.Unknown);
                             voteResult.IsCustom = false;
                         }
                         else

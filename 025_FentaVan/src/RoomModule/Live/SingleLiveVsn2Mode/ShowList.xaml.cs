@@ -38,7 +38,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
 
         private void BtnClose_Click(object sender, RoutedEventArgs e)
         {
-            var parentPop = LibCoreUtils.Utils.TreeHelper.FindVisualParent<System.Windows.Controls.Primitives.Popup>(this);
+            var parentPop = Fenverel.Utils.UI.XamlExtensions.VisualAncestor<System.Windows.Controls.Primitives.Popup>(this);
             if (parentPop != null)
             {
                 parentPop.IsOpen = false;
@@ -74,7 +74,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                             var info = result.Response?.IdType.Where(c => c.FriendId == RoomOwnerInfo.Id).FirstOrDefault();
                             if (info != null)
                             {
-                                if (info.Type == FriendType.Friend || info.Type == FriendType.ListnenerFriend || info.Type == FriendType.conceal)
+                                if (info.Type == FriendType.FtFriend || info.Type == FriendType.ListnenerFriend || info.Type == FriendType.conceal)
                                 {
                                     btnLike.Background = new SolidColorBrush(Color.FromArgb((byte)(255 * 0.1), 0xFF, 0xFF, 0xFF));
                                     btnLike.Content = "取消";
