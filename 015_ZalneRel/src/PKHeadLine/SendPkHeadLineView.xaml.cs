@@ -1,3 +1,5 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
+using CouponCfg = Protocol.Api.CouponCfg;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;

@@ -1,3 +1,5 @@
+using static ServiceApi.InterProcess.InterProcessEvent;
+using CouponCfg = Protocol.Api.CouponCfg;
 using System;
 using System.Collections.Generic;
 using System.Linq;
