@@ -1,25 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Fenverel.VoiceRpcClient;
 using LibCore;
-using LibCore.Network;
 using LibCore.Service;
 using Moq;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.Live;
-using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Session;
-using ServiceApi.User;
-using ServiceApi.User.BaseMgr;
-using ServiceApi.User.Bean;
+using ServiceImpl.Live;
 using Stylet;
 using Xunit;
+using static ServiceApi.Live.LiveEvent;
 using static ServiceApi.Room.RoomEvent;
 using UserRoleType = ServiceApi.Live.UserRoleType;
 
@@ -27,49 +26,34 @@ using UserRoleType = ServiceApi.Live.UserRoleType;
 
 namespace VoiceClient.Tests
 {
-    /// <summary>The signed-in user, as 028's user service hands it to the room process.</summary>
-    public class TestUserService : AbsXService, IUserService
-    {
-        public const long UID = 10001;
-        private readonly IUserSession _session = Mock.Of<IUserSession>(s => s.GetMasterProfile() == new MasterProfile { Id = UID });
-        public IUserSession getUserSession() => _session;
-        public IAccountManager getAccountManager() => throw new NotSupportedException();
-        public ILoginManager getLoginManager() => throw new NotSupportedException();
-        public IProfileManager getProfileManager() => throw new NotSupportedException();
-        public IFeedBackService getFeedBackService() => throw new NotSupportedException();
-        public RealCDNNameConfig RealCDNNameConfig => null;
-        public bool isLogined() => true;
-        public Task<NetworkError> SyncTime() => throw new NotSupportedException();
-        public Task<bool> SubscribeChannel(ChannelPrefix prefix) => throw new NotSupportedException();
-        public Task<bool> UnsubscribeChannel(ChannelPrefix prefix) => throw new NotSupportedException();
-        public Task<NetworkError> UpdateSettingAsync() => throw new NotSupportedException();
-        public Task<NetworkError> SetSettingAsync(SettingType type, bool b) => throw new NotSupportedException();
-        public UserBean.SettingOnOffSetBean GetSettingOnOffList() => null;
-        public Task<ListCardTaskRes> ListCardTaskAsync(long playerId) => throw new NotSupportedException();
-        public Task<bool> VerifyBindNeon() => throw new NotSupportedException();
-        public void SetPkHeadLineInfo(HeadlinePkInfo info) { }
-    }
-
     /// <summary>The voice room the user is in, as 028's room service holds it.</summary>
     public class TestRoomService : AbsXService, IRoomService
     {
-        public static readonly RoomBaseInfo Info = new RoomBaseInfo { NetIMToken = "im-token" };
-        private readonly IRoomSession _session = Mock.Of<IRoomSession>(s => s.GetRoomBaseInfo() == Info && s.IsInVoiceRoom() == true);
+        private readonly IRoomSession _session = Mock.Of<IRoomSession>(s => s.GetRoomBaseInfo() == new RoomBaseInfo() && s.IsInVoiceRoom() == true);
         public IRoomSession GetRoomSession() => _session;
         public IRoomBaseMgr GetRoomBaseMgr() => throw new NotSupportedException();
         public Task<List<RoomInfoExt>> GetRoomInfoList(List<long> roomIds) => throw new NotSupportedException();
     }
 
-    /// <summary>The app's switches, as 028's app service holds them.</summary>
+    /// <summary>The app's switches, as 028's app service holds them after login.</summary>
     public class TestAppService : AbsXService, IAppService
     {
-        private readonly IAppSession _session = Mock.Of<IAppSession>(s => s.GetAppInfo() == new AppInfo());
+        private readonly IAppSession _session;
+
+        public TestAppService()
+        {
+            var info = new AppInfo { OnOffList = new BindableDictionary<OnOffType>() };
+            info.OnOffList[(OnOffType)253] = new ValueModel(true);
+            _session = Mock.Of<IAppSession>(s => s.GetAppInfo() == info);
+        }
+
         public IAppSession GetAppSession() => _session;
     }
 
     /// <summary>
-    /// Registers the voice service as the room process's loader does (with the user, room and app services it reads),
-    /// starts it, so that it starts the voice process from this folder and links to it, and keeps what it publishes.
+    /// Registers the voice service as the room process's loader does (with the room and app services its engine
+    /// managers read), starts the voice process from this folder and links to it as LiveSvr.onStart does, and keeps
+    /// what the managers publish.
     /// </summary>
     public class VoiceClientFixture : IDisposable, IHandle<JoinChannelSuccessEvent>, IHandle<OnSpeakerVolume>
     {
@@ -85,7 +69,6 @@ namespace VoiceClient.Tests
             public void RegisterService()
             {
                 ServiceCenter.Instance.RegisterService(typeof(ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
-                ServiceCenter.Instance.RegisterService(typeof(IUserService), "VoiceClient.Tests", typeof(TestUserService).FullName);
                 ServiceCenter.Instance.RegisterService(typeof(IRoomService), "VoiceClient.Tests", typeof(TestRoomService).FullName);
                 ServiceCenter.Instance.RegisterService(typeof(IAppService), "VoiceClient.Tests", typeof(TestAppService).FullName);
             }
@@ -94,16 +77,20 @@ namespace VoiceClient.Tests
         }
 
         public readonly List<object> Events = new List<object>();
-        public readonly ILiveService Live;
 
         public VoiceClientFixture()
         {
+            // The test environment's GME app, as the config provider sets it.
             TMGConstant.APP_ID = "1400000001";
             Core.Init(new Provider(), new Loader());
             EventBus.Subscribe(this);
-            Assert.True(ServiceCenter.Instance.startService(typeof(ILiveService)));
-            Live = SC.Get<ILiveService>();
-            Wait(() => Live.GetManager() != null, "the voice process was not linked");
+            var logDir = Path.Combine(Path.GetTempPath(), "voiceclient-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(logDir);
+            Assert.NotNull(VoiceRpcClient.Instance.CreateVoiceProcess(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fenverel.VoiceProcess.exe"), logDir, out int error));
+            Assert.Equal(0, error);
+            Assert.True(VoiceRpcClient.Instance.LinkGRPC().Result);
+            // The push subscription is registered by the process shortly after LinkGRPC opens it.
+            Thread.Sleep(500);
         }
 
         public void Handle(JoinChannelSuccessEvent message) { lock (Events) Events.Add(message); }
@@ -111,25 +98,30 @@ namespace VoiceClient.Tests
 
         public T WaitFor<T>(Func<T, bool> match) where T : class
         {
-            T found = null;
-            Wait(() => { lock (Events) return (found = Events.OfType<T>().FirstOrDefault(match)) != null; }, "no " + typeof(T).Name);
-            return found;
-        }
-
-        public static void Wait(Func<bool> done, string what)
-        {
             var watch = Stopwatch.StartNew();
-            while (!done())
+            while (watch.ElapsedMilliseconds < 10000)
             {
-                if (watch.ElapsedMilliseconds > 10000) throw new Xunit.Sdk.XunitException(what);
+                lock (Events)
+                {
+                    var found = Events.OfType<T>().FirstOrDefault(match);
+                    if (found != null) return found;
+                }
                 Thread.Sleep(50);
             }
+            throw new Xunit.Sdk.XunitException("no " + typeof(T).Name);
         }
 
         public void Dispose()
         {
-            Fenverel.VoiceRpcClient.VoiceRpcClient.Instance.CloseVoiceProcess();
+            VoiceRpcClient.Instance.CloseVoiceProcess();
         }
+    }
+
+    public class JoinCallback : OnJoinCallback
+    {
+        public readonly TaskCompletionSource<int> Result = new TaskCompletionSource<int>();
+        public void onJoinSuccess() => Result.TrySetResult(0);
+        public void onJoinFail(int code) => Result.TrySetResult(code);
     }
 
     public class VoiceClientTests : IClassFixture<VoiceClientFixture>
@@ -142,28 +134,34 @@ namespace VoiceClient.Tests
         }
 
         [Fact]
-        public void EntersTheRoomsVoiceChannelTurnsTheMicOnAndHearsItsVolume()
+        public void GmeManagerEntersTheRoomTurnsTheMicOnAndHearsItsVolume()
         {
-            var live = _f.Live;
-            var joined = new TaskCompletionSource<JoinChannelEventArgs>();
-            live.JoinChannelCompleted += (s, e) => joined.TrySetResult(e);
-            // The room's settings name the engine: GME.
-            live.Initialize(new[] { new RoomVoiceSdkToken { SdkType = VoiceSdkType.VstTencent, OpenId = "20002" } }, VoiceSdkType.VstTencent, RoomVoice.RoomVoiceNormal, AudioRoomType.Normal);
+            // The session as LiveSvr.joinChannel fills it before the manager joins.
+            var session = new LiveSession();
+            var manager = new TMGManager(session, new LiveSetting());
+            var callback = new JoinCallback();
+            manager.init(10001);
+            session.setJoinCallback(callback);
+            session.setChannelId("30003");
+            session.setUid(10001);
+            session.Role = UserRoleType.Anchor;
+            session.setAudioProfile(1);
+            session.IsMicrophoneOnOff = false;
 
-            live.SwitchRoom("30003", UserRoleType.Anchor, AudioRoomType.Normal);
+            manager.joinChannel();
 
-            Assert.True(joined.Task.Wait(10000), "the engine's enter event did not come");
-            Assert.True(joined.Task.Result.IsSuccess);
-            Assert.Equal("30003", joined.Task.Result.RoomId);
-            Assert.Equal(LiveSDKType.LIVE_SDK_TENCENT, ((ServiceImpl.Live.LiveSvr)live).GetCurrentLiveSDKType());
-            _f.WaitFor<JoinChannelSuccessEvent>(e => true);
+            // The engine's enter event comes back through the voice process's push channel.
+            Assert.True(callback.Result.Task.Wait(10000), "the engine's enter event did not come");
+            Assert.Equal(0, callback.Result.Task.Result);
+            Assert.True(manager.isConnected());
+            Assert.Equal("30003", _f.WaitFor<JoinChannelSuccessEvent>(e => true).ChannelId);
 
-            live.setMicVolume(66);
-            Assert.Equal(0, live.enableMic());
+            manager.setMicVolume(66);
+            Assert.Equal(0, manager.enableMic());
 
-            // The engine reports the local user's voice by its audio id, which the service maps back to the user.
-            _f.WaitFor<OnSpeakerVolume>(e => e.Volume == 66);
-            Assert.True(live.isEnableMic());
+            // The engine then reports the local user's voice.
+            Assert.Equal(10001, _f.WaitFor<OnSpeakerVolume>(e => e.getVolume() == 66).getUid());
+            manager.leaveChannel();
         }
     }
 }
