@@ -1,6 +1,7 @@
 using LibCore;
 using LibCore.Network;
 using Pb;
+using MoneyCallClient.Net;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using System;

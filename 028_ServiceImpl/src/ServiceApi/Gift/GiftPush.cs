@@ -20,7 +20,7 @@ namespace ServiceApi.Gift
     /// events. Each push id must have a decoder registered before its payload can be turned into a
     /// protobuf object for this observer.
     /// </summary>
-    public class GiftPush : IMarsPushObserver
+    public partial class GiftPush : IMarsPushObserver
     {
         private const string TAG = "GiftPush";
 

@@ -1,0 +1,100 @@
+using Google.Protobuf;
+using LibCore;
+using Pb;
+using ServiceApi.Events;
+
+namespace ServiceImpl.Room
+{
+    public partial class RoomPush
+    {
+        /// <summary>
+        /// Hands a push of the current room to the controller that handles its type; every other push goes to the
+        /// event bus, where the controllers and views that handle it are subscribed.
+        /// </summary>
+        void DispatchCurrentRoomMsg(int cmdID, IMessage message, EventContext opt)
+        {
+            switch (message)
+            {
+                case BroadcastPlayerEnter playerEnter:
+                    RoomBaseMgr.UserListCtrl.OnPlayerEnterPush(playerEnter, opt.RoomId);
+                    break;
+                case BroadcastPlayerLeave playerLeave:
+                    RoomBaseMgr.UserListCtrl.OnPlayerLeavePush(playerLeave);
+                    break;
+                case BroadcastChat chat:
+                    RoomBaseMgr.TalkCtrl.OnChatPush(chat);
+                    break;
+                case BroadcastVoiceChat voiceChat:
+                    RoomBaseMgr.TalkCtrl.OnBroadcastVoiceChatPush(voiceChat);
+                    break;
+                case RoomVoiceBlessBagSend blessBagSend:
+                    RoomBaseMgr.TalkCtrl.OnVoiceBlessBagSendPush(blessBagSend);
+                    break;
+                case BroadcastDragonBall dragonBall:
+                    RoomBaseMgr.TalkCtrl.OnDragonBallPush(dragonBall);
+                    break;
+                case BroadcastPlayDice playDice:
+                    RoomBaseMgr.TalkCtrl.OnPlayDicePush(playDice);
+                    break;
+                case SystemMsgNotice notice:
+                    RoomBaseMgr.TalkCtrl.OnSystemMsgNoticePush(notice);
+                    break;
+                case WeekStar weekStar:
+                    RoomBaseMgr.SystemNoticeCtrl.OnWeekStar(weekStar);
+                    break;
+                case BroadcastReception reception:
+                    RoomBaseMgr.SettingCtrl.OnReceptionPush(reception);
+                    break;
+                case BroadcastStartMateChoice startMateChoice:
+                    RoomBaseMgr.MateCtrl.OnStartMateChoicePush(startMateChoice);
+                    break;
+                case BroadcastMateChoiceNum mateChoiceNum:
+                    RoomBaseMgr.MateCtrl.OnMateChoiceNumPush(mateChoiceNum);
+                    break;
+                case BroadcastMateChoiceResult mateChoiceResult:
+                    RoomBaseMgr.MateCtrl.OnMateChoiceResultPush(mateChoiceResult);
+                    break;
+                case BroadcastMateRoomMatch mateRoomMatch:
+                    RoomBaseMgr.MateCtrl.OnMateRoomMatchPush(mateRoomMatch);
+                    break;
+                case BroadcastMateNotMatch mateNotMatch:
+                    RoomBaseMgr.MateCtrl.OnMateNotMatchPush(mateNotMatch);
+                    break;
+                case BroadMateChairGoldStream mateChairGoldStream:
+                    RoomBaseMgr.MateCtrl.OnMateChairGoldStreamPush(mateChairGoldStream);
+                    break;
+                case GetSLPermissionRes slPermission:
+                    SetSingleLivePerm(slPermission);
+                    break;
+                case BroadcastTeacherStudentEnterRoom teacherEnter:
+                    TeacherEnterRoom(teacherEnter);
+                    break;
+                case PrivateChatMsg privateChat:
+                    SendPrivateChat(privateChat);
+                    break;
+                case BcRoomEffect roomEffect:
+                    HandlePlayerEffect(roomEffect);
+                    break;
+                case EffectTips effectTips:
+                    HandleEffectTips(effectTips);
+                    break;
+                case BroadcastTeacherStudent teacherStudent:
+                    RecTeacherSitChair(teacherStudent);
+                    break;
+                case BroadcastTeacherStudentChairList teacherChairList:
+                    RecTeacherChairList(teacherChairList);
+                    break;
+                case BroadcastChairInfo chairInfo:
+                    HandleChairIconBroadcast(chairInfo);
+                    break;
+                default:
+                    if (message is IPushEventContext withContext)
+                    {
+                        withContext.Context = opt;
+                    }
+                    EventBus.Publish(message);
+                    break;
+            }
+        }
+    }
+}
