@@ -11,13 +11,17 @@ namespace BackendServer
 {
     /// <summary>
     /// Serves the servants named on the command line (e.g. --servants=user,platform serves every
-    /// "host.user.*" and "host.platform.*" obj): a served request is answered with Ret 0, its own Req
-    /// as Rsp and its options echoed back; any other obj is refused with Ret 404. Listens on
-    /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>".
+    /// "host.user.*" and "host.platform.*" obj): a served request that Backend knows (login, the player's
+    /// data, the room, chat) gets its response type, any other served request is answered with Ret 0, its
+    /// own Req as Rsp; options are echoed back; any other obj is refused with Ret 404. Listens on
+    /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>"; with
+    /// --push-port= it also serves the pushes on 127.0.0.1 over gRPC and prints "pushing <port>".
     /// </summary>
     public static class Program
     {
         public const int RET_NO_SERVANT = 404;
+
+        public static readonly Backend Backend = new Backend();
 
         public static int Main(string[] args)
         {
@@ -25,6 +29,17 @@ namespace BackendServer
             var servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             var listener = Listen(ref port);
             Console.WriteLine("listening " + port);
+            var pushPort = Arg(args, "push-port", null);
+            if (pushPort != null)
+            {
+                var pushServer = new Grpc.Core.Server
+                {
+                    Services = { Marspassthrough.MarsPassthrough.BindService(new PushService(Backend)) },
+                    Ports = { new Grpc.Core.ServerPort("127.0.0.1", int.Parse(pushPort), Grpc.Core.ServerCredentials.Insecure) }
+                };
+                pushServer.Start();
+                Console.WriteLine("pushing " + pushServer.Ports.Single().BoundPort);
+            }
             Console.Out.Flush();
             while (listener.IsListening)
             {
@@ -100,7 +115,15 @@ namespace BackendServer
                 output.Desc = "no servant " + input.Obj;
                 return output;
             }
-            output.Rsp = input.Req;
+            try
+            {
+                output.Rsp = Backend.Answer(segments[1], input.Func, input.Req)?.ToByteString() ?? input.Req;
+            }
+            catch (RefusedException e)
+            {
+                output.Ret = e.Ret;
+                output.Desc = e.Message;
+            }
             return output;
         }
 

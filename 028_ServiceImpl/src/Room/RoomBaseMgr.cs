@@ -127,7 +127,7 @@ namespace ServiceImpl.Room
 
         public async Task leaveRoom(long roomId)
         {
-            await new LeaveRoom(new LeaveRoomReq { RoomId = roomId }).Execute<LeaveRoomRes>();
+            await new LeaveRoom(new LeaveRoomReq { RoomId = roomId.ToString() }).Execute<LeaveRoomRes>();
             mRoomPush.CurrentRoomId = 0;
             mRoomSession.setIsEnterRoom(false);
             onLeaveRoom();

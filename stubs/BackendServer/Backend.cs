@@ -1,0 +1,236 @@
+// Stand-in for the client's backend server: the calls of login, the player's data and the room, answered with each call's response type.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Google.Protobuf;
+using MoneyCallClient.Net;
+using Pb;
+using UauthPb;
+
+namespace BackendServer
+{
+    /// <summary>
+    /// The backend's state for the client it serves: who logged in (the account gives the uid), the rooms and
+    /// their members, and the pushes each member has been sent (ServerPush with the CMD ids the client
+    /// registers). One client at a time: the last login is the caller of the calls that follow.
+    /// </summary>
+    public class Backend
+    {
+        public const int RET_LOGIN_REFUSED = 403;
+        public const int RET_NOT_LOGGED_IN = 401;
+        public const int CHAIR_COUNT = 9;
+
+        private readonly object mLock = new object();
+        private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
+        private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
+        private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
+        private long mUid;
+
+        /// <summary>
+        /// The player of the last long-link login.
+        /// </summary>
+        public long Caller
+        {
+            get { lock (mLock) { return mUid; } }
+        }
+
+        private delegate IMessage Call(ByteString req, long uid);
+
+        private readonly Dictionary<string, Call> mCalls;
+
+        public Backend()
+        {
+            mCalls = new Dictionary<string, Call>
+            {
+                ["uauth.GetDevLogin"] = (req, uid) => SignIn(DevLoginReq.Parser.ParseFrom(req).Name, UauthLoginType.LtDev),
+                ["uauth.GetIdOrPhoneLogin"] = (req, uid) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
+                ["userstatus.Login"] = (req, uid) => Login(LoginReq.Parser.ParseFrom(req)),
+                ["user.GetPlayer"] = (req, uid) => new PlayerRes { Player = NewPlayer(uid) },
+                ["assets.GetMoney"] = (req, uid) => new AssetsMoneyRes { Money = new AssetsMoney() },
+                ["userstatus.GetState"] = (req, uid) => new GetStateRes(),
+                ["room.EnterRoom"] = (req, uid) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
+                ["room.LeaveRoom"] = (req, uid) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
+                ["chat.SendChat"] = (req, uid) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
+            };
+        }
+
+        /// <summary>
+        /// Answers the call if it is one of the backend's; null for a call it does not know. A refused call
+        /// throws a RefusedException with the backend's code and text.
+        /// </summary>
+        public IMessage Answer(string servant, string func, ByteString req)
+        {
+            if (!mCalls.TryGetValue(servant + "." + func, out var call))
+            {
+                return null;
+            }
+            lock (mLock)
+            {
+                return call(req, mUid);
+            }
+        }
+
+        /// <summary>
+        /// The pushes sent to the player since the last call, oldest first.
+        /// </summary>
+        public List<ServerPush> TakePushes(long uid)
+        {
+            lock (mLock)
+            {
+                if (!mPushes.TryGetValue(uid, out var pushes))
+                {
+                    return new List<ServerPush>();
+                }
+                mPushes.Remove(uid);
+                return pushes;
+            }
+        }
+
+        /// <summary>
+        /// A numeric account is its own uid; any other account name gets a uid of its own, the same each time.
+        /// </summary>
+        public static long UidOf(string account)
+        {
+            if (long.TryParse(account, out var uid) && uid > 0)
+            {
+                return uid;
+            }
+            long hash = 17;
+            foreach (var c in account ?? "")
+            {
+                hash = (hash * 31 + c) % 1000000000L;
+            }
+            return 100000000L + hash;
+        }
+
+        private CommonSignInRes SignIn(string account, UauthLoginType loginType)
+        {
+            var uid = UidOf(account);
+            var token = Guid.NewGuid().ToString("N");
+            mTokens[token] = uid;
+            return new CommonSignInRes { LoginToken = token, UserId = uid, LoginType = loginType };
+        }
+
+        /// <summary>
+        /// An id or phone login needs a password; without one it is refused.
+        /// </summary>
+        private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
+        {
+            if (string.IsNullOrEmpty(req.Password))
+            {
+                throw new RefusedException(RET_LOGIN_REFUSED, "wrong account or password");
+            }
+            return SignIn(req.Value, UauthLoginType.LtNative);
+        }
+
+        /// <summary>
+        /// The long-link login: the token of a sign-in makes its account the caller.
+        /// </summary>
+        private LoginRes Login(LoginReq req)
+        {
+            if (!mTokens.TryGetValue(req.Key, out var uid))
+            {
+                throw new RefusedException(RET_LOGIN_REFUSED, "invalid login token");
+            }
+            mUid = uid;
+            return new LoginRes { AccountId = uid };
+        }
+
+        private static Player NewPlayer(long uid)
+        {
+            return new Player { Id = uid, Nickname = "player" + uid };
+        }
+
+        private static ScenePlayer NewScenePlayer(long uid)
+        {
+            return new ScenePlayer { Id = uid, Name = "player" + uid };
+        }
+
+        /// <summary>
+        /// The caller joins the room; the room's other members are sent its enter. The room's owner (the player
+        /// whose uid is the room id) sits on the first chair when present.
+        /// </summary>
+        private EnterRoomRes EnterRoom(EnterRoomReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            if (!mRooms.TryGetValue(req.RoomId, out var members))
+            {
+                mRooms[req.RoomId] = members = new HashSet<long>();
+            }
+            members.Add(uid);
+            var res = new EnterRoomRes
+            {
+                RoomId = req.RoomId,
+                Name = "room" + req.RoomId,
+                ViewerNum = (uint)members.Count,
+                MySceneInfo = NewScenePlayer(uid),
+            };
+            for (int i = 0; i < CHAIR_COUNT; i++)
+            {
+                var chair = new Chair { Id = i };
+                if (i == 0 && members.Contains(req.RoomId))
+                {
+                    chair.Player = NewScenePlayer(req.RoomId);
+                }
+                res.Chairs.Add(chair);
+            }
+            Broadcast(req.RoomId, uid, CMD.BROADCAST_PLAYER_ENTER, new BroadcastPlayerEnter { Player = NewScenePlayer(uid), ViewerNum = (uint)members.Count });
+            return res;
+        }
+
+        private LeaveRoomRes LeaveRoom(LeaveRoomReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            if (long.TryParse(req.RoomId, out var roomId) && mRooms.TryGetValue(roomId, out var members) && members.Remove(uid))
+            {
+                Broadcast(roomId, uid, CMD.BROADCAST_PLAYER_LEAVE, new BroadcastPlayerLeave { PlayerId = uid, ViewerNum = (uint)members.Count });
+            }
+            return new LeaveRoomRes();
+        }
+
+        /// <summary>
+        /// A chat line goes to every member of the rooms the caller is in, the caller too.
+        /// </summary>
+        private ChatRes SendChat(ChatReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
+            {
+                Broadcast(room, 0, CMD.BROADCAST_CHAT, new BroadcastChat { Chat = req, PlayerId = uid, Name = "player" + uid });
+            }
+            return new ChatRes();
+        }
+
+        private void Broadcast(long roomId, long except, int cmd, IMessage body)
+        {
+            var push = new ServerPush { CmdId = cmd, Body = body.ToByteString() };
+            push.Opt.Add("roomid", roomId.ToString());
+            foreach (var member in mRooms[roomId].Where(m => m != except))
+            {
+                if (!mPushes.TryGetValue(member, out var pushes))
+                {
+                    mPushes[member] = pushes = new List<ServerPush>();
+                }
+                pushes.Add(push);
+            }
+        }
+
+        private static void CheckLoggedIn(long uid)
+        {
+            if (uid == 0)
+            {
+                throw new RefusedException(RET_NOT_LOGGED_IN, "not logged in");
+            }
+        }
+    }
+
+    public class RefusedException : Exception
+    {
+        public readonly int Ret;
+
+        public RefusedException(int ret, string desc) : base(desc)
+        {
+            Ret = ret;
+        }
+    }
+}
