@@ -53,7 +53,7 @@ namespace ServiceImpl.Room.Basic {
             ChairPatternFactory.destroy();
         }
 
-        public async Task<NetworkError> sitChair(long targetPlayerId, int chairId, bool isanonymous = false, SitChairCategory sitCategory = SitChairCategory.SITCHAIR_CAT_NORMAL) {
+        public async Task<NetworkError> sitChair(long targetPlayerId, int chairId, bool isanonymous = false, SitChairCategory sitCategory = SitChairCategory.SccNormal) {
             NetworkResult<ChairSitRes> result = await new SitChair(
                 new ChairSitReq {
                     TargetId = targetPlayerId,

@@ -22,6 +22,7 @@ using ServiceApi.Nobility.Bean;
 using ServiceApi.Room.Session;
 using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 using Application = System.Windows.Application;
+using UpdatePrivilege = ServiceApi.Nobility.NobilityEvent.UpdatePrivilege;
 
 namespace ServiceImpl.Room.Basic
 {

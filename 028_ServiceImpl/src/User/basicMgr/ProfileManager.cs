@@ -340,12 +340,12 @@ namespace ServiceImpl.User.basicMgr
         /// <summary>
         /// 请求服务器查询用户信息
         /// </summary>
-        public async Task<UserBean> QueryUserInfo(long id, RequestSourceType type = RequestSourceType.RstNone, bool bIsSimple = false, string desc = "", bool fromCache = false)
+        public async Task<UserBean> QueryUserInfo(long id, RequestSourceType type = RequestSourceType.RstZero, bool bIsSimple = false, string desc = "", bool fromCache = false)
         {
             if (!bIsSimple)
             {
                 // Key for the in-flight list, built from id and source type, e.g. id 12345 with
-                // RstNone gives "12345_RstNone". The same id with another type counts as a
+                // RstZero gives "12345_RstZero". The same id with another type counts as a
                 // separate query.
                 string idType = string.Format("{0}_{1}", id, type);
                 bool addedQueryId = false;
