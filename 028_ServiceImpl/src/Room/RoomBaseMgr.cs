@@ -1,7 +1,9 @@
 using LibCore;
 using LibCore.Network;
+using LibCore.Service;
 using Pb;
 using Protocol.Api.UserStatus;
+using ServiceApi.Game;
 using ServiceApi.Game.bean;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
@@ -162,16 +164,16 @@ namespace ServiceImpl.Room
         }
 
         /// <summary>
-        /// The room's game, as the enter reply gave it.
+        /// The room's game is the game server's (ServiceImpl.Game).
         /// </summary>
         public Task<GameInfoBean> GetRoomGameInfo()
         {
-            return Task.FromResult(mRoomSession.GetRoomBaseInfo().GameInfo);
+            return SC.Get<IGameServer>().GetRoomGameInfo();
         }
 
         public Task<NetworkError> InvitePlayGame(List<long> id)
         {
-            return Task.FromResult<NetworkError>(null);
+            return SC.Get<IGameServer>().InvitePlayGame(id);
         }
 
         public IEmojiCtrl GetEmojiCtrl() => mEmojiCtrl;

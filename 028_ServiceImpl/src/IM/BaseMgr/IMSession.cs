@@ -74,9 +74,9 @@ namespace ServiceImpl.IM
 
         public void SetSysMsgAllReaded(UserMailType type, SubMsgType subMsgType)
         {
-            foreach (var msg in mSysMsgList.Concat(mActivityMsgList).Concat(mOfficialNews).Where(m => m.Type == type && m.SubMsgType == subMsgType))
+            foreach (var msg in mSysMsgList.Concat(mActivityMsgList).Concat(mOfficialNews).Where(m => m.MsgType == type && m.SubMsgType == subMsgType))
             {
-                msg.IsRead = true;
+                msg.Is_Read = true;
             }
         }
 
