@@ -120,16 +120,16 @@ namespace PrineNix
 				Thread.Sleep(3000);
 				while (grpcServerPort == 0)
 				{
-                    grpcServerPort = CoreValue.Instance.CoreSettings.GetIntValue("MivaniaGift.grpcServerPort", 0);
+                    grpcServerPort = CoreValue.Instance.CoreSettings.GetIntValue("MizGift.grpcServerPort", 0);
                     Thread.Sleep(100);
 				}
 
                 // The port is reset to 0 after it is read, so a later debug session waits for a
                 // freshly written value rather than reusing a stale one.
-                CoreValue.Instance.CoreSettings.SetIntValue("MivaniaGift.grpcServerPort", 0);
+                CoreValue.Instance.CoreSettings.SetIntValue("MizGift.grpcServerPort", 0);
 
-                ppid = CoreValue.Instance.CoreSettings.GetIntValue("MivaniaGift.ppid", Process.GetCurrentProcess().Id);
-				CoreValue.Instance.APP_STORAGE_PATH = CoreValue.Instance.CoreSettings.GetStringValue("MivaniaGift.app_storage_path", CoreValue.Instance.APP_STORAGE_PATH);
+                ppid = CoreValue.Instance.CoreSettings.GetIntValue("MizGift.ppid", Process.GetCurrentProcess().Id);
+				CoreValue.Instance.APP_STORAGE_PATH = CoreValue.Instance.CoreSettings.GetStringValue("MizGift.app_storage_path", CoreValue.Instance.APP_STORAGE_PATH);
 			}
 			else
 			{
