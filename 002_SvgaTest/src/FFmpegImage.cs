@@ -21,7 +21,7 @@ namespace SvgaTest
         /// </summary>
         public static readonly DependencyProperty SourceProperty =
             DependencyProperty.Register("Source", typeof(string), typeof(FFmpegImage),
-            new PropertyMetadata("", (s, e) => (s as FFmpegImage).LoadFile2(e.NewValue as string)));
+            new PropertyMetadata("", (s, e) => (s as FFmpegImage).LoadFile(e.NewValue as string)));
         public string Source
         {
             get
