@@ -94,7 +94,8 @@ namespace PrineNix.Tests
 
                 var answered = await Task.WhenAny(main.StateChanged.Task, Task.Delay(15000));
                 Assert.Same(main.StateChanged.Task, answered);
-                var json = EventBusMessage.Parser.ParseFrom(main.StateChanged.Task.Result.MsgPayload).MsgPayload.ToString(Encoding.Unicode);
+                var pushed = await main.StateChanged.Task;
+                var json = EventBusMessage.Parser.ParseFrom(pushed.MsgPayload).MsgPayload.ToString(Encoding.Unicode);
                 var state = LibCoreUtils.Utils.JsonUtils.DecodeObj<VideoPlayStateChanged>(json);
                 Assert.Equal(("room_1", url, VideoPlayState.Failed, "file_not_found"), (state.ChannelName, state.Url, state.State, state.Reason));
                 // No player is made for a file that is not there.
@@ -106,7 +107,42 @@ namespace PrineNix.Tests
             }
             finally
             {
-                await server.ShutdownAsync();
+                await server.KillAsync();
+            }
+        }
+
+        private class StateListener : IHandle<VideoPlayStateChanged>
+        {
+            public readonly TaskCompletionSource<VideoPlayStateChanged> Received = new TaskCompletionSource<VideoPlayStateChanged>();
+
+            public void Handle(VideoPlayStateChanged message) => Received.TrySetResult(message);
+        }
+
+        [Fact]
+        public async Task PlayRequestGetsAVideoPlayerForItsChannelAndDisposeDropsIt()
+        {
+            EventBus.Setup(new EventAggregator());
+            var listener = new StateListener();
+            EventBus.Subscribe(listener);
+            VideoPlayService.Start();
+            try
+            {
+                // A file that is there but no video: the channel's player is made, fails to load and says so.
+                var url = Path.GetTempFileName();
+                EventBus.Publish(new VideoPlayRequest { ChannelName = "room_2", Url = url, PlayAction = PlayAction.Play, PlayerType = PlayerType.Vap2 });
+                Assert.True(VideoPlayerPool.TryGet("room_2", PlayerType.Vap2, out var player));
+                Assert.IsType<VapPlayerV2>(player);
+                var answered = await Task.WhenAny(listener.Received.Task, Task.Delay(15000));
+                Assert.Same(listener.Received.Task, answered);
+                Assert.Equal(VideoPlayState.Failed, (await listener.Received.Task).State);
+
+                EventBus.Publish(new VideoPlayRequest { ChannelName = "room_2", PlayAction = PlayAction.Dispose });
+                Assert.False(VideoPlayerPool.TryGet("room_2", PlayerType.Vap2, out _));
+            }
+            finally
+            {
+                VideoPlayService.Stop();
+                EventBus.UnSubscribe(listener);
             }
         }
     }

@@ -85,10 +85,18 @@ namespace PrineNix.VideoPlayer
             {
                 case PlayerType.AudioV1:
                 case PlayerType.AudioV2:
-                    return new AudioPlayer(channelName);
+                    return CreateAudioPlayer(channelName);
                 default:
                     return new VapPlayerV2(channelName);
             }
+        }
+
+        /// <summary>
+        /// Apart from Create, so that making a video player does not load the WPF media types AudioPlayer holds.
+        /// </summary>
+        private static IMemoryPlayer CreateAudioPlayer(string channelName)
+        {
+            return new AudioPlayer(channelName);
         }
     }
 }
