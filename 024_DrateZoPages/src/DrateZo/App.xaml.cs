@@ -34,6 +34,8 @@ namespace DrateZo
             AppDomain.CurrentDomain.UnhandledException += ZalneRel.CrashProxy.CurrentDomainOnUnhandledException;
             Application.Current.DispatcherUnhandledException += ZalneRel.CrashProxy.DispatcherOnUnhandledException;
             TaskScheduler.UnobservedTaskException += ZalneRel.CrashProxy.TaskSchedulerOnUnobservedTaskException;
+            // The bootstrapper runs on the Startup event that base.OnStartup raises.
+            new Bootstrapper().Setup(this);
             base.OnStartup(e);
 
             ExceptionOperator.InitDb();

@@ -1,26 +1,18 @@
 using AppModule;
-using HttpModule;
 using LibCore;
-using LibCore.DataReportListener;
 using LibCore.Network;
 using LibCore.Network.Http;
-using LibCore.Utils;
 using LibCoreUtils;
-using LibDownloader.Http;
 using ZalneRel;
-using ZalneRel.Command;
 using ZalneRel.Controls;
-using ZalneRel.ResourceCommon;
 using ZalneRel.Transporter;
 using DrateZo.Pages.MainPanelModule;
 using Newtonsoft.Json;
 using Fenverel;
-using Fenverel.DeviceInfo.DataReportListener;
 using Fenverel.DongCha;
-using Fenverel.VoiceProcess.Service;
-using Fenverel.VoiceProcess.Service.OpenTeamVoice;
 using Stylet;
 using StyletIoC;
+using StartupReport = MizPC.StartupReport;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -33,7 +25,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using ALBENOR.VoiceService.Client;
 
 namespace DrateZo
 {
