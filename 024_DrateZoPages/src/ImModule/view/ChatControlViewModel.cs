@@ -1,0 +1,112 @@
+using System.Threading.Tasks;
+using System.Windows.Media;
+using LibCore.Service;
+using ServiceApi.IM;
+using ServiceApi.IM.bean;
+using ServiceApi.WindowManager;
+using Stylet;
+using ZalneRel;
+using ZalneRel.Utils;
+
+namespace DrateZo.Pages.ImModule.view
+{
+    /// <summary>
+    /// The private-chat window (ChatControlView): one tab per open conversation, opened by
+    /// IMModuleService.OpenChatWindowAsync with the first conversation; later ones are added with
+    /// AddConv. There is one such window (its symbol is its type name).
+    /// </summary>
+    public class ChatControlViewModel : AbstractMivaniaWindow, ICreatWindowSymbol
+    {
+        public ChatControlViewModel(Conversation conv)
+        {
+            Convs.Add(conv);
+            CurrentConv = conv;
+        }
+
+        /// <summary>The open conversations, one tab each.</summary>
+        public BindableCollection<Conversation> Convs { get; } = new BindableCollection<Conversation>();
+
+        private Conversation _currentConv;
+        /// <summary>The conversation of the selected tab.</summary>
+        public Conversation CurrentConv
+        {
+            get { return _currentConv; }
+            set { SetAndNotify(ref _currentConv, value); }
+        }
+
+        private ImageSource _windowIcon;
+        /// <summary>The window's icon: the head of the friend whose message came in last.</summary>
+        public ImageSource WindowIcon
+        {
+            get { return _windowIcon; }
+            set { SetAndNotify(ref _windowIcon, value); }
+        }
+
+        /// <summary>
+        /// Adds conv as a tab unless it is open already; focus selects it.
+        /// </summary>
+        public Task AddConv(Conversation conv, bool focus)
+        {
+            Conversation open = null;
+            foreach (var item in Convs)
+            {
+                if (item.conv_id == conv.conv_id)
+                {
+                    open = item;
+                    break;
+                }
+            }
+            if (open == null)
+            {
+                Convs.Add(conv);
+                open = conv;
+            }
+            if (focus || CurrentConv == null)
+            {
+                CurrentConv = open;
+            }
+            return Task.CompletedTask;
+        }
+
+        /// <summary>The window came to the front: the current conversation is the one being read.</summary>
+        public void ChatViewActivated()
+        {
+            SelectChanged();
+        }
+
+        /// <summary>The selected tab changed: only the current conversation is talking.</summary>
+        public void SelectChanged()
+        {
+            foreach (var item in Convs)
+            {
+                item.IsTalking = item == CurrentConv;
+            }
+        }
+
+        public string GetWindowSymbol()
+        {
+            return GetWindowSymbol(null);
+        }
+
+        public string GetWindowSymbol(object arg)
+        {
+            return GetType().ToString();
+        }
+
+        public CreatWindowSymbolType GetWindowType()
+        {
+            return CreatWindowSymbolType.SingleWindow;
+        }
+
+        public override string SignWindow()
+        {
+            return GetWindowSymbol();
+        }
+
+        protected override void OnClose()
+        {
+            SC.Get<IIMModuleService>().RemoveChatWindow(GetWindowSymbol());
+            base.OnClose();
+        }
+    }
+}
