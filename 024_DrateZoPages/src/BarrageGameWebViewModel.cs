@@ -1,5 +1,5 @@
 using ZalneRel.Utils;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using LibCore;
 

@@ -3,9 +3,8 @@ using Fenverel.DongCha;
 using ZalneRel;
 using ZalneRel.Animation;
 using ZalneRel.Utils;
-using DrateZo.Pages.ImModule.Messages.TogetherCardMessage;
 using Protocol.Api.UserStatus;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 using Pb;
 using Stylet;
@@ -14,13 +13,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ZalneRel.Modal;
 using System;
 using System.Collections.ObjectModel;
 using ServiceApi.User;
 using System.Threading.Tasks;
 using DrateZo.Pages.UserModule;
-using DrateZo.Pages.DailyCP;
 
 namespace DrateZo.Pages
 {

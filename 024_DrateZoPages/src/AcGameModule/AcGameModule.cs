@@ -1,6 +1,6 @@
 using LibCore;
 using ServiceApi.AcGame;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.WindowManager;
 using Stylet;
 

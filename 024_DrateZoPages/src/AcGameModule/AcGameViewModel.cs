@@ -8,7 +8,7 @@ using ZalneRel.Utils;
 using Newtonsoft.Json;
 using ServiceApi.Game.bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using Stylet;
 

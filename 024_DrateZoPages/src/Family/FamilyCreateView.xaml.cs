@@ -13,7 +13,7 @@ using Fenverel.DongCha;
 using Protocol.Api.UserStatus;
 using ServiceApi.FileUpload;
 using ServiceApi.IM.Event;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using MinoZa;
 
 namespace DrateZo.Pages.Family

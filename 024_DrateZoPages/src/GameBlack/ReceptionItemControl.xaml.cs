@@ -2,12 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.IO;
-using ServiceApi.Event;
 using LibCore;
 using Fenverel.Utils;
-using ZalneRel.Converter;
 using ServiceApi.User.Bean;
-using ServiceApi.Wealth;
 
 
 namespace DrateZo.Pages.GameBlack

@@ -1,7 +1,6 @@
 using System;
 using LibCoreUtils.Utils;
 using ZalneRel.Controls;
-using ZalneRel.Widget.MaskDate;
 using Pb;
 using ServiceApi.Bean;
 

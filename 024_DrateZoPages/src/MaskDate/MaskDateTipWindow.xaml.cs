@@ -3,7 +3,6 @@ using LibCore.Network;
 using ZalneRel.Controls;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
-using ZalneRel.Widget.MaskDate;
 using DrateZo.Pages.ImModule.view.MaskDate;
 using Pb;
 using Protocol.Api.UserStatus;

@@ -11,7 +11,7 @@ using Fenverel.GenericServiceRpc;
 using Fenverel.Utils;
 using Fenverel.Utils.Thread;
 using Pb;
-using ServiceApi.Mars.MarsEvent;
+using static ServiceApi.Mars.MarsEvent;
 using ServiceApi.Room;
 using System;
 using System.Collections.Concurrent;

@@ -7,7 +7,7 @@ using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using Protocol.Api.UserStatus;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;

@@ -2,10 +2,7 @@ using DrateZo.Pages.ImModule.viewmodel;
 using ServiceApi.IM.bean;
 using Stylet;
 using LibCore;
-using mzBase.Log;
-using DrateZo.Pages.ImModule.module.widget;
 using DrateZo.Pages.MainPanelModule.menu;
-using DrateZo.Pages.SettingModule.Settings;
 using DrateZo.Pages.UserModule.HomePage;
 using DrateZo.Pages.UserModule.Login;
 

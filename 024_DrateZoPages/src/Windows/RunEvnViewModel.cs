@@ -1,6 +1,5 @@
 using ZalneRel;
 using ZalneRel.CloneRoom;
-using ZalneRel.CoreValueView;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;

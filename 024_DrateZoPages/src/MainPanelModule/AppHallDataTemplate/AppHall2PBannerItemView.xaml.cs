@@ -1,5 +1,3 @@
-using MizPC.Control;
-using DrateZo.Pages.MainPanelModule.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

@@ -1,9 +1,7 @@
 using Emoji.Wpf;
 using LibCore.Network;
-using ZalneRel.Utility;
 using ZalneRel.Widget;
 using ZalneRel.WindowManager;
-using DrateZo.Pages.MainPanelModule.NewPlayTogether;
 using DrateZo.Pages.NewPlayTogether;
 using Fenverel.Utils.UI;
 using Protocol.Api.UserStatus;

@@ -1,6 +1,4 @@
 using LibCoreUtils;
-using ZalneRel.Controls.Carousel;
-using ZalneRel.Render;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

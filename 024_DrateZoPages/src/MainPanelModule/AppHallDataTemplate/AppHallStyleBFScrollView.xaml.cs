@@ -1,7 +1,5 @@
 using LibCore;
 using LibCoreUtils;
-using ZalneRel.Controls.Carousel;
-using ZalneRel.Render;
 using Newtonsoft.Json;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;

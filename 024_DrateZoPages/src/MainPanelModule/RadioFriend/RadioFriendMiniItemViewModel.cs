@@ -1,4 +1,3 @@
-using SoldavelModuleMsgProto;
 using ZalneRel;
 using Protocol;
 using Stylet;

@@ -7,11 +7,9 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ZalneRel;
     using ZalneRel.Browser;
     using ZalneRel.RadioFriend;
-    using ZalneRel.UserBLL;
     using ZalneRel.Utils;
     using ZalneRel.Widget.CustomToast;
     using ZalneRel.WindowManager;
-    using ZalneRel.WindowManager.Enum;
     using Newtonsoft.Json.Linq;
     using Fenverel;
     using Fenverel.Utils;
@@ -20,7 +18,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.App;
     using ServiceApi.Hall;
     using ServiceApi.Hall.bean;
-    using ServiceApi.Hall.Session;
     using ServiceApi.Room;
     using ServiceApi.Room.Session;
     using ServiceApi.User.Bean;

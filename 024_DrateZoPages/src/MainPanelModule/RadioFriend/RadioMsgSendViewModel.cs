@@ -6,13 +6,11 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Room;
     using Stylet;
     using ZalneRel.Browser;
-    using DrateZo.Pages.MainPanelModule.PlayGame;
     using System;
     using ServiceApi.User.Bean;
     using ServiceApi.Hall.bean;
     using ZalneRel;
     using ServiceApi.Hall;
-    using LibCoreUtils.Utils.Color;
     using ServiceApi.Room.Session;
     using System.Windows.Interop;
     using LibCore.Service;

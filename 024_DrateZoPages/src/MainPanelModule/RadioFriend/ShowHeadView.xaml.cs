@@ -6,11 +6,9 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Room;
     using Stylet;
     using ZalneRel.Browser;
-    using DrateZo.Pages.MainPanelModule.PlayGame;
     using ServiceApi.User.Bean;
     using ServiceApi.Hall.bean;
     using ServiceApi.Hall;
-    using LibCoreUtils.Utils.Color;
     using ServiceApi.Room.Session;
     using System.Windows.Interop;
     using LibCore.Service;
@@ -19,7 +17,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ZalneRel.Utils;
     using ServiceApi.App;
     using Pb;
-    using ServiceApi.InterProcess.InterProcessEvent;
+    using static ServiceApi.InterProcess.InterProcessEvent;
 
     public partial class ShowHeadView : UserControl
     {

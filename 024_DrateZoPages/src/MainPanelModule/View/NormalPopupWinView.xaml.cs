@@ -2,7 +2,6 @@ using ZalneRel.Widget;
 using Stylet;
 using System.Windows.Controls;
 using ZalneRel;
-using ServiceApi.Hall.EventModel;
 using LibCore;
 
 namespace DrateZo.Pages.MainPanelModule.View

@@ -1,7 +1,6 @@
 using Log;
 using ZalneRel.Utils;
 using Pb;
-using Protocol.MSG;
 using ServiceApi.Hall.bean;
 using Stylet;
 

@@ -9,7 +9,7 @@ using DrateZo.Pages.Family;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.App;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Stylet;

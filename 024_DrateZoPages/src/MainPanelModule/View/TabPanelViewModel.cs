@@ -1,7 +1,5 @@
 using LibCore;
 using LibCore.Service;
-using LibCoreUtils.Service;
-using LibCoreUtils.DataTransporter;
 using DrateZo.Pages.BaseModule.NotifyIc;
 using DrateZo.Pages.MainPanelModule.RadioFriend;
 using DrateZo.Pages.MainPanelModule.item;

@@ -4,7 +4,6 @@ using LibCoreUtils.Utils;
 using DrateZo.Pages.MainPanelModule.RadioFriend;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
-using ServiceApi.Message.bean;
 using Stylet;
 using System;
 using System.Linq;

@@ -4,9 +4,7 @@ using Stylet;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using LibCore;
-using ServiceApi.Message.bean;
 using LibCoreUtils.Utils;
-using DrateZo.Pages.MainPanelModule.Pop;
 
 
 namespace DrateZo.Pages.MainPanelModule.item

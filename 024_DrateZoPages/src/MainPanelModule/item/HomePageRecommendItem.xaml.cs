@@ -1,12 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using LibCore;
-using LibClientBase;
 using Stylet;
 
-using Config;
 using ServiceApi.Hall.bean;
-using ServiceApi.Mate.bean;
 
 namespace DrateZo.Pages.MainPanelModule.item
 {

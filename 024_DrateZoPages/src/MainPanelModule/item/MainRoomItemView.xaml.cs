@@ -4,26 +4,13 @@ using System.Windows.Input;
 using ServiceApi.Hall.bean;
 using Stylet;
 
-using ServiceApi.Basic;
-using ZalneRel.Room;
 using ZalneRel.CefBrowser;
-using DrateZo.Pages.MainPanelModule.mywindow;
 using LibCore;
-using Config;
-using DrateZo.Pages.MainPanelModule.Pop;
-using ZalneRel.WindowManager.Room;
-using ZalneRel.Component.Hall;
 using ZalneRel;
 using System.Windows.Threading;
 using LibCoreUtils.Utils;
 using Protocol;
-using BaseInterface.Image;
-using BaseInterface;
-using LibClientBase;
-using MultiMediaModule;
 using System.Windows.Interop;
-using ZalneRel.Record;
-using ZalneRel.Pop.NickName;
 namespace DrateZo.Pages.MainPanelModule.item
 {
     public partial class MainRoomItemView : UserControl

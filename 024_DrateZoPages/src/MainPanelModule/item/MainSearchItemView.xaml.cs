@@ -6,7 +6,6 @@ using Stylet;
 using LibCore;
 using ServiceApi.Hall.bean;
 using ServiceApi.Hall;
-using ZalneRel.Room;
 using Log;
 using ZalneRel;
 

@@ -1,13 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using Stylet;
-using ServiceApi.GiftEvent;
 using LibCore;
-using ServiceApi.GiftEvent.bean;
 using ZalneRel;
 using LibCoreUtils.Utils;
-using ZalneRel.Data;
-using ZalneRel.Component.Hall;
 using System.Windows.Threading;
 
 namespace DrateZo.Pages.MainPanelModule.item

@@ -1,14 +1,9 @@
-using ZalneRel.Component.Room;
-using ZalneRel.Data;
 using Newtonsoft.Json;
-using ServiceApi.Alipay;
-using ServiceApi.Room.bean;
 using ServiceImpl.Room;
 using Stylet;
 using System.Windows;
 using System.Windows.Controls;
 using static ZalneRel.Room.MicBean_V2;
-using BaseInterface;
 using Protocol;
 
 namespace DrateZo.Pages.MainPanelModule.item

@@ -1,15 +1,7 @@
 using Stylet;
 
-using MizPC.Core;
-using ZalneRel.Service;
-using MizPC.Controls.DialogControl;
 
-using Protocol.Proto;
 using Protocol;
-using ProtoBuf;
-using DrateZo.Pages.MainPanelModule.Controller;
-using MizPC.Common;
-using MizPC.Core.Bean;
 
 namespace DrateZo.Pages.MainPanelModule.item
 {

@@ -1,12 +1,9 @@
-using ProtoBuf;
 using Protocol;
-using Protocol.Proto;
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Controls;
 using MBC = ZalneRel.Consts;
 using ME = ZalneRel.Entities;
-using MBU = MizPC.Core.Bean;
 using MBUG = ZalneRel.Utils;
 using MBM = ZalneRel.ModuleMgrs;
 namespace DrateZo.Pages.MainPanelModule.item

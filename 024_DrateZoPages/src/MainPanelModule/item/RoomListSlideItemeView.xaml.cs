@@ -1,20 +1,13 @@
-using MizPC.Controls;
-using MizPC.Core.Bean;
 using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
 using ME = ZalneRel.Entities;
 using MBM = ZalneRel.ModuleMgrs;
-using MCom = MizPC.Common;
 using MBU = ZalneRel.Utils;
 using MBC = ZalneRel.Consts;
 using MBMI = ZalneRel.ModuleInterface;
-using MBUI = MizPC.Utils;
 using MBS = ZalneRel.Service;
-using Protocol.Proto;
-using MizPC.Core;
-using DrateZo.Pages.MainPanelModule.Controller;
 namespace DrateZo.Pages.MainPanelModule.item
 {
     /// <summary>

@@ -5,7 +5,6 @@ namespace DrateZo.Pages.MainPanelModule.menu
 	using LibCore;
 	using LibCore.Network;
 	using LibCore.Service;
-	using LibDownloader;
 	using ZalneRel;
 	using ZalneRel.Browser;
 	using ZalneRel.CloneRoom;
@@ -24,16 +23,14 @@ namespace DrateZo.Pages.MainPanelModule.menu
 	using Protocol.Api.User;
 	using Protocol.Api.UserStatus;
 	using ServiceApi.App;
-	using ServiceApi.CloneRoom;
 	using ServiceApi.InterProcess;
-	using ServiceApi.InterProcess.InterProcessEvent;
+	using static ServiceApi.InterProcess.InterProcessEvent;
 	using ServiceApi.Nobility;
 	using ServiceApi.User;
 	using ServiceApi.User.Bean;
 	using ServiceApi.User.Event;
 	using ServiceApi.Utils;
 	using ServiceApi.WindowManager;
-	using ServiceImpl.CustomerService;
 	using Stylet;
 	using System;
 	using System.Collections.Generic;

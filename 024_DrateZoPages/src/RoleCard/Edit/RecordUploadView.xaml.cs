@@ -1,7 +1,5 @@
-using Root;
 using System;
 using System.ComponentModel;
-using Service;
 using System.Net.Http;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using ZalneRel.Time;
 using ZalneRel.WindowManager;
 using System;
 using System.Windows;

@@ -2,7 +2,6 @@ using System.Windows;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
-using ZalneRel.Window;
 using LibCore;
 
 namespace DrateZo.Pages.MainPanelModule.menu.childview
