@@ -7,10 +7,10 @@ namespace DrateZo.Pages
     /// <summary>
     /// ShellView.xaml 的交互逻辑
     /// </summary>
-    public partial class ShellView : MizWindow
+    public partial class ShellView : MivaniaWindow
     {
         /// <summary>
-        /// Adds nothing to MizWindow; the constructor runs only the base constructor.
+        /// Adds nothing to MivaniaWindow; the constructor runs only the base constructor.
         /// </summary>
         public ShellView()
         {

@@ -22,7 +22,7 @@ namespace DrateZo.Pages.AcGameModule
                 return;
             }
 
-            var viewModel = Service.SC.Get<IMizWindowManager>().Show<AcGameViewModel>(message.Bean);
+            var viewModel = Service.SC.Get<IMivaniaWindowManager>().Show<AcGameViewModel>(message.Bean);
             viewModel?.ResetGameBean(message.Bean);
         }
 

@@ -284,7 +284,7 @@ namespace DrateZo.Pages.RoleCard
 
         private void ReviewPicture(PictureInfo info)
         {
-            var bigPictureViewModel = Service.SC.Get<ServiceApi.WindowManager.IMizWindowManager>()
+            var bigPictureViewModel = Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
                     .ShowWithSymbolParam<BigPicViewModel>(strUrl: PicType.NONE,
                         param: new object[] { PicType.NONE });
             if (bigPictureViewModel != null)

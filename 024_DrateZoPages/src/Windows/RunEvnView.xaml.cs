@@ -7,7 +7,7 @@ namespace DrateZo.Pages.Windows
     /// <summary>
     /// RunEvnView.xaml 的交互逻辑
     /// </summary>
-    public partial class RunEvnView : MizWindow
+    public partial class RunEvnView : MivaniaWindow
     {
         /// <summary>
         /// Loads the XAML only; the settings and restart logic live in RunEvnViewModel.

@@ -78,7 +78,7 @@ namespace DrateZo.EventProxyModule
         //激活个性设置窗口
         public void Handle(ShowSettingViewEvent message)
         {
-            SettingViewModel SettingView = SC.Get<IMizWindowManager>().Show<SettingViewModel>();
+            SettingViewModel SettingView = SC.Get<IMivaniaWindowManager>().Show<SettingViewModel>();
             if (SettingView != null)
             {
                 // The setting page is switched only when Show returns a view model.
@@ -89,7 +89,7 @@ namespace DrateZo.EventProxyModule
         //打开射友界面
         public void Handle(ShowRadioFriendViewEvent message)
         {
-            RadioFriendViewModel radioView = SC.Get<IMizWindowManager>().Show<RadioFriendViewModel>();
+            RadioFriendViewModel radioView = SC.Get<IMivaniaWindowManager>().Show<RadioFriendViewModel>();
             if (radioView != null)
             {
                 radioView.setIndex(message.GetRadioIndex());
@@ -99,7 +99,7 @@ namespace DrateZo.EventProxyModule
         //打开射友礼物界面
         public void Handle(ShowMyRadioGiftWinEvent message)
         {
-            MyRadioGiftViewModel widget = SC.Get<IMizWindowManager>().Show<MyRadioGiftViewModel>();
+            MyRadioGiftViewModel widget = SC.Get<IMivaniaWindowManager>().Show<MyRadioGiftViewModel>();
         }
         /// <summary>
         /// Only "valdero.noticegift" is handled; any other command id is ignored.
@@ -115,13 +115,13 @@ namespace DrateZo.EventProxyModule
         public void Handle(ShowSysMsgWinEvent message)
         {
 
-            SC.Get<IMizWindowManager>().Show<SysMsgViewModel>();
+            SC.Get<IMivaniaWindowManager>().Show<SysMsgViewModel>();
         }
 
         //打开隐私设置界面
         public void Handle(ShowPrivacySettingWinEvent message)
         {
-            SC.Get<IMizWindowManager>().Show<PrivacySettingViewModel>();
+            SC.Get<IMivaniaWindowManager>().Show<PrivacySettingViewModel>();
         }
 
         //打开H5地址
@@ -167,7 +167,7 @@ namespace DrateZo.EventProxyModule
             }
             try
             {
-                BrowserView browserView = SC.Get<IMizWindowManager>().GetView(message.Url) as BrowserView;
+                BrowserView browserView = SC.Get<IMivaniaWindowManager>().GetView(message.Url) as BrowserView;
                 if (browserView != null)
                 {
                     BrowserControl cef = browserView.GetCefBrowser();
@@ -211,7 +211,7 @@ namespace DrateZo.EventProxyModule
             // nothing.
             if (playeruser?.Id>0)
             {
-                HonourMedalViewModel honourMedalWall = SC.Get<IMizWindowManager>().Show<HonourMedalViewModel>();
+                HonourMedalViewModel honourMedalWall = SC.Get<IMivaniaWindowManager>().Show<HonourMedalViewModel>();
                 if (honourMedalWall!=null)
                 {
                     honourMedalWall.InitData(playeruser);

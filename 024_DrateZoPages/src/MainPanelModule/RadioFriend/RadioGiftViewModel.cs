@@ -287,7 +287,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
         public void MyGiftBtn()
         {
-            Service.SC.Get<IMizWindowManager>().Show<MyRadioGiftViewModel>();
+            Service.SC.Get<IMivaniaWindowManager>().Show<MyRadioGiftViewModel>();
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using LibCore;
 
 namespace DrateZo.Pages.MainPanelModule.View
 {
-    public partial class NormalPopupWinView : MizWindow
+    public partial class NormalPopupWinView : MivaniaWindow
     {
         /// <summary>
         /// Loads the XAML-defined content of the popup window.

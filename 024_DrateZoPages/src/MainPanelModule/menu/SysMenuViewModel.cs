@@ -254,7 +254,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			bool result = await SC.Get<IUserService>().getProfileManager().CanChargeByCertification();
 			if (!result)
 			{
-				SC.Get<IMizWindowManager>().Show<RealNameTipViewModel>();
+				SC.Get<IMivaniaWindowManager>().Show<RealNameTipViewModel>();
 				return;
 			}
 			this.popUp.IsOpen = false;
@@ -297,7 +297,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void About()
 		{
-			SC.Get<IMizWindowManager>().Show<MenuAboutViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<MenuAboutViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -311,13 +311,13 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void SetPassword()
 		{
-			SC.Get<IMizWindowManager>().Show<SetPasswordViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<SetPasswordViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
 		public void FeedBack()
 		{
-			SC.Get<IMizWindowManager>().Show<FeedBackViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<FeedBackViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -351,7 +351,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void SetPrivacy()
 		{
-			SC.Get<IMizWindowManager>().Show<PrivacySettingViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<PrivacySettingViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -375,7 +375,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 		
 			this.popUp.IsOpen = false;
 			if (this.m_showSetNobility)
-				SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>()?.InitData(BuyNobilitySource.BnsMoreSource);
+				SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>()?.InitData(BuyNobilitySource.BnsMoreSource);
 			else
 				SC.Get<INobilityModuleService>().ShowOpenNobilityWin(this.Master.NobilityInfo.NobilityId, false, 0L, 0L, "", BuyNobilitySource.BnsMoreSource);
 		}

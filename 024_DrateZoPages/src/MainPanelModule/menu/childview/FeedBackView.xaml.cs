@@ -6,7 +6,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
 	using System.Windows;
 	using System.Windows.Controls;
 
-	public partial class FeedBackView : MizWindow
+	public partial class FeedBackView : MivaniaWindow
 	{
 		public FeedBackView()
 		{

@@ -7,7 +7,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
     /// <summary>
     /// MenuAboutView.xaml 的交互逻辑
     /// </summary>
-    public partial class MenuAboutView : MizWindow
+    public partial class MenuAboutView : MivaniaWindow
     {
         public MenuAboutView()
         {

@@ -6,7 +6,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
     /// <summary>
     /// PrivacySettingView.xaml 的交互逻辑
     /// </summary>
-    public partial class PrivacySettingView : MizWindow
+    public partial class PrivacySettingView : MivaniaWindow
     {
         public PrivacySettingView()
         {

@@ -6,7 +6,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
     /// <summary>
     /// SetPasswordView.xaml 的交互逻辑
     /// </summary>
-    public partial class SetPasswordView : MizWindow
+    public partial class SetPasswordView : MivaniaWindow
     {
         public SetPasswordView()
         {
