@@ -22,7 +22,7 @@ namespace DrateZo.Pages.AcGameModule
                 return;
             }
 
-            var viewModel = Service.SC.Get<IMivaniaWindowManager>().Show<AcGameViewModel>(message.Bean);
+            var viewModel = LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<AcGameViewModel>(message.Bean);
             viewModel?.ResetGameBean(message.Bean);
         }
 
@@ -30,7 +30,7 @@ namespace DrateZo.Pages.AcGameModule
         {
             EventBus.Subscribe(this);
             // Resolving the service here makes sure it is created when the module starts.
-            Service.SC.Get<IAcGameService>();
+            LibCore.Service.SC.Get<IAcGameService>();
         }
 
         public void OnStop()

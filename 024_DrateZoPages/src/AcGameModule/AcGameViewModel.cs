@@ -79,7 +79,7 @@ namespace DrateZo.Pages.AcGameModule
             // Tries at most retryTimes (5) times with no delay between attempts, then only logs.
             for (int i = 0; i < retryTimes; i++)
             {
-                if (await Service.SC.Get<IUserService>().SubscribeChannel(Pb.ChannelPrefix.Game))
+                if (await LibCore.Service.SC.Get<IUserService>().SubscribeChannel(Pb.ChannelPrefix.Game))
                 {
                     return;
                 }
@@ -91,7 +91,7 @@ namespace DrateZo.Pages.AcGameModule
         {
             for (int i = 0; i < retryTimes; i++)
             {
-                if (await Service.SC.Get<IUserService>().UnsubscribeChannel(Pb.ChannelPrefix.Game))
+                if (await LibCore.Service.SC.Get<IUserService>().UnsubscribeChannel(Pb.ChannelPrefix.Game))
                 {
                     return;
                 }

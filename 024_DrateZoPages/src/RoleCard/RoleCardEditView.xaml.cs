@@ -284,7 +284,7 @@ namespace DrateZo.Pages.RoleCard
 
         private void ReviewPicture(PictureInfo info)
         {
-            var bigPictureViewModel = Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
+            var bigPictureViewModel = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
                     .ShowWithSymbolParam<BigPicViewModel>(strUrl: PicType.NONE,
                         param: new object[] { PicType.NONE });
             if (bigPictureViewModel != null)
@@ -368,7 +368,7 @@ namespace DrateZo.Pages.RoleCard
                     // uploads passes the maximum.
                     if (!isExit && Data.CoverList.Count + fileCdnPath.Count <= Data.MaxCoverCount)
                     {
-                        FileUploadCompletedData data = await Service.SC.Get<IFileUploadService>().UploadAsync(path,
+                        FileUploadCompletedData data = await LibCore.Service.SC.Get<IFileUploadService>().UploadAsync(path,
                             MinoZa.UploadType.UtPhotoPublic);
                         if (!string.IsNullOrEmpty(data?.Error))
                         {

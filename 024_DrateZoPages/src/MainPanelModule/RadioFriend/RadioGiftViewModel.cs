@@ -270,7 +270,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             {
                 // mRadioGiftList is the bound list; the session's list is the source the updater
                 // copies from, 4 being the last argument it takes.
-                ObservableCollection<RadioGiftItem> remoteUsers = Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioGiftList();
+                ObservableCollection<RadioGiftItem> remoteUsers = LibCore.Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioGiftList();
                 // With any other view type no updater is made and the scroll handlers stay no-ops.
                 if (this.View is RadioGiftView)
                 {
@@ -287,7 +287,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
         public void MyGiftBtn()
         {
-            Service.SC.Get<IMivaniaWindowManager>().Show<MyRadioGiftViewModel>();
+            LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<MyRadioGiftViewModel>();
         }
 
         /// <summary>
