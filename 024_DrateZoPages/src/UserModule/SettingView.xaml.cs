@@ -8,7 +8,6 @@ using LibCoreUtils.WebView;
 using ZalneRel.CefBrowser;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
-using MizPC.Resources.Assets.Language;
 using Fenverel.DongCha;
 using Fenverel.Utils;
 

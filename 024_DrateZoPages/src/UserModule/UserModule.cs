@@ -16,8 +16,6 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using TorviVan.Nobility;
-using MizPC.LvUpGradePages.LvUpEftPage;
-using MizPC.LvUpGradePages.UpGradePages.GradeHomeCardPage;
 using DrateZo.Pages.BaseModule.NotifyIc;
 using DrateZo.Pages.BaseModule.Update;
 using DrateZo.Pages.Gift;

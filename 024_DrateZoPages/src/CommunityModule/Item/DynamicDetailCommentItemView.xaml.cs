@@ -1,5 +1,4 @@
 using DrateZo.Pages.CommunityModule.View;
-using MizPC.Views.Converter;
 using ServiceApi.App;
 using Stylet;
 using System.Windows;

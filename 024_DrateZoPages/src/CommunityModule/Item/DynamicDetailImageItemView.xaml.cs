@@ -1,7 +1,5 @@
 using LibCore;
 using ZalneRel.ViewModel;
-using MizPC.Utils;
-using MizPC.Views.Converter;
 using Fenverel.Utils;
 using ServiceApi.App;
 using ServiceApi.Community;

@@ -5,7 +5,6 @@ using Log;
 using ZalneRel;
 using ZalneRel.Tool;
 using ZalneRel.Widget.CustomToast;
-using MizPC.Properties;
 using Fenverel.DongCha;
 using Fenverel.Utils;
 using Fenverel.Utils.UI;

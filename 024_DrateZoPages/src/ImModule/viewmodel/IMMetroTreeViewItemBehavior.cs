@@ -2,7 +2,6 @@ using LibCore;
 using LibCore.Service;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using MizPC.ViewModels;
 using Fenverel.Utils.UI;
 using Pb;
 using System;

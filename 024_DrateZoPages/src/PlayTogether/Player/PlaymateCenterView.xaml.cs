@@ -10,7 +10,6 @@ using ZalneRel.PlayTogether;
 using ZalneRel.PlayTogether.BossCalled;
 using ZalneRel.PlayTogether.BossCalled.Models;
 using CustomToast = ZalneRel.Widget.CustomToast;
-using MizPC.PageBase;
 using DrateZo.Pages.UserCenter.Models;
 using Fenverel.DongCha;
 using Fenverel.Utils;

@@ -1,4 +1,3 @@
-using MizPC.Command;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

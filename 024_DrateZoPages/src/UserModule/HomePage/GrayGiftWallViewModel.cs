@@ -2,7 +2,6 @@ using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Behavior;
 using ZalneRel.Widget.CustomToast;
-using MizPC.Locale;
 using DrateZo.Pages.MasterEditModule;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;

@@ -1,5 +1,4 @@
 using ZalneRel.Widget.CustomMessageBox;
-using MizPC.Core.Network.Event.Model;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;

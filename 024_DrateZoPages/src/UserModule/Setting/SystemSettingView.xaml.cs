@@ -2,7 +2,6 @@ namespace DrateZo.Pages.UserModule.Setting
 {
     using ZalneRel.Resources;
     using ZalneRel.Resources.MizIcon;
-    using MizPC.Miscellaneous;
     using System.Windows;
     using System.Windows.Controls;
 

@@ -11,7 +11,6 @@ using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.CountDownTimer;
 using ZalneRel.UI;
-using MizPC.Utils;
 using MizPcResource.Utils;
 using Fenverel.Utils.UI;
 using Pb;

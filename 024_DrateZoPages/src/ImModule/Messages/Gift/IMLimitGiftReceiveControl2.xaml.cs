@@ -13,8 +13,6 @@ using ZalneRel;
 using ZalneRel.CountDownTimer;
 using ZalneRel.UI;
 using CustomToast = ZalneRel.Widget.CustomToast;
-using MizPC.Utils;
-using MizPC.Windows;
 using MizPcResource.Utils;
 using Fenverel.Utils.UI;
 using Pb;
