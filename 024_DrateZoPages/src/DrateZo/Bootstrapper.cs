@@ -1,14 +1,10 @@
 using AppModule;
-using HttpModule;
 using LibCore;
 using LibCore.Network;
 using LibCore.Network.Http;
-using LibCore.Utils;
 using LibCoreUtils;
 using ZalneRel;
-using ZalneRel.Command;
 using ZalneRel.Controls;
-using ZalneRel.ResourceCommon;
 using ZalneRel.Transporter;
 using DrateZo.Pages.MainPanelModule;
 using Newtonsoft.Json;
@@ -16,6 +12,7 @@ using Fenverel;
 using Fenverel.DongCha;
 using Stylet;
 using StyletIoC;
+using StartupReport = MizPC.StartupReport;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -28,7 +25,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using ALBENOR.VoiceService.Client;
 
 namespace DrateZo
 {

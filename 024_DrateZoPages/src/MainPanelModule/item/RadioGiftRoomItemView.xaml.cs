@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using ZalneRel.Controls;
 using MBC = ZalneRel.Consts;
 using ME = ZalneRel.Entities;
-using MBU = MizPC.Core.Bean;
 using MBUG = ZalneRel.Utils;
 using MBM = ZalneRel.ModuleMgrs;
 namespace DrateZo.Pages.MainPanelModule.item
