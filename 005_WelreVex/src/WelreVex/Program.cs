@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using Fenverel.Utils;
+using LibCore;
+using LibCore.Network;
+using ZalneRel.Transporter;
+
+namespace WelreVex
+{
+    /// <summary>
+    /// The game process WelreVex.exe, started by the main client with "--ppid=&lt;pid&gt; --port=&lt;port&gt;
+    /// [--app_storage_path=&lt;dir&gt;]": it connects back to the main client's server on that port, as
+    /// mizroom does, and ends with its parent.
+    /// </summary>
+    class Program
+    {
+        private static int _ppid;
+
+        [STAThread]
+        static void Main(string[] args)
+        {
+            var storagePath = StartCommand.getCommandStringParam("app_storage_path");
+            if (!string.IsNullOrEmpty(storagePath))
+            {
+                CoreValue.Instance.APP_STORAGE_PATH = storagePath;
+            }
+            CoreValue.Instance.InitTempFilePath();
+            Core.InitLog();
+            int.TryParse(StartCommand.getCommandStringParam("ppid"), out _ppid);
+            int.TryParse(StartCommand.getCommandStringParam("port"), out var port);
+            Log.L.info("-----游戏进程启动 args=" + string.Join(" ", args));
+            if (port <= 0 || _ppid <= 0)
+            {
+                Log.L.error("Get ppid/port value from args failed.");
+                return;
+            }
+            CoreValue.Instance.MainPpid = _ppid;
+            CoreValue.Instance.m_SVCPort = port;
+            var parentGuarder = new System.Threading.Timer(GuardParent, null, 0, 1000);
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
+            Core.Init(new ZalneRel.ConfigProvider(), new GameServiceLoader());
+
+            var application = new Application();
+            new Bootstrapper().Setup(application);
+            application.Run();
+            parentGuarder.Dispose();
+            Core.Deinit();
+        }
+
+        /// <summary>
+        /// The game process never outlives the main client.
+        /// </summary>
+        private static void GuardParent(object state)
+        {
+            try
+            {
+                if (!Process.GetProcessById(_ppid).HasExited)
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            Log.L.info("Parent process HasExited. WelreVex主动退出");
+            Environment.Exit(0);
+        }
+    }
+}
