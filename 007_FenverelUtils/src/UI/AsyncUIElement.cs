@@ -77,11 +77,15 @@ namespace Fenverel.Utils.UI
         }
 
         /// <summary>Builds the content again after Dispose; does nothing while it is shown.</summary>
+        private TaskCompletionSource<bool> _initialized = new TaskCompletionSource<bool>();
+
         public async Task Restore()
         {
             if (!IsDispose)
                 return;
             IsDispose = false;
+            if (_initialized.Task.IsCompleted)
+                _initialized = new TaskCompletionSource<bool>();
             var hostVisual = new HostVisual();
             _hostVisual = hostVisual;
             AddVisualChild(hostVisual);
@@ -95,6 +99,13 @@ namespace Fenverel.Utils.UI
                 Layout(size);
             });
             OnRestore();
+            _initialized.TrySetResult(true);
+        }
+
+        /// <summary>Completes once the content has been built (after Restore).</summary>
+        public Task WaitForInitialized()
+        {
+            return _initialized.Task;
         }
 
         /// <summary>Drops the content on the composition thread and detaches it from this element.</summary>
