@@ -76,9 +76,9 @@ namespace Fenverel.Utils.UI
         {
         }
 
-        /// <summary>Builds the content again after Dispose; does nothing while it is shown.</summary>
         private TaskCompletionSource<bool> _initialized = new TaskCompletionSource<bool>();
 
+        /// <summary>Builds the content again after Dispose; does nothing while it is shown.</summary>
         public async Task Restore()
         {
             if (!IsDispose)
