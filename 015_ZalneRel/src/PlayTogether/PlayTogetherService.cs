@@ -422,7 +422,7 @@ namespace ZalneRel.PlayTogether
                 foreach (var cfg in cfgResp.Response.CfgList)
                 {
                     //优惠券 需要是可用的 抵扣类型
-                    if (cfg.DiscountType == CouponDiscountType.CdtZhekou && cfg.JumpType == type && cfg.Status == CouponStatus.CsNormal)
+                    if (cfg.DiscountType == CouponDiscountType.CdtDikou && cfg.JumpType == type && cfg.Status == CouponStatus.CsNormal)
                     {
                         // A bag entry matches a config only through CfgId; bag entries with no
                         // qualifying config are never offered.

@@ -1,57 +1,75 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace LibCoreUtils.Utils
 {
     public static class StringUtils
     {
-        /// <summary>Whether the text is an absolute http or https address.</summary>
+        /// <summary>True for an absolute http or https address.</summary>
         public static bool IsHttpUrl(string url)
         {
-            return !string.IsNullOrEmpty(url)
-                && Uri.TryCreate(url.Trim(), UriKind.Absolute, out Uri uri)
+            return Uri.TryCreate(url?.Trim(), UriKind.Absolute, out var uri)
                 && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
         }
 
         /// <summary>
-        /// Splits the content at every token and keeps each token as a piece of its own, in order;
-        /// the text between two tokens is a piece even when empty.
-        /// Example: "a%xb" with "%x" gives "a", "%x", "b".
+        /// Compares dotted versions part by part as numbers ("1.10" is above "1.9"); true when version is not
+        /// lower than baseVersion. A missing part counts as 0; an empty baseVersion is always met.
         /// </summary>
-        public static List<string> StringSplit(string content, string[] tokens)
+        public static bool IsBiggerVersion(string version, string baseVersion)
         {
-            if (string.IsNullOrEmpty(content))
+            if (string.IsNullOrEmpty(baseVersion))
+                return true;
+            if (string.IsNullOrEmpty(version))
+                return false;
+            var a = version.Split('.');
+            var b = baseVersion.Split('.');
+            for (int i = 0; i < Math.Max(a.Length, b.Length); i++)
             {
-                return new List<string>();
+                long.TryParse(i < a.Length ? a[i] : "0", out var x);
+                long.TryParse(i < b.Length ? b[i] : "0", out var y);
+                if (x != y)
+                    return x > y;
             }
-            var names = (tokens ?? new string[0]).Where(t => !string.IsNullOrEmpty(t)).Select(Regex.Escape).ToArray();
-            if (names.Length == 0)
-            {
-                return new List<string> { content };
-            }
-            return Regex.Split(content, "(" + string.Join("|", names) + ")").ToList();
+            return true;
         }
 
         /// <summary>
-        /// Whether version is at least minVersion, compared number by number ("1.10" is above
-        /// "1.9"; a missing number counts as 0). An unreadable number compares as 0.
+        /// Splits text around the tokens, keeping each token as a piece of its own:
+        /// "a%xb" with token "%x" gives "a", "%x", "b". Empty pieces are left out.
         /// </summary>
-        public static bool IsBiggerVersion(string version, string minVersion)
+        public static List<string> StringSplit(string text, string[] tokens)
         {
-            string[] a = (version ?? string.Empty).Split('.');
-            string[] b = (minVersion ?? string.Empty).Split('.');
-            for (int i = 0; i < Math.Max(a.Length, b.Length); i++)
+            var pieces = new List<string>();
+            if (string.IsNullOrEmpty(text))
+                return pieces;
+            int start = 0, i = 0;
+            while (i < text.Length)
             {
-                int.TryParse(i < a.Length ? a[i] : "0", out int x);
-                int.TryParse(i < b.Length ? b[i] : "0", out int y);
-                if (x != y)
+                string token = null;
+                foreach (var t in tokens)
                 {
-                    return x > y;
+                    if (!string.IsNullOrEmpty(t) && string.CompareOrdinal(text, i, t, 0, t.Length) == 0)
+                    {
+                        token = t;
+                        break;
+                    }
                 }
+                if (token == null)
+                {
+                    i++;
+                    continue;
+                }
+                if (i > start)
+                    pieces.Add(text.Substring(start, i - start));
+                pieces.Add(token);
+                i += token.Length;
+                start = i;
             }
-            return true;
+            if (start < text.Length)
+                pieces.Add(text.Substring(start));
+            return pieces;
         }
 
         /// <summary>

@@ -7,11 +7,9 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ZalneRel;
     using ZalneRel.Browser;
     using ZalneRel.RadioFriend;
-    using ZalneRel.UserBLL;
     using ZalneRel.Utils;
     using ZalneRel.Widget.CustomToast;
     using ZalneRel.WindowManager;
-    using ZalneRel.WindowManager.Enum;
     using Newtonsoft.Json.Linq;
     using Fenverel;
     using Fenverel.Utils;
@@ -20,7 +18,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.App;
     using ServiceApi.Hall;
     using ServiceApi.Hall.bean;
-    using ServiceApi.Hall.Session;
     using ServiceApi.Room;
     using ServiceApi.Room.Session;
     using ServiceApi.User.Bean;
@@ -194,7 +191,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 foreach (var cfg in r2.Response.CfgList)
                 {
                     if (cfg.DiscountType != CouponDiscountType.BROADCAST_HEADLINE) continue;
-                    if (cfg.JumpType != CouponJumpType.HEAD_LINE) continue;
+                    if (cfg.JumpType != CouponJumpType.CjtHeadline) continue;
                     if (cfg.Status != CouponStatus.CouponOpened) continue;
 
                     foreach (var c in couponInfos.Where(x => x.CfgId == cfg.Id))

@@ -2,12 +2,11 @@ using ZalneRel.Widget;
 using Stylet;
 using System.Windows.Controls;
 using ZalneRel;
-using ServiceApi.Hall.EventModel;
 using LibCore;
 
 namespace DrateZo.Pages.MainPanelModule.View
 {
-    public partial class NormalPopupWinView : MizWindow
+    public partial class NormalPopupWinView : MivaniaWindow
     {
         /// <summary>
         /// Loads the XAML-defined content of the popup window.

@@ -23,16 +23,14 @@ namespace DrateZo.Pages.MainPanelModule.menu
 	using Protocol.Api.User;
 	using Protocol.Api.UserStatus;
 	using ServiceApi.App;
-	using ServiceApi.CloneRoom;
 	using ServiceApi.InterProcess;
-	using ServiceApi.InterProcess.InterProcessEvent;
+	using static ServiceApi.InterProcess.InterProcessEvent;
 	using ServiceApi.Nobility;
 	using ServiceApi.User;
 	using ServiceApi.User.Bean;
 	using ServiceApi.User.Event;
 	using ServiceApi.Utils;
 	using ServiceApi.WindowManager;
-	using ServiceImpl.CustomerService;
 	using Stylet;
 	using System;
 	using System.Collections.Generic;
@@ -237,7 +235,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 		public void SetMenuPop(Popup menuPop)
 		{
 			this.ShowCancellation = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCancellation].Value;
-			this.ShowPrivacySetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffPrivacySetting].Value;
+			this.ShowPrivacySetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PrivacySetting].Value;
 			this.Master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
 			this.ShowCloneRoomSetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCloneEnterRoom].Value;
 			this.popUp = menuPop;
@@ -256,7 +254,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			bool result = await SC.Get<IUserService>().getProfileManager().CanChargeByCertification();
 			if (!result)
 			{
-				SC.Get<IMizWindowManager>().Show<RealNameTipViewModel>();
+				SC.Get<IMivaniaWindowManager>().Show<RealNameTipViewModel>();
 				return;
 			}
 			this.popUp.IsOpen = false;
@@ -299,7 +297,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void About()
 		{
-			SC.Get<IMizWindowManager>().Show<MenuAboutViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<MenuAboutViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -313,13 +311,13 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void SetPassword()
 		{
-			SC.Get<IMizWindowManager>().Show<SetPasswordViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<SetPasswordViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
 		public void FeedBack()
 		{
-			SC.Get<IMizWindowManager>().Show<FeedBackViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<FeedBackViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -353,7 +351,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void SetPrivacy()
 		{
-			SC.Get<IMizWindowManager>().Show<PrivacySettingViewModel>(new object[0]);
+			SC.Get<IMivaniaWindowManager>().Show<PrivacySettingViewModel>(new object[0]);
 			this.popUp.IsOpen = false;
 		}
 
@@ -377,7 +375,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 		
 			this.popUp.IsOpen = false;
 			if (this.m_showSetNobility)
-				SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>()?.InitData(BuyNobilitySource.BnsMoreSource);
+				SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>()?.InitData(BuyNobilitySource.BnsMoreSource);
 			else
 				SC.Get<INobilityModuleService>().ShowOpenNobilityWin(this.Master.NobilityInfo.NobilityId, false, 0L, 0L, "", BuyNobilitySource.BnsMoreSource);
 		}

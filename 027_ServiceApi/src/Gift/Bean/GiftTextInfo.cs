@@ -5,5 +5,8 @@ namespace ServiceApi.Gift.Bean
     /// </summary>
     public class GiftTextInfo
     {
+        public string Icon { get; set; }
+        public string Text { get; set; }
+        public System.Windows.Media.Brush Brush { get; set; }
     }
 }
