@@ -1,7 +1,6 @@
 using System;
 using ZalneRel.Utils;
 using ServiceApi.FileUpload;
-using MinoZa = Pb;
 
 namespace ZalneRel.SingleLiveV3
 {
@@ -21,8 +20,8 @@ namespace ZalneRel.SingleLiveV3
         public override Google.Protobuf.IMessage GetServerCallbackReq()
         {
             // The callback request carries only the upload type.
-            var req = new MinoZa.BeldedexOssCallbackReq();
-            req.Type = MinoZa.UploadType.UploadRoomSinglelive;
+            var req = new Pb.BeldedexOssCallbackReq();
+            req.Type = Pb.UploadType.UploadRoomSinglelive;
             return req;
         }
     }
