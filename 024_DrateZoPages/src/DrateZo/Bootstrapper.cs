@@ -3,7 +3,6 @@ using HttpModule;
 using LibCore;
 using LibCore.Network;
 using LibCore.Network.Http;
-using LibCore.Utils;
 using LibCoreUtils;
 using ZalneRel;
 using ZalneRel.Command;

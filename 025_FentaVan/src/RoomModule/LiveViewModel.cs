@@ -503,7 +503,7 @@ namespace FentaVan.RoomModule
             {
                 TalkMessage talk = new TalkMessage();
                 talk.Id = msg.GiftBroadcast.Id;
-                talk.Type = (int)Protocol.TalkType.BgCustomSendGift;
+                talk.Type = (int)Pb.TalkType.BgCustomSendGift;
                 // A fixed grey font tag is appended, so the chat control must render this content
                 // as rich text.
                 talk.Content = msg.GiftBroadcast.BroadcastMsg + "<font color=\"#FFD8D9D8\">，完整效果请前往APP端体验</font>";

@@ -22,7 +22,6 @@ using ZalneRel;
 using ZalneRel.Style;
 using Fenverel.DongCha;
 using LibCore;
-using LibCore.Utils;
 using Protocol.Api.User;
 namespace DrateZo.Pages.UserModule.Setting
 {

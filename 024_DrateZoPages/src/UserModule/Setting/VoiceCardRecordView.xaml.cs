@@ -12,7 +12,6 @@ using ServiceApi.YwConfigs;
 using LibCore;
 using LibCore.EventBus;
 using LibCore.Service;
-using LibCore.Utils;
 using PlayerModule.Page;
 using Protocol.Api.User;
 using Pb;

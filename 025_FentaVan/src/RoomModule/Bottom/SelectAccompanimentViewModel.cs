@@ -1,6 +1,5 @@
 using System;
 using LibCore;
-using LibCore.Utils;
 using LibCoreUtils.Utils;
 using Pb;
 using Pb.WebcastRoomCtrlProxy;

@@ -1223,7 +1223,7 @@ namespace ServiceImpl.IM.BaseMgr
             }
             else if (data.Action == OsInteractionAckAction.OsInteractionAckTouchPatSync)
             {
-                EventBus.Publish(new UpdateHostMoodEvent(LibCore.TimeCounter.CurTimeMS() - data.PatTime, (int)data.BeatHeart));
+                EventBus.Publish(new UpdateHostMoodEvent(LibCoreUtils.Utils.TimeUtil.GetLocalUnixTime() - data.PatTime, (int)data.BeatHeart));
             }
             else if (data.Action == OsInteractionAckAction.OsInteractionAckAsync
                 || data.Action == OsInteractionAckAction.OsInteractionAckPat)

@@ -1,4 +1,3 @@
-using LibCore.Utils;
 using ZalneRel.Utils;
 using ServiceApi.Nobility;
 using System;
