@@ -21,7 +21,6 @@ using LibCoreUtils.Utils;
 using static DrateZo.Pages.PlayTogether.Boss.TipWindow;
 using ServiceApi.Room.RoomEvent;
 using System.Runtime.Remoting.Contexts;
-using static Protocol.AppMessageSender;
 using Service.Block.BlockAction;
 
 namespace DrateZo.Pages.PlayTogether.SubWindow
