@@ -106,7 +106,7 @@ namespace ZalneRel.CloneRoom
             // Two checks must both pass: first the rollout switch in the app session, then the
             // user's own privacy setting fetched from the server.
             var appsession = SC.Get<IAppService>().GetAppSession();
-            if (appsession.GetAppInfo().OnOffList[Pb.OnOffType.OtCloneRoomOnoff].Value)
+            if (appsession.GetAppInfo().OnOffList[Pb.OnOffType.CloneEnterRoomOnOff].Value)
             {
                 // The result stays false unless the privacy response contains the clone-entry
                 // switch with value 1. A failed request or a missing entry leaves the feature off.
@@ -117,7 +117,7 @@ namespace ZalneRel.CloneRoom
                 {
                     foreach (var item in result.Response.OnOffList)
                     {
-                        if (item.OnOffType == Pb.PrivacyType.FtCloneEnterRoomSwitch)
+                        if (item.OnOffType == Pb.PrivacyType.CloneEnterRoomSwitch)
                         {
                             flagCloneEnterRoomSwitch = item.OnOffVal == 1;
                             break;

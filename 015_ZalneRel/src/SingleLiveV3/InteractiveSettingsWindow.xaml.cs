@@ -67,8 +67,8 @@ namespace ZalneRel.SingleLiveV3
                 Model.Greet = roomConfRes.Response.Greet;
                 Model.GameAutoBf = roomConfRes.Response.GameAutoBf;
                 // Either field under audit marks the whole window as auditing.
-                if (roomConfRes.Response.ReceptionStatus == Pb.AuditStatus.StatusAuditing
-                    || roomConfRes.Response.NameGreetStatus == Pb.AuditStatus.StatusAuditing)
+                if (roomConfRes.Response.ReceptionStatus == Pb.AuditStatus.AsAuditing
+                    || roomConfRes.Response.NameGreetStatus == Pb.AuditStatus.AsAuditing)
                 {
                     Model.AuditStatus = "(审核中)";
                 }

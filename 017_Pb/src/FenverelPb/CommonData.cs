@@ -29,7 +29,6 @@ namespace FenverelPb {
     [pbr::OriginalName("redRain")] RedRain = 7,
     [pbr::OriginalName("ConfigIntimateConf")] ConfigIntimateConf = 8,
     [pbr::OriginalName("GiftConfigData")] GiftConfigData = 9,
-    [pbr::OriginalName("RedRainCfg")] RedRainCfg = 10,
     [pbr::OriginalName("TypeGiftConf")] TypeGiftConf = 11,
     [pbr::OriginalName("TypeGiftSkinSetting")] TypeGiftSkinSetting = 12,
   }

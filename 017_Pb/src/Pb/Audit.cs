@@ -34,8 +34,6 @@ public enum AuditStatus {
   [pbr::OriginalName("Audited")] Audited = 8,
   [pbr::OriginalName("AuditingPass")] AuditingPass = 9,
   [pbr::OriginalName("Before")] Before = 10,
-  [pbr::OriginalName("IsAuditing")] IsAuditing = 11,
-  [pbr::OriginalName("StatusAuditing")] StatusAuditing = 12,
   [pbr::OriginalName("StatusChecking")] StatusChecking = 13,
   [pbr::OriginalName("Unknow")] Unknow = 14,
   [pbr::OriginalName("Verifying")] Verifying = 15,
@@ -97,7 +95,6 @@ public enum AuditType {
   [pbr::OriginalName("AType_Voice")] AtypeVoice = 2,
   [pbr::OriginalName("AType_Image")] AtypeImage = 3,
   [pbr::OriginalName("AtAudio")] AtAudio = 4,
-  [pbr::OriginalName("AtImage")] AtImage = 5,
 }
 
 #endregion

@@ -604,9 +604,7 @@ namespace Pb {
     [pbr::OriginalName("Close47AppearInteract")] Close47AppearInteract = 113,
     [pbr::OriginalName("Close47Interact")] Close47Interact = 114,
     [pbr::OriginalName("Closvip")] Closvip = 115,
-    [pbr::OriginalName("ON_OFF_BAN_SPEAK")] ON_OFF_BAN_SPEAK = 116,
     [pbr::OriginalName("Oacclanlimit")] Oacclanlimit = 117,
-    [pbr::OriginalName("Oacgamelist")] Oacgamelist = 118,
     [pbr::OriginalName("Onclanlimit")] Onclanlimit = 119,
     [pbr::OriginalName("Polestar")] Polestar = 120,
     [pbr::OriginalName("RoomOnOffBarrageGame")] RoomOnOffBarrageGame = 121,
@@ -619,7 +617,6 @@ namespace Pb {
     [pbr::OriginalName("RoomOnOffWishGift")] RoomOnOffWishGift = 128,
     [pbr::OriginalName("RoomTextChat")] RoomTextChat = 129,
     [pbr::OriginalName("RoomUserListSortNew")] RoomUserListSortNew = 130,
-    [pbr::OriginalName("TypeAutoClanChairLimit")] TypeAutoClanChairLimit = 131,
     [pbr::OriginalName("TypeShowChairCharm")] TypeShowChairCharm = 132,
     [pbr::OriginalName("TypeShowClanChairLimit")] TypeShowClanChairLimit = 133,
   }

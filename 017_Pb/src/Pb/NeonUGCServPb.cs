@@ -520,7 +520,6 @@ namespace Pb {
     [pbr::OriginalName("NightCity")] NightCity = 223,
     [pbr::OriginalName("NightGame")] NightGame = 224,
     [pbr::OriginalName("NineTenRoom")] NineTenRoom = 225,
-    [pbr::OriginalName("NmAuction")] NmAuction = 226,
     [pbr::OriginalName("NmHappyPriorSale")] NmHappyPriorSale = 227,
     [pbr::OriginalName("None")] None = 228,
     [pbr::OriginalName("Normal")] Normal = 229,
@@ -528,7 +527,6 @@ namespace Pb {
     [pbr::OriginalName("NormalClubRoomType")] NormalClubRoomType = 231,
     [pbr::OriginalName("NormalPattern")] NormalPattern = 232,
     [pbr::OriginalName("NormalRoomPattern")] NormalRoomPattern = 233,
-    [pbr::OriginalName("NrNormalClub")] NrNormalClub = 234,
     [pbr::OriginalName("NrpActivity")] NrpActivity = 235,
     [pbr::OriginalName("NrpBg1")] NrpBg1 = 236,
     [pbr::OriginalName("NrpBg2")] NrpBg2 = 237,
@@ -689,7 +687,6 @@ namespace Pb {
     [pbr::OriginalName("TPMCT_Zero")] TpmctZero = 0,
     [pbr::OriginalName("TPMCT_Introduce")] TpmctIntroduce = 1,
     [pbr::OriginalName("TPMCT_Label")] TpmctLabel = 2,
-    [pbr::OriginalName("TypeIntroduce")] TypeIntroduce = 3,
     [pbr::OriginalName("TypeSkill")] TypeSkill = 4,
   }
 

@@ -2265,7 +2265,6 @@ namespace Pb {
       [pbr::OriginalName("OotNewWealthGradeSwitch")] OotNewWealthGradeSwitch = 846,
       [pbr::OriginalName("OpSinglePkSvga")] OpSinglePkSvga = 847,
       [pbr::OriginalName("OpenNewIntimateWbFirst")] OpenNewIntimateWbFirst = 848,
-      [pbr::OriginalName("OtCloneRoomOnoff")] OtCloneRoomOnoff = 849,
       [pbr::OriginalName("OtDyCardTaskRecord")] OtDyCardTaskRecord = 850,
       [pbr::OriginalName("OtFamily")] OtFamily = 851,
       [pbr::OriginalName("OtGuildOriginalMusic")] OtGuildOriginalMusic = 852,

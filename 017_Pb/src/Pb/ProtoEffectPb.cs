@@ -380,11 +380,7 @@ namespace Pb {
     [pbr::OriginalName("ETB_INTIMATE")] EtbIntimate = 2,
     [pbr::OriginalName("ETB_RARITY")] EtbRarity = 3,
     [pbr::OriginalName("EmojiTabDefault")] EmojiTabDefault = 4,
-    [pbr::OriginalName("EmojiTabIntimate")] EmojiTabIntimate = 5,
     [pbr::OriginalName("EmojiTabRarity")] EmojiTabRarity = 6,
-    [pbr::OriginalName("TabIntimate")] TabIntimate = 7,
-    [pbr::OriginalName("TabNormal")] TabNormal = 8,
-    [pbr::OriginalName("TabRarity")] TabRarity = 9,
   }
 
   /// <summary>

@@ -843,7 +843,6 @@ namespace Pb {
     [pbr::OriginalName("DayGiftConsumerNotice")] DayGiftConsumerNotice = 40,
     [pbr::OriginalName("EnterChairShowNotice")] EnterChairShowNotice = 41,
     [pbr::OriginalName("FlowerDataNorecord")] FlowerDataNorecord = 42,
-    [pbr::OriginalName("FtCloneEnterRoomSwitch")] FtCloneEnterRoomSwitch = 43,
     [pbr::OriginalName("HideGiftDiscount")] HideGiftDiscount = 44,
     [pbr::OriginalName("HideMakeFriendDiscount")] HideMakeFriendDiscount = 45,
     [pbr::OriginalName("IncognitoPurpleCover")] IncognitoPurpleCover = 46,
@@ -855,7 +854,6 @@ namespace Pb {
     [pbr::OriginalName("PrivacyLuckyMoment")] PrivacyLuckyMoment = 52,
     [pbr::OriginalName("ProtectOnChair")] ProtectOnChair = 53,
     [pbr::OriginalName("ProtectOnline")] ProtectOnline = 54,
-    [pbr::OriginalName("StrangerHello")] StrangerHello = 55,
   }
 
   /// <summary>

@@ -451,7 +451,6 @@ namespace Pb {
     [pbr::OriginalName("Caifu")] Caifu = 20,
     [pbr::OriginalName("Card")] Card = 21,
     [pbr::OriginalName("Clan")] Clan = 22,
-    [pbr::OriginalName("CustomService")] CustomService = 23,
     [pbr::OriginalName("InviteReward")] InviteReward = 24,
     [pbr::OriginalName("LevelSpeedUp")] LevelSpeedUp = 25,
     [pbr::OriginalName("Playmate")] Playmate = 26,

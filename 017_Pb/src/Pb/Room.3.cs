@@ -100,7 +100,6 @@ namespace Pb {
         [pbr::OriginalName("ChangeRoomSetTypeShake")] ChangeRoomSetTypeShake = 20,
         [pbr::OriginalName("CrstChairCharmStatus")] CrstChairCharmStatus = 21,
         [pbr::OriginalName("CrstCloudDiscoIsShake")] CrstCloudDiscoIsShake = 22,
-        [pbr::OriginalName("CrstSingleLiveTplType")] CrstSingleLiveTplType = 23,
         [pbr::OriginalName("CrstUpdateClanChairLimitStatus")] CrstUpdateClanChairLimitStatus = 24,
         [pbr::OriginalName("IsClanChairLimit")] IsClanChairLimit = 25,
         [pbr::OriginalName("IsShowChairCharm")] IsShowChairCharm = 26,

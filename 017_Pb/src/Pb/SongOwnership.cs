@@ -28,7 +28,6 @@ namespace Pb {
     /// 自建
     /// </summary>
     [pbr::OriginalName("SO_CUSTOM")] SoCustom = 2,
-    [pbr::OriginalName("Yinsds")] Yinsds = 3,
   }
 
   #endregion

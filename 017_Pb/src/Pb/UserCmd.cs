@@ -332,9 +332,7 @@ namespace Pb {
     [pbr::OriginalName("UGCType_Text")] UgctypeText = 0,
     /// <summary>语音</summary>
     [pbr::OriginalName("UGCType_Voice")] UgctypeVoice = 1,
-    [pbr::OriginalName("UGTypeVoice")] UGTypeVoice = 2,
     [pbr::OriginalName("UGTypeWord")] UGTypeWord = 3,
-    [pbr::OriginalName("UgctText")] UgctText = 4,
     [pbr::OriginalName("Word")] Word = 5,
   }
 

@@ -70,7 +70,6 @@ namespace Pb {
     [pbr::OriginalName("ERO_WAY_MUSIC_WORK_ROOM_ENTER")] EroWayMusicWorkRoomEnter = 42,
     [pbr::OriginalName("ERO_WAY_HOUR_RANK_EFFECT_ENTER")] EroWayHourRankEffectEnter = 43,
     [pbr::OriginalName("ERO_WAY_HOME_GAME_ENTER")] EroWayHomeGameEnter = 44,
-    [pbr::OriginalName("ENTER_ROOM_WAY_ROLECARD")] ENTER_ROOM_WAY_ROLECARD = 45,
     [pbr::OriginalName("MobaWayEnter")] MobaWayEnter = 46,
     [pbr::OriginalName("MusicWorks")] MusicWorks = 47,
   }

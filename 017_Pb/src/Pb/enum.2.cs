@@ -336,9 +336,6 @@ namespace Pb {
     [pbr::OriginalName("PC_ADD")] PcAdd = 0,
     [pbr::OriginalName("PC_MODIFY")] PcModify = 1,
     [pbr::OriginalName("PC_DEL")] PcDel = 2,
-    [pbr::OriginalName("OPADD")] OPADD = 3,
-    [pbr::OriginalName("OPDEL")] OPDEL = 4,
-    [pbr::OriginalName("OPMODIFY")] OPMODIFY = 5,
   }
 
   /// <summary>
@@ -457,7 +454,6 @@ namespace Pb {
     [pbr::OriginalName("PTOS_FINISH")] PtosFinish = 6,
     [pbr::OriginalName("Complete")] Complete = 7,
     [pbr::OriginalName("DspMatching")] DspMatching = 8,
-    [pbr::OriginalName("OosCancel")] OosCancel = 9,
     [pbr::OriginalName("OosFailed")] OosFailed = 10,
     [pbr::OriginalName("OosNotRecv")] OosNotRecv = 11,
     [pbr::OriginalName("OosNotter")] OosNotter = 12,
@@ -472,7 +468,6 @@ namespace Pb {
     [pbr::OriginalName("PtorderNew")] PtorderNew = 21,
     [pbr::OriginalName("PtorderOvertime")] PtorderOvertime = 22,
     [pbr::OriginalName("PtorderRefunded")] PtorderRefunded = 23,
-    [pbr::OriginalName("PtorderServing")] PtorderServing = 24,
     [pbr::OriginalName("Refund")] Refund = 25,
     [pbr::OriginalName("Timeout")] Timeout = 26,
   }
@@ -814,7 +809,6 @@ namespace Pb {
     [pbr::OriginalName("PS_PK_MATCHING")] PsPkMatching = 4,
     [pbr::OriginalName("PS_PK_MATCH_SUCCESS")] PsPkMatchSuccess = 5,
     [pbr::OriginalName("PS_PK_PUNISHMENT")] PsPkPunishment = 6,
-    [pbr::OriginalName("PsEnd")] PsEnd = 7,
   }
 
   /// <summary>

@@ -695,7 +695,6 @@ namespace Pb {
     [pbr::OriginalName("IMGS_NOT_TIMEOUT")] ImgsNotTimeout = 4,
     [pbr::OriginalName("Completed")] Completed = 5,
     [pbr::OriginalName("Expired")] Expired = 6,
-    [pbr::OriginalName("IgsReceived")] IgsReceived = 7,
     [pbr::OriginalName("IgsRefunded")] IgsRefunded = 8,
     [pbr::OriginalName("IgsWaitReceive")] IgsWaitReceive = 9,
     [pbr::OriginalName("Sending")] Sending = 10,

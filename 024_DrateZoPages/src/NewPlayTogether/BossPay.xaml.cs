@@ -402,7 +402,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     if (userInfo.RoomId > 0)
                     {
                         var masterProfile = SC.Get<IUserService>().getUserSession().GetMasterProfile();
-                        EventBus.Publish(new EnterRoomEvent(userInfo.RoomId,masterProfile.Id,masterProfile.Name){EnterRoomWay = EnterRoomWay.ENTER_ROOM_WAY_ROLECARD, m_NewType = NewFollowType.NEW_FOLLOW_TYPE_PLAYTOGETHER,RoleCardFollowData = new RoleCardFollowData(){FollowId=Data.PlayerId,FollowName = Data.Name}});
+                        EventBus.Publish(new EnterRoomEvent(userInfo.RoomId,masterProfile.Id,masterProfile.Name){EnterRoomWay = EnterRoomWay.EroWayRoleCard, m_NewType = NewFollowType.NEW_FOLLOW_TYPE_PLAYTOGETHER,RoleCardFollowData = new RoleCardFollowData(){FollowId=Data.PlayerId,FollowName = Data.Name}});
                     }
                     else
                     {

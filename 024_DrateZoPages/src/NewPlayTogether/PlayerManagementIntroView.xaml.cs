@@ -71,7 +71,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 var result = await new NewTogetherPlaySkillSave(new Pb.NewTogetherPlayModelSaveReq
                 {
-                    Type = Pb.NewTogetherPlayModelType.TypeIntroduce,
+                    Type = Pb.NewTogetherPlayModelType.TpmctIntroduce,
                     Introduce = txtMain.Text.Trim(),
                 }).Execute<Pb.NewTogetherPlayModelSaveRes>();
 

@@ -407,7 +407,7 @@ namespace DrateZo.Pages.RoleCard
                 {
                     // All new urls are audited in one request; if it fails, none of the uploaded
                     // pictures are added.
-                    bool result = await ToAudit(fileCdnPath, Pb.AuditType.AtImage, Pb.AuditChannelCode.AcChannelPic);
+                    bool result = await ToAudit(fileCdnPath, Pb.AuditType.AtypeImage, Pb.AuditChannelCode.AcChannelPic);
                     if (result)
                     {
                         foreach (var v in tempFileInfo)

@@ -110,7 +110,7 @@ namespace FentaVan.GiftModule
             {
                 // Red envelopes are refused in auction and happy-prior-sale room patterns. The
                 // user gets a 3-second toast and no window opens.
-                if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NmAuction ||
+                if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NrpAuction ||
                     LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NmHappyPriorSale)
                 {
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show("现在发红包会影响大家休闲哦~", 3000);

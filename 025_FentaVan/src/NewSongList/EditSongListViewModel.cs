@@ -544,7 +544,7 @@ namespace FentaVan.NewSongList
             _currentEditingTextBox = textBox;
             _currentEditingSongInfo = textBox.DataContext as SongInfo;
             _currentEditingSongInfo.MusicId = string.Empty;
-            _currentEditingSongInfo.Songownership = SongOwnership.Nul;
+            _currentEditingSongInfo.Songownership = SongOwnership.SoPlaceholder;
             _currentEditingSongInfo.IsYinSuDa = false;  
             
             // 设置Popup的PlacementTarget为当前输入框
@@ -799,7 +799,7 @@ namespace FentaVan.NewSongList
                 if (SelectedSearchItem.OriginalData != null)
                 {
                     _currentEditingSongInfo.MusicId = SelectedSearchItem.MusicId;
-                    _currentEditingSongInfo.Songownership = SongOwnership.SYBL;
+                    _currentEditingSongInfo.Songownership = SongOwnership.SoYinsuda;
                     _currentEditingSongInfo.IsYinSuDa = true;
                 }
 

@@ -48,7 +48,7 @@ namespace FentaVan.RoomModule
         {
             // Only an auction-gift activity in the frozen or living state hides the normal icon;
             // every other activity, including a null selection, shows it.
-            if (selData != null && selData.ActType == SubInfoActivityType.SubactTypeAuctionGift)
+            if (selData != null && selData.ActType == SubInfoActivityType.SbiatAuctionGift)
                 if (selData?.AuctionGiftInfo != null && (selData.AuctionGiftInfo.AuctionType == Pb.AuctionGiftType.TypeFrozen || selData.AuctionGiftInfo.AuctionType == Pb.AuctionGiftType.TypeLiving))
                     return Visibility.Collapsed;
             return Visibility.Visible;

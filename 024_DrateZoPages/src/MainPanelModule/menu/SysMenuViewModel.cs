@@ -582,7 +582,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				BountyMissionTask();
 			}
-			else if (type == TypeOf.CustomService)
+			else if (type == TypeOf.CustomerService)
 			{
 				OpenCustomerService();
 			}

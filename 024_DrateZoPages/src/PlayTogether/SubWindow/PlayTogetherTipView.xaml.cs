@@ -160,7 +160,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                     if (this.Order.Status == PTOrderStatus.OosRefunding ||
                         this.Order.Status == PTOrderStatus.OosNotter ||
                         this.Order.Status == PTOrderStatus.OosFailed ||
-                        this.Order.Status == PTOrderStatus.OosCancel)
+                        this.Order.Status == PTOrderStatus.PtosCancel)
                     {
                         return true;
                     }
@@ -370,7 +370,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                 // These statuses hide the tip. The order is still stored below, so IsStop reflects
                 // the final status.
                 if (message.Order.Status == PTOrderStatus.OosNotter || message.Order.Status == PTOrderStatus.OosUnderway ||
-                    message.Order.Status == PTOrderStatus.OosRefunding || message.Order.Status == PTOrderStatus.OosCancel)
+                    message.Order.Status == PTOrderStatus.OosRefunding || message.Order.Status == PTOrderStatus.PtosCancel)
                 { 
                     if (IsBoosPageOpened) EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.Close));
                     Close();

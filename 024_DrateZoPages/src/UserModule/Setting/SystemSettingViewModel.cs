@@ -50,7 +50,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 foreach (var item in res.Response.OnOffList)
                 {
-                    if (item.OnOffType == PrivacyType.StrangerHello)
+                    if (item.OnOffType == PrivacyType.StrangerHelloSwitch)
                     {
                         IsStrangerHelloOn = item.OnOffVal == 1;
                         break;
@@ -358,7 +358,7 @@ namespace DrateZo.Pages.UserModule.Setting
         {
             var req = new ChangePrivacyReq();
             req.OnOff = new PrivacyTypeVal();
-            req.OnOff.OnOffType = PrivacyType.StrangerHello;
+            req.OnOff.OnOffType = PrivacyType.StrangerHelloSwitch;
             req.OnOff.OnOffVal = IsStrangerHelloOn ? 1 : 0;
             var res = await new ChangePrivacy(req).Execute<ChangePrivacyRes>(true);
             if (!res.IsSuccess)

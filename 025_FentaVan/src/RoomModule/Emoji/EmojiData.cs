@@ -70,10 +70,10 @@ namespace FentaVan.RoomModule.Emoji
                             }
                             EmojiTab tab = EmojiTabs[saveInfo.TabType];
                             tab.TabName = saveInfo.TabName;
-                            tab.TabType = EmojiTabType.TabNormal;
+                            tab.TabType = EmojiTabType.EtbNormal;
                             tab.IsDisplay = true;
 
-                            if (saveInfo.TabType == EmojiTabType.TabNormal)
+                            if (saveInfo.TabType == EmojiTabType.EtbNormal)
                             {
                                 foreach (var emojiId in saveInfo.Normal.Emojis)
                                 {
@@ -87,7 +87,7 @@ namespace FentaVan.RoomModule.Emoji
                                 }
                             }
 
-                            if (saveInfo.TabType == EmojiTabType.TabIntimate)
+                            if (saveInfo.TabType == EmojiTabType.EtbIntimate)
                             {
                                 foreach (var emojiId in saveInfo.Intimate.Emojis)
                                 {
@@ -101,7 +101,7 @@ namespace FentaVan.RoomModule.Emoji
                                 }
                             }
 
-                            if (saveInfo.TabType == EmojiTabType.TabRarity)
+                            if (saveInfo.TabType == EmojiTabType.EtbRarity)
                             {
                                 tab.RarityTabDesc = saveInfo.Rarity.Title;
 

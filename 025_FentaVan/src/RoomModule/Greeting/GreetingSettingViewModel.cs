@@ -130,12 +130,12 @@ namespace FentaVan.RoomModule.Greeting
             if (word.OperType == 1)//新增
             {
 
-                rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.OPADD);
+                rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.PcAdd);
 
             }
             else if (word.OperType == 2)//编辑后
             {
-                rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.OPMODIFY);
+                rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.PcModify);
             }
             // On success the item's edit state is reset through Cancel; on failure the list is
             // reloaded to drop any local changes.
@@ -159,7 +159,7 @@ namespace FentaVan.RoomModule.Greeting
         //删除欢迎词
         public async void DelGreetingWord(GreetingBean word)
         {
-            var rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.OPDEL);
+            var rs = await Service.SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl().PCRoomGreetingOperation(word, PCRoomGreetingOperationType.PcDel);
             if (rs)
             {
                 // The local removal is followed by a full reload anyway, which replaces the list

@@ -80,7 +80,7 @@ namespace FentaVan.RoomModule.PK
 
         public void Handle(PkInfo message)
         {
-            if (message.PkStatus == PkStatus.PsEnd)
+            if (message.PkStatus == PkStatus.PsPkEnd)
             {
                 this.Close();
             }

@@ -64,7 +64,7 @@ namespace FentaVan.RoomModule.RedRain
                     var cacheRes = await SC.Get<Fenverel.GenericServiceRpc.IGenericService>().UpdateConfigAsync(new UpdateConfigReq()
                     {
                         UserId = SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id,
-                        ConfigType = ConfigType.RedRainCfg,
+                        ConfigType = ConfigType.RedRain,
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.JsonUrl)
                     });
 
@@ -81,7 +81,7 @@ namespace FentaVan.RoomModule.RedRain
                     var cacheRes = await SC.Get<Fenverel.GenericServiceRpc.IGenericService>().UpdateConfigAsync(new UpdateConfigReq()
                     {
                         UserId = SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id,
-                        ConfigType = ConfigType.RedRainCfg,
+                        ConfigType = ConfigType.RedRain,
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcResourceUrl),
                         ResType = ResUrlType.Zip
                     });

@@ -532,7 +532,7 @@ namespace FentaVan.RoomModule.Talk
                 return;
             }
 
-            if (message.Type == RoomOnOffType.ON_OFF_BAN_SPEAK)
+            if (message.Type == RoomOnOffType.RoomBanSpeak)
             {
                 if (message.Status == 0)
                 {

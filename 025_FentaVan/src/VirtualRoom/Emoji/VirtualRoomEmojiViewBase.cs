@@ -98,7 +98,7 @@ namespace FentaVan.VirtualRoom.Emoji
 
         private void InitInitmateEmojiData()
         {
-            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EmojiTabIntimate, out var tab))
+            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EtbIntimate, out var tab))
             {
                 Data.IsShowIntimateEmojiTabItem = tab.IsDisplay;
                 Data.IntimateTabHeader = tab.TabName;

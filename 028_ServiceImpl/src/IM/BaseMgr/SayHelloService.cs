@@ -144,7 +144,7 @@ namespace ServiceImpl.IM.BaseMgr
         /// </summary>
         /// <param name="content"></param>
         /// <returns></returns>
-        public async Task<NetworkError> AddGreetContent(int id, string content, string time = "", string mark = "", UserGreetContentType type = UserGreetContentType.UgctText)
+        public async Task<NetworkError> AddGreetContent(int id, string content, string time = "", string mark = "", UserGreetContentType type = UserGreetContentType.UgctypeText)
         {
 
             // time and mark are sent as Addon and Remark; the local lists are not updated, so a

@@ -448,7 +448,7 @@ namespace ServiceImpl.IM.BaseMgr
 
             // This branch runs only for voice greetings. Text greetings go out and are shown with
             // the single custom element.
-            if (greetdata.Greet_type == UserGreetContentType.UGTypeVoice)
+            if (greetdata.Greet_type == UserGreetContentType.UgctypeVoice)
             {
                 VoiceElem voiceElem = new VoiceElem();
                 voiceElem.sound_elem_file_path = (elem.bindData as GreetBean).url;

@@ -462,7 +462,7 @@ namespace ServiceImpl.Room.Basic
             // Only clan rooms in the normal club pattern that are either clan rooms or no-clan
             // rooms show the side background.
             return roomBaseInfo.IsClan
-                && roomBaseInfo.RoomPattern == NewRoomPattern.NrNormalClub
+                && roomBaseInfo.RoomPattern == NewRoomPattern.NrpNormalClub
                 && (roomBaseInfo.RoomClanType == RoomClanType.ClanClanRoom
                     || roomBaseInfo.RoomClanType == RoomClanType.ClanNoClanRoom);
         }

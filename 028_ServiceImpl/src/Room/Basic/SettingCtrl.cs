@@ -105,7 +105,7 @@ namespace ServiceImpl.Room.Basic
                 case ChangeRoomSetType.CrstPwdEnable:
                     req.PwdEnable = settingBean.getPwdEnable();
                     break;
-                case ChangeRoomSetType.CrstSingleLiveTplType:
+                case ChangeRoomSetType.CrstSingleLiveTpl:
                     req.SingleLiveTpl = settingBean.GetSingleLiveTplType();
                     break;
                 case  ChangeRoomSetType.CrstCloudDiscoIsShake:
@@ -434,7 +434,7 @@ namespace ServiceImpl.Room.Basic
                 case RoomOnOffType.Chatredenv:
                     this.mRoomSession.GetRoomBaseInfo().RootRedEnvelopeLevel = message.Status == 1 ? true : false;
                     break;
-                case RoomOnOffType.Oacgamelist:
+                case RoomOnOffType.RootAcGameList:
                     this.mRoomSession.GetRoomBaseInfo().RootAcGameList = message.Status == 1 ? true:false;
                     break;
                 case RoomOnOffType.ChatStatusWhitelist:

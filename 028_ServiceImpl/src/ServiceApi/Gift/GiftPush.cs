@@ -333,7 +333,7 @@ namespace ServiceApi.Gift
                     }
 
                     //是否是音速达
-                    roomInteractionTalk.IsYinSuDa = s.SongOwnership == SongOwnership.Yinsds;
+                    roomInteractionTalk.IsYinSuDa = s.SongOwnership == SongOwnership.SoYinsuda;
                 }
 
                 // Every song adds a trailing "、". Removing the last character drops the final

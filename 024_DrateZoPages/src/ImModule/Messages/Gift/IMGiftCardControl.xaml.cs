@@ -116,7 +116,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                             currentCardGift.Status = IMGiftStatus.IgsRefunded;
                         }
                         break;
-                    case IMGiftStatus.IgsReceived:
+                    case IMGiftStatus.ImgsReceived:
                         TbContent.Text = "对方已领取礼物，并表示了感谢";
                         break;
                     case IMGiftStatus.IgsRefunded:

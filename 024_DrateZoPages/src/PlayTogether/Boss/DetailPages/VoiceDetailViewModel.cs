@@ -950,7 +950,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                 // existing task.
                 if (Order.Status == PTOrderStatus.PtorderNew)
                 {
-                    if (message.Order.Status == PTOrderStatus.PtorderServing ||
+                    if (message.Order.Status == PTOrderStatus.PtosServing ||
                         message.Order.Status == PTOrderStatus.PtorderCanceled ||
                         message.Order.Status == PTOrderStatus.PtorderOvertime ||
                         message.Order.Status == PTOrderStatus.PtorderFinished)
@@ -962,7 +962,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                 // The new order is stored before the page switches, so IsStop and CanRecreate
                 // follow the server status.
                 Order = message.Order;
-                if (Order.Status == PTOrderStatus.PtorderServing)
+                if (Order.Status == PTOrderStatus.PtosServing)
                 {
                     LibCore.EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.RoomPage, OrderConf, message.Order));
                     Log.L.info($"Playtogether OrderUpdate Serving state.");

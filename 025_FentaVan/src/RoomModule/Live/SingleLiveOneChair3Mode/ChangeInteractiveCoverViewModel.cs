@@ -150,7 +150,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
                     // The local cover and status are updated only after the server accepts the
                     // change, and a new cover always shows as under review.
                     CoverUrl = e.FileInfo.RemoteUrl;
-                    AuditMode = AuditStatus.IsAuditing;
+                    AuditMode = AuditStatus.AsAuditing;
                 }
                 else
                 {

@@ -489,7 +489,7 @@ namespace FentaVan.RoomModule.Top.Setting {
                         IsClanChairLimit = false;
                     }
                     break;
-                case Pb.RoomOnOffType.TypeAutoClanChairLimit:
+                case Pb.RoomOnOffType.RootAutoClanChairLimit:
                     AutoClanChairLimit = message.Status == (int)Pb.OnOffType.OnOffOn;
                     break;
                 default:
