@@ -617,8 +617,8 @@ namespace FentaVan.RoomModule.Live
                 isFristSong = false;
             }
             //伴奏方按主唱角色
-            SC.Get<ILiveService>().setUserRole(UserRoleType.Broadcaster, openId, openId, UserType.Anchor);
-            SC.Get<ILiveService>().setUserRole(UserRoleType.MusicSinger, chorusOpenId, chorusOpenId, UserType.MusicPublisher);
+            SC.Get<ILiveService>().setUserRole(UserRoleType.Broadcaster, openId, openId, UserType.LeadSinger);
+            SC.Get<ILiveService>().setUserRole(UserRoleType.MusicSinger, chorusOpenId, chorusOpenId, UserType.Chorus);
             SetChorusInfo(song, openId, chorusOpenId, songType);
             //显示合唱座位
             await SetJoinChairtPlayer(ChorusInfo.JoinSongerId, chorusOpenId);
@@ -776,8 +776,8 @@ namespace FentaVan.RoomModule.Live
                 var stopwatch = new Stopwatch();
                 stopwatch.Start();
                 var amEResult = await SC.Get<ILiveService>().DownloadMusicAsync(ChorusInfo.MusicId, ChorusInfo.Token);
-                if (amEResult.IResult != AMEDonwloadResult.kAMEDonwloadResultFailed &&
-                    amEResult.IResult != AMEDonwloadResult.kAMEDonwloadResultNone)
+                if (amEResult.IResult != AMEDonwloadResult.HaveNone &&
+                    amEResult.IResult != AMEDonwloadResult.HaveNone)
                 {
                     // The download result is used as bit flags: bit 2 means the original track
                     // exists and bit 4 means the accompaniment exists. For example, a result of 6
@@ -873,7 +873,7 @@ namespace FentaVan.RoomModule.Live
 
         private async Task SetMasterChairtPlayer(long playerId, string sOpenId)
         {
-            SC.Get<ILiveService>().setUserRole(UserRoleType.Broadcaster, playerId.ToString(), sOpenId, UserType.Anchor);
+            SC.Get<ILiveService>().setUserRole(UserRoleType.Broadcaster, playerId.ToString(), sOpenId, UserType.LeadSinger);
             // Seat 6 is the lead singer's seat and seat 7 is the joiner's. If the chair list is
             // shorter, only the audio role is updated.
             if (ChairBeans.Count > 6)
@@ -886,7 +886,7 @@ namespace FentaVan.RoomModule.Live
 
         private async Task SetJoinChairtPlayer(long playerId, string sOpenId)
         {
-            SC.Get<ILiveService>().setUserRole(UserRoleType.MusicSinger, playerId.ToString(), sOpenId, UserType.MusicPublisher);
+            SC.Get<ILiveService>().setUserRole(UserRoleType.MusicSinger, playerId.ToString(), sOpenId, UserType.Chorus);
             if (ChairBeans.Count > 7)
             {
                 ChairBeans[7].Chair.Player?.EmojiUI?.Clear();
