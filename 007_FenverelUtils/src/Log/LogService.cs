@@ -66,7 +66,6 @@ namespace Fenverel.Utils.Log
 
         public enum Module
         {
-            None,
             Default, 
             IM,
             Voice,
