@@ -68,5 +68,52 @@ namespace ServiceApi.Utils
         {
             return getHeadImgUrl(iconId, index);
         }
+        public const string DefaultManHeadImagePath = DefaultHeadImagePath;
+        public const string DefaultWomanHeadImagePath = DefaultHeadImagePath;
+
+        /// <summary>
+        /// The web address of a stored picture in one of the picture store's styles (type).
+        /// </summary>
+        public static string getOssImgUrl(string url, int type)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return url;
+            }
+            return GetWebPicUrl(url) + "?x-oss-process=style/" + type;
+        }
+
+        /// <summary>
+        /// The full-size picture of a photo of the player's photo wall.
+        /// </summary>
+        public static string getBigMeowNestPhoto(long photoId, string originUrl)
+        {
+            return GetWebPicUrl(originUrl);
+        }
+        public static int POST_TYPE_DETAIL { get; set; }
+        /// <summary>
+        /// The folder a game's resources are downloaded and unpacked to.
+        /// </summary>
+        public static string GetGameDirectory(string gameKey)
+        {
+            return System.IO.Path.Combine(StartUpDirectory, "Games", gameKey ?? string.Empty);
+        }
+
+        /// <summary>
+        /// The game's local update.json, compared with the server's to find the files to update.
+        /// </summary>
+        public static string GetGameUpdateJsonPath(string gameKey)
+        {
+            return System.IO.Path.Combine(GetGameDirectory(gameKey), "update.json");
+        }
+
+        /// <summary>
+        /// The files the engine starts the game from; null when the game has no resources here.
+        /// </summary>
+        public static string[] GetGameStartRes(string gameKey)
+        {
+            var dir = GetGameDirectory(gameKey);
+            return System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir) : null;
+        }
     }
 }

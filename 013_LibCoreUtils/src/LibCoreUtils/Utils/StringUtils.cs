@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace LibCoreUtils.Utils
 {
@@ -69,6 +70,26 @@ namespace LibCoreUtils.Utils
             if (start < text.Length)
                 pieces.Add(text.Substring(start));
             return pieces;
+        }
+
+        /// <summary>
+        /// Whether the list names the host, ignoring case; entries and host may be addresses or
+        /// bare host names.
+        /// </summary>
+        public static bool ContainsHost(string[] hosts, string host)
+        {
+            string name = HostOf(host);
+            return !string.IsNullOrEmpty(name) && hosts.Any(h => string.Equals(HostOf(h), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string HostOf(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return text;
+            }
+            text = text.Trim();
+            return Uri.TryCreate(text.Contains("://") ? text : "http://" + text, UriKind.Absolute, out Uri uri) ? uri.Host : text;
         }
     }
 }

@@ -16,6 +16,7 @@ namespace ServiceApi.IM.Event
         }
         public class AfterAddSysMsgEvent
         {
+            public ServiceApi.IM.bean.SysMsgBean Conv { get; set; }
         }
 
         public class FamilyListRefreshEvent
@@ -24,6 +25,7 @@ namespace ServiceApi.IM.Event
 
         public class IMChatWindowActivedEvent
         {
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
         }
 
         public class LoadFriendFinish
@@ -32,10 +34,25 @@ namespace ServiceApi.IM.Event
 
         public class ModifyAliasEventDone
         {
+            public long Id { get; set; }
+            public string Name { get; set; }
+            public ModifyAliasEventDone()
+            {
+            }
+
+            public ModifyAliasEventDone(long p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public string m_data2 { get; set; }
         }
 
         public class ReceiveSysMsgEvent
         {
+            public object Conv { get; set; }
         }
 
         public class ReceiveUserEvent
@@ -48,26 +65,64 @@ namespace ServiceApi.IM.Event
 
         public class RevGreetEvent
         {
+            public object Conv { get; set; }
+            public RevGreetEvent()
+            {
+            }
+
+            public RevGreetEvent(ServiceApi.IM.bean.Conversation data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.IM.bean.Conversation m_data { get; set; }
         }
 
         public class RevMessageEvent
         {
+            public object Conv { get; set; }
         }
 
         public class RevTrendsMsgEvent
         {
+            public object Conv { get; set; }
         }
 
         public class RoomChangeInChatEvent
         {
+            public RoomChangeInChatEvent()
+            {
+            }
+
+            public RoomChangeInChatEvent(ServiceApi.IM.bean.Conversation data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.IM.bean.Conversation m_data { get; set; }
         }
 
         public class SendChatTextMessageEvent
         {
+            public string Msg { get; set; }
+            public SendChatTextMessageEvent()
+            {
+            }
+
+            public SendChatTextMessageEvent(long p0, string p1)
+            {
+                ToPlayerId = p0;
+                m_data = p1;
+            }
+
+            public long ToPlayerId { get; set; }
+            public string m_data { get; set; }
         }
 
         public class SendFollowImEvent
         {
+            public string Msg { get; set; }
+            public long ToPlayerId { get; set; }
         }
 
         public class SendUserEvent
@@ -80,10 +135,30 @@ namespace ServiceApi.IM.Event
 
         public class ShowModifyFriendShipResultEvent
         {
+            public Pb.Friender Friender { get; set; }
+            public string OperType { get; set; }
+            public ShowModifyFriendShipResultEvent()
+            {
+            }
+
+            public ShowModifyFriendShipResultEvent(Pb.OperType p0, Pb.Friender p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public Pb.OperType m_data { get; set; }
+            public Pb.Friender m_data2 { get; set; }
         }
 
         public class SysMsgDeletedEvent
         {
+        }
+        public class LoginImEvent
+        {
+            public int lCode { get; set; }
+            public long lUid { get; set; }
+            public string sReason { get; set; }
         }
     }
 }

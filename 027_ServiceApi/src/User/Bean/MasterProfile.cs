@@ -5,8 +5,37 @@ namespace ServiceApi.User.Bean
     /// <summary>
     /// The signed-in player's profile.
     /// </summary>
-    public class MasterProfile : BaseBean
+    public class MasterProfile : UserBean
     {
-        public long Id { get; set; }
+        public System.Collections.Generic.List<Pb.AuthInfo> AuthInfos { get; set; } = new System.Collections.Generic.List<Pb.AuthInfo>();
+        public Pb.BindPhoneInfo BindPhoneInfo { get; set; }
+        public int Charge { get; set; }
+        public ServiceApi.User.Bean.UserBean.ClanInfoBean Clan { get; set; }
+        public ServiceApi.User.Bean.UserBean.ClanInfoBean ClanInfo { get; set; }
+        public bool Display_download_app_entry { get; set; }
+        public long Flag2 { get; set; }
+        public System.Collections.Generic.Dictionary<int, int> Flags_kv { get; set; } = new System.Collections.Generic.Dictionary<int, int>();
+        public int Gold { get; set; }
+        public string Head { get; set; }
+        public bool IsClanSignMember { get; set; }
+        public bool IsForbidGiftAnimation { get; set; }
+        public int IsMinors { get; set; }
+        public bool IsNobilityPop { get; set; }
+        public bool IsRankingHidd { get; set; }
+        public bool IsShowGodTemple { get; set; }
+        public bool IsSupAdmin { get; set; }
+        public Pb.LastRoomInfo LastRoomInfo { get; set; }
+        public System.Collections.Generic.List<Pb.LastRoomInfo> LastRoomList { get; set; } = new System.Collections.Generic.List<Pb.LastRoomInfo>();
+        public TaldaTix.GMPlayerStatusType MyGameStatus { get; set; }
+        public long New_WealthLevel { get; set; }
+        public Pb.NobilityGod NobilityGod { get; set; }
+        public string PhoneNum { get; set; }
+        public int Silver { get; set; }
+        public string SudGameDataJson { get; set; }
+        public int Ticket { get; set; }
+        public long WealthChangeTimestamp { get; set; }
+        public uint CreateAt { get; set; }
+        public ServiceApi.Nobility.Bean.NobilityInfoBean NobilityInfo { get; set; } = new ServiceApi.Nobility.Bean.NobilityInfoBean();
+        public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean>();
     }
 }
