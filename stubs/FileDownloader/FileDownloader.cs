@@ -41,12 +41,16 @@ namespace FileDownloader
     {
         event EventHandler<DownloadFileCompletedArgs> DownloadFileCompleted;
         void DownloadFileAsync(Uri fileSource, string destination);
+        long BytesReceived { get; }
+        long TotalBytesToReceive { get; }
+        void CancelDownloadAsync();
     }
 
     public class FileDownloader : IFileDownloader
     {
         private static readonly HttpClient sClient = new HttpClient();
         private readonly IDownloadCache _cache;
+        private System.Threading.CancellationTokenSource _cancel = new System.Threading.CancellationTokenSource();
 
         public FileDownloader(IDownloadCache cache)
         {
@@ -54,6 +58,18 @@ namespace FileDownloader
         }
 
         public event EventHandler<DownloadFileCompletedArgs> DownloadFileCompleted;
+
+        /// <summary>Bytes written so far by the running download.</summary>
+        public long BytesReceived { get; private set; }
+
+        /// <summary>The response's length, 0 while unknown.</summary>
+        public long TotalBytesToReceive { get; private set; }
+
+        /// <summary>Stops the running download; it ends with CompletedState.CANCELED.</summary>
+        public void CancelDownloadAsync()
+        {
+            _cancel.Cancel();
+        }
 
         /// <summary>
         /// A destination that is a folder gets the URI's last segment as file name. A cached copy that
@@ -74,12 +90,22 @@ namespace FileDownloader
                 }
                 else
                 {
-                    using (var response = await sClient.GetAsync(fileSource))
+                    var token = _cancel.Token;
+                    using (var response = await sClient.GetAsync(fileSource, HttpCompletionOption.ResponseHeadersRead, token))
                     {
                         response.EnsureSuccessStatusCode();
+                        BytesReceived = 0;
+                        TotalBytesToReceive = response.Content.Headers.ContentLength ?? 0;
+                        using (var input = await response.Content.ReadAsStreamAsync())
                         using (var fs = File.Create(fileName))
                         {
-                            await response.Content.CopyToAsync(fs);
+                            var buffer = new byte[81920];
+                            int read;
+                            while ((read = await input.ReadAsync(buffer, 0, buffer.Length, token)) > 0)
+                            {
+                                await fs.WriteAsync(buffer, 0, read, token);
+                                BytesReceived += read;
+                            }
                         }
                         var headers = new WebHeaderCollection();
                         foreach (var h in response.Headers)
@@ -90,6 +116,11 @@ namespace FileDownloader
                     }
                 }
                 DownloadFileCompleted?.Invoke(this, new DownloadFileCompletedArgs(CompletedState.SUCCEED, fileName, fileSource));
+            }
+            catch (OperationCanceledException ex)
+            {
+                _cancel = new System.Threading.CancellationTokenSource();
+                DownloadFileCompleted?.Invoke(this, new DownloadFileCompletedArgs(CompletedState.CANCELED, fileName, fileSource, ex));
             }
             catch (Exception ex)
             {
