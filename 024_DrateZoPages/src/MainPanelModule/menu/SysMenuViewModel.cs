@@ -580,7 +580,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				BountyMissionTask();
 			}
-			else if (type == TypeOf.CustomService)
+			else if (type == TypeOf.CustomerService)
 			{
 				OpenCustomerService();
 			}
