@@ -9,8 +9,12 @@ namespace ServiceApi.Nobility
         {
         }
 
+        /// <summary>
+        /// Closes the nobility web page of the player the push is for.
+        /// </summary>
         public class ColseNobilityWebViewEvent
         {
+            public ServiceApi.User.Bean.UserBean m_data { get; set; }
         }
 
         public class OpenNobilityDynamic
@@ -27,24 +31,37 @@ namespace ServiceApi.Nobility
             public Pb.NobilityDynamic m_data { get; set; }
         }
 
+        /// <summary>
+        /// Opens the nobility window on a guide, offering ranks from the lower limit up.
+        /// </summary>
         public class OpenNobilityEvent
         {
-            public OpenNobilityEvent()
+            private readonly ShowGuideType showType;
+            private readonly int lowerLimit;
+
+            public OpenNobilityEvent(ShowGuideType showType, int lowerLimit)
             {
+                this.showType = showType;
+                this.lowerLimit = lowerLimit;
             }
 
-            public OpenNobilityEvent(ServiceApi.Nobility.ShowGuideType p0, int p1)
-            {
-                m_data = p0;
-                m_data2 = p1;
-            }
-
-            public ServiceApi.Nobility.ShowGuideType m_data { get; set; }
-            public int m_data2 { get; set; }
+            public ShowGuideType GetShowType() { return showType; }
+            public int GetLowerLimit() { return lowerLimit; }
         }
 
+        /// <summary>
+        /// Opens the nobility window on a guide.
+        /// </summary>
         public class OpenNobilityWinEvent
         {
+            private readonly ShowGuideType showType;
+
+            public OpenNobilityWinEvent(ShowGuideType showType)
+            {
+                this.showType = showType;
+            }
+
+            public ShowGuideType GetShowType() { return showType; }
         }
 
         public class ShowNobilityProtectCardEvent

@@ -14,10 +14,14 @@ namespace ServiceApi.Nobility.Bean
             Privilege = privilege.Privilege;
             Status = privilege.Status;
             ShowArrow = privilege.ShowArrow;
+            SetType = privilege.SetType;
+            ExtraData = privilege.ExtraData;
         }
 
         public Pb.NobilityPrivilegeConf Privilege { get; set; }
         public bool ShowArrow { get; set; }
+        public Pb.PrivilegeSetType SetType { get; set; }
+        public Google.Protobuf.ByteString ExtraData { get; set; }
         public bool Status { get; set; }
     }
 }

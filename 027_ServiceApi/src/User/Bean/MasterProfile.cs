@@ -35,7 +35,8 @@ namespace ServiceApi.User.Bean
         public int Ticket { get; set; }
         public long WealthChangeTimestamp { get; set; }
         public uint CreateAt { get; set; }
-        public ServiceApi.Nobility.Bean.NobilityInfoBean NobilityInfo { get; set; } = new ServiceApi.Nobility.Bean.NobilityInfoBean();
+        public ServiceApi.Nobility.Bean.NobilityBean NobilityInfo { get; set; } = new ServiceApi.Nobility.Bean.NobilityBean();
+        public AsyncObservableCollection<ServiceApi.Nobility.Bean.NobilityBean> NobilityInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.NobilityBean>();
         public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean>();
     }
 }

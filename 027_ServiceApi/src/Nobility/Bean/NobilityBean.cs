@@ -3,10 +3,19 @@ using ServiceApi.Bean;
 namespace ServiceApi.Nobility.Bean
 {
     /// <summary>
-    /// The signed-in player's nobility rank as the server last sent it; SetData(null) clears it.
+    /// A player's nobility rank as the server sent it; SetData(null) clears it.
     /// </summary>
-    public class NobilityInfoBean : BaseBean
+    public class NobilityBean : BaseBean
     {
+        public NobilityBean()
+        {
+        }
+
+        public NobilityBean(Pb.PlayerNobilityInfo info)
+        {
+            SetData(info);
+        }
+
         public int NobilityId { get; set; }
         public long CreateAt { get; set; }
         public Pb.PlayerNobilityStatus Status { get; set; }
