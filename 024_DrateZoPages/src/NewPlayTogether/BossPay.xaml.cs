@@ -7,7 +7,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Interop;
 using LibCore;
-using LibCore.Event;
 using LibCore.Network;
 using LibCore.Service;
 using Log;
@@ -20,9 +19,6 @@ using DrateZo.Pages.MainPanelModule;
 using Newtonsoft.Json;
 using Fenverel.DongCha;
 using Pb;
-using Protocol.Api.Base;
-using Protocol.Api.Hall;
-using Protocol.Api.Room;
 using Protocol.Api.User;
 using ServiceApi.App;
 using ServiceApi.Base.bean;
@@ -141,7 +137,7 @@ namespace DrateZo.Pages.NewPlayTogether
 
         public async void SetData(BossPayModel model, int taskTypeId, RoleCardType cardType)
         {
-            if (cardType == RoleCardType.NONE)
+            if (cardType == RoleCardType.RctypeNone)
             {
                 Log.L.error($"用户 {model.PlayerId},无身份卡,Type={cardType}");
             }

@@ -11,7 +11,7 @@ using Fenverel.GenericServiceRpc;
 using Fenverel.Utils;
 using Fenverel.Utils.Thread;
 using Pb;
-using ServiceApi.Mars.MarsEvent;
+using static ServiceApi.Mars.MarsEvent;
 using ServiceApi.Room;
 using System;
 using System.Collections.Concurrent;
@@ -298,7 +298,7 @@ namespace RendaZo
                     decodeInfo.Message = JsonUtils.Encode(playerInRoomList);
                 }
                 PushMessage(new RoomCloneStatusEvent() { IsInClone = playerInRoomList.Rooms.Count > 1 }, 0, 0);
-                var mainRoom = playerInRoomList.Rooms.FirstOrDefault(r => r.RoomType == PlayerInRoomType.Main);
+                var mainRoom = playerInRoomList.Rooms.FirstOrDefault(r => r.RoomType == PlayerInRoomType.PirtMain);
                 if (mainRoom != null)
                 {
                     UpdateRoomType(mainRoom.RoomId);
@@ -761,7 +761,7 @@ namespace RendaZo
             arguments.Append($"--ppid={parentProcessId} ");
             arguments.Append($"--port={port} ");
             arguments.Append("--isclone=true ");
-            arguments.Append("--basepid=" + LibCore.Core.GetModuleBasePid() + " ");
+            arguments.Append("--basepid=" + Fenverel.VoiceRpcClient.VoiceRpcClient.GetModuleBasePid() + " ");
             arguments.Append("--module=room --app_storage_path=" + LibCore.CoreValue.Instance.APP_STORAGE_PATH);
             var startInfo = new ProcessStartInfo();
             startInfo.FileName = "mizroom";

@@ -16,8 +16,6 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using TorviVan.Nobility;
-using MizPC.LvUpGradePages.LvUpEftPage;
-using MizPC.LvUpGradePages.UpGradePages.GradeHomeCardPage;
 using DrateZo.Pages.BaseModule.NotifyIc;
 using DrateZo.Pages.BaseModule.Update;
 using DrateZo.Pages.Gift;
@@ -34,7 +32,6 @@ using DrateZo.Pages.UserModule.VipRecharge.Native;
 using DrateZo.Pages.UserModule.Wallet;
 using DrateZo.Pages.UserModule.Wallet.Ble;
 using DrateZo.Pages.UserModule.Wallet.BlinBox;
-using Fenverel.Download.Api;
 using Protocol.Api.User;
 using ServiceApi.App;
 using ServiceApi.App.Event;
@@ -1015,10 +1012,10 @@ namespace DrateZo.Pages.UserModule
             var card = new BurstCardModel
             {
                 LeftUserId = fromId,
-                LeftUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(fromicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Secrecy)),
+                LeftUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(fromicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Unknown)),
                 LeftUserName = fromname,
                 RightUserId = toId,
-                RightUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(toicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Secrecy)),
+                RightUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(toicon, (int)Pb.UserScene.RoomScene, Pb.SexType.Unknown)),
                 RightUserName = toname,
                 HandText = text,
                 ImageUrl = ServiceApi.Utils.PathData.GetWebPicUrl(cardurl),

@@ -17,7 +17,6 @@ using FentaVan.Family.Chat;
 using FentaVan.IntimateCeremony;
 using FentaVan.VirtualRoom;
 using Protocol.Api.UserStatus;
-using Protocol.Core;
 using Pb;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift.GiftEvent;
@@ -44,7 +43,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Media;
 using Pb;
-using Protocol.Core;
 using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -658,7 +656,7 @@ namespace FentaVan.Family
                     receiver.PlayerName = rewordAction.Name;
                     receiver.ChairId = -1;
                     receiver.IsSelected = true;
-                    receiver.Icon = PathData.getHeadImgUrl(rewordAction.Icon, 4, SexType.MaleAndFemale);
+                    receiver.Icon = PathData.getHeadImgUrl(rewordAction.Icon, 4, SexType.Unknown);
 
                     Data.GiftBoardModel.Receivers.Add(receiver);
                 }
@@ -1173,7 +1171,7 @@ namespace FentaVan.Family
                 message.BaseInfo.VirtualHouseId == Data.FamilyBaseInfo.VirtualHouseId &&
                 !Data.IsFamilyMember)
             {
-                if (message.Status == FamilyStatus.Normal)
+                if (message.Status == FamilyStatus.FasNormal)
                 {
                     Data.IsShowJoinBtn = true;
                     return;

@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Network;
-using LibCore.StyletIOC;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Utils.WindowManager;
@@ -61,7 +60,6 @@ using ServiceImpl.Coupon;
 using ServiceImpl.Coupon.CouponEvent;
 using ZalneRel.UIEvent;
 using ServiceApi.CoinSensor;
-using LibCore.Encode;
 using FentaVan.TacitBox;
 
 namespace FentaVan.GiftModule
@@ -617,7 +615,7 @@ namespace FentaVan.GiftModule
                 {
                     foreach (Rank r in res.RankList)
                     {
-                        topRankList.Add(new GiftTopRank() { Icon = PathData.getHeadImgUrl(r.Icon, 1, SexType.None), Sex = r.Sex });
+                        topRankList.Add(new GiftTopRank() { Icon = PathData.getHeadImgUrl(r.Icon, 1, SexType.Unknown), Sex = r.Sex });
                         if (topRankList.Count == 3)
                         {
                             break;
@@ -626,7 +624,7 @@ namespace FentaVan.GiftModule
                 }
                 while (topRankList.Count < 3)
                 {
-                    topRankList.Add(new GiftTopRank() { Icon = string.Empty, Sex = SexType.None });
+                    topRankList.Add(new GiftTopRank() { Icon = string.Empty, Sex = SexType.Unknown });
                 }
                 roomGift.TopRank = topRankList.ToArray();
                 if (res.RankList != null && res.RankList.Count > 0)

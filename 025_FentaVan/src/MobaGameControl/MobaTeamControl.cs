@@ -23,7 +23,6 @@ using FentaVan.StaticStore;
 using FentaVan.UserinfoModule;
 using Newtonsoft.Json;
 using Fenverel.DongCha;
-using Fenverel.StandardUI.Widget.AniContainer;
 using Pb;
 using Protocol;
 using ServiceApi.Bean;
@@ -353,7 +352,7 @@ namespace FentaVan.MobaGameControl
                     {"k1", "0"},
                     { "k2","0"}
                    });
-                var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.Join);
+                var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.MemberotJoin);
 
                 if (result.IsSuccess == false)
                 {

@@ -11,7 +11,6 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.IO;
 using LibCore;
-using LibCore.Animation;
 using LibCore.Network;
 using LibCoreUtils.Utils;
 using ZalneRel.Animation;
@@ -88,11 +87,11 @@ namespace FentaVan.PlayTogether
 
         private string GetSvgaUri(SexType sex)
         {
-            if (sex == SexType.SexTypeBoy)
+            if (sex == SexType.Male)
             {
                 return Path.Combine(PathData.StartUpDirectory, @"Resources\RoomModule\Live\room_svga_ripple_boy_170px.svga");
             }
-            else if (sex == SexType.SexTypeGirl)
+            else if (sex == SexType.Female)
             {
                 return Path.Combine(PathData.StartUpDirectory, @"Resources\RoomModule\Live\room_svga_ripple_girl_170px.svga");
             }

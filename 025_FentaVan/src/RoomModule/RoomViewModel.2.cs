@@ -1,6 +1,4 @@
 using LibCore;
-using LibCore.Database.Internal.Common;
-using LibCore.Logger;
 using LibCore.Network;
 using LibCore.Network.Http;
 using ZalneRel.Widget.CustomToast;
@@ -18,7 +16,6 @@ using FentaVan.CommonWidget;
 using FentaVan.RoomModule.RoomView;
 using FentaVan.RoomModule.RoulettePendant;
 using FentaVan.RoomModule.PK;
-using Protocol.Api.Gift;
 using MizSDK.Manager;
 using MizSDK.Utils;
 using FentaVan.Common;
@@ -35,7 +32,6 @@ using MizService.PublicModel;
 using DongChaServices.Adjust;
 using System.Diagnostics;
 using System.Threading;
-using Protocol.Api.RoomMode;
 using Eltelin.Main.Room.CustomerRefund.ViewModels;
 using Eltelin.Main.Room.CustomerRefund.ViewModels;
 using FentaVan.MessageModule;
@@ -55,7 +51,6 @@ using ServiceApi.Room.Session;
 using ServiceApi.UI;
 using ServiceApi.User.Strategy.WealthLevelChange;
 using ServiceApi.Utils;
-using SvcDataTransporterProto;
 using MizService.Service.DownLoad;
 using ServiceApi.Entry.Http5.Bean;
 using ServiceApi.HomePage.Event;
@@ -635,7 +630,7 @@ namespace FentaVan.RoomModule
         // Only an Invited action opens the receive dialog; the other actions are ignored here.
         public void Handle(Pb.PkInviteInfo message)
         {
-            if (message.PkInviteAction != Pb.PkInviteAction.Invited)
+            if (message.PkInviteAction != Pb.PkInviteAction.PkiaInvited)
             {
                 return;
             }

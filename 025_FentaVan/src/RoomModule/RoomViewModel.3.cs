@@ -6,11 +6,8 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using LibCore;
-using LibCore.Events.API.EventBus;
 using LibCore.Network.Http;
-using LibCore.Presentation;
 using LibCore.Service;
-using LibCore.Utilities;
 using ZalneRel;
 using ZalneRel.Animation;
 using ZalneRel.Event.Action.DataSource;
@@ -63,7 +60,6 @@ using FentaVan.RoomModule.UserProfile;
 using FentaVan.RoomModule.WelfareBoard;
 using FentaVan.RoomModule.WheatBar;
 using FentaVan.Tools;
-using Fenverel.DongCha.Animation;
 using ServiceApi;
 using ServiceApi.Live;
 using ServiceApi.Live.LiveEvent;
@@ -420,7 +416,7 @@ namespace FentaVan.RoomModule
                 }
                 // The video for the side that was opened is chosen, Left or the other side, and
                 // then resolved to a local file path.
-                string url = PathData.GetWebPicUrl(message.Result.OpenSide == TacitBoxSide.Left ? message.Conf.LeftOpenUrl : message.Conf.RightOpenUrl);
+                string url = PathData.GetWebPicUrl(message.Result.OpenSide == TacitBoxSide.TbsLeft ? message.Conf.LeftOpenUrl : message.Conf.RightOpenUrl);
                 url = await ImageUtils.ToLocalPath(PathData.GetWebPicUrl(url));
                 var tacitBoxGiftPlayEvent = new TacitBoxGiftPlayEvent
                 {

@@ -370,7 +370,7 @@ namespace ServiceImpl.Egg
             {
                 return false;
             }
-            if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.None)
+            if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeNone)
             {
                 return false;
             }
@@ -381,7 +381,7 @@ namespace ServiceImpl.Egg
                 // user is blocked.
                 int tmp_WealthLevel = !(wealthLevel.HasValue) ? 0 : wealthLevel.Value;
                 int tmp_CharmLevel = !(charmLevel.HasValue) ? 0 : charmLevel.Value;
-                if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.Or)
+                if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeOr)
                 {//设置值满足一个就行
                     if (tmp_WealthLevel >= crackEggLimitConf.OpenWealthLevel ||
                     tmp_CharmLevel >= crackEggLimitConf.OpenCharmLevel)
@@ -390,7 +390,7 @@ namespace ServiceImpl.Egg
                     }
 
                 }
-                else if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.And)
+                else if (crackEggLimitConf.OpenAndOr == Pb.OrAnd.TypeAnd)
                 {//两个都要满足
                     if (tmp_WealthLevel >= crackEggLimitConf.OpenWealthLevel &&
                     tmp_CharmLevel >= crackEggLimitConf.OpenCharmLevel)
@@ -427,8 +427,8 @@ namespace ServiceImpl.Egg
                 string data_url = LibCore.Network.NetworkConfigure.CDN + "/" + res.Response.CopywritingUrl;
 
                 //测试服加载配置文案[Test]
-                if (CoreValue.Instance.RunEnv == RunEnv.UAT ||
-                        CoreValue.Instance.RunEnv == RunEnv.TEST)
+                if (CoreValue.Instance.RunEnv == RunEnv.Test ||
+                        CoreValue.Instance.RunEnv == RunEnv.Test)
                 {
                     data_url = "https://m.test-cdn.example/" + res.Response.CopywritingUrl;
                 }
@@ -474,7 +474,7 @@ namespace ServiceImpl.Egg
                 // On failure a None-mode config is stored, so the level check never blocks.
                 this.SetCrackEggLimitConf(new Pb.ConfTasteLimit()
                 {
-                    OpenAndOr = Pb.OrAnd.None,
+                    OpenAndOr = Pb.OrAnd.TypeNone,
                     OpenWealthLevel = 0,
                     OpenCharmLevel = 0
                 });
@@ -490,7 +490,7 @@ namespace ServiceImpl.Egg
 
         private void OnDownloader(object state, FileDownloader.DownloadFileCompletedArgs eventArgs)
         {
-            if (eventArgs.State == FileDownloader.CompletedState.Succeeded)
+            if (eventArgs.State == FileDownloader.CompletedState.SUCCEED)
             {
                 // The file is loaded from the name the downloader reports, not from cfg_file.
                 LoadCrackEggCopywritingCfgFromLocalFile(eventArgs.FileName);
@@ -647,7 +647,7 @@ namespace ServiceImpl.Egg
         #region 下载资源
         private void OnCrackEggResourceDownloader(object state, FileDownloader.DownloadFileCompletedArgs eventArgs)
         {
-            if (eventArgs.State == FileDownloader.CompletedState.Succeeded)
+            if (eventArgs.State == FileDownloader.CompletedState.SUCCEED)
             {
 
                 // Unzips next to the zip, into a folder named after the zip without its extension.

@@ -134,7 +134,7 @@ namespace ServiceImpl.Game {
                     var user = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
                     m_Session.RoomGameInfo = new GameInfoBean();
                     m_Session.RoomGameInfo.SetData(rsp.Response.Info);
-                    m_Session.RoomGameInfo.GameType = GMGameType.Yygame;
+                    m_Session.RoomGameInfo.GameType = GMGameType.GmgtYygame;
                     m_Session.RoomGameInfo.Resource_url = rsp.Response.YyGameInfo.GameUrl;
                     Log.L.info("RoomGameInfo:yygame:url:" + rsp.Response.YyGameInfo.GameUrl + ",");
 
@@ -325,7 +325,7 @@ namespace ServiceImpl.Game {
 
             long room_id = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
             var api = new OperGame(opt, room_id);
-            api.SetChannel(req.IsShortConnection ? CgiChannelType.ShortConnection : CgiChannelType.LongConnection);
+            api.SetChannel(req.IsShortConnection ? CgiChannelType.CgiChannelType_ShortConn : CgiChannelType.CgiChannelType_LongConn);
             var rsp = await api.Execute<TaldaTix.OperGameRes>();
             if (rsp.Error != null) {
                 Log.L.error(string.Format("opt game failed. {0}", rsp.Error));

@@ -9,11 +9,11 @@ using System.Windows.Threading;
 using LibCore;
 using LibCore.Service;
 using ServiceApi.WindowManager;
-using ServiceApi.App.Event.EventApp;
+using static ServiceApi.App.Event.EventApp;
 using Stylet;
 using ServiceApi.App.Bean;
 using ZalneRel.Widget.CustomMessageBox;
-using ZalneRel.UIEvent.NotifyIconEvent;
+using static ZalneRel.UIEvent.NotifyIconEvent;
 using ServiceApi.InterProcess;
 using ServiceApi.User;
 using ServiceApi.User.Event;
@@ -106,7 +106,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
                     return new Icon(System.Windows.Application.GetResourceStream(new System.Uri(url, UriKind.RelativeOrAbsolute)).Stream);
                 }
                 
-                url = ServiceApi.Utils.PathData.getHeadImgUrl(url, 10, Pb.SexType.BOY);
+                url = ServiceApi.Utils.PathData.getHeadImgUrl(url, 10, Pb.SexType.Male);
                 return await ZalneRel.Utils.ImageUtils.GetIconFromUrl(url);
             }
             catch

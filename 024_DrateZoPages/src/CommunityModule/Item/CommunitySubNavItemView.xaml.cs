@@ -10,7 +10,6 @@ using ServiceApi.Community;
 using LibCore;
 using System.Collections.ObjectModel;
 using ServiceApi.ProgramMessage;
-using SvcDataTransporterProto;
 using Stylet;
 using ServiceApi.AppConfig;
 using Protocol;
@@ -265,7 +264,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         /// </summary>
         public override void UpdateModData()
         {
-            RefreshItem(BradeTixClassify.None);
+            RefreshItem(BradeTixClassify.HmcClassifyNone);
         }
 
         private async void RefreshItem(BradeTixClassify Sex = BradeTixClassify.All)

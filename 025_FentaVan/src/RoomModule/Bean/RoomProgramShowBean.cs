@@ -1,6 +1,5 @@
 using Google.Protobuf.Collections;
 using Grpc.Core;
-using LibCore.Log;
 using LibCoreUtils.Utils;
 using ZalneRel.Base;
 using ZalneRel.Const;
@@ -10,8 +9,6 @@ using ZalneRel.ModuleSend;
 using ZalneRel.Utils;
 using ZalneRel.WebPage;
 using ZalneRel.Widget;
-using Protocol.Api.IM;
-using Protocol.Api.UserProfile;
 using Pb;
 using ServiceApi;
 using ServiceApi.Bean;
@@ -372,11 +369,11 @@ namespace FentaVan.RoomModule.Bean
                 {
                     switch (item)
                     {
-                        case RoomProgramRepeatDay.Sun:
+                        case RoomProgramRepeatDay.RprdSun:
                             dayInt = dayInt | 64;
                             dayStr += "周日,";
                             break;
-                        case RoomProgramRepeatDay.Mon:
+                        case RoomProgramRepeatDay.RprdMon:
                             dayInt = dayInt | 1;
                             dayStr += "周一,";
                             break;
@@ -384,7 +381,7 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 2;
                             dayStr += "周二,";
                             break;
-                        case RoomProgramRepeatDay.Wed:
+                        case RoomProgramRepeatDay.RprdWed:
                             dayInt = dayInt | 4;
                             dayStr += "周三,";
                             break;
@@ -392,11 +389,11 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 8;
                             dayStr += "周四,";
                             break;
-                        case RoomProgramRepeatDay.Fri:
+                        case RoomProgramRepeatDay.RprdFri:
                             dayInt = dayInt | 16;
                             dayStr += "周五,";
                             break;
-                        case RoomProgramRepeatDay.Sat:
+                        case RoomProgramRepeatDay.RprdSat:
                             dayInt = dayInt | 32;
                             dayStr += "周六,";
                             break;
@@ -527,13 +524,13 @@ namespace FentaVan.RoomModule.Bean
                     case RoomProgramShowDayType.Days:
                         str = Day;
                         break;
-                    case RoomProgramShowDayType.Today:
+                    case RoomProgramShowDayType.RpsdtToday:
                         str = "今天";
                         break;
-                    case RoomProgramShowDayType.Tomorrow:
+                    case RoomProgramShowDayType.RpsdtTomorrow:
                         str = "明天";
                         break;
-                    case RoomProgramShowDayType.Yesterday:
+                    case RoomProgramShowDayType.RpsdtYesterday:
                         str = "昨天";
                         break;
                 }
@@ -593,7 +590,7 @@ namespace FentaVan.RoomModule.Bean
         /// <summary>
         /// Recomputed from Cover on every read. The Cover setter raises it.
         /// </summary>
-        public string CoverImage => PathData.getHeadImgUrl(Cover, 1, SexType.SexBoy);
+        public string CoverImage => PathData.getHeadImgUrl(Cover, 1, SexType.Male);
 
         /// <summary>
         /// 封面审核状态
@@ -684,7 +681,7 @@ namespace FentaVan.RoomModule.Bean
             get
             {
                 return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "(审核失败)" :
-                    SubjectStatus == AuditStatus.AuditIng || IntroStatus == AuditStatus.AuditIng || CoverStatus == AuditStatus.AuditIng ? "(审核中)" : "";
+                    SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "(审核中)" : "";
             }
         }
         public string SHColor
@@ -694,7 +691,7 @@ namespace FentaVan.RoomModule.Bean
                 // This must keep the same precedence as SHText so that text and colour agree. When
                 // there is no status to show it returns "".
                 return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "#FF5757" :
-                                    SubjectStatus == AuditStatus.AuditIng || IntroStatus == AuditStatus.AuditIng || CoverStatus == AuditStatus.AuditIng ? "#E6A534" : "";
+                                    SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "#E6A534" : "";
             }
         }
 

@@ -1,7 +1,6 @@
 using LibCore;
 using LibCore.Network;
 using LibCoreUtils.Utils;
-using LibDownloader.DownloadEngine.Tasks;
 using ZalneRel.CountDownTimer;
 using ZalneRel.Widget.CustomMessageBox;
 using Pb;
@@ -239,7 +238,7 @@ namespace DrateZo.Pages.ImModule.view.WeekCp
         public WeekCpTaskItem(WeeklyCPTask cpTask)
         {
             TaskType = cpTask.TaskType;
-            IsFinished = cpTask.TaskStatus == CPTaskStatus.Finish;
+            IsFinished = cpTask.TaskStatus == CPTaskStatus.ChatCptsFinish;
             TaskName = cpTask.TaskName;
             TaskIntro = cpTask.TaskIntro;
             if (cpTask.TaskType == WeeklyCPTaskType.ListendMusicMinute)

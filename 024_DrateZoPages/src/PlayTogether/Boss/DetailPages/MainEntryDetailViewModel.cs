@@ -15,7 +15,6 @@ using Fenverel.DongCha;
 using Fenverel.Utils;
 using Pb;
 using Pb.PBVts;
-using Protocol.VtsModel;
 using ServiceApi.Utils;
 
 namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
@@ -267,13 +266,13 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
            
             switch (config.Type)
             {
-                case PTOrderType.Chat:
+                case PTOrderType.PtotChat:
                     ChatTogether(config);
                     break;
-                case PTOrderType.Sing:
+                case PTOrderType.PtotSing:
                     SingTogether(config);
                     break;
-                case PTOrderType.Game:
+                case PTOrderType.PtotGame:
                     GameTogether(config);
                     break;
                 // Unknown types do nothing and send no report.
