@@ -5,5 +5,11 @@ namespace ServiceApi.Game
     /// </summary>
     public class CloseGameEvent
     {
+        public CloseGameEvent(WelreVex.TaskModel taskModel)
+        {
+            m_taskModel = taskModel;
+        }
+
+        public WelreVex.TaskModel m_taskModel { get; set; }
     }
 }

@@ -10,8 +10,6 @@ namespace ServiceApi.Game
     /// <summary>
     /// The room's game service (ServiceImpl.Game.GameServer, part 005): the game list and the room's
     /// game, the game room's operations on the server, the engine's start and stop, game updates.
-    /// The members that take the game engine's own types (its room service, asset info, widget
-    /// service and requests) stay on GameServer, since this assembly does not see the engine.
     /// </summary>
     public interface IGameServer : IXService
     {
@@ -19,6 +17,10 @@ namespace ServiceApi.Game
         bool GetIsGameWindowLoaded();
         void SetIsGameWindowLoaded(bool isGameWindowLoaded);
         Session.IGameSession GetSession();
+        WelreVex.RoomService GetGameRoomService();
+        Task<NetworkError> OperGame(WelreVex.Request req);
+        Task ReceiveUpdateAssetInfoAsync(string gameKey, bool isNeedUpdate, WelreVex.GameAssetInfo[] list, int resListCount, int errorCode, string errorMsg, double totalUpdateSize, double zipSize, long taskId);
+        void SetWidgetService(WelreVex.IWidgetService svc);
         Task<NetworkError> UpGameList();
         Task<GameInfoBean> GetRoomGameInfo();
         Task<NetworkError> SetRoomGame(int gameid);

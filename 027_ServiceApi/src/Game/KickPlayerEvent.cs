@@ -5,6 +5,13 @@ namespace ServiceApi.Game
     /// </summary>
     public class KickPlayerEvent
     {
+        public KickPlayerEvent(long playerId, WelreVex.TaskModel taskModel)
+        {
+            m_playerId = playerId;
+            m_taskModel = taskModel;
+        }
+
+        public WelreVex.TaskModel m_taskModel { get; set; }
         public long m_playerId { get; set; }
     }
 }
