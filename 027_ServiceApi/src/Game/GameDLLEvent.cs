@@ -72,8 +72,17 @@ namespace ServiceApi.Game.GameDLLEvent
         public int m_data { get; set; }
     }
 
+    /// <summary>
+    /// The game switches the seat's speaking on or off.
+    /// </summary>
     public class SetChairSpeakOnOffEvent
     {
+        public bool m_isOn { get; set; }
+
+        public void SetValue(bool isOn)
+        {
+            m_isOn = isOn;
+        }
     }
 
     public class OnEngineStopedEvent

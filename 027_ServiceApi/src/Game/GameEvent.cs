@@ -140,6 +140,7 @@ namespace ServiceApi.Game
             public int GamePID { get; set; }
             public string LockPassword { get; set; }
             public Pb.RoomAdminType adminType { get; set; }
+            public Pb.NewRoomPattern Pattern { get; set; }
         }
 
         public class GameShutdownEvent
@@ -217,8 +218,17 @@ namespace ServiceApi.Game
         {
         }
 
+        /// <summary>
+        /// Whether the signed-in player may speak in the game.
+        /// </summary>
         public class QuerryCanSpeakInGameResEvent
         {
+            public bool m_canSpeak { get; set; }
+
+            public void SetGameRes(bool canSpeak)
+            {
+                m_canSpeak = canSpeak;
+            }
         }
 
         public class QuerryIsFollow
@@ -471,14 +481,17 @@ namespace ServiceApi.Game
             {
             }
 
-            public UpdateGameFinish(ServiceApi.Game.bean.GameInfoBean p0, string p1)
+            /// <summary>
+            /// A game's resources were updated; remoteJson is the update.json they came from.
+            /// </summary>
+            public UpdateGameFinish(ServiceApi.Game.bean.GameInfoBean info, string remoteJson)
             {
-                m_data = p0;
-                m_data2 = p1;
+                Info = info;
+                RemoteJson = remoteJson;
             }
 
-            public ServiceApi.Game.bean.GameInfoBean m_data { get; set; }
-            public string m_data2 { get; set; }
+            public ServiceApi.Game.bean.GameInfoBean Info { get; set; }
+            public string RemoteJson { get; set; }
         }
 
         public class UpdateGameResource

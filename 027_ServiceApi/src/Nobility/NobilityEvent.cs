@@ -10,11 +10,11 @@ namespace ServiceApi.Nobility
         }
 
         /// <summary>
-        /// Closes the nobility web page of the player the push is for.
+        /// Closes the nobility web page of the player the nobility push is for.
         /// </summary>
         public class ColseNobilityWebViewEvent
         {
-            public ServiceApi.User.Bean.UserBean m_data { get; set; }
+            public Pb.NobilityDynamic m_data { get; set; }
         }
 
         public class OpenNobilityDynamic

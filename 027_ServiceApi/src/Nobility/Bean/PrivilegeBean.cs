@@ -16,6 +16,7 @@ namespace ServiceApi.Nobility.Bean
             ShowArrow = privilege.ShowArrow;
             SetType = privilege.SetType;
             ExtraData = privilege.ExtraData;
+            DataType = privilege.DataType;
         }
 
         public Pb.NobilityPrivilegeConf Privilege { get; set; }
@@ -23,5 +24,6 @@ namespace ServiceApi.Nobility.Bean
         public Pb.PrivilegeSetType SetType { get; set; }
         public Google.Protobuf.ByteString ExtraData { get; set; }
         public bool Status { get; set; }
+        public Pb.PrivilegeSetDataType DataType { get; set; }
     }
 }

@@ -38,5 +38,9 @@ namespace ServiceApi.User.Bean
         public ServiceApi.Nobility.Bean.NobilityBean NobilityInfo { get; set; } = new ServiceApi.Nobility.Bean.NobilityBean();
         public AsyncObservableCollection<ServiceApi.Nobility.Bean.NobilityBean> NobilityInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.NobilityBean>();
         public AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean> PrivilegeInfoList { get; set; } = new AsyncObservableCollection<ServiceApi.Nobility.Bean.PrivilegeBean>();
+        public void SetID(long id)
+        {
+            Id = id;
+        }
     }
 }
