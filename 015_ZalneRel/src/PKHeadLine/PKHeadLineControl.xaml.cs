@@ -406,7 +406,7 @@ namespace ZalneRel.PKHeadLine
             outTalk.PlayerList.Add(redPlayer);
           }
 
-          talkMessage.ChannelType = RoomChannel.ALL;
+          talkMessage.ChannelType = RoomChannel.All;
           talkMessage.Data = outTalk;
           LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talkMessage);
         }

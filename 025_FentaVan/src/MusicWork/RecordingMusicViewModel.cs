@@ -248,7 +248,7 @@ namespace FentaVan.MusicWork
             //直接录制为MP3的，输出文件就是mp3
             RecordFileNameType = ".mp3";
             AccRecordName = RoomBaseInfo.RoomId.ToString() + "_" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            if (SC.Get<ILiveService>().GetSDKType() == LiveSDKType.LiveSDKGuildin || SC.Get<ILiveService>().GetSDKType() == LiveSDKType.LiveSDKAGORA)
+            if (SC.Get<ILiveService>().GetSDKType() == LiveSDKType.LiveSDKGuildin || SC.Get<ILiveService>().GetSDKType() == LiveSDKType.LIVE_SDK_AGORA)
             {
                 RecordFileNameType = ".wav";
             }

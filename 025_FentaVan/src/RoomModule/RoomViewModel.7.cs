@@ -200,7 +200,7 @@ namespace FentaVan.RoomModule
 
             var liveService = LibCore.Service.SC.Get<ILiveService>();
             var audioSdkType = LibCore.Service.SC.Get<IRoomService>()
-                .GetRoomSession().GetAudioSdkSettings(AudioRoomType.NORMAL).SdkType;
+                .GetRoomSession().GetAudioSdkSettings(AudioRoomType.Normal).SdkType;
 
             // ✅ 清理游戏用户状态缓存，准备存储新游戏的用户状态
             if (_soltaLinMuteStates == null)

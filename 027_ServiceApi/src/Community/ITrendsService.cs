@@ -21,7 +21,6 @@ namespace ServiceApi.Community
     {
         Common = 0,
         Clan = 1,
-        CLAN,
     }
 
     public interface ITrendsService : IXService

@@ -11,6 +11,8 @@ namespace ServiceApi.Effect
         public int Flag { get; set; }
         public string Str { get; set; }
         public Pb.EffectTimeType TimeType { get; set; }
+        public Pb.Player OtherPlayer { get; set; }
+        public Pb.EffectIntimate EffectIntimate { get; set; }
         public long EndTime { get; set; }
         public bool Is_use { get; set; }
         public long RoomId { get; set; }
@@ -43,6 +45,8 @@ namespace ServiceApi.Effect
             EndTimeNew = effect.EndTimeNew;
             EffectType = effect.EffectType;
             EffectSubType = effect.EffectSubType;
+            OtherPlayer = effect.OtherPlayer;
+            EffectIntimate = effect.Intimate;
             Counter = effect.Counter;
         }
 

@@ -16,7 +16,6 @@ namespace ServiceApi.Live
 
         LIVE_SDK_GME_V3 = 6,//腾讯直播升级版
         Baidu,
-        LiveSDKAGORA,
         LiveSDKGuildin,
         None,
         Tencent,

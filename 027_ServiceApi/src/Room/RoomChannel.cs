@@ -55,7 +55,6 @@ namespace ServiceApi.Room
 		/// 全频道（房间资料卡频道）
 		/// </summary>
 		All = 6,
-        ALL,
         AllMessage,
         Anonymous,
         Clan,

@@ -184,7 +184,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 // actions are disabled.
                 if (GroupData.Detail.ClanId != 0)
                 {
-                    GroupData.Type = GroupType.CLAN;
+                    GroupData.Type = GroupType.Clan;
                 }
             }
             else
@@ -245,7 +245,7 @@ namespace DrateZo.Pages.CommunityModule.View
         public void BtnOptionClick()
         {
             // Clan groups and a group not yet loaded get no menu.
-            if (GroupData == null || GroupData.Type == GroupType.CLAN)
+            if (GroupData == null || GroupData.Type == GroupType.Clan)
                 return;
             (View as GroupInfoView).MenuPopup.IsOpen = !(View as GroupInfoView).MenuPopup.IsOpen;
         }
@@ -293,7 +293,7 @@ namespace DrateZo.Pages.CommunityModule.View
         /// </summary>
         public void MenuHandle()
         {
-            if (GroupData == null || GroupData.Type == GroupType.CLAN)
+            if (GroupData == null || GroupData.Type == GroupType.Clan)
                 return;
 
             long player_id = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;

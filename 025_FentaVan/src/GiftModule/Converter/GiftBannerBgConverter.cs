@@ -21,7 +21,7 @@ namespace FentaVan.GiftModule.Converter
                 long tatalPrice = gift.TotalGoldCoin;
                 switch (gift.AnimationType)
                 {
-                    case ServiceApi.Gift.Bean.GiftAnimationType.Intimate:
+                    case ServiceApi.Gift.Bean.GiftAnimationType.INTIMATE:
                         {
                             //亲密度
                             ServiceApi.Intimate.Bean.IntimateConfBean intimateConf = LibCore.Service.SC.Get<ServiceApi.Intimate.IIntiFriendService>().GetIntimateConf(gift.GiftId);
@@ -31,7 +31,7 @@ namespace FentaVan.GiftModule.Converter
                             // than an empty path.
                             break;
                         }
-                    case ServiceApi.Gift.Bean.GiftAnimationType.Teacher:
+                    case ServiceApi.Gift.Bean.GiftAnimationType.TEACHER:
                         {
                             //师徒关系
                             Pb.TeacherStudentLevCfg teacherConfig = LibCore.Service.SC.Get<ServiceApi.TeacherStudent.ITeacherStudentService>().GetTeacherConfig(gift.GiftId);
@@ -39,7 +39,7 @@ namespace FentaVan.GiftModule.Converter
                                 return teacherConfig.OnChairBackImageUrlPc;
                             break;
                         }
-                    case ServiceApi.Gift.Bean.GiftAnimationType.Gift:
+                    case ServiceApi.Gift.Bean.GiftAnimationType.GIFT:
                         {
                             //蓝
                             if (tatalPrice >= 1000 && tatalPrice < 5200)

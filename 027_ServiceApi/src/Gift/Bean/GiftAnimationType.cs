@@ -24,9 +24,7 @@ namespace ServiceApi.Gift.Bean
         DRAKE_LEVEL,
         DRAKE_LUCK,
         FAMILY_GROUP_ENTER_ROOM,
-        Gift,
         INTI_MSG,
-        Intimate,
         MD_LUCK,
         RED_PACKET,
         SENDER_MSG,
@@ -35,6 +33,5 @@ namespace ServiceApi.Gift.Bean
         STEALTH_ENTER,
         TEACHER_MSG,
         TEXT_MSG,
-        Teacher,
     }
 }

@@ -22,7 +22,6 @@ namespace ServiceApi.Live.VoiceSdk
         KrTrtcGvoice,
         LinkAudio,
         MiniKTV,
-        NORMAL,
         Room,
         RoomAudio,
         Voice_Room_type,

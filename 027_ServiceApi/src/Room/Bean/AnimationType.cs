@@ -6,7 +6,6 @@ namespace ServiceApi.Room.Bean
     public enum AnimationType
     {
         Mate = 1,//缘分匹配动画
-        MATE,
         Personal,
     }
 }

@@ -16,7 +16,6 @@ namespace ServiceApi.Room.Bean
         AdditionalResource,
         DynamicEmoji,
         DynamicEmoticon,
-        GameDynamicImg,
     }
 
 }

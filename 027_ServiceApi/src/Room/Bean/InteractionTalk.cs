@@ -5,11 +5,12 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class InteractionTalk : Talk
     {
+        public string SongListStr { get; set; }
         public string Background { get; set; }
         public Pb.IAGift IAGift { get; set; }
         public ServiceApi.Room.InterActionType InterActionType { get; set; }
         public bool IsYinSuDa { get; set; }
-        public ServiceApi.Room.Bean.RecList RecList { get; set; }
+        public System.Collections.Generic.List<RecList> RecList { get; set; } = new System.Collections.Generic.List<RecList>();
         public string SendText { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 namespace ServiceApi.Room.Bean
 {
     /// <summary>
-    /// The receivers of a gift.
+    /// One receiver of a gift, as a gift chat line names it.
     /// </summary>
     public class RecList
     {

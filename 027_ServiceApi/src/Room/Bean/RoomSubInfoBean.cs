@@ -55,5 +55,6 @@ namespace ServiceApi.Room.Bean
         public double SlipFrequency { get; set; }
         public int Sort { get; set; }
         public System.Collections.Generic.List<Pb.SubAssets> SubAssets { get; set; } = new System.Collections.Generic.List<Pb.SubAssets>();
+        public ActivityProgressBean ActivityProgressInfo { get; set; }
     }
 }

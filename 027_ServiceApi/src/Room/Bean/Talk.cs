@@ -60,5 +60,6 @@ namespace ServiceApi.Room.Bean
         public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
         public int WealthLevel { get; set; }
         public string RouteUrl { get; set; }
+        public AsyncObservableCollection<ServiceApi.Effect.Effect> Taillights { get; set; } = new AsyncObservableCollection<ServiceApi.Effect.Effect>();
     }
 }

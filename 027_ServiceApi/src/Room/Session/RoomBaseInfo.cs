@@ -96,5 +96,25 @@ namespace ServiceApi.Room.Session
         /// </summary>
         public System.Collections.Generic.List<string> AudioBlackExemptionList { get; set; } = new System.Collections.Generic.List<string>();
         public bool IsOnlineIncludeClan { get; set; }
+        /// <summary>
+        /// The player's part in the room's chorus: the main singer leads it, the accompaniment sings
+        /// with; None when no chorus runs or the player is in none.
+        /// </summary>
+        public SongChorusUserType IdentityInChorus(long playerId)
+        {
+            if (SongChorusInfo == null || playerId <= 0)
+            {
+                return SongChorusUserType.None;
+            }
+            if (SongChorusInfo.LeaderId == playerId)
+            {
+                return SongChorusUserType.SingMainUser;
+            }
+            if (SongChorusInfo.AccompanimentId == playerId)
+            {
+                return SongChorusUserType.SingChorus;
+            }
+            return SongChorusUserType.None;
+        }
     }
 }

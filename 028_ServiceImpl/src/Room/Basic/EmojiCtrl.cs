@@ -186,7 +186,7 @@ namespace ServiceImpl.Room.Basic
   							// triggers a download.
   							if ((!string.IsNullOrEmpty(emojiItem.GameDynamicImg) && !emojiItem.GameDynamicImg.Equals(localEmojiItem.GameDynamicImg)) || (!string.IsNullOrEmpty(emojiItem.GameDynamicImg) && !Directory.Exists(localGameDynamicImgPath)))
   							{
-  								DownloadLittleFileAsync(emojiItem, emojiItem.GameDynamicImg, EmojiResourceType.GameDynamicImg);
+  								DownloadLittleFileAsync(emojiItem, emojiItem.GameDynamicImg, EmojiResourceType.GAME_DYNAMIC_IMG);
   							}
   							string localAdditionalResourcePath = Path.Combine(CoreValue.Instance.EmojiFilePath, emojiItem.Id.ToString(), CoreValue.Instance.EmojiDir_AdditionalResource);
   							if ((!string.IsNullOrEmpty(emojiItem.AdditionalResource) && !emojiItem.AdditionalResource.Equals(localEmojiItem.AdditionalResource)) || (!string.IsNullOrEmpty(emojiItem.AdditionalResource) && !Directory.Exists(localAdditionalResourcePath)))
@@ -221,7 +221,7 @@ namespace ServiceImpl.Room.Basic
   				return CoreValue.Instance.EmojiDir_Img;
   			case EmojiResourceType.DynamicEmoticon:
   				return CoreValue.Instance.EmojiDir_Dynamic;
-  			case EmojiResourceType.GameDynamicImg:
+  			case EmojiResourceType.GAME_DYNAMIC_IMG:
   				return CoreValue.Instance.EmojiDir_GameDynamicImg;
   			case EmojiResourceType.AdditionalResource:
   				return CoreValue.Instance.EmojiDir_AdditionalResource;
@@ -357,7 +357,7 @@ namespace ServiceImpl.Room.Basic
   						break;
   					case EmojiResourceType.DynamicEmoticon:
   						break;
-  					case EmojiResourceType.GameDynamicImg:
+  					case EmojiResourceType.GAME_DYNAMIC_IMG:
   						break;
   					case EmojiResourceType.AdditionalResource:
   						break;
@@ -431,7 +431,7 @@ namespace ServiceImpl.Room.Basic
   			//下载公屏动效资源
   			if (!string.IsNullOrEmpty(i.GameDynamicImg))
   			{
-  				DownloadLittleFileAsync(i, i.GameDynamicImg, EmojiResourceType.GameDynamicImg);
+  				DownloadLittleFileAsync(i, i.GameDynamicImg, EmojiResourceType.GAME_DYNAMIC_IMG);
   			}
   			//下载互动预设视频动资源
   			if (!string.IsNullOrEmpty(i.AdditionalResource))

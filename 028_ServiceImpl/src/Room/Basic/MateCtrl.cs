@@ -189,7 +189,7 @@ namespace ServiceImpl.Room.Basic
                             {
                                 AnimationPath = MateAnimationData.AnimationPath[cardType],
                                 AnimationTime = MateAnimationData.AnimationTime[cardType],
-                                Type = AnimationType.MATE,
+                                Type = AnimationType.Mate,
                                 UserData = match
                             })
                         );

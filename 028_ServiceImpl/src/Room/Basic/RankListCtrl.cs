@@ -74,7 +74,7 @@ namespace ServiceImpl.Room.Basic
                 }).Execute<GetRoomRankRes>(true);
                 if (rep.IsSuccess)
                 {
-                    ServiceApi.Room.Bean.RankType rankType = type==1? ServiceApi.Room.Bean.RankType.Charm : ServiceApi.Room.Bean.RankType.Wealth;
+                    ServiceApi.Room.Bean.RankType rankType = type==1? ServiceApi.Room.Bean.RankType.CHARM : ServiceApi.Room.Bean.RankType.WEALTH;
                     mRoomSession.GetRankListInfo().SetWealthOrCharmList(rep.Response.RoomRankList.ToArray().GetRanks(rankType, false), type, rankFlag);// 财富魅力榜带名牌框架
 
                     mRoomSession.GetRankListInfo().SetPersonalWealthOrCharm(rep.Response.MyRank, type);

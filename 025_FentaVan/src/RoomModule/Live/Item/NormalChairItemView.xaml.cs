@@ -384,11 +384,11 @@ namespace FentaVan.RoomModule.Live.Item
                 // not read and only serves to make the binding re-evaluate when chorus data
                 // changes.
                 SongChorusUserType type = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().IdentityInChorus(player.PlayerId);
-                if (type == SongChorusUserType.LEADER)
+                if (type == SongChorusUserType.Leader)
                 {
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/SongChorus/icon_sing_leader.png";
                 }
-                else if (type == SongChorusUserType.ACCOMPANIMENT)
+                else if (type == SongChorusUserType.Accompaniment)
                 {
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/SongChorus/icon_sing_accompaniment.png";
                 }
