@@ -54,6 +54,37 @@ namespace ServiceApi.Nobility.Bean
                 SetData(info?.VestInfo);
             }
         }
+        /// <summary>
+        /// A vest card: its name and picture are worn as the mask, until its valid time.
+        /// </summary>
+        public void SetData(Pb.VestCardConf conf)
+        {
+            if (conf == null)
+            {
+                IsUseVest = false;
+                return;
+            }
+            MaskName = conf.VestName;
+            MaskIcon = conf.VestImg;
+            VestValidTime = conf.ValidTime;
+            IsUseVest = true;
+        }
+
+        /// <summary>
+        /// As SetData(PlayerVestInfo), taking the vest card's name and picture as well.
+        /// </summary>
+        public void SetDataAll(Pb.PlayerVestInfo info)
+        {
+            if (info?.MaskInfo != null)
+            {
+                SetData(info.MaskInfo);
+            }
+            else
+            {
+                SetData(info?.VestInfo?.VestInfo);
+            }
+        }
+
         public long VestValidTime { get; set; }
     }
 }

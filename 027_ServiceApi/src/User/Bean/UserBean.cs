@@ -62,7 +62,7 @@ namespace ServiceApi.User.Bean
         public bool IsOnline { get; set; }
         public bool IsVoiceTag { get; set; }
         public bool Is_delete { get; set; }
-        public Pb.MaskInfo MaskInfo { get; set; }
+        public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; } = new ServiceApi.Nobility.Bean.MaskInfoBean();
         public string Mind { get; set; }
         public bool MusicWorkOnOff { get; set; }
         public string Name { get; set; }
