@@ -13,5 +13,6 @@ namespace ServiceApi.Community
         }
 
         public PluginPb.VerifyItem Item { get; set; }
+        public PluginPb.CommunityGroupOpt VerifyResult { get; set; }
     }
 }

@@ -9,5 +9,6 @@ namespace ServiceApi.Community
         public bool IsOwner { get; set; }
         public string MemberNum { get; set; }
         public ServiceApi.Community.GroupType Type { get; set; }
+        public int TrendNum { get; set; }
     }
 }

@@ -54,6 +54,7 @@ namespace ServiceApi.InterProcess
 
             public string m_data { get; set; }
             public object[] m_data2 { get; set; }
+            public string Url { get; set; }
         }
 
         public class LuckyBlessings
@@ -92,8 +93,12 @@ namespace ServiceApi.InterProcess
         {
         }
 
+        /// <summary>
+        /// Tells the web page whether the gift it asked for was sent.
+        /// </summary>
         public class SendGiftCallbackEvent
         {
+            public bool Flag { get; set; }
         }
 
         public class SendGiftEvent
@@ -153,6 +158,7 @@ namespace ServiceApi.InterProcess
             }
 
             public string m_data { get; set; }
+            public string Url { get; set; }
         }
 
         public class ShowChatWindowEvent
@@ -171,6 +177,7 @@ namespace ServiceApi.InterProcess
             public long m_data { get; set; }
             public int m_data2 { get; set; }
             public string m_data3 { get; set; }
+            public string message { get; set; }
         }
 
         public class ShowCustomGiftCardEvent
@@ -191,10 +198,12 @@ namespace ServiceApi.InterProcess
 
         public class ShowHomePageEvent
         {
+            public long id { get; set; }
         }
 
         public class ShowHonourMedalEvent
         {
+            public long PlayerId { get; set; }
         }
 
         public class ShowImCallView
@@ -340,8 +349,12 @@ namespace ServiceApi.InterProcess
         {
         }
 
+        /// <summary>
+        /// The room's answer (JSON) to a web page's voice seat request.
+        /// </summary>
         public class VoiceSeatCallbackResEvent
         {
+            public string ResJson { get; set; }
         }
     }
 }

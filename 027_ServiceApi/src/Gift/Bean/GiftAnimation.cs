@@ -69,6 +69,7 @@ namespace ServiceApi.Gift.Bean
         public bool DelayStart { get; set; }
         public ServiceApi.Gift.Bean.GiftAnimationType AnimationType { get; set; }
         public string FamilyTag { get; set; }
+        public Pb.GiftGradient Gradient { get; set; }
     }
 
     /// <summary>

@@ -21,5 +21,9 @@ namespace ServiceApi.Hall.bean
         public int Sub_nav_id { get; set; }
         public string Title { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.TrendTagBean> TrendTagItems { get; set; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.TrendTagBean>();
+        public bool IsAllApplied { get; set; }
+        public bool IsMatching { get; set; }
+        public bool ServiceSwitch { get; set; }
+        public string VirtualRoomId { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace ServiceApi.Hall.bean
         public Pb.SexType Sex { get; set; }
         public int Show_time { get; set; }
         public Pb.HeadLineStyle Style { get; set; }
+        public string Id { get; set; }
     }
 }

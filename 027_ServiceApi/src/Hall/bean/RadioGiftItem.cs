@@ -8,5 +8,7 @@ namespace ServiceApi.Hall.bean
         public int Send_id { get; set; }
         public int Type { get; set; }
         public string VirtualRoomId { get; set; }
+        public long Room_id { get; set; }
+        public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
     }
 }

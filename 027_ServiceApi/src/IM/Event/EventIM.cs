@@ -123,6 +123,7 @@ namespace ServiceApi.IM.Event
         {
             public string Msg { get; set; }
             public long ToPlayerId { get; set; }
+            public Pb.FriendIMType FriendIMType { get; set; }
         }
 
         public class SendUserEvent

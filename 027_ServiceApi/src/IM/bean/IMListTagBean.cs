@@ -7,5 +7,6 @@ namespace ServiceApi.IM.bean
     {
         public string MsgContent { get; set; }
         public long TargetId { get; set; }
+        public Pb.NewIMListTagType TagType { get; set; }
     }
 }

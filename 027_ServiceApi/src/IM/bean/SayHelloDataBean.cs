@@ -15,5 +15,6 @@ namespace ServiceApi.IM.bean
         public string Url { get; set; }
         public Pb.GreetContentType User_set_type { get; set; }
         public string Voice_time { get; set; }
+        public Pb.GreetContentStatus Status { get; set; }
     }
 }

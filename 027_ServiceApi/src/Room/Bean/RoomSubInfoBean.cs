@@ -56,5 +56,6 @@ namespace ServiceApi.Room.Bean
         public int Sort { get; set; }
         public System.Collections.Generic.List<Pb.SubAssets> SubAssets { get; set; } = new System.Collections.Generic.List<Pb.SubAssets>();
         public ActivityProgressBean ActivityProgressInfo { get; set; }
+        public Pb.SubInfoActivityType ActType { get; set; }
     }
 }

@@ -116,5 +116,7 @@ namespace ServiceApi.Room.Session
             }
             return SongChorusUserType.None;
         }
+        public Pb.ClanAttribute ClanAttribute { get; set; }
+        public Pb.RoomClanType RoomClanType { get; set; }
     }
 }

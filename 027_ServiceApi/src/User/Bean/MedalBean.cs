@@ -28,5 +28,6 @@ namespace ServiceApi.User.Bean
         public bool IsInUse { get; set; }
         public bool IsLightUp { get; set; }
         public long UserId { get; set; }
+        public Pb.EffectType EffectType { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace ServiceApi.Visitor.bean
         public long Onwer_id { get; set; }
         public long Room_id { get; set; }
         public long Visitor_id { get; set; }
+        public Pb.VisitorInfoState Visit_state { get; set; }
     }
 }

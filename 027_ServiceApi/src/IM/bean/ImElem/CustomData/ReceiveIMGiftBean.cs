@@ -10,5 +10,7 @@ namespace ServiceApi.IM.bean.ImElem.CustomData
         public int GiftId { get; set; }
         public string ImPresentId { get; set; }
         public bool IsRisk { get; set; }
+        public Pb.IMGiftType IMGiftType { get; set; }
+        public Pb.IMGiftStatus Status { get; set; }
     }
 }
