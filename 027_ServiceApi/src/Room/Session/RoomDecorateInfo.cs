@@ -23,5 +23,45 @@ namespace ServiceApi.Room.Session
         public bool RoomThemeOnOff { get; set; }
         public bool SingleLiveRoomPkPunishment { get; set; }
         public bool WishGiftOnOff { get; set; }
+        private readonly System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.RoomThemeBean> roomThemeBeans = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.RoomThemeBean>();
+        private readonly ServiceApi.Room.Bean.RoomThemeBean currentRoomThemeBean = new ServiceApi.Room.Bean.RoomThemeBean();
+
+        /// <summary>
+        /// The themes the room can use; filled in place, so bound views follow it.
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.RoomThemeBean> GetRoomThemeBeans()
+        {
+            return roomThemeBeans;
+        }
+
+        /// <summary>
+        /// The theme in use; the chosen theme is copied into this one bean.
+        /// </summary>
+        public ServiceApi.Room.Bean.RoomThemeBean GetCurrentRoomThemeBean()
+        {
+            return currentRoomThemeBean;
+        }
+
+        public ServiceApi.Room.Bean.BaseDecorateItemBean RoomIdDecorate { get; private set; }
+        public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.BaseDecorateItemBean> BaseDecorateBeans { get; private set; }
+        public bool IsBigImg { get; private set; }
+
+        public void SetRoomIdDecorate(ServiceApi.Room.Bean.BaseDecorateItemBean decorate)
+        {
+            RoomIdDecorate = decorate;
+        }
+
+        public void SetBaseDecorateBeans(System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.BaseDecorateItemBean> beans)
+        {
+            BaseDecorateBeans = beans;
+        }
+
+        /// <summary>
+        /// Whether the background is the owner's own picture, drawn over the whole room.
+        /// </summary>
+        public void SetIsBigImg(bool isBigImg)
+        {
+            IsBigImg = isBigImg;
+        }
     }
 }
