@@ -52,7 +52,7 @@ namespace ServiceApi.IM.Event
 
         public class ReceiveSysMsgEvent
         {
-            public object Conv { get; set; }
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
         }
 
         public class ReceiveUserEvent
@@ -65,27 +65,25 @@ namespace ServiceApi.IM.Event
 
         public class RevGreetEvent
         {
-            public object Conv { get; set; }
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
             public RevGreetEvent()
             {
             }
 
             public RevGreetEvent(ServiceApi.IM.bean.Conversation data)
             {
-                m_data = data;
+                Conv = data;
             }
-
-            public ServiceApi.IM.bean.Conversation m_data { get; set; }
         }
 
         public class RevMessageEvent
         {
-            public object Conv { get; set; }
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
         }
 
         public class RevTrendsMsgEvent
         {
-            public object Conv { get; set; }
+            public ServiceApi.IM.bean.Conversation Conv { get; set; }
         }
 
         public class RoomChangeInChatEvent

@@ -5,7 +5,7 @@ namespace ServiceApi.PKPattern.bean
     /// </summary>
     public class CaramelPkPlayerBean
     {
-        public object Icon { get; set; }
+        public string Icon { get; set; }
         public long PlayerId { get; set; }
     }
 }
