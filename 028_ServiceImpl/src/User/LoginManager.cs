@@ -449,7 +449,7 @@ namespace ServiceImpl.User
                             || loginRes.Error.ErrorCode == 16666) //验证失败，token过期权限不足
                         {
                             Log.L.error(TAG, $"[LOGOUT] 长登录失败自动登出! ErrorCode={loginRes.Error.ErrorCode}, ErrorMsg={loginRes.Error.ErrorMsg}");
-                            await Logout(Pb.LogoutType.ActiveLogout);
+                            await Logout(Pb.LogoutType.LtNone);
                             EventBus.Publish(new LongLoginPush(loginRes.Error.ErrorCode, loginRes.Error.ErrorMsg));
                         }
                     }
@@ -805,7 +805,7 @@ namespace ServiceImpl.User
             }
         }
 
-        public async Task<bool> Logout(Pb.LogoutType type = Pb.LogoutType.ActiveLogout)
+        public async Task<bool> Logout(Pb.LogoutType type = Pb.LogoutType.LtNone)
         {
             Log.L.info(TAG, "Logout");
             // 清理待处理账号信息
