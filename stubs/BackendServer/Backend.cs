@@ -10,9 +10,9 @@ using UauthPb;
 namespace BackendServer
 {
     /// <summary>
-    /// The backend's state for the client it serves: who logged in (the account gives the uid), the rooms and
-    /// their members, and the pushes each member has been sent (ServerPush with the CMD ids the client
-    /// registers). One client at a time: the last login is the caller of the calls that follow.
+    /// The backend's state: the players signed in (the account gives the uid; a call names its player by the
+    /// sign-in's token, its "X-Token" option), the rooms and their members, and the pushes each member has been
+    /// sent (ServerPush with the CMD ids the client registers).
     /// </summary>
     public class Backend
     {
@@ -24,15 +24,6 @@ namespace BackendServer
         private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
-        private long mUid;
-
-        /// <summary>
-        /// The player of the last long-link login.
-        /// </summary>
-        public long Caller
-        {
-            get { lock (mLock) { return mUid; } }
-        }
 
         private delegate IMessage Call(ByteString req, long uid);
 
@@ -42,7 +33,7 @@ namespace BackendServer
         {
             mCalls = new Dictionary<string, Call>
             {
-                ["uauth.GetDevLogin"] = (req, uid) => SignIn(DevLoginReq.Parser.ParseFrom(req).Name, UauthLoginType.LtDev),
+                ["uauth.GetDevLogin"] = (req, uid) => SignInNamed(DevLoginReq.Parser.ParseFrom(req).Name, null, UauthLoginType.LtDev),
                 ["uauth.GetIdOrPhoneLogin"] = (req, uid) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
                 ["userstatus.Login"] = (req, uid) => Login(LoginReq.Parser.ParseFrom(req)),
                 ["user.GetPlayer"] = (req, uid) => new PlayerRes { Player = NewPlayer(uid) },
@@ -58,7 +49,7 @@ namespace BackendServer
         /// Answers the call if it is one of the backend's; null for a call it does not know. A refused call
         /// throws a RefusedException with the backend's code and text.
         /// </summary>
-        public IMessage Answer(string servant, string func, ByteString req)
+        public IMessage Answer(string servant, string func, ByteString req, IDictionary<string, string> opt)
         {
             if (!mCalls.TryGetValue(servant + "." + func, out var call))
             {
@@ -66,7 +57,12 @@ namespace BackendServer
             }
             lock (mLock)
             {
-                return call(req, mUid);
+                long uid = 0;
+                if (opt.TryGetValue("X-Token", out var token) && token != null)
+                {
+                    mTokens.TryGetValue(token, out uid);
+                }
+                return call(req, uid);
             }
         }
 
@@ -112,19 +108,24 @@ namespace BackendServer
         }
 
         /// <summary>
-        /// An id or phone login needs a password; without one it is refused.
+        /// A sign-in names an account; one without a name, or without a password, is refused.
         /// </summary>
-        private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
+        private CommonSignInRes SignInNamed(string account, string password, UauthLoginType loginType)
         {
-            if (string.IsNullOrEmpty(req.Password))
+            if (string.IsNullOrEmpty(account) || password == "")
             {
                 throw new RefusedException(RET_LOGIN_REFUSED, "wrong account or password");
             }
-            return SignIn(req.Value, UauthLoginType.LtNative);
+            return SignIn(account, loginType);
+        }
+
+        private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
+        {
+            return SignInNamed(req.Value, req.Password, UauthLoginType.LtNative);
         }
 
         /// <summary>
-        /// The long-link login: the token of a sign-in makes its account the caller.
+        /// The long-link login: the token of a sign-in gives its account.
         /// </summary>
         private LoginRes Login(LoginReq req)
         {
@@ -132,7 +133,6 @@ namespace BackendServer
             {
                 throw new RefusedException(RET_LOGIN_REFUSED, "invalid login token");
             }
-            mUid = uid;
             return new LoginRes { AccountId = uid };
         }
 

@@ -15,7 +15,8 @@ namespace BackendServer
     /// data, the room, chat) gets its response type, any other served request is answered with Ret 0, its
     /// own Req as Rsp; options are echoed back; any other obj is refused with Ret 404. Listens on
     /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>"; with
-    /// --push-port= it also serves the pushes on 127.0.0.1 over gRPC and prints "pushing <port>".
+    /// --push-port= it also serves the client link of the MarsPassthrough transporter (requests passed through,
+    /// the player named, pushes streamed) on 127.0.0.1 over gRPC and prints "pushing <port>".
     /// </summary>
     public static class Program
     {
@@ -23,10 +24,12 @@ namespace BackendServer
 
         public static readonly Backend Backend = new Backend();
 
+        public static string[] Servants = new string[0];
+
         public static int Main(string[] args)
         {
             var port = int.Parse(Arg(args, "port", "0"));
-            var servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var servants = Servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             var listener = Listen(ref port);
             Console.WriteLine("listening " + port);
             var pushPort = Arg(args, "push-port", null);
@@ -117,7 +120,7 @@ namespace BackendServer
             }
             try
             {
-                output.Rsp = Backend.Answer(segments[1], input.Func, input.Req)?.ToByteString() ?? input.Req;
+                output.Rsp = Backend.Answer(segments[1], input.Func, input.Req, input.Opt)?.ToByteString() ?? input.Req;
             }
             catch (RefusedException e)
             {
