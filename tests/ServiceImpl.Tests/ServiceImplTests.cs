@@ -1,0 +1,202 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Pb;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using ServiceApi.User;
+using Xunit;
+using ZalneRel.Transporter;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ServiceImpl.Tests
+{
+    /// <summary>
+    /// The room process's services as its loader registers them: by name, loaded from the ServiceImpl assembly.
+    /// </summary>
+    public class RoomProcessLoader : ICoreLoader
+    {
+        public void RegisterService()
+        {
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Bean.IDataBeanSyncService), "ServiceImpl.Bean.DataBeanSyncService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
+            ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+        }
+
+        public void RegisterModule()
+        {
+        }
+    }
+
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
+    /// <summary>
+    /// Starts the backend stand-in with its client link, and connects the services to it the way the room
+    /// process does (TransporterMgrHttpGrpcClient over the link).
+    /// </summary>
+    public class BackendFixture : IDisposable
+    {
+        public readonly int Port;
+        private readonly Process _server;
+
+        public BackendFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            var mono = Type.GetType("Mono.Runtime") != null;
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=uauth,userstatus,user,assets,room,chat")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            Core.Init(new Provider(), new RoomProcessLoader());
+            Core.Start();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+
+    public class ServiceImplTests : IClassFixture<BackendFixture>
+    {
+        private const string ACCOUNT = "10001";
+        private readonly BackendFixture _backend;
+
+        public ServiceImplTests(BackendFixture backend)
+        {
+            _backend = backend;
+        }
+
+        private static async Task<IUserService> LogIn()
+        {
+            var user = SC.Get<IUserService>();
+            if (!user.isLogined())
+            {
+                Assert.Null(await user.getLoginManager().requestToken(1, ACCOUNT, "password", false, false, false));
+            }
+            return user;
+        }
+
+        private static async Task<IRoomService> EnterRoom(long roomId)
+        {
+            await LogIn();
+            SC.Start(typeof(IRoomService));
+            var room = SC.Get<IRoomService>();
+            var ticket = new RoomTicket();
+            ticket.setRoomId(roomId);
+            Assert.Null(await room.GetRoomBaseMgr().EnterRoom(ticket));
+            return room;
+        }
+
+        [Fact]
+        public async Task LoggedInPlayerIsTheAccountsWithTheBackendsProfile()
+        {
+            var user = await LogIn();
+
+            var profile = user.getUserSession().GetMasterProfile();
+            Assert.True(await Wait(() => profile.Name == "player" + ACCOUNT));
+            Assert.Equal(long.Parse(ACCOUNT), profile.Id);
+        }
+
+        [Fact]
+        public async Task RefusedLoginReturnsTheBackendsError()
+        {
+            var error = await SC.Get<IUserService>().getLoginManager().requestToken(1, "", "password", false, false, false);
+
+            Assert.NotNull(error);
+            Assert.Equal(BackendServer.Backend.RET_LOGIN_REFUSED, error.ErrorCode);
+        }
+
+        [Fact]
+        public async Task EnteredRoomHasItsSeatsAndSeesAnotherMemberEnter()
+        {
+            var room = await EnterRoom(20001);
+
+            var session = room.GetRoomSession();
+            Assert.Equal(20001, session.GetRoomBaseInfo().RoomId);
+            Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
+
+            var guest = await Guest.LogIn(_backend.Port, "guest");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20001 });
+            Assert.True(await Wait(() => session.GetUserListInfo().findScenePlayer(guest.Uid) != null));
+        }
+
+        [Fact]
+        public async Task ChatLineSentInTheRoomComesBackAsTheRoomsChat()
+        {
+            var room = await EnterRoom(20002);
+
+            Assert.Null(await room.GetRoomBaseMgr().getTalkCtrl().SendNormalChat("hello room", RoomChannel.Room));
+
+            var talk = room.GetRoomSession().GetTalkInfo();
+            Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room")));
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
+        }
+    }
+
+    /// <summary>
+    /// Another player, calling the backend stand-in directly with the envelope the client sends.
+    /// </summary>
+    public class Guest
+    {
+        private readonly int _port;
+        private string _token = "";
+        public long Uid { get; private set; }
+
+        private Guest(int port)
+        {
+            _port = port;
+        }
+
+        public static async Task<Guest> LogIn(int port, string name)
+        {
+            var guest = new Guest(port);
+            var signIn = UauthPb.CommonSignInRes.Parser.ParseFrom(await guest.Call("uauth.AuthExtObj", "GetDevLogin", new UauthPb.DevLoginReq { Name = name }));
+            guest._token = signIn.LoginToken;
+            guest.Uid = signIn.UserId;
+            await guest.Call("userstatus.UserStatusExtObj", "Login", new LoginReq { Key = signIn.LoginToken });
+            return guest;
+        }
+
+        public async Task<ByteString> Call(string servant, string func, IMessage req)
+        {
+            var input = new RPCInput { Obj = "valdero." + servant, Func = func, Req = req.ToByteString() };
+            input.Opt.Add("X-Token", _token);
+            using (var client = new HttpClient())
+            {
+                var reply = await client.PostAsync("http://127.0.0.1:" + _port + "/", new ByteArrayContent(input.ToByteArray()));
+                var output = RPCOutput.Parser.ParseFrom(await reply.Content.ReadAsByteArrayAsync());
+                Assert.Equal(0, output.Ret);
+                return output.Rsp;
+            }
+        }
+    }
+}
