@@ -1,3 +1,4 @@
+using RoomGameBehavior = Protocol.Api.RoomGameBehavior;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -171,7 +172,7 @@ namespace ZalneRel.RoomGame
 				case RoomGameId.CompareSize:
 					gameName = "比谁大";
 					break;
-				case RoomGameId.TimeBomb:
+				case RoomGameId.RoomGameTimeBomb:
 					gameName = "定时炸弹";
 					break;
 				case RoomGameId.CheckRoom:

@@ -23,30 +23,30 @@ namespace ZalneRel.SouvenirCard
             this.TextName.Text = "《" + namingSong.SongName + "》";
             string nickName = "";
             string iconUrl = "";
-            if (VestInfoHelper.IsUserVest(namingSong.PlayerVestInfo, out nickName, out iconUrl))
+            if (VestInfoHelper.IsUserVest(namingSong.PlayerVestInfo, ref nickName, ref iconUrl))
             {
                 TextSendName.Text = nickName;
                 SendIcon.AvatarUrl = iconUrl;
-                SendIcon.Gender = SexType.SexUnknow;
+                SendIcon.Gender = SexType.Unknown;
             }
             else
             {
-                SendIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Player.Icon, 1, SexType.SexUnknow);
+                SendIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Player.Icon, 1, SexType.Unknown);
                 SendIcon.Gender = namingSong.Player.Sex;
                 TextSendName.Text = namingSong.Player.Name;
             }
 
             string nickName2 = "";
             string iconUrl2 = "";
-            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, out nickName2, out iconUrl2))
+            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, ref nickName2, ref iconUrl2))
             {
                 TextReceiveName.Text = nickName2;
                 ReceiveIcon.AvatarUrl = iconUrl2;
-                ReceiveIcon.Gender = SexType.SexUnknow;
+                ReceiveIcon.Gender = SexType.Unknown;
             }
             else
             {
-                ReceiveIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Singer.Icon, 1, SexType.SexUnknow);
+                ReceiveIcon.AvatarUrl = PathData.getHeadImgUrl(namingSong.Singer.Icon, 1, SexType.Unknown);
                 ReceiveIcon.Gender = namingSong.Singer.Sex;
                 TextReceiveName.Text = namingSong.Singer.Name;
             }

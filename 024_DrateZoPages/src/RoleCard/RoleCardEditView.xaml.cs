@@ -1,35 +1,20 @@
 using LibCore;
 using ZalneRel;
 using ZalneRel.Browser;
-using ZalneRel.Cast;
 using ZalneRel.CommonControl;
 using ZalneRel.Controls.Record;
-using ZalneRel.CustomeStyle;
-using ZalneRel.More.Share;
-using ZalneRel.Time;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using MizPC.CustomControl;
-using MizPC.CustomControl.PingFang;
-using MizPC.CustomControl.WaterFall;
-using DrateZo.Pages.HomePage;
 using DrateZo.Pages.NewPlayTogether;
 using DrateZo.Pages.RoleCard.Edit;
 using ServiceApi;
-using ServiceApi.AccountManager;
-using ServiceApi.DFS;
 using ServiceApi.FileUpload;
 using ServiceApi.Hall.bean;
-using ServiceApi.Hall.Event;
 using ServiceApi.InterProcess;
-using ServiceApi.MusicPlay;
-using ServiceApi.MusicPlay.Event;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Services;
 using ServiceApi.Utils;
 using ServiceApi.WindowManager;
-using ServiceImpl.Enums;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -299,7 +284,7 @@ namespace DrateZo.Pages.RoleCard
 
         private void ReviewPicture(PictureInfo info)
         {
-            var bigPictureViewModel = Service.SC.Get<ServiceApi.WindowManager.IMizWindowManager>()
+            var bigPictureViewModel = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
                     .ShowWithSymbolParam<BigPicViewModel>(strUrl: PicType.NONE,
                         param: new object[] { PicType.NONE });
             if (bigPictureViewModel != null)
@@ -383,7 +368,7 @@ namespace DrateZo.Pages.RoleCard
                     // uploads passes the maximum.
                     if (!isExit && Data.CoverList.Count + fileCdnPath.Count <= Data.MaxCoverCount)
                     {
-                        FileUploadCompletedData data = await Service.SC.Get<IFileUploadService>().UploadAsync(path,
+                        FileUploadCompletedData data = await LibCore.Service.SC.Get<IFileUploadService>().UploadAsync(path,
                             MinoZa.UploadType.UtPhotoPublic);
                         if (!string.IsNullOrEmpty(data?.Error))
                         {

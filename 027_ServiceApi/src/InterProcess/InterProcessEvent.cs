@@ -16,6 +16,16 @@ namespace ServiceApi.InterProcess
 
         public class DomainOnOffEvent
         {
+            public DomainOnOffEvent()
+            {
+            }
+
+            public DomainOnOffEvent(bool data)
+            {
+                m_data = data;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class GetBlackListEvent
@@ -32,6 +42,18 @@ namespace ServiceApi.InterProcess
 
         public class H5CallBackEvent
         {
+            public H5CallBackEvent()
+            {
+            }
+
+            public H5CallBackEvent(string p0, object[] p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public string m_data { get; set; }
+            public object[] m_data2 { get; set; }
         }
 
         public class LuckyBlessings
@@ -40,6 +62,17 @@ namespace ServiceApi.InterProcess
 
         public class OpenGameInRoomEvent
         {
+            public int GameId { get; set; }
+            public string GameMode { get; set; }
+            public string GameName { get; set; }
+            public string GameType { get; set; }
+            public int Height { get; set; }
+            public bool IsPosCenter { get; set; }
+            public int MaxHeight { get; set; }
+            public int MinHeight { get; set; }
+            public string MinSdkVersion { get; set; }
+            public string Url { get; set; }
+            public int Width { get; set; }
         }
 
         public class PlayVideoEvent
@@ -48,6 +81,7 @@ namespace ServiceApi.InterProcess
 
         public class SendBlackListEvent
         {
+            public System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem> Friends { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem>();
         }
 
         public class SendFocusListEvent
@@ -72,6 +106,11 @@ namespace ServiceApi.InterProcess
 
         public class SendVideoInfo
         {
+            public int Height { get; set; }
+            public string ImagePath { get; set; }
+            public int Time { get; set; }
+            public string VideoPath { get; set; }
+            public int Width { get; set; }
         }
 
         public class ShowAcGame
@@ -104,10 +143,34 @@ namespace ServiceApi.InterProcess
 
         public class ShowBuyRoomThemeEvent
         {
+            public ShowBuyRoomThemeEvent()
+            {
+            }
+
+            public ShowBuyRoomThemeEvent(string data)
+            {
+                m_data = data;
+            }
+
+            public string m_data { get; set; }
         }
 
         public class ShowChatWindowEvent
         {
+            public ShowChatWindowEvent()
+            {
+            }
+
+            public ShowChatWindowEvent(long p0, int p1, string p2)
+            {
+                m_data = p0;
+                m_data2 = p1;
+                m_data3 = p2;
+            }
+
+            public long m_data { get; set; }
+            public int m_data2 { get; set; }
+            public string m_data3 { get; set; }
         }
 
         public class ShowCustomGiftCardEvent
@@ -156,6 +219,16 @@ namespace ServiceApi.InterProcess
 
         public class ShowRadioFriendViewEvent
         {
+            public ShowRadioFriendViewEvent()
+            {
+            }
+
+            public ShowRadioFriendViewEvent(ServiceApi.InterProcess.RadioIndex data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.InterProcess.RadioIndex m_data { get; set; }
         }
 
         public class ShowSendRadioWinEvent
@@ -170,16 +243,73 @@ namespace ServiceApi.InterProcess
         {
         }
 
+        /// <summary>
+        /// Asks the main process to show a player's visiting card, with what the card may offer.
+        /// </summary>
         public class ShowVisitingCardEvent
         {
+            public ShowVisitingCardEvent()
+            {
+            }
+
+            public ShowVisitingCardEvent(long id, ServiceApi.Nobility.Bean.MaskInfoBean maskInfo = null, string cantFollow = "",
+                bool showChat = true, bool showActions = true, bool showGift = true, bool isRoomChat = false,
+                Pb.VirtualRoomPattern virtualRoomPattern = Pb.VirtualRoomPattern.None,
+                Pb.FriendOperSource friendOperSource = default(Pb.FriendOperSource), bool isShowRecommendFollow = false)
+            {
+                this.id = id;
+                MaskInfo = maskInfo;
+                CantFollow = cantFollow;
+                ShowChat = showChat;
+                ShowActions = showActions;
+                ShowGift = showGift;
+                IsRoomChat = isRoomChat;
+                VirtualRoomPattern = virtualRoomPattern;
+                FriendOperSource = friendOperSource;
+                IsShowRecommendFollow = isShowRecommendFollow;
+            }
+
+            public long id { get; set; }
+            public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; }
+            public string CantFollow { get; set; }
+            public bool ShowChat { get; set; }
+            public bool ShowActions { get; set; }
+            public bool ShowGift { get; set; }
+            public bool IsRoomChat { get; set; }
+            public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
+            public Pb.FriendOperSource FriendOperSource { get; set; }
+            public bool IsShowRecommendFollow { get; set; }
+            public ServiceApi.Report.ReportSourceType ReportSourceType { get; set; }
+            public string PlayTogetherOrderId { get; set; }
         }
 
         public class ShowWalletEvent
         {
+            public string Url { get; set; }
         }
 
         public class ShowWebBrowserEvent
         {
+            public BindingType BindingType { get; set; }
+            public bool CloseWhenLeaveRoom { get; set; }
+            public int Height { get; set; }
+            public bool IsHideTitleBar { get; set; }
+            public int MaxHeight { get; set; }
+            public int MaxWidth { get; set; }
+            public int MinHeight { get; set; }
+            public int MinWidth { get; set; }
+            public double PosLeft { get; set; }
+            public double PosTop { get; set; }
+            public System.Windows.ResizeMode ResizeMode { get; set; }
+            public bool SetPos { get; set; }
+            public bool SetWebStyle { get; set; }
+            public bool ShowInTaskBar { get; set; }
+            public ServiceApi.InterProcess.InterProcessEvent.ShowBrowserType ShowType { get; set; }
+            public string SymbolParam { get; set; }
+            public string Title { get; set; }
+            public bool Topmost { get; set; }
+            public string Url { get; set; }
+            public int Width { get; set; }
         }
 
         public class ShowWeekCpInviteWinEvent
@@ -200,6 +330,10 @@ namespace ServiceApi.InterProcess
 
         public class UploadVideoCallback
         {
+            public string fileId { get; set; }
+            public int percent { get; set; }
+            public int total { get; set; }
+            public string url { get; set; }
         }
 
         public class VoiceSeatCallbackEvent

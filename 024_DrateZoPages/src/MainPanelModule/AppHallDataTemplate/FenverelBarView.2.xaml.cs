@@ -2,19 +2,18 @@ using LibCore;
 using LibCore.Service;
 using Log;
 using ZalneRel;
-using ZalneRel.Apps;
 using ZalneRel.Widget;
 using DrateZo.Pages.CommunityModule;
-using DrateZo.Pages.CommunityModule.EventCommunity;
+using static DrateZo.Pages.CommunityModule.EventCommunity;
 using DrateZo.Pages.CommunityModule.Item;
 using DrateZo.Pages.CommunityModule.View;
 using Fenverel.DongCha;
 using PluginPb;
 using ServiceApi.Community;
-using ServiceApi.Community.TrendEvent;
+using static ServiceApi.Community.TrendEvent;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
-using ServiceApi.Hall.HallEvent;
+using static ServiceApi.Hall.HallEvent;
 using ServiceApi.User;
 using System;
 using System.Collections.Generic;
@@ -177,7 +176,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         public async void Handle(HallListDataIsOKEvent message)
         {
             // Any earlier entries in m_SubList are kept, and new entries are added after them.
-            var err = await SC.Get<IAppHallService>().GetAppNavList(HomeType.Community);
+            var err = await SC.Get<IAppHallService>().GetAppNavList(HomeType.HtCommunity);
             if (err != null)
             {
                 CustomToast.MzToastViewModel.Show("获取动态导航数据失败", 3000);

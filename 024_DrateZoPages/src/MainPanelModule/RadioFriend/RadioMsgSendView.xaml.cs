@@ -5,7 +5,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Room;
     using Stylet;
     using ZalneRel.Browser;
-    using DrateZo.Pages.MainPanelModule.PlayGame;
     using ServiceApi.User.Bean;
     using ServiceApi.Hall.bean;
     using ZalneRel;
@@ -18,7 +17,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ZalneRel.Utils;
     using ServiceApi.App;
     using Pb;
-    using ServiceApi.InterProcess.InterProcessEvent;
+    using static ServiceApi.InterProcess.InterProcessEvent;
 
     public partial class RadioMsgSendView : UserControl
     {

@@ -6,7 +6,6 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Room;
     using Stylet;
     using ZalneRel.Browser;
-    using DrateZo.Pages.MainPanelModule.PlayGame;
     using System;
     using ServiceApi.User.Bean;
     using ServiceApi.Hall.bean;

@@ -4,5 +4,9 @@ namespace ServiceApi.IM.bean
 {
     public class InviteBean : BaseBean
     {
+        public int type { get; set; }
+        public string content { get; set; }
+        public string roomId { get; set; }
+        public string roomName { get; set; }
     }
 }
