@@ -11,6 +11,7 @@ using System.Drawing.Imaging;
 using LibCore.Service;
 using Log;
 using QueryUserInfoResult = ServiceApi.IM.Event.EventIM.QueryUserinfoResult;
+using VoiceTagInfo = Pb.VoiceTagInfo;
 using ServiceApi.DynConf.Bean;
 using ZalneRel;
 using ServiceApi.User.Event;
