@@ -5,6 +5,7 @@ using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
+using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using ServiceApi.Room.Bean;
 using ServiceImpl.Room.Basic;
@@ -117,7 +118,7 @@ namespace ServiceImpl.Room
             baseInfo.RoomId = response.RoomId;
             baseInfo.RoomPattern = response.NewPattern;
             baseInfo.ViewerNum = response.ViewerNum;
-            foreach (var chair in response.Chairs)
+            foreach (var chair in ConvertUtils.GetChairs(response.Chairs.ToArray()))
             {
                 mRoomSession.GetChairsInfo().updateChairInfo(chair);
             }
