@@ -46,10 +46,12 @@ namespace ServiceImpl.Tests
 
     /// <summary>
     /// Starts the backend stand-in with its client link, and connects the services to it the way the room
-    /// process does (TransporterMgrHttpGrpcClient over the link).
+    /// process does (TransporterMgrHttpGrpcClient: pushes and the player's id over the link); the servants are
+    /// pointed at the stand-in through the local debug settings of a test build.
     /// </summary>
     public class BackendFixture : IDisposable
     {
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat" };
         public readonly int Port;
         private readonly Process _server;
 
@@ -57,7 +59,7 @@ namespace ServiceImpl.Tests
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
             var mono = Type.GetType("Mono.Runtime") != null;
-            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=uauth,userstatus,user,assets,room,chat")
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=" + string.Join(",", Servants))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -65,6 +67,10 @@ namespace ServiceImpl.Tests
             Port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
             var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
 
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, Port.ToString()) { IsSelected = true }).ToList();
             Core.Init(new Provider(), new RoomProcessLoader());
             Core.Start();
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
