@@ -19,6 +19,7 @@ namespace BackendServer
         public const int RET_LOGIN_REFUSED = 403;
         public const int RET_NOT_LOGGED_IN = 401;
         public const int CHAIR_COUNT = 9;
+        public const int GIFT_BROADCAST = 400101;
 
         private readonly object mLock = new object();
         private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
@@ -42,6 +43,7 @@ namespace BackendServer
                 ["room.EnterRoom"] = (req, uid) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
                 ["room.LeaveRoom"] = (req, uid) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
                 ["chat.SendChat"] = (req, uid) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
+                ["gift.Present"] = (req, uid) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
             };
         }
 
@@ -199,6 +201,22 @@ namespace BackendServer
                 Broadcast(room, 0, CMD.BROADCAST_CHAT, new BroadcastChat { Chat = req, PlayerId = uid, Name = "player" + uid });
             }
             return new ChatRes();
+        }
+
+        /// <summary>
+        /// A gift given in a room is shown to every member of the rooms the giver is in (the gift broadcast,
+        /// command 400101), the giver too.
+        /// </summary>
+        private GiftPresentRes Present(GiftPresentReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            var res = new GiftPresentRes { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = req.GiftNum };
+            res.ToIds.Add(req.ToId);
+            foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
+            {
+                Broadcast(room, 0, GIFT_BROADCAST, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
+            }
+            return res;
         }
 
         private void Broadcast(long roomId, long except, int cmd, IMessage body)
