@@ -5,7 +5,6 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.Enum;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
