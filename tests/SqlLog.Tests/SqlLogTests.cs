@@ -134,5 +134,32 @@ namespace SqlLog.Tests
             // The feedback upload picks the day's database up by "*yyyyMMdd.db" in the log folder.
             Assert.EndsWith(DateTime.Now.ToString("yyyyMMdd") + ".db", SQLiteLogHelper.DbPath);
         }
+
+        [Fact]
+        public void AppLoggingReachesTheDatabaseWhileSwitchedOn()
+        {
+            NewLogFolder();
+            SQLiteLogHelper.RefreshSqlLogSwitch(2, true, "all");
+            LogService.Warn("mic lost", sStack: "Voice.Mic | ", module: LogService.Module.Voice);
+
+            // LogService writes on its own thread.
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (DateTime.Now < deadline && !File.Exists(SQLiteLogHelper.DbPath))
+            {
+                System.Threading.Thread.Sleep(50);
+            }
+            System.Threading.Thread.Sleep(200);
+            using (var connection = new SQLiteConnection($"Data Source={SQLiteLogHelper.DbPath};Version=3;"))
+            {
+                connection.Open();
+                using (var reader = Query(connection, "SELECT Level, Module, Message FROM LogInfo"))
+                {
+                    Assert.True(reader.Read());
+                    Assert.Equal("WARN", reader.GetString(0));
+                    Assert.Equal("Voice", reader.GetString(1));
+                    Assert.Equal("mic lost", reader.GetString(2));
+                }
+            }
+        }
     }
 }

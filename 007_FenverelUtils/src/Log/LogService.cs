@@ -187,8 +187,13 @@ namespace Fenverel.Utils.Log
 
         /// <summary>
         /// tag picks the file. Only the tags known to GetFlag get their own file; any other tag
-        /// falls into the default "log" file. loggerType and module are not used.
+        /// falls into the default "log" file. loggerType is not used; module goes to the log database.
         /// </summary>
+        /// <summary>
+        /// Also writes each entry to the log database while it is set (SQLiteLogHelper sets it).
+        /// </summary>
+        public static Action<Level, Module, string, string> SqlLogWriter;
+
         public static void Warn(object msg, Exception ex = null, string sStack = "", string tag = null, LoggerType loggerType = LoggerType.RollingFile, Module module = Module.Default)
         {
             string logKey = tag == null ? Logger_Key_Default : tag;
@@ -210,6 +215,7 @@ namespace Fenverel.Utils.Log
             {
                 var logger = GetLogger(logkey, LoggerType.RollingFile);
                 logger?.Warn(string.Format("{0}: 【Waring】{1} ==> {2}", prefix, stack, msg), ex);
+                SqlLogWriter?.Invoke(Level.Warn, module, stack, msg?.ToString());
             });
         }
 
@@ -230,6 +236,7 @@ namespace Fenverel.Utils.Log
             {
                 var logger = GetLogger(logkey, LoggerType.RollingFile);
                 logger?.Info(string.Format("{0}: [Info] {1} ==> {2}", prefix, stack, msg), ex);
+                SqlLogWriter?.Invoke(Level.Info, module, stack, msg?.ToString());
             });
         }
 
@@ -250,6 +257,7 @@ namespace Fenverel.Utils.Log
             {
                 var logger = GetLogger(logkey, LoggerType.RollingFile);
                 logger?.Debug(string.Format("{0}: [Debug] {1} ==> {2}", prefix, stack, msg), ex);
+                SqlLogWriter?.Invoke(Level.Debug, module, stack, msg?.ToString());
             });
         }
 
@@ -270,6 +278,7 @@ namespace Fenverel.Utils.Log
             {
                 var logger = GetLogger(logkey, LoggerType.RollingFile);
                 logger?.Error(string.Format("{0}: 【Error】 {1} ==> {2}", prefix, stack, msg), ex);
+                SqlLogWriter?.Invoke(Level.Error, module, stack, msg?.ToString());
             });
             if (ex != null) LogExceptionHelper.Report?.Invoke($"{msg} {ex}");
         }

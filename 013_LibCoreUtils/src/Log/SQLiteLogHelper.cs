@@ -34,6 +34,7 @@ namespace Log
             _uid = uid;
             _pattern = pattern ?? "*";
             IsUseSqlLog = enable;
+            LogService.SqlLogWriter = Write;
         }
 
         /// <summary>
