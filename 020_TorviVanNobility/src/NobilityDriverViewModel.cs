@@ -17,7 +17,6 @@ using Google.Protobuf.Collections;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
-using ZalneRel.Helper;
 using Protocol;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Gift;

@@ -5,7 +5,6 @@ using ServiceApi;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Nobility;
 using Pb;
-using ServiceApi.WebPage;
 using ZalneRel;
 using LibCore.Network;
 using Protocol.Api.UserStatus;

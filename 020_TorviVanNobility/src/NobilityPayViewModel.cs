@@ -10,11 +10,9 @@ using Pb;
 using ServiceApi.Bean;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
-using ServiceApi.Room.Handle;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Manager;
 using ServiceApi.Utils;
 using UauthPb;
 

@@ -5,10 +5,8 @@ using Pb;
 using Stylet;
 using ZalneRel;
 using ZalneRel.Utils;
-using ServiceApi.GameRsp;
 using ServiceApi.Bean;
 using ServiceApi;
-using ServiceApi.Model;
 
 namespace TorviVan.Nobility
 {

@@ -1,5 +1,4 @@
 using System.Windows;
-using ZalneRel.Pandent;
 using ZalneRel.Utils.WindowManager;
 using Stylet;
 using StyletIoC;

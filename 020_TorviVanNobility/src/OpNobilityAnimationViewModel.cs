@@ -1,11 +1,9 @@
 using LibCore;
 using LibCore.Service;
-using ZalneRel.Services.AudioEffect;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.Enum;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;

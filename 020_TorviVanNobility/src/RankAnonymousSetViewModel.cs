@@ -5,7 +5,6 @@ using ZalneRel.Behavior;
 using ZalneRel.Utils.WindowManager;
 using ZalneRel.Widget.CustomToast;
 using Pb;
-using ServiceApi.Friend;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.User;

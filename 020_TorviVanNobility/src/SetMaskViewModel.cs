@@ -1,4 +1,3 @@
-using ZalneRel.Behavior.Dialog;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Nobility;
 using static ServiceApi.Room.RoomEvent;

@@ -6,7 +6,6 @@ using System;
 using Log;
 using WelreVex;
 using LibCore.Network;
-using ServiceApi.Game.Data;
 using Newtonsoft.Json;
 using GamePb;
 using TaldaTix;
