@@ -60,10 +60,10 @@ namespace WelreVex
         void ReadyGame(TaskModel taskModel);
         void CancelReadyGame(TaskModel taskModel);
         void StartGame(TaskModel taskModel);
-        void ExitGame(TaskModel taskModel);
+        void ExitGame(TaskModel taskModel = null);
         void CloseGame(TaskModel taskModel);
         void ReturnLobby(TaskModel taskModel);
-        void FetchGameSnapshot(TaskModel taskModel);
+        void FetchGameSnapshot(TaskModel taskModel = null);
         void GameFinish(string finishInfo, TaskModel taskModel);
         void setGameRule(TaskModel taskModel);
         void KickPlayer(long playerId, TaskModel taskModel);

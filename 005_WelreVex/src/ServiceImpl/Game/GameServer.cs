@@ -13,6 +13,8 @@ using LibCoreUtils.Utils;
 using LibCore.Service;
 using LibCore.Network;
 using Protocol.Api;
+using RoomGameInfo = Protocol.Api.RoomGameInfo;
+using ReturnGameLobby = Protocol.Api.ReturnGameLobby;
 using TaldaTix;
 using ServiceApi.Room;
 using ServiceApi.Utils;

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace WelreVex.WelreVexModule
+{
+    public partial class UpGameTipView : Window
+    {
+        public UpGameTipView()
+        {
+            InitializeComponent();
+        }
+    }
+}
