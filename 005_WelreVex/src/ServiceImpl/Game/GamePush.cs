@@ -289,7 +289,7 @@ namespace ServiceImpl.Game
                         Log.L.debug($"GameServerCmdId.GsGamePlayerRoomStatus push: players={pushMessage.PlayersStatus}");
                         // Unlike the room-channel variant, this one carries the game key.
                         EventBus.Publish(new ServiceApi.Game.GameEvent.GsGamePlayerStatusEvent(playersStatus, (int)pushMessage.GameRoomStatus, pushMessage.GameKey));
-                        Service.SC.Get<IGameServer>().GetSession().SetRoomStatus(pushMessage.GameRoomStatus);
+                        Service.SC.Get<IGameServer>().GetSession().SetRoomStatus((GMRoomStatusType)pushMessage.GameRoomStatus);
                     }
                     break;
                 case (int)GameServerCmdId.GsGameNotice:

@@ -334,7 +334,7 @@ namespace WelreVex.WelreVexModule
                     await ShowH5Game(m_gameInfo);
                     H5GameAddress = m_gameInfo.Resource_url;
                     if(!string.IsNullOrEmpty(m_gameInfo.Bg_imge_url))
-                        YYGameBgImg = m_gameInfo.Bg_imge_url.GetWebPicUrl();
+                        YYGameBgImg = PathData.GetWebPicUrl(m_gameInfo.Bg_imge_url);
                 }
                 else if(m_gameInfo.GameType == GMGameType.MeridianGame)
                 {
@@ -2100,7 +2100,7 @@ namespace WelreVex.WelreVexModule
             if (message.RoomGameStatus == GMRoomStatusType.StatusReady)
             {
                 H5GameAddress = message.Info.GameUrl;
-                YYGameBgImg = message.Info.BgUrl.GetWebPicUrl();
+                YYGameBgImg = PathData.GetWebPicUrl(message.Info.BgUrl);
                 SetSelfPlayingGameStatus(false);
                 IsGamePlaying = false;
             }
