@@ -1,0 +1,10 @@
+namespace TorviVan.Nobility
+{
+    public partial class AfterOpenNobilityPopView : ZalneRel.Widget.MivaniaWindow
+    {
+        public AfterOpenNobilityPopView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TorviVan.Nobility
+{
+    public partial class DriverWinView : ZalneRel.Widget.MivaniaWindow
+    {
+        public DriverWinView()
+        {
+            InitializeComponent();
+        }
+    }
+}
