@@ -10,29 +10,21 @@ using UauthPb;
 namespace BackendServer
 {
     /// <summary>
-    /// The backend's state for the client it serves: who logged in (the account gives the uid), the rooms and
-    /// their members, and the pushes each member has been sent (ServerPush with the CMD ids the client
-    /// registers). One client at a time: the last login is the caller of the calls that follow.
+    /// The backend's state: the players signed in (the account gives the uid; a call names its player by the
+    /// sign-in's token, its "X-Token" option), the rooms and their members, and the pushes each member has been
+    /// sent (ServerPush with the CMD ids the client registers).
     /// </summary>
     public class Backend
     {
         public const int RET_LOGIN_REFUSED = 403;
         public const int RET_NOT_LOGGED_IN = 401;
         public const int CHAIR_COUNT = 9;
+        public const int GIFT_BROADCAST = 400101;
 
         private readonly object mLock = new object();
         private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
-        private long mUid;
-
-        /// <summary>
-        /// The player of the last long-link login.
-        /// </summary>
-        public long Caller
-        {
-            get { lock (mLock) { return mUid; } }
-        }
 
         private delegate IMessage Call(ByteString req, long uid);
 
@@ -42,7 +34,7 @@ namespace BackendServer
         {
             mCalls = new Dictionary<string, Call>
             {
-                ["uauth.GetDevLogin"] = (req, uid) => SignIn(DevLoginReq.Parser.ParseFrom(req).Name, UauthLoginType.LtDev),
+                ["uauth.GetDevLogin"] = (req, uid) => SignInNamed(DevLoginReq.Parser.ParseFrom(req).Name, null, UauthLoginType.LtDev),
                 ["uauth.GetIdOrPhoneLogin"] = (req, uid) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
                 ["userstatus.Login"] = (req, uid) => Login(LoginReq.Parser.ParseFrom(req)),
                 ["user.GetPlayer"] = (req, uid) => new PlayerRes { Player = NewPlayer(uid) },
@@ -51,6 +43,7 @@ namespace BackendServer
                 ["room.EnterRoom"] = (req, uid) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
                 ["room.LeaveRoom"] = (req, uid) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
                 ["chat.SendChat"] = (req, uid) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
+                ["gift.Present"] = (req, uid) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
             };
         }
 
@@ -58,7 +51,7 @@ namespace BackendServer
         /// Answers the call if it is one of the backend's; null for a call it does not know. A refused call
         /// throws a RefusedException with the backend's code and text.
         /// </summary>
-        public IMessage Answer(string servant, string func, ByteString req)
+        public IMessage Answer(string servant, string func, ByteString req, IDictionary<string, string> opt)
         {
             if (!mCalls.TryGetValue(servant + "." + func, out var call))
             {
@@ -66,7 +59,12 @@ namespace BackendServer
             }
             lock (mLock)
             {
-                return call(req, mUid);
+                long uid = 0;
+                if (opt.TryGetValue("X-Token", out var token) && token != null)
+                {
+                    mTokens.TryGetValue(token, out uid);
+                }
+                return call(req, uid);
             }
         }
 
@@ -112,19 +110,24 @@ namespace BackendServer
         }
 
         /// <summary>
-        /// An id or phone login needs a password; without one it is refused.
+        /// A sign-in names an account; one without a name, or without a password, is refused.
         /// </summary>
-        private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
+        private CommonSignInRes SignInNamed(string account, string password, UauthLoginType loginType)
         {
-            if (string.IsNullOrEmpty(req.Password))
+            if (string.IsNullOrEmpty(account) || password == "")
             {
                 throw new RefusedException(RET_LOGIN_REFUSED, "wrong account or password");
             }
-            return SignIn(req.Value, UauthLoginType.LtNative);
+            return SignIn(account, loginType);
+        }
+
+        private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
+        {
+            return SignInNamed(req.Value, req.Password, UauthLoginType.LtNative);
         }
 
         /// <summary>
-        /// The long-link login: the token of a sign-in makes its account the caller.
+        /// The long-link login: the token of a sign-in gives its account.
         /// </summary>
         private LoginRes Login(LoginReq req)
         {
@@ -132,7 +135,6 @@ namespace BackendServer
             {
                 throw new RefusedException(RET_LOGIN_REFUSED, "invalid login token");
             }
-            mUid = uid;
             return new LoginRes { AccountId = uid };
         }
 
@@ -199,6 +201,22 @@ namespace BackendServer
                 Broadcast(room, 0, CMD.BROADCAST_CHAT, new BroadcastChat { Chat = req, PlayerId = uid, Name = "player" + uid });
             }
             return new ChatRes();
+        }
+
+        /// <summary>
+        /// A gift given in a room is shown to every member of the rooms the giver is in (the gift broadcast,
+        /// command 400101), the giver too.
+        /// </summary>
+        private GiftPresentRes Present(GiftPresentReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            var res = new GiftPresentRes { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = req.GiftNum };
+            res.ToIds.Add(req.ToId);
+            foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
+            {
+                Broadcast(room, 0, GIFT_BROADCAST, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
+            }
+            return res;
         }
 
         private void Broadcast(long roomId, long except, int cmd, IMessage body)

@@ -145,7 +145,7 @@ namespace ZalneRel.IntimateCeremony
             // other pattern uses the generic virtual room request. Both take the same
             // GiftPresentReq, so adding a new pattern needs no change here unless it needs its own
             // endpoint.
-            if (pattern == VirtualRoomPattern.VrpIc)
+            if (pattern == VirtualRoomPattern.Ic)
             {
                 ret = await new ICVirtualPresent(req).Execute<GiftPresentRes>(true);
             }
@@ -189,7 +189,7 @@ namespace ZalneRel.IntimateCeremony
             NetworkResult<GiftPresentRes> ret;
             // This is the same pattern-based endpoint choice as in SendOneGift, applied to the
             // batch request.
-            if (pattern == VirtualRoomPattern.VrpIc)
+            if (pattern == VirtualRoomPattern.Ic)
             {
                 ret = await new ICVirtualBatchPresent(req).Execute<GiftPresentRes>(true);
             }
@@ -325,7 +325,7 @@ namespace ZalneRel.IntimateCeremony
             {
                 RedEnvelopeId = redEnvelopeId,
                 Aid = aid,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
                 RoomId = roomId,
             }).Execute<RedEnvelopeLuckyListRes>(true);
             if (ret.IsSuccess)
@@ -349,7 +349,7 @@ namespace ZalneRel.IntimateCeremony
                 Index = index,
                 Aid = aid,
                 RoomId = roomId,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
             }).Execute<RedEnvelopeLuckyListRes>(true);
             if (ret.IsSuccess)
             {
@@ -767,7 +767,7 @@ namespace ZalneRel.IntimateCeremony
                 RedEnvelopeId= redEnvelopeId,
                 Aid = icId,
                 RoomId = roomid,
-                EnvelopeType = EnvelopeType.EtIc,
+                EnvelopeType = EnvelopeType.EtIntimateCeremony,
             }).Execute<BreakRedEnvelopeRes>(true);
             if (ret.IsSuccess)
             {
