@@ -87,7 +87,7 @@ namespace DrateZo.Pages.NewPlayTogether
         public async void UpdateCommand()
         {
             var req = new Pb.NewTogetherPlayModelSaveReq();
-            req.Type = Pb.NewTogetherPlayModelType.TypeSkill;
+            req.Type = Pb.NewTogetherPlayModelType.TpmctLabel;
 
             // Gathers ticked labels from every service type, not just the visible tab.
             foreach (var serviceType in Data.TaskTypeList)

@@ -21,7 +21,7 @@ namespace FentaVan.NewSongList
 {
     public class EditSongListViewModel : StyletManagedWindow, IHandle<HistorySongListEvent>
     {
-        private Pb.SingerPlaylistType songlistType = Pb.SingerPlaylistType.Normal;  //歌单类型
+        private Pb.SingerPlaylistType songlistType = Pb.SingerPlaylistType.SingerPlaylistNormal;  //歌单类型
 
         public override WindowShowMode WindowShowMode
         {
@@ -380,7 +380,7 @@ namespace FentaVan.NewSongList
             songlistId = song.Id;
             IsEnabled = !song.IsSystemTitle;
             IsVisibilityHistorySong = IsEnabled && HistorySongList.Count > 0;
-            songlistType = song.IsSystemTitle ? SingerPlaylistType.System : SingerPlaylistType.Normal;
+            songlistType = song.IsSystemTitle ? SingerPlaylistType.SingerPlaylistNaming : SingerPlaylistType.SingerPlaylistNormal;
             int count = song.SongList.Take((int)MaxPlaylistItemNum).Count();
             if (song.IsSystemTitle)
             {
@@ -472,7 +472,7 @@ namespace FentaVan.NewSongList
                     strs.Add(name);
                 }
             }
-            req.Type = isEdit ? SingerPlaylistOptType.Modify : SingerPlaylistOptType.Add;
+            req.Type = isEdit ? SingerPlaylistOptType.SpotUpdate : SingerPlaylistOptType.SpotCreate;
             var result = await new SingerPlaylistOpt(req).Execute<SingerPlaylistOptRes>();
             if (!result.IsSuccess)
             {

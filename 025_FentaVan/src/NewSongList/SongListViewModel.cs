@@ -116,7 +116,7 @@ namespace FentaVan.NewSongList
                     Icon = PathData.getHeadImgUrl(item.CoverUrl, 1),
                     Id = item.PlaylistId,
                     SongList = item.PlaylistItem.Select(T=> new SongInfo { Name = T.ItemName, IsTitle = T.IsNaming, Id = T.ItemId,OldItemId=T.OldItemId,MusicId=T.MusicId ,Songownership=T.SongOwnership,IsYinSuDa=T.SongOwnership== SongOwnership.SoYinsuda}).ToList(),
-                    IsSystemTitle = item.PlaylistType == SingerPlaylistType.System
+                    IsSystemTitle = item.PlaylistType == SingerPlaylistType.SingerPlaylistNaming
                 });
             }
             SongListSource.Add(new SongListModel { IsFunButton = true });
@@ -171,7 +171,7 @@ namespace FentaVan.NewSongList
                                {
                                    var response = await new SingerPlaylistOpt(new SingerPlaylistOptReq
                                    {
-                                       Type = SingerPlaylistOptType.Delete,
+                                       Type = SingerPlaylistOptType.SpotDel,
                                        Param = new SingerPlaylistInfo
                                        {
                                            PlaylistId = song.Id

@@ -220,7 +220,7 @@ namespace FentaVan.PlayTogether
             // Join results for every room reach this handler. SdkController_JoinChannelCompleted
             // keeps only those for this PlayTogether room.
             Service.SC.Get<ILiveService>().JoinChannelCompleted += SdkController_JoinChannelCompleted;
-            Service.SC.Get<ILiveService>().Initialize(Data.VoiceTokens, Data.VoiceSdkType, RoomVoice.RoomVoice_HighFid, AudioRoomType.PlayTogether);
+            Service.SC.Get<ILiveService>().Initialize(Data.VoiceTokens, Data.VoiceSdkType, RoomVoice.HighQuality, AudioRoomType.PlayTogether);
             Service.SC.Get<ILiveService>().SwitchRoom(Data.RoomId, UserRoleType.Anchor, AudioRoomType.PlayTogether);
         }
 

@@ -255,22 +255,22 @@ namespace FentaVan.ShowMode
 
         public void SelBomb()
         {
-            m_SelType = ShowOrderType.ShowOrderPartyHopper;
+            m_SelType = ShowOrderType.SotBomb;
         }
 
         public void SelSong()
         {
-            m_SelType = ShowOrderType.ShowOrderKa;
+            m_SelType = ShowOrderType.SotSong;
         }
 
         public void SelSpeak()
         {
-            m_SelType = ShowOrderType.ShowOrderMorale;
+            m_SelType = ShowOrderType.SotSpeak;
         }
 
         public void SelChorus()
         {
-            m_SelType = ShowOrderType.ShowOrderScorePost;
+            m_SelType = ShowOrderType.SotChorus;
         }
 
         public void onBtnClose()
@@ -285,7 +285,7 @@ namespace FentaVan.ShowMode
 
         public async void onBtnOK()
         {
-            if (m_selPlayerID == 0 && m_SelType != ShowOrderType.ShowOrderPartyHopper)
+            if (m_selPlayerID == 0 && m_SelType != ShowOrderType.SotBomb)
             {
                 MzToastViewModel.Show("用户未选择", 3000);
                 return;
@@ -301,7 +301,7 @@ namespace FentaVan.ShowMode
             req.BossId = m_selBossID;
             req.Num = m_TaskNum;
             req.OrderType = m_SelType;
-            if (m_SelType == ShowOrderType.ShowOrderPartyHopper)
+            if (m_SelType == ShowOrderType.SotBomb)
             {
                 foreach (var item in m_PlayerList)
                 {

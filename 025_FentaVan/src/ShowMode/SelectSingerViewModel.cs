@@ -98,7 +98,7 @@ namespace FentaVan.ShowMode
                 isSelectAll = value;
                 OnPropertyChanged();
 
-                if (FeeInfo.ShowType == Pb.ShowType.DetailShow)
+                if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
                 {
                     if (isSelectAll && isAllMic)
                     {
@@ -254,7 +254,7 @@ namespace FentaVan.ShowMode
             foreach (var price in priceList)
             {
                 //只走专场
-                if (ShowInfoBean.ProgramSettingType == Pb.ShowType.OpenShow)
+                if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeSinger)
                 {
                     if (price.ShowType != ShowInfoBean.ProgramSettingType)
                         continue;
@@ -266,7 +266,7 @@ namespace FentaVan.ShowMode
                     return;
                 }
                 //走详情
-                else if (ShowInfoBean.ProgramSettingType == Pb.ShowType.DetailShow)
+                else if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeInteraction)
                 {
                     if (price.ShowType != ShowInfoBean.ProgramSettingType)
                         continue;
@@ -288,7 +288,7 @@ namespace FentaVan.ShowMode
             {
                 bool isAll = false;
 
-                if (FeeInfo.ShowType == Pb.ShowType.DetailShow)
+                if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
                 {
                     if (IsSelectAll)
                     {
@@ -421,7 +421,7 @@ namespace FentaVan.ShowMode
 
         public void UpSelNum()
         {
-            if (ShowInfoBean.ProgramSettingType == Pb.ShowType.DetailShow)
+            if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeInteraction)
             {
                 int num = 0;
                 foreach (var item2 in ChairList)
@@ -492,12 +492,12 @@ namespace FentaVan.ShowMode
             switch (type)
             {
                 case "speak":
-                    req.OrderType = Pb.ShowOrderType.ShowSpeak;
+                    req.OrderType = Pb.ShowOrderType.SotSpeak;
                     req.SingleId = FeeInfo.SpeakGiftId;
                     break;
                 case "song":
-                    req.OrderType = Pb.ShowOrderType.ShowSong;
-                    if (FeeInfo.ShowType == Pb.ShowType.OpenShow)
+                    req.OrderType = Pb.ShowOrderType.SotSong;
+                    if (FeeInfo.ShowType == Pb.ShowType.ShowTypeSinger)
                     {
                         if (IsSelectAll)
                         {
@@ -514,7 +514,7 @@ namespace FentaVan.ShowMode
                         req.DoubleId = m_SongDoubleGiftId;
                         req.SupportId = m_SongAllGiftId; 
                     }
-                    else if (FeeInfo.ShowType == Pb.ShowType.DetailShow)
+                    else if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
                     {
                         if (IsSelectAll)
                         {
@@ -533,12 +533,12 @@ namespace FentaVan.ShowMode
                     }
                     break;
                 case "bomb":
-                    req.OrderType = Pb.ShowOrderType.ShowBomb;
+                    req.OrderType = Pb.ShowOrderType.SotBomb;
                     req.SingleId = FeeInfo.BombGiftId;
                     req.DoubleId = FeeInfo.BombDoubleGiftId;
                     break;
                 case "chorus":
-                    req.OrderType = Pb.ShowOrderType.ShowCorus;
+                    req.OrderType = Pb.ShowOrderType.SotChorus;
                     req.SingleId = FeeInfo.ChorusGiftId;
                     req.DoubleId = FeeInfo.ChorusDoubleGiftId;
                     break;
@@ -546,7 +546,7 @@ namespace FentaVan.ShowMode
                     break;
             }
 
-            if (req.OrderType == Pb.ShowOrderType.ShowBomb)
+            if (req.OrderType == Pb.ShowOrderType.SotBomb)
             {
                 Gift item = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(req.SingleId);
 
@@ -574,7 +574,7 @@ namespace FentaVan.ShowMode
                 return;
             }
             #region 合唱处理
-            else if (req.OrderType == Pb.ShowOrderType.ShowCorus)
+            else if (req.OrderType == Pb.ShowOrderType.SotChorus)
             {
 
                 foreach (var item in ChairList)

@@ -209,7 +209,7 @@ namespace FentaVan.ShowMode
             var RsInfoRes = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().getRoomConf(RoomBaseInfo);
             if (RsInfoRes != null)
             {
-                if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SingleLiveTplA || RoomBaseInfo.SingleLiveTp == ShowSingleLiveTplType.SingleLiveTypeA)
+                if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SingleLiveTplA || RoomBaseInfo.SingleLiveTp == ShowSingleLiveTplType.SslttSingle)
                 {
                     SingleModeChecks[0] = true;
                     SingleModeChecks[1] = false;

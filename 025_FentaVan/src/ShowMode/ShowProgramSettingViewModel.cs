@@ -246,7 +246,7 @@ namespace FentaVan.ShowMode
             foreach (var tmp in list)
             {
                 FeeInfoDic[tmp.ShowType] = tmp;
-                if (tmp.ShowType == ShowType.ShowTypeKge)
+                if (tmp.ShowType == ShowType.ShowTypeSinger)
                 {
 
                     m_AllSongDoubleGift.setData("全麦双费", ConfigInfo.AllChairGiftIds.ToList(), tmp.SongAllDoubleGiftId,
@@ -255,11 +255,11 @@ namespace FentaVan.ShowMode
                         SelType.One);
                     m_SongGift.setData("单点需送", ConfigInfo.SongGiftIds.ToList(), tmp.SongGiftId, SelType.One);
                 }
-                else if (tmp.ShowType == ShowType.ShowTypeGame)
+                else if (tmp.ShowType == ShowType.ShowTypeInteraction)
                 {
 
-                    m_SingleList = FeeInfoDic[ShowType.ShowTypeGame].Price_list.Single_list;
-                    m_AllChairList = FeeInfoDic[ShowType.ShowTypeGame].Price_list.All_chair_list;
+                    m_SingleList = FeeInfoDic[ShowType.ShowTypeInteraction].Price_list.Single_list;
+                    m_AllChairList = FeeInfoDic[ShowType.ShowTypeInteraction].Price_list.All_chair_list;
                     if (InteractionInfo != null)
                     {
                         SetSingleGiftList();
@@ -362,20 +362,20 @@ namespace FentaVan.ShowMode
 
         private void InitShow()
         {
-            ShowTypeList[0] = SelectFeeInfo.ShowType == ShowType.ShowTypeKge;
-            ShowTypeList[1] = SelectFeeInfo.ShowType == ShowType.ShowTypeGame;
+            ShowTypeList[0] = SelectFeeInfo.ShowType == ShowType.ShowTypeSinger;
+            ShowTypeList[1] = SelectFeeInfo.ShowType == ShowType.ShowTypeInteraction;
             BombChairList[0] = SelectFeeInfo.BombClearChair == 1;
             BombChairList[1] = !BombChairList[0];
-            TargetList[0] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.ShowDoubleTargetNone;
-            TargetList[1] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.ShowDoubleTargetMan;
-            TargetList[2] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.ShowDoubleTargetSelf;
+            TargetList[0] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.SdtRoomPlayer;
+            TargetList[1] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.SdtRoom;
+            TargetList[2] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.SdtPlayer;
         }
 
         public void SelectSongType()
         {
-            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeKge))
+            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeSinger))
             {
-                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeKge];
+                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeSinger];
                 InitShow();
             }
 
@@ -383,9 +383,9 @@ namespace FentaVan.ShowMode
 
         public void SelectInteractionType()
         {
-            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeGame))
+            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeInteraction))
             {
-                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeGame];
+                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeInteraction];
                 InitShow();
             }
         }
@@ -631,13 +631,13 @@ namespace FentaVan.ShowMode
             var PosBtn = service.SevBtn.PointToScreen(new System.Windows.Point(0, 0));
             PosBtn.Y = PosBtn.Y - 100;
             PosBtn.X = PosBtn.X + 40;
-            if (SelectFeeInfo.ShowType == ShowType.ShowTypeKge)//点歌节目
+            if (SelectFeeInfo.ShowType == ShowType.ShowTypeSinger)//点歌节目
             {
                 SelectFeeInfo.SongAllDoubleGiftId = m_AllSongDoubleGift.m_SelGiftId;
                 SelectFeeInfo.SongDoubleGiftId = m_SongDoubleGift.m_SelGiftId;
                 SelectFeeInfo.SongGiftId = m_SongGift.m_SelGiftId;
             }
-            else if (SelectFeeInfo.ShowType == ShowType.ShowTypeGame)
+            else if (SelectFeeInfo.ShowType == ShowType.ShowTypeInteraction)
             {
                 if (SelectFeeInfo.Price_list.Single_list.Count < 1)
                 {

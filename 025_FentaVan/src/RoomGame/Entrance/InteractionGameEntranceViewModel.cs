@@ -120,7 +120,7 @@ namespace FentaVan.RoomGame.Entrance
                         IconUrl = PathData.GetWebPicUrl(info.GameIcon),
                         InteractionGameName = info.GameName,
                         GameDescribe = info.GameDesc,
-                        AllMaiXuIconUrl = info.JoinType == Pb.GameJoinType.AllCanJoin ? "pack://application:,,,/MivaniaPcResource;component/Resources/RoomGame/InteractionGameEntrance/label_game_whole.png" : "",
+                        AllMaiXuIconUrl = info.JoinType == Pb.GameJoinType.GameJoinFree ? "pack://application:,,,/MivaniaPcResource;component/Resources/RoomGame/InteractionGameEntrance/label_game_whole.png" : "",
                         Price = sumPrice.ToString()
                     };
                     items.Add(itemConf);

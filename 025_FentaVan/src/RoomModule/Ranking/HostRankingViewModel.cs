@@ -111,7 +111,7 @@ namespace FentaVan.RoomModule.Ranking
             }
             else if (m_selIndex == 1)
             {
-                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagTypeMonth, 0);
+                var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(SingleLiveRankType.SingleLiveRankTypeAnchor, SingleLiveFlagType.SingleLiveFlagMouth, 0);
                 if (answer != null)
                 {
                     MouthList.Clear();

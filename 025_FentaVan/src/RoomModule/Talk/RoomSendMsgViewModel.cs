@@ -339,10 +339,10 @@ namespace FentaVan.RoomModule.Talk
             data.CreateAt = (Master as MasterProfile).CreateAt;  //注册时间
             data.IsFirstCharge = SC.Get<IUserService>().getUserSession().GetFlagInfo()
                 .getFlag(Master.Flag, 32);//是否首冲
-            data.Type = (int)TalkType.PICTURE_TYPE;
+            data.Type = (int)TalkType.TalkTypePicture;
             message.Data = data;
             message.Content = "";
-            message.Type = (int)TalkType.PICTURE_TYPE;  // 不能为空，服务器会根据这个类型一一进行解析
+            message.Type = (int)TalkType.TalkTypePicture;  // 不能为空，服务器会根据这个类型一一进行解析
             #endregion
 
             if (IsActivityRoom())
@@ -495,7 +495,7 @@ namespace FentaVan.RoomModule.Talk
 
             item.Data = info;
             item.Content = utt;
-            item.Type = (int)TalkType.NORMAL_TYPE;//消息类型
+            item.Type = (int)TalkType.TalkTypeNormal;//消息类型
             return item;
         }
 

@@ -48,7 +48,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         public async void SetButton()
         {
             btnLike.Background = StandardBrushes.MainPurple;
-            btnLike.Content = RoomBaseInfo.Type == RoomType.Radio ? "+订阅" : "+关注";
+            btnLike.Content = RoomBaseInfo.Type == RoomType.RtRadio ? "+订阅" : "+关注";
             if (MasterInfo.IsRoomOwner)
             {
                 btnLike.Visibility = Visibility.Hidden;
@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
             else if (MasterInfo.IsFollowOwner)
             {
                 btnLike.Background = new SolidColorBrush(Color.FromArgb((byte)(255 * 0.1), 0xFF, 0xFF, 0xFF));
-                btnLike.Content = RoomBaseInfo.Type == RoomType.Radio ? "取消" : "取消";
+                btnLike.Content = RoomBaseInfo.Type == RoomType.RtRadio ? "取消" : "取消";
             }
             else
             {
@@ -100,7 +100,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 lblTitle.Text = item.Title;
                 lblDesc.Text = item.SubTitle;
                 lblCheck.Visibility = item.ProgramPicStatus == 1 || item.SubTitleStatus == 1 || item.TitleStatus == 1 ? Visibility.Visible : Visibility.Collapsed;
-                lblCount.Text = res.FansCount.ToString() + (RoomBaseInfo.Type == RoomType.Radio ? "人订阅" : "人关注");
+                lblCount.Text = res.FansCount.ToString() + (RoomBaseInfo.Type == RoomType.RtRadio ? "人订阅" : "人关注");
 
 
             }
@@ -147,7 +147,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 {
                     //取消喜欢
                     btnLike.Background = StandardBrushes.MainPurple;
-                    btnLike.Content = RoomBaseInfo.Type == RoomType.Radio ? "+订阅" : "+关注";
+                    btnLike.Content = RoomBaseInfo.Type == RoomType.RtRadio ? "+订阅" : "+关注";
                     MasterInfo.IsFollowOwner = false;
                     LibCore.CoreValue.Instance.CoreSettings.SetBoolValue(UserConstant.SHOW_FOLLOW_TIP, false);
                 }
