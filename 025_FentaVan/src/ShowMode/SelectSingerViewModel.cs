@@ -98,7 +98,7 @@ namespace FentaVan.ShowMode
                 isSelectAll = value;
                 OnPropertyChanged();
 
-                if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
+                if (FeeInfo.ShowType == Pb.ShowType.Interaction)
                 {
                     if (isSelectAll && isAllMic)
                     {
@@ -254,7 +254,7 @@ namespace FentaVan.ShowMode
             foreach (var price in priceList)
             {
                 //只走专场
-                if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeSinger)
+                if (ShowInfoBean.ProgramSettingType == Pb.ShowType.Singer)
                 {
                     if (price.ShowType != ShowInfoBean.ProgramSettingType)
                         continue;
@@ -266,7 +266,7 @@ namespace FentaVan.ShowMode
                     return;
                 }
                 //走详情
-                else if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeInteraction)
+                else if (ShowInfoBean.ProgramSettingType == Pb.ShowType.Interaction)
                 {
                     if (price.ShowType != ShowInfoBean.ProgramSettingType)
                         continue;
@@ -288,7 +288,7 @@ namespace FentaVan.ShowMode
             {
                 bool isAll = false;
 
-                if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
+                if (FeeInfo.ShowType == Pb.ShowType.Interaction)
                 {
                     if (IsSelectAll)
                     {
@@ -421,7 +421,7 @@ namespace FentaVan.ShowMode
 
         public void UpSelNum()
         {
-            if (ShowInfoBean.ProgramSettingType == Pb.ShowType.ShowTypeInteraction)
+            if (ShowInfoBean.ProgramSettingType == Pb.ShowType.Interaction)
             {
                 int num = 0;
                 foreach (var item2 in ChairList)
@@ -497,7 +497,7 @@ namespace FentaVan.ShowMode
                     break;
                 case "song":
                     req.OrderType = Pb.ShowOrderType.SotSong;
-                    if (FeeInfo.ShowType == Pb.ShowType.ShowTypeSinger)
+                    if (FeeInfo.ShowType == Pb.ShowType.Singer)
                     {
                         if (IsSelectAll)
                         {
@@ -514,7 +514,7 @@ namespace FentaVan.ShowMode
                         req.DoubleId = m_SongDoubleGiftId;
                         req.SupportId = m_SongAllGiftId; 
                     }
-                    else if (FeeInfo.ShowType == Pb.ShowType.ShowTypeInteraction)
+                    else if (FeeInfo.ShowType == Pb.ShowType.Interaction)
                     {
                         if (IsSelectAll)
                         {

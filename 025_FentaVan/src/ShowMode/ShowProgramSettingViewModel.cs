@@ -246,7 +246,7 @@ namespace FentaVan.ShowMode
             foreach (var tmp in list)
             {
                 FeeInfoDic[tmp.ShowType] = tmp;
-                if (tmp.ShowType == ShowType.ShowTypeSinger)
+                if (tmp.ShowType == ShowType.Singer)
                 {
 
                     m_AllSongDoubleGift.setData("全麦双费", ConfigInfo.AllChairGiftIds.ToList(), tmp.SongAllDoubleGiftId,
@@ -255,11 +255,11 @@ namespace FentaVan.ShowMode
                         SelType.One);
                     m_SongGift.setData("单点需送", ConfigInfo.SongGiftIds.ToList(), tmp.SongGiftId, SelType.One);
                 }
-                else if (tmp.ShowType == ShowType.ShowTypeInteraction)
+                else if (tmp.ShowType == ShowType.Interaction)
                 {
 
-                    m_SingleList = FeeInfoDic[ShowType.ShowTypeInteraction].Price_list.Single_list;
-                    m_AllChairList = FeeInfoDic[ShowType.ShowTypeInteraction].Price_list.All_chair_list;
+                    m_SingleList = FeeInfoDic[ShowType.Interaction].Price_list.Single_list;
+                    m_AllChairList = FeeInfoDic[ShowType.Interaction].Price_list.All_chair_list;
                     if (InteractionInfo != null)
                     {
                         SetSingleGiftList();
@@ -362,8 +362,8 @@ namespace FentaVan.ShowMode
 
         private void InitShow()
         {
-            ShowTypeList[0] = SelectFeeInfo.ShowType == ShowType.ShowTypeSinger;
-            ShowTypeList[1] = SelectFeeInfo.ShowType == ShowType.ShowTypeInteraction;
+            ShowTypeList[0] = SelectFeeInfo.ShowType == ShowType.Singer;
+            ShowTypeList[1] = SelectFeeInfo.ShowType == ShowType.Interaction;
             BombChairList[0] = SelectFeeInfo.BombClearChair == 1;
             BombChairList[1] = !BombChairList[0];
             TargetList[0] = SelectFeeInfo.DoubleTarget == ShowDoubleTarget.SdtRoomPlayer;
@@ -373,9 +373,9 @@ namespace FentaVan.ShowMode
 
         public void SelectSongType()
         {
-            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeSinger))
+            if (FeeInfoDic.ContainsKey(Pb.ShowType.Singer))
             {
-                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeSinger];
+                SelectFeeInfo = FeeInfoDic[ShowType.Singer];
                 InitShow();
             }
 
@@ -383,9 +383,9 @@ namespace FentaVan.ShowMode
 
         public void SelectInteractionType()
         {
-            if (FeeInfoDic.ContainsKey(Pb.ShowType.ShowTypeInteraction))
+            if (FeeInfoDic.ContainsKey(Pb.ShowType.Interaction))
             {
-                SelectFeeInfo = FeeInfoDic[ShowType.ShowTypeInteraction];
+                SelectFeeInfo = FeeInfoDic[ShowType.Interaction];
                 InitShow();
             }
         }
@@ -631,13 +631,13 @@ namespace FentaVan.ShowMode
             var PosBtn = service.SevBtn.PointToScreen(new System.Windows.Point(0, 0));
             PosBtn.Y = PosBtn.Y - 100;
             PosBtn.X = PosBtn.X + 40;
-            if (SelectFeeInfo.ShowType == ShowType.ShowTypeSinger)//点歌节目
+            if (SelectFeeInfo.ShowType == ShowType.Singer)//点歌节目
             {
                 SelectFeeInfo.SongAllDoubleGiftId = m_AllSongDoubleGift.m_SelGiftId;
                 SelectFeeInfo.SongDoubleGiftId = m_SongDoubleGift.m_SelGiftId;
                 SelectFeeInfo.SongGiftId = m_SongGift.m_SelGiftId;
             }
-            else if (SelectFeeInfo.ShowType == ShowType.ShowTypeInteraction)
+            else if (SelectFeeInfo.ShowType == ShowType.Interaction)
             {
                 if (SelectFeeInfo.Price_list.Single_list.Count < 1)
                 {

@@ -201,7 +201,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     break;
                 case MediaType.MtypeVideo:
                     {
-                        LibCore.EventBus.Publish(new EventApp.StartPlayProcessEvent(media.VideoUrl, media.MediaSec, true));
+                        LibCore.EventBus.Publish(new EventApp.StartPlayProcessEvent(media.VideoUrl, media.MediaSecond, true));
                     }
                     break;
                 case MediaType.MtypeGif:

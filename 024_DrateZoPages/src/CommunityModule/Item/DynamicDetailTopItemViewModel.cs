@@ -84,7 +84,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             CommunityTrendBean trendBean = CommunityTrend.TrendBean;
             if(trendBean == null || trendBean.Publisher== null)
                 return;
-            long uid = trendBean.Publisher.ID;
+            long uid = trendBean.Publisher.Id;
             var userInfo = await LibCore.Service.SC.Get<IUserService>().getProfileManager()
                 .QueryUserInfo(uid);
             if (userInfo.RoomId>0 && !userInfo.NoFollowStatus)
@@ -119,7 +119,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             CommunityTrendBean trendBean = CommunityTrend.TrendBean;
             if (trendBean == null || trendBean.Publisher == null)
                 return;
-            long uid = trendBean.Publisher.ID;
+            long uid = trendBean.Publisher.Id;
             ImModule.ImModule.ShowChatWindow(uid.ToString(), 0, "", "BtnPlaceOrder");
 
         }
@@ -133,7 +133,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             CommunityTrendBean trendBean = CommunityTrend.TrendBean;
             if (trendBean == null || trendBean.Publisher == null)
                 return;
-            long uid = trendBean.Publisher.ID;
+            long uid = trendBean.Publisher.Id;
             var userInfo = await LibCore.Service.SC.Get<IUserService>().getProfileManager()
                 .QueryUserInfo(uid);
             if (userInfo.RoomId > 0)
@@ -183,7 +183,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             CommunityTrendBean trendBean = CommunityTrend.TrendBean;
             if(trendBean == null || trendBean.Publisher== null)
                 return;
-            long uid = trendBean.Publisher.ID;
+            long uid = trendBean.Publisher.Id;
             Log.L.info(this, "举报");
             LibCore.EventBus.Publish(new ShowReportWindow(uid, null));
 

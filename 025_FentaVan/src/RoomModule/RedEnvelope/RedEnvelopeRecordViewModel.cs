@@ -115,7 +115,7 @@ namespace FentaVan.RoomModule.RedEnvelope
         /// </summary>
         public void ShowCard(RedEnvelopeLogBean item)
         {
-            LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Player.Player_id, null, "",
+            LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Player.Id, null, "",
                 roomEnable: true, newEnable: false, ignorance: true, vectorEnable: true));
         }
 
