@@ -50,18 +50,18 @@ namespace ServiceApi.Nobility
         }
 
         /// <summary>
-        /// Opens the nobility window on a guide.
+        /// Opens the nobility window on the privilege the player asked for.
         /// </summary>
         public class OpenNobilityWinEvent
         {
-            private readonly ShowGuideType showType;
+            private readonly Pb.PrivilegeType showType;
 
-            public OpenNobilityWinEvent(ShowGuideType showType)
+            public OpenNobilityWinEvent(Pb.PrivilegeType showType)
             {
                 this.showType = showType;
             }
 
-            public ShowGuideType GetShowType() { return showType; }
+            public Pb.PrivilegeType GetShowType() { return showType; }
         }
 
         public class ShowNobilityProtectCardEvent

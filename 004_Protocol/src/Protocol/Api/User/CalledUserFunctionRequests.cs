@@ -192,6 +192,16 @@ namespace Protocol.Api.User
         }
     }
 
+    public class VerifyReChargeLimitCode : UserFunction<Pb.VerifyReChargeLimitCodeReq, Pb.VerifyReChargeLimitCodeRes>
+    {
+        public VerifyReChargeLimitCode(Pb.VerifyReChargeLimitCodeReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "VerifyReChargeLimitCode";
+        }
+    }
+
     public class SettingOnOff : UserFunction<Pb.SettingOnOffReq, Pb.SettingOnOffRes>
     {
         public SettingOnOff(Pb.SettingOnOffReq req) : base(req) { }
