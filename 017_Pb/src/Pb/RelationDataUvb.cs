@@ -299,6 +299,7 @@ namespace Pb {
     [pbr::OriginalName("Smart")] Smart = 32,
     [pbr::OriginalName("SourceIdCard")] SourceIdCard = 33,
     [pbr::OriginalName("SourceRoomActivity")] SourceRoomActivity = 34,
+    [pbr::OriginalName("SrcInfo")] SrcInfo = 35,
   }
 
   public enum RewardType {

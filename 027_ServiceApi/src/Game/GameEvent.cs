@@ -315,10 +315,10 @@ namespace ServiceApi.Game
 
             public SoltaLinEndEvent(TaldaTix.SoltaLinEnd data)
             {
-                m_data = data;
+                Data = data;
             }
 
-            public TaldaTix.SoltaLinEnd m_data { get; set; }
+            public TaldaTix.SoltaLinEnd Data { get; set; }
         }
 
         public class SoltaLinH5OpenedEvent
@@ -418,10 +418,10 @@ namespace ServiceApi.Game
 
             public SooFunGameStartEvent(TaldaTix.GMSooFunGameStart data)
             {
-                m_data = data;
+                Data = data;
             }
 
-            public TaldaTix.GMSooFunGameStart m_data { get; set; }
+            public TaldaTix.GMSooFunGameStart Data { get; set; }
         }
 
         public class SudGameEndEvent

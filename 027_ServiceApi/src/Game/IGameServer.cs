@@ -50,7 +50,7 @@ namespace ServiceApi.Game
         void ShowEmoji(long uid, string emojiRes);
         void SyncCurrentPlayerInfo(string info);
         bool IsSpeakingEnableInGame(long myId);
-        Task<ScenePlayer> getScenePlayer(long uid);
+        Task<Pb.ScenePlayer> getScenePlayer(long uid);
         Task<NetworkError> SetGameRule(byte[] data, int len);
         Task<NetworkError> MatchUserGame(int room_id, int game_id);
         Task<NetworkError> MatchUserGameCancel(int room_id, int game_id, int player_id);
