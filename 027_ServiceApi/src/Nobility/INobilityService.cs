@@ -25,7 +25,7 @@ namespace ServiceApi.Nobility
         void ShowOpenNobilityWin(int nobilityId, bool isUpgrade, long recommendId = 0, long roomId = 0
             , String roomname = "", Pb.BuyNobilitySource buyNobilitySource = Pb.BuyNobilitySource.BnsNone);
 
-        void ShowOpenNobilityWinById(int nobilityId, Pb.BuyNobilitySource buyNobilitySource);
+        void ShowOpenNobilityWinById(int nobilityId, Pb.BuyNobilitySource buyNobilitySource = Pb.BuyNobilitySource.BnsNone);
 
         string GetOpenNobilityWebUrl(int nobilityId, long recommendId, bool isUpgrade);
         /// <summary>
