@@ -90,7 +90,12 @@ namespace GenericService.Tests
                 byte[] body;
                 lock (Files) Files.TryGetValue(ctx.Request.Url.AbsolutePath.TrimStart('/'), out body);
                 ctx.Response.StatusCode = body == null ? 404 : 200;
-                if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
+                if (body != null)
+                {
+                    // The download checks the length it got against Content-Length, as a CDN sends it.
+                    ctx.Response.ContentLength64 = body.Length;
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                }
                 ctx.Response.Close();
             }
         }
