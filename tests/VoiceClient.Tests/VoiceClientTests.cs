@@ -29,7 +29,7 @@ namespace VoiceClient.Tests
     /// <summary>The voice room the user is in, as 028's room service holds it.</summary>
     public class TestRoomService : AbsXService, IRoomService
     {
-        private readonly IRoomSession _session = Mock.Of<IRoomSession>(s => s.GetRoomBaseInfo() == new RoomBaseInfo() && s.IsInVoiceRoom() == true);
+        private readonly IRoomSession _session = Mock.Of<IRoomSession>(s => s.IsInVoiceRoom() == true);
         public IRoomSession GetRoomSession() => _session;
         public IRoomBaseMgr GetRoomBaseMgr() => throw new NotSupportedException();
         public Task<List<RoomInfoExt>> GetRoomInfoList(List<long> roomIds) => throw new NotSupportedException();
@@ -43,7 +43,6 @@ namespace VoiceClient.Tests
         public TestAppService()
         {
             var info = new AppInfo { OnOffList = new BindableDictionary<OnOffType>() };
-            info.OnOffList[(OnOffType)253] = new ValueModel(true);
             _session = Mock.Of<IAppSession>(s => s.GetAppInfo() == info);
         }
 
@@ -80,9 +79,14 @@ namespace VoiceClient.Tests
 
         public VoiceClientFixture()
         {
-            // The test environment's GME app, as the config provider sets it.
+            // What the room process's start sets: its version, its storage folder and the GME app of its environment.
+            CoreValue.Instance.Version = "1.0.0.0";
+            CoreValue.Instance.InitTempFilePath();
             TMGConstant.APP_ID = "1400000001";
+            TMGConstant.APP_KEY = "app-key";
             Core.Init(new Provider(), new Loader());
+            // The room process's bootstrapper hands the event bus its aggregator.
+            EventBus.Setup(new EventAggregator());
             EventBus.Subscribe(this);
             var logDir = Path.Combine(Path.GetTempPath(), "voiceclient-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(logDir);

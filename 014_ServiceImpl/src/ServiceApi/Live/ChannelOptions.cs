@@ -25,8 +25,8 @@ namespace ServiceApi.Live
         //TRTC的签名（人声与伴奏两路）
         public TRTCSdk.UserSig UserSig { get; set; }
 
-        //GME进房权限，按PermissionKeyType取
-        public IDictionary<PermissionKeyType, byte[]> GMEPermissionKey { get; set; }
+        //GME进房权限，下标为PermissionKeyType（服务端下发的GmeAuthList）
+        public IList<Google.Protobuf.ByteString> GMEPermissionKey { get; set; }
 
         //GME V3的进房密钥
         public string GME3Key { get; set; }

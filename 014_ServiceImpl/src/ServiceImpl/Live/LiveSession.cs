@@ -18,7 +18,7 @@ namespace ServiceImpl.Live
         private OnJoinCallback mJoinCallback;
         private string mNertcKey = string.Empty;
         private long mNertcKeyExpireAt;
-        private IDictionary<PermissionKeyType, byte[]> mGMEPermissionKey;
+        private IList<Google.Protobuf.ByteString> mGMEPermissionKey;
         private PermissionKeyType mKeyType;
         private string mGME3Key = string.Empty;
         private readonly RoomAudioConfig mRoomAudioConfig = new RoomAudioConfig();
@@ -68,15 +68,14 @@ namespace ServiceImpl.Live
 
         public string GetNertcKey() { return mNertcKey; }
 
-        public void setGMEPermissionKey(IDictionary<PermissionKeyType, byte[]> permissionKey) { mGMEPermissionKey = permissionKey; }
+        public void setGMEPermissionKey(IList<Google.Protobuf.ByteString> permissionKey) { mGMEPermissionKey = permissionKey; }
 
         //没有该类型的权限时为null，GME改用AppKey进房
         public byte[] getGMEPermissionKey(PermissionKeyType keyType)
         {
-            byte[] key = null;
-            if (mGMEPermissionKey != null && mGMEPermissionKey.TryGetValue(keyType, out key))
+            if (mGMEPermissionKey != null && (int)keyType < mGMEPermissionKey.Count && !mGMEPermissionKey[(int)keyType].IsEmpty)
             {
-                return key;
+                return mGMEPermissionKey[(int)keyType].ToByteArray();
             }
             return null;
         }
