@@ -9,7 +9,7 @@ namespace ZalneRel
     public class AppNetworkCfgConst
     {
         /// <summary>
-        /// Production hosts are used only for RunEnv.PRODUCTION; every other environment gets the
+        /// Production hosts are used only for RunEnv.Product; every other environment gets the
         /// test set. The OSS host is the same in both.
         /// </summary>
         public void SetDefault()

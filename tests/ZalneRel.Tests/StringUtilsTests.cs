@@ -27,7 +27,7 @@ namespace ZalneRel.Tests
         {
             var pieces = StringUtils.StringSplit("On %yymmdd at %hhmmss in %room_id", new[] { "%yymmdd", "%hhmmss", "%room_id" });
 
-            Assert.Equal(new[] { "On ", "%yymmdd", " at ", "%hhmmss", " in ", "%room_id", "" }, pieces);
+            Assert.Equal(new[] { "On ", "%yymmdd", " at ", "%hhmmss", " in ", "%room_id" }, pieces);
             Assert.Equal(new[] { "no placeholder" }, StringUtils.StringSplit("no placeholder", new[] { "%x" }));
         }
 

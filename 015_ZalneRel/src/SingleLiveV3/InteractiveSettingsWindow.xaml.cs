@@ -224,7 +224,7 @@ namespace ZalneRel.SingleLiveV3
         {
             NetworkResult<Pb.SingleLiveOptRes> res = await new Protocol.Api.SingleLiveOCOpt(new Pb.SingleLiveOptReq()
             {
-                OptType = state ? Pb.SingleLiveOptType.SingleliveOn : Pb.SingleLiveOptType.SingleliveOff
+                OptType = state ? Pb.SingleLiveOptType.SlotStart : Pb.SingleLiveOptType.SlotStop
             }).Execute<Pb.SingleLiveOptRes>(true);
             if (!res.IsSuccess)
             {
