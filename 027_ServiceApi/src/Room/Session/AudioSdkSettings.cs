@@ -33,5 +33,12 @@ namespace ServiceApi.Room.Session
         {
             RoomVoiceSdkTokens = tokens == null ? new System.Collections.Generic.List<Pb.RoomVoiceSdkToken>() : System.Linq.Enumerable.ToList(tokens);
         }
+        /// <summary>
+        /// The room's tokens as the backend's VoiceSdkToken list gives them (ILiveService.Initialize takes either).
+        /// </summary>
+        public void SetSdkTokens(System.Collections.Generic.IEnumerable<Pb.VoiceSdkToken> tokens)
+        {
+            SetSdkTokens(tokens == null ? null : System.Linq.Enumerable.Select(tokens, t => new Pb.RoomVoiceSdkToken { SdkType = t.SdkType }));
+        }
     }
 }
