@@ -66,7 +66,8 @@ namespace GenericService.Tests
             // The settings the service process reads too (one store for the app's processes).
             LocalDebugManager.IsEnableLocalDebug = true;
             LocalDebugManager.LocalDebugIp = "127.0.0.1";
-            LocalDebugManager.LocalDebugServices = new List<LocalDebugService> { new LocalDebugService("upgrade", backendPort) { IsSelected = true } };
+            _backendPort = backendPort;
+            PointUpgradeAtBackend();
             CoreValue.Instance.CoreSettings.SetIntValue("ConfigPort", 0);
 
             Core.Init(new Provider(), new Loader());
@@ -79,6 +80,20 @@ namespace GenericService.Tests
                 Thread.Sleep(200);
             }
             Assert.NotNull(GenericServiceRpc.Instance.Client);
+        }
+
+        private readonly string _backendPort;
+
+        /// <summary>
+        /// Adds the upgrade servant to the local debug list, keeping the entries other test runs put there (the
+        /// store is shared by every process of the machine).
+        /// </summary>
+        public void PointUpgradeAtBackend()
+        {
+            var services = LocalDebugManager.LocalDebugServices;
+            services.RemoveAll(s => s.Server == "upgrade");
+            services.Add(new LocalDebugService("upgrade", _backendPort) { IsSelected = true });
+            LocalDebugManager.LocalDebugServices = services;
         }
 
         private void ServeFiles()
@@ -170,6 +185,7 @@ namespace GenericService.Tests
         [Fact]
         public async Task UpgradeCheckReturnsTheBackendsReply()
         {
+            _f.PointUpgradeAtBackend();
             var res = await _f.Service.CheckUpgradeAsync(new CheckUpgradeReq { AppId = 1, ClientVersion = "1.0.0", BuildNo = 1, Uid = 42 });
 
             // Info holds the backend's ReportDeviceRes; it stays empty when the check fails.
