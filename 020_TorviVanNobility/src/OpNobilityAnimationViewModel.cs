@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Service;
-using ZalneRel.Services.AudioEffect;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using static ServiceApi.InterProcess.InterProcessEvent;
