@@ -65,11 +65,11 @@ namespace Fenverel.Utils.Thread
         }
 
         /// <summary>
-        /// For a loop that runs until its owner stops it, so it does not hold a pool thread.
+        /// For a loop that runs until its owner stops it (longRunning), so it does not hold a pool thread.
         /// </summary>
-        public static Task GiftPlayTask(Action action)
+        public static Task GiftPlayTask(Action action, bool longRunning = true)
         {
-            return Task.Factory.StartNew(action, TaskCreationOptions.LongRunning);
+            return Task.Factory.StartNew(action, longRunning ? TaskCreationOptions.LongRunning : TaskCreationOptions.None);
         }
 
         /// <summary>

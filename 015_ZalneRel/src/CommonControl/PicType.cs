@@ -12,6 +12,19 @@ namespace ZalneRel.CommonControl
         RoomPublicScreen,
         VelveVik,
         Dynamic,
-        RoleCard
+        RoleCard,
+        // The big-picture windows (BigPicViewModel) the pages open, one per place a picture is shown from.
+        RoomView,
+        NormalBigPic,
+        OtherPhoto,
+        VisitorInfo,
+        ViewLocalPic,
+        UserPhoto,
+        PUBLIC_BASE,
+        NONE,
+        ImageMsg,
+        INPUT,
+        Avatar,
+        MORE_ACTIVITY
     }
 }

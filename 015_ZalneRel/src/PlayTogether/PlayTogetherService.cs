@@ -498,7 +498,7 @@ namespace ZalneRel.PlayTogether
                 {
                     SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                     Url = WebPageConst.Charge,
-                    BindingType = BrowserPageBindType.MultiPage
+                    BindingType = BindingType.MultiPage
                 });
             }
             else if (resp.Error?.ErrorMsg != null)
@@ -534,7 +534,7 @@ namespace ZalneRel.PlayTogether
                 {
                     SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                     Url = WebPageConst.Charge,
-                    BindingType = BrowserPageBindType.MultiPage
+                    BindingType = BindingType.MultiPage
                 });
             }
             else if (resp.Error?.ErrorMsg != null)
@@ -601,7 +601,7 @@ namespace ZalneRel.PlayTogether
                 {
                     SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                     Url = WebPageConst.Charge,
-                    BindingType = BrowserPageBindType.MultiPage
+                    BindingType = BindingType.MultiPage
                 });
             }
             else if (resp.Error?.ErrorMsg != null)

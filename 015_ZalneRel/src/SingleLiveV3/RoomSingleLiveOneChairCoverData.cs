@@ -12,7 +12,7 @@ namespace ZalneRel.SingleLiveV3
         /// <summary>
         /// Ties this upload to the single-live room type and the BeldedexOssCallback server callback.
         /// </summary>
-        public RoomSingleLiveOneChairCoverData() : base(MinoZa.UploadType.UploadRoomSinglelive, null, "BeldedexOssCallback")
+        public RoomSingleLiveOneChairCoverData() : base(MinoZa.UploadType.RoomSingleLiveOneChairCover, null, "BeldedexOssCallback")
         {
             ServerCallbackFuncName = "BeldedexOssCallback";
         }
@@ -21,7 +21,7 @@ namespace ZalneRel.SingleLiveV3
         {
             // The callback request carries only the upload type.
             var req = new Pb.BeldedexOssCallbackReq();
-            req.Type = Pb.UploadType.UploadRoomSinglelive;
+            req.Type = Pb.UploadType.RoomSingleLiveOneChairCover;
             return req;
         }
     }

@@ -278,7 +278,7 @@ namespace ZalneRel.SouvenirCard
 
             // Uploads the PNG with a 5000 timeout; any error, exception, missing file info or
             // empty remote URL counts as failure.
-            var uploadResult = await SC.Get<IFileUploadService>().UploadAsync(tempFilePath, Pb.UploadType.UploadMemoryCard, false, 5000);
+            var uploadResult = await SC.Get<IFileUploadService>().UploadAsync(tempFilePath, MinoZa.UploadType.SouvenirCard, false, 5000);
             if (!string.IsNullOrEmpty(uploadResult.Error) || uploadResult.InnerException != null || uploadResult.FileInfo == null || string.IsNullOrEmpty(uploadResult.FileInfo.RemoteUrl))
             {
                 Log.L.Error($"upload souvenir card oss failed, {uploadResult.Error}, {uploadResult.InnerException?.Message}, {(uploadResult.FileInfo == null ? "FileInfo is null" : "")} RemoteUrl:{uploadResult.FileInfo?.RemoteUrl}");

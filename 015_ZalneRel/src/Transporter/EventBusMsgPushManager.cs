@@ -144,7 +144,7 @@ namespace ZalneRel.Transporter
         protected override void OnRegist(string typeName)
         {
             // Whitelists the type so the service pushes it to the other processes independently.
-            PassThroughTransporter?.RegistEventBusTypeWhiteListAsync(typeName, MessagePushAction.PushIndependent);
+            PassThroughTransporter?.RegistEventBusTypeWhiteListAsync(typeName, MessagePushAction.AllRoom);
         }
 
         protected override void OnLimitPushOut(string typeName)
@@ -153,7 +153,7 @@ namespace ZalneRel.Transporter
             // owner-only delivery.
             if (!LibCoreUtils.ProcessData.IsClone)
             {
-                PassThroughTransporter?.RegistEventBusTypeWhiteListAsync(typeName, MessagePushAction.PushToOwnerProcess);
+                PassThroughTransporter?.RegistEventBusTypeWhiteListAsync(typeName, MessagePushAction.SingleRoom);
             }
         }
     }

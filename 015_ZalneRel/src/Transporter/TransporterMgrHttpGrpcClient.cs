@@ -29,7 +29,7 @@ namespace ZalneRel.Transporter
 
         public ITransporter GetTransporter(INetTask netTask)
         {
-            if (netTask.NeedShortChannel() || netTask.GetChannel() == (int)ChannelType.CHANNEL_HTTP)
+            if (netTask.NeedShortChannel() || netTask.GetChannel() == NetworkChannel.HTTP)
                 return _HttpTransporter;
             else return _MarsTransporter;
         }

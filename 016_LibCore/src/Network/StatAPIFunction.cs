@@ -22,6 +22,14 @@ namespace LibCore.Network
 		}
 
 		/// <summary>
+		/// Execute with this function's own response type.
+		/// </summary>
+		public System.Threading.Tasks.Task<NetworkResult<TResponse>> Execute()
+		{
+			return Execute<TResponse>();
+		}
+
+		/// <summary>
 		/// Uses Mars unless a short channel is needed or the channel is HTTP.
 		/// </summary>
 		protected override bool UseMars()

@@ -538,7 +538,7 @@ public abstract class DataFunction<TRequest> : INetTask, INetParams {
 
     #region 执行realExecute
 
-    public async Task<NetworkResult<TResponse>> Execute<TResponse>(bool isCache = true) {
+    public async Task<NetworkResult<TResponse>> Execute<TResponse>(bool daemonRequest = true) {
         bool isReport = false;
         // Matching uses the lower-cased function name, so the lists must hold lower-case entries;
         // the filter list takes precedence over ReportIsAll, and a request on neither list is not

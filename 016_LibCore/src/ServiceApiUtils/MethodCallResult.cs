@@ -7,6 +7,7 @@ namespace ServiceApi.Utils
     {
         public bool IsSuccess { get; }
         public string ErrorMessage { get; }
+        public int ErrorCode { get; protected set; }
 
         public MethodCallResult() : this(null, true)
         {
@@ -37,6 +38,14 @@ namespace ServiceApi.Utils
 
         public MethodCallResult(string errorMessage, bool isSuccess) : base(errorMessage, isSuccess)
         {
+        }
+
+        /// <summary>
+        /// A failure with the server's error code, for callers that tell the reasons apart.
+        /// </summary>
+        public MethodCallResult(string errorMessage, int errorCode) : base(errorMessage, false)
+        {
+            ErrorCode = errorCode;
         }
     }
 }

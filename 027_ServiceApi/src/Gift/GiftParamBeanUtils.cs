@@ -93,14 +93,14 @@ namespace ServiceApi.Gift
         /// 添加 vap 文本动画替换
         /// </summary>
         /// <param name="key">文本的键</param>
-        /// <param name="txt">替换的内容</param>
+        /// <param name="content">替换的内容</param>
         /// <returns></returns>
-        public VapReplaceTextItem AddText(string key, string txt)
+        public VapReplaceTextItem AddText(string key, string content)
         {
             // The returned item is the same instance that is stored, so a caller can set style
             // properties on it afterwards.
-            ReplaceText[key] = txt;
-            var item = new VapReplaceTextItem(txt);
+            ReplaceText[key] = content;
+            var item = new VapReplaceTextItem(content);
             ReplaceTextV2[key] = item;
             return item;
         }
@@ -146,11 +146,11 @@ namespace ServiceApi.Gift
         /// 添加 vap 图片动画替换
         /// </summary>
         /// <param name="key">图片的键</param>
-        /// <param name="imgPath">替换的内容</param>
-        public void AddImage(string key, string imgPath)
+        /// <param name="imageUrl">替换的内容</param>
+        public void AddImage(string key, string imageUrl)
         {
             // Images only have a V1 dictionary; a repeated key overwrites the earlier path.
-            ReplaceImage[key] = imgPath;
+            ReplaceImage[key] = imageUrl;
         }
     }
 

@@ -12,6 +12,7 @@ namespace ServiceApi.InterProcess
         public enum BindingType
         {
             None,
+            MultiPage = 2,
         }
 
         public class DomainOnOffEvent
@@ -198,6 +199,11 @@ namespace ServiceApi.InterProcess
 
         public class ShowHomePageEvent
         {
+            public ShowHomePageEvent(long id)
+            {
+                this.id = id;
+            }
+
             public long id { get; set; }
         }
 
@@ -314,7 +320,7 @@ namespace ServiceApi.InterProcess
             public bool SetWebStyle { get; set; }
             public bool ShowInTaskBar { get; set; }
             public ServiceApi.InterProcess.InterProcessEvent.ShowBrowserType ShowType { get; set; }
-            public string SymbolParam { get; set; }
+            public object SymbolParam { get; set; }
             public string Title { get; set; }
             public bool Topmost { get; set; }
             public string Url { get; set; }

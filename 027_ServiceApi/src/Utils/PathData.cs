@@ -68,6 +68,11 @@ namespace ServiceApi.Utils
         {
             return getHeadImgUrl(iconId, index);
         }
+
+        public static string getHeadImgUrl(string iconId, int index, int sex)
+        {
+            return getHeadImgUrl(iconId, index, (Pb.SexType)sex);
+        }
         public const string DefaultManHeadImagePath = DefaultHeadImagePath;
         public const string DefaultWomanHeadImagePath = DefaultHeadImagePath;
 

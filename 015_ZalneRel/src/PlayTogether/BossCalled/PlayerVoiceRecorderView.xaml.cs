@@ -181,7 +181,7 @@ namespace ZalneRel.PlayTogether.BossCalled
             // so the completion can be matched to this order.
             this.PlaymateCenterView_FileUploadComplete(await SC.Get<IFileUploadService>().UploadAsync(
                 filePath,
-                new VoiceFileUploadCallbackUserData(UploadType.PtVoice1, Data.CurrentOrderItem.OrderId),
+                new VoiceFileUploadCallbackUserData(UploadType.PlayTogetherVoice, Data.CurrentOrderItem.OrderId),
                 false,
                 5 * 60 * 1000));
         }

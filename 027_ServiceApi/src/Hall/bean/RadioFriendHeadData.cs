@@ -6,7 +6,7 @@ namespace ServiceApi.Hall.bean
     {
         public long Add_Gold { get; set; }
         public int AvailableCouponCount { get; set; }
-        public int BaseGold { get; set; }
+        public long BaseGold { get; set; }
         public ServiceApi.Hall.bean.HeadlineCouponBean CurrentCoupon { get; set; }
         public long CurrentGold { get; set; }
         public System.Collections.Generic.List<ServiceApi.Hall.bean.HeadlineCouponBean> HeadlineCoupons { get; set; } = new System.Collections.Generic.List<ServiceApi.Hall.bean.HeadlineCouponBean>();

@@ -12,11 +12,21 @@ namespace ServiceApi.HomePage.Event
 
         public class SubscribeChannel
         {
+            public SubscribeChannel(Pb.ChannelPrefix channelPrefix)
+            {
+                ChannelPrefix = channelPrefix;
+            }
+
             public Pb.ChannelPrefix ChannelPrefix { get; set; }
         }
 
         public class UnSubscribeChannel
         {
+            public UnSubscribeChannel(Pb.ChannelPrefix channelPrefix)
+            {
+                ChannelPrefix = channelPrefix;
+            }
+
             public Pb.ChannelPrefix ChannelPrefix { get; set; }
         }
     }

@@ -51,7 +51,7 @@ namespace ServiceApi.User.Bean
         public string FriendAlias { get; set; }
         public int FriendType { get; set; }
         public int GenderNum { get; set; }
-        public string GiftWallCollectedCount { get; set; }
+        public long GiftWallCollectedCount { get; set; }
         public string Icon { get; set; }
         public long Id { get; set; }
         public int Id2 { get; set; }
