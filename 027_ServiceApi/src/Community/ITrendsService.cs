@@ -25,21 +25,13 @@ namespace ServiceApi.Community
 
     public interface ITrendsService : IXService
     {
-        ObservableCollection<TrendsCategoryType> GetTrendsCategoryList();
         ObservableCollection<TrendTagBean> GetAllTags();
         /// <summary>
         /// Spelled Querry. It returns a Task, while GetAllTags above returns the same collection
         /// type synchronously.
         /// </summary>
         Task<ObservableCollection<TrendTagBean>> QuerryAllTags();
-        ObservableCollection<TrendTagBean> GetHotTags();
-        /// <summary>
-        /// GetTrends has two overloads: by category it returns a collection synchronously, and by
-        /// tag it returns a Task.
-        /// </summary>
-        ObservableCollection<CommunityTrendBean> GetTrends(TrendsCategoryType type);
         Task<TrendsListBean> GetTrends(TrendTagBean tag);
-        Task<CommunityPlayerBean> GetCommunitiyPlayer(long playerID);
         Task<NetworkError> GetTrendDetail(CommunityTrendBean trendBean);
         Task<CommunityTrendsDetailRes> GetTrendDetail(long trendId);
         Task<NetworkError> GetTrendComments(CommentList CommentBean);

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
-using MivaniaPC.Pages.CommunityModule.EventCommunity;
+using static DrateZo.Pages.CommunityModule.EventCommunity;
 using PluginPb;
 using Protocol.Api;
 using ServiceApi.Community;

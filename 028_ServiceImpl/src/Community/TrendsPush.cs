@@ -73,7 +73,7 @@ namespace ServiceImpl.Community
                     if (message is TrendsCheckNoPass data &&
                         message != null)
                     {
-                        LibCore.EventBus.Publish(new MivaniaPC.Pages.CommunityModule.EventCommunity.TrendsCheckNoPassEvent(data.TrendsId));
+                        LibCore.EventBus.Publish(new DrateZo.Pages.CommunityModule.EventCommunity.TrendsCheckNoPassEvent(data.TrendsId));
                     }
                     break;
                 // Unlike AppCommunityMsg, a zero count still publishes here, so listeners can

@@ -12,6 +12,7 @@ using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.Event;
+using static ServiceApi.IM.Event.EventIM;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceImpl.IM.BaseMgr;

@@ -11,6 +11,7 @@ using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
+using ServiceApi.PKPattern.bean;
 using ServiceImpl.Room.Basic;
 using System;
 using System.Collections.Generic;

@@ -7,6 +7,7 @@ using ServiceApi.User.Bean;
 using LibCore;
 using Pb;
 using Protocol.Api;
+using ServiceApi.PKPattern.bean;
 
 namespace ServiceImpl.PK
 {

@@ -14,5 +14,12 @@ namespace ServiceApi.Room.Bean
         public string RewardJumpUrl { get; set; }
         public string RuleUrl { get; set; }
         public Pb.CarnivalPartyConfStatus Status { get; set; }
+        public System.Collections.Generic.List<long> UnlockGiftIds { get; set; } = new System.Collections.Generic.List<long>();
+        public CarnivalPartyResourceInfoBean ResourceInfoBean { get; set; } = new CarnivalPartyResourceInfoBean();
+
+        public void Reset()
+        {
+            UnlockGiftIds.Clear();
+        }
     }
 }

@@ -12,5 +12,6 @@ namespace ServiceApi.IM.bean.ImElem
         public string custom_elem_sound { get; set; }
         public int elem_type { get; set; }
         public string sMsgKey { get; set; }
+        public IMCloudCustomDataSafetyTipsData ImCloudCustomDataSafetyTips { get; set; }
     }
 }

@@ -1,0 +1,46 @@
+namespace DrateZo.Pages.CommunityModule
+{
+    /// <summary>
+    /// The community events the community service publishes and handles, each a nested class published on
+    /// the event bus; the pages (024) handle them, so the class stays where both see it.
+    /// </summary>
+    public class EventCommunity
+    {
+        public class AddGroupPush
+        {
+            private readonly PluginPb.PlayerGroupListResPush m_data;
+
+            public AddGroupPush(PluginPb.PlayerGroupListResPush p0)
+            {
+                m_data = p0;
+            }
+
+            public PluginPb.PlayerGroupListResPush getData()
+            {
+                return m_data;
+            }
+        }
+
+        public class UpDataMyGroupEvent
+        {
+            public UpDataMyGroupEvent(long p0, bool p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public bool m_data2 { get; set; }
+        }
+
+        public class TrendsCheckNoPassEvent
+        {
+            public TrendsCheckNoPassEvent(long p0)
+            {
+                m_data = p0;
+            }
+
+            public long m_data { get; set; }
+        }
+    }
+}
