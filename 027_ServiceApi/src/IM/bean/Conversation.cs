@@ -4,6 +4,48 @@ namespace ServiceApi.IM.bean
 {
     public class Conversation : BaseBean
     {
+        public Conversation()
+        {
+        }
+
+        public Conversation(string id)
+        {
+            Id = id;
+            conv_id = id;
+        }
+
+        /// <summary>
+        /// The IM account of a player id: the IM accounts are the players' ids.
+        /// </summary>
+        public static string EncodeImUid(string uid)
+        {
+            return uid;
+        }
+
+        /// <summary>
+        /// Splits an IM id "biz_id" (a plain id has biz code 0) and returns the player id.
+        /// </summary>
+        public static string DecodeImUid(string imUid, out string res, out string aid, out string id)
+        {
+            res = imUid ?? "";
+            int i = res.IndexOf('_');
+            aid = i < 0 ? "0" : res.Substring(0, i);
+            id = i < 0 ? res : res.Substring(i + 1);
+            return id;
+        }
+
+        public int GetConvBizCode()
+        {
+            DecodeImUid(conv_id, out _, out var aid, out _);
+            return int.TryParse(aid, out var code) ? code : 0;
+        }
+
+        public long getConvNumberId()
+        {
+            return long.TryParse(DecodeImUid(conv_id, out _, out _, out _), out var id) ? id : 0;
+        }
+
+        public long conv_active_time { get; set; }
         public string Id { get; set; }
         public bool IsBirthday { get; set; }
         public bool IsFirstLoad { get; set; }

@@ -62,5 +62,47 @@ namespace ServiceApi.Room.Session
         {
             return getChairByUid(playerId)?.ChairId ?? -1;
         }
+
+        /// <summary>
+        /// Stores a seat as the server sent it; a seat id the room does not hold yet is added.
+        /// </summary>
+        public void updateChairInfo(Chair chair)
+        {
+            var bean = getChair((int)chair.ChairId);
+            if (bean == null)
+            {
+                bean = new ChairBean() { ChairId = (int)chair.ChairId, ChairIndex = mChairBeans.Count };
+                mChairBeans.Add(bean);
+            }
+            bean.Chair = chair;
+            bean.Player = chair.Player;
+        }
+
+        /// <summary>
+        /// Gives the seated player the effects the server sent; a player on no seat is left alone.
+        /// </summary>
+        public void updateEffects(long playerId, System.Collections.Generic.List<Pb.Effect> effects)
+        {
+            var player = findPlayerOnChairs(playerId);
+            if (player != null)
+            {
+                player.Effects = ConvertUtils.GetEffects(effects);
+            }
+        }
+
+        public bool checkIsOcupied(Chair chair)
+        {
+            return chair?.Player != null;
+        }
+
+        public ChairBean getChairBeanByUid(long uid)
+        {
+            return getChairByUid(uid);
+        }
+
+        public void Clear()
+        {
+            mChairBeans.Clear();
+        }
     }
 }
