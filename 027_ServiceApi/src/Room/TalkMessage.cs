@@ -33,6 +33,8 @@ namespace ServiceApi.Room
         public bool IsUseVest { get; set; }
         public bool Is_exposure { get; set; }
         public string Name { get; set; }
+        public string ClanName { get; set; }
+        public ServiceApi.Bean.YearLevelInfoBean YearLevel { get; set; } = new ServiceApi.Bean.YearLevelInfoBean();
         public ServiceApi.Nobility.Bean.ChatNobilityInfoBean NobilityInfo { get; set; }
         public string PlayerIco { get; set; }
         public string PolestarCardImg { get; set; }

@@ -7,7 +7,7 @@ namespace ServiceApi.Room.Bean
     {
         public string SongListStr { get; set; }
         public string Background { get; set; }
-        public Pb.IAGift IAGift { get; set; }
+        public System.Collections.Generic.List<IGift> IAGift { get; set; } = new System.Collections.Generic.List<IGift>();
         public ServiceApi.Room.InterActionType InterActionType { get; set; }
         public bool IsYinSuDa { get; set; }
         public System.Collections.Generic.List<RecList> RecList { get; set; } = new System.Collections.Generic.List<RecList>();

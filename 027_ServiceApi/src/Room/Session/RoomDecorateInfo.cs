@@ -45,6 +45,15 @@ namespace ServiceApi.Room.Session
         public ServiceApi.Room.Bean.BaseDecorateItemBean RoomIdDecorate { get; private set; }
         public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Room.Bean.BaseDecorateItemBean> BaseDecorateBeans { get; private set; }
         public bool IsBigImg { get; private set; }
+        public bool IsUseRoomTheme { get; private set; }
+
+        /// <summary>
+        /// The room shows its theme while themes are on and the current theme is in use.
+        /// </summary>
+        public void SetIsUseRoomTheme()
+        {
+            IsUseRoomTheme = RoomThemeOnOff && currentRoomThemeBean.Is_use;
+        }
 
         public void SetRoomIdDecorate(ServiceApi.Room.Bean.BaseDecorateItemBean decorate)
         {
