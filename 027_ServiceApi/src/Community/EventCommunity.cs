@@ -33,6 +33,10 @@ namespace DrateZo.Pages.CommunityModule
             public bool m_data2 { get; set; }
         }
 
+        public class UpDataMyGroupEndEvent
+        {
+        }
+
         public class TrendsCheckNoPassEvent
         {
             public TrendsCheckNoPassEvent(long p0)

@@ -16,5 +16,17 @@ namespace ServiceApi.IM.bean
         public Pb.GreetContentType User_set_type { get; set; }
         public string Voice_time { get; set; }
         public Pb.GreetContentStatus Status { get; set; }
+
+        /// <summary>
+        /// Fills the item from a greeting of the server's list; a voice greeting's addon is its length.
+        /// </summary>
+        public void setData(Pb.GreetContent data)
+        {
+            Content = data.Content;
+            Id = (int)data.Id;
+            Status = data.Status;
+            Url = data.Url;
+            Voice_time = data.Addon;
+        }
     }
 }
