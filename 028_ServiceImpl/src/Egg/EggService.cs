@@ -297,7 +297,7 @@ namespace ServiceImpl.Egg
                 switch (result.Error.ErrorCode)
                 {
                     case 33160://余额不足
-                    SC.Get<IMizWindowManager>().Show<ZalneRel.Widget.MinorTipViewModel>();
+                    SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<ZalneRel.Widget.MinorTipViewModel>();
                     break;
                     //风控异常码
                     case 36006:

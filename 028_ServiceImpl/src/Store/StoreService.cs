@@ -97,7 +97,7 @@ namespace ServiceImpl.Store
                     // Each listed error code has its own path. 45007 reloads the full store
                     // config, and unknown codes publish a failure carrying the server message.
                     case 33160:
-                        SC.Get<IMizWindowManager>().Show<ZalneRel.Widget.MinorTipViewModel>();
+                        SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<ZalneRel.Widget.MinorTipViewModel>();
                         break;
                     case 36007:
                     case 36009:

@@ -13,5 +13,25 @@ namespace ServiceApi.IM.Event
         public class GreetContentListChangeEvent
         {
         }
+
+        public class ReceiveGreetNoticeEvent
+        {
+            public ReceiveGreetNoticeEvent(Pb.BroadcastGreet p0)
+            {
+                m_data = p0;
+            }
+
+            public Pb.BroadcastGreet m_data { get; set; }
+        }
+
+        public class ReceiveGreetNoviceEvent
+        {
+            public ReceiveGreetNoviceEvent(Pb.BroadcastNovice p0)
+            {
+                m_data = p0;
+            }
+
+            public Pb.BroadcastNovice m_data { get; set; }
+        }
     }
 }
