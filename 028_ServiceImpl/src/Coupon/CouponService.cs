@@ -10,6 +10,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using ServiceApi.App.Event;
 using Stylet;
+using ZalneRel.NewPlayTogether;
 
 namespace ServiceImpl.Coupon
 {

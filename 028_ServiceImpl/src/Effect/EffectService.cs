@@ -22,6 +22,7 @@ using Stylet;
 using CoreUtils = LibCoreUtils.CoreUtils;
 using FileUtils = LibCoreUtils.Utils.FileUtils;
 using TalkMessage = ServiceApi.Room.TalkMessage;
+using Talk = ServiceApi.Room.Bean.Talk;
 
 namespace ServiceImpl.Effect
 {

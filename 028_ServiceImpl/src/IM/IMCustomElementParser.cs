@@ -3,6 +3,7 @@ using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.bean.ImElem.CustomData;
 using LibCoreUtils.Utils;
 using ServiceApi.User.Bean;
+using ServiceApi.IM.bean;
 using ServiceImpl.User;
 using System;
 

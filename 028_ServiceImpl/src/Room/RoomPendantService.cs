@@ -1,4 +1,5 @@
 using LibCore.Network;
+using LibCore;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using Log;

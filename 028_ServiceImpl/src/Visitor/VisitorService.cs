@@ -3,6 +3,7 @@ using LibCore.Service;
 using Pb;
 using Protocol.Api;
 using ServiceApi.User;
+using ServiceApi.User.Bean;
 using ServiceApi.Visitor;
 using ServiceApi.Visitor.bean;
 using ServiceApi.Visitor.Session;

@@ -3,7 +3,7 @@ namespace ServiceApi.IM.bean.ImElem
     /// <summary>
     /// An image IM element.
     /// </summary>
-    public class ImageElem
+    public class ImageElem : Elem
     {
         public int image_elem_format { get; set; }
         public int image_elem_level { get; set; }

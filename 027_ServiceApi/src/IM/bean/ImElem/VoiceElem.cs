@@ -3,7 +3,7 @@ namespace ServiceApi.IM.bean.ImElem
     /// <summary>
     /// A voice IM element: the sound file and its length.
     /// </summary>
-    public class VoiceElem
+    public class VoiceElem : Elem
     {
         public string sound_elem_file_path { get; set; }
         public int sound_elem_file_size { get; set; }

@@ -150,12 +150,12 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
             // Game-mute filtering applies only when the client audio SDK is Tencent. Volumes from
             // game-muted users are dropped before reaching the seat view, and my own uid is never
             // filtered.
-            if (Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Client).SdkType == VoiceSdkType.VstTencent)
+            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Client).SdkType == VoiceSdkType.VstTencent)
             {
-                long uid = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
+                long uid = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
                 if (speakerVolume.getUid() != uid)
                 {
-                    IRoomAudioCtrl ctrl = Service.SC.Get<IRoomService>()?.GetRoomBaseMgr()?.GetRoomAudioCtrl();
+                    IRoomAudioCtrl ctrl = LibCore.Service.SC.Get<IRoomService>()?.GetRoomBaseMgr()?.GetRoomAudioCtrl();
                     if (ctrl != null && ctrl.IsGameMuted(speakerVolume.getUid()))
                     {
                         return;
@@ -165,8 +165,8 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
             if (mChairPush != null)
             {
                 // 音量信息透传
-                long myUid = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-                var roomInfo = Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
+                long myUid = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
+                var roomInfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 var songChorusInfo = roomInfo.SongChorusInfo;
                 if (songChorusInfo != null && songChorusInfo.LeaderId == myUid && songChorusInfo.AccompanimentId == speakerVolume.getUid())
                 {
