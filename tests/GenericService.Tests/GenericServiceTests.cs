@@ -66,7 +66,8 @@ namespace GenericService.Tests
             // The settings the service process reads too (one store for the app's processes).
             LocalDebugManager.IsEnableLocalDebug = true;
             LocalDebugManager.LocalDebugIp = "127.0.0.1";
-            LocalDebugManager.LocalDebugServices = new List<LocalDebugService> { new LocalDebugService("upgrade", backendPort) { IsSelected = true } };
+            _backendPort = backendPort;
+            PointUpgradeAtBackend();
             CoreValue.Instance.CoreSettings.SetIntValue("ConfigPort", 0);
 
             Core.Init(new Provider(), new Loader());
@@ -81,6 +82,20 @@ namespace GenericService.Tests
             Assert.NotNull(GenericServiceRpc.Instance.Client);
         }
 
+        private readonly string _backendPort;
+
+        /// <summary>
+        /// Adds the upgrade servant to the local debug list, keeping the entries other test runs put there (the
+        /// store is shared by every process of the machine).
+        /// </summary>
+        public void PointUpgradeAtBackend()
+        {
+            var services = LocalDebugManager.LocalDebugServices;
+            services.RemoveAll(s => s.Server == "upgrade");
+            services.Add(new LocalDebugService("upgrade", _backendPort) { IsSelected = true });
+            LocalDebugManager.LocalDebugServices = services;
+        }
+
         private void ServeFiles()
         {
             while (_files.IsListening)
@@ -90,7 +105,12 @@ namespace GenericService.Tests
                 byte[] body;
                 lock (Files) Files.TryGetValue(ctx.Request.Url.AbsolutePath.TrimStart('/'), out body);
                 ctx.Response.StatusCode = body == null ? 404 : 200;
-                if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
+                if (body != null)
+                {
+                    // The download checks the length it got against Content-Length, as a CDN sends it.
+                    ctx.Response.ContentLength64 = body.Length;
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                }
                 ctx.Response.Close();
             }
         }
@@ -165,6 +185,7 @@ namespace GenericService.Tests
         [Fact]
         public async Task UpgradeCheckReturnsTheBackendsReply()
         {
+            _f.PointUpgradeAtBackend();
             var res = await _f.Service.CheckUpgradeAsync(new CheckUpgradeReq { AppId = 1, ClientVersion = "1.0.0", BuildNo = 1, Uid = 42 });
 
             // Info holds the backend's ReportDeviceRes; it stays empty when the check fails.

@@ -18,7 +18,7 @@ namespace ServiceImpl.Live
         private OnJoinCallback mJoinCallback;
         private string mNertcKey = string.Empty;
         private long mNertcKeyExpireAt;
-        private IDictionary<PermissionKeyType, byte[]> mGMEPermissionKey;
+        private IDictionary<int, Google.Protobuf.ByteString> mGMEPermissionKey;
         private PermissionKeyType mKeyType;
         private string mGME3Key = string.Empty;
         private readonly RoomAudioConfig mRoomAudioConfig = new RoomAudioConfig();
@@ -68,15 +68,15 @@ namespace ServiceImpl.Live
 
         public string GetNertcKey() { return mNertcKey; }
 
-        public void setGMEPermissionKey(IDictionary<PermissionKeyType, byte[]> permissionKey) { mGMEPermissionKey = permissionKey; }
+        public void setGMEPermissionKey(IDictionary<int, Google.Protobuf.ByteString> permissionKey) { mGMEPermissionKey = permissionKey; }
 
         //没有该类型的权限时为null，GME改用AppKey进房
         public byte[] getGMEPermissionKey(PermissionKeyType keyType)
         {
-            byte[] key = null;
-            if (mGMEPermissionKey != null && mGMEPermissionKey.TryGetValue(keyType, out key))
+            Google.Protobuf.ByteString key;
+            if (mGMEPermissionKey != null && mGMEPermissionKey.TryGetValue((int)keyType, out key))
             {
-                return key;
+                return key.ToByteArray();
             }
             return null;
         }
