@@ -11,9 +11,9 @@ namespace ZalneRel.PlayTogether.BossCalled.Models
         /// The BeldedexOssCallback name goes to the base constructor and is also assigned to
         /// ServerCallbackFuncName below.
         /// </summary>
-        public VoiceFileUploadCallbackUserData(MinoZa.UploadType uploadType, string userData = null) : base(uploadType, userData, nameof(IUploadForOss.BeldedexOssCallback))
+        public VoiceFileUploadCallbackUserData(MinoZa.UploadType uploadType, string userData = null) : base(uploadType, userData, "BeldedexOssCallback")
         {
-            this.ServerCallbackFuncName = nameof(IUploadForOss.BeldedexOssCallback);
+            this.ServerCallbackFuncName = "BeldedexOssCallback";
         }
 
         /// <summary>
