@@ -743,7 +743,7 @@ namespace TorviVan.Nobility
             if (data == null)
                 return;
 
-            WindowManager.Show<BrowserViewModel>(data.Conf.Route, new WebStyle(){MinHeight = 450, MinWidth = 354, Height = 450, Width = 354, Topmost = true}, BrowserBindingMultiUrlType.Default);
+            WindowManager.Show<BrowserViewModel>(data.Conf.Route, new WebStyle(){MinHeight = 450, MinWidth = 354, Height = 450, Width = 354, Topmost = true}, BrowserBindingMultiUrlType.NORMAL);
         }
 
         public async void BuyNobility()
@@ -811,7 +811,7 @@ namespace TorviVan.Nobility
         public void NobilityFAQCmd()
         {
             string url = WebPageConst.NobilityFAQ;
-            var win = WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.Default);
+            var win = WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.NORMAL);
             if (win != null)
             {
                 win.Address = url;

@@ -13,6 +13,7 @@ namespace ZalneRel.Browser
         EGG_HELP = 4,
         LIVE_WEB = 5,
         BARRAGE_GAME = 6,
-        PHONE_WEB = 7
+        PHONE_WEB = 7,
+        Simple = 8
     }
 }
