@@ -210,7 +210,7 @@ namespace ZalneRel.Controls
         {
             // StopRcAll on unload, rather than the StopRc sent by Stop, so nothing keeps rendering
             // into this channel after the control leaves the tree.
-            EventBus.Publish(new VideoPlayRequest { PlayAction = PlayAction.StopRcAll, ChannelName = ChannelName });
+            EventBus.Publish(new VideoPlayRequest { PlayAction = PlayAction.Dispose, ChannelName = ChannelName });
 
             if (_isUseCompositionDispatcher)
             {
@@ -392,7 +392,7 @@ namespace ZalneRel.Controls
                 ChannelName = ChannelName,
                 Height= GetVideoHeight(),
                 Width= GetVideoWidth(),
-                PlayAction = PlayAction.StartRc,
+                PlayAction = PlayAction.Play,
                 VapParam = vapParam,
                 Url = url,
                 LoopCount = LoopCount,
@@ -430,17 +430,17 @@ namespace ZalneRel.Controls
             {
                 if (UseAudioV2())
                 {
-                    return PlayerType.Mp4MultipleProcess;
+                    return PlayerType.Vap2Mgr;
                 }
-                return PlayerType.Mp4;
+                return PlayerType.Default;
             }
 
             if (UseVideoV2())
             {
-                return PlayerType.MultipleProcess;
+                return PlayerType.Vap2;
             }
 
-            return PlayerType.VideoPlayer;
+            return PlayerType.Vap;
 
         }
 
@@ -534,7 +534,7 @@ namespace ZalneRel.Controls
             
             EventBus.Publish(new VideoPlayRequest
             {
-                PlayAction = PlayAction.StopRc,
+                PlayAction = PlayAction.Stop,
                 ChannelName = ChannelName
             });
             

@@ -1821,13 +1821,9 @@ namespace ServiceApi.Room
                 VideoV1,
             Default,
             GiftPlayer,
-            Mp4,
-            Mp4MultipleProcess,
-            MultipleProcess,
             Vap,
             Vap2,
             Vap2Mgr,
-            VideoPlayer,
         }
 
         public enum PlayAction
@@ -1836,9 +1832,6 @@ namespace ServiceApi.Room
             Pause,
             Stop,
                 Dispose,
-            StartRc,
-            StopRc,
-            StopRcAll,
         }
 
         public class VideoPlayRequest
