@@ -7,5 +7,15 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Icon { get; set; }
         public long PlayerId { get; set; }
+
+        public CaramelPkPlayerBean()
+        {
+        }
+
+        public CaramelPkPlayerBean(Pb.SingleLiveOCPkPlayer data)
+        {
+            PlayerId = data.PlayerId;
+            Icon = data.Icon;
+        }
     }
 }

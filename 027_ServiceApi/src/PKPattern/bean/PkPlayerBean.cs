@@ -7,5 +7,14 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Icon { get; set; }
         public long PlayerId { get; set; }
+
+        public PkPlayerBean()
+        {
+        }
+
+        public PkPlayerBean(Pb.PkPlayer data)
+        {
+            PlayerId = data.PlayerId;
+        }
     }
 }

@@ -7,5 +7,15 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Icon { get; set; }
         public long PlayerId { get; set; }
+
+        public TalentPkPlayerBean()
+        {
+        }
+
+        public TalentPkPlayerBean(Pb.SingleLivePkPlayer data)
+        {
+            PlayerId = data.PlayerId;
+            Icon = data.Icon;
+        }
     }
 }

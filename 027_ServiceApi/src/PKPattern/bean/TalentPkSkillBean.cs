@@ -7,5 +7,13 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Id { get; set; }
         public bool Is_used { get; set; }
+
+        public TalentPkSkillBean()
+        {
+        }
+
+        public TalentPkSkillBean(Pb.SingleLivePkSkill data)
+        {
+        }
     }
 }
