@@ -10,5 +10,25 @@ namespace ServiceApi.Community
         public string MemberNum { get; set; }
         public ServiceApi.Community.GroupType Type { get; set; }
         public int TrendNum { get; set; }
+
+        public GroupBean()
+        {
+        }
+
+        public GroupBean(PluginPb.GroupListItem item)
+        {
+            Updata(item);
+        }
+
+        /// <summary>
+        /// Takes the group's detail and counts from a group list entry.
+        /// </summary>
+        public void Updata(PluginPb.GroupListItem item)
+        {
+            Detail = item.BaseDetail;
+            MemberNum = item.MemberNum.ToString();
+            TrendNum = item.TrendNum;
+            IsOwner = item.IsOwner;
+        }
     }
 }

@@ -49,5 +49,8 @@ namespace ServiceApi.IM.bean
         public Pb.SexType Sex { get; set; }
         public string Sign { get; set; }
         public int WealthLevel { get; set; }
+        public bool IsIntimate { get; set; }
+        public int FriendType { get; set; }
+        public Pb.WeekCPInfo WeekCp { get; set; }
     }
 }
