@@ -8,6 +8,14 @@ namespace ServiceApi.Room.Session
     public class MasterInfo : BaseBean
     {
         /// <summary>
+        /// Whether a player id is the signed-in player's.
+        /// </summary>
+        public bool IsMe(long playerId)
+        {
+            return playerId == LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id;
+        }
+
+        /// <summary>
         /// Whether the player's genie shows beside the seat; set when the player's own seat is read.
         /// </summary>
         public bool IsShowGenie { get; set; }

@@ -7,6 +7,14 @@ namespace ServiceApi.Room.Session
     /// </summary>
     public class RoomBaseInfo : BaseBean
     {
+        public string ClanName { get; set; }
+        public System.Collections.Generic.List<int> RoomTopActivityEntranceWeight { get; } = new System.Collections.Generic.List<int>();
+
+        public bool isRoomOwner()
+        {
+            return IsRoomOwner;
+        }
+
         public long RoomId { get; set; }
         public Pb.NewRoomPattern RoomPattern { get; set; }
         public AudioSdkSettings AudioSdkSettings { get; set; } = new AudioSdkSettings();

@@ -4,6 +4,11 @@ namespace ServiceApi.Room.Session
 {
     public class RoomOwnerInfo : BaseBean
     {
+        public bool isRoomOwner(long uid)
+        {
+            return Id == uid;
+        }
+
         public int CharmLevel { get; set; }
         public int CharmValue { get; set; }
         public string Icon { get; set; }
