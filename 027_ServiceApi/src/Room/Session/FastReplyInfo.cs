@@ -4,5 +4,8 @@ namespace ServiceApi.Room.Session
 {
     public class FastReplyInfo : BaseBean
     {
+        public void Clear()
+        {
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace ServiceApi.Room.Session
 {
     public class GiftReceiverInfo : BaseBean
     {
+        public void Clear()
+        {
+        }
     }
 }

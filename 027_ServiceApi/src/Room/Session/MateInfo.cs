@@ -4,6 +4,21 @@ namespace ServiceApi.Room.Session
 {
     public class MateInfo : BaseBean
     {
+        /// <summary>
+        /// Back to no selection and no timers, as a room starts.
+        /// </summary>
+        public void Clear()
+        {
+            IsShow3SecondsTimer = false;
+            IsShow90SecondsTimer = false;
+            IsShowMateLoveTargetId = false;
+            IsShowSelectBg = false;
+            IsStartSelect = false;
+            MateModelTimerCount = 0;
+            SelectNum = 0;
+            SelectedPlayerId = 0;
+        }
+
         public bool IsShow3SecondsTimer { get; set; }
         public bool IsShow90SecondsTimer { get; set; }
         public bool IsShowMateLoveTargetId { get; set; }

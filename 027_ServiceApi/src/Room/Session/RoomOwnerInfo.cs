@@ -4,6 +4,20 @@ namespace ServiceApi.Room.Session
 {
     public class RoomOwnerInfo : BaseBean
     {
+        /// <summary>
+        /// Forgets the previous room's owner.
+        /// </summary>
+        public void Clear()
+        {
+            CharmLevel = 0;
+            CharmValue = 0;
+            Icon = null;
+            Id = 0;
+            Name = null;
+            PlusMinusCharmLevel = 0;
+            WealthLevel = 0;
+        }
+
         public bool isRoomOwner(long uid)
         {
             return Id == uid;

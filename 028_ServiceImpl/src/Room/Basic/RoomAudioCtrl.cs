@@ -4,6 +4,7 @@ using ZalneRel.Widget.CustomToast;
 using Fenverel.DongCha;
 using Protocol.Api.UserStatus;
 using ServiceApi.Game;
+using GameDLLEvent = ServiceApi.Game.GameDLLEvent;
 using ServiceApi.Live;
 using ServiceApi.Live.VoiceSdk;
 using ServiceApi.Room;
