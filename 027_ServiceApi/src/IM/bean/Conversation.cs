@@ -62,7 +62,7 @@ namespace ServiceApi.IM.bean
         public ServiceApi.IM.bean.ImElem.Message conv_eraliest_msg_in_local_list { get; set; }
         public string conv_id { get; set; }
         public bool conv_is_has_earliestmsg_in_server { get; set; }
-        public object conv_last_msg { get; set; }
+        public ServiceApi.IM.bean.ImElem.Message conv_last_msg { get; set; }
         public string conv_type { get; set; }
         public int conv_unread_num { get; set; }
         public ServiceApi.IM.bean.FriendItem friendItem { get; set; }
