@@ -3,6 +3,7 @@ using ZalneRel;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.DongCha;
 using Protocol.Api.UserStatus;
+using RoomVoiceSdkToken = Pb.RoomVoiceSdkToken;
 using ServiceApi.Game;
 using GameDLLEvent = ServiceApi.Game.GameDLLEvent;
 using ServiceApi.Live;
