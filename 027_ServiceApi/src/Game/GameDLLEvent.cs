@@ -20,6 +20,13 @@ namespace ServiceApi.Game.GameDLLEvent
         public bool IsMicOn { get; set; }
         public int RoleType { get; set; }
         public long UserId { get; set; }
+
+        public void InitValue(bool isMicOn, long userId, int roleType)
+        {
+            IsMicOn = isMicOn;
+            UserId = userId;
+            RoleType = roleType;
+        }
     }
 
     public class OnEngineStartedEvent
