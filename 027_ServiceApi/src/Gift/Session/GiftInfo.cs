@@ -74,5 +74,46 @@ namespace ServiceApi.Gift.Session
         {
             return gifts.Values.ToList();
         }
+
+        /// <summary>
+        /// The banner configs by gift id, one dictionary per kind of banner (plain, week star, title box,
+        /// headline, activity, H5); filled in place.
+        /// </summary>
+        private readonly Dictionary<int, GiftBanner> giftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> weekGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> titleBoxGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> headlineTopGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> activityGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> h5GiftBannerDic = new Dictionary<int, GiftBanner>();
+
+        public Dictionary<int, GiftBanner> GetGiftBannerDic()
+        {
+            return giftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetWeekGiftBannerDic()
+        {
+            return weekGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetTitleBoxGiftBannerDic()
+        {
+            return titleBoxGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetHeadlineTopGiftBannerDic()
+        {
+            return headlineTopGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetActivityGiftBannerDic()
+        {
+            return activityGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetH5GiftBannerDic()
+        {
+            return h5GiftBannerDic;
+        }
     }
 }
