@@ -86,6 +86,19 @@ namespace ServiceApi.Gift.Session
         private readonly Dictionary<int, GiftBanner> activityGiftBannerDic = new Dictionary<int, GiftBanner>();
         private readonly Dictionary<int, GiftBanner> h5GiftBannerDic = new Dictionary<int, GiftBanner>();
 
+        /// <summary>
+        /// The text shown for a gift count (count to text), from the server's config.
+        /// </summary>
+        public Dictionary<int, string> NumToText { get; } = new Dictionary<int, string>();
+
+        /// <summary>
+        /// Every skin config held, as the skin resources are downloaded.
+        /// </summary>
+        public List<TelremexGiftSkinCfg> GetAllGiftSkinCfg()
+        {
+            return giftSkinCfgs.Values.ToList();
+        }
+
         public Dictionary<int, GiftBanner> GetGiftBannerDic()
         {
             return giftBannerDic;
