@@ -103,6 +103,51 @@ namespace ServiceApi.Room.Session
         public void Clear()
         {
             mChairBeans.Clear();
+            mRankChairsQueue.Clear();
+        }
+
+        private readonly ObservableCollection<ScenePlayer> mRankChairsQueue = new ObservableCollection<ScenePlayer>();
+
+        /// <summary>
+        /// The players queueing for a seat, in queue order; filled in place, so bound views follow it.
+        /// </summary>
+        public ObservableCollection<ScenePlayer> getRankChairsQueue()
+        {
+            return mRankChairsQueue;
+        }
+
+        public void setRankChairsQueue(System.Collections.Generic.IEnumerable<ScenePlayer> players)
+        {
+            mRankChairsQueue.Clear();
+            foreach (var player in players)
+            {
+                mRankChairsQueue.Add(player);
+            }
+        }
+
+        public void updateRankList(System.Collections.Generic.IEnumerable<ScenePlayer> players)
+        {
+            setRankChairsQueue(players);
+        }
+
+        public void clearRankChair()
+        {
+            mRankChairsQueue.Clear();
+        }
+
+        /// <summary>
+        /// The player's place in the seat queue, from 0; -1 when not queueing.
+        /// </summary>
+        public int findPlayerRankPosition(long playerId)
+        {
+            for (int i = 0; i < mRankChairsQueue.Count; i++)
+            {
+                if (mRankChairsQueue[i].PlayerId == playerId)
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
     }
 }
