@@ -90,6 +90,38 @@ namespace ServiceApi.Room.Session
             }
         }
 
+        /// <summary>
+        /// Gives the seated player a new admin type; a player on no seat is left alone.
+        /// </summary>
+        public void UpdateAdmin(long playerId, Pb.RoomAdminType adminType)
+        {
+            var player = findPlayerOnChairs(playerId);
+            if (player != null)
+            {
+                player.AdminType = adminType;
+            }
+        }
+
+        /// <summary>
+        /// Marks the seated player as presenter (Apply) or not (Cancel), as the user list does.
+        /// </summary>
+        public void UpdatePresenter(long playerId, Pb.SetPresenterOpt opt)
+        {
+            var player = findPlayerOnChairs(playerId);
+            if (player == null)
+            {
+                return;
+            }
+            if (opt == Pb.SetPresenterOpt.Apply)
+            {
+                player.Is_presenter = true;
+            }
+            else if (opt == Pb.SetPresenterOpt.Cancel)
+            {
+                player.Is_presenter = false;
+            }
+        }
+
         public bool checkIsOcupied(Chair chair)
         {
             return chair?.Player != null;
