@@ -90,6 +90,38 @@ namespace ServiceApi.Room.Session
             }
         }
 
+        /// <summary>
+        /// Gives the seated player a new admin type; a player on no seat is left alone.
+        /// </summary>
+        public void UpdateAdmin(long playerId, Pb.RoomAdminType adminType)
+        {
+            var player = findPlayerOnChairs(playerId);
+            if (player != null)
+            {
+                player.AdminType = adminType;
+            }
+        }
+
+        /// <summary>
+        /// Marks the seated player as presenter (Apply) or not (Cancel), as the user list does.
+        /// </summary>
+        public void UpdatePresenter(long playerId, Pb.SetPresenterOpt opt)
+        {
+            var player = findPlayerOnChairs(playerId);
+            if (player == null)
+            {
+                return;
+            }
+            if (opt == Pb.SetPresenterOpt.Apply)
+            {
+                player.Is_presenter = true;
+            }
+            else if (opt == Pb.SetPresenterOpt.Cancel)
+            {
+                player.Is_presenter = false;
+            }
+        }
+
         public bool checkIsOcupied(Chair chair)
         {
             return chair?.Player != null;
@@ -103,6 +135,51 @@ namespace ServiceApi.Room.Session
         public void Clear()
         {
             mChairBeans.Clear();
+            mRankChairsQueue.Clear();
+        }
+
+        private readonly ObservableCollection<ScenePlayer> mRankChairsQueue = new ObservableCollection<ScenePlayer>();
+
+        /// <summary>
+        /// The players queueing for a seat, in queue order; filled in place, so bound views follow it.
+        /// </summary>
+        public ObservableCollection<ScenePlayer> getRankChairsQueue()
+        {
+            return mRankChairsQueue;
+        }
+
+        public void setRankChairsQueue(System.Collections.Generic.IEnumerable<ScenePlayer> players)
+        {
+            mRankChairsQueue.Clear();
+            foreach (var player in players)
+            {
+                mRankChairsQueue.Add(player);
+            }
+        }
+
+        public void updateRankList(System.Collections.Generic.IEnumerable<ScenePlayer> players)
+        {
+            setRankChairsQueue(players);
+        }
+
+        public void clearRankChair()
+        {
+            mRankChairsQueue.Clear();
+        }
+
+        /// <summary>
+        /// The player's place in the seat queue, from 0; -1 when not queueing.
+        /// </summary>
+        public int findPlayerRankPosition(long playerId)
+        {
+            for (int i = 0; i < mRankChairsQueue.Count; i++)
+            {
+                if (mRankChairsQueue[i].PlayerId == playerId)
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
     }
 }
