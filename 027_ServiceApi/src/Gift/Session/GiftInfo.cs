@@ -74,5 +74,59 @@ namespace ServiceApi.Gift.Session
         {
             return gifts.Values.ToList();
         }
+
+        /// <summary>
+        /// The banner configs by gift id, one dictionary per kind of banner (plain, week star, title box,
+        /// headline, activity, H5); filled in place.
+        /// </summary>
+        private readonly Dictionary<int, GiftBanner> giftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> weekGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> titleBoxGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> headlineTopGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> activityGiftBannerDic = new Dictionary<int, GiftBanner>();
+        private readonly Dictionary<int, GiftBanner> h5GiftBannerDic = new Dictionary<int, GiftBanner>();
+
+        /// <summary>
+        /// The text shown for a gift count (count to text), from the server's config.
+        /// </summary>
+        public Dictionary<int, string> NumToText { get; } = new Dictionary<int, string>();
+
+        /// <summary>
+        /// Every skin config held, as the skin resources are downloaded.
+        /// </summary>
+        public List<TelremexGiftSkinCfg> GetAllGiftSkinCfg()
+        {
+            return giftSkinCfgs.Values.ToList();
+        }
+
+        public Dictionary<int, GiftBanner> GetGiftBannerDic()
+        {
+            return giftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetWeekGiftBannerDic()
+        {
+            return weekGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetTitleBoxGiftBannerDic()
+        {
+            return titleBoxGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetHeadlineTopGiftBannerDic()
+        {
+            return headlineTopGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetActivityGiftBannerDic()
+        {
+            return activityGiftBannerDic;
+        }
+
+        public Dictionary<int, GiftBanner> GetH5GiftBannerDic()
+        {
+            return h5GiftBannerDic;
+        }
     }
 }
