@@ -12,6 +12,7 @@ namespace ServiceApi.Live
         {
             public long mUid;
             public int mVolume;
+            public VoiceSdk.AudioRoomType AudioRoomType;
 
             public OnSpeakerVolume(long uid, int volume)
             {
