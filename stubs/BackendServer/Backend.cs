@@ -1,7 +1,10 @@
-// Stand-in for the client's backend server: the calls of login, the player's data and the room, answered with each call's response type.
+// Stand-in for the client's backend server: the calls of login, the player's data, the room and the game list, answered with each call's response type.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Google.Protobuf;
 using MoneyCallClient.Net;
 using Pb;
@@ -26,6 +29,11 @@ namespace BackendServer
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
 
+        /// <summary>
+        /// The game list's file (--games=): a JSON list of GameInfoSimple entries.
+        /// </summary>
+        public string GamesPath;
+
         private delegate IMessage Call(ByteString req, long uid);
 
         private readonly Dictionary<string, Call> mCalls;
@@ -44,6 +52,7 @@ namespace BackendServer
                 ["room.LeaveRoom"] = (req, uid) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
                 ["chat.SendChat"] = (req, uid) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
                 ["gift.Present"] = (req, uid) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
+                ["manager.GameList"] = (req, uid) => GameList(),
             };
         }
 
@@ -215,6 +224,24 @@ namespace BackendServer
             foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
             {
                 Broadcast(room, 0, GIFT_BROADCAST, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// The games of the file GamesPath names, with the file's MD5 as the list's; no file, no games.
+        /// </summary>
+        private TaldaTix.GameListRes GameList()
+        {
+            if (GamesPath == null)
+            {
+                return new TaldaTix.GameListRes();
+            }
+            var bytes = File.ReadAllBytes(GamesPath);
+            var res = JsonParser.Default.Parse<TaldaTix.GameListRes>("{\"list\":" + Encoding.UTF8.GetString(bytes) + "}");
+            using (var md5 = MD5.Create())
+            {
+                res.GameListMd5 = BitConverter.ToString(md5.ComputeHash(bytes)).Replace("-", "").ToLowerInvariant();
             }
             return res;
         }

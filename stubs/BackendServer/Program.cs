@@ -12,7 +12,7 @@ namespace BackendServer
     /// <summary>
     /// Serves the servants named on the command line (e.g. --servants=user,platform serves every
     /// "host.user.*" and "host.platform.*" obj): a served request that Backend knows (login, the player's
-    /// data, the room, chat, gifts) gets its response type, any other served request is answered with Ret 0, its
+    /// data, the room, chat, gifts, the game list of the --games= file) gets its response type, any other served request is answered with Ret 0, its
     /// own Req as Rsp; options are echoed back; any other obj is refused with Ret 404. Listens on
     /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>"; with
     /// --push-port= it also serves the client link of the MarsPassthrough transporter (requests passed through,
@@ -30,6 +30,7 @@ namespace BackendServer
         {
             var port = int.Parse(Arg(args, "port", "0"));
             var servants = Servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            Backend.GamesPath = Arg(args, "games", null);
             var listener = Listen(ref port);
             Console.WriteLine("listening " + port);
             var pushPort = Arg(args, "push-port", null);

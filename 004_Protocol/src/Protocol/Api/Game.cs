@@ -71,7 +71,7 @@ namespace Protocol.Api
                 ApplyHeaders(requestInput);
                 // The value comes from GetRoomId, which OperGame overrides with its constructor
                 // argument.
-                requestInput.Opt.Add("roomid", this.GetRoomId().ToString());
+                requestInput.Opt["roomid"] = this.GetRoomId().ToString();
                 return requestInput.ToByteArray();
             }
             catch (Exception e)

@@ -1,0 +1,105 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using ServiceApi.Game;
+using ServiceApi.Room;
+using Xunit;
+using ZalneRel.Transporter;
+
+namespace WelreVex.Tests
+{
+    /// <summary>
+    /// The room service the game service asks for its session (028's is not built): no room.
+    /// </summary>
+    public class NoRoomService : AbsXService, IRoomService
+    {
+        public ServiceApi.Room.Session.IRoomSession GetRoomSession() => null;
+        public ServiceApi.Room.BaseMgr.IRoomBaseMgr GetRoomBaseMgr() => null;
+        public Task<System.Collections.Generic.List<Pb.RoomInfoExt>> GetRoomInfoList(System.Collections.Generic.List<long> roomIds) => Task.FromResult(new System.Collections.Generic.List<Pb.RoomInfoExt>());
+    }
+
+    /// <summary>
+    /// The game process's game service as its loader names it (WelreVex.GameServiceLoader).
+    /// </summary>
+    public class GameProcessLoader : ICoreLoader
+    {
+        public void RegisterService()
+        {
+            ServiceCenter.Instance.RegisterService(typeof(IGameServer), "WelreVex", "ServiceImpl.Game.GameServer");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "WelreVex.Tests", typeof(NoRoomService).FullName);
+        }
+
+        public void RegisterModule()
+        {
+        }
+    }
+
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
+    public class GameServerTests : IDisposable
+    {
+        private readonly Process _server;
+        private readonly string _games = Path.GetTempFileName();
+
+        /// <summary>
+        /// Starts the backend stand-in serving the game manager with the game list written here, and connects to
+        /// it the way the game process does (its link to the main client, TransporterMgrHttpGrpcClient); the game
+        /// manager is pointed at it through the local debug settings of a test build.
+        /// </summary>
+        public GameServerTests()
+        {
+            File.WriteAllText(_games, "[{\"gameId\":3,\"name\":\"draw\",\"gameKey\":\"draw_key\",\"pcSdkVersionMin\":\"1.0.0\"},"
+                + "{\"gameId\":5,\"name\":\"undercover\",\"gameKey\":\"spy_key\"}]");
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            var mono = Type.GetType("Mono.Runtime") != null;
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=manager --games=\"" + _games + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            var port = _server.StandardOutput.ReadLine().Split(' ')[1];
+            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = new System.Collections.Generic.List<LocalDebugService>
+            {
+                new LocalDebugService("gamemanager", port) { IsSelected = true },
+            };
+            Core.Init(new Provider(), new GameProcessLoader());
+            Core.Start();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, Process.GetCurrentProcess().Id));
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+            File.Delete(_games);
+        }
+
+        [Fact]
+        public async Task GameListFromTheBackendFillsTheSession()
+        {
+            var game = SC.Get<IGameServer>();
+
+            Assert.Null(await game.UpGameList());
+
+            var session = game.GetSession();
+            Assert.Equal(new[] { 3, 5 }, session.GameListData.Select(g => g.Game_id));
+            Assert.Equal(new[] { "draw_key", "spy_key" }, session.GameListData.Select(g => g.Game_key));
+            Assert.Equal(32, session.GameListDataMD5.Length);
+        }
+    }
+}
