@@ -36,6 +36,8 @@ namespace ZalneRel.Tests
         [InlineData("1.2", "1.2.0", true)]
         [InlineData("1.2.0", "1.2.1", false)]
         [InlineData("2", "10", false)]
+        [InlineData("", "1.0", false)]
+        [InlineData("1.0", "", true)]
         public void A_version_is_new_enough_when_no_number_is_below_the_minimum(string version, string minimum, bool expected)
         {
             Assert.Equal(expected, StringUtils.IsBiggerVersion(version, minimum));
