@@ -4,6 +4,7 @@ using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using LibCore;
 using LibCoreUtils.Utils;
+using LibIMSDK;
 
 namespace ServiceImpl.IM
 {
@@ -23,15 +24,15 @@ namespace ServiceImpl.IM
             var elem_type = JsonUtils.DecodeObj<Elem>(message_elem_array_item).elem_type;
             switch (elem_type)
             {
-                case (int)ElemType.TEXT:
+                case (int)ElemType.Text:
                     return ParseTextElement(message_elem_array_item);
-                case (int)ElemType.IMAGE:
+                case (int)ElemType.Image:
                     return ParseImageElement(message_elem_array_item);
-                case (int)ElemType.VOICE:
+                case (int)ElemType.Sound:
                     return ParseVoiceElement(message_elem_array_item);
                 // Custom elements are only decoded here; building their payload is done by
                 // IMCustomElementParser.Parse.
-                case (int)ElemType.CUSTOM:
+                case (int)ElemType.Custom:
                     return ParseCustomElement(message_elem_array_item);
                 // Unknown element types become the same fallback notice the custom parser uses.
                 default:

@@ -1385,7 +1385,7 @@ namespace ServiceImpl.IM
 				}
 				case 88:
 				{
-					if (!(customElem.bindData is ImShareRoomData imShareRoomData))
+					if (!(customElem.bindData is IMShareRoomData imShareRoomData))
 					{
 						break;
 					}

@@ -130,6 +130,23 @@ namespace ServiceApi.IM.Event
 
         public class SendVoiceMessageAcllBack
         {
+            public SendVoiceMessageAcllBack()
+            {
+            }
+
+            /// <summary>
+            /// A sent voice message: its url on the IM server and its local file.
+            /// </summary>
+            public SendVoiceMessageAcllBack(string p0, string p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public string m_data { get; set; }
+            public string m_data2 { get; set; }
+            public string GetUrl() => m_data;
+            public string GetLocalPath() => m_data2;
         }
 
         public class ShowModifyFriendShipResultEvent
@@ -158,6 +175,27 @@ namespace ServiceApi.IM.Event
             public int lCode { get; set; }
             public long lUid { get; set; }
             public string sReason { get; set; }
+        }
+
+        /// <summary>
+        /// A message the IM server refused: the error code, its description and the message id (empty when unknown).
+        /// </summary>
+        public class SendMsgFailedEvent
+        {
+            public SendMsgFailedEvent()
+            {
+            }
+
+            public SendMsgFailedEvent(int p0, string p1, string p2)
+            {
+                m_data = p0;
+                m_data2 = p1;
+                m_data3 = p2;
+            }
+
+            public int m_data { get; set; }
+            public string m_data2 { get; set; }
+            public string m_data3 { get; set; }
         }
     }
 }

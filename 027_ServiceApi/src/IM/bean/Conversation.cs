@@ -71,5 +71,9 @@ namespace ServiceApi.IM.bean
         /// The conversation's messages, newest first.
         /// </summary>
         public AsyncObservableCollection<ServiceApi.IM.bean.MessageBean> RecordMsgLst { get; set; } = new AsyncObservableCollection<ServiceApi.IM.bean.MessageBean>();
+        /// <summary>
+        /// Tells the views showing RecordMsgLst that its messages changed.
+        /// </summary>
+        public void ChangeShowingRecordMsgList() => NotifyPropertyChanged(nameof(RecordMsgLst));
     }
 }

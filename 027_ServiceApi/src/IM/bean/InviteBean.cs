@@ -8,5 +8,7 @@ namespace ServiceApi.IM.bean
         public string content { get; set; }
         public string roomId { get; set; }
         public string roomName { get; set; }
+        public string roomDesc { get; set; }
+        public string roomIcon { get; set; }
     }
 }

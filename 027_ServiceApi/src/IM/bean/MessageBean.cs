@@ -21,5 +21,9 @@ namespace ServiceApi.IM.bean
         public string ThumpImage { get; set; }
         public string Time { get; set; }
         public Pb.SexType Sex { get; set; }
+        /// <summary>
+        /// Ids the IM server gave this message's failed sends.
+        /// </summary>
+        public System.Collections.Generic.List<string> RelativeMessageIdList { get; set; } = new System.Collections.Generic.List<string>();
     }
 }

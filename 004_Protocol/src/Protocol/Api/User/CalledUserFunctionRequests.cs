@@ -291,4 +291,14 @@ namespace Protocol.Api.User
             return "UserRoleCard";
         }
     }
+
+    public class BWBirthdayToday : UserFunction<Pb.BWBirthdayTodayReq, Pb.BWBirthdayTodayRes>
+    {
+        public BWBirthdayToday(Pb.BWBirthdayTodayReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "BWBirthdayToday";
+        }
+    }
 }

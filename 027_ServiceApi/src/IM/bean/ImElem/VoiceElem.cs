@@ -8,5 +8,6 @@ namespace ServiceApi.IM.bean.ImElem
         public string sound_elem_file_path { get; set; }
         public int sound_elem_file_size { get; set; }
         public int sound_elem_file_time { get; set; }
+        public string sound_elem_url { get; set; }
     }
 }

@@ -11,5 +11,22 @@ namespace ServiceApi.IM.bean.ImElem.CustomData
         public bool IsDone { get; set; }
         public bool IsExpired { get; set; }
         public bool IsReceiver { get; set; }
+
+        public FamilyInviteMsgBean()
+        {
+        }
+
+        public FamilyInviteMsgBean(Pb.FamilyInviteIMMsg invite)
+        {
+            FamilyId = invite.FamilyId;
+            ExpireTime = invite.ExpireTime;
+        }
+
+        public FamilyInviteMsgBean(Pb.FamilyApplyIMMsg apply)
+        {
+            FamilyId = apply.FamilyId;
+            ExpireTime = apply.ExpireTime;
+            IsApply = true;
+        }
     }
 }

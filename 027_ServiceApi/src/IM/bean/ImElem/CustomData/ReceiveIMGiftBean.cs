@@ -12,5 +12,22 @@ namespace ServiceApi.IM.bean.ImElem.CustomData
         public bool IsRisk { get; set; }
         public Pb.IMGiftType IMGiftType { get; set; }
         public Pb.IMGiftStatus Status { get; set; }
+
+        public ReceiveIMGiftBean()
+        {
+        }
+
+        /// <summary>
+        /// The gift an IM gift message carries; its status stays unset until the gift is answered.
+        /// </summary>
+        public ReceiveIMGiftBean(Pb.ReceiveIMGift receiveIMGift)
+        {
+            ExpirationTime = receiveIMGift.TimeOut;
+            GiftExpirationDescription = receiveIMGift.Text;
+            GiftId = receiveIMGift.GiftId;
+            ImPresentId = receiveIMGift.ImPresentId;
+            IsRisk = receiveIMGift.IsRisk;
+            IMGiftType = receiveIMGift.ImGiftType;
+        }
     }
 }
