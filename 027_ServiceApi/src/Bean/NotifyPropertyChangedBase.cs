@@ -7,5 +7,9 @@ namespace ServiceApi.Bean
     /// </summary>
     public class NotifyPropertyChangedBase : PropertyChangedBase
     {
+        /// <summary>
+        /// Raises PropertyChanged for the named property; public, since the services refresh a bean's bound views.
+        /// </summary>
+        public new void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") => base.OnPropertyChanged(propertyName);
     }
 }

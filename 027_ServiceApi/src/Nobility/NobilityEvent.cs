@@ -95,5 +95,19 @@ namespace ServiceApi.Nobility
 
             public Pb.UpdatePrivilege m_data { get; set; }
         }
+
+        public class UpdateNoticeNobility
+        {
+            public UpdateNoticeNobility()
+            {
+            }
+
+            public UpdateNoticeNobility(Pb.NoticeNobility data)
+            {
+                m_data = data;
+            }
+
+            public Pb.NoticeNobility m_data { get; set; }
+        }
     }
 }

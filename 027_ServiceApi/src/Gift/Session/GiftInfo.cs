@@ -128,5 +128,139 @@ namespace ServiceApi.Gift.Session
         {
             return h5GiftBannerDic;
         }
+
+        /// <summary>
+        /// The room's gifts as the server lists them, by gift id; the room gifts of the board are made from their ids.
+        /// </summary>
+        public Dictionary<int, GiftRoomGiftRes.Types.RoomGift> ResRoomGifts { get; } = new Dictionary<int, GiftRoomGiftRes.Types.RoomGift>();
+        private readonly List<int> roomGiftIds = new List<int>();
+        private readonly Dictionary<int, RoomGift> roomGifts = new Dictionary<int, RoomGift>();
+        private List<GiftClassifyRes.Types.GiftClassify> giftTabClassifys = new List<GiftClassifyRes.Types.GiftClassify>();
+        private TimerGiftInfo onlineTimerGift;
+        private List<GiftDynamicRes.Types.GiftDynamic> giftDynamicList = new List<GiftDynamicRes.Types.GiftDynamic>();
+        private List<GiftRoomGiftRes.Types.GiftLabel> timmingLabels = new List<GiftRoomGiftRes.Types.GiftLabel>();
+        private List<ServiceApi.Effect.Effect> giftBoardEffects = new List<ServiceApi.Effect.Effect>();
+        private readonly List<int> timeLimitedDiscountGifts = new List<int>();
+        private readonly List<int> discountGiftTypes = new List<int>();
+        private readonly List<int> lockGifts = new List<int>();
+        private readonly List<GiftHideByStatus> giftHideByStatuses = new List<GiftHideByStatus>();
+
+        public void SetGiftTabClassifys(List<GiftClassifyRes.Types.GiftClassify> classifys)
+        {
+            giftTabClassifys = classifys ?? new List<GiftClassifyRes.Types.GiftClassify>();
+        }
+
+        /// <summary>
+        /// The timer gift now on offer; null when there is none.
+        /// </summary>
+        public void SetOnlineTimerGift(TimerGiftInfo info)
+        {
+            onlineTimerGift = info;
+        }
+
+        public void SetGiftDynamicList(List<GiftDynamicRes.Types.GiftDynamic> list)
+        {
+            giftDynamicList = list ?? new List<GiftDynamicRes.Types.GiftDynamic>();
+        }
+
+        public void SetTimmingLabels(List<GiftRoomGiftRes.Types.GiftLabel> labels)
+        {
+            timmingLabels = labels ?? new List<GiftRoomGiftRes.Types.GiftLabel>();
+        }
+
+        /// <summary>
+        /// Keeps the room's gift ids, in the server's order, and makes their room gifts.
+        /// </summary>
+        public void SetRoomGiftIds(List<GiftRoomGiftRes.Types.RoomGift> gifts)
+        {
+            roomGiftIds.Clear();
+            roomGiftIds.AddRange(gifts.Select(g => g.GiftId));
+            UpdateRoomGiftIds();
+        }
+
+        /// <summary>
+        /// Makes the room gifts again from the kept ids and the catalogue (after the catalogue changed); an id the
+        /// catalogue lacks has no room gift.
+        /// </summary>
+        public void UpdateRoomGiftIds()
+        {
+            roomGifts.Clear();
+            foreach (var giftId in roomGiftIds)
+            {
+                var roomGift = CreateRoomGift(giftId, 0);
+                if (roomGift != null)
+                {
+                    roomGifts[giftId] = roomGift;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Null for a gift the room does not offer.
+        /// </summary>
+        public RoomGift GetRoomGift(int giftId)
+        {
+            roomGifts.TryGetValue(giftId, out var roomGift);
+            return roomGift;
+        }
+
+        /// <summary>
+        /// The effects the gift board shows; null for none.
+        /// </summary>
+        public void UpdateGiftBoardEffects(List<ServiceApi.Effect.Effect> effects)
+        {
+            giftBoardEffects = effects ?? new List<ServiceApi.Effect.Effect>();
+        }
+
+        public void UpdateTimeLimitedDiscountGiftConf(IEnumerable<int> giftIds)
+        {
+            timeLimitedDiscountGifts.Clear();
+            timeLimitedDiscountGifts.AddRange(giftIds);
+        }
+
+        public void UpdateDiscountGiftTypes(IEnumerable<int> types)
+        {
+            discountGiftTypes.Clear();
+            discountGiftTypes.AddRange(types);
+        }
+
+        public void UpdateGiftLockInfo(IEnumerable<int> giftIds)
+        {
+            lockGifts.Clear();
+            lockGifts.AddRange(giftIds);
+        }
+
+        public List<GiftHideByStatus> GetGiftHideByStatuses()
+        {
+            return giftHideByStatuses;
+        }
+
+        /// <summary>
+        /// Forgets everything of the session (at logout): the catalogue, the skins, the banners and the room's gifts.
+        /// </summary>
+        public void Clear()
+        {
+            gifts.Clear();
+            giftSkinCfgs.Clear();
+            giftBannerDic.Clear();
+            weekGiftBannerDic.Clear();
+            titleBoxGiftBannerDic.Clear();
+            headlineTopGiftBannerDic.Clear();
+            activityGiftBannerDic.Clear();
+            h5GiftBannerDic.Clear();
+            NumToText.Clear();
+            ResRoomGifts.Clear();
+            roomGiftIds.Clear();
+            roomGifts.Clear();
+            giftTabClassifys = new List<GiftClassifyRes.Types.GiftClassify>();
+            onlineTimerGift = null;
+            giftDynamicList = new List<GiftDynamicRes.Types.GiftDynamic>();
+            timmingLabels = new List<GiftRoomGiftRes.Types.GiftLabel>();
+            giftBoardEffects = new List<ServiceApi.Effect.Effect>();
+            timeLimitedDiscountGifts.Clear();
+            discountGiftTypes.Clear();
+            lockGifts.Clear();
+            giftHideByStatuses.Clear();
+        }
     }
 }

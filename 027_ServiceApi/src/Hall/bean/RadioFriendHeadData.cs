@@ -13,5 +13,22 @@ namespace ServiceApi.Hall.bean
         public bool IsCouponEnabled { get; set; }
         public bool IsLimitStyleEnabled { get; set; }
         public bool IsLimited { get; set; }
+        public System.Collections.Generic.List<long> HeadlinePricesV2 { get; set; } = new System.Collections.Generic.List<long>();
+        public int WealthOrCharmLevelLimit { get; set; }
+
+        /// <summary>
+        /// The limited style is on only while the limited-headline event runs (switched on, now between its start and
+        /// end); once it is over, a headline is no longer sent as limited.
+        /// </summary>
+        public void UpdateLimitExpired()
+        {
+            var conf = LibCore.Service.SC.Get<ServiceApi.Hall.IRadioFriendService>().getRadiofriendSession().LimitedHeadlineConf;
+            var now = LibCoreUtils.Utils.TimeUtil.ConvertDateTimeToTimestamp(LibCore.Network.NetworkTime.Instance.CurrentTime);
+            IsLimitStyleEnabled = conf != null && conf.OnOff && conf.StartTime <= now && now < conf.EndTime;
+            if (!IsLimitStyleEnabled)
+            {
+                IsLimited = false;
+            }
+        }
     }
 }

@@ -16,5 +16,11 @@ namespace ServiceApi.Hall.bean
         public int Show_time { get; set; }
         public Pb.HeadLineStyle Style { get; set; }
         public string Id { get; set; }
+        public int Grab_status { get; set; }
+
+        /// <summary>
+        /// Tells the views to draw the headline's style again (its grab status changed).
+        /// </summary>
+        public void RefStyle() => NotifyPropertyChanged(nameof(Style));
     }
 }
