@@ -31,5 +31,6 @@ namespace ServiceApi.Gift.Bean
         public string MyRank { get; set; }
         public int PresentType { get; set; }
         public Pb.GiftTopRank[] TopRank { get; set; }
+        public long SkinId { get; set; }
     }
 }

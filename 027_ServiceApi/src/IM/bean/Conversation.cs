@@ -40,9 +40,12 @@ namespace ServiceApi.IM.bean
             return int.TryParse(aid, out var code) ? code : 0;
         }
 
-        public long getConvNumberId()
+        /// <summary>
+        /// The player id of the conversation (its IM id without the biz code).
+        /// </summary>
+        public string getConvNumberId()
         {
-            return long.TryParse(DecodeImUid(conv_id, out _, out _, out _), out var id) ? id : 0;
+            return DecodeImUid(conv_id, out _, out _, out _);
         }
 
         public long conv_active_time { get; set; }
