@@ -22,7 +22,7 @@ namespace ServiceApi.IM.bean.ImElem
         public int Voice_array { get; set; }
         public bool MsgIsAppeal { get; set; }
         public string _msg_sender { get; set; }
-        public string _msg_conv_id { get; set; }
         public CloudCustomDataEntity CloudCustomData { get; set; }
+        public string _msg_conv_id { get; set; }
     }
 }
