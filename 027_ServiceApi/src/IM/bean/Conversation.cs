@@ -40,9 +40,12 @@ namespace ServiceApi.IM.bean
             return int.TryParse(aid, out var code) ? code : 0;
         }
 
-        public long getConvNumberId()
+        /// <summary>
+        /// The player id of the conversation (its IM id without the biz code).
+        /// </summary>
+        public string getConvNumberId()
         {
-            return long.TryParse(DecodeImUid(conv_id, out _, out _, out _), out var id) ? id : 0;
+            return DecodeImUid(conv_id, out _, out _, out _);
         }
 
         public long conv_active_time { get; set; }
@@ -71,5 +74,9 @@ namespace ServiceApi.IM.bean
         /// The conversation's messages, newest first.
         /// </summary>
         public AsyncObservableCollection<ServiceApi.IM.bean.MessageBean> RecordMsgLst { get; set; } = new AsyncObservableCollection<ServiceApi.IM.bean.MessageBean>();
+        /// <summary>
+        /// Tells the views showing RecordMsgLst that its messages changed.
+        /// </summary>
+        public void ChangeShowingRecordMsgList() => NotifyPropertyChanged(nameof(RecordMsgLst));
     }
 }

@@ -23,5 +23,6 @@ namespace ServiceApi.IM.bean.ImElem
         public bool MsgIsAppeal { get; set; }
         public string _msg_sender { get; set; }
         public CloudCustomDataEntity CloudCustomData { get; set; }
+        public string _msg_conv_id { get; set; }
     }
 }
