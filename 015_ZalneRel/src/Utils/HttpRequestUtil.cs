@@ -33,5 +33,21 @@ namespace ZalneRel.Utils
                 }
             }
         }
+
+        /// <summary>
+        /// Sends the request; when it went to an IP that ChangeDomainToIpAsync put in place of the domain and the
+        /// server answered, that IP is tried first for the domain from then on.
+        /// </summary>
+        public static async Task<HttpResponseMessage> SendAsyncWithDnsFeedback(HttpClient client, HttpRequestMessage request)
+        {
+            var response = await client.SendAsync(request);
+            string domain = request.Headers.Host;
+            string ip = request.RequestUri.Host;
+            if (response.IsSuccessStatusCode && !string.IsNullOrEmpty(domain) && domain != ip)
+            {
+                LibCore.Network.HttpDNS.getInstance().ChangePrecedenceIp(domain, ip);
+            }
+            return response;
+        }
     }
 }

@@ -11,5 +11,17 @@ namespace ServiceApi.Room.Bean
         public int Type { get; set; }
         public string GiftName { get; set; }
         public string Unit { get; set; }
+
+        public EventBoxRewardBean()
+        {
+        }
+
+        public EventBoxRewardBean(Pb.EventBoxReward reward)
+        {
+            Prize_id = reward.PrizeId;
+            Num = reward.Num.ToString();
+            Type = reward.Type;
+            Unit = reward.Unit;
+        }
     }
 }

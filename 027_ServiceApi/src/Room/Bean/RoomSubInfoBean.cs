@@ -57,5 +57,11 @@ namespace ServiceApi.Room.Bean
         public System.Collections.Generic.List<Pb.SubAssets> SubAssets { get; set; } = new System.Collections.Generic.List<Pb.SubAssets>();
         public ActivityProgressBean ActivityProgressInfo { get; set; }
         public Pb.SubInfoActivityType ActType { get; set; }
+
+        public void SetSortAndNum(Pb.ActivityRoomSubInfoRes res)
+        {
+            Sort = (int)res.Sort;
+            Num = (int)res.Num;
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class RoomThemeBean
     {
-        public int DecorateId { get; set; }
+        public long DecorateId { get; set; }
         public bool IsOffShelf { get; set; }
         public bool IsPreview { get; set; }
         public string Name { get; set; }

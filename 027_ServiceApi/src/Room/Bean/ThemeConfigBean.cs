@@ -9,5 +9,12 @@ namespace ServiceApi.Room.Bean
         public string ResPath { get; set; }
         public string Url { get; set; }
         public ServiceApi.Room.Bean.RoomPendantContentBean ContentBean { get; set; }
+
+        public void setData(Pb.ThemeConfig config)
+        {
+            Content_url = config.ContentUrl;
+            Flag = config.Flag;
+            Url = config.Url;
+        }
     }
 }

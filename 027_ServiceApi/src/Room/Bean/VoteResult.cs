@@ -12,5 +12,6 @@ namespace ServiceApi.Room.Bean
         public string PlayName { get; set; }
         public long PlayerId { get; set; }
         public string StrId { get; set; }
+        public long VoteTime { get; set; }
     }
 }

@@ -68,5 +68,18 @@ namespace ServiceApi.Room.Session
         {
             return IsBanSpeak || !IsSpeakOnOff;
         }
+
+        /// <summary>
+        /// Leaving a room drops the player's state in it; the audio SDK settings, read once, stay.
+        /// </summary>
+        public void Clear()
+        {
+            IsShowGenie = IsDragonShowing = AccompanyOnoff = GameIsStart = IsAdmin = IsAssistMode = IsBanSpeak = false;
+            IsFollowOwner = IsHasGenie = IsOnChair = IsOnSingleLive = IsOwnerOrAdmin = IsOwnerOrRoomManager = false;
+            IsPresenter = IsRoomOwner = IsSecondSend = IsShaking = IsSpeakOnOff = IsVirtualVest = IsCannotSpeakInRoom = false;
+            ActivityDay = ChairID = SelfRankIndex = 0;
+            SingleLivePlayerId = 0;
+            AdminType = default(Pb.RoomAdminType);
+        }
     }
 }

@@ -27,5 +27,17 @@ namespace ServiceApi.Room.Session
         public int MateModelTimerCount { get; set; }
         public int SelectNum { get; set; }
         public long SelectedPlayerId { get; set; }
+
+        /// <summary>
+        /// A new choosing round starts: no seat is chosen and no seat points at its choice yet.
+        /// </summary>
+        public void InitMateChairs(System.Collections.Generic.IEnumerable<ServiceApi.Room.Bean.ChairBean> chairs)
+        {
+            foreach (var chair in chairs)
+            {
+                chair.IsSelected = false;
+                chair.TargetId = 0;
+            }
+        }
     }
 }

@@ -126,5 +126,30 @@ namespace ServiceApi.Room.Session
         }
         public Pb.ClanAttribute ClanAttribute { get; set; }
         public Pb.RoomClanType RoomClanType { get; set; }
+        public ServiceApi.Room.Bean.RoomConfBean RoomConfData { get; } = new ServiceApi.Room.Bean.RoomConfBean();
+        public System.Collections.ObjectModel.ObservableCollection<RoomPattenrn> patternsList { get; } = new System.Collections.ObjectModel.ObservableCollection<RoomPattenrn>();
+
+        /// <summary>
+        /// Leaving a room puts every property back to its default and empties the lists in place; the audio SDK
+        /// settings, read once, stay.
+        /// </summary>
+        public void Clear()
+        {
+            foreach (var property in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+            {
+                if (property.Name == nameof(AudioSdkSettings) || property.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                if (property.GetValue(this) is System.Collections.IList list && !list.IsReadOnly && !list.IsFixedSize)
+                {
+                    list.Clear();
+                }
+                else if (property.CanWrite)
+                {
+                    property.SetValue(this, property.PropertyType.IsValueType ? System.Activator.CreateInstance(property.PropertyType) : null);
+                }
+            }
+        }
     }
 }

@@ -72,5 +72,45 @@ namespace ServiceApi.Room.Session
         {
             IsBigImg = isBigImg;
         }
+
+        /// <summary>
+        /// The welcome banner queue of the players entering the room.
+        /// </summary>
+        public ServiceApi.Room.Bean.GreetingWelcomBean GreetingWelcome { get; } = new ServiceApi.Room.Bean.GreetingWelcomBean();
+
+        /// <summary>
+        /// The side background a normal club room shows for its theme; DecorateId 0 when none is applied.
+        /// </summary>
+        public ServiceApi.Room.Bean.RoomThemeBean NormalClubLeftBackground { get; } = new ServiceApi.Room.Bean.RoomThemeBean();
+
+        public void ApplyNormalClubLeftBackground(long decorateId, Pb.RoomThemeType themeType, string dynamicUrl, string staticUrl)
+        {
+            NormalClubLeftBackground.DecorateId = decorateId;
+            NormalClubLeftBackground.ThemeType = themeType;
+            NormalClubLeftBackground.DynamicUrl = dynamicUrl;
+            NormalClubLeftBackground.Background_url = staticUrl;
+        }
+
+        public void ResetNormalClubLeftBackground()
+        {
+            NormalClubLeftBackground.SetNoBackgroundBean();
+        }
+
+        /// <summary>
+        /// Leaving a room drops its switches, themes and decorates; the decorate catalogue stays.
+        /// </summary>
+        public void Clear()
+        {
+            RoomUserListSortNewOnOff = BarrageGameOnOff = IsMsgEffectOnOff = IsRoomVoteWhitelist = PcRoomGreetingOnOff = false;
+            RoomBanSpeakOnOff = RoomCloudDiscoInteractEffect = RoomCloudDiscoInteractFace = RoomCustomBgOnOff = false;
+            RoomGiftLuckyMomentOnOff = RoomThemeOnOff = SingleLiveRoomPkPunishment = WishGiftOnOff = false;
+            ChiarBgPicture = RoomBackgroundPicture = null;
+            roomThemeBeans.Clear();
+            currentRoomThemeBean.Clone(new ServiceApi.Room.Bean.RoomThemeBean());
+            RoomIdDecorate = null;
+            IsBigImg = IsUseRoomTheme = false;
+            GreetingWelcome.Clear();
+            ResetNormalClubLeftBackground();
+        }
     }
 }

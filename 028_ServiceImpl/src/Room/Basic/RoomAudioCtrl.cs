@@ -831,7 +831,7 @@ namespace ServiceImpl.Room.Basic
             // null for everyone else.
             if (hasSound)
             {
-                ScenePlayer chair = mRoomSession.GetChairsInfo().findChairIdByPlayer(playerId);
+                ScenePlayer chair = mRoomSession.GetChairsInfo().findChairIdByPlayer(playerId)?.Player;
                 if (chair != null)
                 {
                     EventBus.Publish(new LiveEvent.onPlaySound(chair));
