@@ -2610,5 +2610,18 @@ namespace ServiceApi.Room
         public class GetChairsInfoEvent
         {
         }
+
+        /// <summary>
+        /// A player entered the room: play the player's nobility entry animation.
+        /// </summary>
+        public class InRoomAnimation
+        {
+            public InRoomAnimation(Bean.ScenePlayer player)
+            {
+                Player = player;
+            }
+
+            public Bean.ScenePlayer Player { get; }
+        }
     }
 }

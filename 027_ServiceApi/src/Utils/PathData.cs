@@ -120,5 +120,13 @@ namespace ServiceApi.Utils
             var dir = GetGameDirectory(gameKey);
             return System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir) : null;
         }
+
+        /// <summary>
+        /// The web address of a picture sent in the chat.
+        /// </summary>
+        public static string getChatPhoto(string photo)
+        {
+            return GetWebPicUrl(photo);
+        }
     }
 }

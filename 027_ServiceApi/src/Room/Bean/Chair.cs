@@ -7,7 +7,7 @@ namespace ServiceApi.Room.Bean
     /// </summary>
     public class Chair : BaseBean
     {
-        public long ChairId { get; set; }
+        public int ChairId { get; set; }
         public int Status { get; set; }
         public long OperatorId { get; set; }
         public int GoldLevel { get; set; }

@@ -23,5 +23,6 @@ namespace ServiceApi.Room.Bean
         public bool IsShowBossBeforeName { get; set; }
         public int TargetId { get; set; }
         public int TeacherType { get; set; }
+        public ChairUITemplate UITemplate { get; } = new ChairUITemplate();
     }
 }

@@ -10,7 +10,7 @@ namespace ServiceApi.Room.Session
     /// </summary>
     public class ChairsInfo : BaseBean
     {
-        public ObservableCollection<ChairBean> mChairBeans = new ObservableCollection<ChairBean>();
+        public AsyncObservableCollection<ChairBean> mChairBeans = new AsyncObservableCollection<ChairBean>();
 
         /// <summary>
         /// The seat the player sits on, or null when the player has none.
@@ -21,7 +21,10 @@ namespace ServiceApi.Room.Session
         }
         public bool IsForbidRankChair { get; set; }
         public bool IsNeedRankChair { get; set; }
-        public bool ServerExtendedChairMode { get; set; }
+        /// <summary>
+        /// Whether the server said the werewolf room has its extended seats (ids 10 and up); null when it said nothing.
+        /// </summary>
+        public bool? ServerExtendedChairMode { get; set; }
         /// <summary>
         /// The seat the player sits on; null when the player sits on none.
         /// </summary>
@@ -37,12 +40,12 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
         }
-        public ObservableCollection<ChairBean> getChairBeans()
+        public AsyncObservableCollection<ChairBean> getChairBeans()
         {
             return mChairBeans;
         }
 
-        public ObservableCollection<ChairBean> getChairBeansOnly()
+        public AsyncObservableCollection<ChairBean> getChairBeansOnly()
         {
             return mChairBeans;
         }
@@ -180,6 +183,60 @@ namespace ServiceApi.Room.Session
                 }
             }
             return -1;
+        }
+
+        /// <summary>
+        /// In a werewolf room a seat a broadcast names is added when the room does not hold it yet.
+        /// </summary>
+        public void EnsureWerewolfChairExists(int chairId)
+        {
+            var pattern = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
+            if ((pattern == Pb.NewRoomPattern.Werewolfroom || pattern == Pb.NewRoomPattern.Cupid) && getChair(chairId) == null)
+            {
+                updateChairInfo(new Chair() { ChairId = chairId });
+            }
+        }
+
+        /// <summary>
+        /// With the extended werewolf seats on, the room holds 13 seats, the new ones numbered after the highest;
+        /// off, the seats past the first nine are dropped.
+        /// </summary>
+        public void SetWerewolfChairMode(bool extended)
+        {
+            if (!extended)
+            {
+                while (mChairBeans.Count > 9)
+                {
+                    mChairBeans.RemoveAt(mChairBeans.Count - 1);
+                }
+                return;
+            }
+            while (mChairBeans.Count < 13)
+            {
+                int nextId = mChairBeans.Count == 0 ? 0 : mChairBeans.Max(c => c.ChairId) + 1;
+                updateChairInfo(new Chair() { ChairId = nextId });
+            }
+        }
+
+        /// <summary>
+        /// The seats' intimate relations; a seat the list does not name has none.
+        /// </summary>
+        public void updateIntimates(Pb.IntimateChair[] intimates)
+        {
+            foreach (var bean in mChairBeans)
+            {
+                bean.IntimateType = intimates.FirstOrDefault(i => i.ChairId == bean.ChairId)?.IntimateType ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// A seat shows its player's polestar card when the room shows the cards, the room is no activity room
+        /// and the seat has a card picture.
+        /// </summary>
+        public static bool ShouldShowChairPolestarCard(Chair chair, RoomBaseInfo roomBaseInfo, bool isActivityRoom)
+        {
+            return chair?.Player != null && roomBaseInfo != null && roomBaseInfo.IsShowPolestarCard && !isActivityRoom
+                && !string.IsNullOrEmpty(chair.PolestarCardImg);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace ServiceApi.Room.Session
         public ServiceApi.Room.Session.BgCustomGiftRoomInfo BgCustomGiftRoomInfo { get; set; }
         public bool BlindDateGenieOnOff { get; set; }
         public ClanPb.ClanCategory ClanCategory { get; set; }
-        public object CloudDiscoBoothData { get; set; }
+        public ServiceApi.Room.Bean.CloudDiscoBoothBean CloudDiscoBoothData { get; } = new ServiceApi.Room.Bean.CloudDiscoBoothBean();
         public long FamilyId { get; set; }
         public int FansRecallingId { get; set; }
         public bool GiftIsOpen { get; set; }

@@ -60,7 +60,7 @@ namespace ServiceImpl.Room.Basic
                         }
                     }
                 }
-            }, false);
+            });
         }
 
         private void SetRoomId(UsingDecorateList value)

@@ -97,7 +97,7 @@ namespace ServiceImpl.Room.Basic
                     }
                 case ChangeRoomSetType.CrstChairCharmStatus:
                     // The wire field is an unsigned number: 1 shows chair charm, 0 hides it.
-                    req.ChairCharmStatus = settingBean.getIsShowChairCharm() ? (uint)1 : (uint)0;
+                    req.ChairCharmStatus = settingBean.getIsShowChairCharm() ? 1 : 0;
                     break;
                 case ChangeRoomSetType.CrstUpdateClanChairLimitStatus:
                     req.ClanChairLimitStatus = settingBean.getisClanChairLimit();

@@ -251,7 +251,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
 
         protected Chair getChairByUid(long uid)
         {
-            return mRoomSession.GetChairsInfo().getChairByUid(uid);
+            return mRoomSession.GetChairsInfo().getChairByUid(uid)?.Chair;
         }
         protected ChairBean getChairBeanByUid(long uid)
         {
@@ -983,7 +983,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         {
             if (effectEvent != null && effectEvent.getEffects() != null)
             {
-                mRoomSession.GetChairsInfo().updateEffects(effectEvent.getPlayerId(), effectEvent.getEffects().ToList<ServiceApi.Effect.Effect>());
+                mRoomSession.GetChairsInfo().updateEffects(effectEvent.getPlayerId(), effectEvent.getEffects().ToList());
             }
         }
 

@@ -182,7 +182,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
                 {
                     int volume = speakerVolume.getVolume();
                     // 伴唱坐在主唱的麦上，全场禁播，主唱这边需要禁音处理
-                    ServiceApi.Room.Bean.Chair targetChair = mRoomSession.GetChairsInfo().getChairByUid(songChorusInfo.LeaderId);
+                    ServiceApi.Room.Bean.Chair targetChair = mRoomSession.GetChairsInfo().getChairByUid(songChorusInfo.LeaderId)?.Chair;
                     // A speaking ban on the leader's seat zeroes the mirrored volume, and a zero
                     // volume sends no event, so the leader's seat stays silent.
                     if (targetChair?.Player?.ChairBanSpeak == true)
