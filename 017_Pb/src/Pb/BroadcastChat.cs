@@ -75,6 +75,8 @@ namespace Pb {
       rebirthWealthStage_ = other.rebirthWealthStage_;
       rebirthWealthLevel_ = other.rebirthWealthLevel_;
       isShowRebirthIcon_ = other.isShowRebirthIcon_;
+      chatMessageType_ = other.chatMessageType_;
+      chatMessageBytes_ = other.chatMessageBytes_;
       // Unknown fields are cloned too, so the copy writes the same extra data as the source.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
@@ -500,6 +502,28 @@ namespace Pb {
       }
     }
 
+    /// <summary>Field number for the "chat_message_type" field.</summary>
+    public const int ChatMessageTypeFieldNumber = 37;
+    private global::Pb.ChatMessageByteType chatMessageType_ = global::Pb.ChatMessageByteType.CmtNone;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Pb.ChatMessageByteType ChatMessageType {
+      get { return chatMessageType_; }
+      set {
+        chatMessageType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "chat_message_bytes" field.</summary>
+    public const int ChatMessageBytesFieldNumber = 38;
+    private pb::ByteString chatMessageBytes_ = pb::ByteString.Empty;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pb::ByteString ChatMessageBytes {
+      get { return chatMessageBytes_; }
+      set {
+        chatMessageBytes_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
       // Any object that is not a BroadcastChat, including null, compares unequal.
@@ -554,6 +578,8 @@ namespace Pb {
       if (RebirthWealthStage != other.RebirthWealthStage) return false;
       if (RebirthWealthLevel != other.RebirthWealthLevel) return false;
       if (IsShowRebirthIcon != other.IsShowRebirthIcon) return false;
+      if (ChatMessageType != other.ChatMessageType) return false;
+      if (ChatMessageBytes != other.ChatMessageBytes) return false;
       // Unknown fields take part in equality. Two messages with equal properties still differ if
       // one carries extra unrecognized data.
       return Equals(_unknownFields, other._unknownFields);
@@ -598,6 +624,8 @@ namespace Pb {
       if (RebirthWealthStage != 0) hash ^= RebirthWealthStage.GetHashCode();
       if (RebirthWealthLevel != 0) hash ^= RebirthWealthLevel.GetHashCode();
       if (IsShowRebirthIcon != 0) hash ^= IsShowRebirthIcon.GetHashCode();
+      if (ChatMessageType != global::Pb.ChatMessageByteType.CmtNone) hash ^= ChatMessageType.GetHashCode();
+      if (ChatMessageBytes.Length != 0) hash ^= ChatMessageBytes.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -764,6 +792,14 @@ namespace Pb {
         output.WriteRawTag(160, 2);
         output.WriteInt32(IsShowRebirthIcon);
       }
+      if (ChatMessageType != global::Pb.ChatMessageByteType.CmtNone) {
+        output.WriteRawTag(168, 2);
+        output.WriteEnum((int) ChatMessageType);
+      }
+      if (ChatMessageBytes.Length != 0) {
+        output.WriteRawTag(178, 2);
+        output.WriteBytes(ChatMessageBytes);
+      }
       // Unknown fields captured while parsing are written after all known fields. A message read
       // and written again therefore keeps data that no property here holds.
       if (_unknownFields != null) {
@@ -887,6 +923,12 @@ namespace Pb {
       }
       if (IsShowRebirthIcon != 0) {
         size += 2 + pb::CodedOutputStream.ComputeInt32Size(IsShowRebirthIcon);
+      }
+      if (ChatMessageType != global::Pb.ChatMessageByteType.CmtNone) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ChatMessageType);
+      }
+      if (ChatMessageBytes.Length != 0) {
+        size += 2 + pb::CodedOutputStream.ComputeBytesSize(ChatMessageBytes);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -1029,6 +1071,12 @@ namespace Pb {
       }
       if (other.IsShowRebirthIcon != 0) {
         IsShowRebirthIcon = other.IsShowRebirthIcon;
+      }
+      if (other.ChatMessageType != global::Pb.ChatMessageByteType.CmtNone) {
+        ChatMessageType = other.ChatMessageType;
+      }
+      if (other.ChatMessageBytes.Length != 0) {
+        ChatMessageBytes = other.ChatMessageBytes;
       }
       // Unknown fields from both sides are combined, so nothing unrecognized is lost by merging.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -1216,6 +1264,14 @@ namespace Pb {
           // Tag 288 is field 36 as a varint; it is written as the bytes 160, 2.
           case 288: {
             IsShowRebirthIcon = input.ReadInt32();
+            break;
+          }
+          case 296: {
+            ChatMessageType = (global::Pb.ChatMessageByteType) input.ReadEnum();
+            break;
+          }
+          case 306: {
+            ChatMessageBytes = input.ReadBytes();
             break;
           }
         }
