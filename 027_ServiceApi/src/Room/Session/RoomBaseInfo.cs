@@ -130,8 +130,8 @@ namespace ServiceApi.Room.Session
         public System.Collections.ObjectModel.ObservableCollection<RoomPattenrn> patternsList { get; } = new System.Collections.ObjectModel.ObservableCollection<RoomPattenrn>();
 
         /// <summary>
-        /// Leaving a room puts every property back to its default and empties the lists in place; the audio SDK
-        /// settings, read once, stay.
+        /// Leaving a room puts every property back to its default and empties the plain lists in place; the audio
+        /// SDK settings, read once, and the collections views are bound to (refilled on the UI thread) stay.
         /// </summary>
         public void Clear()
         {
@@ -141,7 +141,12 @@ namespace ServiceApi.Room.Session
                 {
                     continue;
                 }
-                if (property.GetValue(this) is System.Collections.IList list && !list.IsReadOnly && !list.IsFixedSize)
+                var value = property.GetValue(this);
+                if (value is System.Collections.Specialized.INotifyCollectionChanged)
+                {
+                    continue;
+                }
+                if (value is System.Collections.IList list && !list.IsReadOnly && !list.IsFixedSize)
                 {
                     list.Clear();
                 }

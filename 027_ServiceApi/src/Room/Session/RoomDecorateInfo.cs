@@ -97,7 +97,8 @@ namespace ServiceApi.Room.Session
         }
 
         /// <summary>
-        /// Leaving a room drops its switches, themes and decorates; the decorate catalogue stays.
+        /// Leaving a room drops its switches, current theme and decorates; the decorate catalogue stays, and the theme
+        /// list (bound to the theme view) is refilled when the next room's themes are read.
         /// </summary>
         public void Clear()
         {
@@ -105,7 +106,6 @@ namespace ServiceApi.Room.Session
             RoomBanSpeakOnOff = RoomCloudDiscoInteractEffect = RoomCloudDiscoInteractFace = RoomCustomBgOnOff = false;
             RoomGiftLuckyMomentOnOff = RoomThemeOnOff = SingleLiveRoomPkPunishment = WishGiftOnOff = false;
             ChiarBgPicture = RoomBackgroundPicture = null;
-            roomThemeBeans.Clear();
             currentRoomThemeBean.Clone(new ServiceApi.Room.Bean.RoomThemeBean());
             RoomIdDecorate = null;
             IsBigImg = IsUseRoomTheme = false;
