@@ -23,7 +23,7 @@ namespace ServiceApi.Room.Session
         public ServiceApi.Room.Session.BgCustomGiftRoomInfo BgCustomGiftRoomInfo { get; set; }
         public bool BlindDateGenieOnOff { get; set; }
         public ClanPb.ClanCategory ClanCategory { get; set; }
-        public object CloudDiscoBoothData { get; set; }
+        public ServiceApi.Room.Bean.CloudDiscoBoothBean CloudDiscoBoothData { get; } = new ServiceApi.Room.Bean.CloudDiscoBoothBean();
         public long FamilyId { get; set; }
         public int FansRecallingId { get; set; }
         public bool GiftIsOpen { get; set; }
@@ -126,5 +126,35 @@ namespace ServiceApi.Room.Session
         }
         public Pb.ClanAttribute ClanAttribute { get; set; }
         public Pb.RoomClanType RoomClanType { get; set; }
+        public ServiceApi.Room.Bean.RoomConfBean RoomConfData { get; } = new ServiceApi.Room.Bean.RoomConfBean();
+        public System.Collections.ObjectModel.ObservableCollection<RoomPattenrn> patternsList { get; } = new System.Collections.ObjectModel.ObservableCollection<RoomPattenrn>();
+
+        /// <summary>
+        /// Leaving a room puts every property back to its default and empties the plain lists in place; the audio
+        /// SDK settings, read once, and the collections views are bound to (refilled on the UI thread) stay.
+        /// </summary>
+        public void Clear()
+        {
+            foreach (var property in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+            {
+                if (property.Name == nameof(AudioSdkSettings) || property.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                var value = property.GetValue(this);
+                if (value is System.Collections.Specialized.INotifyCollectionChanged)
+                {
+                    continue;
+                }
+                if (value is System.Collections.IList list && !list.IsReadOnly && !list.IsFixedSize)
+                {
+                    list.Clear();
+                }
+                else if (property.CanWrite)
+                {
+                    property.SetValue(this, property.PropertyType.IsValueType ? System.Activator.CreateInstance(property.PropertyType) : null);
+                }
+            }
+        }
     }
 }
