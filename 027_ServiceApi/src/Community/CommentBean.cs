@@ -6,5 +6,28 @@ namespace ServiceApi.Community
     public class CommentBean
     {
         public string MyReply { get; set; }
+        public int CommentID { get; set; }
+        public int TopCommentId { get; set; }
+        public CommentList Comments { get; } = new CommentList();
+
+        public CommentBean(PluginPb.TrendsCommentDetail detail)
+        {
+            CommentID = detail.CommentId;
+            Comments.TrendID = detail.TrendsId;
+            Comments.CommentID = detail.CommentId;
+        }
+
+        /// <summary>
+        /// One comment is one comment id, so a reloaded comment replaces the one shown.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj is CommentBean other && other.CommentID == CommentID;
+        }
+
+        public override int GetHashCode()
+        {
+            return CommentID;
+        }
     }
 }

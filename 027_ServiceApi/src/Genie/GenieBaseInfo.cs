@@ -12,5 +12,6 @@ namespace ServiceApi.Genie
         public long RouterEndTime { get; set; }
         public long RouterStartTime { get; set; }
         public string RouterUrl { get; set; }
+        public GenieRenewalConfBean RenewalConf { get; } = new GenieRenewalConfBean();
     }
 }

@@ -362,5 +362,19 @@ namespace ServiceApi.InterProcess
         {
             public string ResJson { get; set; }
         }
+
+        /// <summary>
+        /// The broadcast board's headline changed; the session holds the new one.
+        /// </summary>
+        public class RadioHeadPushEvent
+        {
+        }
+
+        /// <summary>
+        /// The board's gift list changed; the session holds the list.
+        /// </summary>
+        public class RadioGiftPushEvent
+        {
+        }
     }
 }

@@ -9,5 +9,6 @@ namespace ServiceApi.Intimate
         public AsyncObservableCollection<ServiceApi.Intimate.Bean.IntiFriendBean> mIntimateFriends { get; set; } = new AsyncObservableCollection<ServiceApi.Intimate.Bean.IntiFriendBean>();
         public int mOwnSlot { get; set; }
         public static string NewStoreUrl { get; set; }
+        public AsyncObservableCollection<ServiceApi.Intimate.Bean.IntiButtonCfgBean> IntiButtonList { get; set; } = new AsyncObservableCollection<ServiceApi.Intimate.Bean.IntiButtonCfgBean>();
     }
 }

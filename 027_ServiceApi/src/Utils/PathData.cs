@@ -120,5 +120,21 @@ namespace ServiceApi.Utils
             var dir = GetGameDirectory(gameKey);
             return System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir) : null;
         }
+
+        /// <summary>
+        /// Where an egg theme's zip is downloaded to, under the app storage folder.
+        /// </summary>
+        public static string GetCrackEggThemeDownloadPath(string zipFileName)
+        {
+            return System.IO.Path.Combine(LibCore.CoreValue.Instance.AppStoragePath, "CrackEggTheme", zipFileName);
+        }
+
+        /// <summary>
+        /// The folder the theme's zip unpacks to: beside the zip, named after it without its extension.
+        /// </summary>
+        public static string GetCrackEggThemeFolderPath(string zipFileName)
+        {
+            return System.IO.Path.Combine(LibCore.CoreValue.Instance.AppStoragePath, "CrackEggTheme", System.IO.Path.GetFileNameWithoutExtension(zipFileName));
+        }
     }
 }

@@ -15,6 +15,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using CommunityPublishPermission = ServiceApi.Community.CommunityPublishPermission;
+using CommentList = ServiceApi.Community.CommentList;
 
 namespace ServiceImpl.Community
 {

@@ -14,18 +14,18 @@ namespace ServiceImpl.Egg
             // Decoders are registered before the observers, so each listed command is decoded into
             // its protobuf type once messages are delivered.
             RegisterEggPushedMsgDecoder();
-            MarsPushMgr.AddObserver((int)MsgCmd.PushCrackEggNotice, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteRecord, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteShift, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteShiftNotice, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteHour, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteLuck, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteLuckGain, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteLuckNotice, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteLuckyValue, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteLuckyValueNotice, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushTasteHammerIssue, this);
-            MarsPushMgr.AddObserver((int)MsgCmd.PushConfTasteLimit, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.PushCrackEggNotice, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteCmdId, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteShift, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteShiftNotice, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteHour, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckCmdId, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckGain, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckNotice, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckValue, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.PushTasteLuckyValueNotice, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteHammerIssue, this);
+            MarsPushMgr.AddObserver((int)TasteCmdId.TasteLimit, this);
         }
 
         /// <summary>
@@ -34,17 +34,17 @@ namespace ServiceImpl.Egg
         /// </summary>
         private static void RegisterEggPushedMsgDecoder()
         {
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushCrackEggNotice, typeof(CrackEggNotice));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteRecord, typeof(TasteRecord));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteShift, typeof(TasteShift));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteShiftNotice, typeof(TasteShiftNotice));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteHour, typeof(TasteHour));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteLuck, typeof(TasteLuck));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteLuckGain, typeof(TasteLuckGain));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteLuckNotice, typeof(TasteLuckNotice));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteLuckyValueNotice, typeof(TasteLuckyValueNotice));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushTasteHammerIssue, typeof(TasteHammerIssue));
-            MarsPushMgr.RegisterMessageDecoder((int)MsgCmd.PushConfTasteLimit, typeof(ConfTasteLimit));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.PushCrackEggNotice, typeof(CrackEggNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteCmdId, typeof(TasteRecord));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteShift, typeof(TasteShift));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteShiftNotice, typeof(TasteShiftNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteHour, typeof(TasteHour));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckCmdId, typeof(TasteLuck));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckGain, typeof(TasteLuckGain));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckNotice, typeof(TasteLuckNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.PushTasteLuckyValueNotice, typeof(TasteLuckyValueNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteHammerIssue, typeof(TasteHammerIssue));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLimit, typeof(ConfTasteLimit));
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
 using Pb;
-using Log = Fenverel.Utils.Log;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using static ServiceApi.InterProcess.InterProcessEvent;

@@ -37,7 +37,7 @@ namespace ServiceApi.Hall.bean
         public bool IsDataError { get; set; }
         public bool Is_end { get; set; }
         public bool Is_have_sub { get; set; }
-        public string Mod_id { get; set; }
+        public int Mod_id { get; set; }
         public int Mod_index { get; set; }
         public int NavState { get; set; }
         public int Nav_id { get; set; }

@@ -11,5 +11,6 @@ namespace ServiceApi.Hall.bean
         public bool Is_show_radio { get; set; }
         public string TabName { get; set; }
         public AsyncObservableCollection<HallTreeItem> TreeList { get; set; } = new AsyncObservableCollection<HallTreeItem>();
+        public System.Collections.Generic.List<int> TreeListIndex { get; set; } = new System.Collections.Generic.List<int>();
     }
 }

@@ -16,5 +16,52 @@ namespace ServiceApi.Hall.bean
         public int Show_time { get; set; }
         public Pb.HeadLineStyle Style { get; set; }
         public string Id { get; set; }
+
+        public RadioFriendItem()
+        {
+        }
+
+        /// <summary>
+        /// A broadcast the board receives as it is posted.
+        /// </summary>
+        public RadioFriendItem(Pb.BroadcastMakeFriend message)
+        {
+            Player_id = message.PlayerId;
+            Name = message.Name;
+            Broadcast_content = message.BroadcastContent;
+        }
+
+        /// <summary>
+        /// The current headline; RadioHeadTiemd stamps when it arrived, which the show and protect
+        /// times count down from.
+        /// </summary>
+        public void SetData(Pb.GetBFHeadlineRes message)
+        {
+            var headline = message.Headline ?? new Pb.Headline();
+            Player_id = headline.PlayerId;
+            Name = headline.Name;
+            Icon = headline.Icon;
+            Sex = headline.Sex;
+            Broadcast_content = headline.Content;
+            Show_time = headline.ShowTime;
+            Protect_time = headline.ProtectTime;
+            Style = headline.Style;
+            HeadlineId = headline.HeadlineId;
+            RadioHeadTiemd = LibCore.Network.NetworkTime.Instance.CurrentTimeMillisecs;
+        }
+
+        /// <summary>
+        /// A broadcast from the plugin board entry; Pos is its index there.
+        /// </summary>
+        public void SetData(PluginPb.BradeTixEntryBcFriend message)
+        {
+            Id = message.RecordId;
+            Player_id = message.Id;
+            Name = message.Name;
+            Icon = message.Icon;
+            Sex = (Pb.SexType)message.Sex;
+            Broadcast_content = message.Content;
+            Pos = message.Index;
+        }
     }
 }

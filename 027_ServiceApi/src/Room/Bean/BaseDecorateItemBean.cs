@@ -10,5 +10,6 @@ namespace ServiceApi.Room.Bean
         public string Color { get; set; }
         public string HighlightColor { get; set; }
         public string NewBgVideoUrl { get; set; }
+        public string ImageUrl { get; set; }
     }
 }

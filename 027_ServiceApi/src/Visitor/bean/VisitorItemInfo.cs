@@ -12,5 +12,15 @@ namespace ServiceApi.Visitor.bean
         public long Room_id { get; set; }
         public long Visitor_id { get; set; }
         public Pb.VisitorInfoState Visit_state { get; set; }
+
+        public void setData(Pb.VisitorInfo info)
+        {
+            Visitor_id = info.VisitorId;
+            Onwer_id = info.OwnerId;
+            Room_id = info.RoomId;
+            Name = info.Name;
+            Visit_state = info.VisitState;
+            Msgid = info.MsgId;
+        }
     }
 }
