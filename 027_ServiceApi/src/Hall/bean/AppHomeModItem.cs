@@ -25,5 +25,71 @@ namespace ServiceApi.Hall.bean
         public bool IsMatching { get; set; }
         public bool ServiceSwitch { get; set; }
         public string VirtualRoomId { get; set; }
+        public PluginPb.BradeTixModStyle Mod_style { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean> RoomItems { get; } = new System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean>();
+        public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean> CommunityTrendItems { get; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean>();
+
+        /// <summary>
+        /// A style this client does not know has no view, so its module is not shown.
+        /// </summary>
+        public static bool IsNoShowMode(PluginPb.BradeTixModStyle style)
+        {
+            return !System.Enum.IsDefined(typeof(PluginPb.BradeTixModStyle), style);
+        }
+
+        /// <summary>
+        /// Takes the module's head from the server's module; its data comes through DecodData.
+        /// </summary>
+        public void setData(PluginPb.BradeTixMod mod)
+        {
+            Mod_id = mod.Id;
+            Title = mod.Title;
+            Is_show_title = mod.IsShowTitle;
+            Mod_style = mod.Style;
+            Ctrl_btn_rule = mod.CtrlBtnRule;
+            Is_end = mod.IsEnd;
+            IsNewMod = mod.IsNew;
+        }
+
+        /// <summary>
+        /// Where the next page starts: the index of the last entry decoded.
+        /// </summary>
+        public int GetStartIndex()
+        {
+            return Index;
+        }
+
+        /// <summary>
+        /// Decodes a page of the module's data (rooms or trends) and appends it; bClear replaces
+        /// what was there. Index moves to the last entry's index. Other data types add nothing.
+        /// </summary>
+        public void DecodData(PluginPb.BradeTixDataType type, byte[] data, bool bClear, PluginPb.BradeTixModStyle style)
+        {
+            if (bClear)
+            {
+                RoomItems.Clear();
+                CommunityTrendItems.Clear();
+            }
+            if (data == null || data.Length == 0)
+            {
+                return;
+            }
+            if (type == PluginPb.BradeTixDataType.HdtDataTypeRoom || type == PluginPb.BradeTixDataType.Room || type == PluginPb.BradeTixDataType.RoomData)
+            {
+                foreach (var room in PluginPb.BradeTixEntryRoomList.Parser.ParseFrom(data).List)
+                {
+                    RoomItems.Add(new AppHomeModRoomItemBean(room));
+                    Index = room.Index;
+                }
+            }
+            else if (type == PluginPb.BradeTixDataType.EmPhdtTrends)
+            {
+                foreach (var trend in PluginPb.CommunityTrendDataList.Parser.ParseFrom(data).List)
+                {
+                    CommunityTrendItems.Add(new ServiceApi.Community.CommunityTrendBean(trend, true));
+                    Index = trend.Index;
+                }
+            }
+        }
     }
 }

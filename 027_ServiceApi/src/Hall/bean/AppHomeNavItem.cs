@@ -44,5 +44,14 @@ namespace ServiceApi.Hall.bean
         public System.Windows.Visibility ShowTab { get; set; }
         public bool Show_select_sex { get; set; }
         public int Sub_nav_id { get; set; }
+        public NewTogetherPlayTabBean PlayTogetherTabInfo { get; set; }
+
+        /// <summary>
+        /// Drops the modules loaded before, ahead of a fresh load.
+        /// </summary>
+        public void ClearModData()
+        {
+            Mod_list.Clear();
+        }
     }
 }
