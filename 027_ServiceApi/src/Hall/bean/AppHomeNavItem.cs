@@ -37,12 +37,21 @@ namespace ServiceApi.Hall.bean
         public bool IsDataError { get; set; }
         public bool Is_end { get; set; }
         public bool Is_have_sub { get; set; }
-        public string Mod_id { get; set; }
+        public int Mod_id { get; set; }
         public int Mod_index { get; set; }
         public int NavState { get; set; }
         public int Nav_id { get; set; }
         public System.Windows.Visibility ShowTab { get; set; }
         public bool Show_select_sex { get; set; }
         public int Sub_nav_id { get; set; }
+        public NewTogetherPlayTabBean PlayTogetherTabInfo { get; set; }
+
+        /// <summary>
+        /// Drops the modules loaded before, ahead of a fresh load.
+        /// </summary>
+        public void ClearModData()
+        {
+            Mod_list.Clear();
+        }
     }
 }
