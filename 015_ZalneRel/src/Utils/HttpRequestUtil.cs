@@ -33,5 +33,20 @@ namespace ZalneRel.Utils
                 }
             }
         }
+
+        /// <summary>
+        /// Sends a request that ChangeDomainToIpAsync may have pointed at an IP; when that IP
+        /// answers, it becomes the first IP HttpDNS hands out for the domain.
+        /// </summary>
+        public static async Task<HttpResponseMessage> SendAsyncWithDnsFeedback(HttpClient client, HttpRequestMessage request)
+        {
+            var response = await client.SendAsync(request);
+            var domain = request.Headers.Host;
+            if (response.IsSuccessStatusCode && !string.IsNullOrEmpty(domain) && request.RequestUri.HostNameType != UriHostNameType.Dns)
+            {
+                LibCore.Network.HttpDNS.getInstance().ChangePrecedenceIp(domain, request.RequestUri.Host);
+            }
+            return response;
+        }
     }
 }

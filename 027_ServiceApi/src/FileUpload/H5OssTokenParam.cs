@@ -2,5 +2,7 @@ namespace ServiceApi.FileUpload
 {
     public class H5OssTokenParam
     {
+        public MinoZa.UploadType UploadType { get; set; }
+        public bool IsPrivate { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace ServiceApi.FileUpload
         {
         }
 
-        public UploadCallbackUserData(MinoZa.UploadType uploadType, string userData, string serverCallbackFuncName)
+        public UploadCallbackUserData(MinoZa.UploadType uploadType, string userData = null, string serverCallbackFuncName = "BeldedexOssCallback")
         {
             UploadType = uploadType;
             UserData = userData;

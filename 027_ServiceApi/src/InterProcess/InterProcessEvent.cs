@@ -13,6 +13,7 @@ namespace ServiceApi.InterProcess
         {
             None,
             MultiPage = 2,
+            ImplicitlyBind = 3,
         }
 
         public class DomainOnOffEvent

@@ -22,7 +22,7 @@ namespace ServiceApi.Room
         public long PkEndTimestamp { get; set; }
         public string PkId { get; set; }
         public Pb.HeadlinePkStatus PkStatus { get; set; }
-        public int PkStopTimestamp { get; set; }
+        public long PkStopTimestamp { get; set; }
         public string RedLikeCountText { get; set; }
         public ServiceApi.Nobility.Bean.MaskInfoBean RedMaskInfoBean { get; set; }
         public string RedPkText { get; set; }

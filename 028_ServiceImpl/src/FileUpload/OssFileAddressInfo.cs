@@ -16,5 +16,8 @@ namespace ServiceImpl.FileUpload
         public string SessionKey { get; set; }
         public string EndPoint { get; set; }
         public string EndPoint_Sby { get; set; }
+        public string CDN { get; set; }
+        public string UrlPath { get; set; }
+        public string RemoteFileName { get; set; }
     }
 }

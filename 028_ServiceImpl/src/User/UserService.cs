@@ -258,7 +258,7 @@ namespace ServiceImpl.User
             {
                 SymbolParam = url,
                 Url = url,
-                BindingType = ShowBrowserBindingType.ImplicitlyBind,
+                BindingType = BindingType.ImplicitlyBind,
                 ShowType = ShowBrowserType.OuterWebBrowser,
                 Topmost = true
             });

@@ -27,5 +27,6 @@ namespace ServiceApi.PKPattern.bean
         public string StrEndTime { get; set; }
         public string TimeColor { get; set; }
         public Pb.RoomVoice Voice { get; set; }
+        public PkTeamBean TeamBean { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ServiceApi.PKPattern.bean
     public class PkTeamBean
     {
         public long Host_id { get; set; }
+        public long Room_id { get; set; }
     }
 }

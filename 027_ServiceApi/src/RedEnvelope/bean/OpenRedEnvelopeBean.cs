@@ -13,5 +13,15 @@ namespace ServiceApi.RedEnvelope.bean
         public int RedEnvolopTime { get; set; }
         public long RedOutTime { get; set; }
         public bool Show_btn { get; set; }
+        public RedEnvelopeInfoBean Envelope_info { get; set; } = new RedEnvelopeInfoBean();
+
+        /// <summary>
+        /// Takes the envelope and the next page index from a claimer-list answer.
+        /// </summary>
+        public void setData(Pb.RedEnvelopeLuckyListRes res)
+        {
+            Index = res.Index;
+            Envelope_info.setData(res.RedEnvelopeInfo);
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace ServiceApi.Room.Session
     /// </summary>
     public class ChairsInfo : BaseBean
     {
-        public ObservableCollection<ChairBean> mChairBeans = new ObservableCollection<ChairBean>();
+        public AsyncObservableCollection<ChairBean> mChairBeans = new AsyncObservableCollection<ChairBean>();
 
         /// <summary>
         /// The seat the player sits on, or null when the player has none.

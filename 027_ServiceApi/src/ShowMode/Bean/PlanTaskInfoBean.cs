@@ -10,5 +10,15 @@ namespace ServiceApi.ShowMode.Bean
         public int MinTaskNum { get; set; }
         public int StartTime { get; set; }
         public int TopNum { get; set; }
+
+        public void SetData(Pb.PlanTaskInfoRes res)
+        {
+            StartTime = res.StartTime;
+            EndTime = res.EndTime;
+            ArtistNum = res.ArtistNum;
+            MinTaskNum = res.MinTaskNum;
+            TopNum = res.TopNum;
+            ManualNum = res.ManualNum;
+        }
     }
 }

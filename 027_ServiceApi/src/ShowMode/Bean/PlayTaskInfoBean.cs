@@ -10,5 +10,17 @@ namespace ServiceApi.ShowMode.Bean
         public string Name { get; set; }
         public long Player_id { get; set; }
         public long Shortr_id { get; set; }
+
+        public PlayTaskInfoBean()
+        {
+        }
+
+        public PlayTaskInfoBean(Pb.PlayTaskInfo info)
+        {
+            Player_id = info.PlayerId;
+            Name = info.Name;
+            Icon = info.IconUrl;
+            Is_top = info.IsTop;
+        }
     }
 }

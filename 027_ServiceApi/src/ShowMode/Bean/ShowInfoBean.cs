@@ -13,5 +13,20 @@ namespace ServiceApi.ShowMode.Bean
         public string Title { get; set; }
         public int LrcPlaytime { get; set; }
         public string Singer { get; set; }
+
+        /// <summary>
+        /// Takes the song being shown; a program without a song leaves the fields as they were.
+        /// </summary>
+        public void SetData(Pb.ShowSongInfo song)
+        {
+            if (song == null)
+            {
+                return;
+            }
+            Song = song.Song;
+            Singer = song.Singer;
+            Lyric = song.Lyric;
+            PlayTime = song.PlayTime;
+        }
     }
 }

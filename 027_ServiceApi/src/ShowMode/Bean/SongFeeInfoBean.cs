@@ -16,5 +16,30 @@ namespace ServiceApi.ShowMode.Bean
         public int SongDoubleGiftId { get; set; }
         public int SongGiftId { get; set; }
         public int SpeakGiftId { get; set; }
+        public InteractionConfigBean Price_list { get; set; } = new InteractionConfigBean();
+
+        public SongFeeInfoBean()
+        {
+        }
+
+        /// <summary>
+        /// Copies a program setting as the server sent it.
+        /// </summary>
+        public SongFeeInfoBean(Pb.RequestingSong song)
+        {
+            ShowType = song.ShowType;
+            SpeakGiftId = song.SpeakGiftId;
+            SongGiftId = song.SongGiftId;
+            SongDoubleGiftId = song.SongDoubleGiftId;
+            BombGiftId = song.BombGiftId;
+            BombDoubleGiftId = song.BombDoubleGiftId;
+            BombClearChair = song.BombClearChair;
+            BombTaskNum = song.BombTaskNum;
+            DoubleTarget = song.DoubleTarget;
+            SongAllDoubleGiftId = song.AllDoubleGiftId;
+            ChorusGiftId = song.ChorusGiftId;
+            ChorusDoubleGiftId = song.ChorusDoubleGiftId;
+            Price_list = new InteractionConfigBean(song.PriceList);
+        }
     }
 }

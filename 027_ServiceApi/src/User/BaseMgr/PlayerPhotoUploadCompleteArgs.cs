@@ -16,7 +16,7 @@ namespace ServiceApi.User.BaseMgr
 
         public PlayerPhotoUploadCompleteArgs(ServiceApi.User.Bean.MeWoPhotoBean photoBean,
            string photoFilePath,
-           LibCore.Network.NetworkError neterr)
+           LibCore.Network.NetworkError neterr = null)
         {
             this.PhotoBean = photoBean;
             this.PhotoFilePath = photoFilePath;

@@ -15,7 +15,7 @@ namespace ServiceApi.User.Bean
         public bool Display_download_app_entry { get; set; }
         public long Flag2 { get; set; }
         public System.Collections.Generic.Dictionary<int, int> Flags_kv { get; set; } = new System.Collections.Generic.Dictionary<int, int>();
-        public int Gold { get; set; }
+        public long Gold { get; set; }
         public string Head { get; set; }
         public bool IsClanSignMember { get; set; }
         public bool IsForbidGiftAnimation { get; set; }
@@ -41,6 +41,39 @@ namespace ServiceApi.User.Bean
         public void SetID(long id)
         {
             Id = id;
+        }
+        public Pb.UserInfo UserInfo { get; set; }
+        public System.Collections.Generic.List<FamilyInfoBean> FamilyInfos { get; set; } = new System.Collections.Generic.List<FamilyInfoBean>();
+
+        /// <summary>
+        /// Empties the profile in place (every property back to a new profile's value), so that
+        /// holders of this object see the signed-out state.
+        /// </summary>
+        public void Clear()
+        {
+            var empty = new MasterProfile();
+            foreach (var property in typeof(MasterProfile).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(this, property.GetValue(empty));
+                }
+            }
+        }
+
+        public void SetData(Pb.ClanInfo clan, bool isMaster)
+        {
+            Clan = new ServiceApi.User.Bean.UserBean.ClanInfoBean(clan, isMaster);
+        }
+
+        public void SetData(Pb.UserInfo userInfo)
+        {
+            UserInfo = userInfo;
+        }
+
+        public void SetFamilyInfoData(System.Collections.Generic.List<Pb.FamilyInfo> familyInfos)
+        {
+            FamilyInfos = familyInfos.ConvertAll(info => new FamilyInfoBean(info));
         }
     }
 }

@@ -10,5 +10,18 @@ namespace ServiceApi.User.Bean
         public long PhotoId { get; set; }
         public string PhotoUrl { get; set; }
         public int Width { get; set; }
+
+        public MeWoPhotoBean()
+        {
+        }
+
+        /// <summary>
+        /// A photo as the server lists it: its address, used for the shown and the full picture.
+        /// </summary>
+        public MeWoPhotoBean(string url)
+        {
+            PhotoUrl = url;
+            OriginUrl = url;
+        }
     }
 }

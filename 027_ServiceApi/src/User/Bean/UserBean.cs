@@ -40,6 +40,26 @@ namespace ServiceApi.User.Bean
             public long Id { get; set; }
             public bool IsSignMember { get; set; }
             public int SignLevel { get; set; }
+            /// <summary>
+            /// Whether this is the signed-in player's own clan.
+            /// </summary>
+            public bool IsMaster { get; set; }
+
+            public ClanInfoBean()
+            {
+            }
+
+            public ClanInfoBean(Pb.ClanInfo clan, bool isMaster)
+            {
+                IsMaster = isMaster;
+                if (clan == null)
+                {
+                    return;
+                }
+                Id = clan.Id;
+                IsSignMember = clan.IsSignMember;
+                SignLevel = clan.SignLevel;
+            }
         }
         public string Birthday { get; set; }
         public string ChairIcon { get; set; }
@@ -54,7 +74,7 @@ namespace ServiceApi.User.Bean
         public long GiftWallCollectedCount { get; set; }
         public string Icon { get; set; }
         public long Id { get; set; }
-        public int Id2 { get; set; }
+        public long Id2 { get; set; }
         public bool IsAllowAdminOperation { get; set; }
         public bool IsBlackWhale { get; set; }
         public bool IsBlockUser { get; set; }
@@ -97,6 +117,43 @@ namespace ServiceApi.User.Bean
         public long Wealth { get; set; }
         public int WealthRank { get; set; }
         public bool IsSupAdmin { get; set; }
+        public UserAuditBean MyUserAudit { get; set; } = new UserAuditBean();
+        public Pb.RankShowInfo RankShowInfo { get; set; }
+        /// <summary>
+        /// Until when a cached copy of this profile counts as fresh.
+        /// </summary>
+        public System.DateTime CacheExpireTime { get; set; }
+
+        /// <summary>
+        /// How long a profile queried from the server is served from the cache.
+        /// </summary>
+        private static readonly System.TimeSpan CacheLifetime = System.TimeSpan.FromSeconds(60);
+        private static readonly Dictionary<string, UserBean> userCache = new Dictionary<string, UserBean>();
+
+        /// <summary>
+        /// The profile last queried for this player and source, fresh or not; null when none was.
+        /// </summary>
+        public static UserBean QueryFromCache(long id, Pb.RequestSourceType type)
+        {
+            lock (userCache)
+            {
+                return userCache.TryGetValue(id + "_" + type, out var user) ? user : null;
+            }
+        }
+
+        public static void SaveToCache(UserBean user, Pb.RequestSourceType type)
+        {
+            user.CacheExpireTime = System.DateTime.Now + CacheLifetime;
+            lock (userCache)
+            {
+                userCache[user.Id + "_" + type] = user;
+            }
+        }
+
+        public void UpdateRankShowState(Pb.RankShowInfo info)
+        {
+            RankShowInfo = info;
+        }
 
         /// <summary>
         /// Takes a player's profile as the server sends it.
@@ -107,9 +164,28 @@ namespace ServiceApi.User.Bean
             {
                 return;
             }
-            var player = info.Player ?? new Pb.Player();
+            SetData(info.Player ?? new Pb.Player());
+            RoomId = (int)info.RoomId;
+            RoomName = info.RoomName;
+            RoomIdV2 = info.RoomIdV2;
+            RoomNameV2 = info.RoomNameV2;
+            RoomIds = new System.Collections.Generic.List<long>(info.RoomIds);
+            FriendAlias = info.FriendAlias;
+            FriendType = info.FriendType;
+            IsMask = info.IsMask;
+            IsBlockUser = info.IsBlockUser;
+            IsBlackWhale = info.IsBlackWhale;
+            NoFollowStatus = info.NoFollowStatus;
+            NamedGiftInfo = info.NamedGiftInfo;
+        }
+
+        /// <summary>
+        /// Takes the player part of a profile as the server sends it.
+        /// </summary>
+        public void SetData(Pb.Player player)
+        {
             Id = player.Id;
-            Id2 = (int)player.Id2;
+            Id2 = player.Id2;
             Name = player.Nickname;
             Sex = player.Sex;
             Icon = player.Icon;
@@ -126,18 +202,6 @@ namespace ServiceApi.User.Bean
             RebirthWealthLevel = player.RebirthWealthLevel;
             RebirthWealth = player.RebirthWealth;
             IsShowRebirthIcon = player.IsShowRebirthIcon != 0;
-            RoomId = (int)info.RoomId;
-            RoomName = info.RoomName;
-            RoomIdV2 = info.RoomIdV2;
-            RoomNameV2 = info.RoomNameV2;
-            RoomIds = new System.Collections.Generic.List<long>(info.RoomIds);
-            FriendAlias = info.FriendAlias;
-            FriendType = info.FriendType;
-            IsMask = info.IsMask;
-            IsBlockUser = info.IsBlockUser;
-            IsBlackWhale = info.IsBlackWhale;
-            NoFollowStatus = info.NoFollowStatus;
-            NamedGiftInfo = info.NamedGiftInfo;
         }
     }
 }

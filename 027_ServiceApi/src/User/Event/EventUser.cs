@@ -208,5 +208,9 @@ namespace ServiceApi.User.Event
             public int m_data { get; set; }
             public string m_data2 { get; set; }
         }
+
+        public class BindingPhone
+        {
+        }
     }
 }

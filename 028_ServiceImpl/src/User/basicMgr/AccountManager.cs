@@ -99,7 +99,7 @@ namespace ServiceImpl.User.basicMgr
             }
             // Local login type is not written to settings; the session dictionary is still
             // updated.
-            if (mUserSession.CurrentLoginType != AccountType.Local)//非游客模式下缓存账号信息，游客模式使用账号密码缓存
+            if (mUserSession.CurrentLoginType != (int)AccountType.Local)//非游客模式下缓存账号信息，游客模式使用账号密码缓存
                 AccountList = JsonUtils.Encode(mUserSession.GetAccountDic());
 
         }

@@ -800,7 +800,7 @@ namespace ServiceImpl.User.basicMgr
 
         public async Task<YoungModelRes> GetYoungModelInfo(long playerId)
         {
-            var dataFunction = new YoungModel(new YoungModelReq() { PlayerId = playerId });
+            var dataFunction = new Protocol.Api.UserStatus.YoungModel(new YoungModelReq() { PlayerId = playerId });
             var ret = await dataFunction.Execute<YoungModelRes>();
             if (ret.IsSuccess)
             {

@@ -254,7 +254,7 @@ namespace ServiceImpl.User.basicMgr
                 }
                     break;
                 case 500025: //踢下线推送
-                    this.setUserTakeLeavePush((BlackWhaleRes) message);
+                    LibCore.EventBus.Publish((BlackWhaleRes) message);
                     break;
                 case 500030:
                 {
@@ -460,6 +460,18 @@ namespace ServiceImpl.User.basicMgr
                 if (oldRebrith != message.RebirthWealthLevel || rebirthStage != message.RebirthWealthStage)
                     await SC.Get<ServiceApi.User.IUserService>().getProfileManager().GetMasterLevel();
             }
+        }
+
+        /// <summary>
+        /// Applies a rebirth-wealth push to the signed-in user's profile.
+        /// </summary>
+        private void SetRebirthWealthChange(Pb.BroadcastRebirthWealthLevel message)
+        {
+            MasterProfile masterProfile = mUserSession.GetMasterProfile();
+            masterProfile.RebirthWealthLevel = message.RebirthWealthLevel;
+            masterProfile.RebirthWealthStage = message.RebirthWealthStage;
+            masterProfile.RebirthWealth = message.RebirthWealth;
+            masterProfile.IsShowRebirthIcon = message.IsShowRebirthIcon == 1;
         }
 
         public void setAudit(Pb.UserAuditDetailRes res)

@@ -291,4 +291,44 @@ namespace Protocol.Api.User
             return "UserRoleCard";
         }
     }
+
+    public class BindNeonAccountPerm : UserFunction<Pb.BindNeonAccountPermReq, Pb.BindNeonAccountPermRes>
+    {
+        public BindNeonAccountPerm(Pb.BindNeonAccountPermReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "BindNeonAccountPerm";
+        }
+    }
+
+    public class SetChairIcon : UserFunction<Pb.SetChairIconReq, Pb.SetChairIconRes>
+    {
+        public SetChairIcon(Pb.SetChairIconReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SetChairIcon";
+        }
+    }
+
+    public class SetChairIconSwitch : UserFunction<Pb.SetChairIconSwitchReq, Pb.SetChairIconSwitchRes>
+    {
+        public SetChairIconSwitch(Pb.SetChairIconSwitchReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SetChairIconSwitch";
+        }
+    }
+
+    public class ChairIconSwitch : UserFunction<Pb.ChairIconSwitchReq, Pb.ChairIconSwitchRes>
+    {
+        public ChairIconSwitch(Pb.ChairIconSwitchReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "ChairIconSwitch";
+        }
+    }
 }

@@ -171,4 +171,24 @@ namespace Protocol.Api.UserStatus
             return "UserReport";
         }
     }
+
+    public class YoungModel : Index<Pb.YoungModelReq, Pb.YoungModelRes>
+    {
+        public YoungModel(Pb.YoungModelReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "YoungModel";
+        }
+    }
+
+    public class GetUserRankShowCfg : Index<Pb.RankShowCfgReq, Pb.RankShowInfo>
+    {
+        public GetUserRankShowCfg(Pb.RankShowCfgReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "GetRankShowCfg";
+        }
+    }
 }
