@@ -253,7 +253,7 @@ namespace ServiceImpl.User.basicMgr
                     this.setEffectPlayerPush((BcPlayerEffect) message);
                 }
                     break;
-                case 500025: //踢下线推送
+                case 500025: // UC_BlackWhale: the black-whale state, which the home page shows
                     LibCore.EventBus.Publish((BlackWhaleRes) message);
                     break;
                 case 500030:
