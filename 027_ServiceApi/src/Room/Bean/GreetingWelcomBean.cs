@@ -184,7 +184,7 @@ namespace ServiceApi.Room.Bean
 
                     // The alias lookup is awaited before the member leaves the queue, so a second
                     // call during the wait can pick the same member again.
-                    var res = await new Protocol.Api.User.GetPCIMSimplePlayer(new PCIMSimplePlayerListReq
+                    var res = await new global::Protocol.Api.User.GetPCIMSimplePlayer(new PCIMSimplePlayerListReq
                     {
                         PlayerIds = { player.PlayerId }
                     }).Execute<PCIMSimplePlayerListRes>(true);
