@@ -30,6 +30,7 @@ namespace ServiceImpl.Tests
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
             ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
             ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Live.ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
         }
 
         public void RegisterModule()

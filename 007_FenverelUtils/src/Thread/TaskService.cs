@@ -46,23 +46,38 @@ namespace Fenverel.Utils.Thread
         /// </summary>
         public static Task BackGroundUiTask(Action action)
         {
-            var dispatcher = Application.Current?.Dispatcher;
-            if (dispatcher == null)
-            {
-                return Task.Run(action);
-            }
-            return dispatcher.InvokeAsync(action, DispatcherPriority.Background).Task;
+            return HasUiDispatcher() ? InvokeOnUi(action) : Task.Run(action);
         }
 
         public static Task BackGroundUiTask(Func<Task> action)
         {
-            var dispatcher = Application.Current?.Dispatcher;
-            if (dispatcher == null)
-            {
-                return Task.Run(action);
-            }
-            return dispatcher.InvokeAsync(action, DispatcherPriority.Background).Task.Unwrap();
+            return HasUiDispatcher() ? InvokeOnUi(action) : Task.Run(action);
         }
+
+        /// <summary>
+        /// Whether a WPF application runs in the process; false too where WPF's assemblies are absent (Mono), so the
+        /// WPF calls stay in the methods below, which run only when it is true.
+        /// </summary>
+        private static bool HasUiDispatcher()
+        {
+            try
+            {
+                return ApplicationDispatcher() != null;
+            }
+            catch (Exception ex) when (ex is System.IO.FileNotFoundException || ex is TypeLoadException)
+            {
+                return false;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Dispatcher ApplicationDispatcher() => Application.Current?.Dispatcher;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Task InvokeOnUi(Action action) => ApplicationDispatcher().InvokeAsync(action, DispatcherPriority.Background).Task;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Task InvokeOnUi(Func<Task> action) => ApplicationDispatcher().InvokeAsync(action, DispatcherPriority.Background).Task.Unwrap();
 
         /// <summary>
         /// For a loop that runs until its owner stops it (longRunning), so it does not hold a pool thread.

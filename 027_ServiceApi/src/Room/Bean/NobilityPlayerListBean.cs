@@ -11,7 +11,10 @@ namespace ServiceApi.Room.Bean
     {
         private int nobilityPlayerIndex;
         private int nobilityPeople;
-        private Visibility isEmpty;
+        // Stored as a number, so the room session that holds this bean loads where WPF's assemblies are absent
+        // (the services run under Mono in the tests).
+        private int isEmptyValue;
+        private Visibility isEmpty { get => (Visibility)isEmptyValue; set => isEmptyValue = (int)value; }
         public int NobilityPlayerIndex
         {
             get

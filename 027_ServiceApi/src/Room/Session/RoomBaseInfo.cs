@@ -88,7 +88,9 @@ namespace ServiceApi.Room.Session
         public bool ShowBarrageIcon { get; set; }
         public bool ShowLinkMicOnOff { get; set; }
         public bool ShowModePlanOnOff { get; set; }
-        public System.Windows.Visibility ShowRadioHead { get; set; }
+        // Kept as a number, so the session loads where WPF's assemblies are absent (the services run under Mono).
+        private int showRadioHead;
+        public System.Windows.Visibility ShowRadioHead { get => (System.Windows.Visibility)showRadioHead; set => showRadioHead = (int)value; }
         public Pb.SingleLiveInfo SingleLiveInfo { get; set; }
         public Pb.SingleLiveOCPkEntryPush SingleLiveOCPkEntryPush { get; set; }
         public Pb.SingleLivePkEntryPush SingleLivePkEntryPush { get; set; }
@@ -135,9 +137,10 @@ namespace ServiceApi.Room.Session
         /// </summary>
         public void Clear()
         {
+            showRadioHead = 0;
             foreach (var property in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
             {
-                if (property.Name == nameof(AudioSdkSettings) || property.GetIndexParameters().Length > 0)
+                if (property.Name == nameof(AudioSdkSettings) || property.Name == nameof(ShowRadioHead) || property.GetIndexParameters().Length > 0)
                 {
                     continue;
                 }
