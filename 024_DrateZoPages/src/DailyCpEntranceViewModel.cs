@@ -164,3 +164,13 @@ public class DailyCp
     public long PlayerId { get; internal set; }
     public Pb.SexType Sex  { get; set; }
 }
+
+/// <summary>
+/// How many daily CP matches are going on: none, one, or several.
+/// </summary>
+public enum MatchDailyIng
+{
+    None,
+    One,
+    Multi,
+}

@@ -1,5 +1,4 @@
 using LibCore;
-using DrateZo.Pages.ImModule.view;
 
 namespace DrateZo.Pages.MainPanelModule
 {

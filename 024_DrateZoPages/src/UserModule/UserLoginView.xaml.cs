@@ -10,14 +10,13 @@ using System.Windows.Forms;
 using System.Windows.Media.Animation;
 using ServiceApi.User;
 using ZalneRel.Widget;
-using ServiceApi.GrpcExecutor;
 
 namespace DrateZo.Pages.UserModule
 {
     /// <summary>
     /// UserLoginView.xaml 的交互逻辑
     /// </summary>
-    public partial class UserLoginView : MizWindow
+    public partial class UserLoginView : MivaniaWindow
     {
         IcoContexMenuView pop;
         public UserLoginView() : base()

@@ -31,7 +31,7 @@ using ZalneRel.Browser;
 using ZalneRel.Utils;
 using LibCore.Network;
 using MizPC.StartupReport;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using LibCoreUtils.Utils;
 using ZalneRel.TimeReport;
 using Fenverel.DongCha;

@@ -46,5 +46,43 @@ namespace DrateZo.Pages.CommunityModule
 
             public long m_data { get; set; }
         }
+
+        public class ShowGroupInfo
+        {
+            public ShowGroupInfo(long p0)
+            {
+                m_data = p0;
+            }
+
+            public long m_data { get; set; }
+        }
+
+        /// <summary>Opens the square's post window, with an optional @-player and topic.</summary>
+        public class ShowFenverelBarSend
+        {
+            public long AtId { get; set; }
+            public string AtName { get; set; }
+            public long TagId { get; set; }
+            public string Tname { get; set; }
+        }
+
+        public class PlayTogetherTab
+        {
+        }
+
+        public class OnTrendTagEvent
+        {
+            private readonly ServiceApi.Community.TrendTagBean m_data;
+
+            public OnTrendTagEvent(ServiceApi.Community.TrendTagBean p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.Community.TrendTagBean getData()
+            {
+                return m_data;
+            }
+        }
     }
 }

@@ -362,5 +362,14 @@ namespace ServiceApi.InterProcess
         {
             public string ResJson { get; set; }
         }
+
+        /// <summary>
+        /// Shows a warning box with this title and text.
+        /// </summary>
+        public class ShowWarningTips
+        {
+            public string Title { get; set; }
+            public string Tips { get; set; }
+        }
     }
 }

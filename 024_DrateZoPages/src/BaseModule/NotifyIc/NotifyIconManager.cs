@@ -31,6 +31,17 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
     }
 
     /// <summary>
+    /// The tray icon kinds: grey before login, the default icon, the empty frame of a flash, and an icon set by an event.
+    /// </summary>
+    public enum Icon_Type
+    {
+        GrayIcon,
+        DefaultIcon,
+        EmptryIcon,
+        SetIcon,
+    }
+
+    /// <summary>
     /// Holds one icon source and its tooltip. The icon is loaded lazily and cached until Url
     /// becomes empty or Dispose is called.
     /// </summary>

@@ -22,7 +22,6 @@ using Protocol.Api;
 using DrateZo.Pages.UserModule.HomePage.HonourMedalWall;
 using Protocol;
 using ZalneRel.Utils;
-using static ServiceApi.InterProcess.InterProcessEvent.InterProcessEvent;
 using ZalneRel.Widget.CustomMessageBox;
 
 namespace DrateZo.EventProxyModule

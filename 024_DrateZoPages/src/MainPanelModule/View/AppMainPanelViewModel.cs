@@ -1,4 +1,5 @@
 using LibCore;
+using Stylet;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomMessageBox;

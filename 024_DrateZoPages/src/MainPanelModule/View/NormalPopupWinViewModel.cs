@@ -40,7 +40,7 @@ namespace DrateZo.Pages.MainPanelModule.View
             switch (data.Type)
             {
                 // Only Ok publishes its route; it does so before closing the window.
-                case ButtonType.Ok:
+                case ButtonType.BtypeConfirm:
                     LibCore.EventBus.Publish(new RoutingEvent(data.Route, "NormalPopupWinView:BtypeConfirm", null));
                     RequestClose();
                     break;

@@ -5,8 +5,6 @@ using ZalneRel;
 using Log;
 using System.Windows.Threading;
 using LibCoreUtils.Utils;
-using static ServiceApi.Mate.bean.MateResult;
-using static ServiceApi.Mate.bean.RecommendInfo;
 
 namespace DrateZo.Pages.MainPanelModule.item
 {

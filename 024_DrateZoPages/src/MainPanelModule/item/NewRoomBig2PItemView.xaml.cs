@@ -1,9 +1,7 @@
 using Newtonsoft.Json;
-using ServiceImpl.Room;
 using Stylet;
 using System.Windows;
 using System.Windows.Controls;
-using static ZalneRel.Room.MicBean_V2;
 using Protocol;
 
 namespace DrateZo.Pages.MainPanelModule.item

@@ -2,10 +2,7 @@ using Protocol;
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Controls;
-using MBC = ZalneRel.Consts;
-using ME = ZalneRel.Entities;
 using MBUG = ZalneRel.Utils;
-using MBM = ZalneRel.ModuleMgrs;
 namespace DrateZo.Pages.MainPanelModule.item
 {
     /// <summary>

@@ -2,12 +2,7 @@ using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
-using ME = ZalneRel.Entities;
-using MBM = ZalneRel.ModuleMgrs;
 using MBU = ZalneRel.Utils;
-using MBC = ZalneRel.Consts;
-using MBMI = ZalneRel.ModuleInterface;
-using MBS = ZalneRel.Service;
 namespace DrateZo.Pages.MainPanelModule.item
 {
     /// <summary>

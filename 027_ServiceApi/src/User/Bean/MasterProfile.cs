@@ -42,5 +42,6 @@ namespace ServiceApi.User.Bean
         {
             Id = id;
         }
+        public PromoterRecallBean PromoterRecallBean { get; set; } = new PromoterRecallBean();
     }
 }

@@ -162,6 +162,11 @@ namespace ServiceApi.User.Event
             }
 
             public Pb.BindPhonePlayer[] m_data { get; set; }
+
+            public Pb.BindPhonePlayer[] GetAccountList()
+            {
+                return m_data;
+            }
         }
 
         public class SendMainWinHandle
