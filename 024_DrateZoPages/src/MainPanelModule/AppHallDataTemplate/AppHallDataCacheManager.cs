@@ -221,7 +221,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     {
                         if(PlayTogetherItemsCache.TryGetValue(taskData.Key,out var data))
                         {
-                            var findData = data.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.ID == message.PlayerId) : false);
+                            var findData = data.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.Id == message.PlayerId) : false);
                             if(findData != null)
                             {
                                 findData.SetData(taskData.Value);
@@ -250,7 +250,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         if(taskData.Key == tabTaskTypeId)
                         {
                             // 如果当前tab的type等于接收到的type，则需要更新对应的ui界面
-                            var findData = CurrentTabSrouce.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.ID == message.PlayerId) : false);
+                            var findData = CurrentTabSrouce.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.Id == message.PlayerId) : false);
                             if (findData != null)
                             {
                                 findData.SetData(taskData.Value);
@@ -306,7 +306,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     {
                         if (PlayTogetherItemsCache.TryGetValue(taskData.Key, out var data))
                         {
-                            var findData = data.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.ID == message.PlayerId) : false);
+                            var findData = data.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.Id == message.PlayerId) : false);
                             if (findData != null)
                             {
                                 // At most one room is removed per task type: the first one whose
@@ -315,7 +315,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                             }
                         }
                         // 匹配条件的删除
-                        var findData2 = CurrentTabSrouce.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.ID == message.PlayerId) : false);
+                        var findData2 = CurrentTabSrouce.FirstOrDefault(x => x.Players.Count > 0 ? (x.Players[0]?.Id == message.PlayerId) : false);
                         if(findData2 != null)
                         {
                             CurrentTabSrouce.Remove(findData2);

@@ -6,6 +6,7 @@ using DrateZo.Pages.NewPlayTogether;
 using Fenverel.Utils.UI;
 using Protocol.Api.UserStatus;
 using ServiceApi.Hall.bean;
+using ServiceApi.Bean;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -170,7 +171,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     {
                         // Booking the companion already queued for would only recreate the same
                         // order. The user is just told they are already in the queue.
-                        if (play.Players[0].ID == view.Data.PlayTogetherRecord.ToPlayer.ID)
+                        if (play.Players[0].Id == view.Data.PlayTogetherRecord.ToPlayer.ID)
                         {
                             CustomToast.MzToastViewModel.Show($"已在排队中", 3000);
                             return;
@@ -202,7 +203,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                             {
                                 OptType = NewTogetherPlayOrderOptType.NewTogetherPlayOrderOptCreate,
                                 GiftId = (long)play.GiftId,
-                                TargetId = play.Players[0].ID,
+                                TargetId = play.Players[0].Id,
                                 TaskTypeId = Data.TaskTypeId,
                                 OrderSource = NewTogetherPlayOrderSource.NewTogetherPlayOrderSourceList,
                                 SubTaskTypeId = play.SubTaskTypeId
@@ -217,7 +218,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         model.GiftId = play.GiftId;
                         // Players[0] is used throughout without a count check. An item with an
                         // empty Players list throws here.
-                        model.PlayerId = play.Players[0].ID;
+                        model.PlayerId = play.Players[0].Id;
                         model.Sex = play.Players[0].Sex == Pb.SexType.Male;
                         model.PbSex = play.Players[0].Sex;
                         model.Name = play.Players[0].Name;
