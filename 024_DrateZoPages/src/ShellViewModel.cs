@@ -44,7 +44,7 @@ namespace DrateZo.Pages
 
         public void Browser()
         {
-            this.windowManager.ShowWindow(new ZalneRel.Browser.BrowserViewModel(ZalneRel.WebPageConst.RankTop, BrowserBindingMultiUrlType.None));
+            this.windowManager.ShowWindow(new ZalneRel.Browser.BrowserViewModel(ZalneRel.WebPageConst.RankTop, BrowserBindingMultiUrlType.NORMAL));
         }
         public void VisitingCard()
         {

@@ -526,6 +526,19 @@ namespace DrateZo.Pages.MainPanelModule {
 			}
         }
 
+        /// <summary>
+        /// Ends the drag; a short press (under 200 ms) is a click and opens the new-star page.
+        /// </summary>
+        private void BtnNewStar_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            _isBtnNewStarMouseDown = false;
+            this.BtnNewStar.ReleaseMouseCapture();
+            if (System.Environment.TickCount - _mouseDownTick < 200)
+            {
+                ShowNewStarView();
+            }
+        }
+
         private void ShowNewStarView()
         {
             var masterprofile = SC.Get<IUserService>().getUserSession().GetMasterProfile();

@@ -396,11 +396,11 @@ namespace RendaZo
         {
             if (pushRule == "1")
             {
-                PushMessage(pushedMsg, MessagePushAction.SecondClone);
+                PushMessage(pushedMsg, MessagePushAction.MizPcAndSingleRoom);
             }
             else
             {
-                PushMessage(pushedMsg, MessagePushAction.SendNormal);
+                PushMessage(pushedMsg, MessagePushAction.Default);
             }
         }
 
@@ -408,31 +408,31 @@ namespace RendaZo
         {
             switch (action)
             {
-                case MessagePushAction.Master:
-                    if (toProcess.ProcessType == ProcessType.Main)
+                case MessagePushAction.Main:
+                    if (toProcess.ProcessType == ProcessType.MizPc)
                     {
                         return true;
                     }
                     return false;
-                case MessagePushAction.NormalClone:
+                case MessagePushAction.SingleRoom:
                     if (!toProcess.IsClone && !toProcess.IsPartOfRoomGroup)
                     {
                         return true;
                     }
                     break;
-                case MessagePushAction.Clone:
+                case MessagePushAction.AllRoom:
                     if (toProcess.IsPartOfRoomGroup)
                     {
                         return true;
                     }
                     return false;
-                case MessagePushAction.SecondClone:
-                    if (toProcess.ProcessType == ProcessType.Main || (toProcess.IsPartOfRoomGroup && !toProcess.IsClone))
+                case MessagePushAction.MizPcAndSingleRoom:
+                    if (toProcess.ProcessType == ProcessType.MizPc || (toProcess.IsPartOfRoomGroup && !toProcess.IsClone))
                     {
                         return true;
                     }
                     return false;
-                case MessagePushAction.SendNormal:
+                case MessagePushAction.Default:
                 default:
                     return true;
             }
@@ -450,20 +450,20 @@ namespace RendaZo
                 mainRoomProcess = processInfos.FirstOrDefault(p => p.RoomId == mainRoomId);
                 if (mainRoomProcess == null)
                 {
-                    mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.RoomMaster && !p.IsClone);
+                    mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.Room && !p.IsClone);
                     if (mainRoomProcess == null)
                     {
-                        mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.RoomMaster);
+                        mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.Room);
                     }
                 }
             }
 
             else
             {
-                mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.RoomMaster && !p.IsClone);
+                mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.Room && !p.IsClone);
                 if (mainRoomProcess == null)
                 {
-                    mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.RoomMaster);
+                    mainRoomProcess = processInfos.FirstOrDefault(p => p.ProcessType == ProcessType.Room);
                 }
             }
             UpdateRoomType(processInfos, mainRoomProcess);
@@ -488,7 +488,7 @@ namespace RendaZo
                 mainRoomProcess.IsClone = false;
                 foreach (var processInfo in processInfos)
                 {
-                    if (processInfo.ProcessType == ProcessType.Main || processInfo.ProcessType == ProcessType.Mstsc || processInfo.ProcessType == ProcessType.EnqueueSender)
+                    if (processInfo.ProcessType == ProcessType.MizPc || processInfo.ProcessType == ProcessType.Mstsc || processInfo.ProcessType == ProcessType.EnqueueSender)
                     {
                         //这些进程不参与分身切换
                         continue;
@@ -498,7 +498,7 @@ namespace RendaZo
                         processInfo.IsClone = false;
                         continue;
                     }
-                    if (processInfo.ProcessType == ProcessType.RoomMaster && !processInfo.IsClone)
+                    if (processInfo.ProcessType == ProcessType.Room && !processInfo.IsClone)
                     {
                         var newCloneEvt = new RoomCloneTypeChangedEvent();
                         newCloneEvt.IsClone = true;
@@ -601,7 +601,7 @@ namespace RendaZo
                 SvcName = "EventBus",
                 MsgPayload = msgBody.ToByteString()
             };
-            PushMessage(pushMsg, MessagePushAction.SendNormal);
+            PushMessage(pushMsg, MessagePushAction.Default);
         }
         private void PushMessage(SvcPushedMessage message, PushMessageWriter pushMessageWriter, MessagePushAction action)
         {
@@ -639,7 +639,7 @@ namespace RendaZo
             var canLocalPush = IsLocalPushAvailable(pushAction, targetProcess);
 
             //消息为全局消息 并且 目标进程为主进程
-            if ((message.FromProcessId == 0 && (message.ToProcessId == 0 || targetProcess.ProcessType == ProcessType.Main)) && canLocalPush)
+            if ((message.FromProcessId == 0 && (message.ToProcessId == 0 || targetProcess.ProcessType == ProcessType.MizPc)) && canLocalPush)
             {
                 return true;
             }
@@ -648,7 +648,7 @@ namespace RendaZo
             if (message.FromProcessId == 0 && targetProcess.GroupId != 0 && message.ToProcessId != 0)
             {
                 var toProcess = _dicProcessInfos[message.ToProcessId];
-                if (toProcess.ProcessType == ProcessType.RoomMaster && toProcess.ProcessId == targetProcess.GroupId)
+                if (toProcess.ProcessType == ProcessType.Room && toProcess.ProcessId == targetProcess.GroupId)
                 {
                     return true;
                 }
@@ -671,7 +671,7 @@ namespace RendaZo
                 }
 
                 //如果是发给主进程的，根据进程类型进行转发
-                if (targetProcess.ProcessType == ProcessType.Main || targetProcess.ProcessType == ProcessType.EnqueueSender)
+                if (targetProcess.ProcessType == ProcessType.MizPc || targetProcess.ProcessType == ProcessType.EnqueueSender)
                 {
                     return true;
                 }
@@ -683,7 +683,7 @@ namespace RendaZo
                 }
 
                 //发送者为主进程时，主进程发总全局事件到群组内，群组内的进程需要根据自身的进程类型进行接收转发
-                if (fromProcess.ProcessType == ProcessType.Main)
+                if (fromProcess.ProcessType == ProcessType.MizPc)
                 {
                     if (targetProcess.IsClone)
                     {
@@ -710,7 +710,7 @@ namespace RendaZo
             var processInfos = _dicProcessInfos.Values;
             PushMessageWriter removedWriter;
             ProcessInfo removedProcess;
-            if (process.ProcessType == ProcessType.RoomMaster)
+            if (process.ProcessType == ProcessType.Room)
             {
                 //房间断开时，移除整个房间组
                 foreach (var processInfo in processInfos)
@@ -742,7 +742,7 @@ namespace RendaZo
             };
             var pushedMsg = new SvcDTPushedMsg()
             {
-                MsgType = SvcDTMsgType.MarsConnectStatus,
+                MsgType = SvcDTMsgType.MarsConnStatus,
                 MsgPayload = connectStatus.ToByteString()
             };
             try
@@ -783,7 +783,7 @@ namespace RendaZo
 
         private int GetToProcessId(ProcessType connectTarget, int fromProcessId)
         {
-            if (connectTarget == ProcessType.None)
+            if (connectTarget == ProcessType.Unknown)
             {
                 return 0;
             }
@@ -972,7 +972,7 @@ namespace RendaZo
 
         public override Task<SvcPushedResult> PushToProcess(SvcPushedMessage request, ServerCallContext context)
         {
-            PushMessage(request, MessagePushAction.SendNormal);
+            PushMessage(request, MessagePushAction.Default);
             return Task.FromResult(new SvcPushedResult() { ResultMsg = "OK" });
         }
 
@@ -1009,7 +1009,7 @@ namespace RendaZo
                 if (processInfo.ProcessType == ProcessType.Mizzc || processInfo.ProcessType == ProcessType.Multiple)
                 {
                     var groupProcess = _dicProcessInfos[processInfo.GroupId];
-                    if (groupProcess.ProcessType == ProcessType.RoomMaster)
+                    if (groupProcess.ProcessType == ProcessType.Room)
                     {
                         processInfo.IsClone = groupProcess.IsClone;
                     }
@@ -1031,14 +1031,14 @@ namespace RendaZo
             if (_dicProcessInfos.ContainsKey(processId))
             {
                 var process = _dicProcessInfos[processId];
-                if (process.ProcessType == ProcessType.Main)
+                if (process.ProcessType == ProcessType.MizPc)
                 {
-                    if (request.PushAction == MessagePushAction.Clone && !_eventTypeNameWhiteList.Contains(request.EventTypeName))
+                    if (request.PushAction == MessagePushAction.AllRoom && !_eventTypeNameWhiteList.Contains(request.EventTypeName))
                     {
                         _eventTypeNameWhiteList.Add(request.EventTypeName);
                     }
                 }
-                else if (process.ProcessType == ProcessType.RoomMaster && request.PushAction == MessagePushAction.NormalClone && !_limitCloneRoomPushOutTypeName.Contains(request.EventTypeName))
+                else if (process.ProcessType == ProcessType.Room && request.PushAction == MessagePushAction.SingleRoom && !_limitCloneRoomPushOutTypeName.Contains(request.EventTypeName))
                 {
                     _limitCloneRoomPushOutTypeName.Add(request.EventTypeName);
                 }
@@ -1076,7 +1076,7 @@ namespace RendaZo
 
         public override async Task<LeaveAllRoomRes> LeaveAllRoom(LeaveAllRoomReq request, ServerCallContext context)
         {
-            if (_dicProcessInfos.Values.ToList().Any(t => t.RoomId > 0 && t.ProcessType == ProcessType.RoomMaster))
+            if (_dicProcessInfos.Values.ToList().Any(t => t.RoomId > 0 && t.ProcessType == ProcessType.Room))
             {
                 ((Awaitable)_leaveAllRoomTask.AwaitableObject).Reset();
                 _leaveAllRoomTask.AutoCompleted(5000);
@@ -1085,7 +1085,7 @@ namespace RendaZo
                 int processId = GetProcessIdFromPort(port);
                 foreach (var dicProcessInfo in _dicProcessInfos)
                 {
-                    if (dicProcessInfo.Value.ProcessType == ProcessType.RoomMaster)
+                    if (dicProcessInfo.Value.ProcessType == ProcessType.Room)
                     {
                         if (!request.ContainMySelf)
                         {

@@ -30,25 +30,25 @@ namespace RendaZo {
                 // maps to ProcessTypeUnknown.
                 switch (ProcessName) {
                     case "MizPC":
-                        return ProcessType.ProcessTypeUi;
+                        return ProcessType.MizPc;
 
                     case "mizroom":
-                        return ProcessType.ProcessTypeRoom;
+                        return ProcessType.Room;
 
                     case "PrineNix":
-                        return ProcessType.ProcessTypeGiftPlay;
+                        return ProcessType.Gift;
 
                     case "MizVideoEditing":
-                        return ProcessType.ProcessTypeVideoEditing;
+                        return ProcessType.Video;
 
                     case "WelreVex":
-                        return ProcessType.ProcessTypeGame;
+                        return ProcessType.Game;
 
                     case "OxyKaraok":
-                        return ProcessType.ProcessTypeKara;
+                        return ProcessType.Kara;
 
                     default:
-                        return ProcessType.ProcessTypeUnknown;
+                        return ProcessType.Unknown;
                 }
             }
         }
@@ -75,7 +75,7 @@ namespace RendaZo {
             get {
                 // UI, video editing and gift play processes stand alone. Every other type,
                 // including Unknown, is grouped by room.
-                if (ProcessType == ProcessType.ProcessTypeUi || ProcessType == ProcessType.ProcessTypeVideoEditing || ProcessType == ProcessType.ProcessTypeGiftPlay) {
+                if (ProcessType == ProcessType.MizPc || ProcessType == ProcessType.Video || ProcessType == ProcessType.Gift) {
                     return false;
                 }
 

@@ -35,6 +35,7 @@ using static ZalneRel.BaseMgr;
 using LibCoreUtils.Utils;
 using ZalneRel.TimeReport;
 using Fenverel.DongCha;
+using Application = System.Windows.Application;
 
 namespace DrateZo.Pages.UserModule
 {
@@ -1149,12 +1150,12 @@ namespace DrateZo.Pages.UserModule
 
         public void ShowServiceAgreement()
         {
-            ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserAgreement,BrowserBindingMultiUrlType.Usual);
+            ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserAgreement,BrowserBindingMultiUrlType.NORMAL);
         }
 
         public void ShowPrivacyAgreement()
         {
-            ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.PrivacyAgreement,BrowserBindingMultiUrlType.Usual);
+            ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.PrivacyAgreement,BrowserBindingMultiUrlType.NORMAL);
         }
 
         /// <summary>
@@ -1718,7 +1719,7 @@ namespace DrateZo.Pages.UserModule
         public void ForgetPsw()
         {
             Log.L.info("click forgetPsw");
-            var bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserForgetPassword,BrowserBindingMultiUrlType.Usual);
+            var bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserForgetPassword,BrowserBindingMultiUrlType.NORMAL);
 
 
             if (bm != null)
@@ -1733,7 +1734,7 @@ namespace DrateZo.Pages.UserModule
         public void Register()
         {
             Log.L.info("click register");
-            var bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserRegister,BrowserBindingMultiUrlType.Usual);
+            var bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.UserRegister,BrowserBindingMultiUrlType.NORMAL);
             
             if (bm != null)
             {
@@ -2205,7 +2206,7 @@ namespace DrateZo.Pages.UserModule
         {
             string url = WebPageConst.GetTsetWebUrl();
             Log.L.info("打开测试网络网页，url=" + url);
-            BrowserViewModel bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url,BrowserBindingMultiUrlType.Usual);
+            BrowserViewModel bm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url,BrowserBindingMultiUrlType.NORMAL);
 
 
             if (bm != null)

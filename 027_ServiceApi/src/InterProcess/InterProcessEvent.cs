@@ -108,6 +108,7 @@ namespace ServiceApi.InterProcess
 
         public class SendUserOperationEvent
         {
+            public UserOperation Data { get; set; }
         }
 
         public class SendVideoInfo
@@ -121,6 +122,7 @@ namespace ServiceApi.InterProcess
 
         public class ShowAcGame
         {
+            public ServiceApi.Game.bean.AcGameConfBean Bean { get; set; }
         }
 
         public class ShowBarrageWebEvent
@@ -183,6 +185,16 @@ namespace ServiceApi.InterProcess
 
         public class ShowCustomGiftCardEvent
         {
+            public ShowCustomGiftCardEvent()
+            {
+            }
+
+            public ShowCustomGiftCardEvent(string p0)
+            {
+                m_data = p0;
+            }
+
+            public string m_data { get; set; }
         }
 
         public class ShowDailyCpInviteWinEvent
@@ -252,6 +264,21 @@ namespace ServiceApi.InterProcess
 
         public class ShowSettingViewEvent
         {
+            public ShowSettingViewEvent()
+            {
+            }
+
+            public ShowSettingViewEvent(ServiceApi.InterProcess.SettingType p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.InterProcess.SettingType m_data { get; set; }
+
+            public ServiceApi.InterProcess.SettingType GetId()
+            {
+                return m_data;
+            }
         }
 
         public class ShowSysMsgWinEvent
@@ -370,6 +397,15 @@ namespace ServiceApi.InterProcess
         {
             public string Title { get; set; }
             public string Tips { get; set; }
+        }
+
+        /// <summary>
+        /// One user action another process saw (a UserBehaviorsType value) and when, in milliseconds.
+        /// </summary>
+        public class UserOperation
+        {
+            public int Id { get; set; }
+            public long Time { get; set; }
         }
     }
 }

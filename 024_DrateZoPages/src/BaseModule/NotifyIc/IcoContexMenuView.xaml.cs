@@ -68,7 +68,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
             IsOpen = false;
             // The charge URL is passed to Show and then assigned again, so a browser window that
             // already exists and is reused is moved to this page.
-            ZalneRel.Browser.BrowserViewModel vm = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(new object[] { ZalneRel.WebPageConst.Charge, ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE });
+            ZalneRel.Browser.BrowserViewModel vm = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(new object[] { ZalneRel.WebPageConst.Charge, ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET });
             if (vm != null)
             {
                 vm.Address = ZalneRel.WebPageConst.Charge;
@@ -79,7 +79,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
         {
 			IsOpen = false;
 			ZalneRel.Browser.BrowserViewModel vm = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(new object[] { ZalneRel.WebPageConst.MyWallet(),
-				ZalneRel.Browser.BrowserBindingMultiUrlType.MY_WALLET
+				ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (vm != null)
             {

@@ -66,11 +66,11 @@ namespace DrateZo.EventProxyModule
                 return;
             // The main window is activated first so the chat window opens in front of it.
             EventBus.Publish(new EventApp.ActivationMainWin());
-            long id = message.GetId();
+            long id = message.m_data;
             // Ids of zero or below are dropped without opening any window.
             if (id > 0)
             {
-                ImModule.ShowChatWindow(id.ToString(), message.skillid, message.message, "InterProcessEvent.ShowChatWindowEvent");
+                ImModule.ShowChatWindow(id.ToString(), message.m_data2, message.m_data3, "InterProcessEvent.ShowChatWindowEvent");
             }
         }
 
@@ -91,7 +91,7 @@ namespace DrateZo.EventProxyModule
             RadioFriendViewModel radioView = SC.Get<IMivaniaWindowManager>().Show<RadioFriendViewModel>();
             if (radioView != null)
             {
-                radioView.setIndex(message.GetRadioIndex());
+                radioView.setIndex(message.m_data);
             }
         }
 
@@ -137,7 +137,7 @@ namespace DrateZo.EventProxyModule
             {
                 return;
             }
-            BrowserViewModel browser = WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.None);
+            BrowserViewModel browser = WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.NORMAL);
             if (browser != null && browser.View != null)
             {
                 Window view = browser.View as Window;
@@ -171,9 +171,9 @@ namespace DrateZo.EventProxyModule
                 {
                     BrowserControl cef = browserView.GetCefBrowser();
                     string args = "";
-                    if (message.Args != null)
+                    if (message.m_data2 != null)
                     {
-                        foreach (var arg in message.Args)
+                        foreach (var arg in message.m_data2)
                         {
                             // Backslashes are escaped before quotes so the backslash added for a
                             // quote is not doubled; a null argument becomes an empty string. For

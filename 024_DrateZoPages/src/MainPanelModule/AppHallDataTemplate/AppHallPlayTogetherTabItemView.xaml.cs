@@ -2,6 +2,7 @@ using Emoji.Wpf;
 using LibCore.Network;
 using ZalneRel.Widget;
 using ZalneRel.WindowManager;
+using CustomToast = ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.NewPlayTogether;
 using Fenverel.Utils.UI;
 using Protocol.Api.UserStatus;

@@ -3,6 +3,7 @@ using LibCore.Service;
 using Log;
 using ZalneRel;
 using ZalneRel.Widget;
+using CustomToast = ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.CommunityModule;
 using static DrateZo.Pages.CommunityModule.EventCommunity;
 using DrateZo.Pages.CommunityModule.Item;

@@ -2,6 +2,7 @@ using ZalneRel.Behavior;
 using ZalneRel.IntimateCeremony;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
+using CustomToast = ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;

@@ -20,6 +20,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     using ServiceApi.Hall.bean;
     using ServiceApi.Room;
     using ServiceApi.Room.Session;
+    using ServiceApi.User;
     using ServiceApi.User.Bean;
     using Stylet;
     using System;
@@ -183,7 +184,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
             var couponInfos = r.Response.CouponList;
 
-            var r2 = await new CouponCfg(new CouponCfgReq()).Execute<CouponCfgRes>();
+            var r2 = await new Protocol.Api.CouponCfg(new CouponCfgReq()).Execute<CouponCfgRes>();
             if (r2.IsSuccess)
             {
                 var beans = new List<HeadlineCouponBean>();
@@ -391,7 +392,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             var vm = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(
                         new object[]
                         {
-                            WebPageConst.Charge, BrowserBindingMultiUrlType.LINK
+                            WebPageConst.Charge, BrowserBindingMultiUrlType.NORMAL
                         }
                     );
 

@@ -29,7 +29,6 @@ using System.Windows.Automation.Peers;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
-using Log = Fenverel.Utils.Log;
 using ZalneRel.UIEvent;
 using DrateZo.Pages.ImModule;
 using DrateZo.Pages.MainPanelModule.AppHallDataTemplate;

@@ -13,6 +13,7 @@ using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Stylet;
+using WindowManager = ZalneRel.WindowManager;
 
 namespace DrateZo.Pages.MainPanelModule.View
 {

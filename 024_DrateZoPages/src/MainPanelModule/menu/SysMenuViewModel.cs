@@ -260,7 +260,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel vm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.Charge
+				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (vm != null)
 				vm.Address = WebPageConst.Charge;
@@ -271,7 +271,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel vm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.MyYoupin
+				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.NORMAL
 			});
 			if (vm != null)
 				vm.Address = WebPageConst.MyWallet();
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			await SC.Get<IUserService>().getProfileManager().GetMasterLevel();
 			BrowserViewModel newBrowserVm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.Charge
+				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (newBrowserVm != null)
 				newBrowserVm.Address = WebPageConst.Level;
@@ -326,7 +326,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel browserViewModel = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.Charge
+				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (browserViewModel != null)
 				browserViewModel.Address = WebPageConst.CancellationUrl;
@@ -391,7 +391,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			var url = WebPageConst.GetPromoterUrl();
 			var newBrowserVm = WindowManager.Show<BrowserViewModel>(
 				new object[2]
-				{url, BrowserBindingMultiUrlType.Other
+				{url, BrowserBindingMultiUrlType.NORMAL
 			});
 			if (newBrowserVm != null)
 				newBrowserVm.Address = url;
@@ -420,7 +420,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 				Url = url,
 				Width = width,
 				Height = height,
-				BindingType = BrowserBindingMultiUrlType.Other,
+				BindingType = BindingType.None,
 				ShowType = ShowBrowserType.DialogView,
 				SetWebStyle = true
 			});
@@ -468,7 +468,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			var url = WebPageConst.GetCreditWebUrl() ;
 			var newBrowserVm = WindowManager.Show<BrowserViewModel>(
 				new object[2]
-				{url, BrowserBindingMultiUrlType.Other
+				{url, BrowserBindingMultiUrlType.NORMAL
 			});
 			if (newBrowserVm != null)
 			{
@@ -488,7 +488,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			var url = WebPageConst.GetApplyClanWebUrl();
 			var newBrowserVm = WindowManager.Show<BrowserViewModel>(
 				new object[2]
-				{url, BrowserBindingMultiUrlType.Other
+				{url, BrowserBindingMultiUrlType.NORMAL
 				});
 			if (newBrowserVm != null)
 			{
@@ -604,7 +604,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				var newBrowserVm = WindowManager.Show<BrowserViewModel>(
 					new object[2]
-					{url, BrowserBindingMultiUrlType.Other
+					{url, BrowserBindingMultiUrlType.NORMAL
 				});
 				if (newBrowserVm != null)
 				{
@@ -644,7 +644,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 				Url = url,
 				Width = width,
 				Height = height,
-				BindingType = BrowserBindingMultiUrlType.Other,
+				BindingType = BindingType.None,
 				ShowType = ShowBrowserType.DialogView,
 				SetWebStyle = true
 			});

@@ -10,5 +10,7 @@ namespace ServiceApi.Hall.bean
         public string VirtualRoomId { get; set; }
         public long Room_id { get; set; }
         public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
+        public ServiceApi.Nobility.Bean.RoomNobilityBean SenderNobilityInfo { get; set; }
+        public ServiceApi.Nobility.Bean.RoomNobilityBean ReceiverNobilityInfo { get; set; }
     }
 }

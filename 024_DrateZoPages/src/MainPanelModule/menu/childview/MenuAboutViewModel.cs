@@ -203,7 +203,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
         public void ShowTestWeb()
         {
             var url = ZalneRel.WebPageConst.GetTsetWebUrl();
-            var viewmodel = WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.DefaultUrl);
+            var viewmodel = WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.NORMAL);
             if (viewmodel != null)
             {
                 viewmodel.Address = url;
