@@ -84,5 +84,16 @@ namespace DrateZo.Pages.CommunityModule
                 return m_data;
             }
         }
+
+        /// <summary>Whether the main panel shows the square (community) tab.</summary>
+        public class ShowO2Bar
+        {
+            public ShowO2Bar(bool p0)
+            {
+                m_data = p0;
+            }
+
+            public bool m_data { get; set; }
+        }
     }
 }

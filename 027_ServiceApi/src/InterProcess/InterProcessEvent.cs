@@ -407,5 +407,12 @@ namespace ServiceApi.InterProcess
             public int Id { get; set; }
             public long Time { get; set; }
         }
+
+        /// <summary>
+        /// Opens the player's play-together role card.
+        /// </summary>
+        public class ShowRoleCardEvent
+        {
+        }
     }
 }
