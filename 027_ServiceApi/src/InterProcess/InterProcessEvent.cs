@@ -109,6 +109,7 @@ namespace ServiceApi.InterProcess
 
         public class SendUserOperationEvent
         {
+            public UserOperation Data { get; set; }
         }
 
         public class SendVideoInfo
@@ -122,6 +123,7 @@ namespace ServiceApi.InterProcess
 
         public class ShowAcGame
         {
+            public ServiceApi.Game.bean.AcGameConfBean Bean { get; set; }
         }
 
         public class ShowBarrageWebEvent
@@ -184,6 +186,16 @@ namespace ServiceApi.InterProcess
 
         public class ShowCustomGiftCardEvent
         {
+            public ShowCustomGiftCardEvent()
+            {
+            }
+
+            public ShowCustomGiftCardEvent(string p0)
+            {
+                m_data = p0;
+            }
+
+            public string m_data { get; set; }
         }
 
         public class ShowDailyCpInviteWinEvent
@@ -253,6 +265,21 @@ namespace ServiceApi.InterProcess
 
         public class ShowSettingViewEvent
         {
+            public ShowSettingViewEvent()
+            {
+            }
+
+            public ShowSettingViewEvent(ServiceApi.InterProcess.SettingType p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.InterProcess.SettingType m_data { get; set; }
+
+            public ServiceApi.InterProcess.SettingType GetId()
+            {
+                return m_data;
+            }
         }
 
         public class ShowSysMsgWinEvent
@@ -375,6 +402,31 @@ namespace ServiceApi.InterProcess
         /// The board's gift list changed; the session holds the list.
         /// </summary>
         public class RadioGiftPushEvent
+        {
+        }
+
+        /// <summary>
+        /// Shows a warning box with this title and text.
+        /// </summary>
+        public class ShowWarningTips
+        {
+            public string Title { get; set; }
+            public string Tips { get; set; }
+        }
+
+        /// <summary>
+        /// One user action another process saw (a UserBehaviorsType value) and when, in milliseconds.
+        /// </summary>
+        public class UserOperation
+        {
+            public int Id { get; set; }
+            public long Time { get; set; }
+        }
+
+        /// <summary>
+        /// Opens the player's play-together role card.
+        /// </summary>
+        public class ShowRoleCardEvent
         {
         }
     }

@@ -1,4 +1,5 @@
 using LibCore;
+using Stylet;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomMessageBox;
@@ -28,7 +29,6 @@ using System.Windows.Automation.Peers;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
-using Log = Fenverel.Utils.Log;
 using ZalneRel.UIEvent;
 using DrateZo.Pages.ImModule;
 using DrateZo.Pages.MainPanelModule.AppHallDataTemplate;

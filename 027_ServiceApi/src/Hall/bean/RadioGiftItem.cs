@@ -33,5 +33,8 @@ namespace ServiceApi.Hall.bean
             Room_id = gift.RoomId;
             Gold = gift.Gold;
         }
+
+        public ServiceApi.Nobility.Bean.RoomNobilityBean SenderNobilityInfo { get; set; }
+        public ServiceApi.Nobility.Bean.RoomNobilityBean ReceiverNobilityInfo { get; set; }
     }
 }

@@ -75,5 +75,7 @@ namespace ServiceApi.User.Bean
         {
             FamilyInfos = familyInfos.ConvertAll(info => new FamilyInfoBean(info));
         }
+
+        public PromoterRecallBean PromoterRecallBean { get; set; } = new PromoterRecallBean();
     }
 }
