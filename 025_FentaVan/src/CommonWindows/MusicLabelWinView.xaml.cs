@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using LibCore;
 using ServiceApi.Player;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel;
 using Fenverel.DongCha;
 using System.ComponentModel;

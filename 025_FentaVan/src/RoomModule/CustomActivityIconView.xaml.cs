@@ -94,7 +94,7 @@ namespace FentaVan.RoomModule
             {
                 var send = new WishShowView
                 {
-                    Owner = SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                    Owner = SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                     WindowStartupLocation = WindowStartupLocation.CenterOwner
                 };
 

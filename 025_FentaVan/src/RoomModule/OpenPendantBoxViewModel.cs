@@ -8,7 +8,7 @@ using MivaniaPcResource.Utils;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ZalneRel.Widget.CustomToast;
 
 

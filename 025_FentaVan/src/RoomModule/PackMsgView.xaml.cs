@@ -11,7 +11,7 @@ using Pb;
 using ServiceApi.InterProcess;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.WindowManager;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using LibCore.Service;
 using ServiceApi;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using Pb;
 using Protocol;
@@ -16,7 +16,7 @@ using ServiceApi.Gift.Bean;
 using ServiceApi.Effect;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.Utils;
 using ServiceApi.User;

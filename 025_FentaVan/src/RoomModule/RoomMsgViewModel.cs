@@ -10,7 +10,7 @@ using ServiceApi.App;
 using ServiceApi.Clan;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

@@ -13,7 +13,7 @@ using Eltelin.Interfaces;
 using Eltelin.Models;
 using Eltelin.Services;
 using FentaVan.CommonWidget;
-using FentaVan.RoomModule.RoomView;
+using static FentaVan.RoomModule.RoomView;
 using FentaVan.RoomModule.RoulettePendant;
 using FentaVan.RoomModule.PK;
 using MizSDK.Manager;
@@ -74,7 +74,7 @@ using ServiceApi.WealthRank;
 using ServiceApi.WealthRank.WebSocket;
 using ServiceApi.WindowManager;
 using ServiceApi.WindowManager.MetaData;
-using ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
+using static ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
 using Size = System.Windows.Size;
 using ServiceApi.Effect;
 using Eltelin.Services;
@@ -87,15 +87,15 @@ using FentaVan.RoomModule.Live.Item.DiscoDance;
 using MizService.Service;
 using FentaVan.SpecialGiftModule;
 using FentaVan.RoomModule.Marriage;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.UIEvent;
 using ServiceApi.Env;
 using ServiceApi.Gift.Bean;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
+using static ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
 using ServiceApi.Im;
 using ServiceApi.Im.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using MizService.Service.Utils;
 using ServiceApi.App.Bean;
 using ServiceApi.App.Event.VersionEvent;
@@ -638,7 +638,7 @@ namespace FentaVan.RoomModule
             {
                 // The owner is looked up by the view model's full type name, which must match the
                 // key the window manager uses.
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new PkInviteInfoBean(message)
             }.Show();
         }
@@ -651,7 +651,7 @@ namespace FentaVan.RoomModule
             }
             new FentaVan.RoomModule.TalentPK.PKReceiveView()
             {
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new TalentPkInviteInfoBean(message)
             }.Show();
         }
@@ -665,7 +665,7 @@ namespace FentaVan.RoomModule
             }
             new FentaVan.RoomModule.CaramelPK.PKReceiveView()
             {
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new CaramelPkInviteInfoBean(message)
             }.Show();
         }
@@ -817,7 +817,7 @@ namespace FentaVan.RoomModule
             // Each vote broadcast shows the vote window and calls InitData again.
             if (message != null)
             {
-                LibCore.Service.SC.Get<ServiceApi.WindowManager.IMizWindowManager>().Show<VoteModule.OnTheVoteViewModel>().InitData();
+                LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<VoteModule.OnTheVoteViewModel>().InitData();
             }
         }
     }

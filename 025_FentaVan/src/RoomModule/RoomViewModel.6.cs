@@ -1,12 +1,12 @@
 using LibCore;
 using LibCore.Service;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using ZalneRel.Controls;
 using FentaVan.GiftModule;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.Live;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -145,7 +145,7 @@ namespace FentaVan.RoomModule
 
         #region Handle事件区域
 
-        private async void PlayRoomWelcomeBanners(RoomView view)
+        internal async void PlayRoomWelcomeBanners(RoomView view)
         {
             // Only one playback loop may run at a time; a call made while a loop is active returns
             // at once.

@@ -7,7 +7,7 @@ using ZalneRel.Genie;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using TorviVan.Nobility;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.Bottom;
 using FentaVan.RoomModule.Live;

@@ -1,6 +1,6 @@
 using ClanPb;
 using LibCore;
-using LibCore.EventBus;
+using static LibCore.EventBus;
 using LibCore.Network;
 using ZalneRel.UIEvent;
 using ZalneRel.Widget.CustomToast;
@@ -11,7 +11,7 @@ using ServiceApi.Account.BaseMgr;
 using ServiceApi.App;
 using ServiceApi.Clan.UIEvent;
 using ServiceApi.HourRank;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nn.Skin;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;

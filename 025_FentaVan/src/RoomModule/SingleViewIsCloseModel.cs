@@ -1,6 +1,6 @@
 using LibCore;
-using LibCore.EventBus;
-using ServiceApi.Room.RoomEvent;
+using static LibCore.EventBus;
+using static ServiceApi.Room.RoomEvent;
 using ZalneRel.Utils;
 using Stylet;
 

@@ -1,7 +1,7 @@
 using ServiceApi;
 using ServiceApi.Account.BaseMgr;
 using ServiceApi.App;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using System.Windows;
 using System.Windows.Controls;

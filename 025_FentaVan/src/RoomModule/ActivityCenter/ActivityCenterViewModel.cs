@@ -8,7 +8,7 @@ using Pb;
 using ServiceApi.Activity.Bean;
 using ServiceApi.App;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System;

@@ -7,7 +7,7 @@ using System.Windows.Media.Imaging;
 using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Utils;
-using ZalneRel.WebPage;
+using static ZalneRel.WebPage;
 using System.Drawing;
 using System.ComponentModel;
 using LibCoreUtils.Utils;

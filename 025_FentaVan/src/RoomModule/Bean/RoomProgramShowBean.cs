@@ -7,7 +7,7 @@ using ZalneRel.Event;
 using ZalneRel.MiscellaneousMag;
 using ZalneRel.ModuleSend;
 using ZalneRel.Utils;
-using ZalneRel.WebPage;
+using static ZalneRel.WebPage;
 using ZalneRel.Widget;
 using Pb;
 using ServiceApi;

@@ -28,7 +28,7 @@ using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
 using ServiceImpl.Page;
 using FentaVan.RoomModule.VideoElement;
 using FentaVan.RoomModule.Bottom.Video;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Bottom
 {

@@ -1,8 +1,8 @@
 using LibCore;
 using ZalneRel.Dialog;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Event.Action.RoomAction;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static FentaVan.Event.Action.RoomAction;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using System;

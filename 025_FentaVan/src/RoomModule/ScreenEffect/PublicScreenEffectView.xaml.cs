@@ -2,7 +2,7 @@ using ZalneRel.Controls;
 using ZalneRel.Utils;
 using Pb;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System;

@@ -5,7 +5,7 @@ using System;
 using LibCore;
 using LibCore.Service;
 using FentaVan.RoomModule.Top.Setting;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room.Session;
 
 namespace FentaVan.RoomModule.Top

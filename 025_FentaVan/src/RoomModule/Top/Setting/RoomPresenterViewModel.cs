@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 using Protocol.Api.User;
 using Pb;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;

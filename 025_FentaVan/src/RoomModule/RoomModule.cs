@@ -1,0 +1,70 @@
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using ServiceApi.Live;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using Stylet;
+using ZalneRel;
+using static ServiceApi.Room.RoomEvent;
+
+namespace FentaVan.RoomModule
+{
+    /// <summary>
+    /// The room module of the room process (mizroom registers it): it starts the room and voice services and
+    /// enters the room that EnterRoomEvent (sent by the main client) names, then shows the room window.
+    /// </summary>
+    public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>
+    {
+        private RoomViewModel _roomViewModel;
+
+        public RoomModule()
+        {
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+        }
+
+        public void OnStart()
+        {
+            SC.Start(typeof(IRoomService));
+            // LiveSvr does not start itself (enableAutoStart is false): the room process starts it here, which
+            // starts the voice process.
+            SC.Start(typeof(ILiveService));
+            EventBus.Subscribe(this);
+        }
+
+        public void OnStop()
+        {
+            EventBus.UnSubscribe(this);
+        }
+
+        public async void Handle(EnterRoomEvent message)
+        {
+            if (message == null) return;
+            var ticket = new RoomTicket();
+            ticket.setRoomId(message.RoomID);
+            ticket.setPassword(message.RoomPassword ?? "");
+            ticket.setFollowId(message.FollowID);
+            ticket.setFollowName(message.FollowName ?? "");
+            ticket.setFollowType((int)message.m_NewType);
+            ticket.mNewType = message.m_NewType;
+            ticket.setSharedId(message.SharedId);
+            ticket.setShareRecvId(message.ShareRecvId);
+            ticket.EnterRoomWay = message.EnterRoomWay;
+            NetworkError error = await SC.Get<IRoomService>().GetRoomBaseMgr().EnterRoom(ticket);
+            if (error != null)
+            {
+                Log.L.error(this, "EnterRoom {0} failed: {1}", message.RoomID, error.ErrorMsg);
+                return;
+            }
+            Execute.OnUIThread(() =>
+            {
+                var first = _roomViewModel == null;
+                _roomViewModel ??= new RoomViewModel();
+                _roomViewModel.RoomId = message.RoomID;
+                _roomViewModel.FollowId = message.FollowID;
+                _roomViewModel.FollowName = message.FollowName;
+                if (first) BaseMgr.WindowManager.ShowWindow(_roomViewModel);
+            });
+        }
+    }
+}
