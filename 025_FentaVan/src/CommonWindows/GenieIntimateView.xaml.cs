@@ -10,7 +10,6 @@ using LibCore.Network;
 using ZalneRel.Widget.CustomToast;
 using Protocol.Api;
 using Pb;
-using ServiceApi.Player;
 using ServiceApi.Genie;
 using ServiceApi.Intimate;
 using ServiceApi.User;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using LibCore;
-using ServiceApi.Player;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel;
 using Fenverel.DongCha;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Pb;
-using ServiceApi.Player.Bean;
 using System.Runtime.CompilerServices;
 
 namespace FentaVan.CommonWindows

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Data;
 using ZalneRel;
 using Pb;
-using ServiceApi.Global;
-using ServiceApi.Player;
 
 namespace FentaVan.Conver
 {

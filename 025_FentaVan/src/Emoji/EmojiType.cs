@@ -1,10 +1,8 @@
 using LibCore;
 using Pb;
-using ServiceApi.Emojieeee;
 using Stylet;
 using System.Windows;
 using ZalneRel.Controls;
-using ZalneRel.Data;
 using ZalneRel.Utils;
 using MivaniaRoomDataCenterWrapperService;
 using MivaniaXKWrapperService.Utils;

@@ -1,11 +1,8 @@
 using LibCore.Service;
 using ZalneRel.Utils;
-using ZalneRel.Utils.DataViewModel;
-using ZalneRel.Utils.Ext;
 using Pb;
 using Protocol;
 using ServiceApi.Room;
-using ServiceApi.Utils.PCDataStore;
 using System;
 using System.Globalization;
 using System.Runtime.Remoting.Messaging;

@@ -3,10 +3,8 @@ using System.Windows.Controls;
 using ZalneRel;
 using ZalneRel.Browser;
 using ZalneRel.Utils.WindowManager;
-using FentaVan.DailyRally;
 using FentaVan.RoomGame.Entrance;
 using Fenverel.DongCha;
-using ServiceApi.Resource.BigRes;
 using ServiceApi.Room;
 using FentaVan.RoomModule.Live;
 

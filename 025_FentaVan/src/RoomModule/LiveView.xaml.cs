@@ -1,4 +1,3 @@
-using ZalneRel.RoomModule.LiveRender;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +7,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Media.Effects;
 using ZalneRel.Controls;
-using ZalneRel.Core.Colors;
-using ZalneRel.Utils.Extensions;
-using ZalneRel.Utils.Log;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule.Live;
 

@@ -1,5 +1,3 @@
-using ZalneRel.Common;
-using ServiceApi.Account.Beanes;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -9,13 +7,8 @@ using ALBENOR.Business.CommonModule;
 using Pb = Mivovik.Client.Mobile.Protocol.Proto;
 using ALBENOR.UI.UserControlLoading;
 using Mivovik.Client.Resources.LocalizeExports;
-using ZalneRel.ViewModel;
-using FentaVan.RoomModule.ViewModel;
 using Mivovik.Client.Behaviors;
-using ServiceApi.Account;
 using MivaniaRankingModule.ViewModel;
-using TorviVan.ViewModel;
-using TorviVan.Common;
 
 namespace FentaVan.RoomModule
 {

@@ -2,7 +2,6 @@
 
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Configs;
 using ZalneRel.Genie;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
@@ -17,8 +16,6 @@ using FentaVan.RoomModule.RedRain;
 using FentaVan.RoomModule.ScreenEffect;
 using FentaVan.RoomModule.TimerGift;
 using FentaVan.RoomModule.TreasureGiftBox;
-using FentaVan.RoomModule.VirtualVest;
-using FentaVan.Settings;
 using Pb;
 using LibCore.Network.Http;
 using LibCore.Service;

@@ -1,5 +1,4 @@
 using ServiceApi;
-using ServiceApi.Account.BaseMgr;
 using ServiceApi.App;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;

@@ -1,4 +1,3 @@
-using ZalneRel.Base;
 using ZalneRel.CommonControl;
 using ZalneRel.Utils;
 using System.Windows;

@@ -26,8 +26,6 @@ using FentaVan.RoomModule.SingList;
 using ServiceImpl.Far;
 using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
 using ServiceImpl.Page;
-using FentaVan.RoomModule.VideoElement;
-using FentaVan.RoomModule.Bottom.Video;
 using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Bottom

@@ -7,15 +7,10 @@ using static Pb.WebcastVirtualRoom;
 using ServiceApi.InterProcess;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
-using ServiceApi.Net;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using Utils;
-using ServiceApi.DataStorage;
-using ServiceApi.EmSysPortal;
 using static FentaVan.Event.Action.RoomAction;
-using ServiceApi.LittleYY;
-using ServiceApi.FossBoard;
 using ServiceApi.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.ShareMemory;
@@ -24,7 +19,6 @@ using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ZalneRel.Dialog;
 using ServiceMgr1;
-using ServiceApi.Live.Utility;
 
 namespace FentaVan.RoomModule.Bottom
 {

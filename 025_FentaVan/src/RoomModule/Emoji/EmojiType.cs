@@ -1,12 +1,9 @@
 using LibCore;
 using Pb;
-using ServiceApi.Emojieeee;
 using Stylet;
 using System.Windows;
 using System.Windows.Media.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Data;
-using ZalneRel.Service;
 using ZalneRel.Utils;
 using MivaniaRoomDataCenterWrapperService;
 using MivaniaXKWrapperService.Utils;

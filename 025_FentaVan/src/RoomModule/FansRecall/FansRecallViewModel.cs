@@ -13,7 +13,6 @@ using ServiceImpl.Room;
 using System.Windows.Threading;
 using LibCore;
 using LibCore.Service;
-using ServiceApi.CommonBean;
 
 namespace FentaVan.RoomModule.FansRecall
 {

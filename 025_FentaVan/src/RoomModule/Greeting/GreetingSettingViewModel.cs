@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using LibCore;
-using ZalneRel.Widget.CustomDialog;
 
 namespace FentaVan.RoomModule.Greeting
 {

@@ -1,4 +1,3 @@
-using FentaVan.RoomModule.ViewModel.Live;
 using ServiceApi.Nobility.Bean;
 using System;
 using System.Globalization;

@@ -1,9 +1,7 @@
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Effect;
-using ServiceApi.Nobility.Enums;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using System;

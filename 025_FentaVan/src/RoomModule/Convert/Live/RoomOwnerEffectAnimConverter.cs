@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Effect;
 using System;

@@ -1,5 +1,4 @@
 using LibCore;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;

@@ -7,7 +7,6 @@ using System.Windows.Data;
 using System.Windows.Media.Imaging;
 using static ServiceApi.Room.Session.RoomSeatsInfo;
 using FentaVan.RoomModule.Convert.Live;
-using FentaVan.Vm.Room.Live.Ext.Chair.Config;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

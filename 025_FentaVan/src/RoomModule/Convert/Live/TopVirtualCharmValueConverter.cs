@@ -5,7 +5,6 @@ using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
 using LibCore;
 using ServiceApi.Room;
-using ServiceApi.MivaniaNobility;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -1,9 +1,6 @@
-using FentaVan.RoomModule.ViewModel;
 using Pb;
 using ServiceApi;
 using ServiceApi.Effect;
-using ServiceApi.Effect.Bean;
-using ServiceApi.Gcg;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System;

@@ -1,8 +1,5 @@
-using FentaVan.RoomModule.ViewModel;
 using ServiceApi;
 using ServiceApi.Effect;
-using ServiceApi.Effect.Bean;
-using ServiceApi.Gcg;
 
 using ServiceApi.Room;
 using ServiceApi.User.Bean;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
-using ServiceApi.Common;
 using LibCore;
 using LibCore.Service;
 using Pb;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
-using ServiceApi.Common;
 using LibCore;
 using LibCore.Service;
 using Pb;

@@ -10,7 +10,6 @@ using ServiceApi.Utils;
 using ServiceApi.Room;
 using LibCore;
 using ServiceApi.Effect;
-using ServiceApi.Common;
 using ServiceApi.User;
 
 namespace FentaVan.RoomModule.Convert.Talk

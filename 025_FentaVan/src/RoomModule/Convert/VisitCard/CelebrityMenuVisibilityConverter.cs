@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Data;
 using ZalneRel;
 using ZalneRel.ShareMemory;
-using FentaVan.RoomModule.Permission;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;

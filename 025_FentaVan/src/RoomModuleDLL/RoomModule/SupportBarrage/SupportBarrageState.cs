@@ -1,5 +1,3 @@
-using ZalneRel.Const;
-using ZalneRel.Data;
 
 namespace RoomModuleDLL.RoomModule.SupportBarrage
 {
