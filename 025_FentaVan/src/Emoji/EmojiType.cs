@@ -4,8 +4,6 @@ using Stylet;
 using System.Windows;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKWrapperService.Utils;
 using System.Windows.Threading;
 using Newtonsoft.Json;
 using Fenverel.StandardUI;

@@ -2,7 +2,6 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
-using LukLoadModule;
 using ZalneRel;
 using ZalneRel.Controls;
 using ZalneRel.CountDownTimer;
@@ -34,7 +33,6 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using ServiceImpl.Game;
-using ServiceImpl.Game.Lukload;
 using Stylet;
 using System;
 using System.IO;
@@ -51,17 +49,12 @@ using GamePb;
 using ServiceApi.Clan;
 using System.Windows.Threading;
 using FentaVan.RoomModule.TopTask;
-using GameBattleActivityAPI.GRPC.BurningRank;
 using LibEvents = FentaVan.RoomModule.Live.Pop.WearRings.ApplyChairSuccessEvent;
-using ServiceImpl.Fsm;
 using Color = System.Windows.Media.Color;
 using static FentaVan.RoomModule.Live.AnimationTestControl;
 using ServiceApi.Activity;
-using BzActivityAPI.GRPC.Vote;
 using System.Runtime.InteropServices.ComTypes;
 using static FentaVan.RoomModule.Live.Pop.StrongStrategy.StrongStrategyPopShowRefreshHelper;
-using GameBattleActivityAPI.GRPC.Carnival;
-using Kabam;
 
 namespace FentaVan.RoomModule
 {

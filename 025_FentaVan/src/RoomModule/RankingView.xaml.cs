@@ -3,12 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using ServiceApi.Room.Bean;
-using ALBENOR.Business.CommonModule;
 using Pb = Mivovik.Client.Mobile.Protocol.Proto;
-using ALBENOR.UI.UserControlLoading;
-using Mivovik.Client.Resources.LocalizeExports;
-using Mivovik.Client.Behaviors;
-using MivaniaRankingModule.ViewModel;
 
 namespace FentaVan.RoomModule
 {

@@ -31,7 +31,6 @@ using ZalneRel.UIEvent;
 using FentaVan.EggModule;
 using FentaVan.Genie;
 using FentaVan.TacitBox;
-using Msg;
 using Pb;
 using ServiceApi.App;
 using static ServiceApi.App.Event.OnOffEvent;

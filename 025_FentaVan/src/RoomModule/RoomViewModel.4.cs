@@ -11,7 +11,6 @@ using ServiceApi.App.Event;
 using System.Timers;
 using System.Windows.Controls;
 using static ServiceApi.Nobility.NobilityEvent;
-using UserApi.User.Event;
 using ServiceApi.Room;
 using ServiceApi.Game.bean;
 using ZalneRel.Widget;

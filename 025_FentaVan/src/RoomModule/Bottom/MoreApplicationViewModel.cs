@@ -23,9 +23,7 @@ using FentaVan.RoomModule.RedEnvelope;
 using System.Windows.Threading;
 using FentaVan.RoomModule.Live;
 using FentaVan.RoomModule.SingList;
-using ServiceImpl.Far;
 using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
-using ServiceImpl.Page;
 using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Bottom

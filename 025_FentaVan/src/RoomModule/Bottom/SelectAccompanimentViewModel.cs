@@ -9,7 +9,6 @@ using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
-using Utils;
 using static FentaVan.Event.Action.RoomAction;
 using ServiceApi.Utils;
 using ZalneRel.Widget.CustomToast;
@@ -18,7 +17,6 @@ using ZalneRel.IntimateCeremony;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ZalneRel.Dialog;
-using ServiceMgr1;
 
 namespace FentaVan.RoomModule.Bottom
 {

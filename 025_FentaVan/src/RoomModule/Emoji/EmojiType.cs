@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Media.Animation;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKWrapperService.Utils;
 using System.Windows.Threading;
 using Newtonsoft.Json;
 using Fenverel.StandardUI;
