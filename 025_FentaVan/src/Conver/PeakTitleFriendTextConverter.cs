@@ -8,6 +8,7 @@ using ServiceApi.User.Bean;
 using ServiceApi.User;
 using Protocol;
 using Pb;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.Conver {
     public class PeakTitleFriendTextConverter : IValueConverter {

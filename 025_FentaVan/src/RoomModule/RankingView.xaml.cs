@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using ServiceApi.Room.Bean;
-using Pb = Mivovik.Client.Mobile.Protocol.Proto;
 
 namespace FentaVan.RoomModule
 {

@@ -13,7 +13,6 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel;
 using ZalneRel.Dialog;
-using ServiceImpl.App;
 using ServiceApi.Report;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;

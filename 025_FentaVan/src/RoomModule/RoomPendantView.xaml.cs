@@ -9,7 +9,6 @@ using System.Windows.Media.Animation;
 using Fenverel.StandardUI;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ALBENOR.VoiceService.Client;
 using Google.Protobuf;
 
 namespace FentaVan.RoomModule

@@ -70,7 +70,7 @@ namespace FentaVan.RoomModule
         IHandle<Pb.PkInviteInfo>,
         IHandle<Pb.PushGiftSkinChange>,
         IHandle<Pb.PkHostInfo>,
-        IHandle<PKShareRoomEvent>,
+        IHandle<GameEvent.PKShareRoomEvent>,
         IHandle<ServiceApi.Game.GameEvent.DataSyncRequest>,
 
         IHandle<Pb.SingleLivePkInviteInfo>,
@@ -618,7 +618,7 @@ namespace FentaVan.RoomModule
             await ServiceImpl.PK.TalentPKService.StartRoomSharingAsync(message.OwnHostId, message.HostId, message.RoomId.ToString(), message.Voice);
         }
 
-        public async void Handle(PKShareRoomEvent message)
+        public async void Handle(GameEvent.PKShareRoomEvent message)
         {
             ServiceImpl.PK.PKService.RepPKHostProcess(10);
             // While a CP call is active the punish phase is not started and the user is told why.

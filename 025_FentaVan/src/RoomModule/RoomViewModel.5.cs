@@ -35,6 +35,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using GenieAvatarTurn = Pb.GenieAvatarTurn;
+using GenieSkillUse = Pb.GenieSkillUse;
 
 namespace FentaVan.RoomModule
 {
@@ -63,7 +65,7 @@ namespace FentaVan.RoomModule
         IHandle<PkInviteInfo>,
         IHandle<PushGiftSkinChange>,
         IHandle<PkHostInfo>,
-        IHandle<PKShareRoomEvent>,
+        IHandle<GameEvent.PKShareRoomEvent>,
         IHandle<GameEvent.DataSyncRequest>,
         IHandle<SingleLivePkInviteInfo>,
         IHandle<RoomPatternChangeEvent>,

@@ -31,11 +31,8 @@ using ServiceApi.Game;
 using ServiceApi.Game.bean;
 using ServiceApi.InterProcess;
 using ServiceImpl.Genie;
-using ALBENOR.VoiceService;
-using AudioScene = ALBENOR.VoiceService.AudioScene;
 using ChorusGMESdkErrEvent = ServiceApi.Room.RoomEvent.ChorusGMESdkErrEvent;
 using static ServiceApi.Game.GameEvent;
-using ServiceImpl.User;
 using VoiceSeatCallbackEvent = ServiceApi.InterProcess.InterProcessEvent.VoiceSeatCallbackEvent;
 using ServiceApi.Game.GameDLLEvent;
 using ServiceApi.User.Event;
@@ -43,9 +40,16 @@ using System.Threading.Tasks;
 using TaldaTix;
 using ServiceApi.Live.VoiceSdk;
 using static ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.User.Event.EventUser;
+using static ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.App.Event.OnOffEvent;
+using LibCore.Network.Http;
 using ChatSDKEvent = ServiceApi.Room.LiveEvent.ChatSDKEvent;
 using TopCloseEvent = ServiceApi.Room.RoomEvent.TopCloseEvent;
 using Void = Pb.Void;
+using GenieAvatarTurn = Pb.GenieAvatarTurn;
+using GenieSkillUse = Pb.GenieSkillUse;
 
 namespace FentaVan.RoomModule
 {

@@ -12,6 +12,7 @@ using ServiceApi.User;
 using Pb;
 using System.Windows.Media.Imaging;
 using System.Windows.Media;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Emoji
 {

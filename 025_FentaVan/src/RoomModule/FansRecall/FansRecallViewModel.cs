@@ -9,7 +9,6 @@ using ServiceApi;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
-using ServiceImpl.Room;
 using System.Windows.Threading;
 using LibCore;
 using LibCore.Service;

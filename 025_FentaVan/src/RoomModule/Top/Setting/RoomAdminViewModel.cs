@@ -6,6 +6,7 @@ using Stylet;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Top.Setting {
     /// <summary>

@@ -19,6 +19,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Top.Setting
 {
