@@ -4,17 +4,22 @@ using LibCore.Service;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
+using ServiceApi.User;
+using ServiceApi.User.Event;
 using Stylet;
 using ZalneRel;
+using ZalneRel.RequestCache;
 using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule
 {
     /// <summary>
-    /// The room module of the room process (mizroom registers it): it starts the room and voice services and
-    /// enters the room that EnterRoomEvent (sent by the main client) names, then shows the room window.
+    /// The room module of the room process (mizroom registers it): it starts the room and voice services, signs
+    /// the process in with the LongLoginEnd the main client answers mizroom's QueryMasterInfoEvent with, and
+    /// enters the room that EnterRoomEvent (sent by the main client, or carried by LongLoginEnd) names, then
+    /// shows the room window.
     /// </summary>
-    public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>
+    public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>
     {
         private RoomViewModel _roomViewModel;
 
@@ -35,6 +40,32 @@ namespace FentaVan.RoomModule
         public void OnStop()
         {
             EventBus.UnSubscribe(this);
+        }
+
+        /// <summary>
+        /// The room process's sign-in (game logins are the game process's): the token and user id are kept before
+        /// any request, the player's data is queried, the services get onLogin, then the room the main client
+        /// kept for this process (m_data4) is entered.
+        /// </summary>
+        public async void Handle(EventUser.LongLoginEnd message)
+        {
+            if (message == null || message.IsGame)
+                return;
+            AppOptionHeaders.Token = message.Token;
+            CoreValue.Instance.UserID = message.ID.ToString();
+            SC.Get<IUserService>().getUserSession().setToken(message.Token);
+            SC.Get<IUserService>().getUserSession().GetMasterProfile().SetID(message.ID);
+            var query = await SC.Get<IUserService>().getProfileManager().GetMasterPlayer();
+            if (query != null)
+            {
+                SC.Get<IUserService>().getProfileManager().UpdateMasterProfile(query);
+            }
+            await RequestCacheHelper.ReadRequestCacheConfig();
+            await ServiceCenter.Instance.onLoginAsync();
+            if (message.m_data4 != null)
+            {
+                Handle(message.m_data4);
+            }
         }
 
         public async void Handle(EnterRoomEvent message)
