@@ -67,7 +67,7 @@ namespace mizroom
             // 注册IM聊天室模块
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.IM.IIMModuleService),
-                "MizPC.Pages.ImModule.IMModuleService");
+                "MizPC", "DrateZo.Pages.ImModule.IMModuleService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.DownHtml.IDownHtmlService),
                 "ServiceImpl.DownHtml.DownHtmlService");
