@@ -1,6 +1,7 @@
 using LibCore;
 using ServiceApi.DownHtml;
 using ServiceApi.Effect;
+using Service = LibCore.Service;
 
 namespace FentaVan
 {

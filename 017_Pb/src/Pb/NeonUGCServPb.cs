@@ -612,6 +612,7 @@ namespace Pb {
     [pbr::OriginalName("Werewolfroom")] Werewolfroom = 317,
     [pbr::OriginalName("XiangQinMode")] XiangQinMode = 318,
     [pbr::OriginalName("XingquRoom")] XingquRoom = 319,
+    [pbr::OriginalName("KROOM")] KROOM = 320,
   }
 
   /// <summary>

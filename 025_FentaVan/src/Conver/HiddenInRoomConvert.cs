@@ -5,6 +5,7 @@ using ServiceApi.User;
 using System;
 using System.Windows;
 using System.Windows.Data;
+using Service = LibCore.Service;
 
 namespace FentaVan.Conver {
     class HiddenInRoomConvert : IValueConverter {
@@ -18,7 +19,7 @@ namespace FentaVan.Conver {
             if (scenePlayer != null && scenePlayer.RoomNobilityInfoBean.IsStealthEnter
                 && scenePlayer.PlayerId != selfUser.Id
                 && !Service.SC.Get<IRoomService>().GetRoomSession().isSelfRoom()
-                && !Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().isSelfAdmin()) {
+                && !Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().IsAdmin) {
                 return Visibility.Collapsed;
             }
             return Visibility.Visible;

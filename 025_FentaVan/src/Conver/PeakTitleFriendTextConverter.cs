@@ -9,6 +9,7 @@ using ServiceApi.User;
 using Protocol;
 using Pb;
 using Effect = ServiceApi.Effect.Effect;
+using Service = LibCore.Service;
 
 namespace FentaVan.Conver {
     public class PeakTitleFriendTextConverter : IValueConverter {

@@ -21,6 +21,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using ZalneRel.Controls;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule
 {

@@ -71,7 +71,7 @@ namespace FentaVan.RoomModule
         {
             // Noble seats show only when the flag is set and the room is none of KROOM, KARAOKE or
             // KTV.
-            if (flag && roomPattern != Pb.NewRoomPattern.KROOM && roomPattern != Pb.NewRoomPattern.KARAOKE && roomPattern != Pb.NewRoomPattern.KTV)
+            if (flag && roomPattern != Pb.NewRoomPattern.KROOM && roomPattern != Pb.NewRoomPattern.Karaoke && roomPattern != Pb.NewRoomPattern.Ktv)
                 return Visibility.Visible;
 
             return Visibility.Collapsed;

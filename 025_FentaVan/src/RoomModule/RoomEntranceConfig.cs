@@ -3,6 +3,7 @@ using LibCore;
 using ServiceApi;
 using ServiceApi.DynConf;
 using ServiceApi.DynConf.Bean;
+using LibCore.Service;
 
 namespace FentaVan.RoomModule
 {

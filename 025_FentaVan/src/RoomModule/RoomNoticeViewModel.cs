@@ -1,5 +1,6 @@
 using LibCore;
 using ServiceApi.Room;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule
 {

@@ -252,6 +252,21 @@ namespace ServiceApi.InterProcess
 
         public class ShowSettingViewEvent
         {
+            public ShowSettingViewEvent()
+            {
+            }
+
+            public ShowSettingViewEvent(ServiceApi.InterProcess.SettingType data)
+            {
+                m_data = data;
+            }
+
+            public ServiceApi.InterProcess.SettingType m_data { get; set; }
+
+            public ServiceApi.InterProcess.SettingType GetId()
+            {
+                return m_data;
+            }
         }
 
         public class ShowSysMsgWinEvent

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using LibCore;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Greeting
 {

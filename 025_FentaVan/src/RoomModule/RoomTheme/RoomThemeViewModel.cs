@@ -20,6 +20,7 @@ using ServiceApi.Room.Session;
 using Stylet;
 using ZalneRel;
 using System.Diagnostics;
+using LibCore.Service;
 
 namespace FentaVan.RoomModule.RoomTheme
 {

@@ -24,11 +24,11 @@ namespace FentaVan.RoomModule.Convert.Bottom
                 {
                     resource = $"pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Bottom/RoomNet1.png";
                 }
-                else if(networkQuality == NetworkQualityType.Better)
+                else if(networkQuality == NetworkQualityType.Good)
                 {
                     resource = $"pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Bottom/RoomNet2.png";
                 }
-                else if(networkQuality == NetworkQualityType.Medium)
+                else if(networkQuality == NetworkQualityType.Poor)
                 {
                     resource = $"pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Bottom/RoomNet3.png";
                 }

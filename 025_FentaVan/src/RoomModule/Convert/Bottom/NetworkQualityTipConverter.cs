@@ -23,11 +23,11 @@ namespace FentaVan.RoomModule.Convert.Bottom
                 {
                     resource = "非常好";
                 }
-                else if (networkQuality == NetworkQualityType.Better)
+                else if (networkQuality == NetworkQualityType.Good)
                 {
                     resource = "比较好";
                 }
-                else if (networkQuality == NetworkQualityType.Medium)
+                else if (networkQuality == NetworkQualityType.Poor)
                 {
                     resource = "一般";
                 }
@@ -35,11 +35,11 @@ namespace FentaVan.RoomModule.Convert.Bottom
                 {
                     resource = "较差";
                 }
-                else if (networkQuality == NetworkQualityType.Worse)
+                else if (networkQuality == NetworkQualityType.VeryBad)
                 {
                     resource = "很差";
                 }
-                else if (networkQuality == NetworkQualityType.Unmet)
+                else if (networkQuality == NetworkQualityType.Down)
                 {
                     resource = "不满足最低要求";
                 }

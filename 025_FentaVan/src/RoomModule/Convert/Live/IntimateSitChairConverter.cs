@@ -8,6 +8,7 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -5,6 +5,7 @@ using LibCore;
 using LibCore.Service;
 using Pb;
 using ServiceApi.Room.Bean;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

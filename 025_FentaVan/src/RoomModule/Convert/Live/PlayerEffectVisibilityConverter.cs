@@ -8,6 +8,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

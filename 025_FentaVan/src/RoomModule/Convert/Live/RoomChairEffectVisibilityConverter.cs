@@ -9,6 +9,8 @@ using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

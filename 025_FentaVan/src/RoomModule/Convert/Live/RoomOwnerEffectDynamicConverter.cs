@@ -6,6 +6,7 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

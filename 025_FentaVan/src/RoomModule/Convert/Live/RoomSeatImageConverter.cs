@@ -5,6 +5,7 @@ using ServiceApi.Room.Session;
 using System;
 using System.Globalization;
 using System.Windows.Data;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -7,6 +7,7 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -9,6 +9,7 @@ using LibCore.Service;
 using ServiceApi;
 using Pb;
 using static Pb.UserInfo.Types;
+using Effect = ServiceApi.Effect.Effect;
 
 
 namespace FentaVan.RoomModule.Convert.Talk

@@ -44,13 +44,13 @@ namespace FentaVan.RoomModule.Convert.VisitCard
                 }
 
                 bool hasPermission = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().isSelfRoom()
-                                    || LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().isSelfAdmin();
+                                    || LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().IsAdmin;
 
                 if (!hasPermission)
                 {
                     // Fallback permission: the self user seated on chair 1 as presenter counts as
                     // an operator even without owner or admin rights.
-                    var chair1Bean = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairByChairId(1);
+                    var chair1Bean = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChair(1);
                     if (chair1Bean != null && chair1Bean.Chair != null && chair1Bean.Chair.Player != null)
                     {
                         var player = chair1Bean.Chair.Player;
@@ -163,7 +163,7 @@ namespace FentaVan.RoomModule.Convert.VisitCard
                 // another performer.
                 for (int i = 1; i <= 8; i++)
                 {
-                    var otherChairBean = chairsInfo.getChairByChairId(i);
+                    var otherChairBean = chairsInfo.getChair(i);
                     if (otherChairBean != null && otherChairBean.Chair != null && otherChairBean.Chair.Player != null)
                     {
                         var otherUser = otherChairBean.Chair.Player;

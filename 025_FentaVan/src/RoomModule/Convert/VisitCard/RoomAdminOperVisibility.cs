@@ -57,7 +57,7 @@ namespace FentaVan.RoomModule.Convert.VisitCard
             // operations.
             if (!LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession()
                         .isSelfRoom() && !LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession()
-                        .GetMasterInfo().isSelfAdmin())
+                        .GetMasterInfo().IsAdmin)
             {
                 return Visibility.Collapsed;
             }
