@@ -98,7 +98,7 @@ namespace FentaVan.RoomModule.ActivityCenter
 
         public async void UpdateActivities(ReqFromType reqFromType)
         {
-            SettingsData settings = SC.Get<IAppService>().GetAppSession().GetAppInfo();
+            AppInfo settings = SC.Get<IAppService>().GetAppSession().GetAppInfo();
 
             if (settings.OnOffList[OnOffType.PcRoomActility].Value == false)
             {

@@ -9,5 +9,6 @@ namespace ServiceApi.Room.Bean
         public string ResPath { get; set; }
         public string Url { get; set; }
         public ServiceApi.Room.Bean.RoomPendantContentBean ContentBean { get; set; }
+        public string Router_draw { get; set; }
     }
 }
