@@ -4,7 +4,6 @@ using ZalneRel;
 using ZalneRel.Controls;
 using Fenverel.DongCha;
 using ZalneRel.Utils;
-using FentaVan.RoomModule.Wish;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;

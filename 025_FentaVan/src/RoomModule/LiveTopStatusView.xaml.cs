@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using FentaVan.MobaGameControl;
 
 namespace FentaVan.RoomModule
 {

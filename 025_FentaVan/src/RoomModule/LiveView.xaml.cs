@@ -8,7 +8,6 @@ using System.Windows.Media;
 using System.Windows.Media.Effects;
 using ZalneRel.Controls;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.RoomModule.Live;
 
 namespace FentaVan.RoomModule
 {

@@ -1,5 +1,4 @@
 using FentaVan.CTO;
-using FentaVan.RoomModule.Talk;
 using Fenverel.DongCha;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,5 +1,4 @@
 using LibCore;
-using FentaVan.CTO;
 using ServiceApi;
 using ServiceApi.Room;
 using System;

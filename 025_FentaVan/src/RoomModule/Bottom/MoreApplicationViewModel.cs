@@ -21,7 +21,6 @@ using ServiceApi.WindowManager;
 using ZalneRel.WindowManager;
 using FentaVan.RoomModule.RedEnvelope;
 using System.Windows.Threading;
-using FentaVan.RoomModule.Live;
 using FentaVan.RoomModule.SingList;
 using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
 using static ServiceApi.Room.RoomEvent;

@@ -4,7 +4,6 @@ using ZalneRel;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.RoomModule.TopTask;
 using Newtonsoft.Json;
 using Protocol.Api.User;
 using Pb;
