@@ -36,7 +36,7 @@ namespace ServiceApi.WindowManager
         /// Gives the symbol that Show and ShowDialog use to find or register the window for view
         /// type T.
         /// </summary>
-        string GetWindowSymbol<T>(object args);
+        string GetWindowSymbol<T>(object args = null);
     }
 
     /// <summary>

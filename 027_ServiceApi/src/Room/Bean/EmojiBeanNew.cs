@@ -18,6 +18,7 @@ namespace ServiceApi.Room.Bean
         public int CycleTimes { get; set; }
         public string Img { get; set; }
         public string IntimateImg { get; set; }
+        public int Sort { get; set; }
 
         public EmojiBeanNew()
         {
@@ -38,6 +39,7 @@ namespace ServiceApi.Room.Bean
             IntimateDynamicImg = emoji.IntimateDynamicImg;
             MinIntimateLevel = emoji.IntimateLevelMin;
             IntimateImg = emoji.IntimateImg;
+            Sort = emoji.Sort;
         }
 
         /// <summary>
@@ -58,6 +60,7 @@ namespace ServiceApi.Room.Bean
             CycleTimes = emoji.CycleTimes;
             Img = emoji.Img;
             IntimateImg = emoji.IntimateImg;
+            Sort = emoji.Sort;
         }
     }
 }

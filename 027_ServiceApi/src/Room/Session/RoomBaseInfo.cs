@@ -25,7 +25,7 @@ namespace ServiceApi.Room.Session
         public ClanPb.ClanCategory ClanCategory { get; set; }
         public object CloudDiscoBoothData { get; set; }
         public long FamilyId { get; set; }
-        public int FansRecallingId { get; set; }
+        public long FansRecallingId { get; set; }
         public bool GiftIsOpen { get; set; }
         public bool IsBarrageIng { get; set; }
         public bool IsCPPlay { get; set; }
