@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
-using static ServiceApi.Room.Session.RoomSeatsInfo;
 using FentaVan.RoomModule.Convert.Live;
 
 namespace FentaVan.RoomModule.Convert.Live
