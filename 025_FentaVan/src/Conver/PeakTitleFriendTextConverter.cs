@@ -8,6 +8,8 @@ using ServiceApi.User.Bean;
 using ServiceApi.User;
 using Protocol;
 using Pb;
+using Effect = ServiceApi.Effect.Effect;
+using Service = LibCore.Service;
 
 namespace FentaVan.Conver {
     public class PeakTitleFriendTextConverter : IValueConverter {

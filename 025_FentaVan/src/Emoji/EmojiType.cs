@@ -1,13 +1,9 @@
 using LibCore;
 using Pb;
-using ServiceApi.Emojieeee;
 using Stylet;
 using System.Windows;
 using ZalneRel.Controls;
-using ZalneRel.Data;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKWrapperService.Utils;
 using System.Windows.Threading;
 using Newtonsoft.Json;
 using Fenverel.StandardUI;

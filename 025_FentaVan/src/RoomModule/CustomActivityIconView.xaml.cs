@@ -4,7 +4,6 @@ using ZalneRel;
 using ZalneRel.Controls;
 using Fenverel.DongCha;
 using ZalneRel.Utils;
-using FentaVan.RoomModule.Wish;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
@@ -94,7 +93,7 @@ namespace FentaVan.RoomModule
             {
                 var send = new WishShowView
                 {
-                    Owner = SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                    Owner = SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                     WindowStartupLocation = WindowStartupLocation.CenterOwner
                 };
 

@@ -1,21 +1,8 @@
-using ZalneRel.Common;
-using ServiceApi.Account.Beanes;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using ServiceApi.Room.Bean;
-using ALBENOR.Business.CommonModule;
-using Pb = Mivovik.Client.Mobile.Protocol.Proto;
-using ALBENOR.UI.UserControlLoading;
-using Mivovik.Client.Resources.LocalizeExports;
-using ZalneRel.ViewModel;
-using FentaVan.RoomModule.ViewModel;
-using Mivovik.Client.Behaviors;
-using ServiceApi.Account;
-using MivaniaRankingModule.ViewModel;
-using TorviVan.ViewModel;
-using TorviVan.Common;
 
 namespace FentaVan.RoomModule
 {
@@ -84,7 +71,7 @@ namespace FentaVan.RoomModule
         {
             // Noble seats show only when the flag is set and the room is none of KROOM, KARAOKE or
             // KTV.
-            if (flag && roomPattern != Pb.NewRoomPattern.KROOM && roomPattern != Pb.NewRoomPattern.KARAOKE && roomPattern != Pb.NewRoomPattern.KTV)
+            if (flag && roomPattern != Pb.NewRoomPattern.KROOM && roomPattern != Pb.NewRoomPattern.Karaoke && roomPattern != Pb.NewRoomPattern.Ktv)
                 return Visibility.Visible;
 
             return Visibility.Collapsed;

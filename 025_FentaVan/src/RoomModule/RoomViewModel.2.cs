@@ -2,25 +2,8 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Network.Http;
 using ZalneRel.Widget.CustomToast;
-using MizEmbedded.EmbeddedTab;
-using FentaVan.RoomModule.Avatar;
-using FentaVan.RoomModule.Banner;
-using FentaVan.RoomModule.MainLive;
-using Eltelin;
-using Eltelin.Models;
-using Eltelin.Enums;
-using Eltelin.Interfaces;
-using Eltelin.Models;
-using Eltelin.Services;
-using FentaVan.CommonWidget;
-using FentaVan.RoomModule.RoomView;
-using FentaVan.RoomModule.RoulettePendant;
+using static FentaVan.RoomModule.RoomView;
 using FentaVan.RoomModule.PK;
-using MizSDK.Manager;
-using MizSDK.Utils;
-using FentaVan.Common;
-using MizService;
-using MizService.Service;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,78 +11,34 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
-using MizService.PublicModel;
-using DongChaServices.Adjust;
 using System.Diagnostics;
 using System.Threading;
-using Eltelin.Main.Room.CustomerRefund.ViewModels;
-using Eltelin.Main.Room.CustomerRefund.ViewModels;
-using FentaVan.MessageModule;
-using FentaVan.RoomModule.Queue;
-using FentaVan.RoomModule.PacketRain;
 using ServiceApi.DynConf;
-using ServiceApi.Enum;
 using ServiceApi.Game;
-using ServiceApi.Game.Bean.Tinkling;
-using ServiceApi.Game.Bean.SoltaLin;
-using ServiceApi.Game.Event.TinklingEvent;
-using ServiceApi.Geira.Event;
 using ServiceApi.Gift;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ServiceApi.UI;
-using ServiceApi.User.Strategy.WealthLevelChange;
 using ServiceApi.Utils;
-using MizService.Service.DownLoad;
-using ServiceApi.Entry.Http5.Bean;
 using ServiceApi.HomePage.Event;
-using ServiceApi.HomePage.Event.NavigatorEvent;
-using ServiceApi.HomePage.Event.RoomEvent;
-using ServiceApi.LAPI;
-using ServiceApi.LAPI.Game.Bean.TinklingBean;
-using ServiceApi.LAPI.Game.TinklingEvent;
-using ServiceApi.Mystery;
-using ServiceApi.Mystery.Event;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Nobility.Event;
-using ServiceApi.Pendant;
-using ServiceApi.Pendant.Bean;
 using ServiceApi.PKPattern.bean;
-using ServiceApi.RankingTop;
-using ServiceApi.Timer;
-using ServiceApi.Timer.Bean;
-using ServiceApi.WealthRank;
-using ServiceApi.WealthRank.WebSocket;
 using ServiceApi.WindowManager;
-using ServiceApi.WindowManager.MetaData;
-using ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
+using static ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
 using Size = System.Windows.Size;
 using ServiceApi.Effect;
-using Eltelin.Services;
 using ZalneRel.Utils;
-using ZalneRel.Extension;
 using FentaVan.RoomModule.Live.Item.DiscoDancing.Audence;
 using ServiceApi.Room.Bean;
 using FentaVan.RoomModule.Activity;
-using FentaVan.RoomModule.Live.Item.DiscoDance;
-using MizService.Service;
-using FentaVan.SpecialGiftModule;
-using FentaVan.RoomModule.Marriage;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.UIEvent;
-using ServiceApi.Env;
 using ServiceApi.Gift.Bean;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
-using ServiceApi.Im;
-using ServiceApi.Im.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
-using MizService.Service.Utils;
+using static ServiceApi.InterProcess.InterProcessEvent.LuckyBlessings;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.App.Bean;
-using ServiceApi.App.Event.VersionEvent;
-using ServiceApi.Click;
 using ServiceApi.User;
 using FentaVan.EffectModule;
 using FentaVan.GiftModule.Animation;
@@ -131,7 +70,7 @@ namespace FentaVan.RoomModule
         IHandle<Pb.PkInviteInfo>,
         IHandle<Pb.PushGiftSkinChange>,
         IHandle<Pb.PkHostInfo>,
-        IHandle<PKShareRoomEvent>,
+        IHandle<GameEvent.PKShareRoomEvent>,
         IHandle<ServiceApi.Game.GameEvent.DataSyncRequest>,
 
         IHandle<Pb.SingleLivePkInviteInfo>,
@@ -638,7 +577,7 @@ namespace FentaVan.RoomModule
             {
                 // The owner is looked up by the view model's full type name, which must match the
                 // key the window manager uses.
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new PkInviteInfoBean(message)
             }.Show();
         }
@@ -651,7 +590,7 @@ namespace FentaVan.RoomModule
             }
             new FentaVan.RoomModule.TalentPK.PKReceiveView()
             {
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new TalentPkInviteInfoBean(message)
             }.Show();
         }
@@ -665,7 +604,7 @@ namespace FentaVan.RoomModule
             }
             new FentaVan.RoomModule.CaramelPK.PKReceiveView()
             {
-                Owner = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
+                Owner = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                 DataContext = new CaramelPkInviteInfoBean(message)
             }.Show();
         }
@@ -679,7 +618,7 @@ namespace FentaVan.RoomModule
             await ServiceImpl.PK.TalentPKService.StartRoomSharingAsync(message.OwnHostId, message.HostId, message.RoomId.ToString(), message.Voice);
         }
 
-        public async void Handle(PKShareRoomEvent message)
+        public async void Handle(GameEvent.PKShareRoomEvent message)
         {
             ServiceImpl.PK.PKService.RepPKHostProcess(10);
             // While a CP call is active the punish phase is not started and the user is told why.
@@ -817,7 +756,7 @@ namespace FentaVan.RoomModule
             // Each vote broadcast shows the vote window and calls InitData again.
             if (message != null)
             {
-                LibCore.Service.SC.Get<ServiceApi.WindowManager.IMizWindowManager>().Show<VoteModule.OnTheVoteViewModel>().InitData();
+                LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<VoteModule.OnTheVoteViewModel>().InitData();
             }
         }
     }

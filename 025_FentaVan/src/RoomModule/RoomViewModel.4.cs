@@ -1,53 +1,31 @@
-using FentaVan.AppModule;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
 using Stylet;
 using FentaVan.Event.Action;
-using ServiceApi.Live.LiveEvent;
-using FentaVan.RoomModule.RightPanel.Metal.AnimationComponet.RowPane;
+using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Gift;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 using ServiceApi.App.Event;
-using ServiceApi.GpTask;
-using ServiceApi.GpTask.Event;
 using System.Timers;
 using System.Windows.Controls;
-using ServiceApi.Nobility.NobilityEvent;
-using ZalneRel.ViewModel.Game;
-using UserApi.User.Event;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.Game.bean;
 using ZalneRel.Widget;
 using ServiceApi.Effect;
 using ServiceApi.Room.Bean;
 using ServiceApi.Game;
-using ServiceApi.Room.wish;
-using FentaVan.Common;
 using ZalneRel.WindowManager;
-using FentaVan.WebBinder.RoomModule.Music;
-using FentaVan.Game.VoiceSeat.Bean;
 using LibCoreUtils.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Google.Protobuf;
-using FentaVan.WebBinder.RoomModule.CaramelPK;
 using ZalneRel.Utils;
-using ZalneRel.WebBinder.RoomMod;
+using static ZalneRel.WebBinder.RoomMod;
 using LibCore.Network.Http;
-using ServiceApi.Room.Welfare;
-using ServiceApi.Room.WelfareTimerGift;
 using System.Threading.Tasks;
-using ServiceApi.RoomCar;
-using FentaVan.Game.PlayGenieSitChair.UIView;
-using ServiceApi.Game.Utils;
-using FentaVan.Http.Def;
-using FentaVan.Http;
-using FentaVan.RoomModule.RightPanel.Main.Panel;
 using FentaVan.RoomModule.PK;
-using FentaVan.Game.PlayGenieSitChair;
-using ServiceApi.Room.Bean.Genie;
-using FentaVan.RoomModule.RightPanel.Main.Panel.InviteAudience;
 using ServiceApi.Room.Session;
 
 namespace FentaVan.RoomModule
@@ -646,62 +624,6 @@ namespace FentaVan.RoomModule
                 // ZEGO 和 AGORA 也强制执行
                 liveService.muteRemoteAudioStream(uid, muted, true);
                 liveService.muteRemoteAudioStream(uid, muted, false);
-            }
-        }
-
-        /// <summary>
-        /// 游戏启动处理(含视图打开事件、拉流状态)
-        /// </summary>
-        public async void Handle(ServiceApi.Game.GameEvent.SoltaLinStartEvent message)
-        {
-            // Read before any await; null when no SoltaLinLoadInfoCacheEvent has arrived, in which
-            // case ApplyMuteStates returns without muting.
-            var voiceRoomId = _cachedSoltaLinLoadInfo?.VoiceRoomId;
-
-            // 启动游戏
-            if (RoomBaseInfo != null)
-            {
-                RoomBaseInfo.IsGameStart = true;
-            }
-
-            // 处理拉流状态
-            // 遍历数组，根据 Mute 字段自动调用 muteRemoteAudioStream
-            if (message.MuteStates != null && message.MuteStates.Length > 0)
-            {
-                // Rebuilt on each start so states from an earlier game do not carry over. A
-                // duplicate Uid keeps the last entry, and only Mute == 1 counts as muted.
-                _soltaLinMuteStates = new Dictionary<long, bool>();
-                foreach (var muteState in message.MuteStates)
-                {
-                    _soltaLinMuteStates[muteState.Uid] = muteState.Mute == 1;
-                }
-                Log.L.info(this, $"SoltaLin 游戏开始,缓存拉流状态: {_soltaLinMuteStates.Count} 个用户");
-
-                // 确保应用拉流状态
-                ApplyMuteStates("游戏开始后", voiceRoomId);
-            }
-            else
-            {
-                Log.L.info(this, $"SoltaLin 游戏开始 - VoiceRoomId: {voiceRoomId}, 没有拉流状态需要设置");
-            }
-
-            // 同步游戏玩家列表到 RoomAudioCtrl（用于游戏拉流拦截）
-            if (_cachedSoltaLinLoadInfo?.GamePlayerIds != null && _cachedSoltaLinLoadInfo.GamePlayerIds.Count > 0)
-            {
-                SyncGamePlayersToAudioCtrl(_cachedSoltaLinLoadInfo.GamePlayerIds);
-            }
-
-            // 发布 GamePullListCallbackEvent（触发拉流）
-            if (message.MuteStates != null && message.MuteStates.Length > 0)
-            {
-                var uids = new System.Collections.Generic.List<long>();
-                foreach (var muteState in message.MuteStates)
-                {
-                    uids.Add(muteState.Uid);
-                }
-                var gamePullListCallbackEvent = new ServiceApi.Game.GameEvent.GamePullListCallbackEvent(uids);
-                LibCore.EventBus.Publish(gamePullListCallbackEvent);
-                Log.L.info(this, $"SoltaLin 发布拉流回调事件 - UID数量: {uids.Count}");
             }
         }
     }

@@ -1,96 +1,33 @@
 using ZalneRel.Animation;
-using ZalneRel.Chair;
-using ZalneRel.Contants;
-using ZalneRel.Controls.Chat;
-using ZalneRel.Core;
-using ZalneRel.HangUp;
-using ZalneRel.InterProcess;
-using ZalneRel.InterProcess.MsgBroadcast;
-using ZalneRel.PkType;
 using ZalneRel.RoomGame;
-using ZalneRel.Service.Data.Service;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
-using ZalneRel.VoiceInvite;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
-using ZalneRel.Widget.input.HotEmoji;
-using ZalneRel.Widget.MoshengEffect;
 using ZalneRel.WindowManager;
-using FentaVan.Controls;
-using FentaVan.Event.Action.RoomAction;
-using FentaVan.EventMsgBroadcast;
-using FentaVan.MoshengEffect;
-using FentaVan.RoomModule.Album;
-using FentaVan.RoomModule.B.BanMic;
-using FentaVan.RoomModule.B.BsZone;
-using FentaVan.RoomModule.B.EntertainmentBubble;
-using FentaVan.RoomModule.B.RoomJackpot;
-using FentaVan.RoomModule.B.RoomMemberCountInfo;
-using FentaVan.RoomModule.B.TopRight;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule.Bottom;
-using FentaVan.RoomModule.Chat;
-using FentaVan.RoomModule.Chorus;
-using FentaVan.RoomModule.CloudDisco;
-using FentaVan.RoomModule.ContributionRanking;
-using FentaVan.RoomModule.Djcj;
 using FentaVan.RoomModule.Emoji;
-using FentaVan.RoomModule.GameTeam;
-using FentaVan.RoomModule.Genie;
-using FentaVan.RoomModule.GenieMatch;
-using FentaVan.RoomModule.IM;
-using FentaVan.RoomModule.IM.SessionList;
-using FentaVan.RoomModule.IM.WriteMsgPanel;
-using FentaVan.RoomModule.InterProcessLogic;
 using FentaVan.RoomModule.Live;
-using FentaVan.RoomModule.Nobility;
-using FentaVan.RoomModule.OCPK;
-using FentaVan.RoomModule.Package;
 using FentaVan.RoomModule.PK;
-using FentaVan.RoomModule.PkInvite;
-using FentaVan.RoomModule.Prattle;
-using FentaVan.RoomModule.RedPacketFlip;
-using FentaVan.RoomModule.RedPacketV2.TopRight;
-using FentaVan.RoomModule.ResourceMaintenance;
-using FentaVan.RoomModule.RoomSubRoomsLogic;
-using FentaVan.RoomModule.SeaHead;
-using FentaVan.RoomModule.ShortVideo;
-using FentaVan.RoomModule.SingleLive;
-using FentaVan.RoomModule.Sport;
-using FentaVan.RoomModule.Sport.ViewModel;
-using FentaVan.RoomModule.StickerGift;
-using FentaVan.RoomModule.SubView;
-using FentaVan.RoomModule.Support;
-using FentaVan.RoomModule.TacitBox;
-using FentaVan.RoomModule.TreasureBox;
-using FentaVan.RoomModule.VipFansPK;
-using FentaVan.RoomModule.Welcome;
 using FentaVan.SongChorus;
-using FentaVan.WindowManager;
-using Mobile.Api.Bean.PassBy;
 using Pb;
 using Protocol.Api;
-using SK.IM.ServiceApi.Bean;
-using ServiceApi.App.Event.OnOffEvent;
-using ServiceApi.Friend.Event;
+using static ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Game;
 using ServiceApi.Game.bean;
-using ServiceApi.Gesture.Bean;
 using ServiceApi.InterProcess;
 using ServiceApi.Live;
 using ServiceApi.Live.VoiceSdk;
-using ServiceApi.Messager;
-using ServiceApi.Music.Bean;
-using ServiceApi.ProjectProperties;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.BaseMgr;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Event.EventUser;
+using static ServiceApi.User.Event.EventUser;
 using Stylet;
 using System;
 using System.Collections.Generic;
@@ -98,6 +35,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using GenieAvatarTurn = Pb.GenieAvatarTurn;
+using GenieSkillUse = Pb.GenieSkillUse;
 
 namespace FentaVan.RoomModule
 {
@@ -126,7 +65,7 @@ namespace FentaVan.RoomModule
         IHandle<PkInviteInfo>,
         IHandle<PushGiftSkinChange>,
         IHandle<PkHostInfo>,
-        IHandle<PKShareRoomEvent>,
+        IHandle<GameEvent.PKShareRoomEvent>,
         IHandle<GameEvent.DataSyncRequest>,
         IHandle<SingleLivePkInviteInfo>,
         IHandle<RoomPatternChangeEvent>,

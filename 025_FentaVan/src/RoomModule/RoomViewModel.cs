@@ -2,12 +2,11 @@
 
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Configs;
 using ZalneRel.Genie;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using TorviVan.Nobility;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.Bottom;
 using FentaVan.RoomModule.Live;
@@ -17,8 +16,6 @@ using FentaVan.RoomModule.RedRain;
 using FentaVan.RoomModule.ScreenEffect;
 using FentaVan.RoomModule.TimerGift;
 using FentaVan.RoomModule.TreasureGiftBox;
-using FentaVan.RoomModule.VirtualVest;
-using FentaVan.Settings;
 using Pb;
 using LibCore.Network.Http;
 using LibCore.Service;
@@ -55,7 +52,7 @@ namespace FentaVan.RoomModule
         IHandle<GameEvent.SetGameEvent>,
         IHandle<GameEvent.GsGamePlayerStatusEvent>,
         IHandle<GameEvent.LeaveRoomGameEvent>,
-        IHandle<GameDLLEvent.SetChairSpeakOnOffEvent>,
+        IHandle<ServiceApi.Game.GameDLLEvent.SetChairSpeakOnOffEvent>,
         IHandle<GameEvent.GameGetRoomBean>,
         IHandle<BroadcastEffectMood>,
         IHandle<RoomEvent.SetRoomBanSpeakEvent>,
@@ -67,7 +64,7 @@ namespace FentaVan.RoomModule
         IHandle<PkInviteInfo>,
         IHandle<PushGiftSkinChange>,
         IHandle<PkHostInfo>,
-        IHandle<PKShareRoomEvent>,
+        IHandle<GameEvent.PKShareRoomEvent>,
         IHandle<GameEvent.DataSyncRequest>,
         IHandle<SingleLivePkInviteInfo>,
         IHandle<RoomEvent.RoomPatternChangeEvent>,

@@ -8,7 +8,7 @@ using Pb;
 using ServiceApi.Activity.Bean;
 using ServiceApi.App;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System;
@@ -98,7 +98,7 @@ namespace FentaVan.RoomModule.ActivityCenter
 
         public async void UpdateActivities(ReqFromType reqFromType)
         {
-            SettingsData settings = SC.Get<IAppService>().GetAppSession().GetAppInfo();
+            AppInfo settings = SC.Get<IAppService>().GetAppSession().GetAppInfo();
 
             if (settings.OnOffList[OnOffType.PcRoomActility].Value == false)
             {

@@ -21,14 +21,9 @@ using ServiceApi.WindowManager;
 using ZalneRel.WindowManager;
 using FentaVan.RoomModule.RedEnvelope;
 using System.Windows.Threading;
-using FentaVan.RoomModule.Live;
 using FentaVan.RoomModule.SingList;
-using ServiceImpl.Far;
 using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
-using ServiceImpl.Page;
-using FentaVan.RoomModule.VideoElement;
-using FentaVan.RoomModule.Bottom.Video;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Bottom
 {

@@ -2,20 +2,14 @@ using System;
 using LibCore;
 using LibCoreUtils.Utils;
 using Pb;
-using Pb.WebcastRoomCtrlProxy;
-using Pb.WebcastVirtualRoom;
+using static Pb.WebcastRoomCtrlProxy;
+using static Pb.WebcastVirtualRoom;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
-using ServiceApi.Net;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
-using Utils;
-using ServiceApi.DataStorage;
-using ServiceApi.EmSysPortal;
-using FentaVan.Event.Action.RoomAction;
-using ServiceApi.LittleYY;
-using ServiceApi.FossBoard;
+using static FentaVan.Event.Action.RoomAction;
 using ServiceApi.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.ShareMemory;
@@ -23,8 +17,6 @@ using ZalneRel.IntimateCeremony;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ZalneRel.Dialog;
-using ServiceMgr1;
-using ServiceApi.Live.Utility;
 
 namespace FentaVan.RoomModule.Bottom
 {

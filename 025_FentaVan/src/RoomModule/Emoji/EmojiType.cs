@@ -1,15 +1,10 @@
 using LibCore;
 using Pb;
-using ServiceApi.Emojieeee;
 using Stylet;
 using System.Windows;
 using System.Windows.Media.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Data;
-using ZalneRel.Service;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKWrapperService.Utils;
 using System.Windows.Threading;
 using Newtonsoft.Json;
 using Fenverel.StandardUI;

@@ -42,5 +42,21 @@ namespace ServiceApi.Room.Bean
                     break;
             }
         }
+
+        public EmojiConfigBeanNew()
+        {
+            emoji = new System.Collections.Generic.List<ServiceApi.Room.Bean.EmojiBeanNew>();
+        }
+
+        /// <summary>
+        /// The server's emoji config, one bean per emoji.
+        /// </summary>
+        public EmojiConfigBeanNew(System.Collections.Generic.IEnumerable<Pb.Emoji> emojis) : this()
+        {
+            foreach (var item in emojis)
+            {
+                emoji.Add(new ServiceApi.Room.Bean.EmojiBeanNew(item));
+            }
+        }
     }
 }

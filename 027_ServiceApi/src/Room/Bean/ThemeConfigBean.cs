@@ -16,5 +16,6 @@ namespace ServiceApi.Room.Bean
             Flag = config.Flag;
             Url = config.Url;
         }
+        public string Router_draw { get; set; }
     }
 }

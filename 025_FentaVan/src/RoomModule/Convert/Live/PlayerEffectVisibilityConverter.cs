@@ -1,15 +1,14 @@
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Effect;
-using ServiceApi.Nobility.Enums;
 using ServiceApi.Room;
 using System;
 using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -1,9 +1,7 @@
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Effect;
-using ServiceApi.Nobility.Enums;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using System;
@@ -11,6 +9,8 @@ using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

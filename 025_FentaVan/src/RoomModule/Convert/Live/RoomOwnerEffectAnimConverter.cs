@@ -1,12 +1,12 @@
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.ViewModel.Live;
 using Pb;
 using ServiceApi.Effect;
 using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

@@ -5,9 +5,7 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
-using static ServiceApi.Room.Session.RoomSeatsInfo;
 using FentaVan.RoomModule.Convert.Live;
-using FentaVan.Vm.Room.Live.Ext.Chair.Config;
 
 namespace FentaVan.RoomModule.Convert.Live
 {

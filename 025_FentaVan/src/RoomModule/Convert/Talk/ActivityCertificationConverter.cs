@@ -1,9 +1,6 @@
-using FentaVan.RoomModule.ViewModel;
 using Pb;
 using ServiceApi;
 using ServiceApi.Effect;
-using ServiceApi.Effect.Bean;
-using ServiceApi.Gcg;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System;
@@ -11,6 +8,7 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Convert.Talk
 {

@@ -4,12 +4,11 @@ using ZalneRel;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.RoomModule.TopTask;
 using Newtonsoft.Json;
 using Protocol.Api.User;
 using Pb;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
@@ -19,6 +18,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Top.Setting
 {
