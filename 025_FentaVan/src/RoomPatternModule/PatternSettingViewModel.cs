@@ -1,6 +1,5 @@
 using LibCore.Service;
 using FentaVan.RoomModule;
-using FentaVan.RoomPatternModule.Mic;
 using ServiceApi.WindowManager;
 
 namespace FentaVan.RoomPatternModule

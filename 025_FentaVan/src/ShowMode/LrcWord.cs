@@ -1,7 +1,6 @@
 using Emoji.Wpf;
 using LibCore;
 using ZalneRel;
-using FentaVan.RoomTransport;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.ShowMode;

@@ -8,8 +8,6 @@ using Protocol;
 using LibCore.Service;
 using LibCore.Network;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.VoiceLive;
-using FentaVan.WalkLive;
 using ServiceApi.User;
 using ServiceApi.ShowMode;
 using FentaVan.ShowMode;

@@ -1,12 +1,6 @@
 using Newtonsoft.Json;
 using Protocol.Api;
-using ServiceApi.Arenas.Bean;
-using ServiceApi.Channel;
-using ServiceApi.Channel.Bean;
-using ServiceApi.Guard;
-using ServiceApi.Guard.Bean;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.RedBag.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.ShowMode.Bean;
@@ -22,8 +16,6 @@ using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule;
-using ServiceApi.Arenas;
-using FentaVan.WalkLive;
 using ServiceApi.Nobility;
 using ServiceApi.Gift;
 

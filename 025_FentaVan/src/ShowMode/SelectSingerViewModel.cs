@@ -17,7 +17,7 @@ using ServiceApi.Room.Bean;
 using LibCore.Service;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using ZalneRel.Widget.CustomMessageBox;
 
 namespace FentaVan.ShowMode 

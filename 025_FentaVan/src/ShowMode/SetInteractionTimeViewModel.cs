@@ -5,7 +5,6 @@ using ZalneRel.Widget.CustomToast;
 using Newtonsoft.Json;
 using ServiceApi.ShowMode;
 using ServiceApi.ShowMode.Bean;
-using ServiceApi.List;
 using System.Collections.Generic;
 
 namespace FentaVan.ShowMode

@@ -3,7 +3,7 @@ using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.ShowMode;
 using ServiceApi.ShowMode.Bean;
@@ -14,8 +14,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ALBENOR.VoiceService.Client.GrpcServer;
-using ServiceApi.List;
 
 namespace FentaVan.ShowMode
 {

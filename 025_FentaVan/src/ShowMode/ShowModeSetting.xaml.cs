@@ -3,7 +3,6 @@ using LibCoreUtils.Utils;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Setting;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

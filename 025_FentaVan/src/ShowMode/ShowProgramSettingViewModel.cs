@@ -10,7 +10,6 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.ShowMode.Bean;
 using ServiceApi.ShowMode;
-using ServiceApi.BottomBar;
 using System.Collections.ObjectModel;
 
 namespace FentaVan.ShowMode

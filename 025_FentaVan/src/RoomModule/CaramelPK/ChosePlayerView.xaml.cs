@@ -16,7 +16,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using ServiceApi.PKPattern.bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.WindowManager;
 using ServiceImpl.PK;

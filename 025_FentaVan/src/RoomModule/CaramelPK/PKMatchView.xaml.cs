@@ -5,14 +5,13 @@ using LibCore;
 using ZalneRel.Utils;
 using Pb;
 using ServiceImpl.PK;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.NetworkResult.bean;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Room;
 using ServiceApi.WindowManager;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.CaramelPK
 {

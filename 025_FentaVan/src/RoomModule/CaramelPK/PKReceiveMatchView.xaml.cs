@@ -227,7 +227,7 @@ namespace FentaVan.RoomModule.CaramelPK {
         public void AutoMatch(MatchingViewModel data) {
             new MatchingView {
                 DataContext = data,
-                Owner = SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window
+                Owner = SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window
             }.Show();
         }
 

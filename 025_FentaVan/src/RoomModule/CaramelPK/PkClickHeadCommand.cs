@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Input;
 using LibCore;
-using FentaVan.RoomModule.GiftFlow;
 using Pb;
 using Protocol;
-using ServiceApi.GiftBean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace FentaVan.RoomModule.CaramelPK
 {

@@ -1,9 +1,6 @@
 using LibCore;
 using ZalneRel.CountDownTimer;
-using ZalneRel.Data;
-using FentaVan.Hearthstone.Boss.AEvent;
 using FentaVan.RoomModule.Live;
-using ServiceApi.Disco;
 using Stylet;
 using System;
 using System.Windows;

@@ -1,5 +1,4 @@
 using LibCore;
-using ServiceApi.JSBridge;
 using ServiceApi.Room;
 using Stylet;
 using System;

@@ -3,8 +3,6 @@ using ZalneRel.Browser;
 using ZalneRel.WindowManager;
 using Protocol;
 using Protocol.Api;
-using ServiceApi.Archive;
-using ServiceApi.Disco;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 using ZalneRel.Utils.WindowManager;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System.Windows;
 using System.Windows.Controls;

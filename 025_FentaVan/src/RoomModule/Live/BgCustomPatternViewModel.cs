@@ -1,7 +1,4 @@
-using ModuleCore.Mvvm;
-using MivaniaResource;
 using FentaVan.RoomModule;
-using FentaVan.RoomModule.InOut;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;

@@ -1,4 +1,3 @@
-using MivaniaResource;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;

@@ -1,25 +1,10 @@
 using LibCore; //加扩展包，可以用Service.SC
-using VelvaTixCore.Time;
 using ZalneRel.Controls;
-using ZalneRel.Effects.Vap;
-using ZalneRel.Stylet;
-using FentaVan.Entrance;
-using FentaVan.RoomModule.Celebrity;
 using FentaVan.RoomModule.Live.Utils;
-using FentaVan.RoomModule.Live.VirtualWorldInit;
-using FentaVan.RoomModule.RoomClan.ClanChair;
-using FentaVan.RoomModule.RoomClan.Model;
-using FentaVan.RoomModule.RoomClan.Provider;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.VirtualWorld;
-using ServiceApi.Room.VirtualWorld.Bean;
-using ServiceApi.Room.VirtualWorld.Ext;
-using ServiceApi.Room.VirtualWorld.Ext.Layout;
-using ServiceApi.Room.VirtualWorld.Ext.Layout.Models;
-using ServiceApi.Room.VirtualWorld.Ext.Model;
 using Stylet;
 using System;
 using System.Windows;

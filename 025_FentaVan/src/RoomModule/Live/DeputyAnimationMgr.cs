@@ -1,6 +1,6 @@
 using FentaVan.GiftModule.Animation;
 using ServiceApi.MateModel;
-using ServiceApi.MateModel.MateModelEvent;
+using static ServiceApi.MateModel.MateModelEvent;
 using ServiceApi.Room.Bean;
 using Stylet; 
 using System.Collections.Generic;

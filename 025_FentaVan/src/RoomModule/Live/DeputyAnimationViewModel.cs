@@ -3,7 +3,7 @@ using ZalneRel;
 using FentaVan.GiftModule.Animation;
 using Pb;
 using ServiceApi.MateModel;
-using ServiceApi.MateModel.MateModelEvent;
+using static ServiceApi.MateModel.MateModelEvent;
 using ServiceApi.Room.Bean;
 using Stylet;
 using System;

@@ -4,14 +4,8 @@ using ServiceApi;
 using System.Windows;
 using Fenverel.Utils;
 using System.Windows.Threading;
-using Fenverel.GenericServiceRpc;
-using ServiceApi.Session;
 using ServiceApi.Utils;
-using ServiceApi.ViewService;
-using ServiceApi.RoomModuleService;
 using ZalneRel.Controls;
-using ServiceApi.Room.Data;
-using ServiceApi.Proxy;
 using ServiceApi.Effect;
 
 namespace FentaVan.RoomModule.Live

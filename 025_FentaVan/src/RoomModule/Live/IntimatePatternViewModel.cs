@@ -8,13 +8,7 @@ using ZalneRel.Controls;
 using System.Windows.Threading;
 using ServiceApi;
 using LibCore;
-using Fenverel.GenericServiceRpc;
-using ServiceApi.Session;
-using ServiceApi.ViewService;
 using static ServiceApi.RoomModuleService.ILiveRoomModuleService;
-using ServiceApi.RoomModuleService;
-using ServiceApi.Room.Data;
-using ServiceApi.Proxy;
 using System.Windows.Controls;
 
 namespace FentaVan.RoomModule.Live

@@ -9,7 +9,7 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using Stylet;
@@ -236,7 +236,7 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
         if (!MasterInfo.IsOwnerOrAdmin && RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.OnlyAdmin)
         {
             MzToastViewModel.Show("您不是管理员，不能上麦",
-                SC.Get<IMizWindowManager>().GetRoomWindow(typeof(RoomViewModel).ToString()), 3000);
+                SC.Get<IMivaniaWindowManager>().GetRoomWindow(typeof(RoomViewModel).ToString()), 3000);
             return;
         }
 
@@ -245,7 +245,7 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
 
     public void ShowAppDownPage()
     {
-        SC.Get<IMizWindowManager>().Show<AppDownloadViewModel>();
+        SC.Get<IMivaniaWindowManager>().Show<AppDownloadViewModel>();
     }
 
     /// <summary>

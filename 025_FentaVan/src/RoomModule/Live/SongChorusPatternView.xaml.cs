@@ -3,7 +3,7 @@
 using LibCore.Service;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ServiceImpl.PK;
 
 namespace FentaVan.RoomModule.PK
 {

@@ -4,7 +4,6 @@ using ZalneRel.Controls;
 using ZalneRel.CountDownTimer;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using ZalneRel.WindowView;
 using Pb;
 using Protocol;
 using ServiceApi.InterProcess;

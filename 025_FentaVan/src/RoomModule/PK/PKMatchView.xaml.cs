@@ -7,7 +7,7 @@ using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.Controls;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.WindowManager;
 using ServiceImpl.PK;
 using Stylet;

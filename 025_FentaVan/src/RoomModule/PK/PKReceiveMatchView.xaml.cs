@@ -211,7 +211,7 @@ namespace FentaVan.RoomModule.PK
             new MatchingView()
             {
                 DataContext = data,
-                Owner = SC.Get<ServiceApi.WindowManager.IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window
+                Owner = SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window
             }.Show();
         }
 

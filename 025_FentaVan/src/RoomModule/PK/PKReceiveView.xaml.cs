@@ -7,7 +7,7 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.PKPattern.bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceImpl.PK;
 using System;
 using System.ComponentModel;

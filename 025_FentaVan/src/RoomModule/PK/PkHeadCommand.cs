@@ -1,7 +1,7 @@
 using LibCore;
 using FentaVan.RoomModule;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.PKPattern.bean;
 using ServiceApi.WindowManager;
 using System;

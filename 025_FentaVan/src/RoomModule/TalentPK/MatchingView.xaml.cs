@@ -19,7 +19,6 @@ using System.Windows.Shapes;
 using System.Windows.Threading;
 using LibCore.Network;
 using ServiceApi.PKPattern.bean;
-using ServiceApi.Charm.Bean;
 using LibCoreUtils.Utils;
 
 namespace FentaVan.RoomModule.TalentPK

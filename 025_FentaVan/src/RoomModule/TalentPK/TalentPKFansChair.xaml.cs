@@ -2,7 +2,6 @@ using LibCore;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ServiceApi.Talent;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

@@ -1,5 +1,4 @@
 using LibCore;
-using ZalneRel.ImageUtil;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,3 @@
-using FentaVan.RoomModule.Gifttalk.Controls;
-using FentaVan.RoomModule.SendGift.ViewModels;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
 using System;

@@ -1,9 +1,8 @@
 using ZalneRel.Controls;
 using FentaVan.RoomModule.Live.Item.CarnivalParty;
-using FentaVan.RoomModule.Live.PublicCommentary.Bean;
 using Fenverel.Utils;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;

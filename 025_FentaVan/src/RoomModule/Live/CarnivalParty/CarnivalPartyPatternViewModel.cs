@@ -1,13 +1,11 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Controls;
-using ZalneRel.Extentions;
-using FentaVan.RoomModule.Live.PublicCommentary.Bean;
 using Fenverel.Utils;
 using ServiceApi.App;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System;
 using System.Collections.Generic;

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
-using ZalneRel.Extentions;
 using Fenverel.DongCha;
 using LibCore;
 using LibCore.Service;
-using FentaVan.RoomModule.Dong.MenuView.Bean;
 using ServiceApi.App;
 
 namespace FentaVan.RoomModule.Live.CarnivalParty

@@ -2,7 +2,7 @@ using LibCore;
 using Fenverel.DongCha;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,4 +1,3 @@
-using FentaVan.RoomModule.Live.PartyActivity;
 using ServiceApi.Room;
 using ServiceApi.User.Bean;
 

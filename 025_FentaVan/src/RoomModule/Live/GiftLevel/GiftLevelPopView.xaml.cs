@@ -6,13 +6,11 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel.Controls;
 using Pb;
-using ZalneRel.Protocol;
-using ZalneRel.Helper;
 using LibCore;
 using LibCore.Service;
 using Fenverel.DongCha;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Live.GiftLevel
 {

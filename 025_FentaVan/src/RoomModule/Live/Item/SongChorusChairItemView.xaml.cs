@@ -16,13 +16,10 @@ using Pb;
 using Protocol;
 using System.Windows.Input;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Hall;
-using FentaVan.Genie.Chair.Item;
 using ZalneRel.Controls;
 using Stylet;
 
 using System.Threading.Tasks;
-using ServiceApi.Mosaic;
 
 
 namespace FentaVan.RoomModule.Live.Item

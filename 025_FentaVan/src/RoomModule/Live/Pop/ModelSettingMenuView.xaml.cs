@@ -2,7 +2,7 @@ namespace FentaVan.RoomModule.Live.Pop
 {
     using ServiceApi.Room;
     using ServiceApi.Room.Bean;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.Room.Session;
     using System;
     using System.Linq;
@@ -346,7 +346,7 @@ namespace FentaVan.RoomModule.Live.Pop
                 ChangeRoomSetType.RoomPattern_VAL);
             if (error != null)
             {
-                CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
+                CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
             }
             else
             {
@@ -379,7 +379,7 @@ namespace FentaVan.RoomModule.Live.Pop
                 ChangeRoomSetType.RoomVoice_VAL);
             if (error != null)
             {
-                CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
+                CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
             }
         }
 

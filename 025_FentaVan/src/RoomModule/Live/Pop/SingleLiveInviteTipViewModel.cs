@@ -6,7 +6,6 @@ namespace FentaVan.RoomModule.Live.Pop
     using System.Windows;
     using LibCore.Network;
     using Log;
-    using ZalneRel.Common.Bean;
     using Pb;
     using Fenverel.DongCha;
     using ServiceApi.Bean;

@@ -19,7 +19,7 @@ namespace FentaVan.RoomModule.Live.Pop
         {
             InitializeComponent();
 
-            Window window = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window;
+            Window window = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window;
             if (window != null)
             {
                 Owner = window;

@@ -12,7 +12,6 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using Protocol.Api.User;
 using LibCore.Network;
-using FentaVan.RoomModule.MivaniaRoom;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
 using ServiceApi.InterProcess;
@@ -20,13 +19,13 @@ using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using Stylet;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 
 namespace FentaVan.RoomModule.Live.Pop
 {

@@ -3,18 +3,16 @@ using LibCore.Network;
 using LibCoreUtils.Utils;
 using ZalneRel.SingleLiveV3;
 using ZalneRel.Utils;
-using FentaVan.RoomModule.ChatAndGift;
 using Protocol.Api.UserStatus;
 using Pb;
 using ServiceApi.FileUpload;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System;
 using System.Threading.Tasks;
 using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.ServicesImpl;
 
 namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
 {

@@ -1,4 +1,3 @@
-using FentaVan.RoomModule.Live.SingleLiveOneChair;
 using System.Windows.Controls;
 
 namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode

@@ -5,13 +5,11 @@ using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule.Bean;
 using FentaVan.RoomModule.Live.SingleLiveVsn2Mode;
-using FentaVan.RoomModule.LiveStudioMode;
 using Pb;
 using Protocol.Api;
 using ServiceApi.Bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
-using ServiceImpl.App;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.FileUpload;
 using System;
 using System.Collections.Generic;
@@ -23,7 +21,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using Utils;
 using System.Collections.ObjectModel;
 
 namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode

@@ -8,7 +8,7 @@ using Protocol.Api.User;
 using ServiceApi.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using LibCoreUtils.Utils;
 using LibCore;
 

@@ -10,7 +10,7 @@ using Pb;
 using Protocol.Api.User;
 using ServiceApi.Bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 
 namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode

@@ -5,7 +5,7 @@ using ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule.Bean;
 using Pb;
 using Protocol.Api;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System;
 using System.Collections.ObjectModel;

@@ -4,7 +4,7 @@ using Log;
 using FentaVan.RoomModule.Bean;
 using Pb;
 using Protocol.Api;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System;
 using System.Linq;

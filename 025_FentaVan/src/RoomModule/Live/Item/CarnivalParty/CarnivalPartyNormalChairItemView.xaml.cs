@@ -2,7 +2,6 @@ using LibCore;
 using LibCore.Service;
 using MivaniaPcResource;
 using ZalneRel.Controls;
-using FentaVan.Genie.Listener;
 using FentaVan.Genie.Chair;
 using Pb;
 using ServiceApi.Gift;
@@ -12,7 +11,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using ServiceApi.Room.Bean;
 using Stylet;
-using ZalneRel.Service;
 using System.Threading.Tasks;
 
 namespace FentaVan.RoomModule.Live.Item.CarnivalParty

@@ -1,10 +1,10 @@
 using ZalneRel.Controls;
 using FentaVan.RoomModule.Live.Item.Controls.Base;
 using Pb;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 using System;
