@@ -31,6 +31,7 @@ using FentaVan.Chorus;
 using FentaVan.Chorus.Song;
 using LibCoreUtils.Utils;
 using TRTCSdk;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Live
 {

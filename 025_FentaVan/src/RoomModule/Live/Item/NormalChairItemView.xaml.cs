@@ -25,6 +25,9 @@ using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
+using Chair = ServiceApi.Room.Bean.Chair;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item
 {

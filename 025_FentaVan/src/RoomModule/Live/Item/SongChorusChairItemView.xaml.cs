@@ -20,6 +20,9 @@ using ZalneRel.Controls;
 using Stylet;
 
 using System.Threading.Tasks;
+using Chair = ServiceApi.Room.Bean.Chair;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 
 namespace FentaVan.RoomModule.Live.Item

@@ -26,6 +26,7 @@ using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using Stylet;
 using static ServiceApi.Nobility.NobilityEvent;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Live.Pop
 {

@@ -25,6 +25,8 @@ using System.Windows.Input;
 using System.Windows.Media;
 using ZalneRel.Controls;
 using Stylet;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item.CarnivalParty
 {

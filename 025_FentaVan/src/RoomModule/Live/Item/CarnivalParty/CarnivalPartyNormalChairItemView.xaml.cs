@@ -12,6 +12,7 @@ using System.Windows.Input;
 using ServiceApi.Room.Bean;
 using Stylet;
 using System.Threading.Tasks;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Live.Item.CarnivalParty
 {

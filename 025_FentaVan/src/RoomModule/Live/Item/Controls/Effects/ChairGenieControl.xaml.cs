@@ -11,6 +11,8 @@ using ServiceApi.User;
 using System;
 using System.Windows.Media.Animation;
 using LibCore.Service;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item.Controls.Effects
 {

@@ -6,6 +6,8 @@ using System.Windows.Threading;
 using Pb;
 using ServiceApi.Room;
 using LibCore.Service;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item.Controls.Effects
 {

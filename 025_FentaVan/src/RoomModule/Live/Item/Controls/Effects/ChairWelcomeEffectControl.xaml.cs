@@ -11,6 +11,8 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using LibCore.Service;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item.Controls.Effects
 {
