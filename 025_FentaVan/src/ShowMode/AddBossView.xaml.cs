@@ -8,6 +8,7 @@ using LibCore.Network;
 using LibCore.Service;
 using System.Windows;
 using ServiceApi.ShowMode.Bean;
+using ServiceApi.SongList.Bean;
 using System;
 using Protocol.Api;
 using System.Windows.Controls;

@@ -1,6 +1,7 @@
 using FentaVan.GiftModule.Animation;
 using ServiceApi.Room.Bean;
 using LibCore;
+using ServiceApi.MateModel;
 
 namespace FentaVan.RoomModule.Live
 {

@@ -8,7 +8,6 @@ using ZalneRel.Controls;
 using System.Windows.Threading;
 using ServiceApi;
 using LibCore;
-using static ServiceApi.RoomModuleService.ILiveRoomModuleService;
 using System.Windows.Controls;
 
 namespace FentaVan.RoomModule.Live

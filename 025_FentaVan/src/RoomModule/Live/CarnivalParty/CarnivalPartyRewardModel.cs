@@ -3,6 +3,7 @@ using ZalneRel.Vest;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User.Bean;
+using System;
 using System.ComponentModel;
 
 namespace FentaVan.RoomModule.Live.CarnivalParty
