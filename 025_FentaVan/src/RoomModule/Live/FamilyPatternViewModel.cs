@@ -18,7 +18,7 @@ namespace FentaVan.RoomModule.Live
         /// </summary>
         public FamilyPatternViewModel()
         {
-            this.RoomBaseInfo.IsShowCharm = false;
+            this.RoomBaseInfo.IsShowChairCharm = false;
             IsShowRoomGreeting = false;
         }
     }

@@ -231,7 +231,7 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
             return;
         }
 
-        if (bean.Chair.Status == Pb.ChairStatus.Malfunction) return; //故障位请求上麦不处理
+        if (bean.Chair.Status == (int)Pb.ChairStatus.Malfunction) return; //故障位请求上麦不处理
 
         if (!MasterInfo.IsOwnerOrAdmin && RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.OnlyAdmin)
         {
