@@ -87,5 +87,18 @@ namespace FentaVan.RoomModule.PK
 
             return $"{val}";
         }
+
+        /// <summary>
+        /// Splits the bar between the two sides by their scores (half each while both are 0) and
+        /// shows each side's score.
+        /// </summary>
+        private void SetProgress()
+        {
+            bool none = MyTeamValue + EnemyValue == 0;
+            LeftColumn.Width = new GridLength(none ? 1 : MyTeamValue, GridUnitType.Star);
+            RightColumn.Width = new GridLength(none ? 1 : EnemyValue, GridUnitType.Star);
+            LeftText.Text = ShowProText(MyTeamValue);
+            RightText.Text = ShowProText(EnemyValue);
+        }
     }
 }
