@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.TalentPK
 {

@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.TalentPK
 {
