@@ -4,10 +4,10 @@ using ZalneRel.WindowManager;
 using Pb;
 using LibCore.Network;
 using Protocol.Api.Neon;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using System;
 using System.Diagnostics;
@@ -31,6 +31,7 @@ using FentaVan.Chorus;
 using FentaVan.Chorus.Song;
 using LibCoreUtils.Utils;
 using TRTCSdk;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Live
 {

@@ -2,11 +2,11 @@ using LibCore;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
-using ServiceApi.Talent;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.TalentPK
 {

@@ -16,18 +16,18 @@ using LibCore.Service;
 using ZalneRel.Animation;
 using ZalneRel.Widget.CustomToast;
 using MivaniaPcResource;
-using FentaVan.Genie;
 using FentaVan.Genie.Chair;
 using Pb;
 using Protocol;
 using ServiceApi.App;
-using ServiceApi.Avatar;
-using ServiceApi.DomainBG.Bean;
 using ServiceApi.Effect;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
+using Chair = ServiceApi.Room.Bean.Chair;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item
 {

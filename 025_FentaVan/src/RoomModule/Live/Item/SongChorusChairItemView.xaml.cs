@@ -16,13 +16,13 @@ using Pb;
 using Protocol;
 using System.Windows.Input;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Hall;
-using FentaVan.Genie.Chair.Item;
 using ZalneRel.Controls;
 using Stylet;
 
 using System.Threading.Tasks;
-using ServiceApi.Mosaic;
+using Chair = ServiceApi.Room.Bean.Chair;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 
 namespace FentaVan.RoomModule.Live.Item

@@ -1,16 +1,18 @@
 using ZalneRel.Controls;
 using FentaVan.RoomModule.Live.Item.Controls.Base;
 using Pb;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using LibCore.Service;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using SongChorusInfo = ServiceApi.Room.Session.SongChorusInfo;
 
 namespace FentaVan.RoomModule.Live.Item.Controls.Effects
 {
