@@ -13,7 +13,7 @@ namespace DrateZo.Pages.ImModule
     /// <summary>
     /// CTOQualityListView.xaml 的交互逻辑
     /// </summary>
-    public partial class CTOQualityListView : MizWindow
+    public partial class CTOQualityListView : MivaniaWindow
     {
         public ObservableCollection<Conversation> conversations { get; set; } = new ObservableCollection<Conversation>();
 
@@ -83,7 +83,7 @@ namespace DrateZo.Pages.ImModule
                         }, true
                     );
 
-                    ((ConverBean)conversation).conv_unread_num = 0;
+                    conversation.conv_unread_num = 0;
                     ImModule.ShowChatWindow(conversation, "_InMsgView");
                 }
             }

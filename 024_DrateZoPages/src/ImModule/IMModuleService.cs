@@ -15,7 +15,6 @@ using DrateZo.Pages.ImModule.SayHello;
 using DrateZo.Pages.ImModule.SysMsgNotice;
 using DrateZo.Pages.ImModule.view;
 using DrateZo.Pages.UserModule;
-using DrateZo.Resource.LocalResource;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.App.Bean;
@@ -24,15 +23,11 @@ using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.bean.ImElem.CustomData;
 using ServiceApi.IM.Event;
-using ServiceApi.Liv;
 using ServiceApi.Nobility;
-using ServiceApi.Transporter;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
-using ServiceApi.WebSite;
 using ServiceApi.WindowManager;
-using ServiceImpl.CustomerService;
 using Stylet;
 
 namespace DrateZo.Pages.ImModule

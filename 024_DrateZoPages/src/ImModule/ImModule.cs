@@ -1,22 +1,21 @@
 using LibCore;
 using LibCore.Network;
 using ZalneRel;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using ZalneRel.Dialog;
-using ZalneRel.Interface;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomMessageBox;
 using DrateZo.Pages.BaseModule.NotifyIc;
 using DrateZo.Pages.ImModule.IMVoice;
 using ServiceApi.App.Bean;
 using ServiceApi.App.Event;
-using ServiceApi.Game.GameEvent;
+using static ServiceApi.Game.GameEvent;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.Event;
-using ServiceApi.IM.Event.SayHelloEvent;
+using static ServiceApi.IM.Event.SayHelloEvent;
 using Stylet;
 using System;
 using System.Web;
@@ -136,7 +135,7 @@ namespace DrateZo.Pages.ImModule
             // IMSystemTipView for it.
             var elem = new CustomElem()
             {
-                custom_elem_desc = ((int)MessgaeType.IM_SYSTEM_TIP).ToString() ?? "",
+                custom_elem_desc = ((int)CustomElemType.SYSTEM_TIP).ToString() ?? "",
                 custom_elem_ext = IMSystemTipMsgType.STRANGER_TIP,
                 custom_elem_sound = "",
             };
@@ -177,7 +176,7 @@ namespace DrateZo.Pages.ImModule
             // ImMsgServerRichText and the original message travels inside baseMsg.
             var elem = new CustomElem()
             {
-                custom_elem_desc = $"{(int)MessgaeType.IM_RICH_MSG}",
+                custom_elem_desc = $"{(int)CustomElemType.IM_IMCloudCustomDataSafetyTips_Server}",
                 ImCloudCustomDataSafetyTips = new IMCloudCustomDataSafetyTipsData()
                 {
                     msg = tips.Msg,

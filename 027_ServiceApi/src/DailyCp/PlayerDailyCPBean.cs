@@ -24,6 +24,9 @@ namespace ServiceApi.DailyCp
             Icon = cp.Icon;
             Sex = cp.Sex;
             IsInvite = cp.IsInvite;
+            Player_id = cp.PlayerId.ToString();
         }
+        public string Player_id { get; set; }
+        public bool Is_invite => IsInvite;
     }
 }

@@ -97,10 +97,23 @@ namespace ServiceApi.Game
 
         public class FollowOperationInMiz
         {
+            public long Uid { get; set; }
         }
 
         public class FollowOperationInMizRes
         {
+            public FollowOperationInMizRes()
+            {
+            }
+
+            public FollowOperationInMizRes(long p0, bool p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public bool m_data2 { get; set; }
         }
 
         public class GameError
@@ -233,10 +246,23 @@ namespace ServiceApi.Game
 
         public class QuerryIsFollow
         {
+            public long Uid { get; set; }
         }
 
         public class QuerryIsFollowRes
         {
+            public QuerryIsFollowRes()
+            {
+            }
+
+            public QuerryIsFollowRes(long p0, bool p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public long m_data { get; set; }
+            public bool m_data2 { get; set; }
         }
 
         public class ReturnGameLobbyEvent

@@ -214,6 +214,7 @@ namespace ServiceApi.InterProcess
 
         public class ShowImCallView
         {
+            public Pb.PushIMVoiceCallInfo Data { get; set; }
         }
 
         public class ShowLiveWebEvent

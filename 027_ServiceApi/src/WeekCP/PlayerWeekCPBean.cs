@@ -24,8 +24,10 @@ namespace ServiceApi.WeekCP
             Icon = cp.Icon;
             Sex = cp.Sex;
             IsInvite = cp.IsInvite;
+            Player_id = cp.PlayerId.ToString();
         }
         public bool Is_clan_sign { get; set; }
         public string Player_id { get; set; }
+        public bool Is_invite => IsInvite;
     }
 }

@@ -8,7 +8,7 @@ namespace ZalneRel.Widget.CustomMessageBox
     /// <summary>
     /// 自绘消息框: a message (HTML allowed), a title and one to three buttons chosen by
     /// MessageBoxButton. Confirm runs ConfirmAction, the second button NegativeAction, the third
-    /// button and the close button only close; OnCloseAction runs whenever the box closes.
+    /// button and the close button run CancelAction; OnCloseAction runs whenever the box closes.
     /// Built through Builder, shown by ShowWindow/Show or ShowDialog.
     /// </summary>
     public class MzMessageBoxViewModel : Screen
@@ -16,6 +16,7 @@ namespace ZalneRel.Widget.CustomMessageBox
         private Action _confirmAction;
         private Action _negativeAction;
         private Action _closeAction;
+        private Action _cancelAction;
         private DispatcherTimer _countDownTimer;
 
         public string Content { get; private set; }
@@ -60,6 +61,7 @@ namespace ZalneRel.Widget.CustomMessageBox
 
         public void Cancel()
         {
+            _cancelAction?.Invoke();
             RequestClose();
         }
 
@@ -105,6 +107,7 @@ namespace ZalneRel.Widget.CustomMessageBox
             public Builder ConfirmAction(Action action) { _vm._confirmAction = action; return this; }
             public Builder NegativeAction(Action action) { _vm._negativeAction = action; return this; }
             public Builder OnCloseAction(Action action) { _vm._closeAction = action; return this; }
+            public Builder CancelAction(Action action) { _vm._cancelAction = action; return this; }
 
             public MzMessageBoxViewModel build()
             {

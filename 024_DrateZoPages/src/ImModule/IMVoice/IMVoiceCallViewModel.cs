@@ -9,7 +9,7 @@ using ZalneRel.Widget.CustomToast;
 using Fenverel.DongCha;
 using Pb;
 using Protocol.Api.UserStatus;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;

@@ -2,7 +2,6 @@ using ServiceApi.IM.bean;
 using System.Windows;
 using System.Windows.Controls;
 using LibCore;
-using ServiceApi.HttpUrl;
 using LibCore.Network;
 using Pb;
 using ZalneRel.Widget;

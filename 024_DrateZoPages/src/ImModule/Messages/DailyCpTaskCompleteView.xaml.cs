@@ -3,7 +3,7 @@ using LibCore.Service;
 using Fenverel.DongCha;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.User;

@@ -2,9 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using ServiceApi.App;
-using ZalneRel.Events;
 using ZalneRel.Controls;
-using ZalneRel.Resour;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

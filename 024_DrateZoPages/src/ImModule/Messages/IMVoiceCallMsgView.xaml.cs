@@ -5,7 +5,6 @@ using ALBENOR.VoiceService.Client;
 using ZalneRel;
 using ServiceApi.App;
 using ZalneRel.Widget.CustomMessageBox;
-using DrateZo.ForkPages.Activity;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

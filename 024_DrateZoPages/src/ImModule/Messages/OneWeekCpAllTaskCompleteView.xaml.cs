@@ -6,7 +6,7 @@ using Pb;
 using ServiceApi;
 using ServiceApi.App;
 using ServiceApi.User;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using System.Collections.Generic;

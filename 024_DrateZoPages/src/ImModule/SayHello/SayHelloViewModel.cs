@@ -19,9 +19,8 @@ using DrateZo.Pages.UserModule;
 using ServiceApi.App.Event;
 using ServiceApi.App;
 using ServiceApi.App.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.InterProcess;
-using DrateZo.Pages.RecommandModule.Widget;
 namespace DrateZo.Pages.ImModule.SayHello
 {
     public class SayHelloViewModel : SingleViewModel

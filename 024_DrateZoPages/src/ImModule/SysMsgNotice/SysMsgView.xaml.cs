@@ -1,5 +1,4 @@
 using ZalneRel.Widget;
-using DrateZo.Pages.ImModule.SysMsgNotice.Models;
 using System.Windows.Controls;
 using System.Windows.Input;
 
@@ -8,7 +7,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice
     /// <summary>
     /// SysMsgView.xaml 的交互逻辑
     /// </summary>
-    public partial class SysMsgView : MizWindow
+    public partial class SysMsgView : MivaniaWindow
     {
         public SysMsgView()
         {

@@ -1,5 +1,4 @@
 using ZalneRel;
-using ZalneRel.Network;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.BaseModule.NotifyIc;
@@ -11,7 +10,6 @@ using Protocol.Api.UserStatus;
 using ServiceApi.App.Bean;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.Event;
-using ServiceApi.IM.Helper;
 using Stylet;
 using System;
 using ServiceApi.InterProcess;

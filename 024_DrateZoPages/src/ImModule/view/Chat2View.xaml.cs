@@ -14,16 +14,12 @@ using Pb;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi;
-using ServiceApi.Analytisc;
-using ServiceApi.HuanLe;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.Pay;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.Utils;
 using ServiceApi.WindowManager;
-using ServiceApi.WindowManager.WindowsConfig;
 using ServiceImpl;
 using System;
 using System.Collections.Generic;
@@ -204,9 +200,9 @@ namespace DrateZo.Pages.ImModule.view
                 if (dropPicturePaths.Length > MAX_SEND_PIC_COUNT_IN_ONCE)
                 {
                     SC.Get<IIMModuleService>().GetWindowIndex();
-                    var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                    var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
                     MzToastViewModel.Show(string.Format("最多发送{0}张图片", MAX_SEND_PIC_COUNT_IN_ONCE),
-                        SC.Get<IMizWindowManager>().GetView(toast),
+                        SC.Get<IMivaniaWindowManager>().GetView(toast),
                         3000);
                     return;
                 }
@@ -216,8 +212,8 @@ namespace DrateZo.Pages.ImModule.view
                     if (!string.IsNullOrEmpty(errorMsg))
                     {
                         SC.Get<IIMModuleService>().GetWindowIndex();
-                        var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
-                        MzToastViewModel.Show(errorMsg, SC.Get<IMizWindowManager>().GetView(toast), 3000);
+                        var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                        MzToastViewModel.Show(errorMsg, SC.Get<IMivaniaWindowManager>().GetView(toast), 3000);
                         return;
                     }
                     if (File.Exists(dropPicturePaths[i]))
@@ -262,9 +258,9 @@ namespace DrateZo.Pages.ImModule.view
             if (PicNum >= MAX_SEND_PIC_COUNT_IN_ONCE)
             {
                 SC.Get<IIMModuleService>().GetWindowIndex();
-                var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
                 MzToastViewModel.Show(string.Format("最多发送{0}张图片", MAX_SEND_PIC_COUNT_IN_ONCE),
-                    SC.Get<IMizWindowManager>().GetView(toast),
+                    SC.Get<IMivaniaWindowManager>().GetView(toast),
                     3000);
                 return;
             }
@@ -360,7 +356,7 @@ namespace DrateZo.Pages.ImModule.view
                 {
                     return;
                 }
-                BigPicViewModel vm = SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.ImageMsg, new object[] { PicType.ImageMsg });
+                BigPicViewModel vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.ImageMsg, new object[] { PicType.ImageMsg });
                 vm?.SetBigPicUrl(clickImg.DataContext.ToString());
             }
             e.Handled = true;
@@ -432,8 +428,8 @@ namespace DrateZo.Pages.ImModule.view
                     if (!string.IsNullOrEmpty(errorMsg))
                     {
                         SC.Get<IIMModuleService>().GetWindowIndex();
-                        var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
-                        MzToastViewModel.Show(errorMsg, SC.Get<IMizWindowManager>().GetView(toast), 3000);
+                        var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                        MzToastViewModel.Show(errorMsg, SC.Get<IMivaniaWindowManager>().GetView(toast), 3000);
                         e.Handled = true;
                         return;
                     }
@@ -450,8 +446,8 @@ namespace DrateZo.Pages.ImModule.view
                         if (!string.IsNullOrEmpty(errorMsg))
                         {
                             SC.Get<IIMModuleService>().GetWindowIndex();
-                            var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
-                            MzToastViewModel.Show(errorMsg, SC.Get<IMizWindowManager>().GetView(toast), 3000);
+                            var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                            MzToastViewModel.Show(errorMsg, SC.Get<IMivaniaWindowManager>().GetView(toast), 3000);
                             continue;
                         }
                         if (File.Exists(strlist[i]))
@@ -494,8 +490,8 @@ namespace DrateZo.Pages.ImModule.view
                         if (!string.IsNullOrEmpty(errorMsg))
                         {
                             SC.Get<IIMModuleService>().GetWindowIndex();
-                            var toast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
-                            MzToastViewModel.Show(errorMsg, SC.Get<IMizWindowManager>().GetView(toast), 3000);
+                            var toast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<ChatControlViewModel>("");
+                            MzToastViewModel.Show(errorMsg, SC.Get<IMivaniaWindowManager>().GetView(toast), 3000);
                             return;
                         }
                         string newFilePathName = MovePicToTempDir(item);
@@ -660,7 +656,7 @@ namespace DrateZo.Pages.ImModule.view
                     var netRes = await new BWBirthdayIMSend(request).Execute<BWBirthdayIMSendRes>(true);
                 }
 
-                var conf = await new BWBirthdayCfg(new BWBirthdayCfgReq()).Execute<BWBirthdayCfgRes>(true);
+                var conf = await new Protocol.Api.User.BWBirthdayCfg(new BWBirthdayCfgReq()).Execute<BWBirthdayCfgRes>(true);
                 if (conf.IsSuccess)
                 {
                     conversation.TalkImage = PathData.getOssWebImgUrl(conf.Response.RewardCfg.PcImBgImg, 640, 517);

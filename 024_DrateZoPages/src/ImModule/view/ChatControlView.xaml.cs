@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using ZalneRel.Utils;
-using ZalneRel.Voide;
 using ZalneRel.Widget;
 using System;
 using System.Windows.Threading;
@@ -14,7 +13,7 @@ namespace DrateZo.Pages.ImModule.view
     /// <summary>
     /// ChatControlView.xaml 的交互逻辑
     /// </summary>
-    public partial class ChatControlView : MizWindow
+    public partial class ChatControlView : MivaniaWindow
     {
         /// <summary>
         /// True by default: a click on the overlay closes it until SetAutoCloseContent(false).

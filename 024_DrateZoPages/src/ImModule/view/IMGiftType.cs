@@ -1,4 +1,3 @@
-using SvcDataTransporter;
 
 namespace DrateZo.Pages.ImModule.view;
 

@@ -2,7 +2,7 @@ using LibCore;
 using ZalneRel;
 using ZalneRel.Controls;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using Stylet;
 using System.Windows;

@@ -3,7 +3,6 @@ using LibCore.Network;
 using LibCore.Service;
 using Log;
 using ZalneRel;
-using ZalneRel.Tool;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.DongCha;
 using Fenverel.Utils;

@@ -61,6 +61,17 @@ namespace ServiceApi.IM.Event
 
         public class RemoveIMNotifyEvent
         {
+            public RemoveIMNotifyEvent()
+            {
+            }
+
+            public RemoveIMNotifyEvent(string p0)
+            {
+                m_data = p0;
+            }
+
+            public string m_data { get; set; }
+            public string GetId() => m_data;
         }
 
         public class RevGreetEvent
@@ -152,6 +163,7 @@ namespace ServiceApi.IM.Event
 
         public class SysMsgDeletedEvent
         {
+            public ServiceApi.IM.bean.SysMsgBean DeletedMsg { get; set; }
         }
         public class LoginImEvent
         {

@@ -51,6 +51,7 @@ namespace ServiceApi.IM.bean
         public int WealthLevel { get; set; }
         public bool IsIntimate { get; set; }
         public int FriendType { get; set; }
-        public Pb.WeekCPInfo WeekCp { get; set; }
+        public ServiceApi.WeekCP.WeekCPInfoBean WeekCp { get; set; }
+        public ServiceApi.DailyCp.DailyCPInfoBean DailyCp { get; set; }
     }
 }

@@ -29,5 +29,6 @@ namespace ServiceApi.IM.bean
         public string SenderIcon { get; set; }
         public bool ShowMsg { get; set; }
         public string ToName { get; set; }
+        public long Id { get; set; }
     }
 }

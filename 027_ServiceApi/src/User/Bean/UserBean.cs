@@ -60,6 +60,8 @@ namespace ServiceApi.User.Bean
         public bool IsBlockUser { get; set; }
         public bool IsMask { get; set; }
         public bool IsOnline { get; set; }
+        public ServiceApi.WeekCP.WeekCPInfoBean WeekCp { get; set; }
+        public ServiceApi.DailyCp.DailyCPInfoBean DailyCp { get; set; }
         public bool IsVoiceTag { get; set; }
         public bool Is_delete { get; set; }
         public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; } = new ServiceApi.Nobility.Bean.MaskInfoBean();
@@ -107,6 +109,8 @@ namespace ServiceApi.User.Bean
             {
                 return;
             }
+            WeekCp = info.WeekCp == null ? null : new ServiceApi.WeekCP.WeekCPInfoBean(info.WeekCp);
+            DailyCp = info.DailyCp == null ? null : new ServiceApi.DailyCp.DailyCPInfoBean(info.DailyCp);
             var player = info.Player ?? new Pb.Player();
             Id = player.Id;
             Id2 = (int)player.Id2;

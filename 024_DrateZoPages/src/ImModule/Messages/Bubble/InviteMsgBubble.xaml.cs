@@ -1,7 +1,7 @@
 using ServiceApi.IM.bean.ImElem.CustomData;
 using System.Windows;
 using System.Windows.Input;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using LibCore;
 
 namespace DrateZo.Pages.ImModule.Messages.Bubble

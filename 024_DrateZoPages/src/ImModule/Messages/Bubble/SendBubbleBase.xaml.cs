@@ -1,4 +1,3 @@
-using DrateZo.Resource;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using ToolApi;
 using static DrateZo.Pages.ImModule.Messages.Bubble.ScalableImage;
 
 namespace DrateZo.Pages.ImModule.Messages.Bubble

@@ -1,4 +1,3 @@
-using DrateZo.Pages.ImModule.Manager;
 using DrateZo.Pages.ImModule.Messages.Bubble;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Pb;
-using ServiceApi.EntityFramework.Entity;
 
 namespace DrateZo.Pages.ImModule.Messages.Family
 {

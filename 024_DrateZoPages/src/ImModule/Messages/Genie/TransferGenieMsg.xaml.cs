@@ -7,7 +7,6 @@ using CustomToast = ZalneRel.Widget.CustomToast;
 using Fenverel.Utils.UI;
 using Pb;
 using ServiceApi.Utils;
-using ServiceApi.Utils.Oss;
 using LibCore;
 using DrateZo.Pages.ImModule.view;
 

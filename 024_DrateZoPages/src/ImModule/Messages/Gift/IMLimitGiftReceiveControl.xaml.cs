@@ -10,13 +10,11 @@ using LibCore.Service;
 using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.CountDownTimer;
-using ZalneRel.UI;
 using MizPcResource.Utils;
 using Fenverel.Utils.UI;
 using Pb;
 using ServiceApi.Gift;
 using ServiceApi.IM.bean.ImElem.CustomData;
-using ServiceApi.IM.bean.ImElem.Interfaces;
 using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.ImModule.Messages.Gift

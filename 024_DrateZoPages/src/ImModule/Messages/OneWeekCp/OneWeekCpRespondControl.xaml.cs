@@ -1,5 +1,4 @@
 using Pb;
-using ServiceApi.IM.ImCustomManager;
 using System.Windows;
 using System.Windows.Controls;
 

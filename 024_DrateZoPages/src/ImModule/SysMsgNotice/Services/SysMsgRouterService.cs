@@ -1,6 +1,5 @@
 using Fenverel.DongCha;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using DrateZo.Pages.ImModule.SysMsgNotice.Services.RouteHandlers;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using LibCoreUtils.Mvvm;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.Event;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using Stylet;
 using System;
 using System.Collections.ObjectModel;

@@ -2,7 +2,6 @@ using Pb;
 using ServiceApi.IM;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using DrateZo.Pages.ImModule.SysMsgNotice.Services;
 using System.Collections.Generic;
 using System.Linq;

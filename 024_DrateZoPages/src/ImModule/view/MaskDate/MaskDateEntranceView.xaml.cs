@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Fenverel.DongCha;
-using ServiceApi.UI.Anim;
-using DrateZo.popupDetails;
 
 namespace DrateZo.Pages.ImModule.view.MaskDate
 {

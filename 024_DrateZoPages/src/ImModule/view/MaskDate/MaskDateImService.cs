@@ -5,7 +5,6 @@ using ServiceApi.IM;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.bean.ImElem.CustomData;
-using ServiceApi.IM.bean.jsonbean;
 using ServiceApi.IM.Event;
 using ServiceApi.User;
 using ServiceApi.Utils;

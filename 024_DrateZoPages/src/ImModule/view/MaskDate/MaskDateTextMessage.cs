@@ -1,4 +1,3 @@
-using Im.Service.Proto;
 using System.Runtime.CompilerServices;
 
 namespace DrateZo.Pages.ImModule.view.MaskDate

@@ -5,9 +5,8 @@ using LibCoreUtils;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi.App;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM.bean;
-using ServiceApi.Image;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using System;
@@ -15,13 +14,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
-using static Pb.ECmdType.Types;
-using static Pb.EnumMessage.Types;
 using ZalneRel;
-using ZalneRel.Runtime;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using DrateZo.Pages.MainPanelModule.MainPanelAction;
+using static DrateZo.Pages.MainPanelModule.MainPanelAction;
 using Fenverel.DongCha;
 using Stylet;
 
@@ -166,7 +162,7 @@ namespace DrateZo.Pages.ImModule.view.item
         /// </summary>
         public async void Handle(Conversation message)
         {
-            SqlLog.UserLogHelper.ReportUserLogToDongCha("IM", "DailyCpImInvitedViewModel", "Handle(Conversation message)");
+            ZalneRel.SqlLog.UserLogHelper.ReportUserLogToDongCha("IM", "DailyCpImInvitedViewModel", "Handle(Conversation message)");
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
             var appService = SC.Get<IAppService>();

@@ -1,6 +1,5 @@
 using LibCore;
 using ServiceApi.IM.bean;
-using ServiceApi.Image;
 using ServiceApi.User;
 using ServiceApi.Utils;
 using System.Windows;
@@ -8,17 +7,15 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using LibCore.Network;
 using System.Windows.Threading;
-using DrateZo.Pages.ImModule.Messages;
 using DrateZo.Pages.ImModule;
 using DrateZo.Pages.ImModule.view;
-using DrateZo.Pages.ImModule.common;
 using Protocol.Api.UserStatus;
-using DrateZo.Pages.MainPanelModule.MainPanelAction;
+using static DrateZo.Pages.MainPanelModule.MainPanelAction;
 using ServiceApi.User.Bean;
 using System.Windows.Media.Effects;
 using ZalneRel;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.ImModule.view.item
 {

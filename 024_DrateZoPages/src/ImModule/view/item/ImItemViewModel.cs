@@ -1,5 +1,4 @@
 using LibCore;
-using DrateZo.Pages.ImModule.common;
 using ServiceApi.IM.bean;
 using ServiceApi.User;
 using System;

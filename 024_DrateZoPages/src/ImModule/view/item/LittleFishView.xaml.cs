@@ -1,10 +1,7 @@
 using LibCore;
 using LibCore.Network;
-using ServiceApi.Image;
 using System.Windows;
 using System.Windows.Controls;
-using static Pb.ECmdType.Types;
-using static Pb.EnumMessage.Types;
 using ZalneRel;
 using ServiceApi.User.Bean;
 using ServiceApi.IM.bean;

@@ -16,7 +16,7 @@ using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi.App;
 using ServiceApi.IM.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using Stylet;

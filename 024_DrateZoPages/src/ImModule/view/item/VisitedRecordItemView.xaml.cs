@@ -6,15 +6,12 @@ using System.Windows.Media.Animation;
 using LibCore;
 using Log;
 using ZalneRel;
-using ZalneRel.SnackBar.Notification;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using DrateZo.Pages.MainPanelModule.MainPanelAction;
+using static DrateZo.Pages.MainPanelModule.MainPanelAction;
 using ServiceApi.App;
-using ServiceApi.Download;
 using ServiceApi.IM.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.MainHall.view;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 
 namespace DrateZo.Pages.ImModule.view.item

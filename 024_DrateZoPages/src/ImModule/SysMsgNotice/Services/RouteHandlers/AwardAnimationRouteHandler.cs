@@ -4,7 +4,6 @@ using DrateZo.Pages.ImModule.SysMsgNotice.Utils;
 using Fenverel.Utils;
 using Pb;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using ServiceApi.Room;
 using ServiceApi.WindowManager;
 using LibCore;

@@ -3,7 +3,6 @@ using DrateZo.Pages.ImModule.SysMsgNotice.Utils;
 using Fenverel.Utils;
 using Pb;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.WindowManager;
@@ -23,10 +22,10 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.Services.RouteHandlers
         {
             var talkMessage = CreateTalkMessage(bean);
 
-            var card = LibCore.Service.SC.Get<IMizWindowManager>()
+            var card = LibCore.Service.SC.Get<IMivaniaWindowManager>()
                      .Show<BlackGoldCardViewModel>();
 
-            card?.InitData(talkMessage);
+            card?.InitData(talkMessage, ZalneRel.SouvenirCard.CardDisplaySource.PrivateMessage);
         }
 
         private TalkMessage CreateTalkMessage(SysMsgBean bean)

@@ -1,6 +1,5 @@
 using DrateZo.Pages.UserModule.HomePage;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Helper;
 using LibCore;
 using LibCoreUtils.Utils;
 
