@@ -30,13 +30,13 @@ namespace DrateZo.Pages.ImModule
                     // Each case looks the template up in application resources by key; if the key
                     // is not defined in the application's resources, FindResource throws rather
                     // than returning null.
-                    case (int)ElemType.text:        // 文本消息
+                    case (int)LibIMSDK.ElemType.Text:        // 文本消息
                         return window.FindResource("IMChatTextView") as DataTemplate;
-                    case (int)ElemType.image:        // 图片消息
+                    case (int)LibIMSDK.ElemType.Image:        // 图片消息
                         return window.FindResource("IMChatImageView") as DataTemplate;
-                    case (int)ElemType.voice:        // 语音消息
+                    case (int)LibIMSDK.ElemType.Sound:        // 语音消息
                         return window.FindResource("IMChatVoiceView") as DataTemplate;
-                    case (int)ElemType.custom:        // 自定义消息
+                    case (int)LibIMSDK.ElemType.Custom:        // 自定义消息
                         return CustomTemplate(window, item);
                     // Element kinds with no case here fall through to the null return below.
                     default: break;

@@ -93,7 +93,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
         }
         private void openCTOList(object sender,RoutedEventArgs e)
         {
-            var CTOListWon = new DrateZo.Pages.SocieContactModel.viewmodel.CTOQualityListView("","0");
+            var CTOListWon = new DrateZo.Pages.ImModule.CTOQualityListView("","0");
             CTOListWon.Show();
         }
 
