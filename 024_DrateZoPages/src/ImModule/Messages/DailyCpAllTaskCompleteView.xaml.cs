@@ -56,7 +56,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
                 var custom = msg.Message.message_elem_array.FirstOrDefault(t =>
                 {
-                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)MsgType.DailyCpPlayerCompleteTask).ToString())
+                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)CustomElemType.IMCT_DAILY_CP_ALL_TASK_COMPLETE).ToString())
                     {
                         return elem.bindData is DailyCPAllTaskCompleteMsg;
                     }

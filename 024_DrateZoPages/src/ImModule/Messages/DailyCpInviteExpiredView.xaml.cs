@@ -46,7 +46,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
                 var custom = msg.Message.message_elem_array.FirstOrDefault(t =>
                 {
-                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)MsgType.DailyCpInvited).ToString())
+                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)CustomElemType.IMCT_DAILY_CP_INVITE).ToString())
                     {
                         return elem.bindData is DailyCPInviteMsg;
                     }

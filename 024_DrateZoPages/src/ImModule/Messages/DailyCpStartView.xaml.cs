@@ -53,7 +53,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
                 var custom = msg.Message.message_elem_array.FirstOrDefault(t =>
                 {
-                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)MsgType.DailyCpStart).ToString())
+                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)CustomElemType.IMCT_BIND_DAILY_CP).ToString())
                     {
                         return elem.bindData is BindDailyCPMsg;
                     }

@@ -7,6 +7,7 @@ using ServiceApi.IM.bean;
 using DrateZo.Pages.ImModule.Messages.Bubble;
 using DrateZo.Pages.ImModule.Messages.Gift;
 using DrateZo.Pages.ImModule.view;
+using ImElem = ServiceApi.IM.bean.ImElem;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

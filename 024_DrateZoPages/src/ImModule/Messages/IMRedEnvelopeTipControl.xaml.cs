@@ -12,6 +12,7 @@ using ZalneRel.Widget.CustomMessageBox;
 using LibCore;
 using Fenverel.Utils;
 using Pb;
+using ImElem = ServiceApi.IM.bean.ImElem;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

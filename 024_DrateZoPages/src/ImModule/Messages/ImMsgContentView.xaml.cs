@@ -14,6 +14,7 @@ using ServiceApi.App;
 using ServiceApi.IM.bean;
 using ZalneRel.Utils;
 using ZalneRel.Controls;
+using ImElem = ServiceApi.IM.bean.ImElem;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

@@ -8,6 +8,7 @@ using ServiceApi.IM.bean;
 using Fenverel.Utils.UI;
 using Pb;
 using static DrateZo.Pages.ImModule.Messages.HtmlRichTextBoxBehavior;
+using ImElem = ServiceApi.IM.bean.ImElem;
 
 namespace DrateZo.Pages.ImModule.Messages
 {

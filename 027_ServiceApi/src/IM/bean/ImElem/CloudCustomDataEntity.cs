@@ -14,6 +14,7 @@ namespace ServiceApi.IM.bean.ImElem
         public System.Collections.Generic.Dictionary<string, string> client_context { get; set; } = new System.Collections.Generic.Dictionary<string, string>();
         public Pb.IMSource source { get; set; }
         public Pb.SessionShowType session_show_type { get; set; }
+        public string msg_key { get; set; }
 
         /// <summary>
         /// A tip shown with the message; a tips_style of 0 shows none.
