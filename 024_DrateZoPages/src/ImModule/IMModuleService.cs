@@ -15,7 +15,6 @@ using DrateZo.Pages.ImModule.SayHello;
 using DrateZo.Pages.ImModule.SysMsgNotice;
 using DrateZo.Pages.ImModule.view;
 using DrateZo.Pages.UserModule;
-using DrateZo.Resource.LocalResource;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.App.Bean;
@@ -24,15 +23,11 @@ using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.IM.bean.ImElem.CustomData;
 using ServiceApi.IM.Event;
-using ServiceApi.Liv;
 using ServiceApi.Nobility;
-using ServiceApi.Transporter;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
-using ServiceApi.WebSite;
 using ServiceApi.WindowManager;
-using ServiceImpl.CustomerService;
 using Stylet;
 
 namespace DrateZo.Pages.ImModule
@@ -103,7 +98,7 @@ namespace DrateZo.Pages.ImModule
                 if (item != null)
                 {
                     Elem elem = item.Message?.message_elem_array[0] as Elem;
-                    if (elem != null && elem.elem_type == (int)ElemType.CustomMsg)
+                    if (elem != null && elem.elem_type == (int)LibIMSDK.ElemType.Custom)
                     {
                         CustomElem elemex = item.Message.message_elem_array[0] as CustomElem;
                         if (elemex != null)
@@ -580,7 +575,7 @@ namespace DrateZo.Pages.ImModule
             {
                 foreach (var item in conversation.RecordMsgLst)
                 {
-                    if (((Elem)item.Message.message_elem_array[0]).elem_type == (int)ElemType.CustomMsg)
+                    if (((Elem)item.Message.message_elem_array[0]).elem_type == (int)LibIMSDK.ElemType.Custom)
                     {
                         CustomElem elemex = item.Message.message_elem_array[0] as CustomElem;
                         if (elemex != null)

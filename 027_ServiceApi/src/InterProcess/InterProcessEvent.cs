@@ -227,6 +227,7 @@ namespace ServiceApi.InterProcess
 
         public class ShowImCallView
         {
+            public Pb.PushIMVoiceCallInfo Data { get; set; }
         }
 
         public class ShowLiveWebEvent

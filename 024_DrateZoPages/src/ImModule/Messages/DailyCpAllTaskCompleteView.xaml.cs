@@ -3,7 +3,7 @@ using LibCore.Service;
 using Fenverel.DongCha;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem;
 using ServiceApi.User;
@@ -56,7 +56,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
                 var custom = msg.Message.message_elem_array.FirstOrDefault(t =>
                 {
-                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)MsgType.DailyCpPlayerCompleteTask).ToString())
+                    if (t is CustomElem elem && elem.custom_elem_desc == ((int)CustomElemType.IMCT_DAILY_CP_ALL_TASK_COMPLETE).ToString())
                     {
                         return elem.bindData is DailyCPAllTaskCompleteMsg;
                     }

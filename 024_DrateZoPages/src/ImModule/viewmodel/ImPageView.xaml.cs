@@ -1,4 +1,3 @@
-using ZalneRel.GeneralViews;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -7,22 +6,15 @@ using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Threading;
 using Pb;
-using ChatServer;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
 using LibCore;
 using LibCore.Service;
 using Fenverel.GenericServiceRpc;
 using Log;
-using static DrateZo.Pages.RoomModule.RoomPages.PublicChatColorDef;
 using ZalneRel;
 using ZalneRel.Widget;
-using DrateZo.Pages.RoomModule.RoomPages;
-using DrateZo.Pages.Util;
 using ServiceApi.App;
-using DrateZo.Pages.SocieContactModel.viewmodel;
-using DrateZo.Pages.RoomModule.viewmodel;
-using DrateZo.Pages.RoomModule;
 using System.Net.Http;
 using Fenverel.Utils.UI;
 using ServiceApi.User.Bean;
@@ -101,7 +93,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
         }
         private void openCTOList(object sender,RoutedEventArgs e)
         {
-            var CTOListWon = new DrateZo.Pages.SocieContactModel.viewmodel.CTOQualityListView("","0");
+            var CTOListWon = new DrateZo.Pages.ImModule.CTOQualityListView("","0");
             CTOListWon.Show();
         }
 

@@ -80,6 +80,8 @@ namespace ServiceApi.User.Bean
         public bool IsBlockUser { get; set; }
         public bool IsMask { get; set; }
         public bool IsOnline { get; set; }
+        public ServiceApi.WeekCP.WeekCPInfoBean WeekCp { get; set; }
+        public ServiceApi.DailyCp.DailyCPInfoBean DailyCp { get; set; }
         public bool IsVoiceTag { get; set; }
         public bool Is_delete { get; set; }
         public ServiceApi.Nobility.Bean.MaskInfoBean MaskInfo { get; set; } = new ServiceApi.Nobility.Bean.MaskInfoBean();
@@ -165,6 +167,8 @@ namespace ServiceApi.User.Bean
                 return;
             }
             SetData(info.Player ?? new Pb.Player());
+            WeekCp = info.WeekCp == null ? null : new ServiceApi.WeekCP.WeekCPInfoBean(info.WeekCp);
+            DailyCp = info.DailyCp == null ? null : new ServiceApi.DailyCp.DailyCPInfoBean(info.DailyCp);
             RoomId = (int)info.RoomId;
             RoomName = info.RoomName;
             RoomIdV2 = info.RoomIdV2;
