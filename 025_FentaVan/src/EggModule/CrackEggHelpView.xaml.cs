@@ -1,6 +1,5 @@
 using LibCore;
 using Pb;
-using ServiceApi.NavigationSidebar.Event;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,7 +1,6 @@
 using LibCore;
-using ZalneRel.RoomKeyEventHandler;
 using ServiceApi.Egg;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System.Windows;

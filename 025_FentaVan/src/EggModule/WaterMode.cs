@@ -1,13 +1,11 @@
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Controls;
-using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
 using FentaVan.RoomModule.Live;
 using FentaVan.VirtualRoom;
 using Pb;
 using ServiceApi.Live;
-using ServiceApi.Room.Session.VirtualRoom;
 using Stylet;
 
 namespace FentaVan.EggModule

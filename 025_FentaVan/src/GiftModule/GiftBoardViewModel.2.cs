@@ -2,15 +2,13 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel;
-using ZalneRel.Network;
 using ZalneRel.Utils;
 using ZalneRel.UIEvent;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using FentaVan.Event.Action.RoomAction;
-using FentaVan.GiftModule.Intimate;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule.Live.CarnivalParty;
 using Fenverel.DongCha;
 using Pb;
@@ -184,7 +182,7 @@ namespace FentaVan.GiftModule
 							}
 							else if (sendError.ErrorCode == 33160)
 							{
-								SC.Get<IMizWindowManager>().Show<MinorTipViewModel>();
+								SC.Get<IMivaniaWindowManager>().Show<MinorTipViewModel>();
 							}
 							else if (sendError.ErrorCode == 31067)
 							{
@@ -677,7 +675,7 @@ namespace FentaVan.GiftModule
 
 		public void HandleGiftUpShow(string msg)
 		{
-			UpGiftWinViewModel upGiftWinViewModel = SC.Get<IMizWindowManager>().Show<UpGiftWinViewModel>();
+			UpGiftWinViewModel upGiftWinViewModel = SC.Get<IMivaniaWindowManager>().Show<UpGiftWinViewModel>();
 			if (upGiftWinViewModel != null)
 			{
 				upGiftWinViewModel.InitData(msg);

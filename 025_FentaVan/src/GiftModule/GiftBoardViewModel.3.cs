@@ -4,7 +4,7 @@ using Stylet;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Room;
 using ServiceApi.Gift;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using ZalneRel;
 using Pb;
 using ServiceImpl.Coupon;

@@ -1,23 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ComLib.Lib;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using ZalneRel;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule.TreasureGiftBox;
 using Pb;
 using ServiceApi.Bag;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Gift.Bean.NamedGift;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User.Bean;
@@ -267,7 +265,7 @@ namespace FentaVan.GiftModule
 				{
 					if (error.ErrorCode == 33160u)
 					{
-						SC.Get<IMizWindowManager>().Show<MinorTipViewModel>(new object[0]);
+						SC.Get<IMivaniaWindowManager>().Show<MinorTipViewModel>(new object[0]);
 					}
 					else if (error.ErrorCode != 33098u)
 					{
@@ -277,7 +275,7 @@ namespace FentaVan.GiftModule
 			}
 			else if (error != null && error.ErrorCode == 31090u)
 			{
-				SC.Get<IMizWindowManager>().Show<GiftUpgradeNobilityViewModel>(new object[0])?.SetData(this.SendRoomGift);
+				SC.Get<IMivaniaWindowManager>().Show<GiftUpgradeNobilityViewModel>(new object[0])?.SetData(this.SendRoomGift);
 			}
 			else
 			{

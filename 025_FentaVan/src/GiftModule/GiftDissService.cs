@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Service;
-using ZalneRel.DisclaimerDispatcher;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;

@@ -19,7 +19,7 @@ using FentaVan.RoomModule;
 using Fenverel.DongCha;
 using Fenverel.Utils.UI;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 
 namespace FentaVan.GiftModule

@@ -1,4 +1,4 @@
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using System.Windows;
 using System.Windows.Controls;
 using System.Web;

@@ -9,7 +9,6 @@ using Microsoft.Win32;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel;
-using ZalneRel.GlobalModule;
 using Fenverel.DongCha;
 
 namespace FentaVan.GiftModule

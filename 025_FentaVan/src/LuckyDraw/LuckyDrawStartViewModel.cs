@@ -7,7 +7,6 @@ using System;
 using ServiceApi.LuckyDraw;
 using System.Windows.Threading;
 using ServiceApi.Room;
-using ZalneRel.Utils.Ext;
 
 namespace FentaVan.LuckyDraw
 {

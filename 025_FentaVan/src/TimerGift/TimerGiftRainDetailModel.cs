@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
-using FentaVan.RoomModule.Present;
 using Pb;
 using ServiceApi.Utils;
 

@@ -1,9 +1,7 @@
-using FentaVan.Utils;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
 using ServiceApi.InterProcess;
 using ServiceApi.Utils;
-using ServiceApi.VideoPush;
 using System.Windows;
 using System.Windows.Controls;
 

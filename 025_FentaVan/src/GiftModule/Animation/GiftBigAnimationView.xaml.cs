@@ -2,7 +2,6 @@ using ZalneRel.Utils.WindowManager;
 using FentaVan.RoomModule;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.LogModule;
 using ServiceApi.Utils;
 using System;
 using System.Diagnostics;

@@ -1,7 +1,7 @@
 using LibCore;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,6 +1,6 @@
 using ZalneRel;
 using FentaVan.GiftModule;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -10,7 +10,7 @@ using ZalneRel.Controls;
 using ZalneRel.Utils;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Session;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 using ZalneRel;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 
 namespace FentaVan.GiftModule.Animation
 {

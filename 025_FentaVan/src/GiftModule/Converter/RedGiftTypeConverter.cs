@@ -1,4 +1,3 @@
-using FentaVan.LanguageService;
 using System;
 using System.Globalization;
 namespace FentaVan.GiftModule.Converter

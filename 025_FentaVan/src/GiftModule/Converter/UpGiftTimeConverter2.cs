@@ -1,4 +1,3 @@
-using FentaVan.LanguageService;
 using Pb;
 using System;
 using System.Globalization;

@@ -1,13 +1,9 @@
 using LibCore;
 using Log;
 using ZalneRel;
-using ZalneRel.CommonViewModel.BackPakcage;
 using ZalneRel.CountDownTimer;
-using ZalneRel.PipelineBase.RPC;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
-using FentaVan.BackPackageModule.BackPackage;
-using FentaVan.NobilityModule.Helper;
 using ServiceApi.Gift;
 using System;
 using System.Collections.Generic;
@@ -15,7 +11,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using Util;
 
 namespace FentaVan.GiftModule.GiftPlay
 {

@@ -1,6 +1,5 @@
 using Log;
 using ZalneRel.UIEvent;
-using FentaVan.NobilityModule.Helper;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

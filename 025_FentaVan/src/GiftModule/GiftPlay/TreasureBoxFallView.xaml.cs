@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Shapes;
-using Util;
 
 namespace FentaVan.GiftModule.GiftPlay
 {

@@ -1,13 +1,8 @@
 using Log;
 using ZalneRel;
-using ZalneRel.CommonViewModel.BackPakcage;
 using ZalneRel.CountDownTimer;
-using ZalneRel.Model;
-using ZalneRel.PipelineBase.RPC;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
-using FentaVan.BackPackageModule.BackPackage;
-using FentaVan.NobilityModule.Helper;
 using ServiceApi.Gift;
 using System;
 using System.Collections.Generic;
@@ -17,7 +12,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using Util;
 
 namespace FentaVan.GiftModule.GiftPlay
 {

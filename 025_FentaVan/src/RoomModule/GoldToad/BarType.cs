@@ -2,11 +2,7 @@ using Pb;
 using Stylet;
 using LibCore;
 using Fenverel.StandardUI;
-using ZalneRel.Const;
 using ZalneRel.Controls;
-using ZalneRel.Data;
-using ZalneRel.ThreadTimer;
-using ZalneRel.Threads;
 using ZalneRel.Utils;
 
 namespace FentaVan.RoomModule.GoldToad

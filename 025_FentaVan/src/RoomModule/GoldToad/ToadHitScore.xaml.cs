@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using LibCore;
 using LibCore.Service;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 using ServiceApi.Room.Bean;
 using ServiceApi.Gift.Bean;

@@ -7,11 +7,11 @@ namespace FentaVan.RoomModule.Ranking
     using FentaVan.ShowMode;
     using Protocol.Api;
 	using Pb;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.ShowMode;
     using ServiceApi.ShowMode.Bean;
     using ServiceApi.WindowManager;
-    using ServiceApi.InterProcess.InterProcessEvent;
+    using static ServiceApi.InterProcess.InterProcessEvent;
     using Stylet;
     using System.Collections.ObjectModel;
     using LibCore.Network;

@@ -1,12 +1,12 @@
 using FentaVan.ShowMode;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.ShowMode.Bean;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using Fenverel.DongCha;
 

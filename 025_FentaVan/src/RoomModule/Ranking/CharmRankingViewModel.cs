@@ -6,17 +6,17 @@ using ServiceApi.InterProcess;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using Fenverel.DongCha;
 
 namespace FentaVan.RoomModule.Ranking

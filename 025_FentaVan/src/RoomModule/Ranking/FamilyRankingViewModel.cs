@@ -4,14 +4,12 @@ using System.Threading.Tasks;
 using LibCore;
 using LibCore.Service;
 using ZalneRel;
-using FentaVan.RoomModule.ChatRoomDrop;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using System.Collections.ObjectModel;
 using ServiceApi.Room.Bean;
-using ServiceApi.Nobility.NobilityEvent;
-using ServiceApi.Room.Event;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -20,7 +18,7 @@ using ServiceApi.RoomPattern;
 using Stylet;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace FentaVan.RoomModule.Ranking
 {

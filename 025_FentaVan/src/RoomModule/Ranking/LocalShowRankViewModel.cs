@@ -1,9 +1,9 @@
 using LibCore;
 using LibCore.Service;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;

@@ -3,7 +3,7 @@ using LibCore.Service;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

@@ -15,8 +15,8 @@ using ServiceApi.ShowMode.Bean;
 using Google.Protobuf.Collections;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.ShowMode;
-using ServiceApi.Room.RoomEvent;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 
 namespace FentaVan.RoomModule.Ranking

@@ -7,7 +7,6 @@ using ZalneRel.Controls;
 using System.Runtime.CompilerServices;
 using Pb;
 using ServiceApi.Bag;
-using ServiceApi.Bag.bean;
 using ServiceApi.Room.Session;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.RedEnvelope;
@@ -18,7 +17,7 @@ using LibCore.Network;
 using ZalneRel.Utils;
 using FentaVan.RoomModule.RedRain;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 
 #endregion

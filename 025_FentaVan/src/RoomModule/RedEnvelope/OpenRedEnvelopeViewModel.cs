@@ -5,7 +5,7 @@ using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.RedEnvelope;
 using Stylet;
 using System;

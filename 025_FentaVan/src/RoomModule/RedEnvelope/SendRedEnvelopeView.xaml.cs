@@ -6,8 +6,6 @@ using LibCore;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Pb;
-using ServiceApi.Env;
-using FentaVan.RoomModule.Tools;
 
 namespace FentaVan.RoomModule.RedEnvelope
 {

@@ -8,10 +8,10 @@ namespace FentaVan.RoomModule.RedEnvelope
     using ZalneRel.Widget.CustomToast;
     using Protocol.Api;
     using Pb;
-    using ServiceApi.InterProcess.InterProcessEvent;
+    using static ServiceApi.InterProcess.InterProcessEvent;
     using ServiceApi.RedEnvelope;
     using ServiceApi.Room;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.WindowManager;
     using Stylet;
     using System.Collections.ObjectModel;

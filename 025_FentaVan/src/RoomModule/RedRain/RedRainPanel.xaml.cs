@@ -17,7 +17,7 @@ using Newtonsoft.Json;
 using Protocol.Api;
 using Pb;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 

@@ -11,12 +11,10 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel;
-using ZalneRel.Annotations;
 using ZalneRel.PKHeadLine;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using TorviVan.NobilityModule.Level.ViewModels;
 using FentaVan.RadioFriend;
 using Fenverel.DongCha;
 using Pb;
@@ -24,10 +22,10 @@ using Protocol.Api.UserStatus;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -621,7 +619,7 @@ namespace FentaVan.RoomModule.Talk
                     CreatRumorChannel();
                     if (!CoreValue.Instance.CoreSettings.GetBoolValue(UserConstant.CHANNEL_RUMOR_TIP))
                     {
-                        LibCore.Service.SC.Get<IMizWindowManager>().Show<RumorChannelTipViewModel>();
+                        LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<RumorChannelTipViewModel>();
                         CoreValue.Instance.CoreSettings.SetBoolValue(UserConstant.CHANNEL_RUMOR_TIP, true);
                     }
 

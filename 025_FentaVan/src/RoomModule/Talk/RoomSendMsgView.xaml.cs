@@ -12,7 +12,7 @@ using Pb;
 using Protocol.Api.User;
 using Protocol.Api.UserStatus;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.WindowManager;

@@ -22,8 +22,6 @@ using ServiceApi.Room;
 using ServiceApi.Room.Session;
 using ServiceApi.WindowManager;
 using ALBENOR.VoiceService.Client;
-using ALBENOR.VoiceService.Commands.Voice;
-using ServiceApi.Svc;
 using ServiceApi.Room.Bean;
 using ServiceApi.User.Bean;
 using ServiceApi.User;

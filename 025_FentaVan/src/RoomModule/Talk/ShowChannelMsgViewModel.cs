@@ -2,7 +2,6 @@ using LibCore;
 using LibCore.Network;
 using ZalneRel;
 using Pb;
-using ZalneRel.Network.CubeResourceDownloadMgr;
 using ZalneRel.Widget.CustomToast;
 using System;
 using System.Collections.ObjectModel;
@@ -11,14 +10,12 @@ using System.Windows;
 using ZalneRel.Utils;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using static ZalneRel.BaseView;
 using ServiceApi.Room;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using ServiceApi.WindowManager;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
-using ZalneRel.Utils.MzURL.MzSchemeInfo;
 using Emoji.Wpf;
 
 namespace FentaVan.RoomModule.Talk

@@ -2,9 +2,9 @@ using LibCore;
 using ZalneRel;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.Event.Action;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using ZalneRel.Utils;
 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using static FentaVan.RoomModule.RoomView;
 using Player = ServiceApi.Room.Session.Player;
 using Pb;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Utils.WindowManager;

@@ -1,11 +1,7 @@
 using LibCore;
-using LibCore.Core;
-using ZalneRel.Form;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKUIService;
+using static LibCore.Core;
 using Stylet;
-using ServiceApi.Room.Bean.TopTask;
-using  ZalneRel.Extensions;
+using static  ZalneRel.Extensions;
 using ServiceApi.Room.Bean;
 using MtLogWrapper = ServiceApi.Base.LogWrapper; 
 

@@ -16,7 +16,7 @@ using Pb;
 using ServiceApi.DynConf.Bean;
 using ServiceApi.Gift;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.Utils;

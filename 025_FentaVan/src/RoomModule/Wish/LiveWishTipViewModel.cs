@@ -3,8 +3,6 @@ using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using ZalneRel;
-using ZalneRel.DongCha;
-using ZalneRel.UIExtAction;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi;

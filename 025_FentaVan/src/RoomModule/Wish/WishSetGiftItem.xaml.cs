@@ -7,8 +7,6 @@ using ServiceApi.WishGiftBean;
 using ServiceImpl.Wish;
 using System.Windows;
 using System.Windows.Controls;
-using ZalneRel.UIExtAction;
-using ZalneRel.Extention;
 namespace FentaVan.RoomModule.Wish
 {
     /// <summary>

@@ -14,7 +14,6 @@ using ServiceApi.User;
 using System.Windows;
 using Stylet;
 using System.Windows.Controls;
-using ServiceApi.Room.Bean.SpecialGift;
 
 namespace FentaVan.RoomModule.Talk.Controls
 {

@@ -10,7 +10,7 @@ using Fenverel.Utils.UI;
 using Pb;
 using ServiceApi.Bag;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;

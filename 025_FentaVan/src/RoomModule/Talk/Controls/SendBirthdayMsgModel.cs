@@ -1,4 +1,3 @@
-using ServiceApi.EventReport;
 using System;
 using System.ComponentModel;
 

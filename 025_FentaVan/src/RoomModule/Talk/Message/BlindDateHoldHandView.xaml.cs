@@ -1,10 +1,9 @@
 using ZalneRel;
 using ZalneRel.Vest;
 using ZalneRel.Controls;
-using ZalneRel.Popups;
 using ZalneRel.Utils;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Utils;
 using Stylet;

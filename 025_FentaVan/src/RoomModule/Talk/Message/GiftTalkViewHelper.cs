@@ -1,12 +1,9 @@
 using MivaniaPcResource;
 using Log;
-using ZalneRel.Widget.ImageItem.ImageBrowser;
 using FentaVan.GiftModule.Converter;
-using FentaVan.GiftModule.View;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
-using ServiceApi.Sign.Bean;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using LibCore;
 using ZalneRel.Utils;
-using ZalneRel.Widget.ImageItem.ImageBrowser;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using System.Windows;

@@ -1,7 +1,5 @@
 using LibCore;
 using ZalneRel.Controls;
-using ZalneRel.Control.Hyperlink;
-using ZalneRel.ImagePicker;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomMessageBox;
 using ServiceApi.Room;

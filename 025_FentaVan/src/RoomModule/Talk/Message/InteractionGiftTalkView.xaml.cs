@@ -1,7 +1,5 @@
 using LibCore;
 using ZalneRel.Utils;
-using ZalneRel.Widget.ImageItem.ImageBrowser;
-using ServiceApi.Natasha.Gift;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;

@@ -1,4 +1,3 @@
-using ZalneRel.Controls.RankBadge;
 using Pb;
 using Stylet;
 

@@ -1,7 +1,6 @@
 using LibCore;
-using FentaVan.Constant;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using System.Windows;
 using System.Windows.Controls;
@@ -9,20 +8,15 @@ using System.Windows.Controls.Primitives;
 using LibCore;
 using ZalneRel.Utils;
 using ServiceApi;
-using ServiceApi.Poster;
-using ServiceApi.Poster.Bean;
 using ServiceApi.Effect;
 using ServiceApi.Nobility;
-using ServiceApi.Link;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ZalneRel.Services;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.Utils;
-using ZalneRel.Views.Dialogs;
 using System.Windows.Media.Effects;
 
 namespace FentaVan.RoomModule.Talk.Message

@@ -1,8 +1,7 @@
 using Stylet;
 using LibCore;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.Utils;
-using FentaVan.Util;
 using System.Windows.Controls;
 
 namespace FentaVan.RoomModule.Talk.Message

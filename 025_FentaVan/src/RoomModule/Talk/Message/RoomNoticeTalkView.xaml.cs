@@ -1,6 +1,5 @@
 using Stylet;
 using LibCore;
-using FentaVan.Util;
 using System.Windows.Controls;
 
 namespace FentaVan.RoomModule.Talk.Message

@@ -1,8 +1,6 @@
 using Stylet;
 using LibCore;
-using FentaVan.Util;
 using System.Windows.Controls;
-using FentaVan.Constant;
 using System.Windows;
 
 namespace FentaVan.RoomModule.Talk.Message

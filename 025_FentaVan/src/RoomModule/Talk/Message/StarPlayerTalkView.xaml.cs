@@ -1,6 +1,6 @@
 using LibCore;
 using ZalneRel.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,4 @@
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using System.Windows.Controls;

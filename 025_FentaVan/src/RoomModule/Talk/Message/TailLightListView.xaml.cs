@@ -1,5 +1,3 @@
-using ServiceApi.Ad;
-using ServiceApi.Ad.bean;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;

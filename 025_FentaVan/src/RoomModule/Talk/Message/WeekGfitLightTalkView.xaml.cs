@@ -1,10 +1,9 @@
 using ZalneRel;
 using ZalneRel.GiftWallLightup;
-using ZalneRel.ScreenShot;
 using Newtonsoft.Json;
 using LibCore;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Utils;
@@ -13,7 +12,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using LibCoreUtils.Utils;
-using ZalneRel.UserInfoCard;
 
 namespace FentaVan.RoomModule.Talk.Message
 {

@@ -2,8 +2,7 @@ using Stylet;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using ZalneRel.UserInfoCard;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Pb;
 using LibCore;
 
