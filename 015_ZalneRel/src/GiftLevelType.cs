@@ -9,6 +9,9 @@ namespace ZalneRel
         EqualNormalGift,
         EqualNewYearCountdown,
         EqualBlackGold,
-        EqualYearLevel
+        EqualYearLevel,
+        Default,
+        Top,
+        Common
     }
 }

@@ -7,7 +7,7 @@ using ServiceApi.Gift;
 using static FentaVan.Event.Action.RoomAction;
 using ZalneRel;
 using Pb;
-using ServiceImpl.Coupon;
+using ServiceApi.Coupon;
 using ZalneRel.CountDownTimer;
 using ZalneRel.Utils;
 using ZalneRel.UIEvent;

@@ -44,6 +44,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using ServiceImpl.Coupon;
+using static ServiceApi.Coupon.CouponEvent;
 using ZalneRel.UIEvent;
 using FentaVan.TacitBox;
 

@@ -19,6 +19,7 @@ using System.Collections;
 using Fenverel.DongCha;
 using Color = System.Windows.Media.Color;
 using ZalneRel.Utils;
+using GiftInfo = ServiceApi.Gift.Session.GiftInfo;
 
 namespace FentaVan.GiftModule
 {

@@ -211,7 +211,7 @@ namespace FentaVan.GiftModule.Animation
             }
 
             // 从发送队列取出消息
-            GiftAnimation animationItem = GiftQueue.Dequeue(GiftLevelType.Normal);
+            GiftAnimation animationItem = GiftQueue.Dequeue(GiftLevelType.EqualNormalGift);
             // These notices are dequeued and dropped here, as is any entry with no gift id and no
             // names; no slot is taken for them.
             if (animationItem == null

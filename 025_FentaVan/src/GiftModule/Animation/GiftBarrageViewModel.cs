@@ -109,7 +109,7 @@ namespace FentaVan.GiftModule.Animation
             GiftAnimation animationConsumer = result.GiftAnimation;
 
             // 从发送队列取出消息
-            GiftAnimation animationItem = GiftQueue.Dequeue(GiftLevelType.Normal);
+            GiftAnimation animationItem = GiftQueue.Dequeue(GiftLevelType.EqualNormalGift);
 
             // An entry with no gift id and no names is dropped; its slot goes back to the pool.
             if (animationItem.GiftId == 0 && string.IsNullOrEmpty(animationItem.SenderName) && string.IsNullOrEmpty(animationItem.ReceiveName))

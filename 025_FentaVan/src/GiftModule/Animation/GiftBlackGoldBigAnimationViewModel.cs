@@ -95,13 +95,13 @@ namespace FentaVan.GiftModule.Animation
         private async Task ProcessQueue(ZalneRel.GiftLevelType property, GiftAnimation animation)
         {
             // Only the BlackGold level is played here; other levels are dequeued and dropped.
-            if (property != ZalneRel.GiftLevelType.BlackGold)
+            if (property != ZalneRel.GiftLevelType.EqualBlackGold)
                 return;
 
             if (animation != null)
             {
-                ZalneRel.UIEvent.GiftPlayEvent giftPlayEvent = new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.BlackGold, "", 1000, 0, -1, "", "", "", "", "", null,"","");
-                giftPlayEvent.property = ZalneRel.GiftLevelType.BlackGold;
+                ZalneRel.UIEvent.GiftPlayEvent giftPlayEvent = new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.EqualBlackGold, "", 1000, 0, -1, "", "", "", "", "", null,"","");
+                giftPlayEvent.property = ZalneRel.GiftLevelType.EqualBlackGold;
                 //特殊礼物
                 if (animation.Type == (int)Type.GetBlackGoldGoldenScepter)
                 {
@@ -139,7 +139,7 @@ namespace FentaVan.GiftModule.Animation
                     }
 
 
-                    ZalneRel.UIEvent.GiftPlayEvent event1 = new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.BlackGold, animation.MutAnimationUrl, animation.Duration, 0, animation.Type, "", "", "", "", "", param,"","");
+                    ZalneRel.UIEvent.GiftPlayEvent event1 = new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.EqualBlackGold, animation.MutAnimationUrl, animation.Duration, 0, animation.Type, "", "", "", "", "", param,"","");
 
                     // The unique key lets WaitForComplete match the completion signal of this
                     // playback.
@@ -194,7 +194,7 @@ namespace FentaVan.GiftModule.Animation
                 // signal. Duration is used as milliseconds here but as seconds in the
                 // WaitForComplete call.
                 await Task.Delay(TimeSpan.FromMilliseconds(animation.Duration + 500));
-                EventBus.Publish(new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.BlackGold, "", 0, 0, -1, "", "", "", "", "", null,"",""));
+                EventBus.Publish(new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.EqualBlackGold, "", 0, 0, -1, "", "", "", "", "", null,"",""));
                 await Task.Delay(TimeSpan.FromMilliseconds(100));
                 DebugLog.WriteLine("黑金播放结束");
                 EventBus.Publish(new BlackGoldPlayStateEvent(false));

@@ -19,6 +19,7 @@ using Stylet;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift;
 using static ServiceApi.Room.RoomEvent;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

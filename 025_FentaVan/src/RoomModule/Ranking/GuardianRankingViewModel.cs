@@ -19,6 +19,7 @@ using ServiceApi.User.Bean;
 using System.Threading.Tasks;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

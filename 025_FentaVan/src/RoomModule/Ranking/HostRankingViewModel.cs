@@ -11,6 +11,7 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

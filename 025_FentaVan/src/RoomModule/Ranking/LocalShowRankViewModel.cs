@@ -13,6 +13,7 @@ using ServiceApi.User.Bean;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -12,6 +12,7 @@ using Stylet;
 using System;
 using System.Collections.Generic;
 using System.Windows;
+using UpdatePrivilege = ServiceApi.Nobility.NobilityEvent.UpdatePrivilege;
 
 namespace FentaVan.RoomModule.Ranking
 {

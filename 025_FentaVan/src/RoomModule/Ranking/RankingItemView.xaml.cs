@@ -11,6 +11,8 @@ using System.Windows.Controls;
 using ServiceApi.User;
 using LibCore;
 using LibCore.Service;
+using Rank = ServiceApi.Room.Bean.Rank;
+using Effect = ServiceApi.Effect.Effect;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -50,8 +50,8 @@ namespace FentaVan.RoomModule.RedEnvelope
         #endregion
 
         #region 红包数据
-        private ServiceApi.RedEnvelope.bean.RedEnvelopeBean _mData;
-        public ServiceApi.RedEnvelope.bean.RedEnvelopeBean m_data
+        private ServiceApi.RedEnvelope.bean.RedEnvelopeInfoBean _mData;
+        public ServiceApi.RedEnvelope.bean.RedEnvelopeInfoBean m_data
         {
             get { return _mData; }
             set

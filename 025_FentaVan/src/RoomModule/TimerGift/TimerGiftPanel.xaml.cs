@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using static FentaVan.RoomModule.RoomView;
-using Player = ServiceApi.Room.Session.Player;
 using Pb;
 using static ServiceApi.Room.RoomEvent;
 using System.Windows;

@@ -3,7 +3,6 @@ using static LibCore.Core;
 using Stylet;
 using static  ZalneRel.Extensions;
 using ServiceApi.Room.Bean;
-using MtLogWrapper = ServiceApi.Base.LogWrapper; 
 
 namespace FentaVan.RoomModule.TopTask
 {
