@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using ServiceApi.Egg;
 using ServiceApi.Utils;
+using Service = LibCore.Service;
 
 namespace FentaVan.EggModule
 {

@@ -3,6 +3,7 @@ using System;
 using ServiceApi.InterProcess;
 using ServiceApi.Egg;
 using Stylet;
+using Service = LibCore.Service;
 
 namespace FentaVan.EggModule
 {

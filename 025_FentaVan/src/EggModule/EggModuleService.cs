@@ -16,6 +16,7 @@ using ZalneRel.Widget.CustomToast;
 using System;
 using Protocol;
 using Stylet;
+using Service = LibCore.Service;
 
 namespace FentaVan.EggModule
 {

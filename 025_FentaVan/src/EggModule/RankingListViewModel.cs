@@ -6,6 +6,7 @@ using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
+using Service = LibCore.Service;
 
 namespace FentaVan.EggModule
 {

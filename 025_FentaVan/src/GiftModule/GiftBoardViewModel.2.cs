@@ -33,6 +33,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Effect = ServiceApi.Effect.Effect;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.GiftModule
 {

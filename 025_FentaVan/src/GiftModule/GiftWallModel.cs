@@ -20,6 +20,7 @@ using Fenverel.DongCha;
 using Color = System.Windows.Media.Color;
 using ZalneRel.Utils;
 using GiftInfo = ServiceApi.Gift.Session.GiftInfo;
+using Service = LibCore.Service;
 
 namespace FentaVan.GiftModule
 {

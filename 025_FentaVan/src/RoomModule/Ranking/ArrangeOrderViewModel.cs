@@ -17,6 +17,7 @@ namespace FentaVan.RoomModule.Ranking
     using LibCore.Network;
     using ServiceApi.Nobility.Bean;
     using System.Windows.Threading;
+    using CustomToast = ZalneRel.Widget.CustomToast;
 
     /// <summary>
     /// 比赛排档

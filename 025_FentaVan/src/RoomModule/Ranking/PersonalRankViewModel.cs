@@ -16,6 +16,7 @@ using Protocol.Api;
 using Stylet;
 using System;
 using System.Threading.Tasks;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -18,6 +18,7 @@ using ServiceApi.ShowMode;
 using static ServiceApi.Room.RoomEvent;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -19,6 +19,7 @@ using FentaVan.RoomModule.RedRain;
 using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;
 using Stylet;
+using Service = LibCore.Service;
 
 #endregion
 

@@ -16,6 +16,7 @@ namespace FentaVan.RoomModule.RedEnvelope
     using Stylet;
     using System.Collections.ObjectModel;
     using System.Windows;
+    using CustomToast = ZalneRel.Widget.CustomToast;
 
     internal class SendRedEnvelopeViewModel : SingleViewModel, IHandle<LeaveRoomSuccess>
     {

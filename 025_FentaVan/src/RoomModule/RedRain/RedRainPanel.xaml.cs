@@ -20,6 +20,7 @@ using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
+using Service = LibCore.Service;
 
 #endregion
 

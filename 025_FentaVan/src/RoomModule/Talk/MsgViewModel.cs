@@ -41,6 +41,7 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Talk
 {

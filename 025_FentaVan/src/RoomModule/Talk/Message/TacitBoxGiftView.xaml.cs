@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Talk.Message
 {

@@ -9,6 +9,7 @@ using System.Windows;
 using System.Windows.Input;
 using ServiceApi.Effect;
 using Fenverel.Utils.UI;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Talk.Message
 {
