@@ -5,6 +5,7 @@ using ZalneRel.CountDownTimer;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using ServiceApi.Gift;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -304,8 +304,8 @@ namespace FentaVan.RoomModule.Ranking
             AddChild(m_OpenBtn);
             // Chair 1 and chair 6 are the two host seats. Every Boss1 and Boss2 check below
             // depends on this mapping.
-            Boss1 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairByChairId(1);
-            Boss2 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairByChairId(6);
+            Boss1 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChair(1);
+            Boss2 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChair(6);
 
             Boss1GuardianList = new ObservableCollection<Rank>();
             Boss2GuardianList = new ObservableCollection<Rank>();
