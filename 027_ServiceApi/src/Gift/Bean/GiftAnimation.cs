@@ -70,6 +70,8 @@ namespace ServiceApi.Gift.Bean
         public ServiceApi.Gift.Bean.GiftAnimationType AnimationType { get; set; }
         public string FamilyTag { get; set; }
         public Pb.GiftGradient Gradient { get; set; }
+        public Effect.InRoomEffectBean InRoomEffect { get; set; }
+        public bool IsIntiMsg { get; set; }
     }
 
     /// <summary>
