@@ -1,4 +1,5 @@
 using Log;
+using LibCore;
 using ZalneRel;
 using ZalneRel.CountDownTimer;
 using ZalneRel.UIEvent;
