@@ -87,7 +87,7 @@ namespace ServiceApi.Gift.Bean
             Box = box;
             SenderId = senderId;
         }
-        public Pb.Effect Effect { get; set; }
+        public Pb.EffectConfig Effect { get; set; }
         public ServiceApi.Gift.Bean.Gift Gift { get; set; }
         public bool GiftBelongToSender { get; set; }
         public object Num { get; set; }
