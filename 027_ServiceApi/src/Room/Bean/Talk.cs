@@ -61,5 +61,7 @@ namespace ServiceApi.Room.Bean
         public int WealthLevel { get; set; }
         public string RouteUrl { get; set; }
         public AsyncObservableCollection<ServiceApi.Effect.Effect> Taillights { get; set; } = new AsyncObservableCollection<ServiceApi.Effect.Effect>();
+        public EggMsg EggMsg { get; set; }
+        public NewGiftBoxMsg GiftBoxMsg { get; set; }
     }
 }
