@@ -2,11 +2,11 @@ using LibCore;
 using ZalneRel.Utils;
 using ServiceApi.App;
 using ServiceApi.Egg;
-using ServiceApi.Egg.BoardInfo;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
+using Service = LibCore.Service;
 
 namespace FentaVan.EggModule
 {

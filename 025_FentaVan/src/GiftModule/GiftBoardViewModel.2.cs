@@ -2,15 +2,13 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel;
-using ZalneRel.Network;
 using ZalneRel.Utils;
 using ZalneRel.UIEvent;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using FentaVan.Event.Action.RoomAction;
-using FentaVan.GiftModule.Intimate;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.RoomModule.Live.CarnivalParty;
 using Fenverel.DongCha;
 using Pb;
@@ -35,10 +33,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Effect = ServiceApi.Effect.Effect;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.GiftModule
 {
-	public partial class GiftBoardViewModel : SubViewModel, IHandle<OpenGiftBoardAction>, IHandle, IHandle<CloseGiftBoardAction>, IHandle<RewordAction>, IHandle<SendFlowerAction>, IHandle<SendTimerGiftAction>, IHandle<ServiceApi.Gift.GiftEvent.UpdateReceiverEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyRspEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecDismissEvent>, IHandle<ServiceApi.Effect.EffectEvent.PlayerEffectEvent>, IHandle<OpenUpGiftBoardEvent>, IHandle<ServiceApi.Gift.GiftEvent.UpdateProtectEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsConfigChangeEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsEmptyEvent>, IHandle<PkInfo>, IHandle<SingleLivePkInfo>, IHandle<SingleLiveOCPkInfo>, IHandle<ServiceApi.Room.RoomEvent.RoomPatternChangeEvent>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>, IHandle<BarrageGameEntryPush>, IHandle<ServiceApi.Gift.GiftEvent.RoomGiftBagNumChanged>, IHandle<TitalGiftBannerPush>, IHandle<WealthChange>, IHandle<ServiceApi.Nobility.NobilityEvent.AfterUpdateNobilityEvent>, IHandle<StarTrainGiftBannerPush>, IHandle<ServiceImpl.Coupon.CouponEvent.OnCouponListChanged>, IHandle<BroadcastTimeLimitedDiscountGiftConf>, IHandle<ServiceApi.Gift.GiftEvent.RefreshDiscountEvent>, IHandle<ServiceApi.App.Event.EventApp.ActivityDataEvent>
+	public partial class GiftBoardViewModel : SubViewModel, IHandle<OpenGiftBoardAction>, IHandle, IHandle<CloseGiftBoardAction>, IHandle<RewordAction>, IHandle<SendFlowerAction>, IHandle<SendTimerGiftAction>, IHandle<ServiceApi.Gift.GiftEvent.UpdateReceiverEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyRspEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecDismissEvent>, IHandle<ServiceApi.Effect.EffectEvent.PlayerEffectEvent>, IHandle<OpenUpGiftBoardEvent>, IHandle<ServiceApi.Gift.GiftEvent.UpdateProtectEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsConfigChangeEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsEmptyEvent>, IHandle<PkInfo>, IHandle<SingleLivePkInfo>, IHandle<SingleLiveOCPkInfo>, IHandle<ServiceApi.Room.RoomEvent.RoomPatternChangeEvent>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>, IHandle<BarrageGameEntryPush>, IHandle<ServiceApi.Gift.GiftEvent.RoomGiftBagNumChanged>, IHandle<TitalGiftBannerPush>, IHandle<WealthChange>, IHandle<ServiceApi.Nobility.NobilityEvent.AfterUpdateNobilityEvent>, IHandle<StarTrainGiftBannerPush>, IHandle<ServiceApi.Coupon.CouponEvent.OnCouponListChanged>, IHandle<BroadcastTimeLimitedDiscountGiftConf>, IHandle<ServiceApi.Gift.GiftEvent.RefreshDiscountEvent>, IHandle<ServiceApi.App.Event.EventApp.ActivityDataEvent>
 	{
 		public EffectBanner SelectEffectBanner
 		{
@@ -184,7 +183,7 @@ namespace FentaVan.GiftModule
 							}
 							else if (sendError.ErrorCode == 33160)
 							{
-								SC.Get<IMizWindowManager>().Show<MinorTipViewModel>();
+								SC.Get<IMivaniaWindowManager>().Show<MinorTipViewModel>();
 							}
 							else if (sendError.ErrorCode == 31067)
 							{
@@ -677,7 +676,7 @@ namespace FentaVan.GiftModule
 
 		public void HandleGiftUpShow(string msg)
 		{
-			UpGiftWinViewModel upGiftWinViewModel = SC.Get<IMizWindowManager>().Show<UpGiftWinViewModel>();
+			UpGiftWinViewModel upGiftWinViewModel = SC.Get<IMivaniaWindowManager>().Show<UpGiftWinViewModel>();
 			if (upGiftWinViewModel != null)
 			{
 				upGiftWinViewModel.InitData(msg);

@@ -5,21 +5,21 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.RoomPattern;
 using Stylet;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Nobility.NobilityEvent;
-using ServiceApi.Room.Event;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Threading.Tasks;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Gift;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {
@@ -304,8 +304,8 @@ namespace FentaVan.RoomModule.Ranking
             AddChild(m_OpenBtn);
             // Chair 1 and chair 6 are the two host seats. Every Boss1 and Boss2 check below
             // depends on this mapping.
-            Boss1 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairByChairId(1);
-            Boss2 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairByChairId(6);
+            Boss1 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChair(1);
+            Boss2 = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChair(6);
 
             Boss1GuardianList = new ObservableCollection<Rank>();
             Boss2GuardianList = new ObservableCollection<Rank>();

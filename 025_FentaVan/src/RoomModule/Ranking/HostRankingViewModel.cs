@@ -1,7 +1,7 @@
 using LibCore;
 using LibCore.Service;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
@@ -11,6 +11,7 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

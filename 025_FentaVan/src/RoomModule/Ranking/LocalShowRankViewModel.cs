@@ -1,9 +1,9 @@
 using LibCore;
 using LibCore.Service;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
@@ -13,6 +13,7 @@ using ServiceApi.User.Bean;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
+using Rank = ServiceApi.Room.Bean.Rank;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -3,7 +3,7 @@ using LibCore.Service;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.Nobility;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -12,6 +12,7 @@ using Stylet;
 using System;
 using System.Collections.Generic;
 using System.Windows;
+using UpdatePrivilege = ServiceApi.Nobility.NobilityEvent.UpdatePrivilege;
 
 namespace FentaVan.RoomModule.Ranking
 {

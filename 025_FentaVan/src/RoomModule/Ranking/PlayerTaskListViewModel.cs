@@ -15,9 +15,10 @@ using ServiceApi.ShowMode.Bean;
 using Google.Protobuf.Collections;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.ShowMode;
-using ServiceApi.Room.RoomEvent;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Ranking
 {

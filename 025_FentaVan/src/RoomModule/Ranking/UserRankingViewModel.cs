@@ -6,11 +6,11 @@ using ZalneRel.Widget.CustomToast;
 using TorviVan.Nobility;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.App.Event.OnOffEvent;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Nobility.NobilityEvent;
+using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;
@@ -26,6 +26,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.RoomModule.Ranking
 {

@@ -7,7 +7,6 @@ using ZalneRel.Controls;
 using System.Runtime.CompilerServices;
 using Pb;
 using ServiceApi.Bag;
-using ServiceApi.Bag.bean;
 using ServiceApi.Room.Session;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.RedEnvelope;
@@ -18,8 +17,9 @@ using LibCore.Network;
 using ZalneRel.Utils;
 using FentaVan.RoomModule.RedRain;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
+using Service = LibCore.Service;
 
 #endregion
 
@@ -51,8 +51,8 @@ namespace FentaVan.RoomModule.RedEnvelope
         #endregion
 
         #region 红包数据
-        private ServiceApi.RedEnvelope.bean.RedEnvelopeBean _mData;
-        public ServiceApi.RedEnvelope.bean.RedEnvelopeBean m_data
+        private ServiceApi.RedEnvelope.bean.RedEnvelopeInfoBean _mData;
+        public ServiceApi.RedEnvelope.bean.RedEnvelopeInfoBean m_data
         {
             get { return _mData; }
             set

@@ -20,8 +20,7 @@ using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
 using TorviVan.Nobility;
 using FentaVan.BarrageGame;
-using FentaVan.Event.Action.ChatAction;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using FentaVan.EggModule;
 using FentaVan.GiftModule;
 using FentaVan.GiftModule.Animation;
@@ -31,17 +30,18 @@ using ServiceApi.Egg;
 using ServiceApi.IM.bean;
 using ServiceApi.IM.Event;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Talk
 {

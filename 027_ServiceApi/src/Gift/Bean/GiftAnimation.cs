@@ -70,6 +70,8 @@ namespace ServiceApi.Gift.Bean
         public ServiceApi.Gift.Bean.GiftAnimationType AnimationType { get; set; }
         public string FamilyTag { get; set; }
         public Pb.GiftGradient Gradient { get; set; }
+        public Effect.InRoomEffectBean InRoomEffect { get; set; }
+        public bool IsIntiMsg { get; set; }
     }
 
     /// <summary>
@@ -85,7 +87,7 @@ namespace ServiceApi.Gift.Bean
             Box = box;
             SenderId = senderId;
         }
-        public Pb.Effect Effect { get; set; }
+        public Pb.EffectConfig Effect { get; set; }
         public ServiceApi.Gift.Bean.Gift Gift { get; set; }
         public bool GiftBelongToSender { get; set; }
         public object Num { get; set; }

@@ -1,5 +1,3 @@
-using ServiceApi.Ad;
-using ServiceApi.Ad.bean;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
@@ -11,6 +9,7 @@ using System.Windows;
 using System.Windows.Input;
 using ServiceApi.Effect;
 using Fenverel.Utils.UI;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.Talk.Message
 {
