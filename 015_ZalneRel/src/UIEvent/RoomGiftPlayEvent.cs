@@ -13,6 +13,15 @@ namespace ZalneRel.UIEvent
     {
     }
 
+    // 礼物升级动画
+    public class UpGiftPlayEvent
+    {
+        public string GiftImg1 { get; set; }
+        public string GiftImg2 { get; set; }
+        public string Msg { get; set; }
+        public string Url { get; set; }
+    }
+
     // 新年特效播放
     public class NewYearPlayEvent
     {
