@@ -8,7 +8,7 @@ namespace DrateZo.Pages.UserModule
     /// <summary>
     /// ConsumerLimitSelView.xaml 的交互逻辑
     /// </summary>
-    public partial class ConsumerLimitSelView : MizWindow, System.ComponentModel.INotifyPropertyChanged
+    public partial class ConsumerLimitSelView : MivaniaWindow, System.ComponentModel.INotifyPropertyChanged
     {
         private List<Pb.DayGiftConsumerSettingItem> age;
         public List<Pb.DayGiftConsumerSettingItem> GiftConsumerList

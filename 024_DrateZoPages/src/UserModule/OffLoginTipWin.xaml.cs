@@ -7,7 +7,7 @@ namespace DrateZo.Pages.UserModule
     /// <summary>
     /// OffLoginTipWin.xaml 的交互逻辑
     /// </summary>
-    public partial class OffLoginTipWin : MizWindow
+    public partial class OffLoginTipWin : MivaniaWindow
     {
         public bool IsOK = false;
         public OffLoginTipWin()

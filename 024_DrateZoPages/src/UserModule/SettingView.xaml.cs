@@ -16,7 +16,7 @@ namespace DrateZo.Pages.UserModule
     /// <summary>
     /// SettingView.xaml 的交互逻辑
     /// </summary>
-    public partial class SettingView : MizWindow
+    public partial class SettingView : MivaniaWindow
     {
         public SettingView()
         {

@@ -264,18 +264,18 @@ namespace DrateZo.Pages.UserModule
 
         public static void ShowHomePage(long playerId)
         {
-            HomePageViewModel windowViewModel = SC.Get<IMizWindowManager>().Show<HomePageViewModel>();
+            HomePageViewModel windowViewModel = SC.Get<IMivaniaWindowManager>().Show<HomePageViewModel>();
             if (windowViewModel != null)
             {
                 windowViewModel.OnlyCloseSubModel();
                 windowViewModel.Init(playerId);
             }
-            SC.Get<IMizWindowManager>().Show<HomePageViewModel>();
+            SC.Get<IMivaniaWindowManager>().Show<HomePageViewModel>();
         }
 
         public static void ShowBigPicture(string bigPicIcon)
         {
-            BigPicViewModel bigPicViewModel = SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Avatar, PicType.Avatar);
+            BigPicViewModel bigPicViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Avatar, PicType.Avatar);
             if (bigPicViewModel != null)
             {
                 bigPicViewModel.SetBigPicUrl(bigPicIcon);
@@ -291,7 +291,7 @@ namespace DrateZo.Pages.UserModule
                     MzToastViewModel.Show(noticeMsg, 3000);
                     break;
                 case Pb.NoticeType.Remind:
-                    SC.Get<IMizWindowManager>().Show<RealNameTipViewModel>();
+                    SC.Get<IMivaniaWindowManager>().Show<RealNameTipViewModel>();
                     break;
                 case Pb.NoticeType.Push:
                     SC.Get<IUserService>().getLoginManager().Logout();
@@ -530,16 +530,16 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.driver")
             {
-                var lastNobilitySybol = SC.Get<IMizWindowManager>().GetWindowSymbolManager()
+                var lastNobilitySybol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager()
                     .GetWindowSymbol<NobilitySettingViewModel>();
-                if (SC.Get<IMizWindowManager>().GetViewModel(lastNobilitySybol) is NobilitySettingViewModel)
+                if (SC.Get<IMivaniaWindowManager>().GetViewModel(lastNobilitySybol) is NobilitySettingViewModel)
                 {
-                    var settingViewModel = SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>();
+                    var settingViewModel = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
                     if (settingViewModel != null && settingViewModel.ShowDriverWin())
                         return;
                 }
 
-                var driverWinViewModel = SC.Get<IMizWindowManager>().Show<DriverWinViewModel>();
+                var driverWinViewModel = SC.Get<IMivaniaWindowManager>().Show<DriverWinViewModel>();
                 if (driverWinViewModel != null)
                 {
                     driverWinViewModel.NobilityDriverVm.TabSelectIndex = 1;
@@ -680,7 +680,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.personal_info")
             {
-                var settingViewModel = SC.Get<IMizWindowManager>().Show<SettingViewModel>();
+                var settingViewModel = SC.Get<IMivaniaWindowManager>().Show<SettingViewModel>();
                 settingViewModel?.SwitchSetting(SettingType.PersonInfo);
             }
             else if (cmdID == "valdero.intimate_ceremony_msg")
@@ -731,7 +731,7 @@ namespace DrateZo.Pages.UserModule
                 string source = HttpUtility.ParseQueryString(message)["source"];
                 int buyNobilitySource;
                 int.TryParse(source, out buyNobilitySource);
-                var wind = SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>();
+                var wind = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
                 wind?.InitData((Pb.BuyNobilitySource)buyNobilitySource);
             }
             else if (cmdID == "valdero.nobility_mainpage")
@@ -878,7 +878,7 @@ namespace DrateZo.Pages.UserModule
                     
                     if (medalInfo != null)
                     {
-                        SC.Get<IMizWindowManager>()
+                        SC.Get<IMivaniaWindowManager>()
                             .ShowWithSymbolParam<HonourDetailViewModel>("HonourDetailViewModel",
                                 medalInfo, isSelf);
                     }
@@ -900,7 +900,7 @@ namespace DrateZo.Pages.UserModule
         /// </summary>
         private static async Task ShowVoiceCardView()
         {
-            var vm = SC.Get<IMizWindowManager>().Show<VoiceCardWinViewModel>();
+            var vm = SC.Get<IMivaniaWindowManager>().Show<VoiceCardWinViewModel>();
             if (vm != null)
             {
                 var user = SC.Get<IUserService>().getUserSession().GetMasterProfile();
@@ -921,7 +921,7 @@ namespace DrateZo.Pages.UserModule
         {
             try
             {
-                var viewModel = SC.Get<IMizWindowManager>().Show<VoiceCardRecordViewModel>();
+                var viewModel = SC.Get<IMivaniaWindowManager>().Show<VoiceCardRecordViewModel>();
                 if (viewModel != null)
                 {
                     await viewModel.InitData();

@@ -12,7 +12,7 @@ namespace DrateZo.Pages.UserModule.HomePage
     /// <summary>
     /// DeleteIntimateFriend.xaml 的交互逻辑
     /// </summary>
-    public partial class DeleteIntimateFriend : MizWindow
+    public partial class DeleteIntimateFriend : MivaniaWindow
     {
         /// <summary>
         /// Null if DataContext is replaced by another type, so the members below would throw.

@@ -213,7 +213,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         }
         public void OnBtnHighLight()
         {
-            LibCore.Service.SC.Get<IMizWindowManager>().Show<HighlightGiftListViewModel>(m_PlayID);
+            LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<HighlightGiftListViewModel>(m_PlayID);
         }
 
         public void OnScrollChanged(object sender, ScrollChangedEventArgs e)

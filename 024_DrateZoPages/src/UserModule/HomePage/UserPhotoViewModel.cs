@@ -241,8 +241,8 @@ namespace DrateZo.Pages.UserModule.HomePage
 
             // Brings the big-picture window to the front. This also runs after an upload click,
             // where it only activates whatever window holds that symbol.
-            string symbol = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
-            SC.Get<IMizWindowManager>().ActiveWindow(symbol);
+            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
+            SC.Get<IMivaniaWindowManager>().ActiveWindow(symbol);
         }
 
         /// <summary>
@@ -340,8 +340,8 @@ namespace DrateZo.Pages.UserModule.HomePage
             // After a delete the album is reloaded and the viewer for this photo is closed.
             this.refreshUserPhotoList(this._playerId);
 
-            string symbol = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
-            BigPicViewModel viewModel = SC.Get<IMizWindowManager>().GetViewModel(symbol) as BigPicViewModel;
+            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
+            BigPicViewModel viewModel = SC.Get<IMivaniaWindowManager>().GetViewModel(symbol) as BigPicViewModel;
             if (viewModel != null)
             {
                 viewModel.RequestClose();
@@ -350,7 +350,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         private void showPhoto(MeWoPhotoBean photoInfo)
         {
-            var bigPicWindow = SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.OtherPhoto, PicType.OtherPhoto);
+            var bigPicWindow = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.OtherPhoto, PicType.OtherPhoto);
             if (bigPicWindow != null)
             {
                 // One OptPhotoViewModel is reused for every photo, so the delete handler is

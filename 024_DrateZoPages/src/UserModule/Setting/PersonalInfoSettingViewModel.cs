@@ -816,7 +816,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 return;
             }
 
-            var win = SC.Get<IMizWindowManager>().Show<UpdateHeadPortraitViewModel>();
+            var win = SC.Get<IMivaniaWindowManager>().Show<UpdateHeadPortraitViewModel>();
             if (win != null)
             {
                 win.Init(m_CanSetGif, ImageUploadType.HeadIcon);
@@ -830,7 +830,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 return;
             }
 
-            var win = SC.Get<IMizWindowManager>().Show<UpdateHeadPortraitViewModel>();
+            var win = SC.Get<IMivaniaWindowManager>().Show<UpdateHeadPortraitViewModel>();
             if (win != null)
             {
                 win.Init(m_CanSetGif, ImageUploadType.ChairIcon);
@@ -1467,7 +1467,7 @@ namespace DrateZo.Pages.UserModule.Setting
         public void ShowSetVoiceCard()
         {
             Log.L.info("点击显示声鉴卡设置");
-            var win = SC.Get<IMizWindowManager>().Show<VoiceCardWinViewModel>();
+            var win = SC.Get<IMivaniaWindowManager>().Show<VoiceCardWinViewModel>();
             if (win != null)
             {
                 win.InitData(User);
@@ -1498,7 +1498,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 {
                     // 用户没有声鉴卡，打开录制界面
                     Log.L.info("用户未录制声鉴卡，打开录制窗口");
-                    var win = SC.Get<IMizWindowManager>().Show<VoiceCardRecordViewModel>();
+                    var win = SC.Get<IMivaniaWindowManager>().Show<VoiceCardRecordViewModel>();
                     if (win != null)
                     {
                         await win.InitData();

@@ -9,7 +9,7 @@ namespace DrateZo.Pages.UserModule.Setting
     /// <summary>
     /// SayHelloMarkView.xaml 的交互逻辑
     /// </summary>
-    public partial class SayHelloMarkView : MizWindow
+    public partial class SayHelloMarkView : MivaniaWindow
     {
         public SayHelloMarkView()
         {

@@ -169,7 +169,7 @@ namespace DrateZo.Pages.UserModule.Setting
             // Show returns the view model of the picture window that is already open; its TmpPath
             // and upload type decide what gets uploaded.
             UpdateHeadPortraitViewModel vm =
-                SC.Get<IMizWindowManager>()
+                SC.Get<IMivaniaWindowManager>()
                     .Show<UpdateHeadPortraitViewModel>();
             stringID = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id.ToString();
             if(string.IsNullOrEmpty(vm.TmpPath))

@@ -453,7 +453,7 @@ DongChaEventReporterService.ReportFenverelEvent("cl_usr_sound_card_page_click", 
 // 关闭当前窗口
 RequestClose();
 // 打开录制窗口
-var recordViewModel = SC.Get<IMizWindowManager>().Show<VoiceCardRecordViewModel>();
+var recordViewModel = SC.Get<IMivaniaWindowManager>().Show<VoiceCardRecordViewModel>();
 // 初始化录制窗口数据
 if (recordViewModel != null)
 {

@@ -22,7 +22,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 	/// <summary>
 	/// 我的访客记录  TA的访客记录
 	/// </summary>
-	public partial class MyVisitorRecView : MizWindow
+	public partial class MyVisitorRecView : MivaniaWindow
 	{
 		public MyVisitorRecView()
 		{

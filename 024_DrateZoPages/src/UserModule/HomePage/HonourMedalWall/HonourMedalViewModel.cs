@@ -320,7 +320,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
                 return;
             }
 
-            SC.Get<IMizWindowManager>()
+            SC.Get<IMivaniaWindowManager>()
                 .ShowWithSymbolParam<HonourDetailViewModel>(nameof(HonourDetailViewModel), medal, IsSelf);
         }
 

@@ -209,7 +209,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
                         medal.Id = honour.HonourEffect.Id;
                     }
 
-                    SC.Get<IMizWindowManager>()
+                    SC.Get<IMivaniaWindowManager>()
                         .ShowWithSymbolParam<HonourDetailViewModel>(nameof(HonourDetailViewModel), medal, IsSelf);
                 }
             }

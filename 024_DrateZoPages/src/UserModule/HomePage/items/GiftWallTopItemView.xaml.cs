@@ -59,7 +59,7 @@ namespace DrateZo.Pages.UserModule.HomePage.items
         public async void MoreBtnCmd()
         {
             UserBean userBean = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(_playerId, RequestSourceType.Smart, true);
-            SC.Get<IMizWindowManager>().Show<MainPanelModule.RadioFriend.MyRadioGiftViewModel>(_playerId , userBean.Name);
+            SC.Get<IMivaniaWindowManager>().Show<MainPanelModule.RadioFriend.MyRadioGiftViewModel>(_playerId , userBean.Name);
         }
 
         /// <summary>

@@ -163,7 +163,7 @@ namespace DrateZo.Pages.UserModule.HomePage.items
         public void ClickItemBtn(MusicWorkItemBean data)
         {
             // The player window gets the whole list as well as the clicked item.
-            var vm = SC.Get<IMizWindowManager>().Show<MusicWorkPlayViewModel>();
+            var vm = SC.Get<IMivaniaWindowManager>().Show<MusicWorkPlayViewModel>();
             vm.SetData(MusicWorkList, data, Player, IsSelf);
         }
 
