@@ -15,11 +15,11 @@ using ZalneRel.Browser;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.App;
 using ServiceApi.IM.PrivateChat;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.UserModule
 {

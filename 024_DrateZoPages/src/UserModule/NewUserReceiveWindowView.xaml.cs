@@ -6,11 +6,11 @@ using LibCore.Network;
 using ZalneRel.Utils;
 using ServiceApi.App;
 using Protocol.Api.UserStatus;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.Utils;
 using ServiceApi.Room;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ZalneRel.Browser;
 
 namespace DrateZo.Pages.UserModule

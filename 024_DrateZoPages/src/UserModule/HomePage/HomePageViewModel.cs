@@ -9,7 +9,7 @@ using Pb;
 using Protocol;
 using PluginPb;
 using ServiceApi.App;
-using ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Brotherhood;
 using ServiceApi.Community;
 using ServiceApi.Gift;

@@ -6,7 +6,7 @@ using ServiceApi.App;
 using ServiceApi.App.Api;
 using ServiceApi.Community;
 using ServiceApi.HighLightGift.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

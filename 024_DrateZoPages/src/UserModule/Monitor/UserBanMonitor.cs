@@ -5,7 +5,7 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event.EventUser;

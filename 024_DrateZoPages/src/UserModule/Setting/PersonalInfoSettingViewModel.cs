@@ -13,7 +13,7 @@ using DrateZo.Pages.UserModule.HomePage.items;
 using Pb;
 using Protocol.Api.User;
 using ServiceApi.App;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;

@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Input;
 using LibCore;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Event.SayHelloEvent;
+using static ServiceApi.IM.Event.SayHelloEvent;
 
 
 namespace DrateZo.Pages.UserModule.Setting

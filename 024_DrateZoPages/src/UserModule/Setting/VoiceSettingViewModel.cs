@@ -11,7 +11,7 @@ using ServiceApi.Live;
 using ServiceApi.Live.LiveEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 using System;

@@ -6,7 +6,7 @@ using Pb;
 using ServiceApi.Effect;
 using ServiceApi.House.Bean;
 using ServiceApi.House;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Topic.Bean;
 using ServiceApi.Topic;
 using ServiceApi.User.Bean;

@@ -7,7 +7,7 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ServiceApi.Effect;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.User;

@@ -1,6 +1,6 @@
 using LibCore;
 using ZalneRel;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -4,7 +4,7 @@ using LibCore;
 using LibCore.Service;
 using Pb;
 using ServiceApi.Hall.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;

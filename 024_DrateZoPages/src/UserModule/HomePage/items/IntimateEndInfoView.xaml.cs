@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using LibCore;
 using ZalneRel.WindowManager;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.UserModule.HomePage.items
 {

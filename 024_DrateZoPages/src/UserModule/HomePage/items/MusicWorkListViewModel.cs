@@ -6,7 +6,7 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Protocol.Api;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using ServiceApi.User;
