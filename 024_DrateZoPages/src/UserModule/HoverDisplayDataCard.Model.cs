@@ -18,7 +18,6 @@ using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.App;
-using ServiceApi.IM.PrivateChat;
 using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.UserModule

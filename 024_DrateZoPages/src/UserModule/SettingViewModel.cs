@@ -14,7 +14,6 @@ using System.Diagnostics;
 using ServiceApi.IM;
 using LibCore;
 using LibCore.Service;
-using ZalneRel.Utils.VoiceSysUtils;
 using LibCoreUtils.WebView;
 using System.Windows.Interop;
 

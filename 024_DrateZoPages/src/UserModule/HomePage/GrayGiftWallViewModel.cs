@@ -2,7 +2,6 @@ using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Behavior;
 using ZalneRel.Widget.CustomToast;
-using DrateZo.Pages.MasterEditModule;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
 using ServiceApi.HomePage;

@@ -1,4 +1,3 @@
-using Common.Log;
 using LibCore;
 using ZalneRel;
 using ZalneRel.Utils;
@@ -10,13 +9,11 @@ using Protocol;
 using PluginPb;
 using ServiceApi.App;
 using static ServiceApi.App.Event.OnOffEvent;
-using ServiceApi.Brotherhood;
 using ServiceApi.Community;
 using ServiceApi.Gift;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
-using SvcDataTransporter;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,16 +1,8 @@
-using ZalneRel.Converter;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using DrateZo.Pages.UserModule.HomePage.BasicInfo;
-using DrateZo.Pages.UserModule.HomePage.Common;
-using DrateZo.Pages.UserModule.HomePage.DefindedTag;
-using DrateZo.Pages.UserModule.HomePage.Follow;
-using DrateZo.Pages.UserModule.HomePage.InterestGame;
 using DrateZo.Pages.UserModule.HomePage.items;
-using DrateZo.Pages.UserModule.HomePage.Tag;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.Other.Bean;
 using ServiceApi.User;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
-using DrateZo.Pages.UserModule.Me;
 using ServiceApi.User.Bean;
 using System;
 

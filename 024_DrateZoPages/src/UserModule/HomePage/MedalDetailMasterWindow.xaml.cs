@@ -1,7 +1,5 @@
 using ZalneRel;
-using ZalneRel.Svga;
 using ZalneRel.Widget;
-using DrateZo.Pages.UserModule.Me;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;

@@ -1,6 +1,4 @@
 using LibCore;
-using ServiceApi.MusicWork;
-using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using Stylet;
 using System;

@@ -1,9 +1,8 @@
 using DrateZo.Pages.CommunityModule;
 using DrateZo.Pages.CommunityModule.Item;
-using DrateZo.Pages.CommunityModule.EventCommunity;
+using static DrateZo.Pages.CommunityModule.EventCommunity;
 using ServiceApi;
 using ServiceApi.App;
-using ServiceApi.App.Api;
 using ServiceApi.Community;
 using ServiceApi.HighLightGift.bean;
 using static ServiceApi.InterProcess.InterProcessEvent;

@@ -1,8 +1,6 @@
 using ZalneRel.Controls;
-using ZalneRel.ExtApi;
 using ZalneRel.Utils;
 using ZalneRel.WindowManager;
-using ZalneRel.WindowManagr;
 using ServiceApi.HighLightGift.bean;
 using ServiceApi.User.Event;
 using System;

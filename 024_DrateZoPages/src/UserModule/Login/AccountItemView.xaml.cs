@@ -1,4 +1,3 @@
-using ZalneRel.Util;
 using System.Windows;
 using System.Windows.Controls;
 

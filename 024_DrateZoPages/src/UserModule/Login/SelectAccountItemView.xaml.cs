@@ -1,7 +1,6 @@
 using LibCore.Network;
 using ZalneRel.Controls;
 using ZalneRel.Widget;
-using MizModule.Utils;
 using ServiceApi.User.Bean;
 using System.Windows;
 using System.Windows.Controls;

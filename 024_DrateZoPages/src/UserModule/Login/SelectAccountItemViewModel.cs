@@ -1,6 +1,5 @@
 using ZalneRel.Controls;
 using ZalneRel.Widget;
-using MizModule.Utils;
 using ServiceApi.User.Bean;
 using System.Windows.Controls;
 

@@ -8,7 +8,7 @@ using ServiceApi.App;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Event.EventUser;
+using static ServiceApi.User.Event.EventUser;
 using Stylet;
 using System;
 using System.Threading.Tasks;

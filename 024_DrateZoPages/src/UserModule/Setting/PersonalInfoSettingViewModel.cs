@@ -5,7 +5,7 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.UserModule.HomePage;

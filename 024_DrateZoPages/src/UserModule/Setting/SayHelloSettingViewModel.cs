@@ -12,7 +12,7 @@ namespace DrateZo.Pages.UserModule.Setting
     using LibCoreUtils.Audio;
     using LibCoreUtils.Utils;
     using ZalneRel;
-    using ZalneRel.BaseMgr;
+    using static ZalneRel.BaseMgr;
     using ZalneRel.Utils;
     using ZalneRel.Widget.CustomMessageBox;
     using ZalneRel.Widget.CustomToast;
@@ -25,7 +25,7 @@ namespace DrateZo.Pages.UserModule.Setting
     using ServiceApi.IM.BaseMgr;
     using ServiceApi.IM.Event;
     using ServiceApi.Live;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.User;
     using Stylet;
     using MinoZa;

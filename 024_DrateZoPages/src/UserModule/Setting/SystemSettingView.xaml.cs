@@ -1,7 +1,5 @@
 namespace DrateZo.Pages.UserModule.Setting
 {
-    using ZalneRel.Resources;
-    using ZalneRel.Resources.MizIcon;
     using System.Windows;
     using System.Windows.Controls;
 

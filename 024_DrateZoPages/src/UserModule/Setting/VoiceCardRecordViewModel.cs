@@ -14,7 +14,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows;
 using Application = System.Windows.Application;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using Fenverel.DongCha;
 
 namespace DrateZo.Pages.UserModule.Setting

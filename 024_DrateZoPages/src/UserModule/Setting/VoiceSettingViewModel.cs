@@ -1,14 +1,12 @@
 using CSCore.CoreAudioAPI;
 using LibCore;
 using LibGMESDK;
-using ZalneRel.Manager.Config;
 using ZalneRel.Utils.AudioDevice;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.Utils;
-using ServiceApi.Config;
 using ServiceApi.Live;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
 using static ServiceApi.Room.RoomEvent;

@@ -1,8 +1,6 @@
 using LibCore;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Effect;
-using ServiceApi.Topic.Bean;
-using ServiceApi.Topic;
 using ServiceApi.WindowManager;
 using System.Windows;
 using System.Windows.Controls;

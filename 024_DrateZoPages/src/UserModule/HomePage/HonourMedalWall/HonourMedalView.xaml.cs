@@ -1,17 +1,12 @@
 using LibCore;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Effect;
-using ServiceApi.Topic.Bean;
-using ServiceApi.Topic;
 using ServiceApi.WindowManager;
 using System.Windows;
 using System.Windows.Controls;
-using ServiceApi.Task.Bean;
-using ServiceApi.Task;
 using ServiceApi.User.Bean;
 using ServiceApi.User;
 using System.Windows.Media.Animation;
-using ServiceApi.Medal;
 
 namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
 {

@@ -8,7 +8,7 @@ using ZalneRel.Utils;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.Effect;
-using ServiceApi.Effect.EffectEvent;
+using static ServiceApi.Effect.EffectEvent;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

@@ -4,8 +4,6 @@ using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ServiceApi.Sound;
-using PcAppModule;
 
 namespace DrateZo.Pages.UserModule.HomePage.SouvenirCard
 {

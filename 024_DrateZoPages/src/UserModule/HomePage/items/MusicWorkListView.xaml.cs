@@ -1,5 +1,4 @@
 using ZalneRel.Widget.CustomMessageBox;
-using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using System;
 using System.Collections.Generic;

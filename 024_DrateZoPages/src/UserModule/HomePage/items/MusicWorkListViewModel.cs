@@ -7,7 +7,6 @@ using ZalneRel.Widget.CustomToast;
 using Protocol.Api;
 using Pb;
 using static ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using ServiceApi.User;
 using ServiceApi.WindowManager;

@@ -1,5 +1,4 @@
 using LibCore;
-using ZalneRel.Controls.PlayerControl;
 using ZalneRel.Utils;
 using Stylet;
 using System.Security.Policy;
