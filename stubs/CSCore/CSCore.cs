@@ -313,6 +313,19 @@ namespace CSCore.CoreAudioAPI
 
         public void Dispose() { }
     }
+
+    /// <summary>A device's new state, as the device notifications report it.</summary>
+    public class DeviceStateChangedEventArgs : EventArgs
+    {
+        public DeviceStateChangedEventArgs(string deviceId, DeviceState deviceState)
+        {
+            DeviceId = deviceId;
+            DeviceState = deviceState;
+        }
+
+        public string DeviceId { get; }
+        public DeviceState DeviceState { get; }
+    }
 }
 
 namespace CSCore.Codecs

@@ -1,4 +1,5 @@
 using Aliyun.OSS.Util;
+using Stylet;
 using GrayscaleEffect;
 using Google.Protobuf.Collections;
 using LibCore;
@@ -58,7 +59,6 @@ using static ServiceApi.Room.RoomEvent;
 using static ServiceApi.App.Event.OnOffEvent;
 using static ServiceApi.IM.Event.EventIM;
 using static ServiceApi.App.Event.EventApp;
-using DataSource = ZalneRel.BlindDate.DataSource;
 using Execute = Stylet.Execute;
 using Timer = System.Timers.Timer;
 using Vector = System.Windows.Vector;

@@ -2,6 +2,7 @@ using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.Effect;
+using Effect = ServiceApi.Effect.Effect;
 using ServiceApi.HomePage;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

@@ -19,9 +19,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Animation;
-using static ServiceApi.Gift.Bean.GiftUser;
 using Stylet;
-using static ServiceApi.Fiefdom.bean.FiefdomBean;
 using System.Windows.Controls;
 
 namespace DrateZo.Pages.UserModule.HomePage {

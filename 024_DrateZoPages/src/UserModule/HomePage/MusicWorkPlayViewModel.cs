@@ -1,4 +1,5 @@
 using LibCore;
+using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using Stylet;
 using System;

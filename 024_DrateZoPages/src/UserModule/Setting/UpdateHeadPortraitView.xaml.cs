@@ -10,6 +10,7 @@ using LibCore.Service;
 using ZalneRel.Controls;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomMessageBox;
+using CustomMessageBox = ZalneRel.Widget.CustomMessageBox;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;

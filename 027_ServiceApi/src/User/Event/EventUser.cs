@@ -217,5 +217,13 @@ namespace ServiceApi.User.Event
         public class BindingPhone
         {
         }
+
+        public class Restart
+        {
+        }
+
+        public class OffLogRestart
+        {
+        }
     }
 }

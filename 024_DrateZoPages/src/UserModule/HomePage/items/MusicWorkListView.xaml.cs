@@ -1,4 +1,5 @@
 using ZalneRel.Widget.CustomMessageBox;
+using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using System;
 using System.Collections.Generic;

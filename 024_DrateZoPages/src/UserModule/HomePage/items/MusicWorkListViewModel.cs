@@ -7,6 +7,7 @@ using ZalneRel.Widget.CustomToast;
 using Protocol.Api;
 using Pb;
 using static ServiceApi.InterProcess.InterProcessEvent;
+using ServiceApi.MusicWork.Bean;
 using ServiceApi.User.Bean;
 using ServiceApi.User;
 using ServiceApi.WindowManager;

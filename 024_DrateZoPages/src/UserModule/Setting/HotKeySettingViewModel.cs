@@ -1,0 +1,11 @@
+using Stylet;
+
+namespace DrateZo.Pages.UserModule.Setting
+{
+    /// <summary>
+    /// The hot key page of the settings window. The settings window only creates it; it has no view of its own yet.
+    /// </summary>
+    class HotKeySettingViewModel : Screen
+    {
+    }
+}
