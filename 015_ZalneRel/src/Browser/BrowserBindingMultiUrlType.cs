@@ -14,6 +14,9 @@ namespace ZalneRel.Browser
         LIVE_WEB = 5,
         BARRAGE_GAME = 6,
         PHONE_WEB = 7,
-        Simple = 8
+        Simple = 8,
+        ActionSheet = 9,
+        BrowserBindToolbar = 10,
+        PROFIT = 11
     }
 }

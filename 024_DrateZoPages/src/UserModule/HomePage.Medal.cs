@@ -1,3 +1,5 @@
+using ServiceApi.Utils;
+using LibCore.Service;
 using LibCore;
 using DrateZo.Pages.UserModule.HomePage;
 using ServiceApi.Effect;

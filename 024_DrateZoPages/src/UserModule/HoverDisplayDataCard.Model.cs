@@ -252,7 +252,7 @@ namespace DrateZo.Pages.UserModule
                     Height = 900,
                     Width = 477,
                     SetWebStyle = true,
-                    BindingType = BrowserBindingMultiUrlType.BrowserBindToolbar
+                    BindingType = (BindingType)BrowserBindingMultiUrlType.BrowserBindToolbar
                 });
             }
         }
@@ -265,7 +265,7 @@ namespace DrateZo.Pages.UserModule
                 (View as HoverDisplayDataCardView)?.UserChangedEvent?.Invoke();
             }
             var TraceInfo = DescHelper.InitDescJson("DrateZo", "HoverDisplayDataCardViewModel", "Show");
-            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, Pb.RequestSourceType.RstHoverCard, traceInfo:TraceInfo);
+            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, Pb.RequestSourceType.RstHoverCard, desc:TraceInfo);
             Title = User.Name + "的个人名片";
             Sex = User.Sex;
             IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.Female);
@@ -280,7 +280,7 @@ namespace DrateZo.Pages.UserModule
             Log.L.info("HoverDisplayDataCardViewModel showMyAsync");
             var master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
             var TraceInfo = DescHelper.InitDescJson("DrateZo", "HoverDisplayDataCardViewModel", "ShowMyAsync");
-            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(master.Id, Pb.RequestSourceType.RstHoverCard, traceInfo:TraceInfo);
+            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(master.Id, Pb.RequestSourceType.RstHoverCard, desc:TraceInfo);
             Title = User.Name + "的个人名片";
             IconFullPath = PathData.getHeadImgUrl(User.Icon, 0, Pb.SexType.Female);
             InitUI();
@@ -400,7 +400,7 @@ namespace DrateZo.Pages.UserModule
                     SymbolParam = toDouYinUrl,
                     Url = toDouYinUrl,
                     SetWebStyle = true,
-                    BindingType = BrowserBindingMultiUrlType.BrowserBindToolbar,
+                    BindingType = (BindingType)BrowserBindingMultiUrlType.BrowserBindToolbar,
                     Height = 900,
                     Width = 477,
                     Topmost = true

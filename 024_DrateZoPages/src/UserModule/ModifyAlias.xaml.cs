@@ -1,3 +1,4 @@
+using LibCore.Service;
 using System.Windows;
 
 using LibCore;

@@ -1,3 +1,4 @@
+using LibCore.Service;
 using System;
 using System.Windows;
 using LibCore;

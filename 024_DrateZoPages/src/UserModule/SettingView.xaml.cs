@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -264,7 +264,7 @@ namespace DrateZo.Pages.UserModule
         public static void ShowCertificationH5Page()
         {
             Log.L.info("IWindowManager ShowWindow type=Browser.BrowserViewModel url=" + WebPageConst.UserCertification);
-            BaseMgr.WindowManager.ShowDialog(new BrowserViewModel(WebPageConst.UserCertification, BrowserBindingMultiUrlType.DEFAULT));
+            BaseMgr.WindowManager.ShowDialog(new BrowserViewModel(WebPageConst.UserCertification, BrowserBindingMultiUrlType.NORMAL));
         }
 
         ///回调
@@ -330,7 +330,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.weekstar")
             {
-                BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.RankWeek, BrowserBindingMultiUrlType.DEFAULT);
+                BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.RankWeek, BrowserBindingMultiUrlType.NORMAL);
                 if (navigator != null)
                 {
                     navigator.Address = WebPageConst.RankWeek;
@@ -338,7 +338,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.intimate_detail")
             {
-                ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.BestFriend, BrowserBindingMultiUrlType.DEFAULT);
+                ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.BestFriend, BrowserBindingMultiUrlType.NORMAL);
             }
             else if (cmdID == "valdero.profit")
             {
@@ -430,7 +430,7 @@ namespace DrateZo.Pages.UserModule
                     }
                     else
                     {
-                        BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.DEFAULT);
+                        BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.NORMAL);
                         if (navigator != null)
                         {
                             navigator.Address = url;
@@ -997,7 +997,7 @@ namespace DrateZo.Pages.UserModule
         private void ShowGiftRankWindow(long giftId, string giftName)
         {
             string url = WebPageConst.GiftRankList(giftId, giftName);
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.RANKING);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.GIFT_RANK);
             if (navigator != null)
             {
                 navigator.Address = url;
@@ -1006,7 +1006,7 @@ namespace DrateZo.Pages.UserModule
 
         public void Handle(ShowWalletEvent message)
         {
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.WALLET);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.CHARGE_MYWALLET);
             if (navigator != null)
             {
                 navigator.Address = message.Url;

@@ -1,3 +1,4 @@
+using Service = LibCore.Service;
 using Google.Protobuf.Collections;
 using LibCore;
 using Pb;

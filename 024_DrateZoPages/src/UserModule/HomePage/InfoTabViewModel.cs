@@ -1,7 +1,7 @@
 using LibCore.Service;
 using ServiceApi.Intimate;
 using ServiceApi.User.Bean;
-using Stylet;
+using ZalneRel;
 
 namespace DrateZo.Pages.UserModule.HomePage
 {
@@ -9,7 +9,7 @@ namespace DrateZo.Pages.UserModule.HomePage
     /// The info tab of a member's home page (InfoTabView): the member shown, the intimate friends queried for them and
     /// the top animation the page replays when the tab comes back.
     /// </summary>
-    public class InfoTabViewModel : Screen
+    public class InfoTabViewModel : SubViewModel
     {
         private string playTopSvga = string.Empty;
         private IntiData intiData;

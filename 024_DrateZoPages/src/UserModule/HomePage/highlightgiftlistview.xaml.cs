@@ -352,7 +352,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         public void OnBtnRule()
         {
             string url = ZalneRel.WebPageConst.GetHighLightRuleWebUrl();//webview的地址
-            var model = WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(url, ZalneRel.Browser.BrowserBindingMultiUrlType.None);
+            var model = WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(url, ZalneRel.Browser.BrowserBindingMultiUrlType.NORMAL);
             if (model != null)
             {
                 model.Address = url;

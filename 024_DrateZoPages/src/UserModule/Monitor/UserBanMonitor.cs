@@ -1,3 +1,4 @@
+using Service = LibCore.Service;
 using LibCore;
 using LibCoreUtils.Utils;
 using ZalneRel.Widget;

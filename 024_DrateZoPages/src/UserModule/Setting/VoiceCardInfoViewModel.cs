@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using System.Threading.Tasks;
 using System.Windows;

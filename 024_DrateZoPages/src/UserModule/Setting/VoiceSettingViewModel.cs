@@ -1,3 +1,4 @@
+using Service = LibCore.Service;
 using CSCore.CoreAudioAPI;
 using LibCore;
 using LibGMESDK;

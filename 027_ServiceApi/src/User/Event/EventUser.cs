@@ -148,6 +148,17 @@ namespace ServiceApi.User.Event
 
         public class RemoveTip
         {
+            public RemoveTip(string p0)
+            {
+                m_data = p0;
+            }
+
+            public string m_data { get; set; }
+
+            public string GetTipType()
+            {
+                return m_data;
+            }
         }
 
         public class SelectAccountToLogin
@@ -212,6 +223,8 @@ namespace ServiceApi.User.Event
 
             public int m_data { get; set; }
             public string m_data2 { get; set; }
+            public int Code => m_data;
+            public string ErrorMsg => m_data2;
         }
 
         public class BindingPhone
