@@ -74,5 +74,22 @@ namespace ServiceApi.Effect
         }
         public bool IsSelect { get; set; }
         public string Url { get; set; }
+        public int Sort { get; set; }
+
+        // The item's state in the player's rank-frame list (HeadEffectViewModel): the frame shown on the head, the
+        // set/remove buttons and the text.
+        private System.Windows.Visibility visHead = System.Windows.Visibility.Collapsed;
+        private System.Windows.Visibility visBtnSet = System.Windows.Visibility.Collapsed;
+        private System.Windows.Visibility visBtnDel = System.Windows.Visibility.Collapsed;
+        private System.Windows.Visibility visShowText = System.Windows.Visibility.Visible;
+        private string icon;
+        private Pb.SexType sex;
+
+        public System.Windows.Visibility VisHead { get => visHead; set { visHead = value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisBtnSet { get => visBtnSet; set { visBtnSet = value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisBtnDel { get => visBtnDel; set { visBtnDel = value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisShowText { get => visShowText; set { visShowText = value; NotifyPropertyChanged(); } }
+        public string Icon { get => icon; set { icon = value; NotifyPropertyChanged(); } }
+        public Pb.SexType Sex { get => sex; set { sex = value; NotifyPropertyChanged(); } }
     }
 }

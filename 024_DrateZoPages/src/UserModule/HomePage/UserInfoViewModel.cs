@@ -1,3 +1,4 @@
+using ServiceApi.User;
 using System;
 using System.Collections.Generic;
 using System.Linq;
