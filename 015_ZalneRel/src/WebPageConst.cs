@@ -2057,5 +2057,18 @@ namespace ZalneRel
             }
             return string.Empty;
         }
+
+        /// <summary>
+        /// 消费限额规则: the page the dynamic config names (url_pc, consumerAmountRule); empty when none is set.
+        /// </summary>
+        public static string GetconsumerAmountRuleUrl()
+        {
+            var urlData = GetDynConfData("url_pc", "consumerAmountRule");
+            if (urlData != null)
+            {
+                return UrlHelper.CombineAndAdjuestUrl(WebPageHost, $"{HttpUtility.UrlDecode(urlData.Url)}");
+            }
+            return string.Empty;
+        }
     }
 }

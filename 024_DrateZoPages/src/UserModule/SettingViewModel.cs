@@ -445,7 +445,7 @@ namespace DrateZo.Pages.UserModule
             {
                 // Registry errors are only logged, so closing the settings screen continues either
                 // way.
-                L.info(l:LogLevel.ERROR,e);
+                L.info(LogLevel.ERROR,e);
             }
         }
 
@@ -471,7 +471,7 @@ namespace DrateZo.Pages.UserModule
             }
             catch (Exception e)
             {
-                L.info(l: LogLevel.ERROR, e);
+                L.info(LogLevel.ERROR, e);
             }
         }
 

@@ -67,5 +67,6 @@ namespace ServiceApi.InterProcess
         SettingViewPos_VolumeParm,
         SyncTimeSettingPage,
         VoiceSettingPage,
+        CpMessage,
 	}
 }

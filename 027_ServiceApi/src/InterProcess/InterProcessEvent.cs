@@ -429,5 +429,33 @@ namespace ServiceApi.InterProcess
         public class ShowRoleCardEvent
         {
         }
+
+        /// <summary>
+        /// Opens the editor of the player's role card of a type, saying where it was asked from.
+        /// </summary>
+        public class ShowEditRoleCardEvent
+        {
+            public ShowEditRoleCardEvent(Pb.RoleCardType cardType, RoleCardEntranceType entranceType = default)
+            {
+                CardType = cardType;
+                EntranceType = entranceType;
+            }
+
+            public Pb.RoleCardType CardType { get; }
+            public RoleCardEntranceType EntranceType { get; }
+        }
+
+        /// <summary>
+        /// Opens the entrance of the player (model) application, with the source that asked for it.
+        /// </summary>
+        public class ShowPlayerEntranceEvent
+        {
+            public ShowPlayerEntranceEvent(string source)
+            {
+                Source = source;
+            }
+
+            public string Source { get; }
+        }
     }
 }

@@ -45,8 +45,12 @@ namespace ZalneRel.Widget.CustomMessageBox
             return BaseMgr.WindowManager.ShowDialog(this);
         }
 
+        /// <summary>The box was closed by its confirm button.</summary>
+        public bool isOK { get; private set; }
+
         public void Confirm()
         {
+            isOK = true;
             // The action runs before the box closes, so OnCloseAction sees what it did.
             _confirmAction?.Invoke();
             RequestClose(true);

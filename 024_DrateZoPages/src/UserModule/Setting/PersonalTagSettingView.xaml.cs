@@ -10,6 +10,7 @@ using Fenverel.DongCha;
 using Fenverel.Utils;
 using Pb;
 using Protocol.Api.UserStatus;
+using LoverAttribute = Pb.LoverAttribute;
 
 
 namespace DrateZo.Pages.UserModule.Setting

@@ -29,6 +29,7 @@ namespace DrateZo.Pages.UserModule.Setting
     using ServiceApi.User;
     using Stylet;
     using MinoZa;
+    using FileInfo = System.IO.FileInfo;
     using GreetContentListChangeEvent = ServiceApi.IM.Event.SayHelloEvent.GreetContentListChangeEvent;
     using EditGreetContentEvent = ServiceApi.IM.Event.SayHelloEvent.EditGreetContentEvent;
     using OnOffUpdateEvent = ServiceApi.App.Event.OnOffEvent.OnOffUpdateEvent;
@@ -566,7 +567,7 @@ namespace DrateZo.Pages.UserModule.Setting
             }
 
             //上传录音成功后构造录音消息并发送
-            var CallBackData = new UploadCallbackUserData(UploadType.ImHello, null, "BeldedexOssCallback");
+            var CallBackData = new UploadCallbackUserData(MinoZa.UploadType.GreetVoice, null, "BeldedexOssCallback");
             string url = await SC.Get<IFileUploadService>().Upload(outAACFilePahtName, CallBackData, false, true);
             if (string.IsNullOrEmpty(url))
             {

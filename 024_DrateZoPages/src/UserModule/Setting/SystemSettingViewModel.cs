@@ -11,6 +11,7 @@ using ServiceApi.User;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.User.Event;
+using ServiceApi.InterProcess;
 
 namespace DrateZo.Pages.UserModule.Setting
 {

@@ -302,7 +302,7 @@ namespace DrateZo.Pages.UserModule.Setting
     /// <summary>What the upload of the profile voice tells the server's callback.</summary>
     public class UserVoiceCallbackUserData : UploadCallbackUserData
     {
-        public UserVoiceCallbackUserData(string userData) : base(MinoZa.UploadType.Voice, userData)
+        public UserVoiceCallbackUserData(string userData) : base(MinoZa.UploadType.UserVoice, userData)
         {
         }
     }

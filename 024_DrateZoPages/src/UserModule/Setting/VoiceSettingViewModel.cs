@@ -301,7 +301,7 @@ namespace DrateZo.Pages.UserModule.Setting
             // Saved before publishing, so listeners see the config already updated.
             RoomAudioConfig.OsAudioProcessingMode = OsAudioProcessingModeSelectedIndex;
             Log.L.info(this, "操作系统音频前处理模式选择改变: {0}, 模式: {1}", OsAudioProcessingModeList[OsAudioProcessingModeSelectedIndex], OsAudioProcessingModeSelectedIndex);
-            LibCore.EventBus.Publish(new UpdateOsAudioProcessingModeEvent(OsAudioProcessingModeSelectedIndex));
+            LibCore.EventBus.Publish(new LiveEvent.UpdateOsAudioProcessingModeEvent(OsAudioProcessingModeSelectedIndex));
         }
 
         public void Close()

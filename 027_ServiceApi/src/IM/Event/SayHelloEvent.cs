@@ -7,6 +7,11 @@ namespace ServiceApi.IM.Event
     {
         public class EditGreetContentEvent
         {
+            public EditGreetContentEvent(ServiceApi.IM.bean.SayHelloDataBean p0)
+            {
+                m_data = p0;
+            }
+
             public ServiceApi.IM.bean.SayHelloDataBean m_data { get; set; }
         }
 
@@ -32,6 +37,17 @@ namespace ServiceApi.IM.Event
             }
 
             public Pb.BroadcastNovice m_data { get; set; }
+        }
+
+        /// <summary>A quick greeting was picked as the one to send.</summary>
+        public class SelectGreetContentEvent
+        {
+            public SelectGreetContentEvent(ServiceApi.IM.bean.SayHelloDataBean p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.IM.bean.SayHelloDataBean m_data { get; set; }
         }
     }
 }

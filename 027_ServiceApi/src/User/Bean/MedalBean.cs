@@ -29,5 +29,7 @@ namespace ServiceApi.User.Bean
         public bool IsLightUp { get; set; }
         public long UserId { get; set; }
         public Pb.EffectType EffectType { get; set; }
+        public int GroupId { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<MedalItemBean> EffectMedals { get; set; }
     }
 }

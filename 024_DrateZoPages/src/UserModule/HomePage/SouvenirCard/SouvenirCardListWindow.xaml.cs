@@ -77,7 +77,7 @@ namespace DrateZo.Pages.UserModule.HomePage.SouvenirCard
             EventBus.Publish(new ShowWebBrowserEvent
             {
                 Url = WebPageConst.GetSouvenirCardRuleUrl(),
-                BindingType = ShowWebBrowserEvent.BindingType.None,
+                BindingType = BindingType.None,
                 SetWebStyle = true,
                 Height = 15 * 60,
                 Width = 477,
