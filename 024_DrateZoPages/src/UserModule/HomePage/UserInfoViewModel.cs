@@ -746,7 +746,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     new Google.Protobuf.Collections.RepeatedField<Pb.ButtonType>() {
                             Pb.ButtonType.CertificationNoticeForGoToCertification,
                             Pb.ButtonType.CertificationNoticeForExit,
-                        }, "需要完成实名认证", noticeType: Pb.NoticeType.InformationPerfect);
+                        }, "需要完成实名认证", ntcType: Pb.NoticeType.InformationPerfect);
                 return await OnCertificationCompleted(null, null);
             }
             return true;

@@ -294,7 +294,7 @@ namespace DrateZo.Pages.UserModule.Setting
     /// <summary>What the upload of a voice card recording tells the server's callback.</summary>
     public class VoiceCardV2CallbackUserData : UploadCallbackUserData
     {
-        public VoiceCardV2CallbackUserData(string userData) : base(MinoZa.UploadType.Voice, userData)
+        public VoiceCardV2CallbackUserData(string userData) : base(MinoZa.UploadType.VoiceCardV2, userData)
         {
         }
     }

@@ -152,7 +152,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 			// requests are pending.
 			m_SelIndex = -1;
 			NetworkError error = null;
-			var t=LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
+			LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
 			if (m_OwnerID == m_master.Id)
 			{
 				m_Title = "我的访客";
@@ -237,7 +237,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 					CustomToast.MzToastViewModel.Show("房间ID不存在", 3000);
 					return;
 				}
-				LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(info.Room_id, info.Id, info.Name, false, false));
+				LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(info.Room_id, info.Visitor_id, info.Name, false, false));
 			}
 		}
 		/// <summary>
@@ -310,7 +310,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 			var TempItem = m_OnPopItem;
 			if (TempItem != null)
 			{
-				var t = LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
+				LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
 				Pop_open = false;
 				VisitorOptReq req = new VisitorOptReq();
 				req.Id = TempItem.Msgid;
@@ -390,7 +390,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 		/// <returns></returns>
 		public bool ckVal(VisitorOptType state)
 		{
-			var t = LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
+			LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
 			if (m_VisitorOpt != null)
 			{
 				if (state == VisitorOptType.VotHide)
@@ -418,7 +418,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 		/// </summary>
 		public bool OptType(VisitorOptLimitType type, int Level)
 		{
-			var t = LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
+			LibCore.Service.SC.Get<IVisitorService>().GetVisitorOpt();
 			if (m_VisitorOpt == null) {
 				return false;
 			}

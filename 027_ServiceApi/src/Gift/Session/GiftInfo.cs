@@ -262,5 +262,13 @@ namespace ServiceApi.Gift.Session
             lockGifts.Clear();
             giftHideByStatuses.Clear();
         }
+
+        /// <summary>
+        /// How many gifts the catalogue holds.
+        /// </summary>
+        public int GetGiftCount()
+        {
+            return gifts.Count;
+        }
     }
 }

@@ -224,7 +224,7 @@ namespace ServiceApi.User.Event
             public int m_data { get; set; }
             public string m_data2 { get; set; }
             public int Code => m_data;
-            public string ErrorMsg => m_data2;
+            public string ErrorMsg { get => m_data2; set => m_data2 = value; }
         }
 
         public class BindingPhone

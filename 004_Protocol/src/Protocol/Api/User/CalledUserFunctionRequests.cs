@@ -341,4 +341,34 @@ namespace Protocol.Api.User
             return "ChairIconSwitch";
         }
     }
+
+    public class VoiceCardConfV2 : UserFunction<Pb.VoiceCardConfV2Req, Pb.VoiceCardConfV2Res>
+    {
+        public VoiceCardConfV2(Pb.VoiceCardConfV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "VoiceCardConfV2";
+        }
+    }
+
+    public class VoiceCardInfoV2 : UserFunction<Pb.VoiceCardInfoV2Req, Pb.VoiceCardInfoV2Res>
+    {
+        public VoiceCardInfoV2(Pb.VoiceCardInfoV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "VoiceCardInfoV2";
+        }
+    }
+
+    public class SaveVoiceCardV2 : UserFunction<Pb.SaveVoiceCardV2Req, Pb.SaveVoiceCardV2Res>
+    {
+        public SaveVoiceCardV2(Pb.SaveVoiceCardV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SaveVoiceCardV2";
+        }
+    }
 }
