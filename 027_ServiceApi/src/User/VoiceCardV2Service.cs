@@ -18,7 +18,7 @@ namespace ServiceApi.User
 
         public Task<NetworkResult<VoiceCardInfoV2Res>> GetVoiceCardInfo(long playerId = 0)
         {
-            return new global::Protocol.Api.User.VoiceCardInfoV2(new VoiceCardInfoV2Req { PlayerId = playerId }).Execute<VoiceCardInfoV2Res>(true);
+            return new GetVoiceCardInfoV2(new VoiceCardInfoV2Req { PlayerId = playerId }).Execute<VoiceCardInfoV2Res>(true);
         }
 
         public Task<NetworkResult<SaveVoiceCardV2Res>> SaveVoiceCard(string voiceUrl, int voiceTime)

@@ -352,13 +352,13 @@ namespace Protocol.Api.User
         }
     }
 
-    public class VoiceCardInfoV2 : UserFunction<Pb.VoiceCardInfoV2Req, Pb.VoiceCardInfoV2Res>
+    public class GetVoiceCardInfoV2 : UserFunction<Pb.VoiceCardInfoV2Req, Pb.VoiceCardInfoV2Res>
     {
-        public VoiceCardInfoV2(Pb.VoiceCardInfoV2Req req) : base(req) { }
+        public GetVoiceCardInfoV2(Pb.VoiceCardInfoV2Req req) : base(req) { }
 
         protected override string GetFuncName()
         {
-            return "VoiceCardInfoV2";
+            return "GetVoiceCardInfoV2";
         }
     }
 
