@@ -371,4 +371,34 @@ namespace Protocol.Api.User
             return "SaveVoiceCardV2";
         }
     }
+
+    public class ChairInfo : UserFunction<Pb.ChairInfoReq, Pb.ChairInfoRes>
+    {
+        public ChairInfo(Pb.ChairInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "ChairInfo";
+        }
+    }
+
+    public class LastInactiveUserInfo : UserFunction<Pb.LastInactiveUserInfoReq, Pb.LastInactiveUserInfoRes>
+    {
+        public LastInactiveUserInfo(Pb.LastInactiveUserInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "LastInactiveUserInfo";
+        }
+    }
+
+    public class ConfirmSaveOldInfo : UserFunction<Pb.ConfirmSaveOldInfoReq, Pb.ConfirmSaveOldInfoRes>
+    {
+        public ConfirmSaveOldInfo(Pb.ConfirmSaveOldInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "ConfirmSaveOldInfo";
+        }
+    }
 }
