@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -16,7 +17,7 @@ namespace DrateZo.Pages.UserModule
     /// <summary>
     /// SettingView.xaml 的交互逻辑
     /// </summary>
-    public partial class SettingView : MizWindow
+    public partial class SettingView : MivaniaWindow
     {
         public SettingView()
         {

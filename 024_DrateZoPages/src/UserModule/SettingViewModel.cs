@@ -14,7 +14,6 @@ using System.Diagnostics;
 using ServiceApi.IM;
 using LibCore;
 using LibCore.Service;
-using ZalneRel.Utils.VoiceSysUtils;
 using LibCoreUtils.WebView;
 using System.Windows.Interop;
 
@@ -446,7 +445,7 @@ namespace DrateZo.Pages.UserModule
             {
                 // Registry errors are only logged, so closing the settings screen continues either
                 // way.
-                L.info(l:LogLevel.ERROR,e);
+                L.info(LogLevel.ERROR,e);
             }
         }
 
@@ -472,7 +471,7 @@ namespace DrateZo.Pages.UserModule
             }
             catch (Exception e)
             {
-                L.info(l: LogLevel.ERROR, e);
+                L.info(LogLevel.ERROR, e);
             }
         }
 

@@ -1,4 +1,5 @@
 using Aliyun.OSS.Util;
+using Stylet;
 using GrayscaleEffect;
 using Google.Protobuf.Collections;
 using LibCore;
@@ -7,7 +8,6 @@ using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.BlindDate;
 using ZalneRel.Browser;
-using ZalneRel.Bugly;
 using ZalneRel.CommonControl;
 using ZalneRel.SouvenirCard;
 using ZalneRel.Utils;
@@ -17,69 +17,31 @@ using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using TorviVan.Nobility;
 using DrateZo.Pages.BaseModule.NotifyIc;
-using DrateZo.Pages.BaseModule.Update;
-using DrateZo.Pages.Gift;
-using DrateZo.Pages.Gift.Combo;
 using DrateZo.Pages.Intimate;
 using DrateZo.Pages.NewPlayTogether;
 using DrateZo.Pages.UserModule.HomePage;
 using DrateZo.Pages.UserModule.HomePage.HonourMedalWall;
 using DrateZo.Pages.UserModule.Monitor;
 using DrateZo.Pages.UserModule.Setting;
-using DrateZo.Pages.UserModule.SuperParvenu;
-using DrateZo.Pages.UserModule.VipRecharge;
-using DrateZo.Pages.UserModule.VipRecharge.Native;
-using DrateZo.Pages.UserModule.Wallet;
-using DrateZo.Pages.UserModule.Wallet.Ble;
-using DrateZo.Pages.UserModule.Wallet.BlinBox;
 using Protocol.Api.User;
 using ServiceApi.App;
 using ServiceApi.App.Event;
-using ServiceApi.BlindDate;
-using ServiceApi.BlindDate.Bean;
-using ServiceApi.CommonGamePage;
-using ServiceApi.Download;
-using ServiceApi.Download.Bean;
 using ServiceApi.Effect;
-using ServiceApi.Filter;
-using ServiceApi.FilterApplication;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Gift.Event;
-using ServiceApi.Gift.view;
-using ServiceApi.Gift.view.msg;
 using ServiceApi.Genie;
 using ServiceApi.HomePage;
-using ServiceApi.HomePage.Proxy;
 using ServiceApi.IM;
 using ServiceApi.InterProcess;
 using ServiceApi.Intimate;
-using ServiceApi.Intimate.IntimateCeremony;
 using ServiceApi.Live;
-using ServiceApi.Live.Bean;
-using ServiceApi.Live.Event;
-using ServiceApi.MenuRecommendation;
-using ServiceApi.Music;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Pay;
-using ServiceApi.RankList;
 using ServiceApi.Room;
-using ServiceApi.Room.Event;
-using ServiceApi.Room.Joke;
-using ServiceApi.Room.RoomWindow;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.Vip;
-using ServiceApi.Rule;
-using ServiceApi.Setting;
 using ServiceApi.User;
-using ServiceApi.User.Api;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
-using ServiceApi.Utils.Bean;
 using ServiceApi.VirtualRoom;
-using ServiceApi.VirtualRoom.Event;
-using ServiceApi.VirtualRoom.View;
-using ServiceApi.VoiceSpace;
 using ServiceApi.WindowManager;
 using System;
 using System.ComponentModel;
@@ -97,7 +59,6 @@ using static ServiceApi.Room.RoomEvent;
 using static ServiceApi.App.Event.OnOffEvent;
 using static ServiceApi.IM.Event.EventIM;
 using static ServiceApi.App.Event.EventApp;
-using DataSource = ZalneRel.BlindDate.DataSource;
 using Execute = Stylet.Execute;
 using Timer = System.Timers.Timer;
 using Vector = System.Windows.Vector;
@@ -264,18 +225,18 @@ namespace DrateZo.Pages.UserModule
 
         public static void ShowHomePage(long playerId)
         {
-            HomePageViewModel windowViewModel = SC.Get<IMizWindowManager>().Show<HomePageViewModel>();
+            HomePageViewModel windowViewModel = SC.Get<IMivaniaWindowManager>().Show<HomePageViewModel>();
             if (windowViewModel != null)
             {
                 windowViewModel.OnlyCloseSubModel();
                 windowViewModel.Init(playerId);
             }
-            SC.Get<IMizWindowManager>().Show<HomePageViewModel>();
+            SC.Get<IMivaniaWindowManager>().Show<HomePageViewModel>();
         }
 
         public static void ShowBigPicture(string bigPicIcon)
         {
-            BigPicViewModel bigPicViewModel = SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Avatar, PicType.Avatar);
+            BigPicViewModel bigPicViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Avatar, PicType.Avatar);
             if (bigPicViewModel != null)
             {
                 bigPicViewModel.SetBigPicUrl(bigPicIcon);
@@ -291,7 +252,7 @@ namespace DrateZo.Pages.UserModule
                     MzToastViewModel.Show(noticeMsg, 3000);
                     break;
                 case Pb.NoticeType.Remind:
-                    SC.Get<IMizWindowManager>().Show<RealNameTipViewModel>();
+                    SC.Get<IMivaniaWindowManager>().Show<RealNameTipViewModel>();
                     break;
                 case Pb.NoticeType.Push:
                     SC.Get<IUserService>().getLoginManager().Logout();
@@ -303,7 +264,7 @@ namespace DrateZo.Pages.UserModule
         public static void ShowCertificationH5Page()
         {
             Log.L.info("IWindowManager ShowWindow type=Browser.BrowserViewModel url=" + WebPageConst.UserCertification);
-            BaseMgr.WindowManager.ShowDialog(new BrowserViewModel(WebPageConst.UserCertification, BrowserBindingMultiUrlType.DEFAULT));
+            BaseMgr.WindowManager.ShowDialog(new BrowserViewModel(WebPageConst.UserCertification, BrowserBindingMultiUrlType.NORMAL));
         }
 
         ///回调
@@ -369,7 +330,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.weekstar")
             {
-                BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.RankWeek, BrowserBindingMultiUrlType.DEFAULT);
+                BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.RankWeek, BrowserBindingMultiUrlType.NORMAL);
                 if (navigator != null)
                 {
                     navigator.Address = WebPageConst.RankWeek;
@@ -377,7 +338,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.intimate_detail")
             {
-                ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.BestFriend, BrowserBindingMultiUrlType.DEFAULT);
+                ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.BestFriend, BrowserBindingMultiUrlType.NORMAL);
             }
             else if (cmdID == "valdero.profit")
             {
@@ -469,7 +430,7 @@ namespace DrateZo.Pages.UserModule
                     }
                     else
                     {
-                        BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.DEFAULT);
+                        BrowserViewModel navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.NORMAL);
                         if (navigator != null)
                         {
                             navigator.Address = url;
@@ -530,16 +491,16 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.driver")
             {
-                var lastNobilitySybol = SC.Get<IMizWindowManager>().GetWindowSymbolManager()
+                var lastNobilitySybol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager()
                     .GetWindowSymbol<NobilitySettingViewModel>();
-                if (SC.Get<IMizWindowManager>().GetViewModel(lastNobilitySybol) is NobilitySettingViewModel)
+                if (SC.Get<IMivaniaWindowManager>().GetViewModel(lastNobilitySybol) is NobilitySettingViewModel)
                 {
-                    var settingViewModel = SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>();
+                    var settingViewModel = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
                     if (settingViewModel != null && settingViewModel.ShowDriverWin())
                         return;
                 }
 
-                var driverWinViewModel = SC.Get<IMizWindowManager>().Show<DriverWinViewModel>();
+                var driverWinViewModel = SC.Get<IMivaniaWindowManager>().Show<DriverWinViewModel>();
                 if (driverWinViewModel != null)
                 {
                     driverWinViewModel.NobilityDriverVm.TabSelectIndex = 1;
@@ -680,7 +641,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.personal_info")
             {
-                var settingViewModel = SC.Get<IMizWindowManager>().Show<SettingViewModel>();
+                var settingViewModel = SC.Get<IMivaniaWindowManager>().Show<SettingViewModel>();
                 settingViewModel?.SwitchSetting(SettingType.PersonInfo);
             }
             else if (cmdID == "valdero.intimate_ceremony_msg")
@@ -731,7 +692,7 @@ namespace DrateZo.Pages.UserModule
                 string source = HttpUtility.ParseQueryString(message)["source"];
                 int buyNobilitySource;
                 int.TryParse(source, out buyNobilitySource);
-                var wind = SC.Get<IMizWindowManager>().Show<NobilitySettingViewModel>();
+                var wind = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
                 wind?.InitData((Pb.BuyNobilitySource)buyNobilitySource);
             }
             else if (cmdID == "valdero.nobility_mainpage")
@@ -878,7 +839,7 @@ namespace DrateZo.Pages.UserModule
                     
                     if (medalInfo != null)
                     {
-                        SC.Get<IMizWindowManager>()
+                        SC.Get<IMivaniaWindowManager>()
                             .ShowWithSymbolParam<HonourDetailViewModel>("HonourDetailViewModel",
                                 medalInfo, isSelf);
                     }
@@ -900,7 +861,7 @@ namespace DrateZo.Pages.UserModule
         /// </summary>
         private static async Task ShowVoiceCardView()
         {
-            var vm = SC.Get<IMizWindowManager>().Show<VoiceCardWinViewModel>();
+            var vm = SC.Get<IMivaniaWindowManager>().Show<VoiceCardWinViewModel>();
             if (vm != null)
             {
                 var user = SC.Get<IUserService>().getUserSession().GetMasterProfile();
@@ -921,7 +882,7 @@ namespace DrateZo.Pages.UserModule
         {
             try
             {
-                var viewModel = SC.Get<IMizWindowManager>().Show<VoiceCardRecordViewModel>();
+                var viewModel = SC.Get<IMivaniaWindowManager>().Show<VoiceCardRecordViewModel>();
                 if (viewModel != null)
                 {
                     await viewModel.InitData();
@@ -1036,7 +997,7 @@ namespace DrateZo.Pages.UserModule
         private void ShowGiftRankWindow(long giftId, string giftName)
         {
             string url = WebPageConst.GiftRankList(giftId, giftName);
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.RANKING);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(url, BrowserBindingMultiUrlType.GIFT_RANK);
             if (navigator != null)
             {
                 navigator.Address = url;
@@ -1045,7 +1006,7 @@ namespace DrateZo.Pages.UserModule
 
         public void Handle(ShowWalletEvent message)
         {
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.WALLET);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(message.Url, BrowserBindingMultiUrlType.CHARGE_MYWALLET);
             if (navigator != null)
             {
                 navigator.Address = message.Url;

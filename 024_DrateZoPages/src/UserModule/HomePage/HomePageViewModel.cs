@@ -1,4 +1,3 @@
-using Common.Log;
 using LibCore;
 using ZalneRel;
 using ZalneRel.Utils;
@@ -9,22 +8,18 @@ using Pb;
 using Protocol;
 using PluginPb;
 using ServiceApi.App;
-using ServiceApi.App.Event.OnOffEvent;
-using ServiceApi.Brotherhood;
+using static ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Community;
 using ServiceApi.Gift;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
-using SvcDataTransporter;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Animation;
-using static ServiceApi.Gift.Bean.GiftUser;
 using Stylet;
-using static ServiceApi.Fiefdom.bean.FiefdomBean;
 using System.Windows.Controls;
 
 namespace DrateZo.Pages.UserModule.HomePage {
@@ -286,10 +281,10 @@ namespace DrateZo.Pages.UserModule.HomePage {
             }
             PlayerId = playerId;
 
-            string descJson = DescHelper.InitDescJson("MizPC", "HomePageViewModel", "Init", reason: string.Empty, shareFrom: string.Empty);
+            string descJson = DescHelper.InitDescJson("MizPC", "HomePageViewModel", "Init");
             // Every later step reads _Player, so the profile must be loaded before any child view
             // model is built.
-            _Player = await LibCore.Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RST_PERSONAL, descJson: descJson);
+            _Player = await LibCore.Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RST_PERSONAL, desc: descJson);
             // For a deleted account the window is closed first and only the notice dialog stays;
             // nothing else is loaded.
             if (_Player.Is_delete) {

@@ -2,7 +2,6 @@ using Log;
 using LibCore.Service;
 using ZalneRel;
 using ZalneRel.Browser;
-using ZalneRel.Features;
 using ZalneRel.IntimateCeremony;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
@@ -14,13 +13,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using LibCore;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using Protocol.Api.UserStatus;
 using ServiceApi.Gift.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.Bean.Mic;
 using System.Diagnostics;
 using LibCore.Network;
 using ServiceApi.WindowManager;
@@ -28,7 +26,6 @@ using ServiceApi.User.Bean;
 using ServiceApi.Intimate;
 using ServiceApi.Intimate.Bean;
 using Fenverel.DongCha;
-using ZalneRel.MivaniaContext;
 using ServiceApi.App;
 using ServiceApi.User;
 using ServiceApi.Gift;
@@ -233,7 +230,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             }
             else
             {
-                WindowManager.Show<BrowserViewModel>(WebPageConst.GetFriendBackground(id), BrowserBindingMultiUrlType.Single);
+                WindowManager.Show<BrowserViewModel>(WebPageConst.GetFriendBackground(id), BrowserBindingMultiUrlType.Simple);
             }
             CloseWindowCommand();
         }

@@ -1,12 +1,11 @@
 using DrateZo.Pages.CommunityModule;
 using DrateZo.Pages.CommunityModule.Item;
-using DrateZo.Pages.CommunityModule.EventCommunity;
+using static DrateZo.Pages.CommunityModule.EventCommunity;
 using ServiceApi;
 using ServiceApi.App;
-using ServiceApi.App.Api;
 using ServiceApi.Community;
 using ServiceApi.HighLightGift.bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -213,7 +212,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         }
         public void OnBtnHighLight()
         {
-            LibCore.Service.SC.Get<IMizWindowManager>().Show<HighlightGiftListViewModel>(m_PlayID);
+            LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<HighlightGiftListViewModel>(m_PlayID);
         }
 
         public void OnScrollChanged(object sender, ScrollChangedEventArgs e)

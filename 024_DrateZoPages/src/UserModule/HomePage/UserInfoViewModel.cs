@@ -1,3 +1,4 @@
+using ServiceApi.User;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,20 +12,12 @@ using Stylet;
 using ServiceApi.WindowManager;
 using ServiceApi.IM;
 using ServiceApi.Utils;
-using ZalneRel.ModuleProxy;
-using ZalneRel.ModuleProxyImpl.Api;
-using ServiceApi.New;
-using ServiceApi.Profile;
 using ServiceApi;
-using ServiceApi.Discover.Bean;
 using ServiceApi.Hall;
 using ZalneRel.CommonControl;
-using TorviVan.Api;
-using TorviVan.Service;
-using TorviVan.MyNobility;
 using TorviVan;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using DrateZo.Pages.UserModule.Visitor;
 using System.Windows.Input;
 using ZalneRel.Widget.CustomMessageBox;
@@ -32,22 +25,17 @@ using ZalneRel;
 using ZalneRel.Dialog;
 using ServiceApi.App;
 using DrateZo.Pages.ImModule;
-using ServiceApi.PersonDress;
 using ServiceApi.Live;
-using ServiceApi.Gacha;
-using ServiceApi.Live.Model;
 using DrateZo.Pages.UserModule.HomePage.items;
 using ServiceApi.Visitor;
 using ServiceApi.Visitor.bean;
 using LibIMSDK;
 using ServiceApi.Genie;
-using ServiceApi.Senz;
-using ServiceApi.App.Event.OnOffEvent;
-using ServiceApi.Hall.HallEvent;
+using static ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.Hall.HallEvent;
 using Fenverel.DongCha;
 using System.Windows.Threading;
 using Google.Protobuf.WellKnownTypes;
-using ZalneRel.Auth;
 using System.Windows.Interop;
 using Newtonsoft.Json;
 using LibCore;
@@ -758,7 +746,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     new Google.Protobuf.Collections.RepeatedField<Pb.ButtonType>() {
                             Pb.ButtonType.CertificationNoticeForGoToCertification,
                             Pb.ButtonType.CertificationNoticeForExit,
-                        }, "需要完成实名认证", noticeType: Pb.NoticeType.InformationPerfect);
+                        }, "需要完成实名认证", ntcType: Pb.NoticeType.InformationPerfect);
                 return await OnCertificationCompleted(null, null);
             }
             return true;

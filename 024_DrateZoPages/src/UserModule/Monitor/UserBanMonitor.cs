@@ -1,3 +1,4 @@
+using Service = LibCore.Service;
 using LibCore;
 using LibCoreUtils.Utils;
 using ZalneRel.Widget;
@@ -5,10 +6,10 @@ using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Event.EventUser;
+using static ServiceApi.User.Event.EventUser;
 using Stylet;
 using System;
 using System.Threading.Tasks;

@@ -12,7 +12,7 @@ namespace DrateZo.Pages.UserModule.Setting
     using LibCoreUtils.Audio;
     using LibCoreUtils.Utils;
     using ZalneRel;
-    using ZalneRel.BaseMgr;
+    using static ZalneRel.BaseMgr;
     using ZalneRel.Utils;
     using ZalneRel.Widget.CustomMessageBox;
     using ZalneRel.Widget.CustomToast;
@@ -25,10 +25,11 @@ namespace DrateZo.Pages.UserModule.Setting
     using ServiceApi.IM.BaseMgr;
     using ServiceApi.IM.Event;
     using ServiceApi.Live;
-    using ServiceApi.Room.RoomEvent;
+    using static ServiceApi.Room.RoomEvent;
     using ServiceApi.User;
     using Stylet;
     using MinoZa;
+    using FileInfo = System.IO.FileInfo;
     using GreetContentListChangeEvent = ServiceApi.IM.Event.SayHelloEvent.GreetContentListChangeEvent;
     using EditGreetContentEvent = ServiceApi.IM.Event.SayHelloEvent.EditGreetContentEvent;
     using OnOffUpdateEvent = ServiceApi.App.Event.OnOffEvent.OnOffUpdateEvent;
@@ -566,7 +567,7 @@ namespace DrateZo.Pages.UserModule.Setting
             }
 
             //上传录音成功后构造录音消息并发送
-            var CallBackData = new UploadCallbackUserData(UploadType.ImHello, null, "BeldedexOssCallback");
+            var CallBackData = new UploadCallbackUserData(MinoZa.UploadType.GreetVoice, null, "BeldedexOssCallback");
             string url = await SC.Get<IFileUploadService>().Upload(outAACFilePahtName, CallBackData, false, true);
             if (string.IsNullOrEmpty(url))
             {

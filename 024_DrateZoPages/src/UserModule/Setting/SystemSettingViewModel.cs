@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using System.IO;
 using LibCore;
@@ -10,6 +11,7 @@ using ServiceApi.User;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.User.Event;
+using ServiceApi.InterProcess;
 
 namespace DrateZo.Pages.UserModule.Setting
 {

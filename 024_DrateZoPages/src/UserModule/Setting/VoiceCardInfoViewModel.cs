@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using System.Threading.Tasks;
 using System.Windows;
@@ -16,10 +17,7 @@ using DrateZo.Pages.UserModule.Setting;
 using System.Windows.Media.Animation;
 using Emoji.Wpf;
 using ZalneRel.Widget;
-using ZalneRel.Modules.Gossip.Etiquette;
-using ServiceApi.Voice;
 using ZalneRel;
-using ZalneRel.Style;
 using Fenverel.DongCha;
 using LibCore;
 using Protocol.Api.User;
@@ -453,7 +451,7 @@ DongChaEventReporterService.ReportFenverelEvent("cl_usr_sound_card_page_click", 
 // 关闭当前窗口
 RequestClose();
 // 打开录制窗口
-var recordViewModel = SC.Get<IMizWindowManager>().Show<VoiceCardRecordViewModel>();
+var recordViewModel = SC.Get<IMivaniaWindowManager>().Show<VoiceCardRecordViewModel>();
 // 初始化录制窗口数据
 if (recordViewModel != null)
 {

@@ -1,17 +1,16 @@
+using Service = LibCore.Service;
 using CSCore.CoreAudioAPI;
 using LibCore;
 using LibGMESDK;
-using ZalneRel.Manager.Config;
 using ZalneRel.Utils.AudioDevice;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.Utils;
-using ServiceApi.Config;
 using ServiceApi.Live;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.BaseMgr;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 using System;
@@ -302,7 +301,7 @@ namespace DrateZo.Pages.UserModule.Setting
             // Saved before publishing, so listeners see the config already updated.
             RoomAudioConfig.OsAudioProcessingMode = OsAudioProcessingModeSelectedIndex;
             Log.L.info(this, "操作系统音频前处理模式选择改变: {0}, 模式: {1}", OsAudioProcessingModeList[OsAudioProcessingModeSelectedIndex], OsAudioProcessingModeSelectedIndex);
-            LibCore.EventBus.Publish(new UpdateOsAudioProcessingModeEvent(OsAudioProcessingModeSelectedIndex));
+            LibCore.EventBus.Publish(new LiveEvent.UpdateOsAudioProcessingModeEvent(OsAudioProcessingModeSelectedIndex));
         }
 
         public void Close()

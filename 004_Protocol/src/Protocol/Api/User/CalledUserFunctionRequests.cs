@@ -341,4 +341,64 @@ namespace Protocol.Api.User
             return "ChairIconSwitch";
         }
     }
+
+    public class VoiceCardConfV2 : UserFunction<Pb.VoiceCardConfV2Req, Pb.VoiceCardConfV2Res>
+    {
+        public VoiceCardConfV2(Pb.VoiceCardConfV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "VoiceCardConfV2";
+        }
+    }
+
+    public class GetVoiceCardInfoV2 : UserFunction<Pb.VoiceCardInfoV2Req, Pb.VoiceCardInfoV2Res>
+    {
+        public GetVoiceCardInfoV2(Pb.VoiceCardInfoV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "GetVoiceCardInfoV2";
+        }
+    }
+
+    public class SaveVoiceCardV2 : UserFunction<Pb.SaveVoiceCardV2Req, Pb.SaveVoiceCardV2Res>
+    {
+        public SaveVoiceCardV2(Pb.SaveVoiceCardV2Req req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "SaveVoiceCardV2";
+        }
+    }
+
+    public class ChairInfo : UserFunction<Pb.ChairInfoReq, Pb.ChairInfoRes>
+    {
+        public ChairInfo(Pb.ChairInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "ChairInfo";
+        }
+    }
+
+    public class LastInactiveUserInfo : UserFunction<Pb.LastInactiveUserInfoReq, Pb.LastInactiveUserInfoRes>
+    {
+        public LastInactiveUserInfo(Pb.LastInactiveUserInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "LastInactiveUserInfo";
+        }
+    }
+
+    public class ConfirmSaveOldInfo : UserFunction<Pb.ConfirmSaveOldInfoReq, Pb.ConfirmSaveOldInfoRes>
+    {
+        public ConfirmSaveOldInfo(Pb.ConfirmSaveOldInfoReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "ConfirmSaveOldInfo";
+        }
+    }
 }

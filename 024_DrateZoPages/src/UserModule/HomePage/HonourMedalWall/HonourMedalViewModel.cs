@@ -8,7 +8,7 @@ using ZalneRel.Utils;
 using Pb;
 using ServiceApi.App;
 using ServiceApi.Effect;
-using ServiceApi.Effect.EffectEvent;
+using static ServiceApi.Effect.EffectEvent;
 using ServiceApi.Room;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -320,7 +320,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
                 return;
             }
 
-            SC.Get<IMizWindowManager>()
+            SC.Get<IMivaniaWindowManager>()
                 .ShowWithSymbolParam<HonourDetailViewModel>(nameof(HonourDetailViewModel), medal, IsSelf);
         }
 

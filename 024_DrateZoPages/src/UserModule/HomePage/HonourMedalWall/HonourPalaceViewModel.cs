@@ -1,3 +1,4 @@
+using CustomToast = ZalneRel.Widget.CustomToast;
 using System;
 using ZalneRel;
 using ZalneRel.Utils;
@@ -7,7 +8,7 @@ using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using ServiceApi.Effect;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.User;
@@ -209,7 +210,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
                         medal.Id = honour.HonourEffect.Id;
                     }
 
-                    SC.Get<IMizWindowManager>()
+                    SC.Get<IMivaniaWindowManager>()
                         .ShowWithSymbolParam<HonourDetailViewModel>(nameof(HonourDetailViewModel), medal, IsSelf);
                 }
             }

@@ -1,11 +1,9 @@
 using LibCore;
 using ZalneRel;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ServiceApi.Sound;
-using PcAppModule;
 
 namespace DrateZo.Pages.UserModule.HomePage.SouvenirCard
 {
@@ -79,7 +77,7 @@ namespace DrateZo.Pages.UserModule.HomePage.SouvenirCard
             EventBus.Publish(new ShowWebBrowserEvent
             {
                 Url = WebPageConst.GetSouvenirCardRuleUrl(),
-                BindingType = ShowWebBrowserEvent.BindingType.None,
+                BindingType = BindingType.None,
                 SetWebStyle = true,
                 Height = 15 * 60,
                 Width = 477,
