@@ -1,8 +1,4 @@
-using Common;
-using Dto;
 using DrateZo.Pages.CommunityModule.View;
-using ServiceApi.Community.bean;
-using Mizuki;
 
 namespace DrateZo.Pages.CommunityModule
 {

@@ -3,7 +3,7 @@ using LibCore;
 using LibCoreUtils.Utils;
 using ZalneRel.Utils.WindowManager;
 using ZalneRel.WindowManager;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Pb;
 using System.Windows;
 using System.Windows.Controls;

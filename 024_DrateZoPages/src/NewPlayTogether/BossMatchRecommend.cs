@@ -2,18 +2,9 @@
 
 namespace DrateZo.Pages.NewPlayTogether
 {
-    using ZalneRel.Component.Pages;
     using ZalneRel.NewPlayTogether;
-    using ZalneRel.Notifies;
-    using ZalneRel.Pages;
-    using ZalneRel.Stylet;
     using ZalneRel.Utils;
-    using ZalneRel.Pages;
-    using ZalneRel.Pages.Service;
-    using ZalneRel.RequestServices;
-    using ZalneRel.Services;
     using ZalneRel.Utils;
-    using ZalneRel.Utils.LinkUtil;
     using ZalneRel.WindowManager;
     using DrateZo.Pages.NewPlayTogether;
     using Fenverel.DongCha;

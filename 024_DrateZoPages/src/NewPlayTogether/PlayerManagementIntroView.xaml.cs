@@ -8,21 +8,16 @@ using ServiceApi.User.Bean;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using DrateZo.Pages.HomeNavigation;
 using LibCoreUtils;
 using System.Web;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.Room.RoomEvent;
-using ServiceApi.DataStatistics;
+using static ServiceApi.Room.RoomEvent;
 using Fenverel.DongCha;
 using Task = System.Threading.Tasks.Task;
-using ServiceImpl.LocalData;
 using ServiceApi.User;
-using ServiceImpl.Constant;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.System;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.Gift.GiftEvent;
 using AppModule.Neo.PayCenter.Model;
 
 namespace DrateZo.Pages.NewPlayTogether

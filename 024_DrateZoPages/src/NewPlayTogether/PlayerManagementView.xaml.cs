@@ -9,8 +9,8 @@ using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using Protocol.Api.User;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System;
@@ -19,7 +19,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls.Primitives;
-using ServiceApi.HomeNavigation;
 using Fenverel.DongCha;
 
 namespace DrateZo.Pages.NewPlayTogether

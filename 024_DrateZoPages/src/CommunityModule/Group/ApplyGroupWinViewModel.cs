@@ -8,7 +8,7 @@ using ZalneRel.Widget.CustomToast;
 using PluginPb;
 using Protocol.Api;
 using ServiceApi.Community;
-using ServiceApi.Community.TrendEvent;
+using static ServiceApi.Community.TrendEvent;
 using ServiceApi.WindowManager;
 using Stylet;
 
@@ -143,7 +143,7 @@ namespace DrateZo.Pages.CommunityModule.Group
                 return;
             }
             EditGroupInfoindowStyle NewGroup = default(EditGroupInfoindowStyle);
-            SC.Get<IMizWindowManager>().Show<FoundGroupWinViewModel>(NewGroup);
+            SC.Get<IMivaniaWindowManager>().Show<FoundGroupWinViewModel>(NewGroup);
             CloseWindow();
         }
 

@@ -2,7 +2,7 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel.Utils;
 using ServiceApi.Community;
-using ServiceApi.Community.TrendEvent;
+using static ServiceApi.Community.TrendEvent;
 
 namespace DrateZo.Pages.CommunityModule.Group
 {

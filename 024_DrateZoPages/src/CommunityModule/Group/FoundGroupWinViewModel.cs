@@ -7,7 +7,6 @@ using Log;
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Utils;
-using ZalneRel.Widget.Crop;
 using PluginPb;
 using ServiceApi.Community;
 using ServiceApi.FileUpload;
@@ -15,7 +14,6 @@ using ServiceApi.User;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
 using Microsoft.Win32;
-using ZalneRel.Dialogs;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using ServiceImpl.App;
@@ -380,7 +378,7 @@ namespace DrateZo.Pages.CommunityModule.Group
 
             ResetGroupData();
 
-            SC.Get<IMizWindowManager>().Show<CompleteGroupWinViewModel>()?.SetData(CommunityGroupInfo);
+            SC.Get<IMivaniaWindowManager>().Show<CompleteGroupWinViewModel>()?.SetData(CommunityGroupInfo);
 
             CloseWindow();
         }

@@ -8,7 +8,7 @@ using Pb;
 using PluginPb;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

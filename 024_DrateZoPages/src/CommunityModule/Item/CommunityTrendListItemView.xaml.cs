@@ -38,7 +38,7 @@ namespace DrateZo.Pages.CommunityModule.Item
 
             // The checked bean is not passed on; the window opens only after the publisher check
             // passes.
-            SC.Get<IMizWindowManager>().Show<DynamicDetailWinViewModel>();
+            SC.Get<IMivaniaWindowManager>().Show<DynamicDetailWinViewModel>();
         }
         
         /// <summary>

@@ -95,7 +95,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             // CommunityTrend itself must not be null. Only TrendBean is checked.
             if (CommunityTrend.TrendBean == null)
                 return;
-            var model = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMizWindowManager>().Show<DynamicLikelistViewModel>();
+            var model = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<DynamicLikelistViewModel>();
             model?.InitData(this.CommunityTrend);
         }
         #endregion

@@ -1,10 +1,8 @@
 using LibCore;
-using ZalneRel.ViewModel;
 using Fenverel.Utils;
 using ServiceApi.App;
 using ServiceApi.Community;
 using ServiceApi.User;
-using ServiceApi.VoiceService.Bean;
 using Stylet;
 using System;
 using System.Linq;

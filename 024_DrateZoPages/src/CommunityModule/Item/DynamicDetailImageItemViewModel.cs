@@ -8,18 +8,14 @@ using Fenverel.Utils;
 using PluginPb;
 using ServiceApi.App;
 using ServiceApi.App.Event;
-using ServiceApi.App.JSON;
 using ServiceApi.Community;
-using ServiceApi.House;
 using ServiceApi.InterProcess;
-using ServiceApi.Mask;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using Stylet;
 using ImGlobal = global::IMSDK.Global;
 using Config = ZalneRel.Config;
-using static ZalneRel.CommonControl.RightToast;
 using NormReq = Pb.NormReq;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
@@ -209,7 +205,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     {
                         ZalneRel.CommonControl.OptPhotoViewModel optPhotoViewModel = null;
                         BigPicViewModel bigPicVM;
-                        bigPicVM = LibCore.Service.SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VisitorInfo, PicType.VisitorInfo);
+                        bigPicVM = LibCore.Service.SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VisitorInfo, PicType.VisitorInfo);
                         if (bigPicVM != null)
                         {
                             optPhotoViewModel = new ZalneRel.CommonControl.OptPhotoViewModel();
@@ -301,7 +297,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         {
             if(IsDetailWindow)
                 return;
-            LibCore.Service.SC.Get<IMizWindowManager>().Show<DynamicDetailWinViewModel>()?.InitData(CommunityTrend);
+            LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<DynamicDetailWinViewModel>()?.InitData(CommunityTrend);
         }
         public void ResetContent()
         {

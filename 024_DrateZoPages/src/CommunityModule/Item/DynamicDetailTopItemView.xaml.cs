@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using DrateZo.Pages.CommonModule.MeItem;
 using ServiceApi.User;
 
 namespace DrateZo.Pages.CommunityModule.Item

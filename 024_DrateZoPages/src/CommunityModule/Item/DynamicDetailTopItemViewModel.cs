@@ -11,28 +11,20 @@ using Stylet;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.InterProcess;
 using DrateZo.Pages.CommunityModule.View;
-using CommonModule.Utils;
 using Config = ZalneRel.Config;
 using Keys = System.Windows.Forms.Keys;
 using ZalneRel.Utils;
 using PluginPb;
 using ServiceApi.Community;
-using ServiceApi.Mask;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Room.RoomEvent;
-using static IMSDK.DBStorage.DbDefine;
+using static ServiceApi.Room.RoomEvent;
 using ChatType = ImEntity.ChatType;
 using RawRoomInfo = IMSDK.Util.RawRoomInfo;
 using ImGlobal = global::IMSDK.Global;
-using static IMSDK.IMessageDBStorage;
-using static ServiceApi.House.HouseMessage;
-using DrateZo.Pages.CommonModule.MeItem;
 using RoomInfo = ServiceApi.InterProcess.RoomInfo;
 using ZalneRel.CommonControl;
 using MediaResource = ServiceApi.Community.MediaResource;
-using IMSDK.DBStorage;
 using ServiceApi.App.Bean;
-using ServiceApi.App.Converter;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

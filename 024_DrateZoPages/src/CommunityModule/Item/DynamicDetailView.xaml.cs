@@ -1,6 +1,4 @@
-using IMSDK;
 using LibCore;
-using DrateZo.Pages.CommunityModule.Service;
 using Fenverel.DongCha;
 using Pb;
 using PluginPb;

@@ -1,4 +1,4 @@
-using EventCommunity;
+using static DrateZo.Pages.CommunityModule.EventCommunity;
 using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
@@ -7,8 +7,6 @@ using ZalneRel;
 using ZalneRel.CommonControl;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
-using DrateZo.Pages.AppModule.PublicUserInfoModule;
-using DrateZo.Pages.AppModule.RoomModule;
 using DrateZo.Pages.CommunityModule.View;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -17,16 +15,15 @@ using Fenverel.Utils;
 using Pb;
 using Protocol.Api;
 using PluginPb;
-using PluginPbProto;
 using Protocol;
 using ServiceApi;
 using ServiceApi.App;
 using ServiceApi.App.Bean;
 using ServiceApi.Community;
 using ServiceApi.FileUpload;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
@@ -288,7 +285,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             {
                 return;
             }
-            var dynamicPage = SC.Get<IMizWindowManager>().Show<DynamicDetailWinViewModel>();
+            var dynamicPage = SC.Get<IMivaniaWindowManager>().Show<DynamicDetailWinViewModel>();
             dynamicPage?.InitData(m_CommunityData);
         }
 
@@ -1013,7 +1010,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 return;
             }
 
-            var bigImgViewModel = SC.Get<IMizWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.PUBLIC_BASE, PicType.PUBLIC_BASE);
+            var bigImgViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.PUBLIC_BASE, PicType.PUBLIC_BASE);
             if (bigImgViewModel != null)
             {
                 bigImgViewModel.BottomUserControl = new OptPhotoViewModel()

@@ -1,10 +1,10 @@
-using DrateZo.Pages.MainPanelModule.MainPanelAction;
+using static DrateZo.Pages.MainPanelModule.MainPanelAction;
 using Stylet;
 using Pb;
 using LibCore;
 using DrateZo.Pages.UserModule;
 using ServiceApi.IM;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

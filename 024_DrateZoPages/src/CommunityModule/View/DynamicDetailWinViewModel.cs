@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using ZalneRel.Utils;
 using PluginPb;
 using ServiceApi.Community;
-using ServiceApi.Community.Bean;
 using LibCore;
 
 namespace DrateZo.Pages.CommunityModule.View

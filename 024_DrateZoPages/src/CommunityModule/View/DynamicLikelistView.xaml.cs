@@ -10,7 +10,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// <summary>
     /// DynamicLikelistView.xaml 的交互逻辑
     /// </summary>
-    public partial class DynamicLikelistView : MizWindow
+    public partial class DynamicLikelistView : MivaniaWindow
     {
         /// <summary>
         /// Window for the like list. Its data and behaviour come from DynamicLikelistViewModel.

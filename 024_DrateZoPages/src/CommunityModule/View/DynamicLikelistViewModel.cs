@@ -7,15 +7,14 @@ using ZalneRel.Widget.CustomToast;
 using PluginPb;
 using Protocol.Api;
 using ServiceApi.Community;
-using ServiceApi.Community.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using LibCore.Service;
 using LibCore;
 using LibCore.Network;
 using ServiceApi.Nobility;
 using ServiceApi.Nobility.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Pb;
 using ServiceApi.User.Bean;
 

@@ -5,7 +5,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// <summary>
     /// GroupApplyForUsersView.xaml 的交互逻辑
     /// </summary>
-    public partial class GroupApplyForUsersView : MizWindow
+    public partial class GroupApplyForUsersView : MivaniaWindow
     {
         public GroupApplyForUsersView()
         {

@@ -3,7 +3,7 @@ using ServiceApi.Community;
 using Stylet;
 using ServiceApi.WindowManager;
 using LibCore;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
@@ -51,7 +51,7 @@ namespace DrateZo.Pages.CommunityModule.View
         public void InviteFriend()
         {
             // Passes the group itself so the invite window knows which group to invite friends to.
-            SC.Get<IMizWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
+            SC.Get<IMivaniaWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
         }
     }
 }

@@ -6,7 +6,6 @@ using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
-using DrateZo.Pages.CommunityModule.Manager;
 using ServiceApi.Community;
 using PluginPb;
 

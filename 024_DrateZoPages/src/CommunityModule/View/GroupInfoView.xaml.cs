@@ -9,7 +9,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// <summary>
     /// GroupInfoView.xaml 的交互逻辑
     /// </summary>
-    public partial class GroupInfoView : MizWindow
+    public partial class GroupInfoView : MivaniaWindow
     {
         public GroupInfoView()
         {

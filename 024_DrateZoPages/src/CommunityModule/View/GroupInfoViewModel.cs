@@ -8,10 +8,10 @@ using Protocol.Api;
 using ServiceApi.Community;
 using ServiceApi.WindowManager;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System;
 using System.Collections.ObjectModel;
@@ -303,7 +303,7 @@ namespace DrateZo.Pages.CommunityModule.View
 
         public void InviteFriend()
         {
-            SC.Get<IMizWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
+            SC.Get<IMivaniaWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
         }
 
         public void FollowRoom(object sender)

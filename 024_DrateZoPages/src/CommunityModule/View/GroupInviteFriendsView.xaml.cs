@@ -5,7 +5,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// <summary>
     /// GroupInviteFriendsView.xaml 的交互逻辑
     /// </summary>
-    public partial class GroupInviteFriendsView : MizWindow
+    public partial class GroupInviteFriendsView : MivaniaWindow
     {
         /// <summary>
         /// Window for inviting or sharing a group with friends.

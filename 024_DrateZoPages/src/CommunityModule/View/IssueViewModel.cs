@@ -895,7 +895,7 @@ namespace DrateZo.Pages.CommunityModule.View
             }
             else
             {
-                var wm = Service.SC.Get<IMizWindowManager>();
+                var wm = Service.SC.Get<IMivaniaWindowManager>();
                 var bigPicViewModel = wm.ShowWithSymbolParam<BigPicViewModel>(PicType.UserPhoto, PicType.UserPhoto);
 
                 if (bigPicViewModel != null)

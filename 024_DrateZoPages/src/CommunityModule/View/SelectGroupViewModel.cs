@@ -3,7 +3,7 @@ using LibCore.Service;
 using ZalneRel.Widget.CustomToast;
 using PluginPb;
 using ServiceApi.Community;
-using ServiceApi.Community.TrendEvent;
+using static ServiceApi.Community.TrendEvent;
 using ServiceApi.User;
 using Stylet;
 using System;

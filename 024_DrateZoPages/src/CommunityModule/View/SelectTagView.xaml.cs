@@ -19,7 +19,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// <summary>
     /// SelectTagView.xaml 的交互逻辑
     /// </summary>
-    public partial class SelectTagView : MizWindow
+    public partial class SelectTagView : MivaniaWindow
     {
         public SelectTagView()
         {

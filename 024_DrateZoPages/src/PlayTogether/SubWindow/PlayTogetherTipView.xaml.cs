@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Emoji.Wpf;
 using LibCore;
-using DrateZo.Components.PingView;
 using DrateZo.Pages.PlayTogether;
 using DrateZo.Pages.PlayTogether.Boss;
 using DrateZo.Pages.PlayTogether.Models;
@@ -18,10 +17,8 @@ using Fenverel.DongCha;
 using ZalneRel.WindowManager;
 using ZalneRel.CountDownTimer;
 using LibCoreUtils.Utils;
-using static DrateZo.Pages.PlayTogether.Boss.TipWindow;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Runtime.Remoting.Contexts;
-using Service.Block.BlockAction;
 
 namespace DrateZo.Pages.PlayTogether.SubWindow
 {    

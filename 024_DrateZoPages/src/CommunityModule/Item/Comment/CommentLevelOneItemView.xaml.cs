@@ -1,9 +1,7 @@
 using LibCore;
 using LibCore.Service;
-using DrateZo.Pages.CommunityModule.Item.All_Image;
 using DrateZo.Pages.UserModule;
 using ServiceApi.Community;
-using ServiceApi.Res;
 using ServiceApi.User;
 using System.Windows;
 using System.Windows.Controls;

@@ -226,7 +226,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
 
         public void CreateGroup()
         {
-            SC.Get<ServiceApi.WindowManager.IMizWindowManager>().Show<ApplyGroupWinViewModel>();
+            SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<ApplyGroupWinViewModel>();
         }
 
         public void onBtnBack()

@@ -9,12 +9,11 @@ using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.PlayTogether;
 using ZalneRel.Widget.CustomToast;
-using ZalneRel.Widget.MzAlert;
 using DrateZo.Pages.PlayTogether.Models;
 using Fenverel.DongCha;
 using Fenverel.Utils;
 using Pb;
-using Pb.PBVts;
+using static Pb.PBVts;
 using ServiceApi.Utils;
 
 namespace DrateZo.Pages.PlayTogether.Boss.DetailPages

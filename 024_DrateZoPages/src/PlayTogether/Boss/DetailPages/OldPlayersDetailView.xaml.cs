@@ -5,7 +5,7 @@ using LibCoreUtils.Utils;
 using ZalneRel.PlayTogether;
 using DrateZo.Pages.PlayTogether.Models;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 
 namespace DrateZo.Pages.PlayTogether.Boss.DetailPages

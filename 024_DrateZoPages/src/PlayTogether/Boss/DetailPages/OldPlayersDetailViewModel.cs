@@ -7,7 +7,7 @@ using ZalneRel.PlayTogether;
 using ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.PlayTogether.Models;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Utils;
 

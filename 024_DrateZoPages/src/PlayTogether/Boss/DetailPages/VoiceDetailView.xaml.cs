@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using LibCoreUtils.Utils;
-using DrateZo.Pages.PlayTogether.Boss.WaitingPages;
 using DrateZo.Pages.PlayTogether.Models;
 using Pb;
 
