@@ -18,7 +18,6 @@ using Task = System.Threading.Tasks.Task;
 using ServiceApi.User;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using static ServiceApi.Gift.GiftEvent;
-using AppModule.Neo.PayCenter.Model;
 
 namespace DrateZo.Pages.NewPlayTogether
 {

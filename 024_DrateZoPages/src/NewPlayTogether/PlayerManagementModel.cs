@@ -1,4 +1,3 @@
-using AppModule.Neo.PayCenter.Model;
 using Google.Protobuf.Collections;
 using LibCore;
 using LibCore.Network;

@@ -1,4 +1,3 @@
-using AppModule.Neo.PayCenter.Model;
 using LibCore;
 using ZalneRel;
 using ZalneRel.Widget;

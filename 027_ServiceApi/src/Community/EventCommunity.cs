@@ -95,5 +95,21 @@ namespace DrateZo.Pages.CommunityModule
 
             public bool m_data { get; set; }
         }
+
+        /// <summary>A post was deleted; the lists drop it.</summary>
+        public class OnDeleteTrend
+        {
+            public OnDeleteTrend(ServiceApi.Community.CommunityTrendBean p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.Community.CommunityTrendBean m_data { get; set; }
+
+            public ServiceApi.Community.CommunityTrendBean getData()
+            {
+                return m_data;
+            }
+        }
     }
 }

@@ -30,5 +30,7 @@ namespace ServiceApi.Community
             TrendNum = item.TrendNum;
             IsOwner = item.IsOwner;
         }
+
+        public GroupMemberBean Master { get; set; }
     }
 }

@@ -60,5 +60,26 @@ namespace ServiceApi.Community
             public ServiceApi.Community.TrendTagBean Tag { get; set; }
             public string Content { get; set; }
         }
+
+        /// <summary>A post was published; the lists showing new posts take it in.</summary>
+        public class PublishTrendSucessEvent
+        {
+            public PublishTrendSucessEvent(ServiceApi.Community.CommunityTrendBean p0)
+            {
+                m_data = p0;
+            }
+
+            public ServiceApi.Community.CommunityTrendBean m_data { get; set; }
+
+            public ServiceApi.Community.CommunityTrendBean GetCommunityTrend()
+            {
+                return m_data;
+            }
+        }
+
+        /// <summary>A group was created; the community list reloads.</summary>
+        public class FoundGroupCompletedEvent
+        {
+        }
     }
 }

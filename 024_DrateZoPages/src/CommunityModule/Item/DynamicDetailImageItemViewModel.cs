@@ -14,8 +14,6 @@ using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using Stylet;
-using ImGlobal = global::IMSDK.Global;
-using Config = ZalneRel.Config;
 using NormReq = Pb.NormReq;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;

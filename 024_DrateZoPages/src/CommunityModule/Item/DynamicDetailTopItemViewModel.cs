@@ -11,19 +11,13 @@ using Stylet;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.InterProcess;
 using DrateZo.Pages.CommunityModule.View;
-using Config = ZalneRel.Config;
 using Keys = System.Windows.Forms.Keys;
 using ZalneRel.Utils;
 using PluginPb;
 using ServiceApi.Community;
 using ServiceApi.Nobility.Bean;
 using static ServiceApi.Room.RoomEvent;
-using ChatType = ImEntity.ChatType;
-using RawRoomInfo = IMSDK.Util.RawRoomInfo;
-using ImGlobal = global::IMSDK.Global;
-using RoomInfo = ServiceApi.InterProcess.RoomInfo;
 using ZalneRel.CommonControl;
-using MediaResource = ServiceApi.Community.MediaResource;
 using ServiceApi.App.Bean;
 
 namespace DrateZo.Pages.CommunityModule.Item

@@ -1004,7 +1004,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         /// <param name="sender"></param>
         public void ShowImage(object sender)
         {
-            ServiceApi.Community.MediaResource media = sender as ServiceApi.Community.MediaResource;
+            PluginPb.MediaResource media = sender as PluginPb.MediaResource;
             if (media == null)
             {
                 return;

@@ -28,7 +28,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// View model for a group's detail window: group data, paged member list, and leave, dismiss,
     /// kick and join-room actions on its members.
     /// </summary>
-    public class GroupInfoViewModel : SignWindowWithId
+    public class GroupInfoViewModel : ZalneRel.AbstractMivaniaWindow
     {
         private ObservableCollection<GroupMemberBean> _groupMemberList = new ObservableCollection<GroupMemberBean>();
 
