@@ -39,6 +39,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

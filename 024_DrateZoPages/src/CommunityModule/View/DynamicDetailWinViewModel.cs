@@ -6,6 +6,7 @@ using ZalneRel.Utils;
 using PluginPb;
 using ServiceApi.Community;
 using LibCore;
+using Service = LibCore.Service;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

@@ -17,6 +17,7 @@ using ServiceApi.Nobility.Bean;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using Pb;
 using ServiceApi.User.Bean;
+using Service = LibCore.Service;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

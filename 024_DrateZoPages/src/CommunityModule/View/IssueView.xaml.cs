@@ -4,6 +4,7 @@ using LibCore.Service;
 using ServiceApi.User;
 using Pb;
 using ServiceApi.App;
+using Service = LibCore.Service;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

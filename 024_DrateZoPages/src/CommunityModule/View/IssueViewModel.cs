@@ -33,6 +33,7 @@ using SetTrendDataEvent = ServiceApi.Community.TrendEvent.SetTrendDataEvent;
 using SendVideoInfo = ServiceApi.InterProcess.InterProcessEvent.SendVideoInfo;
 using UploadVideoCallback = ServiceApi.InterProcess.InterProcessEvent.UploadVideoCallback;
 using StartPlayProcessEvent = ServiceApi.App.Event.EventApp.StartPlayProcessEvent;
+using Service = LibCore.Service;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

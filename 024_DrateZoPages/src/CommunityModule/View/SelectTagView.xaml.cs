@@ -13,6 +13,7 @@ using ZalneRel.Widget;
 using static ServiceApi.Community.TrendEvent;
 using ServiceApi.Community;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
