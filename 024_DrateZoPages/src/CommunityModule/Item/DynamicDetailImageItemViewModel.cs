@@ -17,6 +17,7 @@ using Stylet;
 using NormReq = Pb.NormReq;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
+using MediaType = PluginPb.MediaType;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

@@ -40,6 +40,8 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using CustomToast = ZalneRel.Widget.CustomToast;
+using MediaType = PluginPb.MediaType;
+using CommentList = ServiceApi.Community.CommentList;
 
 namespace DrateZo.Pages.CommunityModule.Item
 {

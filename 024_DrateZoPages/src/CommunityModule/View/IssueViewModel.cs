@@ -34,6 +34,7 @@ using SendVideoInfo = ServiceApi.InterProcess.InterProcessEvent.SendVideoInfo;
 using UploadVideoCallback = ServiceApi.InterProcess.InterProcessEvent.UploadVideoCallback;
 using StartPlayProcessEvent = ServiceApi.App.Event.EventApp.StartPlayProcessEvent;
 using Service = LibCore.Service;
+using Button = System.Windows.Controls.Button;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
