@@ -11,7 +11,7 @@ namespace ServiceApi.Community
         public string Icon { get; set; }
         public string Name { get; set; }
         public string Introduction { get; set; }
-        public string MemberNum { get; set; }
+        public int MemberNum { get; set; }
         public int TrendNum { get; set; }
         public bool IsAuditing { get; set; }
     }

@@ -111,5 +111,17 @@ namespace DrateZo.Pages.CommunityModule
                 return m_data;
             }
         }
+    
+
+        /// <summary>The post editor's text box got (true) or lost (false) the focus.</summary>
+        public class EnTextBox
+        {
+            public EnTextBox(bool p0)
+            {
+                m_data = p0;
+            }
+
+            public bool m_data { get; set; }
+        }
     }
 }

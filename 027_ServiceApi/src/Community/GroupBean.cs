@@ -7,7 +7,7 @@ namespace ServiceApi.Community
         public int ApplyNum { get; set; }
         public PluginPb.GroupDetail Detail { get; set; }
         public bool IsOwner { get; set; }
-        public string MemberNum { get; set; }
+        public int MemberNum { get; set; }
         public ServiceApi.Community.GroupType Type { get; set; }
         public int TrendNum { get; set; }
 
@@ -26,7 +26,7 @@ namespace ServiceApi.Community
         public void Updata(PluginPb.GroupListItem item)
         {
             Detail = item.BaseDetail;
-            MemberNum = item.MemberNum.ToString();
+            MemberNum = item.MemberNum;
             TrendNum = item.TrendNum;
             IsOwner = item.IsOwner;
         }

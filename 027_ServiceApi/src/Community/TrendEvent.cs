@@ -51,6 +51,11 @@ namespace ServiceApi.Community
 
             public System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> m_data { get; set; }
             public long m_data2 { get; set; }
+
+            public System.Collections.Generic.List<ServiceApi.Community.TrendTagBean> GetTags()
+            {
+                return m_data;
+            }
         }
 
         public class SetTrendDataEvent

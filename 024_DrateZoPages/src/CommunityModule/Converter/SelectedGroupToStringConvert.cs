@@ -4,6 +4,7 @@ using System.Globalization;
 using ServiceApi.Community;
 using System.Windows;
 using System.Windows.Data;
+using GroupDetail = PluginPb.GroupDetail;
 
 namespace DrateZo.Pages.CommunityModule.Converter
 {

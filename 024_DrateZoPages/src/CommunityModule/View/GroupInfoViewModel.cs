@@ -21,6 +21,7 @@ using ServiceApi.Nobility.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel.Widget.CustomToast;
+using GroupDetail = PluginPb.GroupDetail;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

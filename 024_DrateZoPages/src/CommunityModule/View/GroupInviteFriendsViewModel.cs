@@ -19,6 +19,7 @@ using System.Web.Security;
 using System.Windows;
 using System.Windows.Controls;
 using ServiceApi.Nobility.Bean;
+using ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

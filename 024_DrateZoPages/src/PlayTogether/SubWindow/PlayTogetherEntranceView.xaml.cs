@@ -34,7 +34,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
         {
             // Opens the entry page with no data; unlike the tip view, no order state is passed.
             var page = WindowManager.Show<PlayTogetherEntryViewModel>();
-            page.Init(data:null);
+            page.Init(message:null);
         }
     }
 

@@ -350,7 +350,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
             var page = WindowManager.Show<PlayTogetherEntryViewModel>();
             // Passes the current order, config and dispatch info so the page can use them without
             // restoring.
-            page.Init(data:new PlayTogetherPageUpdate( PlayTogetherPage.VoicePage, OrderConfig, Order, DispatchInfo));
+            page.Init(message:new PlayTogetherPageUpdate( PlayTogetherPage.VoicePage, OrderConfig, Order, DispatchInfo));
             DongChaEventReporterService.ReportFenverelEvent("cl_suspended_inlet_click");
         }
 

@@ -341,4 +341,54 @@ namespace Protocol.Api.User
             return "ChairIconSwitch";
         }
     }
+
+    public class NewTogetherPlaySkillSave : UserFunction<Pb.NewTogetherPlayModelSaveReq, Pb.NewTogetherPlayModelSaveRes>
+    {
+        public NewTogetherPlaySkillSave(Pb.NewTogetherPlayModelSaveReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "NewTogetherPlaySkillSave";
+        }
+    }
+
+    public class NewTogetherPlaySkillConfig : UserFunction<Pb.NewTogetherPlaySkillConfigReq, Pb.NewTogetherPlaySkillConfigRes>
+    {
+        public NewTogetherPlaySkillConfig(Pb.NewTogetherPlaySkillConfigReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "NewTogetherPlaySkillConfig";
+        }
+    }
+
+    public class NewTogetherPlayMatchSwitch : UserFunction<Pb.NewTogetherPlayMatchSwitchReq, Pb.NewTogetherPlayMatchSwitchRes>
+    {
+        public NewTogetherPlayMatchSwitch(Pb.NewTogetherPlayMatchSwitchReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "NewTogetherPlayMatchSwitch";
+        }
+    }
+
+    public class NewTogetherPlayMatchingAccept : UserFunction<Pb.NewTogetherPlayMatchingAcceptReq, Pb.NewTogetherPlayMatchingAcceptRes>
+    {
+        public NewTogetherPlayMatchingAccept(Pb.NewTogetherPlayMatchingAcceptReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "NewTogetherPlayMatchingAccept";
+        }
+    }
+
+    public class NewTogetherPlayMatchingAcceptList : UserFunction<Pb.NewTogetherPlayMatchingAcceptListReq, Pb.NewTogetherPlayMatchingAcceptListRes>
+    {
+        public NewTogetherPlayMatchingAcceptList(Pb.NewTogetherPlayMatchingAcceptListReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "NewTogetherPlayMatchingAcceptList";
+        }
+    }
 }

@@ -6,6 +6,7 @@ using ZalneRel.Widget.CustomToast;
 using DrateZo.Pages.PlayTogether.Models;
 using Fenverel.DongCha;
 using Pb;
+using LibCore;
 
 namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
 {
