@@ -91,7 +91,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     return;
                 }
 
-                var departId = bean.Publisher.ID;
+                var departId = bean.Publisher.Id;
                 UserBean cacheUser = await SC.Get<ServiceApi.User.IUserService>().getProfileManager()
                     .QueryUserInfo(departId);
                 // Enters the live room only when the user has a room and follow-entry is not

@@ -70,7 +70,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                             },
                             {
                                 "peer_id",
-                                dataContext.m_CommunityData.TrendBean.Publisher.ID.ToString()
+                                dataContext.m_CommunityData.TrendBean.Publisher.Id.ToString()
                             },
                             {
                                 "trends_id",

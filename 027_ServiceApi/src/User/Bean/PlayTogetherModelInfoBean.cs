@@ -59,7 +59,7 @@ namespace ServiceApi.User.Bean
             MaxRoomNoticeNum = info.MaxRoomNoticeNum;
             MaxIntroduce = info.MaxIntroduce;
             AllLabels = info.AllLabels.Select(l => new PlayTogetherLabelBean(l)).ToList();
-            TaskTypeList = info.TaskTypeList.Select(t => new PlayTogetherServeTypeBean(t, AllLabels.Where(l => l.TaskTypeId == t.TaskTypeId).ToList())).ToList();
+            TaskTypeList = info.TaskTypeList.Select(t => new PlayTogetherServeTypeBean(t)).ToList();
             NotifyPropertyChanged(nameof(Introduce));
             NotifyPropertyChanged(nameof(RoomName));
             NotifyPropertyChanged(nameof(RoomNotice));
@@ -81,22 +81,40 @@ namespace ServiceApi.User.Bean
         public string Audit { get; set; }
     }
 
-    /// <summary>A service type the companion offers, with its skill labels.</summary>
+    /// <summary>
+    /// A service type the companion offers; its skill labels come from the skill configuration, ticked where
+    /// the profile holds them.
+    /// </summary>
     public class PlayTogetherServeTypeBean : BaseBean
     {
         private bool _isSelect;
 
-        public PlayTogetherServeTypeBean(Pb.NewTogetherPlayServeType data, List<PlayTogetherLabelBean> skillLabels)
+        public PlayTogetherServeTypeBean(Pb.NewTogetherPlayServeType data)
         {
             TaskTypeId = data.TaskTypeId;
             TaskTypeName = data.TaskTypeName;
             _isSelect = data.IsSelect;
-            SkillLabels = skillLabels;
         }
 
         public long TaskTypeId { get; set; }
         public string TaskTypeName { get; set; }
-        public List<PlayTogetherLabelBean> SkillLabels { get; set; }
+        public bool IsEnable { get; set; }
+        public List<PlayTogetherLabelBean> SkillLabels { get; set; } = new List<PlayTogetherLabelBean>();
+
+        public void SetSkillLabelData(IEnumerable<Pb.NewTogetherPlayLabel> labels)
+        {
+            SkillLabels = labels.Select(l => new PlayTogetherLabelBean(l)).ToList();
+            NotifyPropertyChanged(nameof(SkillLabels));
+        }
+
+        /// <summary>Ticks the skill labels the profile's labels hold (same service type and name).</summary>
+        public void SyncLabelState(List<PlayTogetherLabelBean> profileLabels)
+        {
+            foreach (var label in SkillLabels)
+            {
+                label.IsSelect = profileLabels != null && profileLabels.Any(p => p.IsSelect && p.TaskTypeId == TaskTypeId && p.LabelName == label.LabelName);
+            }
+        }
 
         public bool IsSelect
         {
