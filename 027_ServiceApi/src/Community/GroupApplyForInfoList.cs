@@ -6,5 +6,10 @@ namespace ServiceApi.Community
     {
         public AsyncObservableCollection<GroupApplyForInfoBean> ApplyForInfoList { get; set; } = new AsyncObservableCollection<GroupApplyForInfoBean>();
         public int NextIndex { get; set; }
+
+        public void Clear()
+        {
+            ApplyForInfoList.Clear();
+        }
     }
 }
