@@ -68,14 +68,14 @@ namespace DrateZo.Pages.CommunityModule.Item
             // URLs.
             SenderIcon =
                 ServiceApi.Utils.PathData.GetWebPicUrl(communityTrend.TrendBean.CommunityTrendGiftConfessModel.Sender.Icon);
-            SenderSex = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Sender.Sex;
+            SenderSex = (SexType)communityTrend.TrendBean.CommunityTrendGiftConfessModel.Sender.Sex;
             SenderId = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Sender.Id;
             SenderName = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Sender.NickName;
             
             ReceiverIcon =
                 ServiceApi.Utils.PathData.GetWebPicUrl(communityTrend.TrendBean.CommunityTrendGiftConfessModel.Receiver.Icon);
             ReceiverName = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Receiver.NickName;
-            ReceiverSex = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Receiver.Sex;
+            ReceiverSex = (SexType)communityTrend.TrendBean.CommunityTrendGiftConfessModel.Receiver.Sex;
             ReceiverId = communityTrend.TrendBean.CommunityTrendGiftConfessModel.Receiver.Id;
             
             GiftNum = communityTrend.TrendBean.CommunityTrendGiftConfessModel.GiftNum;
