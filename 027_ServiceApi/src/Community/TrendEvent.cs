@@ -86,5 +86,19 @@ namespace ServiceApi.Community
         public class FoundGroupCompletedEvent
         {
         }
+    
+
+        /// <summary>The groups picked for a post, and the group the picker started from.</summary>
+        public class SelectdGroupEvent
+        {
+            public SelectdGroupEvent(System.Collections.Generic.List<PluginPb.GroupDetail> p0, long p1)
+            {
+                m_data = p0;
+                m_data2 = p1;
+            }
+
+            public System.Collections.Generic.List<PluginPb.GroupDetail> m_data { get; set; }
+            public long m_data2 { get; set; }
+        }
     }
 }

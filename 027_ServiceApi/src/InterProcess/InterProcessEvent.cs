@@ -377,6 +377,7 @@ namespace ServiceApi.InterProcess
             public int percent { get; set; }
             public int total { get; set; }
             public string url { get; set; }
+            public int code { get; set; }
         }
 
         public class VoiceSeatCallbackEvent

@@ -34,6 +34,15 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
             }
         }
 
+        /// <summary>The row's border colour ("Purple" or "Pink"), alternating down the list.</summary>
+        public string BorderStyle { get; private set; }
+
+        public void SetBorderStyle(string style)
+        {
+            BorderStyle = style;
+            OnPropertyChanged(nameof(BorderStyle));
+        }
+
         public void ItemClicked()
         {
             if (m_data.CommunityGroupInfo.IsAuditing)
