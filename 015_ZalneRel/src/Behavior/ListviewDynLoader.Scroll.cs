@@ -9,7 +9,7 @@ namespace ZalneRel.Behavior
     /// </summary>
     public partial class CollectionDynLoader<T> : INotifyPropertyChanged, IScrollChangeAction
     {
-        private void ScrollViewer_ScrollChanged(object sender, ScrollChangedEventArgs e)
+        public void ScrollViewer_ScrollChanged(object sender, ScrollChangedEventArgs e)
         {
             if (e.VerticalChange != 0)
             {
