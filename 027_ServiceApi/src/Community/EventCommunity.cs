@@ -96,20 +96,32 @@ namespace DrateZo.Pages.CommunityModule
             public bool m_data { get; set; }
         }
 
-        /// <summary>A post was deleted: the lists drop it by its ID.</summary>
+        /// <summary>A post was deleted; the lists drop it.</summary>
         public class OnDeleteTrend
         {
-            private readonly ServiceApi.Community.CommunityTrendBean m_data;
-
             public OnDeleteTrend(ServiceApi.Community.CommunityTrendBean p0)
             {
                 m_data = p0;
             }
 
+            public ServiceApi.Community.CommunityTrendBean m_data { get; set; }
+
             public ServiceApi.Community.CommunityTrendBean getData()
             {
                 return m_data;
             }
+        }
+    
+
+        /// <summary>The post editor's text box got (true) or lost (false) the focus.</summary>
+        public class EnTextBox
+        {
+            public EnTextBox(bool p0)
+            {
+                m_data = p0;
+            }
+
+            public bool m_data { get; set; }
         }
     }
 }

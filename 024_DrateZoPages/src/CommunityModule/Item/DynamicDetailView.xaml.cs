@@ -1,6 +1,4 @@
-using IMSDK;
 using LibCore;
-using DrateZo.Pages.CommunityModule.Service;
 using Fenverel.DongCha;
 using Pb;
 using PluginPb;
@@ -72,7 +70,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                             },
                             {
                                 "peer_id",
-                                dataContext.m_CommunityData.TrendBean.Publisher.ID.ToString()
+                                dataContext.m_CommunityData.TrendBean.Publisher.Id.ToString()
                             },
                             {
                                 "trends_id",

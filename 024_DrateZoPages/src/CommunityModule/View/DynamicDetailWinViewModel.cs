@@ -5,8 +5,8 @@ using System.Windows.Controls;
 using ZalneRel.Utils;
 using PluginPb;
 using ServiceApi.Community;
-using ServiceApi.Community.Bean;
 using LibCore;
+using Service = LibCore.Service;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

@@ -8,10 +8,10 @@ using Protocol.Api;
 using ServiceApi.Community;
 using ServiceApi.WindowManager;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.IM;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 using System;
 using System.Collections.ObjectModel;
@@ -21,6 +21,7 @@ using ServiceApi.Nobility.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel.Widget.CustomToast;
+using GroupDetail = PluginPb.GroupDetail;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
@@ -28,7 +29,7 @@ namespace DrateZo.Pages.CommunityModule.View
     /// View model for a group's detail window: group data, paged member list, and leave, dismiss,
     /// kick and join-room actions on its members.
     /// </summary>
-    public class GroupInfoViewModel : SignWindowWithId
+    public class GroupInfoViewModel : ZalneRel.AbstractMivaniaWindow
     {
         private ObservableCollection<GroupMemberBean> _groupMemberList = new ObservableCollection<GroupMemberBean>();
 
@@ -303,7 +304,7 @@ namespace DrateZo.Pages.CommunityModule.View
 
         public void InviteFriend()
         {
-            SC.Get<IMizWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
+            SC.Get<IMivaniaWindowManager>().Show<GroupInviteFriendsViewModel>(GroupData);
         }
 
         public void FollowRoom(object sender)

@@ -1,17 +1,15 @@
 using LibCore;
-using LibCore.EventBus;
+using static LibCore.EventBus;
 using LibCore.Service;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
 using PluginPb;
-using Proto;
 using ServiceApi.Community;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.WindowManager;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.service;
 using ServiceApi.Bean;
 using Stylet;
 using System;
@@ -21,6 +19,7 @@ using System.Web.Security;
 using System.Windows;
 using System.Windows.Controls;
 using ServiceApi.Nobility.Bean;
+using ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.CommunityModule.View
 {

@@ -33,6 +33,8 @@ using SetTrendDataEvent = ServiceApi.Community.TrendEvent.SetTrendDataEvent;
 using SendVideoInfo = ServiceApi.InterProcess.InterProcessEvent.SendVideoInfo;
 using UploadVideoCallback = ServiceApi.InterProcess.InterProcessEvent.UploadVideoCallback;
 using StartPlayProcessEvent = ServiceApi.App.Event.EventApp.StartPlayProcessEvent;
+using Service = LibCore.Service;
+using Button = System.Windows.Controls.Button;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
@@ -895,7 +897,7 @@ namespace DrateZo.Pages.CommunityModule.View
             }
             else
             {
-                var wm = Service.SC.Get<IMizWindowManager>();
+                var wm = Service.SC.Get<IMivaniaWindowManager>();
                 var bigPicViewModel = wm.ShowWithSymbolParam<BigPicViewModel>(PicType.UserPhoto, PicType.UserPhoto);
 
                 if (bigPicViewModel != null)

@@ -13,13 +13,14 @@ using ZalneRel.Widget;
 using static ServiceApi.Community.TrendEvent;
 using ServiceApi.Community;
 using Stylet;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace DrateZo.Pages.CommunityModule.View
 {
     /// <summary>
     /// SelectTagView.xaml 的交互逻辑
     /// </summary>
-    public partial class SelectTagView : MizWindow
+    public partial class SelectTagView : MivaniaWindow
     {
         public SelectTagView()
         {

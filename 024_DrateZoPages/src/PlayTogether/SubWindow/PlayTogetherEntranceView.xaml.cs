@@ -7,10 +7,8 @@ using System.Windows.Input;
 using Emoji.Wpf;
 using LibCore;
 using LibCore.Service;
-using ZalneRel.Messages;
 using ZalneRel.PlayTogether;
 using ZalneRel.WindowManager;
-using DrateZo.Components.PingView;
 using DrateZo.Pages.PlayTogether.Boss;
 using DrateZo.Pages.PlayTogether.Models;
 using Pb;
@@ -36,7 +34,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
         {
             // Opens the entry page with no data; unlike the tip view, no order state is passed.
             var page = WindowManager.Show<PlayTogetherEntryViewModel>();
-            page.Init(data:null);
+            page.Init(message:null);
         }
     }
 

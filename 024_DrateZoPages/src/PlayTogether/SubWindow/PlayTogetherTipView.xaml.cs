@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Emoji.Wpf;
 using LibCore;
-using DrateZo.Components.PingView;
 using DrateZo.Pages.PlayTogether;
 using DrateZo.Pages.PlayTogether.Boss;
 using DrateZo.Pages.PlayTogether.Models;
@@ -18,10 +17,8 @@ using Fenverel.DongCha;
 using ZalneRel.WindowManager;
 using ZalneRel.CountDownTimer;
 using LibCoreUtils.Utils;
-using static DrateZo.Pages.PlayTogether.Boss.TipWindow;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System.Runtime.Remoting.Contexts;
-using Service.Block.BlockAction;
 
 namespace DrateZo.Pages.PlayTogether.SubWindow
 {    
@@ -353,7 +350,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
             var page = WindowManager.Show<PlayTogetherEntryViewModel>();
             // Passes the current order, config and dispatch info so the page can use them without
             // restoring.
-            page.Init(data:new PlayTogetherPageUpdate( PlayTogetherPage.VoicePage, OrderConfig, Order, DispatchInfo));
+            page.Init(message:new PlayTogetherPageUpdate( PlayTogetherPage.VoicePage, OrderConfig, Order, DispatchInfo));
             DongChaEventReporterService.ReportFenverelEvent("cl_suspended_inlet_click");
         }
 
