@@ -20,7 +20,9 @@ using ZalneRel.Transporter;
 namespace ServiceImpl.Tests
 {
     /// <summary>
-    /// The room process's services as its loader registers them: by name, loaded from the ServiceImpl assembly.
+    /// The room process's services as its loader (012's MizRoomServiceLoader, with 025's RoomModule for the room
+    /// service) registers them: by name, loaded from the ServiceImpl assembly; Genie and Coupon started as it
+    /// starts them. Left out: MizPC's IM module service and the radio-friend service, which no built assembly holds.
     /// </summary>
     public class RoomProcessLoader : ICoreLoader
     {
@@ -28,13 +30,24 @@ namespace ServiceImpl.Tests
         {
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Bean.IDataBeanSyncService), "ServiceImpl.Bean.DataBeanSyncService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppEventReporterService), "ServiceImpl.App.AppEventReporter_Hiido");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Report.IReportService), "ServiceImpl.Report.ReportService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FileUpload.IFileUploadService), "ServiceImpl.App.FileUploadService");
             ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
-            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Intimate.IIntiFriendService), "ServiceImpl.Intimate.IntiFriendService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.IM.IIMService), "ServiceImpl.IM.IMService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.DownHtml.IDownHtmlService), "ServiceImpl.DownHtml.DownHtmlService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FirstCP.IFirstCPService), "ServiceImpl.FirstCP.FirstCPService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Live.ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Genie.IGenieService), "ServiceImpl.Genie.GenieService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Coupon.ICouponService), "ServiceImpl.Coupon.CouponService");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
         }
 
         public void RegisterModule()
         {
+            SC.Start(typeof(ServiceApi.Genie.IGenieService));
+            SC.Start(typeof(ServiceApi.Coupon.ICouponService));
         }
     }
 

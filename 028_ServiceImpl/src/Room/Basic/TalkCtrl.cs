@@ -874,7 +874,7 @@ namespace ServiceImpl.Room.Basic
         public TalkMessage InitTalkMessage(BroadcastChat chat, bool isrecord = false)
         {
 
-            if (chat.ChatMessageType == ChatMessageByteType.ByteVoiceChat)
+            if (chat.ChatMessageType == ChatMessageByteType.CmtVoiceNormalChat)
             {
                 // Voice chat payloads are parsed from the bytes and shown through their own path.
                 // No ordinary message is returned for them.
@@ -886,7 +886,7 @@ namespace ServiceImpl.Room.Basic
                 }
             }
             else if (chat.ChatMessageType == ChatMessageByteType.ByteChat ||
-                     chat.ChatMessageType == ChatMessageByteType.ByteDefault)
+                     chat.ChatMessageType == ChatMessageByteType.CmtNone)
             {
                 if (chat.Chat != null)
                 {
