@@ -24,13 +24,8 @@ namespace BaseModule
             // 若返回的是扣费受限错误，则弹窗提醒
             if (!result.IsSuccess && result.Error.ErrorCode == 41111)
             {
-                // Shows the server's own error message. Any error other than this code, and any
-                // success, skips the dialog and comes back unchanged.
-                var dialog = new ConsumerLimitTipView(result.Error.ErrorMsg);
-                // Blocks until the user closes the dialog, so IsOK is read only after a choice.
-                dialog.ShowDialog();
                 // 若点击确认，则进行二次确认打赏
-                if (dialog.IsOK)
+                if (ShowConsumerLimitTip(result.Error.ErrorMsg))
                 {
                     // The retry's result is returned as is and is not checked again, so a second
                     // limit refusal shows no second dialog.
@@ -38,6 +33,20 @@ namespace BaseModule
                 }
             }
             return result;
+        }
+
+        /// <summary>
+        /// The dialog lives outside the async method: a WPF-typed local there becomes a field of its state machine,
+        /// which then fails to load where WPF is absent (Mono), even when no dialog is shown.
+        /// </summary>
+        private static bool ShowConsumerLimitTip(string errorMsg)
+        {
+            // Shows the server's own error message. Any error other than this code, and any
+            // success, skips the dialog and comes back unchanged.
+            var dialog = new ConsumerLimitTipView(errorMsg);
+            // Blocks until the user closes the dialog, so IsOK is read only after a choice.
+            dialog.ShowDialog();
+            return dialog.IsOK;
         }
     }
 }
