@@ -65,7 +65,7 @@ namespace ServiceImpl.Tests
     /// </summary>
     public class BackendFixture : IDisposable
     {
-        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat" };
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift" };
         public readonly int Port;
         private readonly Process _server;
 
@@ -170,6 +170,23 @@ namespace ServiceImpl.Tests
 
             var talk = room.GetRoomSession().GetTalkInfo();
             Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room")));
+        }
+
+        [Fact]
+        public async Task GiftSentFromTheRoomsGiftPanelIsPresentedToTheChosenMember()
+        {
+            await EnterRoom(20003);
+            var guest = await Guest.LogIn(_backend.Port, "receiver");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20003 });
+
+            // The gift panel's single-receiver send (GiftBoardViewModel): no password, title, pack box, coupon or discount.
+            var result = await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false);
+
+            Assert.True(result.IsSuccess);
+            Assert.Equal(long.Parse(ACCOUNT), result.Response.Id);
+            Assert.Equal(1001u, result.Response.GiftEntry);
+            Assert.Equal(3u, result.Response.GiftNum);
+            Assert.Equal(new[] { guest.Uid }, result.Response.ToIds);
         }
 
         private static async Task<bool> Wait(Func<bool> condition)
