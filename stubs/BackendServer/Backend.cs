@@ -28,13 +28,14 @@ namespace BackendServer
         private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
+        private readonly Dictionary<long, long> mLastRooms = new Dictionary<long, long>();
 
         /// <summary>
         /// The game list's file (--games=): a JSON list of GameInfoSimple entries.
         /// </summary>
         public string GamesPath;
 
-        private delegate IMessage Call(ByteString req, long uid);
+        private delegate IMessage Call(ByteString req, long uid, IDictionary<string, string> opt);
 
         private readonly Dictionary<string, Call> mCalls;
 
@@ -42,17 +43,18 @@ namespace BackendServer
         {
             mCalls = new Dictionary<string, Call>
             {
-                ["uauth.GetDevLogin"] = (req, uid) => SignInNamed(DevLoginReq.Parser.ParseFrom(req).Name, null, UauthLoginType.LtDev),
-                ["uauth.GetIdOrPhoneLogin"] = (req, uid) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
-                ["userstatus.Login"] = (req, uid) => Login(LoginReq.Parser.ParseFrom(req)),
-                ["user.GetPlayer"] = (req, uid) => new PlayerRes { Player = NewPlayer(uid) },
-                ["assets.GetMoney"] = (req, uid) => new AssetsMoneyRes { Money = new AssetsMoney() },
-                ["userstatus.GetState"] = (req, uid) => new GetStateRes(),
-                ["room.EnterRoom"] = (req, uid) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
-                ["room.LeaveRoom"] = (req, uid) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
-                ["chat.SendChat"] = (req, uid) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
-                ["gift.Present"] = (req, uid) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
-                ["manager.GameList"] = (req, uid) => GameList(),
+                ["uauth.GetDevLogin"] = (req, uid, opt) => SignInNamed(DevLoginReq.Parser.ParseFrom(req).Name, null, UauthLoginType.LtDev),
+                ["uauth.GetIdOrPhoneLogin"] = (req, uid, opt) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
+                ["userstatus.Login"] = (req, uid, opt) => Login(LoginReq.Parser.ParseFrom(req)),
+                ["user.GetPlayer"] = (req, uid, opt) => new PlayerRes { Player = NewPlayer(uid) },
+                ["assets.GetMoney"] = (req, uid, opt) => new AssetsMoneyRes { Money = new AssetsMoney() },
+                ["userstatus.GetState"] = (req, uid, opt) => new GetStateRes(),
+                ["room.EnterRoom"] = (req, uid, opt) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
+                ["room.LeaveRoom"] = (req, uid, opt) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
+                ["room.GetPlayerList"] = (req, uid, opt) => PlayerList(opt, uid),
+                ["chat.SendChat"] = (req, uid, opt) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
+                ["gift.Present"] = (req, uid, opt) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
+                ["manager.GameList"] = (req, uid, opt) => GameList(),
             };
         }
 
@@ -73,7 +75,7 @@ namespace BackendServer
                 {
                     mTokens.TryGetValue(token, out uid);
                 }
-                return call(req, uid);
+                return call(req, uid, opt);
             }
         }
 
@@ -169,6 +171,7 @@ namespace BackendServer
                 mRooms[req.RoomId] = members = new HashSet<long>();
             }
             members.Add(uid);
+            mLastRooms[uid] = req.RoomId;
             var res = new EnterRoomRes
             {
                 RoomId = req.RoomId,
@@ -197,6 +200,24 @@ namespace BackendServer
                 Broadcast(roomId, uid, CMD.BROADCAST_PLAYER_LEAVE, new BroadcastPlayerLeave { PlayerId = uid, ViewerNum = (uint)members.Count });
             }
             return new LeaveRoomRes();
+        }
+
+        /// <summary>
+        /// The members of the room the call's "roomid" option names, or (no room named there) of the room the caller
+        /// entered last.
+        /// </summary>
+        private PlayerListRes PlayerList(IDictionary<string, string> opt, long uid)
+        {
+            var res = new PlayerListRes();
+            if (!(opt.TryGetValue("roomid", out var room) && long.TryParse(room, out var roomId) && mRooms.ContainsKey(roomId)))
+            {
+                mLastRooms.TryGetValue(uid, out roomId);
+            }
+            if (mRooms.TryGetValue(roomId, out var members))
+            {
+                res.Value.AddRange(members.Select(NewScenePlayer));
+            }
+            return res;
         }
 
         /// <summary>

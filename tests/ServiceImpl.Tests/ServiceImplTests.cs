@@ -156,6 +156,9 @@ namespace ServiceImpl.Tests
             Assert.Equal(20001, session.GetRoomBaseInfo().RoomId);
             Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
 
+            // Once the room's member list (the backend's answer on entering) holds the player, another member can
+            // only come in by the enter push.
+            Assert.True(await Wait(() => session.GetUserListInfo().findScenePlayer(long.Parse(ACCOUNT)) != null));
             var guest = await Guest.LogIn(_backend.Port, "guest");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20001 });
             Assert.True(await Wait(() => session.GetUserListInfo().findScenePlayer(guest.Uid) != null));
