@@ -31,8 +31,6 @@ namespace Pb {
     [pbr::OriginalName("CMT_VOICE_Normal_Chat")] CmtVoiceNormalChat = 1,
     [pbr::OriginalName("CMT_VOICE_BLESS_BAG")] CmtVoiceBlessBag = 2,
     [pbr::OriginalName("ByteChat")] ByteChat = 3,
-    [pbr::OriginalName("ByteDefault")] ByteDefault = 4,
-    [pbr::OriginalName("ByteVoiceChat")] ByteVoiceChat = 5,
   }
 
   /// <summary>
