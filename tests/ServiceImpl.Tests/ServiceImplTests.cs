@@ -20,7 +20,9 @@ using ZalneRel.Transporter;
 namespace ServiceImpl.Tests
 {
     /// <summary>
-    /// The room process's services as its loader registers them: by name, loaded from the ServiceImpl assembly.
+    /// The room process's services as its loader (012's MizRoomServiceLoader, with 025's RoomModule for the room
+    /// service) registers them: by name, loaded from the ServiceImpl assembly; Genie and Coupon started as it
+    /// starts them. Left out: MizPC's IM module service and the radio-friend service, which no built assembly holds.
     /// </summary>
     public class RoomProcessLoader : ICoreLoader
     {
@@ -28,13 +30,24 @@ namespace ServiceImpl.Tests
         {
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Bean.IDataBeanSyncService), "ServiceImpl.Bean.DataBeanSyncService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppEventReporterService), "ServiceImpl.App.AppEventReporter_Hiido");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Report.IReportService), "ServiceImpl.Report.ReportService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FileUpload.IFileUploadService), "ServiceImpl.App.FileUploadService");
             ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
-            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Intimate.IIntiFriendService), "ServiceImpl.Intimate.IntiFriendService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.IM.IIMService), "ServiceImpl.IM.IMService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.DownHtml.IDownHtmlService), "ServiceImpl.DownHtml.DownHtmlService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FirstCP.IFirstCPService), "ServiceImpl.FirstCP.FirstCPService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Live.ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Genie.IGenieService), "ServiceImpl.Genie.GenieService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Coupon.ICouponService), "ServiceImpl.Coupon.CouponService");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
         }
 
         public void RegisterModule()
         {
+            SC.Start(typeof(ServiceApi.Genie.IGenieService));
+            SC.Start(typeof(ServiceApi.Coupon.ICouponService));
         }
     }
 
@@ -52,7 +65,7 @@ namespace ServiceImpl.Tests
     /// </summary>
     public class BackendFixture : IDisposable
     {
-        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat" };
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift" };
         public readonly int Port;
         private readonly Process _server;
 
@@ -143,6 +156,9 @@ namespace ServiceImpl.Tests
             Assert.Equal(20001, session.GetRoomBaseInfo().RoomId);
             Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
 
+            // Once the room's member list (the backend's answer on entering) holds the player, another member can
+            // only come in by the enter push.
+            Assert.True(await Wait(() => session.GetUserListInfo().findScenePlayer(long.Parse(ACCOUNT)) != null));
             var guest = await Guest.LogIn(_backend.Port, "guest");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20001 });
             Assert.True(await Wait(() => session.GetUserListInfo().findScenePlayer(guest.Uid) != null));
@@ -157,6 +173,23 @@ namespace ServiceImpl.Tests
 
             var talk = room.GetRoomSession().GetTalkInfo();
             Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room")));
+        }
+
+        [Fact]
+        public async Task GiftSentFromTheRoomsGiftPanelIsPresentedToTheChosenMember()
+        {
+            await EnterRoom(20003);
+            var guest = await Guest.LogIn(_backend.Port, "receiver");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20003 });
+
+            // The gift panel's single-receiver send (GiftBoardViewModel): no password, title, pack box, coupon or discount.
+            var result = await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false);
+
+            Assert.True(result.IsSuccess);
+            Assert.Equal(long.Parse(ACCOUNT), result.Response.Id);
+            Assert.Equal(1001u, result.Response.GiftEntry);
+            Assert.Equal(3u, result.Response.GiftNum);
+            Assert.Equal(new[] { guest.Uid }, result.Response.ToIds);
         }
 
         private static async Task<bool> Wait(Func<bool> condition)
