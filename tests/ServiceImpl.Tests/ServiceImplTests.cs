@@ -22,7 +22,7 @@ namespace ServiceImpl.Tests
     /// <summary>
     /// The room process's services as its loader (012's MizRoomServiceLoader, with 025's RoomModule for the room
     /// service) registers them: by name, loaded from the ServiceImpl assembly; Genie and Coupon started as it
-    /// starts them. Left out: MizPC's IM module service and the radio-friend service, which no built assembly holds.
+    /// starts them. Left out: MizPC's IM module service, which no built assembly holds.
     /// </summary>
     public class RoomProcessLoader : ICoreLoader
     {
