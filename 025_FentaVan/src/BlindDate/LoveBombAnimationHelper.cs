@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using ZalneRel.Animation;
-using ZalneRel.BaseTypes;
 using ZalneRel.Controls;
 using Fenverel.Utils;
 

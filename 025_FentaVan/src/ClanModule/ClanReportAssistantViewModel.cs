@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using ZalneRel;
-using ZalneRel.Application;
 using ZalneRel.Behavior;
 using ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule;

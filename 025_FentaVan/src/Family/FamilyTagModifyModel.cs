@@ -5,7 +5,6 @@ using ZalneRel.Widget.CustomToast;
 using Protocol.Api.UserStatus;
 using Pb;
 using ServiceApi.User.Bean;
-using ServiceApi.User.Fetch;
 using System.ComponentModel;
 using System.Threading.Tasks;
 

@@ -2,7 +2,6 @@ using LibCore.Network;
 using LibCoreUtils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using FentaVan.Control.ControlEx;
 using Protocol.Api.UserStatus;
 using Pb;
 using ServiceApi.User.Bean;

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Protocol;
 using LibCore;
-using ZalneRel.Widget.AnimationEx;
 
 namespace FentaVan.Family
 {

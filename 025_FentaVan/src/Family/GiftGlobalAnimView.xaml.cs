@@ -13,16 +13,15 @@ using System.Windows.Input;
 using System.Windows.Media;
 using FentaVan.GiftModule.Animation;
 using ServiceApi.Gift.Bean;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 using ServiceApi.Room.Session;
 using ZalneRel;
 using ZalneRel.Controls;
-using ZalneRel.MzSound;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Fenverel.Utils;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 
 namespace FentaVan.Family

@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows;
-using ZalneRel.Media;
 using Fenverel.DongCha;
 using Data.User;
 using ServiceApi.Utils;

@@ -18,8 +18,7 @@ using ServiceApi.User;
 using ZalneRel.Widget;
 using ZalneRel;
 using System.Collections.ObjectModel;
-using ServiceApi.Chat;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.FirstCP;
 using Fenverel.DongCha;
 

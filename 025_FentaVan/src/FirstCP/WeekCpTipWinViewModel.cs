@@ -14,7 +14,7 @@ using Protocol.Api.UserStatus;
 using ServiceApi;
 using ServiceApi.DynConf;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 using Stylet;
 using System;

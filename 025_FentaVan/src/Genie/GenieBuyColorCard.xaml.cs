@@ -6,13 +6,11 @@ using ZalneRel.Browser;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using ZalneRel.WindowManager.MirroLayer;
 using Protocol.Api;
 using ServiceApi.Bag;
 using ServiceApi.Genie;
 using ServiceApi.Gift;
 using ServiceApi.InterProcess;
-using ServiceApi.LocalProp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,7 +18,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using ConstMivania = ZalneRel.Const.Constants;
 
 namespace FentaVan.Genie
 {

@@ -1,6 +1,5 @@
 using Protocol.Api;
 using ServiceApi.Genie;
-using ServiceApi.Lib;
 using ServiceApi.Room.Bean;
 using System;
 using System.Collections.ObjectModel;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using LibCore;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Managers;
 using ZalneRel.Utils;
 using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;

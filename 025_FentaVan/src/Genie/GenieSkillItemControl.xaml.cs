@@ -1,4 +1,3 @@
-using ZalneRel.Story;
 using FentaVan.GiftModule.Animation;
 using System.Windows;
 using System.Windows.Controls;

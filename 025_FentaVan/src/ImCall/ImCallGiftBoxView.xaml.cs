@@ -1,11 +1,10 @@
 using LibCore;
 using LibCore.Network;
-using ZalneRel.Gift.Controls;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.Gift;
 using ServiceApi.Gift.Bean;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Stylet;

@@ -18,7 +18,7 @@ using System.Collections.Generic;
 using Pb;
 using ServiceApi.Utils;
 using Fenverel.DongCha;
-using ServiceApi.Live.LiveEvent;
+using static ServiceApi.Live.LiveEvent;
 using ZalneRel.SqlLog;
 using System.Windows.Media;
 using System.Windows.Controls;
@@ -27,7 +27,7 @@ using ServiceApi.Live;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Live.VoiceSdk;
 using ZalneRel.Animation;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 
 namespace FentaVan.ImCall
 {

@@ -1,10 +1,9 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Controls;
-using ZalneRel.Widget.CustomDialog;
 using Pb;
 using ServiceApi;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room.Bean;

@@ -9,7 +9,7 @@ using ZalneRel.WindowManager;
 using Pb;
 using ServiceApi.Gift;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.Utils;
 using Stylet;

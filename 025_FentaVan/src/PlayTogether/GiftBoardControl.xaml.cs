@@ -17,7 +17,7 @@ using Protocol.Api.UserStatus;
 using ServiceApi.Bag;
 using ServiceApi.Gift;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.Utils;
 

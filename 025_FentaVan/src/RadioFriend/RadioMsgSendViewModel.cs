@@ -1,13 +1,13 @@
 using LibCore;
-using LibCore.EventBus;
+using static LibCore.EventBus;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel.Utils;
 using ServiceApi.App;
-using ServiceApi.App.Event.OnOffEvent;
+using static ServiceApi.App.Event.OnOffEvent;
 using ServiceApi.Hall;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -18,7 +18,7 @@ using Fenverel.DongCha;
 using Pb;
 using ServiceApi.Hall.bean;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 
 namespace FentaVan.RadioFriend

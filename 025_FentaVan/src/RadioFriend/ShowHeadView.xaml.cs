@@ -8,19 +8,15 @@ using ServiceApi.Nobility.Bean;
 using ServiceApi.User;
 
 
-using LibCore.EventBus;
+using static LibCore.EventBus;
 using LibCore.Network;
 using ZalneRel.Utils;
 using Pb;
-using ServiceApi.App.Event.UserEvent;
-using ServiceApi.Attention;
 using ServiceApi.Effect;
 using ServiceApi.Hall;
-using ServiceApi.Hall.Service;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.Snatch;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
 using System.Timers;
@@ -31,7 +27,6 @@ using System.Windows.Threading;
 using ZalneRel;
 using ServiceApi.Hall.bean;
 using ServiceApi.InterProcess;
-using ServiceApi.Room.Enum;
 
 namespace FentaVan.RadioFriend
 {

@@ -1,18 +1,14 @@
 using System;
-using LibCore.EventBus;
+using static LibCore.EventBus;
 using LibCore.Network;
 using LibCore.Service;
 using ZalneRel.Utils;
 using Pb;
 using ServiceApi.App;
-using ServiceApi.App.Event.UserEvent;
-using ServiceApi.Attention;
 using ServiceApi.Hall;
-using ServiceApi.Hall.Service;
 using ServiceApi.Room;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
-using ServiceApi.Room.Snatch;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.User.Event;
@@ -25,7 +21,7 @@ using ZalneRel.WindowManager;
 using Fenverel.DongCha;
 using ServiceApi.Hall.bean;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 
 namespace FentaVan.RadioFriend

@@ -1,7 +1,6 @@
 using LibCore;
 using LibCore.Network;
 using ZalneRel;
-using ZalneRel.Event;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Pb;

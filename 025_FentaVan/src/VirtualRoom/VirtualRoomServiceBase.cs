@@ -1,9 +1,8 @@
 using ZalneRel.Controls;
-using ZalneRel.Dialogs;
 using Pb;
 using Protocol.Api;
 using Protocol.Api.UserStatus;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using System;
 using System.Threading.Tasks;
 

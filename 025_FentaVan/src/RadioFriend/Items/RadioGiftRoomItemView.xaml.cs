@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using ZalneRel.Controls;
-using ServiceApi.RoomLogEvent;
 
 namespace FentaVan.RadioFriend.Items
 {

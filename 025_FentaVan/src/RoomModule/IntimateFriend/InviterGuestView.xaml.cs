@@ -1,9 +1,8 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.WindowManager;
-using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using LibCore;
 using ZalneRel;
 using FentaVan.RoomModule;
 using FentaVan.RoomModule.Emoji;
-using FentaVan.User;
 using ServiceApi.Gift;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;

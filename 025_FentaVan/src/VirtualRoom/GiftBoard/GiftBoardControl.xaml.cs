@@ -9,7 +9,7 @@ using Fenverel.Utils;
 using ServiceApi.Gift.Bean;
 using ZalneRel.Widget.CustomMessageBox;
 using ZalneRel.Widget.CustomToast;
-using ServiceApi.Gift.GiftEvent;
+using static ServiceApi.Gift.GiftEvent;
 
 namespace FentaVan.VirtualRoom.GiftBoard
 {

@@ -13,7 +13,7 @@ using ServiceApi.Gift.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ZalneRel.Widget.CustomMessageBox;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace FentaVan.VirtualRoom.GiftBoard
 {

@@ -1,6 +1,6 @@
 using LibCore;
 using ZalneRel.WindowManager;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using System.Windows;
 using System.Windows.Controls;

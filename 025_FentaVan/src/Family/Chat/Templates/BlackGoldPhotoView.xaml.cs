@@ -1,7 +1,6 @@
 using LibCore;
-using ZalneRel.ImageLoader;
 using ZalneRel.WindowManager;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Utils;
 using System.Windows;

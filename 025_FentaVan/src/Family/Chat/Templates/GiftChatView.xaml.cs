@@ -2,7 +2,7 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel.WindowManager;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using System.Windows;
 using System.Windows.Controls;

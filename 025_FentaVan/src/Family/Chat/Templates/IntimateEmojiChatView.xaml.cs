@@ -1,4 +1,3 @@
-using ZalneRel.UI.Card;
 using ServiceApi.InterProcess;
 using ServiceApi.Room.Bean;
 using System.Windows;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ZalneRel.Windows;
 
 namespace FentaVan.NewPlayTogether.Chat.Template {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ZalneRel.Windows;
 using Pb;
 using ServiceApi.Bean;
 

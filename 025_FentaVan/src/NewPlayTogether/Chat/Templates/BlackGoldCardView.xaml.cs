@@ -1,6 +1,6 @@
 using ZalneRel.WindowManager;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 using System.IO;
 using System.Windows;

@@ -2,7 +2,7 @@ using LibCore;
 using ZalneRel.WindowManager;
 using FentaVan.VirtualRoom;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 

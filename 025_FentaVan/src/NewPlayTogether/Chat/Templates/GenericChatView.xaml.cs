@@ -2,7 +2,7 @@ using LibCore;
 using FentaVan.VirtualRoom;
 using Pb;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 

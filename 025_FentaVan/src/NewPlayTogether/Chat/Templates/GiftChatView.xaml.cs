@@ -3,7 +3,7 @@ using LibCore.Service;
 using Pb;
 using FentaVan.VirtualRoom;
 using ServiceApi.Gift;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 

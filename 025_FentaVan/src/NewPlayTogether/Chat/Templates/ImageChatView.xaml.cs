@@ -3,7 +3,7 @@ using ZalneRel.Controls;
 using FentaVan.VirtualRoom;
 using Pb;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System;
 using System.Windows;
 using System.Windows.Controls;

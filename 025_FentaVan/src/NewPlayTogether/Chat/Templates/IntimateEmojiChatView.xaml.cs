@@ -3,7 +3,7 @@ using FentaVan.RoomModule.Emoji;
 using Pb;
 using FentaVan.VirtualRoom;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 
