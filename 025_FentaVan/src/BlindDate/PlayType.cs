@@ -1,7 +1,5 @@
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using MivaniaRoomDataCenterWrapperService;
-using MivaniaXKWrapperService.Utils;
 using Fenverel.GenericServiceRpc;
 
 namespace FentaVan.BlindDate

@@ -1,3 +1,4 @@
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 using LibCore;
 using LibCore.Service;
 using ZalneRel;

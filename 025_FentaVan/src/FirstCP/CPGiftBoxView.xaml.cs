@@ -2,12 +2,10 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows;
 using Fenverel.DongCha;
-using Data.User;
 using ServiceApi.Utils;
 using LibCore;
 using ServiceApi.User;
 using ServiceApi.Gift;
-using Data.Gift;
 
 namespace FentaVan.FirstCP
 {

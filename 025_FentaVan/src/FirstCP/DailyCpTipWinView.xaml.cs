@@ -1,6 +1,5 @@
 using LibCore;
 using LibCore.Network;
-using MaxBossCallView;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget;

@@ -4,14 +4,10 @@ using LibCore;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
-using MivaniaXKWrapperService;
-using MivaniaXKWrapperService.Utils;
 using Pb;
 using ServiceApi.Room;
 using Stylet;
-using MivaniaFramework.Helper.Base;
 
 namespace FentaVan.Genie
 {

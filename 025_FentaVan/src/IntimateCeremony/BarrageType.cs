@@ -1,6 +1,5 @@
 using ZalneRel.Utils;
 using FentaVan.RoomModule;
-using MivaniaRoomDataCenterWrapperService;
 
 namespace FentaVan.IntimateCeremony
 {

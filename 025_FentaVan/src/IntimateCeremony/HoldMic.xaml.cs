@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using ServiceApi.User;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.IntimateCeremony;
-using IMService;
 
 namespace FentaVan.IntimateCeremony
 {

@@ -1,4 +1,3 @@
-using IMService;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;

@@ -1,3 +1,4 @@
+using ServiceApi.Bean;
 using System.ComponentModel;
 using LibCore.Service;
 using ServiceApi.Hall.bean;

@@ -1,3 +1,4 @@
+using ServiceApi.Room.Session;
 using ServiceApi.Room;
 
 namespace FentaVan.VirtualRoom

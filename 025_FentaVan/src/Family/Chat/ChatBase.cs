@@ -12,7 +12,7 @@ namespace FentaVan.Family.Chat
     /// repeated assignments raise no PropertyChanged. Strings compare ordinally, so a value that
     /// differs only in case still counts as a change.
     /// </summary>
-    public class ChatBase : ServiceApi.Room.ISlimData, INotifyPropertyChanged
+    public class ChatBase : ServiceApi.Room.Session.ISlimData, INotifyPropertyChanged
     {
         public long SenderId
         {

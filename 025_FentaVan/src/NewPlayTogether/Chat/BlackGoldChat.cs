@@ -1,3 +1,4 @@
+using ServiceApi.Room.Session;
 using FentaVan.VirtualRoom;
 using Pb;
 using ServiceApi.Bean;

@@ -9,7 +9,7 @@ namespace FentaVan.NewPlayTogether.Chat {
     /// IVirtualChat it reaches ChatTemplateProvider, and through INotifyPropertyChanged it drives
     /// bound views. Every setter returns early on an equal value.
     /// </summary>
-    public class GenericChat : IVirtualChat , ServiceApi.Room.ISlimData, INotifyPropertyChanged {
+    public class GenericChat : IVirtualChat , ServiceApi.Room.Session.ISlimData, INotifyPropertyChanged {
         int charmLevel;
 
         public int CharmLevel {

@@ -1,3 +1,4 @@
+using ServiceApi.Room.Session;
 using FentaVan.VirtualRoom;
 using ServiceApi.Room;
 

@@ -1,4 +1,3 @@
-using Base.Attribute;
 using System;
 using System.Windows.Controls;
 

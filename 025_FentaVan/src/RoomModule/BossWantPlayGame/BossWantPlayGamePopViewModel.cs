@@ -1,4 +1,3 @@
-using Common;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
