@@ -1,5 +1,6 @@
 using Protocol.Api;
 using ServiceApi.Genie;
+using ServiceApi.Lib;
 using ServiceApi.Room.Bean;
 using System;
 using System.Collections.ObjectModel;

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using LibCore;
 using System;
+using ServiceApi.Genie.Dto;
 using System.Text;
 using LibCoreUtils.Utils;
 using ZalneRel.Widget.CustomToast;

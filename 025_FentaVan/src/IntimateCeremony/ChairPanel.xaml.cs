@@ -1,6 +1,7 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Controls;
+using ZalneRel.Widget.CustomDialog;
 using Pb;
 using ServiceApi;
 using static ServiceApi.InterProcess.InterProcessEvent;

@@ -2,6 +2,7 @@ using LibCore;
 using LibCore.Service;
 using ZalneRel.IntimateCeremony;
 using ZalneRel.WindowManager;
+using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;

@@ -1,6 +1,7 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.WindowManager;
+using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;

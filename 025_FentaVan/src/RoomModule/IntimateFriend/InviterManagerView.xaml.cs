@@ -3,6 +3,7 @@ using LibCore.Service;
 using ZalneRel.IntimateCeremony;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
+using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using static ServiceApi.Room.RoomEvent;
