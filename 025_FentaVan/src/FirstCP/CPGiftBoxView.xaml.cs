@@ -1,14 +1,11 @@
 using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows;
-using ZalneRel.Media;
 using Fenverel.DongCha;
-using Data.User;
 using ServiceApi.Utils;
 using LibCore;
 using ServiceApi.User;
 using ServiceApi.Gift;
-using Data.Gift;
 
 namespace FentaVan.FirstCP
 {

@@ -1,14 +1,12 @@
 using LibCore;
 using LibCore.Network;
-using MaxBossCallView;
 using ZalneRel;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
 using Pb;
 using Protocol.Api.UserStatus;
 using ServiceApi.User.Bean;
-using ServiceApi.UserStatus;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.FirstCP;
 using System;
 using System.Windows;

@@ -20,7 +20,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using ConstMivania = ZalneRel.Const.Constants;
 
 namespace FentaVan.Genie
 {

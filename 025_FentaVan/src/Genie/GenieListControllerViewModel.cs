@@ -3,16 +3,11 @@ using System.Windows.Controls;
 using LibCore;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Managers;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
-using MivaniaXKWrapperService;
-using MivaniaXKWrapperService.Utils;
 using Pb;
 using ServiceApi.Room;
 using Stylet;
-using MivaniaFramework.Helper.Base;
 
 namespace FentaVan.Genie
 {

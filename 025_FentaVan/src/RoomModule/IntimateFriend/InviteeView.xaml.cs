@@ -4,7 +4,7 @@ using ZalneRel.IntimateCeremony;
 using ZalneRel.WindowManager;
 using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using LibCore.Service;
 using ZalneRel.WindowManager;
 using FentaVan.IntimateCeremony.Invite.Models;
 using Fenverel.DongCha;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using System.Collections.Generic;
