@@ -20,6 +20,7 @@ using ServiceApi.BarrageGame;
 using ServiceApi.User;
 using Fenverel.DongCha;
 using ZalneRel;
+using SexType = Pb.SexType;
 
 
 namespace FentaVan.BarrageGame

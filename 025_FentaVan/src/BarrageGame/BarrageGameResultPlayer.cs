@@ -1,5 +1,3 @@
-using ServiceApi.Comm;
-using ServiceApi.Danmu.CardMaker;
 using ServiceApi.Utils;
 using Stylet;
 using LibCoreUtils.Utils;
@@ -7,7 +5,6 @@ using LibCore;
 using LibCore.Network;
 using Newtonsoft.Json;
 using ServiceApi.User;
-using ServiceApi.ServiceImpl;
 using ZalneRel.Widget.CustomToast;
 using BarrageGamePb;
 

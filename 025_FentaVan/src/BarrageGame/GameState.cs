@@ -3,11 +3,8 @@ using System.Collections.Concurrent;
 using LibCore;
 using ZalneRel.Animation;
 using ZalneRel.Controls;
-using ZalneRel.Data;
 using ZalneRel.Utils;
-using MivaniaRoomDataCenterWrapperService;
 using FentaVan.RoomModule;
-using MivaniaXKWrapperService.Utils;
 using Fenverel.StandardUI;
 
 namespace FentaVan.BarrageGame

@@ -13,18 +13,17 @@ using LibCore;
 using LibCoreUtils.Utils;
 using ZalneRel;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 using Fenverel.Utils;
 using Protocol.Api.User;
 using Pb;
 using LibCore.Service;
 using LibCore.Network;
-using ZalneRel.Widget.Alert;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using Alert = ZalneRel.Widget.CustomToast.MzToastViewModel;
 using ZalneRel.WindowManager;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace FentaVan.CTO
 {

@@ -19,7 +19,7 @@ using ServiceApi.Utils;
 using Alert = ZalneRel.Widget.CustomToast.MzToastViewModel;
 using ZalneRel.WindowManager;
 using Newtonsoft.Json;
-using FentaVan.Event.Action.RoomAction;
+using static FentaVan.Event.Action.RoomAction;
 
 namespace FentaVan.CTO
 {

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using FentaVan.Annotations;
 
 namespace FentaVan.CTO
 {

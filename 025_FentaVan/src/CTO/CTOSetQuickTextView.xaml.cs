@@ -13,7 +13,6 @@ using Key = System.Windows.Input.Key;
 using Pb;
 using ServiceApi.Room;
 using LibCore;
-using ServiceApi.CTO;
 using ServiceApi.FileUpload;
 using LibCore.Service;
 using ZalneRel.Widget.CustomToast;

@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using LibCore.Service;
 using ServiceApi.Room;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
 
 namespace FentaVan.Chorus
 {

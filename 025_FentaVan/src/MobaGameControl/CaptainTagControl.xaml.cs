@@ -1,4 +1,3 @@
-using FentaVan.RoomModule.MetaPopSevice;
 
 using System.Windows;
 using System.Windows.Controls;

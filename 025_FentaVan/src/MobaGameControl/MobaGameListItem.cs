@@ -4,11 +4,7 @@ using LibCore.Network;
 using LibCore.Service;
 using Pb;
 using Protocol;
-using ServiceApi.Account.Bean;
-using ServiceApi.Account;
 using ServiceApi.MobaGame;
-using ServiceApi.MobaGame.Bean;
-using ServiceApi.MobaGame.NetArgs;
 
 namespace FentaVan.MobaGameControl
 {

@@ -1,9 +1,6 @@
 using LibCore;
-using MivaniaRoomDataCenterWrapperService;
 using Pb;
-using ServiceApi.LocalData;
 using Stylet;
-using ServiceApi.Moba.Bean;
 
 namespace FentaVan.MobaGameControl
 {

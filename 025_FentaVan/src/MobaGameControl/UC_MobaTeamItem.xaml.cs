@@ -9,8 +9,6 @@ using Fenverel.DongCha;
 using Fenverel.StandardUI;
 using Pb;
 using Protocol;
-using ServiceApi.Account.Bean;
-using ServiceApi.Account;
 using ServiceApi.MobaGame;
 
 namespace FentaVan.MobaGameControl

@@ -3,7 +3,6 @@ using LibCore.Network;
 using ZalneRel.Utils;
 using ZalneRel.Widget;
 using ZalneRel.Widget.CustomToast;
-using FentaVan.Network;
 using Protocol;
 using Protocol.Api;
 using ServiceApi.FileUpload;

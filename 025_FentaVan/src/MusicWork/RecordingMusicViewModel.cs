@@ -15,7 +15,6 @@ using FentaVan.RoomModule.Bottom;
 using Microsoft.WindowsAPICodePack.Shell;
 using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using Fenverel.DongCha;
-using FentaVan.Utils.LocalUpdataFile;
 using LibCore.Network;
 using ServiceApi.Room;
 using ServiceApi.Live;

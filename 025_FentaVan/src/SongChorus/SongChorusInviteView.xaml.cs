@@ -10,7 +10,7 @@ using Protocol.Api;
 using ZalneRel;
 using ZalneRel.WindowManager;
 using ServiceApi.InterProcess;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Collections.Generic;
 using Fenverel.DongCha;
 using System;

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using LibCore.Network;
 using LibCore.Service;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using CustomToast = ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule;
 using Pb;

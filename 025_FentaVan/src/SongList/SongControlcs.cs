@@ -1,6 +1,6 @@
 using LibCore.Network;
 using LibCore.Service;
-using ZalneRel.BaseMgr;
+using static ZalneRel.BaseMgr;
 using CustomMessageBox = ZalneRel.Widget.CustomMessageBox;
 using CustomToast = ZalneRel.Widget.CustomToast;
 using FentaVan;

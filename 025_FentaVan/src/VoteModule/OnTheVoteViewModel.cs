@@ -5,7 +5,7 @@ using ZalneRel.Widget.CustomToast;
 using Pb;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -16,6 +16,7 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
+using VoteResult = ServiceApi.Room.Bean.VoteResult;
 
 namespace FentaVan.VoteModule
 {

@@ -15,6 +15,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls;
 using VoteOption = ServiceApi.Room.Bean.VoteOption;
+using VoteResult = ServiceApi.Room.Bean.VoteResult;
 
 namespace FentaVan.VoteModule
 {

@@ -1,5 +1,4 @@
 using ZalneRel.Animation;
-using ZalneRel.Data;
 using FentaVan.VoteModule;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Session;

@@ -7,10 +7,11 @@ using ServiceApi.User.Bean;
 using System;
 using System.Collections.ObjectModel;
 using ZalneRel.Utils;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using Pb;
 using System.Windows.Controls;
 using System.Windows;
+using VoteResult = ServiceApi.Room.Bean.VoteResult;
 
 namespace FentaVan.VoteModule
 {

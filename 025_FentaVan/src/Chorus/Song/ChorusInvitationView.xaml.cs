@@ -1,6 +1,6 @@
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.IM.Event;
-using ServiceApi.IM.Event.EventIM;
+using static ServiceApi.IM.Event.EventIM;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;

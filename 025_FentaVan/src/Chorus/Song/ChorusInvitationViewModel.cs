@@ -2,7 +2,7 @@ using LibCore;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using ServiceApi.IM.bean;
-using ServiceApi.IM.Event.EventIM;
+using static ServiceApi.IM.Event.EventIM;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;

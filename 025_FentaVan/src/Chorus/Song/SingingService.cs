@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Google.Protobuf.Collections;
 using LibCore.Network;
 using LibCore.Service;
-using ZalneRel.RoomModule;
 using Pb;
 using Protocol.Api;
 using Protocol.Api.Neon;

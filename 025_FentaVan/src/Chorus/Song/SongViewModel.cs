@@ -8,7 +8,7 @@ using LibCore.Network;
 using ZalneRel.WindowManager;
 using Fenverel.Utils;
 using Pb;
-using ServiceApi.Room.RoomEvent;
+using static ServiceApi.Room.RoomEvent;
 using Stylet;
 
 namespace FentaVan.Chorus.Song

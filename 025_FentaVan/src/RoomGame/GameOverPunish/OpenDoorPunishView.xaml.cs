@@ -1,5 +1,5 @@
 using LibCore;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using System.Windows;
 using System.Windows.Controls;
 using System.CodeDom.Compiler;

@@ -3,7 +3,7 @@ using ZalneRel;
 using ZalneRel.RoomGame;
 using ZalneRel.Widget.CustomToast;
 using Pb;
-using ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Utils;
 using System;
 using System.Threading.Tasks;

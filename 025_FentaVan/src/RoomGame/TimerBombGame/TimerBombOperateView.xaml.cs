@@ -10,15 +10,10 @@ using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
 
 using ServiceApi.InterProcess;
-using ServiceApi.NavigationTab;
 using LibCore;
 using LibCoreUtils;
 using Fenverel.Utils;
-using ZalneRel.Widget.UI.Avatar;
 using ZalneRel.Controls;
-using ZalneRel.Widget.UI.VIP;
-using Mizuki.Color;
-using ZalneRel.Widget.MeLv;
 using ServiceApi.Room;
 using ServiceApi;
 using ZalneRel.RoomGame;
