@@ -2,6 +2,7 @@ using LibCore.Network;
 using ZalneRel.Widget;
 using Pb;
 using Protocol.Api.UserStatus;
+using ServiceApi.CTO;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ServiceApi.Room;
+using ServiceApi.Room.Session;
 
 namespace FentaVan.CTO {
     /// <summary>
