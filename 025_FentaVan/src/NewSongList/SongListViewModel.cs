@@ -13,6 +13,7 @@ namespace FentaVan.NewSongList
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 
     public class SongListViewModel : ZalneRel.WindowManager.StyletManagedWindow,

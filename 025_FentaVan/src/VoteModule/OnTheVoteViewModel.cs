@@ -17,6 +17,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using VoteResult = ServiceApi.Room.Bean.VoteResult;
+using Service = LibCore.Service;
 
 namespace FentaVan.VoteModule
 {

@@ -5,6 +5,7 @@ using ServiceApi.Gift;
 using System;
 using System.Windows;
 using System.Windows.Input;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.SingList
 {

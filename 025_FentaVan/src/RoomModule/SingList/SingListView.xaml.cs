@@ -11,6 +11,7 @@ using LibCore;
 using Stylet;
 using System.Windows;
 using ZalneRel.Widget.CustomToast;
+using Service = LibCore.Service;
 
 namespace FentaVan.RoomModule.SingList
 {

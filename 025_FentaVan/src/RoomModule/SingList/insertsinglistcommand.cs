@@ -9,6 +9,7 @@ using ServiceApi.User;
 using System;
 using System.Collections.Generic;
 using System.Windows;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.SingList
 {
