@@ -25,7 +25,7 @@ namespace FentaVan.BarrageGame
             IsEmpty = false;
             SetScore(player.Score);
             SetRank(player.TotalRank);
-            Sex = player.Sex;
+            Sex = (Pb.SexType)player.Sex;
         }
         public void SetScore(int score)
         {

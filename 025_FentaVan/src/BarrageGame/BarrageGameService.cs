@@ -17,7 +17,7 @@ namespace FentaVan.BarrageGame {
                 Source = gameMatchSource // 什么场景下发起的请求 
             };
 
-            DataApiResult<GameMatchRes> res = await new GameMatch(reqData).Execute<GameMatchRes>(true);
+            NetworkResult<GameMatchRes> res = await new GameMatch(reqData).Execute<GameMatchRes>(true);
             return res.Error;
         }
 
@@ -28,7 +28,7 @@ namespace FentaVan.BarrageGame {
                 Status = gmcsStatus
             };
 
-            DataApiResult<GameMatchConfirmRes> res = await new GameMatchConfirm(reqData).Execute<GameMatchConfirmRes>(true);
+            NetworkResult<GameMatchConfirmRes> res = await new GameMatchConfirm(reqData).Execute<GameMatchConfirmRes>(true);
             return res.Error;
         }
 
@@ -36,7 +36,7 @@ namespace FentaVan.BarrageGame {
         public static async Task<NetworkError> CancelGameMatchAsync() {
             // The cancel request carries no fields.
             var reqData = new CancelGameMatchReq();
-            DataApiResult<CancelGameMatchRes> res = await new CancelGameMatch(reqData).Execute<CancelGameMatchRes>(true);
+            NetworkResult<CancelGameMatchRes> res = await new CancelGameMatch(reqData).Execute<CancelGameMatchRes>(true);
             return res.Error;
         }
     }

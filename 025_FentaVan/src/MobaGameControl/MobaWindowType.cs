@@ -12,5 +12,7 @@ namespace FentaVan.MobaGameControl
         MobaRoom,
     
         MobaTeamRoom,
+
+        OnInvite,
     }
 }

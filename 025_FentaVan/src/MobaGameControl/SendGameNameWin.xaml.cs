@@ -75,8 +75,8 @@ namespace FentaVan.MobaGameControl
                     return;
                 }
 
-                var mizToast = SC.Get<IMizWindowManager>().GetWindowSymbolManager().GetWindowSymbol<RoomViewModel>("");
-                ZalneRel.Widget.CustomToast.MzToastViewModel.Show(send.ErrorMsg, SC.Get<IMizWindowManager>().GetView(mizToast), 3000);
+                var mizToast = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<RoomViewModel>("");
+                ZalneRel.Widget.CustomToast.MzToastViewModel.Show(send.ErrorMsg, SC.Get<IMivaniaWindowManager>().GetView(mizToast), 3000);
             }
             else
             {

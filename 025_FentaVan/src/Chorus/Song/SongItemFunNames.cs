@@ -31,6 +31,10 @@ namespace FentaVan.Chorus.Song
         /// <summary>
         /// 取消合唱
         /// </summary>
-        CancelChorus
+        CancelChorus,
+
+        StopChange,
+
+        StopChorus
     }
 }

@@ -380,7 +380,7 @@ namespace FentaVan.Chorus.Song
                 if (SingerId == ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id ||
                     JoinId == ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id)
                 {
-                    if (SongFun == SongItemFunNames.Top || SongFun == SongItemFunNames.None)
+                    if (SongFun == SongItemFunNames.Top || SongFun == SongItemFunNames.Zero)
                     {
                         return false;
                     }

@@ -13,5 +13,7 @@ namespace ServiceApi.Room.Bean
         public long PlayerId { get; set; }
         public string StrId { get; set; }
         public long VoteTime { get; set; }
+        public int VoteNum { get; set; }
+        public System.Windows.Visibility IsShowVote { get; set; }
     }
 }
