@@ -57,6 +57,8 @@ namespace ServiceApi.IM.Event
 
         public class ReceiveUserEvent
         {
+            public int GetUserType { get; set; }
+            public System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem> Users { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.FriendItem>();
         }
 
         public class RemoveIMNotifyEvent
@@ -137,6 +139,7 @@ namespace ServiceApi.IM.Event
 
         public class SendUserEvent
         {
+            public int GetUserType { get; set; }
         }
 
         public class SendVoiceMessageAcllBack
