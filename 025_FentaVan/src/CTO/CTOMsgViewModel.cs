@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using FentaVan.Annotations;
+using JetBrains.Annotations;
 
 namespace FentaVan.CTO
 {

@@ -15,6 +15,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
+using ScenePlayer = ServiceApi.Room.Bean.ScenePlayer;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.SingList
 {
