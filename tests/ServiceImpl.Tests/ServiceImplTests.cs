@@ -34,6 +34,7 @@ namespace ServiceImpl.Tests
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Report.IReportService), "ServiceImpl.Report.ReportService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FileUpload.IFileUploadService), "ServiceImpl.App.FileUploadService");
             ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Hall.IRadioFriendService), "ServiceImpl.Hall.RadioFriendService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Intimate.IIntiFriendService), "ServiceImpl.Intimate.IntiFriendService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.IM.IIMService), "ServiceImpl.IM.IMService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.DownHtml.IDownHtmlService), "ServiceImpl.DownHtml.DownHtmlService");

@@ -78,17 +78,18 @@ namespace ServiceApi.Effect
 
         // The item's state in the player's rank-frame list (HeadEffectViewModel): the frame shown on the head, the
         // set/remove buttons and the text.
-        private System.Windows.Visibility visHead = System.Windows.Visibility.Collapsed;
-        private System.Windows.Visibility visBtnSet = System.Windows.Visibility.Collapsed;
-        private System.Windows.Visibility visBtnDel = System.Windows.Visibility.Collapsed;
-        private System.Windows.Visibility visShowText = System.Windows.Visibility.Visible;
+        // Kept as numbers, so the profile and session beans holding effects load where WPF is absent (Mono).
+        private int visHead = (int)System.Windows.Visibility.Collapsed;
+        private int visBtnSet = (int)System.Windows.Visibility.Collapsed;
+        private int visBtnDel = (int)System.Windows.Visibility.Collapsed;
+        private int visShowText = (int)System.Windows.Visibility.Visible;
         private string icon;
         private Pb.SexType sex;
 
-        public System.Windows.Visibility VisHead { get => visHead; set { visHead = value; NotifyPropertyChanged(); } }
-        public System.Windows.Visibility VisBtnSet { get => visBtnSet; set { visBtnSet = value; NotifyPropertyChanged(); } }
-        public System.Windows.Visibility VisBtnDel { get => visBtnDel; set { visBtnDel = value; NotifyPropertyChanged(); } }
-        public System.Windows.Visibility VisShowText { get => visShowText; set { visShowText = value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisHead { get => (System.Windows.Visibility)visHead; set { visHead = (int)value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisBtnSet { get => (System.Windows.Visibility)visBtnSet; set { visBtnSet = (int)value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisBtnDel { get => (System.Windows.Visibility)visBtnDel; set { visBtnDel = (int)value; NotifyPropertyChanged(); } }
+        public System.Windows.Visibility VisShowText { get => (System.Windows.Visibility)visShowText; set { visShowText = (int)value; NotifyPropertyChanged(); } }
         public string Icon { get => icon; set { icon = value; NotifyPropertyChanged(); } }
         public Pb.SexType Sex { get => sex; set { sex = value; NotifyPropertyChanged(); } }
     }
