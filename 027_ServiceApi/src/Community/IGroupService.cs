@@ -42,5 +42,7 @@ namespace ServiceApi.Community
 
         //获取当前游戏的Bean
         Task<SkillInteractionBean> GetMySkillInteractionInfo();
+
+        Task<CommunityPlayerGroupListRes> GetGroups(CommunityPlayerGroupType type, long playerid, int index);
     }
 }

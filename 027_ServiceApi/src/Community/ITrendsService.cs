@@ -52,6 +52,9 @@ namespace ServiceApi.Community
         Task<CommunityPlayerStatRes> GetPlayerTrendsCount(long user_id);
         CommunityTrendConfBean GetCommunityTrendConf();
         List<long> GetDongChaReportTrendIdCacheList();
+        Task<bool> LeaveGroup(long groupId, long playerId, CommunityGroupLeaveOpt opt);
+        Task<CommunityGroupPlayerListRes> GetGroupPlayerList(long groupId, int index);
+        Task<CommunityCreateOrUpdateGroupRes> CommunityCreateOrUpdateGroup(CommunityGroupInfoBean info);
 
     }
     public enum PlayerMsgCategoryType

@@ -299,7 +299,8 @@ namespace ServiceApi.InterProcess
             public ShowVisitingCardEvent(long id, ServiceApi.Nobility.Bean.MaskInfoBean maskInfo = null, string cantFollow = "",
                 bool showChat = true, bool showActions = true, bool showGift = true, bool isRoomChat = false,
                 Pb.VirtualRoomPattern virtualRoomPattern = Pb.VirtualRoomPattern.None,
-                Pb.FriendOperSource friendOperSource = default(Pb.FriendOperSource), bool isShowRecommendFollow = false)
+                Pb.FriendOperSource friendOperSource = default(Pb.FriendOperSource), bool isShowRecommendFollow = false,
+                bool showMbtn = false, bool showQz = false, bool isRoomAdmin = false)
             {
                 this.id = id;
                 MaskInfo = maskInfo;
@@ -311,6 +312,9 @@ namespace ServiceApi.InterProcess
                 VirtualRoomPattern = virtualRoomPattern;
                 FriendOperSource = friendOperSource;
                 IsShowRecommendFollow = isShowRecommendFollow;
+                ShowMbtn = showMbtn;
+                ShowQz = showQz;
+                IsRoomAdmin = isRoomAdmin;
             }
 
             public long id { get; set; }
@@ -325,6 +329,9 @@ namespace ServiceApi.InterProcess
             public bool IsShowRecommendFollow { get; set; }
             public ServiceApi.Report.ReportSourceType ReportSourceType { get; set; }
             public string PlayTogetherOrderId { get; set; }
+            public bool ShowMbtn { get; set; }
+            public bool ShowQz { get; set; }
+            public bool IsRoomAdmin { get; set; }
         }
 
         public class ShowWalletEvent

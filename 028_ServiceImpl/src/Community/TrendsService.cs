@@ -455,5 +455,53 @@ namespace ServiceImpl.Community
             // Returns the live list, so callers share and change the cache directly.
             return _dongChaReportTrendIdCacheList;
         }
+
+        public async Task<bool> LeaveGroup(long groupId, long playerId, CommunityGroupLeaveOpt opt)
+        {
+            NetworkResult<CommunityLeaveGroupRes> result = await new CommunityLeaveGroup(new CommunityLeaveGroupReq()
+            {
+                GroupId = groupId,
+                LeavePlayerId = playerId,
+                Opt = opt
+            }).Execute<CommunityLeaveGroupRes>(true);
+            if (result.IsSuccess && result.Response != null)
+            {
+                return true;
+            }
+            Log.L.info($"LeaveGroup failed:{result.Error}");
+            return false;
+        }
+
+        public async Task<CommunityGroupPlayerListRes> GetGroupPlayerList(long groupId, int index)
+        {
+            NetworkResult<CommunityGroupPlayerListRes> result = await new CommunityGroupPlayerList(new CommunityGroupPlayerListReq()
+            {
+                GroupId = groupId,
+                Index = index
+            }).Execute<CommunityGroupPlayerListRes>(true);
+            if (result.IsSuccess && result.Response != null)
+            {
+                return result.Response;
+            }
+            Log.L.info($"GetGroupPlayerList failed:{result.Error}");
+            return null;
+        }
+
+        public async Task<CommunityCreateOrUpdateGroupRes> CommunityCreateOrUpdateGroup(CommunityGroupInfoBean info)
+        {
+            NetworkResult<CommunityCreateOrUpdateGroupRes> result = await new CommunityCreateOrUpdateGroup(new CommunityCreateOrUpdateGroupReq()
+            {
+                GroupId = info.Id,
+                GroupName = info.Name,
+                GroupImg = info.Icon,
+                GroupDescribe = info.Introduction
+            }).Execute<CommunityCreateOrUpdateGroupRes>(true);
+            if (result.IsSuccess && result.Response != null)
+            {
+                return result.Response;
+            }
+            Log.L.info($"CommunityCreateOrUpdateGroup failed:{result.Error}");
+            return null;
+        }
     }
 }

@@ -91,4 +91,34 @@ namespace Protocol.Api
             return "InviteJoinGroup";
         }
     }
+
+    public class CommunityLeaveGroup : UserStatus.AppIndex<PluginPb.CommunityLeaveGroupReq, PluginPb.CommunityLeaveGroupRes>
+    {
+        public CommunityLeaveGroup(PluginPb.CommunityLeaveGroupReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "CommunityLeaveGroup";
+        }
+    }
+
+    public class CommunityGroupPlayerList : UserStatus.AppIndex<PluginPb.CommunityGroupPlayerListReq, PluginPb.CommunityGroupPlayerListRes>
+    {
+        public CommunityGroupPlayerList(PluginPb.CommunityGroupPlayerListReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "CommunityGroupPlayerList";
+        }
+    }
+
+    public class CommunityCreateOrUpdateGroup : UserStatus.AppIndex<PluginPb.CommunityCreateOrUpdateGroupReq, PluginPb.CommunityCreateOrUpdateGroupRes>
+    {
+        public CommunityCreateOrUpdateGroup(PluginPb.CommunityCreateOrUpdateGroupReq req) : base(req) { }
+
+        protected override string GetFuncName()
+        {
+            return "CommunityCreateOrUpdateGroup";
+        }
+    }
 }

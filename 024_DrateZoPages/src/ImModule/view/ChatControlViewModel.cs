@@ -24,7 +24,7 @@ namespace DrateZo.Pages.ImModule.view
         }
 
         /// <summary>The open conversations, one tab each.</summary>
-        public BindableCollection<Conversation> Convs { get; } = new BindableCollection<Conversation>();
+        public AsyncObservableCollection<Conversation> Convs { get; } = new AsyncObservableCollection<Conversation>();
 
         private Conversation _currentConv;
         /// <summary>The conversation of the selected tab.</summary>

@@ -24,5 +24,7 @@ namespace ServiceApi.IM.BaseMgr
 		/// Generic send for a prebuilt Elem; outMessage is passed alongside the element.
 		/// </summary>
 		void SendMessage(Conversation conv, Elem elem, String outMessage);
+		void SendGroupInviteMessage(Conversation conv, long group_id, string group_name, string photo);
+		void SendGroupShareMessage(Conversation conv, long group_id, string group_name, string photo);
 	}
 }

@@ -166,19 +166,16 @@ namespace ServiceApi.IM.Event
         public class ShowModifyFriendShipResultEvent
         {
             public Pb.Friender Friender { get; set; }
-            public string OperType { get; set; }
+            public Pb.OperType OperType { get; set; }
             public ShowModifyFriendShipResultEvent()
             {
             }
 
             public ShowModifyFriendShipResultEvent(Pb.OperType p0, Pb.Friender p1)
             {
-                m_data = p0;
-                m_data2 = p1;
+                OperType = p0;
+                Friender = p1;
             }
-
-            public Pb.OperType m_data { get; set; }
-            public Pb.Friender m_data2 { get; set; }
         }
 
         public class SysMsgDeletedEvent

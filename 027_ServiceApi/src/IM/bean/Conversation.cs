@@ -58,7 +58,7 @@ namespace ServiceApi.IM.bean
         public ServiceApi.IM.bean.MessageBean LastMessage { get; set; }
         public string LastMsg { get; set; }
         public bool PreviousPageIsEnabled { get; set; }
-        public int Role { get; set; }
+        public ServiceApi.IM.RoleType Role { get; set; }
         public long SelfLast { get; set; }
         public string TalkImage { get; set; }
         public long TargetLast { get; set; }

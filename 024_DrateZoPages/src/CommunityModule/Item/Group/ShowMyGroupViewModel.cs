@@ -131,7 +131,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
             {
                 long playerID = ((ServiceApi.User.Bean.UserBean)SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile()).Id;
 
-                await SC.Get<ITrendsService>().GetGroups(Grouptype, playerID, NextIndex);
+                await SC.Get<IGroupService>().GetGroups(Grouptype, playerID, NextIndex);
             }
             if (MyList != null)
             {
