@@ -38,7 +38,7 @@ namespace ZalneRel.Utils
         private int _playId;
 
         /// <summary>True when the clip started.</summary>
-        public async Task<bool> PlaySound(string url, int seconds)
+        public async Task<bool> PlaySound(string url, int seconds = 0)
         {
             StopSound();
             int playId = ++_playId;

@@ -543,7 +543,7 @@ namespace DrateZo.Pages.NewPlayTogether
             // expiry countdown per title when the coupon changes.
             CountDownTimer.Instance.RemoveTaskFromId(Title);
 
-            CountDownTimer.Instance.AppendTask(new CountDownTask(Title, time:
+            CountDownTimer.Instance.AppendTask(new CountDownTask(Title, endTime:
                 NetworkTime.Instance.CurrentTime.AddSeconds(seconds))
             {
                 TickAction = delegate (TimeSpan t)
