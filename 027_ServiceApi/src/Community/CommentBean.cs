@@ -9,12 +9,17 @@ namespace ServiceApi.Community
         public int CommentID { get; set; }
         public int TopCommentId { get; set; }
         public CommentList Comments { get; } = new CommentList();
+        public CommunityPlayerBean CommentPlayer { get; set; }
 
         public CommentBean(PluginPb.TrendsCommentDetail detail)
         {
             CommentID = detail.CommentId;
             Comments.TrendID = detail.TrendsId;
             Comments.CommentID = detail.CommentId;
+            if (detail.CommentPlayer != null)
+            {
+                CommentPlayer = new CommunityPlayerBean { ID = detail.CommentPlayer.Id, Name = detail.CommentPlayer.NickName };
+            }
         }
 
         /// <summary>
