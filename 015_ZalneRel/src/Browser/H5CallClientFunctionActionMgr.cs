@@ -34,7 +34,7 @@ namespace ZalneRel.Browser
         /// <param name="function"></param>
         /// <param name="act"></param>
         /// <param name="context"></param>
-        public void RegesterCallFunction(string function,CallAct act,string context)
+        public void RegesterCallFunction(string function,CallAct act,string context="")
         {
             lock (actions)
             {

@@ -285,8 +285,8 @@ namespace DrateZo.Pages.RoleCard
         private void ReviewPicture(PictureInfo info)
         {
             var bigPictureViewModel = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
-                    .ShowWithSymbolParam<BigPicViewModel>(strUrl: PicType.NONE,
-                        param: new object[] { PicType.NONE });
+                    .ShowWithSymbolParam<BigPicViewModel>(symbol_param: PicType.NONE,
+                        args: new object[] { PicType.NONE });
             if (bigPictureViewModel != null)
             {
                 bigPictureViewModel.mPictype = PicType.MORE_ACTIVITY;
