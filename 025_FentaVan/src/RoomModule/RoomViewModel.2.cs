@@ -270,7 +270,7 @@ namespace FentaVan.RoomModule
             {
                 ServiceApi.Room.TalkMessage talkMessage = new TalkMessage();
                 talkMessage.Id = message.Player.Id;
-                Talk talk = new Talk();
+                ServiceApi.Room.Bean.Talk talk = new ServiceApi.Room.Bean.Talk();
                 talk.Name = message.Player.Name;
                 talk.SendId = message.Player.Id;
                 talk.GiftImg = configInfo.PcUrl;
@@ -374,7 +374,7 @@ namespace FentaVan.RoomModule
                     // The timer is created only once; its first tick is after 100 ms and its
                     // period is the Duration of the first message, so later messages with other
                     // durations do not change it.
-                    _ChatEffectTimer = new Timer(gyf, null, TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(message.Duration));
+                    _ChatEffectTimer = new Timer(HideChatEffect, null, TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(message.Duration));
                 }
                 var localPath = await ZalneRel.Utils.ImageUtils.GetFileLocalPath(PathData.GetWebPicUrl(message.Url));
                 // _PlayChat is checked again because it may have changed during the await.

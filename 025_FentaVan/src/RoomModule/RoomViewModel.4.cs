@@ -42,11 +42,11 @@ namespace FentaVan.RoomModule
 
             if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.OriginalSinger)
             {
-                LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.OriginalSinger, "", true));
+                LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.LeadSingerStop, "", true));
             }
             else if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.CoAuthor)
             {
-                LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.CoSinger, "", true));
+                LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.AccompanyStop, "", true));
             }
 
             // Cleared before the stream is restored and the SDK is switched back.
@@ -203,7 +203,7 @@ namespace FentaVan.RoomModule
             TalkMessage talkMessage = new TalkMessage();
             talkMessage.Type = (int)TalkMsgType.USER_ENTER_ROOM;
             talkMessage.Content = msg.Content;
-            Talk talk = new Talk();
+            ServiceApi.Room.Bean.Talk talk = new ServiceApi.Room.Bean.Talk();
             talkMessage.Data = talk;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talkMessage);
         }

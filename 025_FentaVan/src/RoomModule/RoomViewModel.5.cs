@@ -702,7 +702,7 @@ namespace FentaVan.RoomModule
                    .CancelText("留下")
                    .ConfirmAction(() =>  // 确定退出房间
                    {
-                       LibCore.EventBus.Publish(new CancelFansRecallEvent(isExit: true));
+                       LibCore.EventBus.Publish(new CancelFansRecallEvent(isEixt: true));
                        isFansCancel = false;
                    })
                    .NegativeAction(() => // 留下
@@ -751,7 +751,7 @@ namespace FentaVan.RoomModule
 
             // 合唱相关的状态判断
             var masterId = masterProfile.Id;
-            if (roomBaseInfo.IdentityInChorus(masterId) != ChorusIdentity.None)
+            if (roomBaseInfo.IdentityInChorus(masterId) != SongChorusUserType.None)
             {
                 var isConfirm = ZalneRel.WindowManager.WindowManager.ShowDialog<ExitSongChorusToastView>();
                 // The comparison is against false because the dialog result is nullable; a null

@@ -27,7 +27,7 @@ namespace FentaVan.RoomModule
             {
                 BottomOperationViewModel operationVMVM = new BottomOperationViewModel();
                 this.AddChild(operationVMVM);
-                this.operationVM = operationVMVM;
+                this.BottomOperationViewModel = operationVMVM;
             }, DispatcherPriority.Background);
             Log.L.info("[进房调试] BottomOperationViewModel创建完成");
         }

@@ -136,7 +136,7 @@ namespace FentaVan.RoomModule
             {
                 // This always asks the server, so the cached load info is replaced whenever a
                 // reply carries it.
-                var result = await (new RoomGameInfo(new RoomGameInfoReq())).Execute<RoomGameInfoRes>();
+                var result = await (new Protocol.Api.RoomGameInfo(new RoomGameInfoReq())).Execute<RoomGameInfoRes>();
                 // If the reply lacks the load info, the earlier cache, which may be null, stays in
                 // effect.
                 if (result?.Response?.LukLoadInfo != null)

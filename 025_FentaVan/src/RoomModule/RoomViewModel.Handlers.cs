@@ -300,7 +300,7 @@ namespace FentaVan.RoomModule
                 {
                     if (!string.IsNullOrEmpty(message.Router))
                     {
-                        EventBus.Publish(new ZalneRel.UIEvent.RoutingEvent(message.Router));
+                        EventBus.Publish(new ZalneRel.Utils.RoutingEvent(message.Router));
                     }
                 })
                 .build()

@@ -218,6 +218,18 @@ namespace FentaVan.RoomModule
         private long _roomId;
         private long _followId;
         private string _followName;
+        private bool gwc;
+        private string gwi;
+        private string gwj;
+        private Visibility gxc;
+        private string gxn;
+        private Queue<BroadcastGiftSpecialInteraction> gxo = new Queue<BroadcastGiftSpecialInteraction>();
+        private bool _showRankView;
+        private string _discoRockSvga1;
+        private string _discoRockSvga2;
+        private readonly Dispatcher _uiDispatcher = Dispatcher.CurrentDispatcher;
+        // Actions waiting for the live view; phase 2 runs them once it has built the live parts.
+        private readonly Queue<System.Action> LiveViewLoadedActions = new Queue<System.Action>();
 
         #region 片段 7
 
@@ -747,5 +759,99 @@ namespace FentaVan.RoomModule
         }
 
         #endregion 属性
+
+        #region 生命周期
+
+        // The room window's view model takes the room's events from the event bus and the web
+        // pages' routing commands it answers in OnRoutingProPush.
+        public RoomViewModel()
+        {
+            LibCore.EventBus.Subscribe(this);
+            RoutingPro.AddRoutingServer("valdero.intimate_ceremony_invite", this);
+            RoutingPro.AddRoutingServer("valdero.genie_store", this);
+        }
+
+        // A mood effect that arrived before the window loaded plays now.
+        protected override void OnViewLoaded()
+        {
+            base.OnViewLoaded();
+            if (_needPlayEffectMood)
+            {
+                _needPlayEffectMood = false;
+                PlayMoodFall(_broadcastEffectMoodMessage);
+            }
+        }
+
+        protected override void OnClose()
+        {
+            _isCancelled = true;
+            LibCore.EventBus.UnSubscribe(this);
+            RoutingPro.DelRoutingServer("valdero.intimate_ceremony_invite", this);
+            RoutingPro.DelRoutingServer("valdero.genie_store", this);
+            RoomChannelUnSubscribe();
+            base.OnClose();
+            ClearChildrens();
+        }
+
+        private bool IsLoaded => (View as FrameworkElement)?.IsLoaded == true;
+
+        // Plays the mood effect in the async UI root, sized to the room window.
+        private void PlayMoodFall(BroadcastEffectMood message)
+        {
+            if (View is RoomView roomView)
+            {
+                var height = roomView.ActualHeight;
+                var width = roomView.ActualWidth;
+                roomView.AsyncUIContainer.RootVisual.Dispatcher.Invoke(() =>
+                {
+                    var view = FindMoodFallView();
+                    if (view != null)
+                    {
+                        view.Visibility = Visibility.Visible;
+                        view.InitData(width, height, message);
+                    }
+                });
+            }
+        }
+
+        // The background of the room's own decoration.
+        private string GetDefaultDiscoSvgaBackground()
+        {
+            return ServiceApi.Utils.PathData.GetWebPicUrl(RoomThemeInfo.RoomIdDecorate?.BgVideoUrl);
+        }
+
+        // The speak hint as the sound console writes it: the key or button to hold, or free speech.
+        private void SetSpeakTips(string tips)
+        {
+            if (RoomConfigInfo.FreeSpeakIsChecked)
+            {
+                RoomConfigInfo.SpeakTips = tips;
+            }
+            else
+            {
+                RoomConfigInfo.SpeakTips = "按住" + tips + "发言";
+            }
+
+            RoomConfigInfo.SaveRoomConfig(RoomConfigInfo);
+        }
+
+        private void OpenChannelInfoWindow()
+        {
+            LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<Top.ChannelInfoViewModel>();
+        }
+
+        // Phase 3, once per room view model: the room's channel subscriptions and the player's genie.
+        private void InitViewPhase3_Lazy()
+        {
+            if (_phase3Executed)
+            {
+                return;
+            }
+            _phase3Executed = true;
+            RoomChannelSubscribe();
+            _ = GetGeniePlayerInfo();
+        }
+
+        #endregion 生命周期
     }
 }

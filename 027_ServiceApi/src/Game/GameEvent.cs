@@ -407,6 +407,18 @@ namespace ServiceApi.Game
 
         public class SoltaLinVoiceModeCheckEvent
         {
+            public SoltaLinVoiceModeCheckEvent()
+            {
+            }
+
+            public SoltaLinVoiceModeCheckEvent(bool gameVoiceSdk, System.Collections.Generic.IList<long> playerIds)
+            {
+                GameVoiceSdk = gameVoiceSdk;
+                PlayerIds = playerIds;
+            }
+
+            public bool GameVoiceSdk { get; set; }
+            public System.Collections.Generic.IList<long> PlayerIds { get; set; }
         }
 
         public class SooFunGameActionEvent

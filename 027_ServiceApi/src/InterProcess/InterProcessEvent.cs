@@ -105,6 +105,10 @@ namespace ServiceApi.InterProcess
 
         public class SendGiftEvent
         {
+            public uint GiftId { get; set; }
+            public long UserId { get; set; }
+            public string UserName { get; set; }
+            public int Source { get; set; }
         }
 
         public class SendUserOperationEvent

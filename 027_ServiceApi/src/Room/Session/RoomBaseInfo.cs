@@ -106,6 +106,9 @@ namespace ServiceApi.Room.Session
         /// </summary>
         public System.Collections.Generic.List<string> AudioBlackExemptionList { get; set; } = new System.Collections.Generic.List<string>();
         public bool IsOnlineIncludeClan { get; set; }
+        public ServiceApi.Game.bean.GameInfoBean GameInfo { get; set; }
+        public bool IsGenieOnOff { get; set; }
+        public WelcomeEffectInfo WelcomeEffectInfo { get; } = new WelcomeEffectInfo();
         /// <summary>
         /// The player's part in the room's chorus: the main singer leads it, the accompaniment sings
         /// with; None when no chorus runs or the player is in none.
