@@ -95,6 +95,7 @@ namespace FentaVan.RoomModule
                 _roomViewModel.FollowId = message.FollowID;
                 _roomViewModel.FollowName = message.FollowName;
                 if (first) BaseMgr.WindowManager.ShowWindow(_roomViewModel);
+                EventBus.Publish(new ApiDataReadyEvent(message.RoomID));
             });
         }
     }

@@ -125,6 +125,7 @@ namespace ServiceImpl.Room
             mRoomPush.CurrentRoomId = response.RoomId;
             mRoomSession.setIsEnterRoom(true);
             onEnterRoom(response);
+            EventBus.Publish(new RoomEvent.JoinRoomSuccessEvent(response.RoomId, response.Id2, response.Name));
             return null;
         }
 
