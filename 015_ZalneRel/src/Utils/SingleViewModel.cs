@@ -7,5 +7,9 @@ namespace ZalneRel.Utils
     /// </summary>
     public class SingleViewModel : SubViewModel
     {
+        /// <summary>
+        /// Whether the window takes part in the general key handling; the login window turns it off.
+        /// </summary>
+        public bool GeneralKeyDownProcess { get; set; } = true;
     }
 }

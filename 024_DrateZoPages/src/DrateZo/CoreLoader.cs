@@ -56,6 +56,7 @@ namespace DrateZo
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Egg.IEggService), "ServiceImpl.Egg.EggService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.DownHtml.IDownHtmlService), "ServiceImpl.DownHtml.DownHtmlService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FirstCP.IFirstCPService), "ServiceImpl.FirstCP.FirstCPService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.ICustomerService), "ServiceImpl.App.CustomerService");
 
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.Live.ILiveService),

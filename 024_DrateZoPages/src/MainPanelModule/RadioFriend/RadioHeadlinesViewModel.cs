@@ -133,7 +133,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 SymbolParam = url,
                 Url = url,
                 Title = "",
-                BindingType = BrowserBindingType.WAP,
+                BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)BrowserBindingMultiUrlType.PHONE_WEB,
                 Topmost = true
             });
         }

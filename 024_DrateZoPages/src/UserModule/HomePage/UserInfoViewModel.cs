@@ -849,7 +849,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                 item.OriginUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.OriginUrl);
                 // PhotoUrl is the sized display image and OriginUrl is the full picture. The large
                 // viewer uses OriginUrl.
-                item.PhotoUrl = PathData.getOssImgUrlFull_LongFit(item.OriginUrl, 2);
+                item.PhotoUrl = PathData.getOssImgUrl(item.OriginUrl, 2);
                 CoverImgList.Add(item.PhotoUrl);
                 ImgList.Add(item);
             }

@@ -161,13 +161,13 @@ namespace DrateZo.Pages.UserModule.Setting
         private void UpdateDeviceList()
         {
             MicrophoneList.Clear();
-            MicrophoneList.AddRange(ConvertObservableCollection(Service.SC.Get<IAudioDeviceService>().GetInputDeviceList()));
+            MicrophoneList.AddRange(ConvertObservableCollection(AudioDeviceUtils.GetDeviceList(DataFlow.Capture)));
 
             SpeakerList.Clear();
             // Entry 0 has an empty ID and means "follow system". ConvertObservableCollection drops
             // empty IDs, so a saved empty SpeakerDeviceID can only match this entry.
             SpeakerList.Add(new GMEAudioDeviceInfo() { pDeviceID = "", pDeviceName = "跟随系统设置" });
-            SpeakerList.AddRange(ConvertObservableCollection(Service.SC.Get<IAudioDeviceService>().GetOutputDeviceList()));
+            SpeakerList.AddRange(ConvertObservableCollection(AudioDeviceUtils.GetDeviceList(DataFlow.Render)));
 
 
             // The mic has no fallback. If the saved ID is gone, the index stays -1 and no switch

@@ -10,6 +10,7 @@ namespace ServiceApi.Hall.bean
         public long TaskTypeId { get; set; }
         public string TabName { get; set; }
         public Pb.RoleCardType CardType { get; set; }
+        public bool IsShowSubTask { get; set; }
 
         public NewTogetherPlayTabBean(Pb.NewTogetherPlayTab tab)
         {

@@ -29,6 +29,7 @@ namespace ServiceApi.User.Bean
         public TaldaTix.GMPlayerStatusType MyGameStatus { get; set; }
         public long New_WealthLevel { get; set; }
         public Pb.NobilityGod NobilityGod { get; set; }
+        public NewStarInfoBean NewStarInfo { get; set; } = new NewStarInfoBean();
         public string PhoneNum { get; set; }
         public int Silver { get; set; }
         public string SudGameDataJson { get; set; }
