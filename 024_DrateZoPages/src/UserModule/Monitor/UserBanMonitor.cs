@@ -133,7 +133,7 @@ namespace DrateZo.Pages.UserModule.Monitor
                 return;
             }
             // Shown for every type except 18, before any type-specific handling.
-            PenaltyWinViewModel.showPenaltyWineWin(message);
+            ShowBTTip(message.BanType, message.Remark);
             switch (message.BanType)
             {
                 case 1: //IP禁用
