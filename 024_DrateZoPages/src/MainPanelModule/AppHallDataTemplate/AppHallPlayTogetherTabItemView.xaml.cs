@@ -83,7 +83,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
         public Visibility IsShowOnFree(int flag)
         {
-            if (flag == (int)TogetherPlayFlag.TogetherPlayFlagOnFree)
+            if (flag == (int)NewTogetherPlayServiceType.NtpstFree)
             {
                 return Visibility.Visible;
             }
@@ -95,7 +95,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
         public Visibility IsShowOnService(int flag)
         {
-            if (flag == (int)TogetherPlayFlag.TogetherPlayFlagInOrder)
+            if (flag == (int)NewTogetherPlayServiceType.NtpstService)
             {
                 return Visibility.Visible;
             }

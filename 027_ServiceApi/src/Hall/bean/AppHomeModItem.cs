@@ -25,6 +25,7 @@ namespace ServiceApi.Hall.bean
         public bool IsMatching { get; set; }
         public bool ServiceSwitch { get; set; }
         public string VirtualRoomId { get; set; }
+        public PlayTogetherRecordBean PlayTogetherRecord { get; set; } = new PlayTogetherRecordBean();
         public PluginPb.BradeTixModStyle Mod_style { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean> RoomItems { get; } = new System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean>();
         public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean> CommunityTrendItems { get; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean>();
