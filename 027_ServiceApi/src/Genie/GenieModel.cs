@@ -14,6 +14,16 @@ namespace ServiceApi.Genie
         public string VideoSource { get => videoSource; set => SetAndNotify(ref videoSource, value); }
 
         /// <summary>
+        /// Takes the genie of the player the card shows. A player's genie (Pb.PlayerInfoGenie) carries no fields in
+        /// this source and UserBean holds none, so no video comes with it and the card shows none.
+        /// </summary>
+        public void LoadGenieInfo(ServiceApi.User.Bean.UserBean user)
+        {
+            PlayerId = user.Id;
+            VideoSource = null;
+        }
+
+        /// <summary>
         /// The card's genie was removed: no player, no video.
         /// </summary>
         public void Clear()
