@@ -14,6 +14,15 @@ namespace DrateZo.Pages.CommunityModule
 
         private readonly Dictionary<long, CommunityTrend> _trends = new Dictionary<long, CommunityTrend>();
         private readonly Dictionary<long, CommunityTrend> _examingTrends = new Dictionary<long, CommunityTrend>();
+        private readonly TrendsMsgCenter _msgCenter = new TrendsMsgCenter();
+
+        /// <summary>
+        /// The unread counts of the player's community messages.
+        /// </summary>
+        public TrendsMsgCenter GetMsgCenter()
+        {
+            return _msgCenter;
+        }
 
         /// <summary>
         /// The post's shared trend; update puts the given data into it.

@@ -20,6 +20,7 @@ namespace DrateZo
             ModuleMgr.Register(new DrateZo.Pages.MainPanelModule.HallModule());
             ModuleMgr.Register(new DrateZo.Pages.AcGameModule.AcGameModule());
             ModuleMgr.Register(new DrateZo.Pages.UpgradeModule.UpgradeModule());
+            ModuleMgr.Register(new DrateZo.Pages.CommunityModule.CommunityModule());
             // The modules of chunks M2-M4 (DrateZo.Pages.UserModule.UserModule, ImModule.ImModule,
             // CommunityModule.CommunityModule) join here once their files are in the build.
             // 注册UI

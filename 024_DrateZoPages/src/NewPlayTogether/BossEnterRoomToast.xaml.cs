@@ -67,7 +67,7 @@ namespace DrateZo.Pages.NewPlayTogether
         /// </summary>
         private void BtnClose_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new EnterPlayTogetherVirtualRoomEvent(Data.VirtualRoomId));
+            EventBus.Publish(new EnterPlayTogetherVirtualRoomEvent(Data.VirtualRoomId, false, Pb.EnterVirtualRoomWay.Other));
             Close();
         }
     }

@@ -700,7 +700,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 };
 
                 var res = await NewTogetherPlayOrderHelper.PayOrder(req);
-                Log.L.info($"使用约会券免费下单 老板{Master.Id}模{player.Id}优惠券{Data.CurrentCoupon.Id}下单信息 {req.Encode()} 下单结果{res}");
+                Log.L.info($"使用约会券免费下单 老板{Master.Id}模{player.Id}优惠券{Data.CurrentCoupon.Id}下单信息 {req.ToString()} 下单结果{res}");
 
                 // Any result except Error closes the first loaded BossMatch window found.
                 // Separately, this window closes unless the result asks for wallet top-up, so on
@@ -767,7 +767,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 if (player != null)
                 {
                     //小电话端弹出名片：
-                    EventBus.Publish(new ShowVisitingCardEvent(userId: player.Id, maskInfo: null, watchId: "", disableJoke: false, disableNearby: false, selectedPersonalCenter: true, showAddFriendBtn: true, source: FriendOperSource.MagicaWireless, trackForProtocol: true));
+                    EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.MagicaWireless, isShowRecommendFollow: true));
 
                     var couponCfgId = await GetCouponCfgId(giftId: player.GiftId);
 

@@ -274,6 +274,14 @@ namespace DrateZo.Pages.ImModule.SayHello
             this.ChangeList(QuickWordSetting.UserSettingQuickWord);
         }
 
+        /// <summary>
+        /// The symbol the window manager tracks this window under.
+        /// </summary>
+        public string GetWindowSymbol()
+        {
+            return SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<SayHelloViewModel>();
+        }
+
         bool mFirstInitData = true;
         public void ChangeList(QuickWordSetting page)
         {

@@ -130,6 +130,25 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             m_ShowTab = Visibility.Visible;
         }
 
+        private Visibility m_show_My_Group_view = Visibility.Collapsed;
+
+        /// <summary>
+        /// The my-groups page over the bar; its back button collapses it.
+        /// </summary>
+        public Visibility m_Show_My_Group_view
+        {
+            get { return m_show_My_Group_view; }
+            set
+            {
+                if (m_show_My_Group_view == value)
+                {
+                    return;
+                }
+                m_show_My_Group_view = value;
+                this.OnPropertyChanged(nameof(m_Show_My_Group_view));
+            }
+        }
+
         private CommunityTrendListItemViewModel m_communityTrendModel;
         public CommunityTrendListItemViewModel m_CommunityTrendModel
         {

@@ -28,6 +28,7 @@ namespace ServiceApi.Hall.bean
         public PluginPb.BradeTixModStyle Mod_style { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean> RoomItems { get; } = new System.Collections.ObjectModel.ObservableCollection<AppHomeModRoomItemBean>();
         public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean> CommunityTrendItems { get; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityTrendBean>();
+        public System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityGroupBean> CommunityGroupItems { get; } = new System.Collections.ObjectModel.ObservableCollection<ServiceApi.Community.CommunityGroupBean>();
 
         /// <summary>
         /// A style this client does not know has no view, so its module is not shown.
@@ -60,7 +61,7 @@ namespace ServiceApi.Hall.bean
         }
 
         /// <summary>
-        /// Decodes a page of the module's data (rooms or trends) and appends it; bClear replaces
+        /// Decodes a page of the module's data (rooms, trends or groups) and appends it; bClear replaces
         /// what was there. Index moves to the last entry's index. Other data types add nothing.
         /// </summary>
         public void DecodData(PluginPb.BradeTixDataType type, byte[] data, bool bClear, PluginPb.BradeTixModStyle style)
@@ -69,6 +70,7 @@ namespace ServiceApi.Hall.bean
             {
                 RoomItems.Clear();
                 CommunityTrendItems.Clear();
+                CommunityGroupItems.Clear();
             }
             if (data == null || data.Length == 0)
             {
@@ -88,6 +90,22 @@ namespace ServiceApi.Hall.bean
                 {
                     CommunityTrendItems.Add(new ServiceApi.Community.CommunityTrendBean(trend, true));
                     Index = trend.Index;
+                }
+            }
+            else if (type == PluginPb.BradeTixDataType.HdtDateTypeCommunityGroup)
+            {
+                foreach (var group in PluginPb.CommunityGroupDataList.Parser.ParseFrom(data).List)
+                {
+                    var info = group.GroupInfo ?? new PluginPb.CommunityGroupInfo();
+                    CommunityGroupItems.Add(new ServiceApi.Community.CommunityGroupBean
+                    {
+                        CommunityGroupInfo = new ServiceApi.Community.CommunityGroupInfoBean
+                        {
+                            Id = info.Id, Icon = info.Icon, Name = info.Name, Introduction = info.Introduction,
+                            MemberNum = info.MemberNum, TrendNum = info.TrendNum, IsAuditing = info.IsAuditing
+                        }
+                    });
+                    Index = group.Index;
                 }
             }
         }

@@ -872,6 +872,29 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             }
         }
 
+        /// <summary>
+        /// The chosen mate joins the selected list, and its head flies in an arc from its row to the
+        /// selected-list button; the animation's end marks it selected. Without its row on screen it is
+        /// marked selected at once.
+        /// </summary>
+        private void GoThrowAnimation(MateModel model)
+        {
+            SelectedList.Add(model);
+            var view = View as VoiceDetailView;
+            var row = view?.lbMates.ItemContainerGenerator.ContainerFromItem(model) as FrameworkElement;
+            if (row == null)
+            {
+                model.IsSelected = true;
+                return;
+            }
+            model.IsAnimating = true;
+            Point from = row.TranslatePoint(new Point(0, 0), view.grdParent);
+            Point to = view.btnSelectedPanel.TranslatePoint(new Point(0, 0), view.grdParent);
+            var pathFigure = new PathFigure { StartPoint = from };
+            pathFigure.Segments.Add(new QuadraticBezierSegment(new Point((from.X + to.X) / 2, Math.Min(from.Y, to.Y) - 100), to, true));
+            StartThrowAnimation(from, pathFigure, model, view, 0.6);
+        }
+
         private void StartThrowAnimation(Point positionFrom, PathFigure pathFigure, MateModel model, VoiceDetailView view, double seconds)
         {
             var grid = new Grid();
