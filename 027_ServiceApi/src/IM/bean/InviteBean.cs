@@ -6,7 +6,7 @@ namespace ServiceApi.IM.bean
     {
         public int type { get; set; }
         public string content { get; set; }
-        public string roomId { get; set; }
+        public long roomId { get; set; }
         public string roomName { get; set; }
         public string roomDesc { get; set; }
         public string roomIcon { get; set; }

@@ -1,3 +1,4 @@
+using ServiceApi.IM.bean;
 using ServiceApi.IM.bean.ImElem.CustomData;
 using System.Windows;
 using System.Windows.Input;
