@@ -1,4 +1,4 @@
-// Stand-in for LibIMSDK's public types: the conversation-type and network-status enums and the callback delegates the SDK calls back through.
+// Stand-in for LibIMSDK's public types: the conversation-type, message-status and network-status enums and the callback delegates the SDK calls back through.
 namespace LibIMSDK
 {
     public enum ConversationType
@@ -6,6 +6,13 @@ namespace LibIMSDK
         Conv_C2C = 1,
         Two = 2,
         Greet = 3,
+        RandomDating = 4,
+    }
+
+    /// <summary>A message's status as the SDK reports it in message_status (6: revoked).</summary>
+    public enum ImMessageStatus
+    {
+        Sending = 1,
     }
 
     /// <summary>Values as the network-status callback reports them: 0 connected, 1 disconnected, 2 connecting, 3 connect failed.</summary>

@@ -140,7 +140,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                 if (message.elem_type == (int)LibIMSDK.ElemType.Custom)
                 {
                     var customElem = JsonUtils.DecodeObj<CustomElem>(imMessage.message_elem_array[0].ToString());
-                    if (customElem.custom_elem_desc == ((int) MessageType.MaskDateRevealIdentity).ToString())
+                    if (customElem.custom_elem_desc == ((int) CustomElemType.IMCT_MASK_DATE_REVEAL_IDENTITY).ToString())
                     {
                         var customData = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data);
                         // The reveal-identity payload is a base64-encoded protobuf message inside
@@ -154,14 +154,14 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                             IsRead = true
                         };
                     }
-                    if (customElem.custom_elem_desc == ((int)MessageType.JsonMsg).ToString())
+                    if (customElem.custom_elem_desc == ((int)CustomElemType.JsonMsg).ToString())
                     {
                         return ParseSvgaEmojiMessage(customElem.custom_elem_data, imMessage.message_msg_id, imMessage.message_server_time, imMessage.message_is_read);
                     }
                     // An empty description combined with an Svga type in the data is a second
                     // encoding of the same emoji message.
                     if (customElem.custom_elem_desc == "" 
-                        && JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data).type == (int)ImMessageType.Svga)
+                        && JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data).type == (int)CustomElemType.SvgaEmoji)
                     {
                         return ParseSvgaEmojiMessage(customElem.custom_elem_data, imMessage.message_msg_id, imMessage.message_server_time, imMessage.message_is_read);
                     }
@@ -193,7 +193,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                 message_is_from_self = false,
                 message_is_read = isRead,
                 message_client_time = (int)(DateTime.Now.ToLocalTime() - time).TotalSeconds,
-                message_conv_type = (int) ImConvType.RandomDating,
+                message_conv_type = (int) ConversationType.RandomDating,
                 message_status = (int) ImMessageStatus.Sending
             };
 
@@ -278,7 +278,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                         case 6026:
                         case 6206:
                         case 6208:
-                            EventBus.Publish(new LoginImEvent()
+                            EventBus.Publish(new EventIM.LoginImEvent()
                             {
                                 lCode = code,
                                 lUid = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id,

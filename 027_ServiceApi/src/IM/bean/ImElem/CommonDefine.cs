@@ -220,5 +220,6 @@ namespace ServiceApi.IM.bean.ImElem
         WeekCPTaskComplete,
         WeekCPTaskCompleteInChat,
         WeekCPTaskExpiredInChat,
+        JsonMsg,
 	}
 }

@@ -24,5 +24,18 @@ namespace ServiceApi.IM.bean.ImElem
         public string _msg_sender { get; set; }
         public CloudCustomDataEntity CloudCustomData { get; set; }
         public string _msg_conv_id { get; set; }
+
+        /// <summary>
+        /// The encoded ids of the conversation and the sender, as the SDK's send call reads them.
+        /// </summary>
+        public void SetConversationId(string convId)
+        {
+            _msg_conv_id = convId;
+        }
+
+        public void SetSenderId(string senderId)
+        {
+            _msg_sender = senderId;
+        }
     }
 }

@@ -6,5 +6,7 @@ namespace ServiceApi.IM.bean.ImElem.CustomData
     public class SvgaMsgBean
     {
         public string content { get; set; }
+        public string svgaFaceId { get; set; }
+        public string url { get; set; }
     }
 }
