@@ -873,20 +873,30 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
         }
 
         /// <summary>
-        /// The chosen mate joins the selected list, and its head flies in an arc from its row to the
-        /// selected-list button; the animation's end marks it selected. Without its row on screen it is
-        /// marked selected at once.
+        /// The chosen mate's head flies in an arc from its row to the selected-list button; when the
+        /// flight ends (the animation marks it selected, under the list's lock) it joins the selected
+        /// list. Without its row on screen it joins at once.
         /// </summary>
         private void GoThrowAnimation(MateModel model)
         {
-            SelectedList.Add(model);
             var view = View as VoiceDetailView;
             var row = view?.lbMates.ItemContainerGenerator.ContainerFromItem(model) as FrameworkElement;
             if (row == null)
             {
                 model.IsSelected = true;
+                SelectedList.Add(model);
                 return;
             }
+            System.ComponentModel.PropertyChangedEventHandler onSelected = null;
+            onSelected = (sender, e) =>
+            {
+                if (e.PropertyName == nameof(MateModel.IsSelected) && model.IsSelected)
+                {
+                    model.PropertyChanged -= onSelected;
+                    SelectedList.Add(model);
+                }
+            };
+            model.PropertyChanged += onSelected;
             model.IsAnimating = true;
             Point from = row.TranslatePoint(new Point(0, 0), view.grdParent);
             Point to = view.btnSelectedPanel.TranslatePoint(new Point(0, 0), view.grdParent);
