@@ -21,8 +21,8 @@ namespace DrateZo
             ModuleMgr.Register(new DrateZo.Pages.AcGameModule.AcGameModule());
             ModuleMgr.Register(new DrateZo.Pages.UpgradeModule.UpgradeModule());
             ModuleMgr.Register(new DrateZo.Pages.CommunityModule.CommunityModule());
-            // The modules of chunks M2-M4 (DrateZo.Pages.UserModule.UserModule, ImModule.ImModule,
-            // CommunityModule.CommunityModule) join here once their files are in the build.
+            ModuleMgr.Register(new DrateZo.Pages.UserModule.UserModule());
+            ModuleMgr.Register(new DrateZo.Pages.ImModule.ImModule());
             // 注册UI
             ModuleMgr.Register(new ZalneRel.BaseModuleCtr());
 
