@@ -17,6 +17,7 @@ namespace ZalneRel.Browser
         Simple = 8,
         ActionSheet = 9,
         BrowserBindToolbar = 10,
-        PROFIT = 11
+        PROFIT = 11,
+        RePlaceUrl = 12
     }
 }

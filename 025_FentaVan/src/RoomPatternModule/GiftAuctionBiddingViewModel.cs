@@ -184,9 +184,9 @@ namespace FentaVan.RoomPatternModule
             EventBus.Publish(
             new ShowWebBrowserEvent
             {
-                SymbolParam = BrowserBindingMultiUrlType.CHARGE.ToString(),
+                SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = WebPageConst.Charge,
-                BindingType = BrowserBindingMultiUrlType.CHARGE
+                BindingType = BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
 

@@ -260,9 +260,9 @@ namespace FentaVan.RoomPatternModule
         {
             LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowWebBrowserEvent()
             {
-                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.RechargeBrowserBindingMultiUrlType.ToString(),
+                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = ZalneRel.WebPageConst.Charge,
-                BindingType = (int)ZalneRel.Browser.BrowserBindingMultiUrlType.RechargeBrowserBindingMultiUrlType
+                BindingType = (int)ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
         /// <summary>

@@ -2605,6 +2605,18 @@ namespace ServiceApi.Room
         }
         public class PKStartPlayEvent
         {
+            public string Name1 { get; set; }
+            public string Name1_key { get; set; }
+            public string Name2 { get; set; }
+            public string Name2_key { get; set; }
+            public string Url1 { get; set; }
+            public string Url1_key { get; set; }
+            public string Url2 { get; set; }
+            public string Url2_key { get; set; }
+            public string SvgaUri { get; set; }
+            public string PkId { get; set; }
+            public bool IsHost { get; set; }
+            public bool IsPunishment { get; set; }
         }
 
         public class GetChairsInfoEvent

@@ -51,7 +51,7 @@ namespace FentaVan.RoomModule.CaramelPK {
             CaramelPkMatchInfoBean pkInfo = DataContext as CaramelPkMatchInfoBean;
             if (pkInfo != null)
             {
-                CountDownTimer.Instance.AppendTask(new CountDownTask(Id, Utils.TimeUtil.GetDateTimeFrom1970Ticks(pkInfo.EndTime)) {
+                CountDownTimer.Instance.AppendTask(new CountDownTask(Id, LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(pkInfo.EndTime)) {
                     TickAction = new Action<TimeSpan>((t) => {
                         BtnStart.Content = $"确认（{ (int)t.TotalSeconds}s）";
                     }),

@@ -49,7 +49,7 @@ namespace FentaVan.RoomModule.CaramelPK {
             CaramelPkInviteInfoBean inviteInfo = DataContext as CaramelPkInviteInfoBean;
             if (inviteInfo != null)
             {
-                CountDownTimer.Instance.AppendTask(new CountDownTask(Id,  Utils.TimeUtil.GetDateTimeFrom1970Ticks(inviteInfo.EndTime)) {
+                CountDownTimer.Instance.AppendTask(new CountDownTask(Id,  LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(inviteInfo.EndTime)) {
                     TickAction = new Action<TimeSpan>((t) => {
                         TbAccept.Text = $"接受（{ (int)t.TotalSeconds}s）";
                     }),

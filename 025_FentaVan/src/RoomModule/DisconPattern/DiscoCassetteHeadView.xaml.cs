@@ -1,6 +1,7 @@
 using LibCore;
 using ZalneRel.CountDownTimer;
 using FentaVan.RoomModule.Live;
+using ServiceApi.Room.Bean;
 using Stylet;
 using System;
 using System.Windows;

@@ -13,6 +13,7 @@ using Stylet;
 using ZalneRel;
 using Pb;
 using ServiceApi.Room;
+using ServiceApi.Room.Bean;
 using ZalneRel.UIEvent;
 using Fenverel.DongCha;
 

@@ -32,5 +32,6 @@ namespace ServiceApi.Gift.Bean
         public int PresentType { get; set; }
         public Pb.GiftTopRank[] TopRank { get; set; }
         public long SkinId { get; set; }
+        public long Sort { get; set; }
     }
 }

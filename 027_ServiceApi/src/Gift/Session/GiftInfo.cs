@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using Pb;
 using ServiceApi.Bean;
@@ -193,6 +194,37 @@ namespace ServiceApi.Gift.Session
                     roomGifts[giftId] = roomGift;
                 }
             }
+        }
+
+        /// <summary>
+        /// The room's gifts, in the server's order.
+        /// </summary>
+        public AsyncObservableCollection<RoomGift> GetRoomGifts()
+        {
+            return new AsyncObservableCollection<RoomGift>(roomGiftIds.Where(roomGifts.ContainsKey).Select(id => roomGifts[id]));
+        }
+
+        /// <summary>
+        /// The gift board's tabs, one per classify the server lists, each with the room's gifts of that classify and,
+        /// for an effect dress tab, the board's effects.
+        /// </summary>
+        public ObservableCollection<GiftTabClassify> GetGiftTabClassifys()
+        {
+            var tabs = new ObservableCollection<GiftTabClassify>();
+            foreach (var classify in giftTabClassifys)
+            {
+                var tab = new GiftTabClassify { Id = classify.Id, Name = classify.Name, IsBag = classify.IsBag, IsDefault = classify.IsDefault, DataTarget = classify.DataTarget };
+                foreach (var roomGift in GetRoomGifts().Where(g => g.Gift.getClassify() == classify.Id))
+                {
+                    tab.RoomGifts.Add(roomGift);
+                }
+                if (classify.DataTarget == DataResourceTarget.EffectDressTab)
+                {
+                    giftBoardEffects.ForEach(tab.EffectList.Add);
+                }
+                tabs.Add(tab);
+            }
+            return tabs;
         }
 
         /// <summary>

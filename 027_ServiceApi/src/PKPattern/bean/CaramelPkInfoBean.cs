@@ -28,5 +28,30 @@ namespace ServiceApi.PKPattern.bean
         public string TimeColor { get; set; }
         public Pb.RoomVoice Voice { get; set; }
         public PkTeamBean TeamBean { get; set; }
+        public PkTeamBean TeamBeanMy { get; set; }
+        public System.Collections.Generic.List<PkTeamBean> Teams { get; } = new System.Collections.Generic.List<PkTeamBean>();
+        public System.Collections.Generic.List<Pb.SingleLiveOCPkInfo.Types.RoomInfo> RoomInfos { get; } = new System.Collections.Generic.List<Pb.SingleLiveOCPkInfo.Types.RoomInfo>();
+        public AsyncObservableCollection<CaramelPkSkillBean> PkSkillList { get; set; }
+
+        /// <summary>
+        /// Takes a caramel PK state push: its id, state, end time, voice sdk, punishment, teams and rooms.
+        /// </summary>
+        public void SetData(Pb.SingleLiveOCPkInfo info)
+        {
+            Id = info.Id;
+            PKStatus = info.PkStatus;
+            End_time = info.EndTime;
+            SdkType = info.SdkType;
+            PunishTxt = info.PunishContent;
+            Teams.Clear();
+            foreach (var team in info.Teams)
+            {
+                var bean = new PkTeamBean();
+                bean.SetData(team);
+                Teams.Add(bean);
+            }
+            RoomInfos.Clear();
+            RoomInfos.AddRange(info.RoomInfos);
+        }
     }
 }

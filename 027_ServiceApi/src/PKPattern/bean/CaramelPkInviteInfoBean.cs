@@ -6,5 +6,16 @@ namespace ServiceApi.PKPattern.bean
     public class CaramelPkInviteInfoBean
     {
         public string InviteId { get; set; }
+        public long EndTime { get; set; }
+
+        public CaramelPkInviteInfoBean()
+        {
+        }
+
+        public CaramelPkInviteInfoBean(Pb.SingleLiveOCPkInviteInfo data)
+        {
+            InviteId = data.InviteId;
+            EndTime = data.EndTime;
+        }
     }
 }

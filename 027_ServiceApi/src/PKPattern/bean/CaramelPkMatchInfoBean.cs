@@ -6,5 +6,16 @@ namespace ServiceApi.PKPattern.bean
     public class CaramelPkMatchInfoBean
     {
         public string MatchId { get; set; }
+        public long EndTime { get; set; }
+
+        public CaramelPkMatchInfoBean()
+        {
+        }
+
+        public CaramelPkMatchInfoBean(Pb.SingleLiveOCPkMatchInfo data)
+        {
+            MatchId = data.MatchId;
+            EndTime = data.EndTime;
+        }
     }
 }

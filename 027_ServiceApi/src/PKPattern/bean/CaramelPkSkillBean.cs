@@ -7,6 +7,9 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Id { get; set; }
         public bool Is_used { get; set; }
+        public Pb.SingleLiveOCPkSkillType Skill { get; set; }
+        public Pb.SingleLiveOCPkSkill.Types.TauntData TauntData { get; set; }
+        public Pb.SingleLiveOCPkSkill.Types.SeckillData SeckillData { get; set; }
 
         public CaramelPkSkillBean()
         {
@@ -14,6 +17,11 @@ namespace ServiceApi.PKPattern.bean
 
         public CaramelPkSkillBean(Pb.SingleLiveOCPkSkill data)
         {
+            Id = data.Id;
+            Is_used = data.IsUsed;
+            Skill = data.Skill;
+            TauntData = data.TauntData;
+            SeckillData = data.SeckillData;
         }
     }
 }

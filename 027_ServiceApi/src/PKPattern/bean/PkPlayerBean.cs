@@ -7,6 +7,7 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Icon { get; set; }
         public long PlayerId { get; set; }
+        public ServiceApi.Nobility.Bean.RoomNobilityBean RoomNobilityBean { get; set; }
 
         public PkPlayerBean()
         {

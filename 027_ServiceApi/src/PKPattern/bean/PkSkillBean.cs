@@ -7,6 +7,9 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Id { get; set; }
         public bool Is_used { get; set; }
+        public Pb.PkSkillType Skill { get; set; }
+        public Pb.PkSkill.Types.TauntData TauntData { get; set; }
+        public Pb.PkSkill.Types.SeckillData SeckillData { get; set; }
 
         public PkSkillBean()
         {
@@ -14,6 +17,11 @@ namespace ServiceApi.PKPattern.bean
 
         public PkSkillBean(Pb.PkSkill data)
         {
+            Id = data.Id;
+            Is_used = data.IsUsed;
+            Skill = data.Skill;
+            TauntData = data.TauntData;
+            SeckillData = data.SeckillData;
         }
     }
 }

@@ -6,5 +6,16 @@ namespace ServiceApi.PKPattern.bean
     public class TalentPkInviteInfoBean
     {
         public string InviteId { get; set; }
+        public long EndTime { get; set; }
+
+        public TalentPkInviteInfoBean()
+        {
+        }
+
+        public TalentPkInviteInfoBean(Pb.SingleLivePkInviteInfo data)
+        {
+            InviteId = data.InviteId;
+            EndTime = data.EndTime;
+        }
     }
 }

@@ -6,5 +6,16 @@ namespace ServiceApi.PKPattern.bean
     public class TalentPkMatchInfoBean
     {
         public string MatchId { get; set; }
+        public long EndTime { get; set; }
+
+        public TalentPkMatchInfoBean()
+        {
+        }
+
+        public TalentPkMatchInfoBean(Pb.SingleLivePkMatchInfo data)
+        {
+            MatchId = data.MatchId;
+            EndTime = data.EndTime;
+        }
     }
 }

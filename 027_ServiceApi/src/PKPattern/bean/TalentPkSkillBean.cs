@@ -7,6 +7,9 @@ namespace ServiceApi.PKPattern.bean
     {
         public string Id { get; set; }
         public bool Is_used { get; set; }
+        public Pb.SingleLivePkSkillType Skill { get; set; }
+        public Pb.SingleLivePkSkill.Types.TauntData TauntData { get; set; }
+        public Pb.SingleLivePkSkill.Types.SeckillData SeckillData { get; set; }
 
         public TalentPkSkillBean()
         {
@@ -14,6 +17,11 @@ namespace ServiceApi.PKPattern.bean
 
         public TalentPkSkillBean(Pb.SingleLivePkSkill data)
         {
+            Id = data.Id;
+            Is_used = data.IsUsed;
+            Skill = data.Skill;
+            TauntData = data.TauntData;
+            SeckillData = data.SeckillData;
         }
     }
 }

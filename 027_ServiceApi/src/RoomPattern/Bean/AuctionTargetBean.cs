@@ -18,5 +18,7 @@ namespace ServiceApi.RoomPattern.Bean
         public string Sell_gift_num { get; set; }
         public Pb.AuctionType Type { get; set; }
         public string Time_long { get; set; }
+        public long Price { get; set; }
+        public SimplePlayerBean Sell_player { get; set; }
     }
 }
