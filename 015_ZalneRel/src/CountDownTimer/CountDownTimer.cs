@@ -21,7 +21,7 @@ namespace ZalneRel.CountDownTimer
         }
 
         public string Id { get; }
-        public DateTime EndTime { get; }
+        public DateTime EndTime { get; set; }
         public Action<TimeSpan> TickAction { get; set; }
         public Action<TimeSpan> CompletedAction { get; set; }
     }

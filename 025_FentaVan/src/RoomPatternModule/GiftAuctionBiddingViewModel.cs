@@ -186,7 +186,7 @@ namespace FentaVan.RoomPatternModule
             {
                 SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = WebPageConst.Charge,
-                BindingType = BrowserBindingMultiUrlType.CHARGE_MYWALLET
+                BindingType = (BindingType)BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
 

@@ -262,7 +262,7 @@ namespace FentaVan.RoomPatternModule
             {
                 SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = ZalneRel.WebPageConst.Charge,
-                BindingType = (int)ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
+                BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
         /// <summary>
@@ -309,12 +309,12 @@ namespace FentaVan.RoomPatternModule
             Log.L.info("点击参与拍卖窗口确定按钮");
             if (m_SelGiftID == null)
             {
-                CustomToast.MzToastViewModel.Show("请选择礼物", 3000);
+                MzToastViewModel.Show("请选择礼物", 3000);
                 return;
             }
             if (m_AuctionData == null)
             {
-                CustomToast.MzToastViewModel.Show("数据错误", 3000);
+                MzToastViewModel.Show("数据错误", 3000);
                 return;
             }
             if (m_isSend)
@@ -326,7 +326,7 @@ namespace FentaVan.RoomPatternModule
             m_isSend = false;
             if (mResult.Error != null)
             {
-                CustomToast.MzToastViewModel.Show("错误：" + mResult.Error.ErrorMsg, 3000);
+                MzToastViewModel.Show("错误：" + mResult.Error.ErrorMsg, 3000);
             }
             else
             {

@@ -18,7 +18,7 @@ namespace ServiceApi.Utils
         /// <summary>
         /// An address with a scheme is kept; a relative path is put under WebPicHost; empty stays empty.
         /// </summary>
-        public static string GetWebPicUrl(string url)
+        public static string GetWebPicUrl(this string url)
         {
             if (string.IsNullOrEmpty(url) || url.Contains("://"))
             {

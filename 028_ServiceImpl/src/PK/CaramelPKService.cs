@@ -136,7 +136,7 @@ namespace ServiceImpl.PK
             return temp;
         }
 
-        public static async Task<NetworkError> UsePkSkill(string id, SingleLiveOCPkSkillType type, int gold)
+        public static async Task<NetworkError> UsePkSkill(string id, SingleLiveOCPkSkillType type, int gold = 0)
         {
             NetworkResult<SingleLiveOCUsePkSkillRes> response = await new SingleLiveOCUsePkSkill(new SingleLiveOCUsePkSkillReq()
             {

@@ -140,7 +140,7 @@ namespace ServiceImpl.PK
         /// 使用技能
         /// </summary>
         /// <returns>错误信息</returns>
-        public static async Task<NetworkError> UsePkSkill(string id,PkSkillType type,int gold)
+        public static async Task<NetworkError> UsePkSkill(string id,PkSkillType type,int gold = 0)
         {
             NetworkResult<UsePkSkillRes> response = await new UsePkSkill(new UsePkSkillReq() { Id = id ,Skill = type ,Gold = gold}).Execute<UsePkSkillRes>(true);
             // Null means success; otherwise the caller gets the error.

@@ -292,7 +292,7 @@ namespace FentaVan.RoomModule.CaramelPK
             {
                 TalkMessage talkMessage = new TalkMessage()
                 {
-                    Data = new Talk() { Type = 339 },
+                    Data = new ServiceApi.Room.Bean.Talk() { Type = 339 },
                     Type = 339,
                     Content = msg
                 };
@@ -710,7 +710,7 @@ namespace FentaVan.RoomModule.CaramelPK
             TalkMessage talkMessage = new TalkMessage();
             talkMessage.Type = 338;
 
-            Talk talk = new Talk();
+            ServiceApi.Room.Bean.Talk talk = new ServiceApi.Room.Bean.Talk();
             if (message.RoomId == RoomBaseInfo.RoomId)
             {
                 talk.Name = message.UseTauntPlayerName;

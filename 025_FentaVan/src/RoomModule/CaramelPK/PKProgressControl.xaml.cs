@@ -82,5 +82,17 @@ namespace FentaVan.RoomModule.CaramelPK
             get => (int) this.GetValue(EnemyValueProperty);
             set => this.SetValue(EnemyValueProperty, value);
         }
+
+        /// <summary>
+        /// Gives my team's side its share of the bar by the two scores (half each while both are 0) and shows
+        /// each side's score.
+        /// </summary>
+        private void SetProgress()
+        {
+            int total = MyTeamValue + EnemyValue;
+            myTeamProg.Width = ActualWidth * (total == 0 ? 0.5 : (double)MyTeamValue / total);
+            MyPro.Text = ShowProText(MyTeamValue);
+            EnemyPro.Text = ShowProText(EnemyValue);
+        }
     }
 }

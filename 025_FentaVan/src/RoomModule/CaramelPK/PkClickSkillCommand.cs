@@ -32,7 +32,7 @@ namespace FentaVan.RoomModule.CaramelPK
                             Id = skillBean.Id,
                             Score = skillBean.SeckillData.Score,
                             Data = skillBean,
-                            Owner = Application.Current.MainWindow,
+                            Owner = System.Windows.Application.Current.MainWindow,
                             WindowStartupLocation = WindowStartupLocation.CenterOwner
                         };
                         seckillView.Show();
@@ -42,7 +42,7 @@ namespace FentaVan.RoomModule.CaramelPK
                         CaramelPKService.RepPKHostProcess(1);
                         PKTauntView tauntView = new PKTauntView(skillBean)
                         {
-                            Owner = Application.Current.MainWindow,
+                            Owner = System.Windows.Application.Current.MainWindow,
                             WindowStartupLocation = WindowStartupLocation.CenterOwner
                         };
                         tauntView.Show();

@@ -47,7 +47,7 @@ namespace FentaVan.RoomModule.DisconPattern
             // Only the seat whose ID matches the gift sender shows the glow; other seats ignore
             // the push.
             var seat = this.DataContext as CloudDiscoBoothSeatBean;
-            if (seat != null && message.GiftFromPid == seat.ID)
+            if (seat != null && message.GiftFromPid == seat.PlayerId)
             {
                 if (message.SceneType == Pb.CloudDiscoSceneType.CdstDancer)
                 {
@@ -77,7 +77,7 @@ namespace FentaVan.RoomModule.DisconPattern
             // instead of starting another glow.
             if (_downTask != null)
             {
-                _downTask.StopTime = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(endTime);
+                _downTask.EndTime = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(endTime);
                 return;
             }
             this.disco_glow.Visibility = Visibility.Visible;

@@ -123,7 +123,7 @@ namespace FentaVan.RoomModule.PK
                 // Rank and Score are null when the response has no Player. Time is network time in
                 // whole seconds, e.g. 5,250 ms becomes 5.
                 var matchingView = new MatchingView();
-                MatchingViewModel viewModel = new MatchingViewModel()
+                TalentPK.MatchingViewModel viewModel = new TalentPK.MatchingViewModel()
                 {
                     Tip = matchRes.Response.Tip,
                     Rank = matchRes.Response.Player?.Rank.ToString(),
@@ -167,7 +167,7 @@ namespace FentaVan.RoomModule.PK
             {
                 SymbolParam = WebPageConst.GetPKRuleWebUrl(),
                 Url = WebPageConst.GetPKRuleWebUrl(),
-                BindingType = WindowBindingType.None,
+                BindingType = BindingType.None,
                 SetWebStyle = true,
                 Height = 900,
                 Width = 500

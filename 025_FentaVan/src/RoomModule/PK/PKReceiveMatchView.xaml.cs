@@ -168,7 +168,7 @@ namespace FentaVan.RoomModule.PK
                     CloseView();
                     if (player != null)
                     {
-                        AutoMatch(new MatchingViewModel()
+                        AutoMatch(new TalentPK.MatchingViewModel()
                         {
                             Tip = message.Msg,
                             Time = player.StartMatchTime,
@@ -194,7 +194,7 @@ namespace FentaVan.RoomModule.PK
                     }
 
                     CloseView();
-                    AutoMatch(new MatchingViewModel()
+                    AutoMatch(new TalentPK.MatchingViewModel()
                     {
                         Tip = message.Msg,
                         Time = player == null ? NetworkTime.Instance.CurrentTimeMillisecs / 1000 : player.StartMatchTime,
@@ -206,7 +206,7 @@ namespace FentaVan.RoomModule.PK
 
         }
 
-        public void AutoMatch(MatchingViewModel data)
+        public void AutoMatch(TalentPK.MatchingViewModel data)
         {
             new MatchingView()
             {

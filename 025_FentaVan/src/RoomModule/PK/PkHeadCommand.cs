@@ -73,7 +73,7 @@ namespace FentaVan.RoomModule.PK
                 var wm = LibCore.Service.SC.Get<IMivaniaWindowManager>();
 
                 // The "as Window" cast leaves Owner null when the lookup doesn't return a Window.
-                var view = new PKCardView(id)
+                var view = new CaramelPK.PKCardView(id)
                 {
                     Owner = wm.GetRoomWindow("FentaVan.RoomModule.RoomViewModel") as Window,
                     WindowStartupLocation = WindowStartupLocation.CenterOwner

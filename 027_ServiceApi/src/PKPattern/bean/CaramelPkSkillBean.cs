@@ -10,6 +10,8 @@ namespace ServiceApi.PKPattern.bean
         public Pb.SingleLiveOCPkSkillType Skill { get; set; }
         public Pb.SingleLiveOCPkSkill.Types.TauntData TauntData { get; set; }
         public Pb.SingleLiveOCPkSkill.Types.SeckillData SeckillData { get; set; }
+        public string Icon { get; set; }
+        public bool Is_Show { get; set; }
 
         public CaramelPkSkillBean()
         {
@@ -22,6 +24,7 @@ namespace ServiceApi.PKPattern.bean
             Skill = data.Skill;
             TauntData = data.TauntData;
             SeckillData = data.SeckillData;
+            Icon = data.Icon;
         }
     }
 }

@@ -29,6 +29,7 @@ namespace ServiceApi.Room.Bean
     public class CloudDiscoBoothSeatBean : BaseBean
     {
         public long PlayerId { get; set; }
+        public int Rank { get; set; }
         public string Content { get; set; }
         public string AnimPath { get; set; }
         public int LoopCount { get; set; }
