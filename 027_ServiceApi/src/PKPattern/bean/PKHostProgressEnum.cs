@@ -1,8 +1,8 @@
 namespace ServiceApi.PKPattern.bean
 {
     /// <summary>
-    /// The host's PK skill steps the room reports (button_type of cl_usr_clickButton_pkHostProcess). The code sends
-    /// 1 (met a taunt) and 3 (met a seckill) as plain numbers; these two take the numbers after them.
+    /// The host's PK skill steps the room reports (button_type of cl_usr_clickButton_pkHostProcess); the numbers are
+    /// the ones the caramel and talent PK skill windows send.
     /// </summary>
     public enum PKHostProgressEnum
     {
