@@ -13,6 +13,8 @@ namespace ServiceApi.RoomPattern.Bean
         public void SetData(Pb.AuctionRank rank)
         {
             Data = rank;
+            Rank = rank.Rank;
+            Price = rank.Price;
         }
         public long Price { get; set; }
     }
