@@ -205,8 +205,8 @@ namespace ServiceApi.Gift.Session
         }
 
         /// <summary>
-        /// The gift board's tabs, one per classify the server lists, each with the room's gifts of that classify and,
-        /// for an effect dress tab, the board's effects.
+        /// The gift board's tabs, one per classify the server lists, each with the room's gifts of that classify (the bag
+        /// tab: the gifts in the bag) and, for an effect dress tab, the board's effects.
         /// </summary>
         public ObservableCollection<GiftTabClassify> GetGiftTabClassifys()
         {
@@ -214,9 +214,24 @@ namespace ServiceApi.Gift.Session
             foreach (var classify in giftTabClassifys)
             {
                 var tab = new GiftTabClassify { Id = classify.Id, Name = classify.Name, IsBag = classify.IsBag, IsDefault = classify.IsDefault, DataTarget = classify.DataTarget };
-                foreach (var roomGift in GetRoomGifts().Where(g => g.Gift.getClassify() == classify.Id))
+                if (classify.IsBag)
                 {
-                    tab.RoomGifts.Add(roomGift);
+                    // The bag tab holds the catalogue's gifts the bag has, with their counts.
+                    foreach (var gift in gifts.Values)
+                    {
+                        int bagNum = LibCore.Service.SC.Get<ServiceApi.Bag.IBagService>().GetBagNum(gift.getGiftId());
+                        if (bagNum > 0)
+                        {
+                            tab.RoomGifts.Add(CreateRoomGift(gift.getGiftId(), bagNum));
+                        }
+                    }
+                }
+                else
+                {
+                    foreach (var roomGift in GetRoomGifts().Where(g => g.Gift.getClassify() == classify.Id))
+                    {
+                        tab.RoomGifts.Add(roomGift);
+                    }
                 }
                 if (classify.DataTarget == DataResourceTarget.EffectDressTab)
                 {
