@@ -13,7 +13,9 @@ namespace ServiceApi.RoomPattern.Bean
         public void SetData(Pb.AuctionRank rank)
         {
             Data = rank;
+            Rank = rank.Rank;
+            Price = rank.Price;
         }
-        public string Price { get; set; }
+        public long Price { get; set; }
     }
 }
