@@ -2,7 +2,6 @@ using Pb;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
-using ServiceApi.Room.Session.VirtualRoom;
 using System;
 
 namespace FentaVan.VirtualRoom

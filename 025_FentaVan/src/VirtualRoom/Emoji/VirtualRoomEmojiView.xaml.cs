@@ -121,7 +121,7 @@ namespace FentaVan.VirtualRoom.Emoji
                 ServiceApi.Room.TalkMessage msg = new ServiceApi.Room.TalkMessage();
                 msg.Id = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id;
                 var info = new ServiceApi.Room.Bean.Talk();
-                info.Type = (int)ServiceApi.Room.Bean.Talk.Talk_Type.Talk_Type_Emoji;
+                info.Type = (int)Pb.TalkType.TalkTypeEmoji;
                 info.GameGlory = "";
                 info.EmojiId = (int)data.Id;
                 msg.Data = info;
@@ -151,7 +151,7 @@ namespace FentaVan.VirtualRoom.Emoji
                 ServiceApi.Room.TalkMessage msg = new ServiceApi.Room.TalkMessage();
                 msg.Id = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id;
                 var info = new ServiceApi.Room.Bean.Talk();
-                info.Type = (int) ServiceApi.Room.Bean.Talk.Talk_Type.Talk_Type_Emoji;
+                info.Type = (int) Pb.TalkType.TalkTypeEmoji;
                 info.GameGlory = "";
                 info.EmojiId = (int)data.Id;
                 msg.Data = info;

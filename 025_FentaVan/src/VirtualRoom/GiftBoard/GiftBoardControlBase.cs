@@ -71,10 +71,10 @@ namespace FentaVan.VirtualRoom.GiftBoard
             {
                 return true;
             }
-            uint gold = SC.Get<IUserService>().getUserSession().GetMasterProfile().Gold;
+            long gold = SC.Get<IUserService>().getUserSession().GetMasterProfile().Gold;
 
             var perGift = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(giftId);
-            uint price = perGift.Price;
+            int price = perGift.Price;
 
             if (gold < price)
             {
@@ -92,9 +92,9 @@ namespace FentaVan.VirtualRoom.GiftBoard
         {
             EventBus.Publish(new ShowWebBrowserEvent()
             {
-                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.Pay.ToString(),
+                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = WebPageConst.Charge,
-                BindingType = (int)ZalneRel.Browser.BrowserBindingMultiUrlType.Pay
+                BindingType = (BindingType)(int)ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
 

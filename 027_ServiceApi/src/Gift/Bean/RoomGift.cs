@@ -15,7 +15,7 @@ namespace ServiceApi.Gift.Bean
         public int CategoryId { get; set; }
         public string GiftBigIcon { get; set; }
         public string GiftIcon { get; set; }
-        public System.Collections.Generic.List<int> GiftNumber { get; set; } = new System.Collections.Generic.List<int>();
+        public int[] GiftNumber { get; set; }
         public int GiftPrice { get; set; }
         public bool IsCanBuyGift { get; set; }
         public bool IsChairRealm { get; set; }
