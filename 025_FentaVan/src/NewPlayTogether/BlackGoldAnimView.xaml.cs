@@ -78,7 +78,7 @@ namespace FentaVan.NewPlayTogether
             // completion handler.
             if (GiftQueue.Count == 0 || isPlaying || !IsLoaded) return;
 
-            var giftAnimation = GiftQueue.Dequeue(GiftLevelType.Black);
+            var giftAnimation = GiftQueue.Dequeue(GiftLevelType.EqualBlackGold);
             if (giftAnimation != null)
             {
                 // Once an item is dequeued with animations blocked, it is dropped, and isPlaying
@@ -325,7 +325,7 @@ namespace FentaVan.NewPlayTogether
         {
             // Enqueue first, then try to play; ProcessQueue does nothing while an animation is
             // playing or the view is unloaded.
-            giftQueue.Enqueue(message.GiftAnimation, GiftLevelType.Black);
+            giftQueue.Enqueue(message.GiftAnimation, GiftLevelType.EqualBlackGold);
             ProcessQueue();
         }
     }

@@ -3,6 +3,7 @@ using FentaVan.NewPlayTogether.Chat.Templates;
 using FentaVan.RoomModule.Talk.Message;
 using FentaVan.VirtualRoom;
 using FentaVan.NewPlayTogether.Chat.Template;
+using BlackGoldPhotoView = FentaVan.NewPlayTogether.Chat.Templates.BlackGoldPhotoView;
 
 namespace FentaVan.NewPlayTogether.Chat {
     /// <summary>
