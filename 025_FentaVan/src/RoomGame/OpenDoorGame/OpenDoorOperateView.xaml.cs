@@ -46,7 +46,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
             {
                 Url = url,
                 SetWebStyle = true,
-                BindingType = ShowWebBrowserEvent.WindowBindingType.BindingMainWindow,
+                BindingType = 0,
                 Height = 900,
                 Width = 477,
             });
@@ -699,7 +699,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
             {
                 return new BitmapImage(new Uri("pack://application:,,,/MivaniaPcResource;component/Resources/RoomGame/OpenDoorGame/open_door_bg.png", UriKind.RelativeOrAbsolute));
             }
-            else if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNoStart)
+            else if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNull)
             {
                 return null;
             }

@@ -42,7 +42,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
         {
             if (isSelfBoss || isSelfAnchor || isSelfManager)
             {
-                if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNoStart
+                if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNull
                     || gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusPunish)
                 {
                     return Visibility.Collapsed;
@@ -66,7 +66,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
             }
             else
             {
-                if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNoStart
+                if (gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusNull
                    || gameStatus == EnumOpenDoorGameStatus.OpenDoorStatusPunish)
                 {
                     return Visibility.Collapsed;
