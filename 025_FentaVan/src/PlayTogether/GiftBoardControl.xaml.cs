@@ -167,9 +167,9 @@ namespace FentaVan.PlayTogether
         {
             EventBus.Publish(new ShowWebBrowserEvent
             {
-                SymbolParam = BrowserBindingMultiUrlType.BINDING_URL_LIST.ToString(),
+                SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = WebPageConst.Charge,
-                BindingType = (int)BrowserBindingMultiUrlType.BINDING_URL_LIST
+                BindingType = (BindingType)(int)BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
     }

@@ -12,13 +12,13 @@ using System.Windows.Media.Imaging;
 using System.IO;
 using LibCore;
 using LibCore.Network;
+using Service = LibCore.Service;
 using LibCoreUtils.Utils;
 using ZalneRel.Animation;
 using ZalneRel.CountDownTimer;
 using ZalneRel.Controls;
 using ZalneRel.PlayTogether;
 using ZalneRel.ShareMemory;
-using ZalneRel.Values;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using FentaVan.RoomModule.Emoji;
@@ -28,7 +28,6 @@ using ServiceApi.Gift;
 using ServiceApi.Live;
 using static ServiceApi.Live.LiveEvent;
 using ServiceApi.Live.VoiceSdk;
-using ServiceApi.Room.Basic;
 using ServiceApi.Room.Bean;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User;
@@ -346,8 +345,8 @@ namespace FentaVan.PlayTogether
                     ChatType = PTChat.PTChatType.Gift,//礼物类型的公屏消息
                     SenderName = message.Data.Name,
                     ReceiverName = message.Data.ReceiveName,
-                    GiftId = message.Data.GiftEntry,
-                    GiftNum = message.Data.GiftNum
+                    GiftId = (uint)message.Data.GiftEntry,
+                    GiftNum = (uint)message.Data.GiftNum
                 });
                 GiftFly((int)message.Data.GiftEntry, message.Data.ReceiveId);
             }
@@ -778,7 +777,7 @@ namespace FentaVan.PlayTogether
 
             // Dice emojis go through the random-result request, and the server picks the point.
             // Other emojis are sent by id.
-            if (emojiBean.EmojiType == (int)EmojiAnimType.Dice)
+            if (emojiBean.EmojiType == (int)ServiceApi.Room.Emoji.EmojiAnimType.PlayDicRank)
             {
                 var result = await PlayTogetherService.SendRandomEmoji(Data.RoomId, emojiBean.Id);
                 if (!result.IsSuccess)

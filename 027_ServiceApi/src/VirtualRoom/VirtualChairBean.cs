@@ -8,7 +8,7 @@ namespace ServiceApi.VirtualRoom
     public class VirtualChairBean : BaseBean
     {
         public int ChairId { get; set; }
-        public Pb.ScenePlayer Player { get; set; }
+        public VirtualPlayerBean Player { get; set; }
         public int EmojiId { get; set; }
         public string EmptyChairTipFlag { get; set; }
         public bool IsBanSendChat { get; set; }
@@ -19,5 +19,10 @@ namespace ServiceApi.VirtualRoom
         public bool IsSpeakProhibited { get; set; }
         public bool IsSpeaking { get; set; }
         public string SpeakingSvgaUri { get; set; }
+
+        public bool IsSelf()
+        {
+            return Player != null && Player.IsSelf();
+        }
     }
 }
