@@ -13,6 +13,7 @@ namespace ServiceApi.Live
             public long mUid;
             public int mVolume;
             public VoiceSdk.AudioRoomType AudioRoomType;
+            public string ChannelId;
 
             public OnSpeakerVolume(long uid, int volume)
             {
