@@ -38,7 +38,7 @@ namespace FentaVan.MusicWork
             }
         }
 
-        public ServiceApi.Room.BaseMgr.RoomAudioConfig RoomAudioConfig
+        public ServiceApi.Live.RoomAudioConfig RoomAudioConfig
         {
             get
             {
