@@ -45,7 +45,6 @@ using static ServiceApi.User.Event.EventUser;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using static ServiceApi.App.Event.OnOffEvent;
 using LibCore.Network.Http;
-using ChatSDKEvent = ServiceApi.Room.LiveEvent.ChatSDKEvent;
 using TopCloseEvent = ServiceApi.Room.RoomEvent.TopCloseEvent;
 using Void = Pb.Void;
 using GenieAvatarTurn = Pb.GenieAvatarTurn;

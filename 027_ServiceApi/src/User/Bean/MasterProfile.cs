@@ -43,6 +43,7 @@ namespace ServiceApi.User.Bean
             Id = id;
         }
         public Pb.UserInfo UserInfo { get; set; }
+        public NewStarInfoBean NewStarInfo { get; set; } = new NewStarInfoBean();
         public System.Collections.Generic.List<FamilyInfoBean> FamilyInfos { get; set; } = new System.Collections.Generic.List<FamilyInfoBean>();
 
         /// <summary>

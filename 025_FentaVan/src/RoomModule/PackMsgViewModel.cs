@@ -1,0 +1,65 @@
+using System.Linq;
+using FentaVan.GiftModule.Animation;
+using FentaVan.RoomModule.ActivityCenter;
+using ZalneRel;
+
+namespace FentaVan.RoomModule
+{
+    /// <summary>
+    /// The room's message-side panel (PackMsgView): the activity center, the pick-a-singer popup and
+    /// the buttons beside the chat. Its business data loads once the room's API data is ready.
+    /// </summary>
+    public class PackMsgViewModel : SubViewModel
+    {
+        private readonly GiftAnimationMgr _giftAnimationMgr;
+        private long _readyRoomId;
+        private long _isShowSelectSingerView;
+
+        public PackMsgViewModel(GiftAnimationMgr giftAnimationMgr)
+        {
+            _giftAnimationMgr = giftAnimationMgr;
+            ActivityCenterViewModel = new ActivityCenterViewModel();
+            AddChild(ActivityCenterViewModel);
+        }
+
+        public ActivityCenterViewModel ActivityCenterViewModel { get; }
+
+        /// <summary>
+        /// The activity the activity center shows first.
+        /// </summary>
+        public long DisplayActivityId => ActivityCenterViewModel.ActivityList.FirstOrDefault()?.ActivityId ?? 0;
+
+        public string DisplayActivityName => ActivityCenterViewModel.ActivityList.FirstOrDefault()?.ActivityName ?? "";
+
+        /// <summary>
+        /// Set to the time the pick-a-singer popup asked to close; the view closes it on the change.
+        /// </summary>
+        public long IsShowSelectSingerView
+        {
+            get => _isShowSelectSingerView;
+            set
+            {
+                if (_isShowSelectSingerView == value) return;
+                _isShowSelectSingerView = value;
+                OnPropertyChanged(nameof(IsShowSelectSingerView));
+            }
+        }
+
+        public void OnApiDataReady(long roomId, string source)
+        {
+            Log.L.info($"[进房优化] PackMsgViewModel开始业务初始化: source={source}, roomId={roomId}");
+            _readyRoomId = roomId;
+            ActivityCenterViewModel.OnApiDataReady(roomId, source);
+            (View as PackMsgView)?.OnBusinessReady();
+        }
+
+        protected override void OnViewLoaded()
+        {
+            base.OnViewLoaded();
+            if (_readyRoomId != 0)
+            {
+                (View as PackMsgView)?.OnBusinessReady();
+            }
+        }
+    }
+}
