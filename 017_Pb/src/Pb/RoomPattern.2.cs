@@ -818,6 +818,7 @@ namespace Pb {
     /// 排位第1 麦上打投第1
     /// </summary>
     [pbr::OriginalName("Show_RankNoOne")] ShowRankNoOne = 5,
+    [pbr::OriginalName("Show_AuctionGift")] ShowAuctionGift = 6,
   }
 
   #endregion

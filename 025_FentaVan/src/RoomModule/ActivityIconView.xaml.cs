@@ -177,7 +177,7 @@ namespace FentaVan.RoomModule
             {
                 // Auction-gift icons also show a badge when Sort or Num is -1. Other icons need
                 // both to be zero or more.
-                if (info.RoomSubInfoShow == (long)SubInfoShowEnum.SubInfoShowAuctionGift)
+                if (info.RoomSubInfoShow == (long)RoomSubInfoShow.ShowAuctionGift)
                 {
                     if (info.Sort >= -1 && info.Num >= -1)
                     {

@@ -226,14 +226,14 @@ namespace FentaVan.RoomModule
                 this.MasterInfo.ActivityIdList.Clear();
                 this.MasterInfo.ActivityDay = LibCore.Network.NetworkTime.Instance.CurrentTime.Day;
             }
-            if (data != null && this.MasterInfo.ActivityIdList.Contains(data.ID) == false)
+            if (data != null && this.MasterInfo.ActivityIdList.Contains(data.Id) == false)
             {
-                this.MasterInfo.ActivityIdList.Add(data.ID);
+                this.MasterInfo.ActivityIdList.Add(data.Id);
                 DongChaEventReporterService.ReportFenverelEvent("cl_usr_activitywidgetshow",
                     new Dictionary<string, object>()
                     {
                                     {"activity_name" , data.Name??""},
-                                    {"mark_id",data.ID.ToString()}
+                                    {"mark_id",data.Id.ToString()}
                     }, true);
             }
 
@@ -276,7 +276,7 @@ namespace FentaVan.RoomModule
                 {
                     if (_auctionGiftInfoCountDownTimer != null)
                     {
-                        CountDownTimer.Instance.RemoveTaskFromId(_auctionGiftInfoCountDownTimer.TaskId);
+                        CountDownTimer.Instance.RemoveTaskFromId(_auctionGiftInfoCountDownTimer.Id);
                     }
                     _auctionGiftInfoCountDownTimer = new CountDownTask(new Guid().ToString(), TimeUtil.GetDateTimeFrom1970Ticks(auctionGiftInfo.AuctionGiftInfo.CountDown))
                     {
@@ -289,7 +289,7 @@ namespace FentaVan.RoomModule
                             auctionGiftInfo.AuctionGiftInfo.CountDownString = "00:00";
                             if (_auctionGiftInfoCountDownTimer != null)
                             {
-                                CountDownTimer.Instance.RemoveTaskFromId(_auctionGiftInfoCountDownTimer.TaskId);
+                                CountDownTimer.Instance.RemoveTaskFromId(_auctionGiftInfoCountDownTimer.Id);
                                 _auctionGiftInfoCountDownTimer = null;
                             }
                         }
@@ -446,7 +446,7 @@ namespace FentaVan.RoomModule
                         Height = 900,
                         Width = 477,
                         SetWebStyle = true,
-                        BindingType = WebBrowserBindingType.Invite //此处写死为邀请
+                        BindingType = InterProcessEvent.BindingType.Invite //此处写死为邀请
                     });
                 }
                 //打点
@@ -454,7 +454,7 @@ namespace FentaVan.RoomModule
                     new Dictionary<string, object>()
                     {
                         {"activity_name" , SelData.Name},
-                        {"mark_id",SelData.ID.ToString()}
+                        {"mark_id",SelData.Id.ToString()}
                     }, true);
             }
             catch (Exception e)

@@ -184,7 +184,7 @@ namespace FentaVan.RoomModule
         public async void LoadIcon()
         {
             Remark = "";
-            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(Id, RequestSourceType.AppTypeFriend, loadFromDB: true);
+            User = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(Id, RequestSourceType.AppTypeFriend, fromCache: true);
             NameAndId = User.Name + "(" + Id + ")";
             
             // For an anonymous target, the mask name and mask id replace the queried name and id

@@ -14,6 +14,7 @@ namespace ServiceApi.InterProcess
             None,
             MultiPage = 2,
             ImplicitlyBind = 3,
+            Invite = 4,
         }
 
         public class DomainOnOffEvent

@@ -183,7 +183,7 @@ namespace FentaVan.RoomModule.Bottom
                 else
                 {
                     LibCore.Service.SC.Get<ILiveService>()
-                        .StartPlayerAccompany(appinfo.ExeFilePath);
+                        .StartPlayerAccompany(appinfo.ExeFilePath, "");
                 };
                 return;
             }
@@ -191,7 +191,7 @@ namespace FentaVan.RoomModule.Bottom
             if (tResult.Item1)
             {
                 LibCore.Service.SC.Get<ILiveService>()
-                    .StartPlayerAccompany(appinfo.ExeFilePath);
+                    .StartPlayerAccompany(appinfo.ExeFilePath, "");
             }
             else
             {
@@ -233,7 +233,7 @@ namespace FentaVan.RoomModule.Bottom
                     else
                     {
                         LibCore.Service.SC.Get<ILiveService>()
-                        .startAccompany(fileDialog.FileName);
+                        .startAccompany(fileDialog.FileName, true, false, 0);
                     };
                     return;
                 }
@@ -246,7 +246,7 @@ namespace FentaVan.RoomModule.Bottom
                 if (tResult.Item1)
                 {
                     LibCore.Service.SC.Get<ILiveService>()
-                        .startAccompany(fileDialog.FileName);
+                        .startAccompany(fileDialog.FileName, true, false, 0);
                 }
                 else
                 {

@@ -628,7 +628,7 @@ namespace FentaVan.RoomModule.Emoji
                 {
                     var talkMessage = new TalkMessage();
                     talkMessage.Id = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-                    var talk = new Talk();
+                    var talk = new ServiceApi.Room.Bean.Talk();
                     talk.Type = 6;
                     talk.GameGlory = "";
                     talk.EmojiId = (int)id;
@@ -666,7 +666,7 @@ namespace FentaVan.RoomModule.Emoji
                         }
                         var talkMessage = new TalkMessage();
                         talkMessage.Id = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-                        var talk = new Talk();
+                        var talk = new ServiceApi.Room.Bean.Talk();
                         talk.Type = 5;
                         talk.GameGlory = "";
                         talk.EmojiId = (int)id;
@@ -697,7 +697,7 @@ namespace FentaVan.RoomModule.Emoji
                     {
                         var talkMessage = new TalkMessage();
                         talkMessage.Id = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-                        var talk = new Talk();
+                        var talk = new ServiceApi.Room.Bean.Talk();
                         talk.Type = 5;
                         talk.GameGlory = "";
                         talk.EmojiId = (int)id;

@@ -6,6 +6,8 @@ namespace ServiceApi.Room.Bean
     public class RoomPendantContentBean
     {
         public string box_name { get; set; }
+        public string box_number_add_tips { get; set; }
+        public string box_number_total_tips { get; set; }
         public string box_tips { get; set; }
         public string certification { get; set; }
         public string charmLevel { get; set; }

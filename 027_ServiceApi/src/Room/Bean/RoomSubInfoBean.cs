@@ -42,6 +42,12 @@ namespace ServiceApi.Room.Bean
             ActivityId = info.ActivityId;
             RelActId = info.RelActId;
             ActData = info.ActData;
+            ShowPattern = new System.Collections.Generic.Dictionary<int, bool>(info.ShowPattern);
+            ActType = info.ActData?.ActType ?? Pb.SubInfoActivityType.SbiatZero;
+            if (ActType == Pb.SubInfoActivityType.TypeAuctionGift)
+            {
+                AuctionGiftInfo = new AuctionGiftInfoBean(Pb.AuctionGift.Parser.ParseFrom(info.ActData.ActData));
+            }
         }
         public string BarColorValue { get; set; }
         public string BarTextColorValue { get; set; }
@@ -57,6 +63,16 @@ namespace ServiceApi.Room.Bean
         public System.Collections.Generic.List<Pb.SubAssets> SubAssets { get; set; } = new System.Collections.Generic.List<Pb.SubAssets>();
         public ActivityProgressBean ActivityProgressInfo { get; set; }
         public Pb.SubInfoActivityType ActType { get; set; }
+        public AuctionGiftInfoBean AuctionGiftInfo { get; set; }
+        public System.Collections.Generic.Dictionary<int, bool> ShowPattern { get; set; } = new System.Collections.Generic.Dictionary<int, bool>();
+
+        /// <summary>
+        /// Whether the pendant shows in a room of this pattern; one with no patterns set shows in all.
+        /// </summary>
+        public bool CanPatternShow(Pb.NewRoomPattern pattern)
+        {
+            return ShowPattern.Count == 0 || (ShowPattern.TryGetValue((int)pattern, out bool show) && show);
+        }
 
         public void SetSortAndNum(Pb.ActivityRoomSubInfoRes res)
         {

@@ -40,6 +40,14 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
         }
+        /// <summary>
+        /// The presenter's (compere's) seat: the one whose player is the presenter, else the first seat.
+        /// </summary>
+        public ChairBean GetCompereChair()
+        {
+            return mChairBeans.FirstOrDefault(c => c.Player != null && c.Player.Is_presenter) ?? mChairBeans.FirstOrDefault();
+        }
+
         public AsyncObservableCollection<ChairBean> getChairBeans()
         {
             return mChairBeans;

@@ -31,6 +31,7 @@ namespace ServiceApi.Room.Session
         }
         public bool AccompanyOnoff { get; set; }
         public int ActivityDay { get; set; }
+        public System.Collections.Generic.List<long> ActivityIdList { get; set; } = new System.Collections.Generic.List<long>();
         public Pb.RoomAdminType AdminType { get; set; }
         public ServiceApi.Room.Session.AudioSdkSettings AudioSdkSettings { get; set; }
         public int ChairID { get; set; }

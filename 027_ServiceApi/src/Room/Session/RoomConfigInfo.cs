@@ -10,5 +10,19 @@ namespace ServiceApi.Room.Session
         public bool PressKeySpeakIsChecked { get; set; }
         public bool PressMouseSpeakIsChecked { get; set; }
         public string SpeakTips { get; set; }
+
+        /// <summary>
+        /// Keeps the speak settings in the user's settings store.
+        /// </summary>
+        public void SaveRoomConfig(RoomConfigInfo config)
+        {
+            var settings = LibCore.CoreValue.Instance.UserSettings;
+            settings.SetBoolValue("Room.FreeSpeakIsChecked", config.FreeSpeakIsChecked);
+            settings.SetStringValue("Room.KeyInputString", config.KeyInputString ?? "");
+            settings.SetStringValue("Room.MouseInputString", config.MouseInputString ?? "");
+            settings.SetBoolValue("Room.PressKeySpeakIsChecked", config.PressKeySpeakIsChecked);
+            settings.SetBoolValue("Room.PressMouseSpeakIsChecked", config.PressMouseSpeakIsChecked);
+            settings.SetStringValue("Room.SpeakTips", config.SpeakTips ?? "");
+        }
     }
 }

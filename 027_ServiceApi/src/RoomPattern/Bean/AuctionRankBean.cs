@@ -14,6 +14,6 @@ namespace ServiceApi.RoomPattern.Bean
         {
             Data = rank;
         }
-        public string Price { get; set; }
+        public int Price { get; set; }
     }
 }

@@ -29,6 +29,7 @@ namespace ServiceApi.User.Bean
         public TaldaTix.GMPlayerStatusType MyGameStatus { get; set; }
         public long New_WealthLevel { get; set; }
         public Pb.NobilityGod NobilityGod { get; set; }
+        public NewStarInfoBean NewStarInfo { get; set; } = new NewStarInfoBean();
         public string PhoneNum { get; set; }
         public int Silver { get; set; }
         public string SudGameDataJson { get; set; }
@@ -43,7 +44,6 @@ namespace ServiceApi.User.Bean
             Id = id;
         }
         public Pb.UserInfo UserInfo { get; set; }
-        public NewStarInfoBean NewStarInfo { get; set; } = new NewStarInfoBean();
         public System.Collections.Generic.List<FamilyInfoBean> FamilyInfos { get; set; } = new System.Collections.Generic.List<FamilyInfoBean>();
 
         /// <summary>

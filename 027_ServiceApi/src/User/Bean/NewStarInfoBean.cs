@@ -3,7 +3,7 @@ using ServiceApi.Bean;
 namespace ServiceApi.User.Bean
 {
     /// <summary>
-    /// The player's new-star state: whether the player is a new star and where the new-star page is.
+    /// The signed-in player's new-star task: whether the player is a new star and the page its entry opens.
     /// </summary>
     public class NewStarInfoBean : BaseBean
     {
