@@ -991,6 +991,16 @@ namespace ZalneRel
         }
 
         /// <summary>
+        /// 音乐标签规则链接; "" when the CMS names none.
+        /// </summary>
+        public static string GetMusicRulesUrl()
+        {
+            if (ContainsUrlKey("musicRules"))
+                return GetUrlByKey("musicRules", WebPageType.CMS);
+            return "";
+        }
+
+        /// <summary>
         /// 获取弹幕赛
         /// </summary>
         public static string GetBarrageMatchWebUrl(long roomID, long gameID)

@@ -10,6 +10,7 @@ using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.WindowManager;
 using ServiceImpl.Wish;
+using FentaVan.RoomModule.Wish;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -77,7 +77,7 @@ namespace FentaVan.RoomModule
                 // Visible to anyone with a chorus role, the room owner, or the presenter on chair
                 // 1; && binds before ||, so chair 1 alone is not enough.
                 if ((LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo()
-                         .IdentityInChorus(master.getMyId()) != Pb.ChorusLeaders.LeaderNone ||
+                         .IdentityInChorus(master.getMyId()) != ServiceApi.Room.Session.SongChorusUserType.None ||
                      master.ChairID == 1 && master.IsPresenter || master.IsRoomOwner))
                 {
                     return Visibility.Visible;

@@ -64,6 +64,7 @@ namespace ServiceApi.Room.Bean
         public ActivityProgressBean ActivityProgressInfo { get; set; }
         public Pb.SubInfoActivityType ActType { get; set; }
         public AuctionGiftInfoBean AuctionGiftInfo { get; set; }
+        public CarnivalPartyInfoBean CarnivalPartyInfo { get; set; }
         public System.Collections.Generic.Dictionary<int, bool> ShowPattern { get; set; } = new System.Collections.Generic.Dictionary<int, bool>();
 
         /// <summary>

@@ -44,6 +44,14 @@ namespace ServiceApi.Room.Session
         public bool IsLinkMicing { get; set; }
         public bool IsMsgEffect { get; set; }
         public bool IsOnline { get; set; }
+        /// <summary>
+        /// Whether the room's public screen (chat) is closed (RoomBanSpeakNotice).
+        /// </summary>
+        public bool IsPublicScreenForbidden { get; set; }
+        /// <summary>
+        /// Which chat tabs show the headline, and the tab selected first; null until the room sends it.
+        /// </summary>
+        public TabOnOffConfBean TabOnOffConf { get; set; }
         public bool IsRedEnvelopeIng { get; set; }
         public bool IsReferralTraffic { get; set; }
         public bool IsRoomOwner { get; set; }
