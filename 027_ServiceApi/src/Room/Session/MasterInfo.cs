@@ -51,6 +51,15 @@ namespace ServiceApi.Room.Session
         public bool IsShaking { get; set; }
         public bool IsSpeakOnOff { get; set; }
         public bool IsVirtualVest { get; set; }
+        /// <summary>
+        /// The player's identity in the virtual room it is in (set from the virtual room's pushes).
+        /// </summary>
+        public Pb.PTPlayerType VirtualRoomAdminType { get; set; }
+
+        public bool IsVirtualRoomAdmin()
+        {
+            return VirtualRoomAdminType == Pb.PTPlayerType.PlayerTypeAdmin;
+        }
         public int SelfRankIndex { get; set; }
         public long SingleLivePlayerId { get; set; }
         /// <summary>
