@@ -31,6 +31,7 @@ namespace ServiceApi.Room.Session
         }
         public bool AccompanyOnoff { get; set; }
         public int ActivityDay { get; set; }
+        public System.Collections.Generic.List<long> ActivityIdList { get; set; } = new System.Collections.Generic.List<long>();
         public Pb.RoomAdminType AdminType { get; set; }
         public ServiceApi.Room.Session.AudioSdkSettings AudioSdkSettings { get; set; }
         public int ChairID { get; set; }
@@ -50,6 +51,15 @@ namespace ServiceApi.Room.Session
         public bool IsShaking { get; set; }
         public bool IsSpeakOnOff { get; set; }
         public bool IsVirtualVest { get; set; }
+        /// <summary>
+        /// The player's identity in the virtual room it is in (set from the virtual room's pushes).
+        /// </summary>
+        public Pb.PTPlayerType VirtualRoomAdminType { get; set; }
+
+        public bool IsVirtualRoomAdmin()
+        {
+            return VirtualRoomAdminType == Pb.PTPlayerType.PlayerTypeAdmin;
+        }
         public int SelfRankIndex { get; set; }
         public long SingleLivePlayerId { get; set; }
         /// <summary>
