@@ -24,6 +24,10 @@ namespace ZalneRel.CountDownTimer
         public DateTime EndTime { get; }
         public Action<TimeSpan> TickAction { get; set; }
         public Action<TimeSpan> CompletedAction { get; set; }
+        /// <summary>
+        /// True once the countdown reached zero and CompletedAction ran.
+        /// </summary>
+        public bool IsCompleted { get; internal set; }
     }
 
     /// <summary>
@@ -82,6 +86,7 @@ namespace ZalneRel.CountDownTimer
                 return;
             }
             _tasks.Remove(task);
+            task.IsCompleted = true;
             task.CompletedAction?.Invoke(TimeSpan.Zero);
         }
     }

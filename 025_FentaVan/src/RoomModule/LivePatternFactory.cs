@@ -2,6 +2,8 @@ using System;
 using ServiceApi.Room.Session;
 using FentaVan.RoomModule.Live;
 using FentaVan.RoomModule.Live.CarnivalParty;
+using FentaVan.RoomModule.Live.SingleLiveOneChair3Mode;
+using FentaVan.RoomModule.Live.SingleLiveVsn2Mode;
 
 namespace FentaVan.RoomModule
 {

@@ -47,12 +47,9 @@ using GamePb;
 using ServiceApi.Clan;
 using System.Windows.Threading;
 using FentaVan.RoomModule.TopTask;
-using LibEvents = FentaVan.RoomModule.Live.Pop.WearRings.ApplyChairSuccessEvent;
 using Color = System.Windows.Media.Color;
-using static FentaVan.RoomModule.Live.AnimationTestControl;
 using ServiceApi.Activity;
 using System.Runtime.InteropServices.ComTypes;
-using static FentaVan.RoomModule.Live.Pop.StrongStrategy.StrongStrategyPopShowRefreshHelper;
 
 namespace FentaVan.RoomModule
 {
@@ -474,11 +471,11 @@ namespace FentaVan.RoomModule
             // Completed tasks are skipped, so only live tasks are removed by id.
             if (_cdCountDownTask != null && !_cdCountDownTask.IsCompleted)
             {
-                ZalneRel.CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_cdCountDownTask.TaskId);
+                ZalneRel.CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_cdCountDownTask.Id);
             }
             if (_bgCustomCountDownTask != null && !_bgCustomCountDownTask.IsCompleted)
             {
-                ZalneRel.CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_bgCustomCountDownTask.TaskId);
+                ZalneRel.CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_bgCustomCountDownTask.Id);
             }
         }
 
@@ -492,12 +489,12 @@ namespace FentaVan.RoomModule
         public const int PersonalPatternChairId = 1;
         private bool _isShowPinkHappyGreeting;
 
-        private ServiceApi.RoomPattern.Bean.SimplePlayerBean _firstPlayer;
+        private ServiceApi.Bean.SimplePlayerBean _firstPlayer;
         private string _firstPlayerName;
 
         private bool _isShowSecondPlayer;
 
-        private ServiceApi.RoomPattern.Bean.SimplePlayerBean _secondPlayer;
+        private ServiceApi.Bean.SimplePlayerBean _secondPlayer;
         private string _secondPlayerName;
 
 

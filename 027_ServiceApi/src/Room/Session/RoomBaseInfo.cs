@@ -34,6 +34,7 @@ namespace ServiceApi.Room.Session
         public bool IsClanChairLimit { get; set; }
         public bool IsClone { get; set; }
         public bool IsDualPerformerChairs { get; set; }
+        public ServiceApi.DomainBG.Bean.DomainBGRoomData DomainBGRoomData { get; } = new ServiceApi.DomainBG.Bean.DomainBGRoomData();
         public bool IsEnterRoom { get; set; }
         public bool IsGameStart { get; set; }
         public bool IsImCall { get; set; }

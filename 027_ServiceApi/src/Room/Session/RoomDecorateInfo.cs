@@ -19,6 +19,7 @@ namespace ServiceApi.Room.Session
         public bool RoomCloudDiscoInteractEffect { get; set; }
         public bool RoomCloudDiscoInteractFace { get; set; }
         public bool RoomCustomBgOnOff { get; set; }
+        public bool RoomClanTaskSwitch { get; set; }
         public bool RoomGiftLuckyMomentOnOff { get; set; }
         public bool RoomThemeOnOff { get; set; }
         public bool SingleLiveRoomPkPunishment { get; set; }

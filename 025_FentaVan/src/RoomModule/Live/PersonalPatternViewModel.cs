@@ -1,0 +1,9 @@
+namespace FentaVan.RoomModule.Live
+{
+    /// <summary>
+    /// The personal-room seat layout (the owner on LiveViewModel.PersonalPatternChairId).
+    /// </summary>
+    public class PersonalPatternViewModel : PatternBaseViewModel
+    {
+    }
+}
