@@ -9,7 +9,7 @@ namespace ZalneRel.Utils
         /// Display length of a text: a character outside ASCII (Chinese, emoji halves) counts 2,
         /// any other 1. Null counts 0.
         /// </summary>
-        public static int ComputeLength(string text)
+        public static int ComputeLength(this string text)
         {
             return string.IsNullOrEmpty(text) ? 0 : text.Sum(c => c > 127 ? 2 : 1);
         }

@@ -11,6 +11,11 @@ namespace ServiceApi.Bean
         public string Icon { get; set; }
         public Pb.SexType Sex { get; set; }
 
+        /// <summary>
+        /// The head image's address (size 4).
+        /// </summary>
+        public string Player_icon => ServiceApi.Utils.PathData.getHeadImgUrl(Icon, 4, Sex);
+
         public SimplePlayerBean()
         {
         }

@@ -31,6 +31,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Image = System.Windows.Controls.Image;
+using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Live
 {
@@ -617,7 +618,7 @@ namespace FentaVan.RoomModule.Live
             // player icon with size code 4 and no sex.
             view.Play_Auction.SetReplaceItemFunc(() => {
                 Dictionary<string, VisualBrush> dir = new Dictionary<string, VisualBrush>();
-                VisualBrush brush = new VisualBrush(GetHeadImage(PathData.getHeadImgUrl(temp.Player.Icon, 4, SexType.SexNo), 118)) { Stretch = Stretch.None };
+                VisualBrush brush = new VisualBrush(GetHeadImage(PathData.getHeadImgUrl(temp.Player.Icon, 4, SexType.Unknown), 118)) { Stretch = Stretch.None };
                 dir.Add("ranking_list_headpor", brush);
                 return dir;
             });

@@ -60,7 +60,7 @@ namespace FentaVan.RoomModule.Live
             };
             DualBackDropBorder.Child = dualBackDrop;
 
-            var roomService = Service.SC.Get<IRoomService>();
+            var roomService = LibCore.Service.SC.Get<IRoomService>();
             if (roomService != null)
             {
                 var roomBaseInfo = roomService.GetRoomSession().GetRoomBaseInfo();
@@ -71,7 +71,7 @@ namespace FentaVan.RoomModule.Live
                     // players here.
                     roomBaseInfo.BackDropInfo.PropertyChanged += (s, e) =>
                     {
-                        if (e.PropertyName == nameof(RoomBackDropInfo.BackDropImage))
+                        if (e.PropertyName == nameof(BackDropInfo.BackDropImage))
                         {
                             // Both borders are filled in the same construction step, so the type
                             // checks only fail if something else replaces a child later.

@@ -15,6 +15,10 @@ namespace ServiceApi.Room.Bean
         /// The seated player's nobility (stealth seat, mask); null on an empty seat.
         /// </summary>
         public ServiceApi.Nobility.Bean.RoomNobilityBean RoomNobilityInfoBean => Player?.RoomNobilityInfoBean;
+        /// <summary>
+        /// The room the seat belongs to.
+        /// </summary>
+        public ServiceApi.Room.Session.RoomBaseInfo RoomBaseInfo => LibCore.Service.SC.Get<IRoomService>()?.GetRoomSession()?.GetRoomBaseInfo();
         public int ChairIndex { get; set; }
         public int IntimateType { get; set; }
         public bool IsHost { get; set; }

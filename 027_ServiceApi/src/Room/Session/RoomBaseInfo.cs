@@ -35,6 +35,22 @@ namespace ServiceApi.Room.Session
         public bool IsClone { get; set; }
         public bool IsDualPerformerChairs { get; set; }
         public ServiceApi.DomainBG.Bean.DomainBGRoomData DomainBGRoomData { get; } = new ServiceApi.DomainBG.Bean.DomainBGRoomData();
+        public BackDropInfo BackDropInfo { get; } = new BackDropInfo();
+        public ThemeIconInfo ThemeIconInfo { get; } = new ThemeIconInfo();
+
+        /// <summary>
+        /// The room owner as a player: the owner's seat player, else one made from the room's owner info.
+        /// </summary>
+        public ServiceApi.Room.Bean.ScenePlayer OwnerPlayer
+        {
+            get
+            {
+                var session = LibCore.Service.SC.Get<IRoomService>().GetRoomSession();
+                var owner = session.GetRoomOwnerInfo();
+                return session.GetChairsInfo().findPlayerOnChairs(owner.Id)
+                    ?? new ServiceApi.Room.Bean.ScenePlayer { PlayerId = owner.Id, PlayerName = owner.Name, Icon = owner.Icon };
+            }
+        }
         public bool IsEnterRoom { get; set; }
         public bool IsGameStart { get; set; }
         public bool IsImCall { get; set; }

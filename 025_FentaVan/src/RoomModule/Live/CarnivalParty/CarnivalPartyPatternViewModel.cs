@@ -238,7 +238,7 @@ namespace FentaVan.RoomModule.Live.CarnivalParty
         /// </summary>
         public void Handle(ChairStateChangedEvent message)
         {
-            if (message.ChairState == ChairState.NORMAL && message.ToChairId == 8)
+            if (message.ChairState == ChairState.ChairSit && message.ToChairId == 8)
             {
                 RefreshMarquee();
             }

@@ -63,7 +63,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 var result = await new CheckFriend(new CheckFReq()
                 {
                     FriendId = { RoomOwnerInfo.Id },
-                }).Execute<CheckFRes>(isShowErrorMsg: true);
+                }).Execute<CheckFRes>(true);
                 if (result.IsSuccess)
                 {
                     
@@ -126,7 +126,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         private async void RefreshData()
         {
             DataFunction<RoomProgramReq> function = new RoomProgram(new RoomProgramReq());
-            NetworkResult<RoomProgramRes> netrsult = await function.Execute<RoomProgramRes>(isShowErrorMsg: true);
+            NetworkResult<RoomProgramRes> netrsult = await function.Execute<RoomProgramRes>(true);
 
             if (netrsult.IsSuccess)
             {

@@ -53,7 +53,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         private async void GetShow()
         {
             DataFunction<RoomProgramReq> function = new RoomProgram(new RoomProgramReq());
-            NetworkResult<RoomProgramRes> netresult = await function.Execute<RoomProgramRes>(isShowErrorMsg: true);
+            NetworkResult<RoomProgramRes> netresult = await function.Execute<RoomProgramRes>(true);
 
             if (netresult.IsSuccess)
             {
@@ -108,7 +108,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 };
 
                 DataFunction<AddRoomProgramReq> function = new AddRoomProgram(new AddRoomProgramReq() { Program = saveInfo });
-                NetworkResult<AddRoomProgramRes> netresult = await function.Execute<AddRoomProgramRes>(isShowErrorMsg: true);
+                NetworkResult<AddRoomProgramRes> netresult = await function.Execute<AddRoomProgramRes>(true);
 
                 if (netresult.IsSuccess)
                 {

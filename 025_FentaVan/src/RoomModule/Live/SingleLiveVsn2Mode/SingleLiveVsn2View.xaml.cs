@@ -50,7 +50,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         private async void GetRoomProgram()
         {
             DataFunction<RoomProgramReq> function = new RoomProgram(new RoomProgramReq());
-            NetworkResult<RoomProgramRes> netresult = await function.Execute<RoomProgramRes>(isShowErrorMsg: true);
+            NetworkResult<RoomProgramRes> netresult = await function.Execute<RoomProgramRes>(true);
 
             if (netresult.IsSuccess)
             {
@@ -123,8 +123,8 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         {
             try
             {
-                DataFunction<RoomProgramOnlineInfoReq> function = new RoomProgramOnlineInfo(new RoomProgramOnlineInfoReq());
-                NetworkResult<RoomProgramOnlineInfoRes> netresult = await function.Execute<RoomProgramOnlineInfoRes>(isShowErrorMsg: true);
+                DataFunction<RoomProgramOnlineInfoReq> function = new Protocol.Api.RoomProgramOnlineInfo(new RoomProgramOnlineInfoReq());
+                NetworkResult<RoomProgramOnlineInfoRes> netresult = await function.Execute<RoomProgramOnlineInfoRes>(true);
 
                 if(netresult.IsSuccess)
                 {
