@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using FentaVan.BlindDate;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.Live;
+using FentaVan.RoomModule.Live.CarnivalParty;
 using FentaVan.RoomModule.Live.Pop;
 using FentaVan.ShowMode;
 using LibCore;
@@ -291,13 +292,32 @@ namespace FentaVan.RoomModule
             PatternChange("Handle");
         }
 
+        /// <summary>
+        /// The signed-in player's carnival party push: the party's start pop-up when asked for.
+        /// </summary>
         public void Handle(CarnivalPartyPlayer message)
         {
-            PatternChange("Handle");
+            if (message.IsShowMsg)
+            {
+                new CarnivalPartyReadyToOpenView(new CarnivalPartyReadyToOpenModel(message)).Show();
+            }
         }
 
+        /// <summary>
+        /// The room's carnival party push: the party shows while it starts or runs (the layout
+        /// follows); at its end the reward pop-up shows.
+        /// </summary>
         public void Handle(CarnivalPartyRoom message)
         {
+            var info = RoomBaseInfo.CarnivalPartyInfo;
+            info.PlayerId = message.PlayerId;
+            info.Process = message.Process;
+            info.ProtectEndAt = message.ProtectEndAt;
+            info.IsShowCarnivalParty = message.Process == CarnivalPartyProcess.CppStart || message.Process == CarnivalPartyProcess.CppIng;
+            if ((message.Process == CarnivalPartyProcess.CppTimeEnd || message.Process == CarnivalPartyProcess.CppAheadEnd) && message.Reward != null)
+            {
+                new CarnivalPartyRewardView(new CarnivalPartyRewardModel(message)).Show();
+            }
             PatternChange("Handle");
         }
 
@@ -438,7 +458,10 @@ namespace FentaVan.RoomModule
 
         public void Handle(ApplyBlindDateInfo message)
         {
-            PatternChange("Handle");
+            if (PatternBaseViewModel is BlindDateViewModel)
+            {
+                PatternChange("Handle");
+            }
         }
 
         public void Handle(GuideEnterRoomNotice message)
