@@ -321,9 +321,15 @@ namespace FentaVan.RoomModule
             PatternChange("Handle");
         }
 
+        /// <summary>
+        /// The room's seat-charm switch (the other room switches are the bottom bar's and settings').
+        /// </summary>
         public void Handle(RoomOnOffStatus message)
         {
-            InitActivityEntranceData();
+            if (message.Type == RoomOnOffType.RootChairCharm)
+            {
+                RoomBaseInfo.IsShowChairCharm = message.Status == (int)Switch.On;
+            }
         }
 
         public void Handle(OnOffUpdateEvent message)
