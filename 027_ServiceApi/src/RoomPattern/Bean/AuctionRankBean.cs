@@ -8,6 +8,10 @@ namespace ServiceApi.RoomPattern.Bean
     public class AuctionRankBean : BaseBean
     {
         public int Rank { get; set; }
+        /// <summary>
+        /// The bidder on this place; an empty place gives a player with no id.
+        /// </summary>
+        public SimplePlayerBean Buy_player => new SimplePlayerBean(Data?.BuyPlayer);
         public Pb.AuctionRank Data { get; set; }
 
         public void SetData(Pb.AuctionRank rank)
