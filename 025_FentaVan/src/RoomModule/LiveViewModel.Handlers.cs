@@ -152,7 +152,7 @@ namespace FentaVan.RoomModule
 
         private Lazy<CustomActivityIconViewModel> CreateActivityEntranceViewModelReference()
         {
-            return new Lazy<CustomActivityIconViewModel>(() => new CustomActivityIconViewModel());
+            return new Lazy<CustomActivityIconViewModel>(() => new CustomActivityIconViewModel(SubLocationNew.SublRightTop));
         }
 
         /// <summary>

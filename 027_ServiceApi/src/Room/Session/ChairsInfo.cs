@@ -40,14 +40,6 @@ namespace ServiceApi.Room.Session
         {
             return mChairBeans.FirstOrDefault(c => c.ChairId == chairId);
         }
-        /// <summary>
-        /// The compere's (presenter's) seat, the first the room shows; null before the seats arrive.
-        /// </summary>
-        public ChairBean GetCompereChair()
-        {
-            return mChairBeans.Count > 0 ? mChairBeans[0] : null;
-        }
-
         public AsyncObservableCollection<ChairBean> getChairBeans()
         {
             return mChairBeans;
