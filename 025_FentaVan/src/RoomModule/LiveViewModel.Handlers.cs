@@ -470,12 +470,20 @@ namespace FentaVan.RoomModule
             }
         }
 
+        /// <summary>
+        /// The new-member guide line in the room's chat (GuideEnterRoomTalkView: the line, and the
+        /// notice's tip behind its button).
+        /// </summary>
         public void Handle(GuideEnterRoomNotice message)
         {
-            if (message.PlayerId == master.Id && !string.IsNullOrEmpty(message.Text))
+            SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(new TalkMessage
             {
-                MzToastViewModel.Show(message.Text, View, 3000);
-            }
+                Id = message.PlayerId,
+                Type = MsgType.NotifyNewMemberEnterMessageType,
+                Content = message.Msg,
+                ChannelType = RoomChannel.OpenRoom,
+                Data = new ServiceApi.Room.Bean.Talk { SendId = message.PlayerId, Msg = message.Msg, ExtraData = message.Text },
+            });
         }
 
         public void Handle(BroadCastUseSkill message)
@@ -506,8 +514,18 @@ namespace FentaVan.RoomModule
             }
         }
 
+        /// <summary>
+        /// An award grant: its line in the room's chat (AwardAnimationTalkView), then its animation.
+        /// </summary>
         public void Handle(AwardAnimationGrant message)
         {
+            SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(new TalkMessage
+            {
+                Id = message.SimplePlayer?.Id ?? 0,
+                Type = MsgType.NotifyAwardAnimationGrantMessageType,
+                ChannelType = RoomChannel.OpenRoom,
+                Data = new ServiceApi.Room.Bean.Talk { Type = RoomTalkType.AwardAnimation, SendId = message.SimplePlayer?.Id ?? 0, ExtraData = message },
+            });
             Handle(new PlayAwardAnimationOnlyEvent(message));
         }
 

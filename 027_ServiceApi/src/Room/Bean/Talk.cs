@@ -15,7 +15,7 @@ namespace ServiceApi.Room.Bean
         public string EggLuckMsg1 { get; set; }
         public string EggLuckMsg2 { get; set; }
         public int EmojiId { get; set; }
-        public Google.Protobuf.IMessage ExtraData { get; set; }
+        public object ExtraData { get; set; }
         public long FollowId { get; set; }
         public string FollowName { get; set; }
         public int FollowType { get; set; }
