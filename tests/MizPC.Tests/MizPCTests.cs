@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using DrateZo;
+using Grpc.Core;
+using Marspassthrough;
+using LibCore;
+using LibCore.Service;
+using LibCoreUtils.Utils;
+using ServiceApi.IM.bean;
+using Stylet;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MizPC.Tests
+{
+    /// <summary>What the main client's event bus delivers.</summary>
+    public class Received : IHandle<object>
+    {
+        public readonly List<object> Messages = new List<object>();
+        public void Handle(object message) { lock (Messages) Messages.Add(message); }
+        public T Last<T>() { lock (Messages) return Messages.OfType<T>().LastOrDefault(); }
+    }
+
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
+    /// <summary>The main client's start as Bootstrapper.InitCore runs it: LibCore's services from MizPC's CoreLoader.</summary>
+    public class MainClient
+    {
+        public readonly Received Bus = new Received();
+
+        public MainClient()
+        {
+            EventBus.Setup(new EventAggregator());
+            EventBus.Subscribe(Bus);
+            var loader = (ICoreLoader)Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.CoreLoader"));
+            // Core.Init as far as RegisterService: RegisterModule creates the pages' modules, which are WPF's.
+            ServiceCenter.Instance.Init(false);
+            loader.RegisterService();
+            LibCore.Network.ConnectionManager.Instance.SetTransporterManager(new LibCore.Network.TransporterManager.TransporterMgrMarsHttp());
+
+        }
+    }
+
+    public class MizPCTests : IClassFixture<MainClient>
+    {
+        private readonly MainClient _client;
+
+        public MizPCTests(MainClient client)
+        {
+            _client = client;
+        }
+
+        [Fact]
+        public void CoreLoaderGivesThePagesTheirServices()
+        {
+            Assert.Equal("ServiceImpl.User.UserService", Impl<ServiceApi.User.IUserService>());
+            Assert.Equal("ServiceImpl.Room.RoomService", Impl<ServiceApi.Room.IRoomService>());
+            Assert.Equal("ServiceImpl.Hall.HallService", Impl<ServiceApi.Hall.IHallService>());
+            Assert.Equal("ServiceImpl.Community.TrendsService", Impl<ServiceApi.Community.ITrendsService>());
+            Assert.Equal("ServiceImpl.Community.GroupService", Impl<ServiceApi.Community.IGroupService>());
+            Assert.Equal("ServiceImpl.IM.IMService", Impl<ServiceApi.IM.IIMService>());
+            Assert.Equal("ServiceImpl.App.CustomerService", Impl<ServiceApi.App.ICustomerService>());
+            Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
+            Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
+        }
+
+        private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
+
+        [Fact]
+        public void SystemMessageRouterSendsMatchCardsAndPlainMessagesToTheirPage()
+        {
+            var router = DrateZo.Pages.ImModule.SysMsgNotice.Services.SysMsgRouterService.Instance;
+            router.HandleRoute(new SysMsgBean { NoticeType = "Match_Card", Routerurl = "mizpc://match?id=1" });
+            Assert.Equal("mizpc://match?id=1", _client.Bus.Last<ZalneRel.Utils.RoutingEvent>()?.Url);
+            router.HandleRoute(new SysMsgBean { Routerurl = "mizpc://web?id=2" });
+            Assert.Equal("mizpc://web?id=2", _client.Bus.Last<ZalneRel.Utils.RoutingEvent>()?.Url);
+            // A top-line gift notice goes to its card, never to the page router.
+            router.HandleRoute(new SysMsgBean { Routerurl = "mizpc://toplinegift?id=3" });
+            Assert.Equal("mizpc://web?id=2", _client.Bus.Last<ZalneRel.Utils.RoutingEvent>()?.Url);
+        }
+
+        [Fact]
+        public void TrendMessageNoticeOpensTheCommunityTab()
+        {
+            // IMModuleService.NotifyTrendsMsg's call (the IM module service itself holds WPF view models).
+            new DrateZo.Pages.CommunityModule.CommunityModule().ShowTrendsMsg();
+            Assert.NotNull(_client.Bus.Last<ServiceApi.App.Event.EventApp.SelectIssueTabEvent>());
+        }
+
+        [Fact]
+        public void MaskDateChatReadsTextAndSvgaEmojiMessages()
+        {
+            // MaskDateImService is internal to MizPC; its messages come as the IM SDK's JSON.
+            var service = typeof(SubProcessManager).Assembly.GetType("DrateZo.Pages.ImModule.view.MaskDate.MaskDateImService");
+            Func<object, object> read = message => service.GetMethod("GetMaskDateMessage").Invoke(null, new[] { JsonUtils.DecodeObj<ServiceApi.IM.bean.ImElem.Message>(JsonUtils.Encode(message)) });
+            Func<object, string, object> field = (message, name) => message.GetType().GetProperty(name).GetValue(message);
+
+            var text = read(new { message_msg_id = "m1", message_server_time = 1700000000, message_elem_array = new[] { new { elem_type = 0, text_elem_content = "hi" } } });
+            Assert.Equal(("MaskDateTextMessage", "m1", "hi", true), (text.GetType().Name, field(text, "Id"), field(text, "Message"), field(text, "IsSendSuccess")));
+
+            var svga = JsonUtils.Encode(new { content = "smile", svgaFaceId = "7", url = "u.svga" });
+            var desc = ((int)ServiceApi.IM.bean.ImElem.CustomElemType.JsonMsg).ToString();
+            var emoji = read(new { message_msg_id = "m2", message_elem_array = new[] { new { elem_type = 3, custom_elem_desc = desc, custom_elem_data = svga } } });
+            Assert.Equal(("MaskDateSvgaEmojiMessage", "[smile]", "7", "u.svga"), (emoji.GetType().Name, field(emoji, "Message"), field(emoji, "SvgaFaceId"), field(emoji, "Url")));
+        }
+
+        [Fact]
+        public void ChildProcessesGetTheParentAndPortAndTheirExitIsReported()
+        {
+            // mizroom and PrineNix as Bootstrapper.OnStart starts them: a script in their place writes its arguments.
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            foreach (var name in new[] { "mizroom", "PrineNix" })
+            {
+                File.WriteAllText(Path.Combine(dir, name + ".exe"), "#!/bin/sh\necho \"$@\" > \"$0.args\"\n");
+                Process.Start("chmod", "+x " + Path.Combine(dir, name + ".exe")).WaitForExit();
+            }
+            var manager = new SubProcessManager { ExeDirectory = dir };
+            var exited = new List<string>();
+            manager.SubProcessExitedEvent += (sender, e) => { lock (exited) exited.Add(e.ExeName); };
+
+            manager.StartSubProcess("mizroom", 5123, "--module=room --app_storage_path=/store");
+            manager.StartSubProcess("PrineNix", 5123, string.Empty);
+            manager.StartGuarderTimer();
+
+            Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count == 2; }, 10000));
+            var ppid = Process.GetCurrentProcess().Id;
+            Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", File.ReadAllText(Path.Combine(dir, "mizroom.exe.args")).Trim());
+            Assert.Equal($"--ppid={ppid} --port=5123", File.ReadAllText(Path.Combine(dir, "PrineNix.exe.args")).Trim());
+            manager.Dispose();
+        }
+
+        [Fact]
+        public async Task PassthroughServerHandsARoomsEventToTheMainClientOnly()
+        {
+            // The server as Bootstrapper.StartGrpcServerWithRetry binds it.
+            var mars = new RendaZo.MarsPassthroughService();
+            var server = new Server
+            {
+                Services = { MarsPassthrough.BindService(mars), Mizpcpassthrough.MizPCPassthrough.BindService(new DrateZo.Transporter.MizPCPassthroughService(mars)) },
+                Ports = { new ServerPort("127.0.0.1", 0, ServerCredentials.Insecure) }
+            };
+            server.Start();
+            var channel = new Channel("127.0.0.1", server.Ports.Single().BoundPort, ChannelCredentials.Insecure);
+            var client = new MarsPassthrough.MarsPassthroughClient(channel);
+            try
+            {
+                // The main client (its own connection) and a room process, each listening for event-bus pushes.
+                var pushes = new Dictionary<int, IAsyncStreamReader<SvcPushedMessage>>();
+                foreach (var (pid, name) in new[] { (70001, "MizPC"), (70002, "mizroom") })
+                {
+                    await client.ConnectAsync(new ConnectReq { ProcessId = pid, ProcessName = name, GroupId = pid });
+                    pushes[pid] = client.RegistMsgPush(new RegistPushReq { ProcessId = pid, ServiceNames = { "EventBus" } }).ResponseStream;
+                }
+                await Task.Delay(500);
+
+                await client.PushToProcessAsync(new SvcPushedMessage { SvcName = "EventBus", FromProcessId = 70002, EventTypeName = "RoomEvent" });
+
+                var toMain = pushes[70001].MoveNext();
+                Assert.Same(toMain, await Task.WhenAny(toMain, Task.Delay(5000)));
+                Assert.Equal(("RoomEvent", 70002), (pushes[70001].Current.EventTypeName, pushes[70001].Current.FromProcessId));
+                var toRoom = pushes[70002].MoveNext();
+                Assert.NotSame(toRoom, await Task.WhenAny(toRoom, Task.Delay(1000)));
+            }
+            finally
+            {
+                await channel.ShutdownAsync();
+                // Not awaited: the server's push writers end their streams only when they next write.
+                _ = server.KillAsync();
+                mars.Dispose();
+            }
+        }
+    }
+}
