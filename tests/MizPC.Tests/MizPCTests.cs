@@ -47,8 +47,8 @@ namespace MizPC.Tests
             // Core.Init as far as RegisterService: RegisterModule creates the pages' modules, which are WPF's.
             ServiceCenter.Instance.Init(false);
             loader.RegisterService();
+            // The transporter OnStart leaves in place (no long link is set, so nothing leaves the machine).
             LibCore.Network.ConnectionManager.Instance.SetTransporterManager(new LibCore.Network.TransporterManager.TransporterMgrMarsHttp());
-
         }
     }
 
