@@ -138,6 +138,7 @@ namespace MizPC.Tests
             Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", File.ReadAllText(Path.Combine(dir, "mizroom.exe.args")).Trim());
             Assert.Equal($"--ppid={ppid} --port=5123", File.ReadAllText(Path.Combine(dir, "PrineNix.exe.args")).Trim());
             manager.Dispose();
+            Directory.Delete(dir, true);
         }
 
         [Fact]
