@@ -6,13 +6,11 @@ using ZalneRel.Browser;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
-using ZalneRel.WindowManager.MirroLayer;
 using Protocol.Api;
 using ServiceApi.Bag;
 using ServiceApi.Genie;
 using ServiceApi.Gift;
 using ServiceApi.InterProcess;
-using ServiceApi.LocalProp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -101,9 +99,9 @@ namespace FentaVan.Genie
                     await Task.Delay(1000);
                     EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowWebBrowserEvent()
                     {
-                        SymbolParam = BrowserBindingMultiUrlType.Main.ToString(),
+                        SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                         Url = WebPageConst.Charge,
-                        BindingType = (int)BrowserBindingMultiUrlType.Main,
+                        BindingType = (InterProcessEvent.BindingType)(int)BrowserBindingMultiUrlType.CHARGE_MYWALLET,
                     });
             }
             else
@@ -117,11 +115,11 @@ namespace FentaVan.Genie
             var findGenieConf = GenieBaseInfo.Genies.Where(t => t.Value.AttireType == Pb.GenieItemType.ColorCard).FirstOrDefault(f => f.Value.PropConf.GiftId == shopItem.GiftId);
             if (!findGenieConf.Equals(default(KeyValuePair<long, Pb.GenieConf>)))
             {
-                if (findGenieConf.Value.PropConf.PropType == Pb.GeniePropType.Color)
+                if (findGenieConf.Value.PropConf.PropType == Pb.GeniePropType.GptColorCard)
                 {
                     TitleImg.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/Genie/color_title_icon.png"));
                 }
-                else if(findGenieConf.Value.PropConf.PropType == Pb.GeniePropType.Sex)
+                else if(findGenieConf.Value.PropConf.PropType == Pb.GeniePropType.GptSexChangeCard)
                 {
                     TitleImg.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/Genie/sex_title_icon.png"));
                 }

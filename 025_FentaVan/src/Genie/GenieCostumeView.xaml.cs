@@ -5,6 +5,7 @@ using ZalneRel.Utils.WindowManager;
 using ZalneRel.Widget.CustomToast;
 using ZalneRel.WindowManager;
 using Pb;
+using GenieItemInfo = ServiceApi.Room.Bean.GenieItemInfo;
 using ServiceApi.Genie;
 using ServiceApi.InterProcess;
 using ServiceApi.Room.Bean;
@@ -60,24 +61,24 @@ namespace FentaVan.Genie
         {
             switch (genie.GenieItemType)
             {
-                case GenieItemType.AvatarTabType:
+                case GenieItemType.GatAvatar:
                     Data.Avatar = null;
                     // Colour cards belong to the avatar, so they are removed with it.
                     Data.ColorCards.Clear();
                     break;
-                case GenieItemType.WingTabType:
+                case GenieItemType.GatWing:
                     Data.Wing = null;
                     break;
-                case GenieItemType.WeaponTabType:
+                case GenieItemType.GatWeapon:
                     Data.Weapon = null;
                     break;
-                case GenieItemType.RoundTabType:
+                case GenieItemType.GatRound:
                     Data.Round = null;
                     break;
-                case GenieItemType.BodyTabType:
+                case GenieItemType.GatBody:
                     Data.Body = null;
                     break;
-                case GenieItemType.SkillTabType:
+                case GenieItemType.GatSkill:
                     var genieSkill = genie as GenieSkillItemModel;
                     if (genieSkill != null)
                     {
@@ -127,7 +128,7 @@ namespace FentaVan.Genie
 
             switch (genie.GenieItemType)
             {
-                case GenieItemType.AvatarTabType:
+                case GenieItemType.GatAvatar:
                     var avatar = genie as GenieAvatarItemModel;
                     if (avatar != null)
                     {
@@ -136,19 +137,19 @@ namespace FentaVan.Genie
                         Data.ColorCards = new ObservableCollection<ColorCard>(avatar.ColorCards.ToList());
                     }
                     break;
-                case GenieItemType.WingTabType:
+                case GenieItemType.GatWing:
                     Data.Wing = item;
                     break;
-                case GenieItemType.WeaponTabType:
+                case GenieItemType.GatWeapon:
                     Data.Weapon = item;
                     break;
-                case GenieItemType.RoundTabType:
+                case GenieItemType.GatRound:
                     Data.Round = item;
                     break;
-                case GenieItemType.BodyTabType:
+                case GenieItemType.GatBody:
                     Data.Body = item;
                     break;
-                case GenieItemType.SkillTabType:
+                case GenieItemType.GatSkill:
                     var genieSkill = genie as GenieSkillItemModel;
                     if (genieSkill != null)
                     {
@@ -226,7 +227,7 @@ namespace FentaVan.Genie
 
         private void Reset_Click(object sender, RoutedEventArgs e)
         {
-            var result = new GenieToast { Msg = "是否还原至上次保存的状态", CancleButtonText = "取消", OkButtonText = "确定" }.ShowDialog();
+            var result = new GenieDressUpToast { Msg = "是否还原至上次保存的状态", CancleButtonText = "取消", OkButtonText = "确定" }.ShowDialog();
             if (result == true)
             {
                 // The old model's colour list is emptied before a fresh model replaces it. Rest is

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using LibCore;
 using System;
-using ServiceApi.Genie.Dto;
 using System.Text;
 using LibCoreUtils.Utils;
 using ZalneRel.Widget.CustomToast;
@@ -45,7 +44,7 @@ namespace FentaVan.Genie
         {
             GenieBagTab bagTab = null;
             List<GenieTabModel> genieTabs = new List<GenieTabModel>();
-            var response = await new GenieBagTabConf(new GenieBagTabConfReq()).Execute<GenieBagTabConfRes>(useRetry: true);
+            var response = await new GenieBagTabConf(new GenieBagTabConfReq()).Execute<GenieBagTabConfRes>(true);
             if (response.IsSuccess)
             {
                 bagTab = new GenieBagTab();

@@ -4,17 +4,16 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
-using ZalneRel.MvvmHelper;
-using ServiceApi.Room.Manager;
 using Fenverel.Utils.UI;
 using ZalneRel.WindowManager;
 using ServiceApi.Room.Bean;
 using LibCore.Service;
 using ServiceApi.Room;
-using ZalneRel.Widget.MzDialog;
 using System.Deployment.Internal;
 using Protocol.Api;
 using Pb;
+using GenieAvatarTurn = Protocol.Api.GenieAvatarTurn;
+using GenieSkillUse = Protocol.Api.GenieSkillUse;
 using ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.Genie
@@ -62,15 +61,15 @@ namespace FentaVan.Genie
         {
             switch(skillItem.SkillType)
             {
-                case GenieSkillType.SkillTypeChangeRoomBg:
+                case GenieSkillType.GstBackdrop:
                     // 处理房间背景
                     SetBindingTSkillItem(elem, skillItem.RoomBaseInfo.BackDropInfo);
                     break;
-                case GenieSkillType.SkillTypeChangeRoomTop:
+                case GenieSkillType.GstThemeIcon:
                     // 处理背景摆件
                     SetBindingTSkillItem(elem, skillItem.RoomBaseInfo.ThemeIconInfo);
                     break;
-                case GenieSkillType.SkillTypeHideRoomBanner:
+                case GenieSkillType.GstMiracles:
                     // 处理奇迹信息
                     SetBindingTSkillItem(elem, skillItem.RoomBaseInfo.MiracleInfo);
                     break;
@@ -125,7 +124,7 @@ namespace FentaVan.Genie
                 var tips = res.Error?.ErrorMsg;
                 // On failure the server's error message is shown for three seconds. On success
                 // nothing is shown here.
-                MzToastViewModel.Show(tips, showTimeInMilliSeconds: 3000);
+                MzToastViewModel.Show(tips, duration: 3000);
             }
         }
 
@@ -180,7 +179,7 @@ namespace FentaVan.Genie
             if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.XiangQinMode)
             {
                 var tips = "相亲模式下暂无法使用幻化技能，敬请期待";
-                MzToastViewModel.Show(tips, showTimeInMilliSeconds: 3000);
+                MzToastViewModel.Show(tips, duration: 3000);
                 return;
             }
 
@@ -195,7 +194,7 @@ namespace FentaVan.Genie
                 if (!res.IsSuccess)
                 {
                     var tips = res.Error?.ErrorMsg;
-                    MzToastViewModel.Show(tips, showTimeInMilliSeconds: 3000);
+                    MzToastViewModel.Show(tips, duration: 3000);
                 }
 
                 // The use is reported whether or not the request succeeded.

@@ -13,5 +13,10 @@ namespace ServiceApi.Genie
         public long RouterStartTime { get; set; }
         public string RouterUrl { get; set; }
         public GenieRenewalConfBean RenewalConf { get; } = new GenieRenewalConfBean();
+
+        /// <summary>
+        /// The avatar the settings mark as the default one; null while the settings are not loaded.
+        /// </summary>
+        public Pb.GenieConf DefaultAvatar => System.Linq.Enumerable.FirstOrDefault(Genies.Values, t => t.AvatarConf?.IsDefault == true);
     }
 }

@@ -15,6 +15,22 @@ namespace ServiceApi.Room.Bean
         {
             Skills = usingItems?.Where(t => t.ItemType == Pb.GenieItemType.GatSkill).ToList() ?? new List<Pb.GeniePlayerItem>();
             NotifyPropertyChanged(nameof(Skills));
+            Skill1 = GetSkill(1);
+            Skill2 = GetSkill(2);
+            Skill3 = GetSkill(3);
+        }
+
+        /// <summary>
+        /// The skills in the genie's three slots (an item's Index is its one-based slot); null for an empty slot.
+        /// </summary>
+        public GenieSkillItem Skill1 { get; private set; }
+        public GenieSkillItem Skill2 { get; private set; }
+        public GenieSkillItem Skill3 { get; private set; }
+
+        private GenieSkillItem GetSkill(int index)
+        {
+            var item = Skills.FirstOrDefault(t => t.Index == index);
+            return item == null ? null : new GenieSkillItem(item);
         }
     }
 }

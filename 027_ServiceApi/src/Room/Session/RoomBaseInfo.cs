@@ -136,6 +136,7 @@ namespace ServiceApi.Room.Session
         public bool IsOnlineIncludeClan { get; set; }
         public ServiceApi.Game.bean.GameInfoBean GameInfo { get; set; }
         public bool IsGenieOnOff { get; set; }
+        public MiracleInfo MiracleInfo { get; } = new MiracleInfo();
         public WelcomeEffectInfo WelcomeEffectInfo { get; } = new WelcomeEffectInfo();
         /// <summary>
         /// The player's part in the room's chorus: the main singer leads it, the accompaniment sings
