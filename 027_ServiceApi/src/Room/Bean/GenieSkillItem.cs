@@ -11,14 +11,22 @@ namespace ServiceApi.Room.Bean
         public GenieSkillItem(Pb.GeniePlayerItem item)
         {
             SkillId = item.Id;
-            Pb.GenieConf conf = null;
-            LibCore.Service.SC.Get<ServiceApi.Genie.IGenieService>()?.GetGenieBaseInfo()?.Genies.TryGetValue(item.Id, out conf);
-            SkillType = conf?.SkillConf?.Type ?? Pb.GenieSkillType.GstDefault;
         }
 
         public long SkillId { get; }
 
-        public Pb.GenieSkillType SkillType { get; }
+        /// <summary>
+        /// The skill's type in the genie settings, read when asked; GstDefault for a skill the settings don't hold.
+        /// </summary>
+        public Pb.GenieSkillType SkillType
+        {
+            get
+            {
+                Pb.GenieConf conf = null;
+                LibCore.Service.SC.Get<ServiceApi.Genie.IGenieService>()?.GetGenieBaseInfo()?.Genies.TryGetValue(SkillId, out conf);
+                return conf?.SkillConf?.Type ?? Pb.GenieSkillType.GstDefault;
+            }
+        }
 
         public ServiceApi.Room.Session.RoomBaseInfo RoomBaseInfo => LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
     }
