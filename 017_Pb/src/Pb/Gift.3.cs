@@ -147,16 +147,10 @@ public enum GenieItemType {
   [pbr::OriginalName("GAT_BODY")] GatBody = 5,
   [pbr::OriginalName("GAT_SKILL")] GatSkill = 6,
   [pbr::OriginalName("GAT_PROP")] GatProp = 7,
-  [pbr::OriginalName("AvatarTabType")] AvatarTabType = 8,
-  [pbr::OriginalName("BodyTabType")] BodyTabType = 9,
   [pbr::OriginalName("ColorCard")] ColorCard = 10,
   [pbr::OriginalName("GameCardTabType")] GameCardTabType = 11,
   [pbr::OriginalName("GenieAvatarType")] GenieAvatarType = 12,
   [pbr::OriginalName("ItemAvatar")] ItemAvatar = 13,
-  [pbr::OriginalName("RoundTabType")] RoundTabType = 14,
-  [pbr::OriginalName("SkillTabType")] SkillTabType = 15,
-  [pbr::OriginalName("WeaponTabType")] WeaponTabType = 16,
-  [pbr::OriginalName("WingTabType")] WingTabType = 17,
 }
 
 public enum GeniePropType {
@@ -164,8 +158,6 @@ public enum GeniePropType {
   [pbr::OriginalName("GPT_COLOR_CARD")] GptColorCard = 1,
   [pbr::OriginalName("GPT_RENEWAL_DAN")] GptRenewalDan = 2,
   [pbr::OriginalName("GPT_SEX_CHANGE_CARD")] GptSexChangeCard = 3,
-  [pbr::OriginalName("Color")] Color = 4,
-  [pbr::OriginalName("Sex")] Sex = 5,
 }
 
 /// <summary>
@@ -189,9 +181,6 @@ public enum GenieSkillType {
   [pbr::OriginalName("GST_LIGHT_SHOW")] GstLightShow = 2,
   [pbr::OriginalName("GST_MIRACLES")] GstMiracles = 3,
   [pbr::OriginalName("GST_THEME_ICON")] GstThemeIcon = 4,
-  [pbr::OriginalName("SkillTypeChangeRoomBg")] SkillTypeChangeRoomBg = 5,
-  [pbr::OriginalName("SkillTypeChangeRoomTop")] SkillTypeChangeRoomTop = 6,
-  [pbr::OriginalName("SkillTypeHideRoomBanner")] SkillTypeHideRoomBanner = 7,
 }
 
 /// <summary>
