@@ -1,3 +1,4 @@
+using System.Linq;
 using ServiceApi.Bean;
 
 namespace ServiceApi.Genie
@@ -21,6 +22,21 @@ namespace ServiceApi.Genie
         {
             PlayerId = user.Id;
             VideoSource = null;
+        }
+
+        /// <summary>
+        /// Takes the genie items now in use on the card (e.g. after a friend's genie was added): the video is the cartoon
+        /// of the avatar in use, as the genie settings give it; none when no avatar is in use or the settings lack it.
+        /// </summary>
+        public void LoadGenieInfo(Pb.GeniePlayerUsing usingItem)
+        {
+            Pb.GenieConf conf = null;
+            var avatar = usingItem?.UsingItem.FirstOrDefault(t => t.ItemType == Pb.GenieItemType.GatAvatar);
+            if (avatar != null)
+            {
+                LibCore.Service.SC.Get<IGenieService>().GetGenieBaseInfo().Genies.TryGetValue(avatar.Id, out conf);
+            }
+            VideoSource = conf?.AvatarConf?.CartoonMp4Url;
         }
 
         /// <summary>
