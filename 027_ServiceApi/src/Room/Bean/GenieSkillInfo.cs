@@ -18,6 +18,9 @@ namespace ServiceApi.Room.Bean
             Skill1 = GetSkill(1);
             Skill2 = GetSkill(2);
             Skill3 = GetSkill(3);
+            NotifyPropertyChanged(nameof(Skill1));
+            NotifyPropertyChanged(nameof(Skill2));
+            NotifyPropertyChanged(nameof(Skill3));
         }
 
         /// <summary>
