@@ -769,6 +769,7 @@ namespace FentaVan.RoomModule
             LibCore.EventBus.Subscribe(this);
             RoutingPro.AddRoutingServer("valdero.intimate_ceremony_invite", this);
             RoutingPro.AddRoutingServer("valdero.genie_store", this);
+            InitViewPhase1_Critical();
         }
 
         // A mood effect that arrived before the window loaded plays now.
@@ -789,6 +790,7 @@ namespace FentaVan.RoomModule
             RoutingPro.DelRoutingServer("valdero.intimate_ceremony_invite", this);
             RoutingPro.DelRoutingServer("valdero.genie_store", this);
             RoomChannelUnSubscribe();
+            mateAnimationMgr.UnRegisterEventBus();
             base.OnClose();
             ClearChildrens();
         }
@@ -838,6 +840,32 @@ namespace FentaVan.RoomModule
         private void OpenChannelInfoWindow()
         {
             LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<Top.ChannelInfoViewModel>();
+        }
+
+        // Phase 1, before the window binds and before the room's API data (phase 2): the parts the
+        // room window shows first, and the animation managers that own the gift and mate animation
+        // view models (phase 2 adds those as children).
+        private void InitViewPhase1_Critical()
+        {
+            this.giftAnimationMgr = new GiftAnimationMgr();
+            this.GiftBigAnimationViewModel = (GiftBigAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.Big);
+            this.GiftScaleAnimationViewModel = (GiftScaleAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.Scale);
+            this.GiftBlackGoldBigAnimationViewModel = (GiftBlackGoldBigAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.BlackGold);
+            this.mateAnimationMgr = new DeputyAnimationMgr();
+            this.mateAnimationMgr.RegisterEventBus();
+            this.MateAnimationViewModel = (DeputyAnimationViewModel)this.mateAnimationMgr.GetViewModelByType(ServiceApi.Room.Bean.AnimationType.Personal);
+            RoomNavBarViewModel navBarVm = new RoomNavBarViewModel();
+            this.AddChild(navBarVm);
+            this.RoomNavBarViewModel = navBarVm;
+            LiveViewModel liveVm = new LiveViewModel();
+            this.AddChild(liveVm);
+            this.LiveViewModel = liveVm;
+            RankingViewModel rankingVm = new RankingViewModel();
+            this.AddChild(rankingVm);
+            this.RankingViewModel = rankingVm;
+            ShowPaoPaoAnimationViewModel paoPaoVm = new ShowPaoPaoAnimationViewModel();
+            this.AddChild(paoPaoVm);
+            this.m_PaoPaoAnim = paoPaoVm;
         }
 
         // Phase 3, once per room view model: the room's channel subscriptions and the player's genie.
