@@ -165,12 +165,12 @@ namespace FentaVan.RoomModule
                 // and names the chat item needs to render it.
                 TalkMessage talkMessage = new TalkMessage()
                 {
-                    Type = MessageType.TacitBoxGift,
+                    Type = MsgType.NotifyTreasureChestGiftMessage,
                     Content = message.BaseCfg.BaleContext,
                 };
                 TacitBoxGiftTalk talkData = new()
                 {
-                    Type = MessageType.TacitBoxGift,
+                    Type = MsgType.NotifyTreasureChestGiftMessage,
                     Icon = @"pack://application:,,,/MivaniaPcResource;component/Resources/TacitBox/gift_icon_pop.png",
                     SendId = message.Sender.Id,
                     SenderName = message.Sender.Name,
@@ -303,12 +303,12 @@ namespace FentaVan.RoomModule
                 string displayContent = message.Result.TacitSide == message.Result.OpenSide ? message.BaseCfg.TacitContext : message.BaseCfg.UnTacitContext;
                 TalkMessage talkMessage = new TalkMessage()
                 {
-                    Type = MessageType.TacitBoxGift,
+                    Type = MsgType.NotifyTreasureChestGiftMessage,
                     Content = displayContent,
                 };
                 TacitBoxGiftTalk talkData = new()
                 {
-                    Type = MessageType.TacitBoxGift,
+                    Type = MsgType.NotifyTreasureChestGiftMessage,
                     Icon = @"pack://application:,,,/MivaniaPcResource;component/Resources/TacitBox/gift_icon_pop.png",
                     SendId = message.Sender.Id,
                     SenderName = message.Sender.Name,

@@ -201,7 +201,7 @@ namespace FentaVan.RoomModule
         public void Handle(Pb.BroadcastMusicWorkEnterRoom msg)
         {
             TalkMessage talkMessage = new TalkMessage();
-            talkMessage.Type = (int)TalkMsgType.USER_ENTER_ROOM;
+            talkMessage.Type = (int)MsgType.EnterRoom;
             talkMessage.Content = msg.Content;
             ServiceApi.Room.Bean.Talk talk = new ServiceApi.Room.Bean.Talk();
             talkMessage.Data = talk;

@@ -4,6 +4,7 @@ using static ZalneRel.BaseMgr;
 using ZalneRel.Controls;
 using FentaVan.GiftModule;
 using FentaVan.GiftModule.Animation;
+using FentaVan.RoomModule.Bottom;
 using FentaVan.RoomModule.Live;
 using ServiceApi.Gift;
 using static ServiceApi.InterProcess.InterProcessEvent;

@@ -554,6 +554,7 @@ namespace ServiceApi.Game
 
         public class PKShareRoomEvent
         {
+            public string PkId { get; set; }
         }
         /// <summary>
         /// Follow a player shown on a game's result.

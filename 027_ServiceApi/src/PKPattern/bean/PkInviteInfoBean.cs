@@ -7,5 +7,11 @@ namespace ServiceApi.PKPattern.bean
     {
         public long EndTime { get; set; }
         public string InviteId { get; set; }
+
+        public PkInviteInfoBean(Pb.PkInviteInfo data)
+        {
+            InviteId = data.InviteId;
+            EndTime = data.EndTime;
+        }
     }
 }
