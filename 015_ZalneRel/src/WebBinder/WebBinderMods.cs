@@ -37,6 +37,23 @@ namespace ZalneRel.WebBinder
         public void Dispose()
         {
         }
+
+        /// <summary>
+        /// A seat as the room page's voice-seat call gets it (JSON): the seated player and the seat.
+        /// </summary>
+        public class User
+        {
+            public int CharmLev { get; set; }
+            public bool IsAnony { get; set; }
+            public int WealthLev { get; set; }
+            public int Seat { get; set; }
+            public string PlayerIcon { get; set; }
+            public long PlayerId { get; set; }
+            public string PlayerName { get; set; }
+            public string SeatDetail { get; set; }
+            public bool IsSelected { get; set; }
+            public int Sex { get; set; }
+        }
     }
 
     /// <summary>
