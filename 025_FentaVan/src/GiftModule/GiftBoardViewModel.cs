@@ -647,7 +647,7 @@ namespace FentaVan.GiftModule
                 TitleBoxGiftBannerInfo = null;
                 if (_titleBoxGiftBannerCountDownTimer != null)
                 {
-                    CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_titleBoxGiftBannerCountDownTimer.TaskId);
+                    ZalneRel.CountDownTimer.CountDownTimer.Instance.RemoveTaskFromId(_titleBoxGiftBannerCountDownTimer.TaskId);
                 }
             }
 

@@ -21,6 +21,7 @@ namespace ServiceApi.Room.Session
         public Pb.RoomAdminType AdminType { get; set; }
         public bool AutoClanChairLimit { get; set; }
         public ServiceApi.Room.Session.BgCustomGiftRoomInfo BgCustomGiftRoomInfo { get; set; }
+        public CarnivalPartyInfo CarnivalPartyInfo { get; } = new CarnivalPartyInfo();
         public bool BlindDateGenieOnOff { get; set; }
         public ClanPb.ClanCategory ClanCategory { get; set; }
         public ServiceApi.Room.Bean.CloudDiscoBoothBean CloudDiscoBoothData { get; } = new ServiceApi.Room.Bean.CloudDiscoBoothBean();
