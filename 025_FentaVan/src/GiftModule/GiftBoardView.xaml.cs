@@ -114,6 +114,33 @@ namespace FentaVan.GiftModule
         }
 
         /// <summary>
+        /// The pack box list's scroll buttons (the first and last button beside the list) are enabled while the list
+        /// can scroll their way.
+        /// </summary>
+        private void UpdateScrollBarEnable(object sender, RoutedEventArgs e)
+        {
+            if (!(sender is FrameworkElement list) || !(list.Parent is Panel panel))
+            {
+                return;
+            }
+            ScrollViewer scroller = list as ScrollViewer ?? XamlExtensions.VisualDescendant<ScrollViewer>(list);
+            var buttons = new List<System.Windows.Controls.Primitives.ButtonBase>();
+            foreach (object child in panel.Children)
+            {
+                if (child is System.Windows.Controls.Primitives.ButtonBase button)
+                {
+                    buttons.Add(button);
+                }
+            }
+            if (scroller == null || buttons.Count < 2)
+            {
+                return;
+            }
+            buttons[0].IsEnabled = scroller.HorizontalOffset > 0;
+            buttons[buttons.Count - 1].IsEnabled = scroller.HorizontalOffset < scroller.ScrollableWidth;
+        }
+
+        /// <summary>
         /// 阻止左键按钮的向上传递点击事件,以免将送礼面板关闭
         /// </summary>
         /// <param name="sender"></param>

@@ -8,6 +8,7 @@ using System.Windows.Controls.Primitives;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
+using LibCoreUtils.Utils;
 using Fenverel.DongCha;
 using Fenverel.Utils;
 using Pb;

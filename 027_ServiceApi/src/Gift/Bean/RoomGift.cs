@@ -32,5 +32,15 @@ namespace ServiceApi.Gift.Bean
         public int PresentType { get; set; }
         public Pb.GiftTopRank[] TopRank { get; set; }
         public long SkinId { get; set; }
+        public int Classify { get; set; }
+        public bool IsAllSend { get; set; }
+        public string Router { get; set; }
+        public int RelationGiftBagNum { get; set; }
+        public System.Collections.Generic.List<Pb.NamedGiftItemInfo> NamedGiftItemInfoList { get; set; } = new System.Collections.Generic.List<Pb.NamedGiftItemInfo>();
+        public PackBoxGiftModel PackBoxGiftModel { get; set; } = new PackBoxGiftModel();
+        public Pb.GiftRoom GiftRoom { get; set; }
+        public TimeLimitedDiscountGiftConfigBean TimeLimitedDiscount { get; set; } = new TimeLimitedDiscountGiftConfigBean();
+        public GiftCouponInfo GiftCouponInfo { get; set; } = new GiftCouponInfo();
+        public GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; } = new GiftExtraNoticeInfo();
     }
 }

@@ -9,7 +9,7 @@ namespace ServiceApi.Gift.Session
     /// <summary>
     /// The gift catalogue of the session: the configured gifts by id and the gift skins by skin id.
     /// </summary>
-    public class GiftInfo : BaseBean
+    public partial class GiftInfo : BaseBean
     {
         private readonly Dictionary<int, Bean.Gift> gifts = new Dictionary<int, Bean.Gift>();
         private readonly Dictionary<long, TelremexGiftSkinCfg> giftSkinCfgs = new Dictionary<long, TelremexGiftSkinCfg>();
