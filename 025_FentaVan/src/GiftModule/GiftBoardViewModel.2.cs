@@ -138,7 +138,7 @@ namespace FentaVan.GiftModule
 				{
 					GiftId = (int)giftWallItem.GiftId,
 					PlayerId = GiftWallModel.PlayerId
-				}).Execute<WeekGiftWallIsLightenRes>(isShowProgress: true);
+				}).Execute<WeekGiftWallIsLightenRes>(true);
 				isSuccess = weekGiftWallIsLightenRes.IsSuccess;
 				if (weekGiftWallIsLightenRes.Response.IsLighten)
 				{
@@ -155,7 +155,7 @@ namespace FentaVan.GiftModule
 				{
 					GiftId = giftWallItem.GiftId,
 					ReceiverId = GiftWallModel.PlayerId
-				}).Execute<LightUpGiftWallConfirmRes>(isShowProgress: true);
+				}).Execute<LightUpGiftWallConfirmRes>(true);
 				isSuccess = lightUpGiftWallConfirmRes.IsSuccess;
 				error = lightUpGiftWallConfirmRes.Error;
 			}
@@ -171,7 +171,7 @@ namespace FentaVan.GiftModule
 							{
 								giftWallItem.IsCollect = true;
 								giftWallItem.Collectable = false;
-								GiftWallModel.InitWeekGiftAsync(isShowProgress: false);
+								GiftWallModel.InitWeekGiftAsync();
 								if (giftWallItem.IsWeekGift)
 								{
 									DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_light_click", new Dictionary<string, object>
@@ -297,7 +297,7 @@ namespace FentaVan.GiftModule
 			EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowWebBrowserEvent
 			{
 				Url = WebPageConst.MyWallet(),
-				BindingType = 7
+				BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)7
 			});
 		}
 

@@ -129,7 +129,7 @@ namespace FentaVan.GiftModule
                     {
                         //是否有空位上麦
                         System.Collections.ObjectModel.ObservableCollection<ChairBean> ChairOnly = Service.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairBeansOnly();
-                        if (ChairOnly.Any(t => t.Chair.Player == null && t.Chair.Status == ChairStatus.ChairSeat))
+                        if (ChairOnly.Any(t => t.Chair.Player == null && t.Chair.Status == (int)ChairStatus.ChairSeat))
                         {
                             String msg = "赠送礼物需要上麦，确定上麦吗?", YES = "上麦";
                             new MzMessageBoxViewModel.Builder(msg).ButtomType(MessageBoxButton.OKCancel).ImageType(MessageBoxImage.None).Title("提示")
@@ -599,7 +599,7 @@ namespace FentaVan.GiftModule
                 List<GiftTopRank> topRankList = new List<GiftTopRank>();
                 if (res.RankList != null)
                 {
-                    foreach (Rank r in res.RankList)
+                    foreach (Pb.Rank r in res.RankList)
                     {
                         topRankList.Add(new GiftTopRank() { Icon = PathData.getHeadImgUrl(r.Icon, 1, SexType.Unknown), Sex = r.Sex });
                         if (topRankList.Count == 3)
