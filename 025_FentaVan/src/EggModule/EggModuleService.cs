@@ -54,7 +54,7 @@ namespace FentaVan.EggModule
                 return;
             }
             var num = eggRecordEvent.GetCrackEggRecord().AwardNum;
-            uint player_id = eggRecordEvent.GetCrackEggRecord().PlayerId;
+            uint player_id = (uint)eggRecordEvent.GetCrackEggRecord().PlayerId;
             long room_id = eggRecordEvent.GetCrackEggRecord().RoomId;
 
             // With both settings on, a record must be the player's own and from the current room
@@ -192,7 +192,7 @@ namespace FentaVan.EggModule
             talk.FreeFlag = (int)(eggRecord.AwardId == 0 ? (uint)costFreeId : eggRecord.AwardId);  //默认是免费锤子
             talk.GiftNum = (int)eggRecord.AwardNum;
             talk.Name = eggRecord.PlayerNickname;
-            talk.SendId = eggRecord.PlayerId;
+            talk.SendId = (long)eggRecord.PlayerId;
 
             Gift costFreeGift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(costFreeId);
             if (costFreeGift != null && !string.IsNullOrEmpty(costFreeGift.getName()))
@@ -294,7 +294,7 @@ namespace FentaVan.EggModule
             * 包装一层返回。
             */
             TalkMessage message = new TalkMessage();
-            message.Id = eggRecord.PlayerId; //发送者ID
+            message.Id = (long)eggRecord.PlayerId; //发送者ID
             message.Type = 8;
             // Content keeps the raw template, placeholders included.
             message.Content = eggRecord.Msg;
@@ -330,7 +330,7 @@ namespace FentaVan.EggModule
         {
             Talk talk = new Talk();
             talk.Name = luckGain.PlayerNickname;
-            talk.SendId = luckGain.PlayerId;
+            talk.SendId = (long)luckGain.PlayerId;
             talk.TalkValue = luckGain.Id;
             talk.Gold = luckGain.Gold;
             talk.GiftNum = luckGain.GiftNum;
@@ -353,7 +353,7 @@ namespace FentaVan.EggModule
             }
 
             TalkMessage message = new TalkMessage();
-            message.Id = luckGain.PlayerId; //发送者ID
+            message.Id = (long)luckGain.PlayerId; //发送者ID
             // Here "%g" becomes the gold amount, not a gift name.
             message.Content = luckGain.Msg.Replace("%@", luckGain.PlayerNickname).Replace("%g", luckGain.Gold.ToString());
             message.Type = 10;

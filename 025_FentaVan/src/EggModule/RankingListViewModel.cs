@@ -83,8 +83,8 @@ namespace FentaVan.EggModule
         {
             SelIndex = RankIndex.TodayRank;
             //打开窗口进行网络查询
-            Service.SC.Get<IEggService>().GetCrackEggRankAsync(Protocol.Api.UserStatus.EggRankType.TYPE_TODAY);        
-            Service.SC.Get<IEggService>().GetCrackEggRankAsync(Protocol.Api.UserStatus.EggRankType.TYPE_YESTERDAY);
+            Service.SC.Get<IEggService>().GetCrackEggRankAsync(global::EggRankType.TYPE_TODAY);        
+            Service.SC.Get<IEggService>().GetCrackEggRankAsync(global::EggRankType.TYPE_YESTERDAY);
 
 
             TodayCrackEggRankItemList = Service.SC.Get<IEggService>().GetEggSession().getTodayCrackEggRankItemList();

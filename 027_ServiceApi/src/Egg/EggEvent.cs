@@ -27,36 +27,87 @@ namespace ServiceApi.Egg
 
             public EggBuyHammerEvent(bool p0, string p1, Pb.BuyRes p2, int p3)
             {
-                StoreId = p0;
+                m_data2 = p0;
                 m_data = p1;
                 m_data3 = p2;
-                m_data4 = p3;
+                StoreId = p3;
             }
 
-            public bool StoreId { get; set; }
+            public int StoreId { get; set; }
+            public bool m_data2 { get; set; }
             public string m_data { get; set; }
             public Pb.BuyRes m_data3 { get; set; }
-            public int m_data4 { get; set; }
+
+            public bool IsSuccess() { return m_data2; }
+            public Pb.BuyRes GetBuyRes() { return m_data3; }
         }
 
+        /// <summary>
+        /// The hourly crack-egg notice (TasteHour push); its code is the hour.
+        /// </summary>
         public class EggHourEvent
         {
+            public EggHourEvent(Pb.TasteHour data)
+            {
+                m_data = data;
+            }
+
+            public Pb.TasteHour m_data { get; set; }
+
+            public int GetHour() { return (int)m_data.Code; }
         }
 
         public class EggLuckGainEvent
         {
+            public EggLuckGainEvent(Pb.TasteLuckGain data)
+            {
+                m_data = data;
+            }
+
+            public Pb.TasteLuckGain m_data { get; set; }
+
+            public Pb.TasteLuckGain GetCrackEggLuckGain() { return m_data; }
         }
 
         public class EggLuckNoticeEvent
         {
+            public EggLuckNoticeEvent(Pb.TasteLuckNotice data)
+            {
+                m_data = data;
+            }
+
+            public Pb.TasteLuckNotice m_data { get; set; }
+
+            public Pb.TasteLuckNotice GetCrackEggLuckNotice() { return m_data; }
         }
 
         public class EggRecordEvent
         {
+            public EggRecordEvent(Pb.TasteRecord data)
+            {
+                m_data = data;
+            }
+
+            public Pb.TasteRecord m_data { get; set; }
+
+            public Pb.TasteRecord GetCrackEggRecord() { return m_data; }
         }
 
         public class EggShiftNoticeEvent
         {
+        }
+
+        /// <summary>
+        /// Asks for the small crack-egg window, with whether eggs are cracked automatically.
+        /// </summary>
+        public class SmallCrackEggWnd
+        {
+            public SmallCrackEggWnd(bool isAutoCrackEgg)
+            {
+                m_data = isAutoCrackEgg;
+            }
+
+            public bool m_data { get; set; }
         }
 
         public class ResetEggAnimation

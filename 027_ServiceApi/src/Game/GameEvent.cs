@@ -540,8 +540,12 @@ namespace ServiceApi.Game
         {
         }
 
+        /// <summary>
+        /// The PK's host shares the room after winning: the punish phase of the PK starts.
+        /// </summary>
         public class PKShareRoomEvent
         {
+            public string PkId { get; set; }
         }
         /// <summary>
         /// Follow a player shown on a game's result.

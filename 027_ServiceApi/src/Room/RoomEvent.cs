@@ -2603,8 +2603,25 @@ namespace ServiceApi.Room
             public string BrowserId { get; set; }
             public int Id { get; set; }
         }
+        /// <summary>
+        /// Plays a PK animation (start, victory or failure) over the room: the SVGA and the two sides' names and
+        /// icons with the SVGA keys they replace; for a result, the PK, whether the master hosts and whether the
+        /// loser is punished.
+        /// </summary>
         public class PKStartPlayEvent
         {
+            public string Name1 { get; set; }
+            public string Name1_key { get; set; }
+            public string Name2 { get; set; }
+            public string Name2_key { get; set; }
+            public string Url1 { get; set; }
+            public string Url1_key { get; set; }
+            public string Url2 { get; set; }
+            public string Url2_key { get; set; }
+            public string SvgaUri { get; set; }
+            public string PkId { get; set; }
+            public bool IsHost { get; set; }
+            public bool IsPunishment { get; set; }
         }
 
         public class GetChairsInfoEvent

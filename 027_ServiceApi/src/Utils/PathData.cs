@@ -144,5 +144,13 @@ namespace ServiceApi.Utils
         {
             return System.IO.Path.Combine(LibCore.CoreValue.Instance.AppStoragePath, "CrackEggTheme", System.IO.Path.GetFileNameWithoutExtension(zipFileName));
         }
+
+        /// <summary>
+        /// A file of the unpacked theme, in its folder's "pc" part.
+        /// </summary>
+        public static string GetCrackEggThemeFilePath(string zipFileName, string fileName)
+        {
+            return System.IO.Path.Combine(GetCrackEggThemeFolderPath(zipFileName), "pc", fileName);
+        }
     }
 }

@@ -6,6 +6,7 @@ using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using ServiceApi.Gift;
 using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.Game.GameEvent;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -617,7 +617,7 @@ namespace FentaVan.RoomModule.Talk
                     break;
                 case (int) ChannelTabItem.AnonymousChat:
                     CreatRumorChannel();
-                    if (!CoreValue.Instance.CoreSettings.GetBoolValue(UserConstant.CHANNEL_RUMOR_TIP))
+                    if (!CoreValue.Instance.CoreSettings.GetBoolValue(UserConstant.CHANNEL_RUMOR_TIP, false))
                     {
                         LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<RumorChannelTipViewModel>();
                         CoreValue.Instance.CoreSettings.SetBoolValue(UserConstant.CHANNEL_RUMOR_TIP, true);
@@ -766,7 +766,7 @@ namespace FentaVan.RoomModule.Talk
         {
             if (message.Type == RoomOnOffType.RoomTextChat)
             {
-                if (message.Status == RoomOnOffStatus.Types.OnOffType.Close)
+                if (message.Status == 0)
                 {
                     SelectedItem = 1;
                 }

@@ -15,6 +15,14 @@ namespace ServiceApi.Hall.bean
         public bool IsLimited { get; set; }
         public System.Collections.Generic.List<long> HeadlinePricesV2 { get; set; } = new System.Collections.Generic.List<long>();
         public int WealthOrCharmLevelLimit { get; set; }
+        /// <summary>
+        /// Whether the master may see and grab the headline: the master's wealth or charm level reaches the limit.
+        /// </summary>
+        public bool CheckHeadLineAuthorization()
+        {
+            var master = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
+            return master != null && (master.WealthLevel >= WealthOrCharmLevelLimit || master.CharmLevel >= WealthOrCharmLevelLimit);
+        }
 
         /// <summary>
         /// The limited style is on only while the limited-headline event runs (switched on, now between its start and

@@ -22,6 +22,11 @@ namespace ServiceApi.Room.Session
         public bool AutoClanChairLimit { get; set; }
         public ServiceApi.Room.Session.BgCustomGiftRoomInfo BgCustomGiftRoomInfo { get; set; }
         public CarnivalPartyInfo CarnivalPartyInfo { get; } = new CarnivalPartyInfo();
+        public TabOnOffConf TabOnOffConf { get; } = new TabOnOffConf();
+        public void UpdateTabOnOffConf(System.Collections.Generic.IEnumerable<Pb.ChatAnonymousCdRes.Types.TabConf> confs)
+        {
+            TabOnOffConf.Update(confs);
+        }
         public bool BlindDateGenieOnOff { get; set; }
         public ClanPb.ClanCategory ClanCategory { get; set; }
         public ServiceApi.Room.Bean.CloudDiscoBoothBean CloudDiscoBoothData { get; } = new ServiceApi.Room.Bean.CloudDiscoBoothBean();
@@ -29,6 +34,7 @@ namespace ServiceApi.Room.Session
         public long FansRecallingId { get; set; }
         public bool GiftIsOpen { get; set; }
         public bool IsBarrageIng { get; set; }
+        public bool IsPublicScreenForbidden { get; set; }
         public bool IsCPPlay { get; set; }
         public bool IsChairPresenceIconEnabled { get; set; }
         public bool IsClan { get; set; }
