@@ -14,6 +14,7 @@ namespace ServiceApi.InterProcess
             None,
             MultiPage = 2,
             ImplicitlyBind = 3,
+            登录连接 = 4,
         }
 
         public class DomainOnOffEvent

@@ -6,8 +6,12 @@ namespace ServiceApi.Room
     /// <summary>
     /// One line of the room's chat; TalkInfo files it under a channel and stamps when it arrived.
     /// </summary>
-    public class TalkMessage : BaseBean
+    public class TalkMessage : BaseBean, ServiceApi.Room.Session.ISlimData
     {
+        /// <summary>
+        /// Whether the chat list may drop this line when it holds too many; kept unless set.
+        /// </summary>
+        public bool CanDiscard { get; set; }
         public DateTime ReceiveMsgTime { get; set; }
         public RoomChannel ChannelType { get; set; }
         public Pb.ChannelType Channel { get; set; }

@@ -595,7 +595,7 @@ namespace FentaVan.RoomModule.Talk
             bool banOnOff = session.GetRoomDecorateInfo()?.RoomBanSpeakOnOff ?? false;
             bool banMe = baseInfo?.IsPublicScreenForbidden ?? false;
             // Junior admins and above may always send, whatever the bans.
-            if (baseInfo != null && baseInfo.AdminType >= RoomAdminLevel.JuniorAdmin)
+            if (baseInfo != null && baseInfo.AdminType >= Pb.RoomAdminType.RatAdmin)
             {
                 CanSendMsg = true;
             }

@@ -402,7 +402,7 @@ namespace FentaVan.RoomModule.Talk
                 else if (url.Contains("开通爵位"))
                 {
                     //兼容1.7.13以前版本url
-                    SC.Get<INobilityModuleService>().ShowOpenNobilityWin(((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).NobilityInfo.NobilityId);
+                    SC.Get<INobilityModuleService>().ShowOpenNobilityWin(SC.Get<IUserService>().getUserSession().GetMasterProfile().NobilityInfo.NobilityId);
                 }
                 else
                 {
@@ -692,7 +692,7 @@ namespace FentaVan.RoomModule.Talk
         public void OpenNobility()
         {
             IUserService userService = SC.Get<IUserService>();
-            SC.Get<INobilityModuleService>().ShowOpenNobilityWin(((UserBean)userService.getUserSession().GetMasterProfile())
+            SC.Get<INobilityModuleService>().ShowOpenNobilityWin((userService.getUserSession().GetMasterProfile())
                                                                            .NobilityInfo.NobilityId);
         }
 

@@ -228,9 +228,9 @@ namespace FentaVan.RoomModule.Talk
                                     UploadPic(desBuf);
                                 }
                             }
-                            else if (inlineCont.Child is TextBlock)
+                            else if (inlineCont.Child is System.Windows.Controls.TextBlock)
                             {
-                                TextBlock textBlockItem = inlineCont.Child as TextBlock;
+                                System.Windows.Controls.TextBlock textBlockItem = inlineCont.Child as System.Windows.Controls.TextBlock;
                                 if (null != textBlockItem)
                                 {
                                     contentText += textBlockItem.Text;
@@ -328,7 +328,7 @@ namespace FentaVan.RoomModule.Talk
             TalkMessage message = new TalkMessage();
             #region 构建新消息
             message.Id = Master.Id;
-            Pb.Talk data = new Pb.Talk();
+            Talk data = new Talk();
             data.GameGlory = content;           // 图片地址
             data.FreeFlag = 0;                 // 保留，暂无用
             data.Name = Master.Name;           //对应后台传入参数不能为空，但这个服务器端已经不使用此名称（由sendid取）
@@ -473,7 +473,7 @@ namespace FentaVan.RoomModule.Talk
         private TalkMessage CreateTalkMessage(string content)
         {
             TalkMessage item = new TalkMessage();
-            Pb.Talk info = new Pb.Talk();
+            Talk info = new Talk();
             item.Id = Master.Id;
             info.GameGlory = "";
             info.FreeFlag = 0;
@@ -524,7 +524,7 @@ namespace FentaVan.RoomModule.Talk
         public void Handle(Pb.RoomOnOffStatus message)
         {
             //管理及以上级别权限忽略处理
-            if (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().AdminType >= ServiceApi.User.Type.RoleType.ADMIN)
+            if (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().AdminType >= Pb.RoomAdminType.RatAdmin)
             {
                 RefreshCanSendState();
                 return;
@@ -587,7 +587,7 @@ namespace FentaVan.RoomModule.Talk
             IsRoomBanSpeakOnOff = decoInfo?.RoomBanSpeakOnOff ?? false;
             IsRoomForbid = baseInfo?.IsPublicScreenForbidden ?? false;
 
-            if (baseInfo != null && baseInfo.AdminType >= ServiceApi.User.Type.RoleType.ADMIN)
+            if (baseInfo != null && baseInfo.AdminType >= Pb.RoomAdminType.RatAdmin)
             {
                 CanSendMsg = true;
                 return true;

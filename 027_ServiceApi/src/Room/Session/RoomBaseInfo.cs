@@ -35,6 +35,7 @@ namespace ServiceApi.Room.Session
         public bool GiftIsOpen { get; set; }
         public bool IsBarrageIng { get; set; }
         public bool IsPublicScreenForbidden { get; set; }
+        public BarrageGamePb.GameInfo BarrageGameData { get; set; }
         public bool IsCPPlay { get; set; }
         public bool IsChairPresenceIconEnabled { get; set; }
         public bool IsClan { get; set; }
