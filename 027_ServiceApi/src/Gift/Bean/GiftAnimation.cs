@@ -27,6 +27,7 @@ namespace ServiceApi.Gift.Bean
         public int WealthLevel { get; set; }
         public int IsFullService { get; set; }
         public Int64 RoomId { get; set; }
+        public Pb.MinusCharmGiftBroadcast MinusCharmGift { get; set; }
         public Int64 RoomId2 { get; set; }
         public string RoomName { get; set; }
         public string VirtualRoomId { get; set; }

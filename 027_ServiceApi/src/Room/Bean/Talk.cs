@@ -21,6 +21,8 @@ namespace ServiceApi.Room.Bean
         public int FollowType { get; set; }
         public int FreeFlag { get; set; }
         public string GameGlory { get; set; }
+        public long SubCharm { get; set; }
+        public long GiftDeductGold { get; set; }
         public System.Collections.Generic.List<ServiceApi.Gift.Bean.GiftBoxNewBean> GiftBoxList { get; set; } = new System.Collections.Generic.List<ServiceApi.Gift.Bean.GiftBoxNewBean>();
         public string GiftBoxName { get; set; }
         public ServiceApi.Gift.Bean.GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; }

@@ -66,7 +66,7 @@ namespace FentaVan.RoomModule.Talk.Message
                     }
 
                     // The learn-more link is shown only when the box status is not TBSNoOpen.
-                    if (talkData.Status != TacitBoxGiftTalk.TacitBoxStatus.TBSNoOpen)
+                    if (talkData.Status != TacitBoxGiftTalk.TacitBoxStatus.Undefined)
                     {
                         Button learnAbout = new Button()
                         {
