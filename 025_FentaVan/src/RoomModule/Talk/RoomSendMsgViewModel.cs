@@ -328,7 +328,7 @@ namespace FentaVan.RoomModule.Talk
             TalkMessage message = new TalkMessage();
             #region 构建新消息
             message.Id = Master.Id;
-            Talk data = new Talk();
+            ServiceApi.Room.Bean.Talk data = new ServiceApi.Room.Bean.Talk();
             data.GameGlory = content;           // 图片地址
             data.FreeFlag = 0;                 // 保留，暂无用
             data.Name = Master.Name;           //对应后台传入参数不能为空，但这个服务器端已经不使用此名称（由sendid取）
@@ -473,7 +473,7 @@ namespace FentaVan.RoomModule.Talk
         private TalkMessage CreateTalkMessage(string content)
         {
             TalkMessage item = new TalkMessage();
-            Talk info = new Talk();
+            ServiceApi.Room.Bean.Talk info = new ServiceApi.Room.Bean.Talk();
             item.Id = Master.Id;
             info.GameGlory = "";
             info.FreeFlag = 0;

@@ -91,7 +91,7 @@ namespace ServiceApi.Gift.Bean
         public Pb.EffectConfig Effect { get; set; }
         public ServiceApi.Gift.Bean.Gift Gift { get; set; }
         public bool GiftBelongToSender { get; set; }
-        public object Num { get; set; }
+        public int Num { get; set; }
     }
 
     /// <summary>

@@ -88,7 +88,7 @@ namespace FentaVan.RoomModule.Talk.Controls
                 return;
            
             // Nothing is shown on success. Only an error is surfaced, as a toast.
-            var result = await SC.Get<IGiftService>().SendGift(talk.ReceiveId, (uint)talk.GiftId, 1);
+            var result = await SC.Get<IGiftService>().SendGift(talk.ReceiveId, (uint)talk.GiftId, 1, "");
             var error = result.Error;
             if(error!=null)
             {
