@@ -52,7 +52,7 @@ namespace FentaVan.GiftModule
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_clickButton_fjgiftwall", new Dictionary<string, object>
             {
                 {"button_type", "2"}
-            }, buffered: true);
+            });
 
             // GiftIsOpen is raised for the whole modal dialog and lowered after ShowDialog
             // returns; the pair must stay around the blocking call, otherwise the room treats the
@@ -76,7 +76,7 @@ namespace FentaVan.GiftModule
                 DongChaEventReporterService.ReportFenverelEvent("cl_usr_pageAccess_fjgiftwall", new Dictionary<string, object>
                 {
                     {"page_type", "2"}
-                }, buffered: true);
+                });
             }
         }
         /// <summary>
@@ -97,14 +97,14 @@ namespace FentaVan.GiftModule
                     MinHeight = 700,
                     MinWidth = 300,
                 };
-                WindowManager.ShowDialog<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.Default);
+                WindowManager.ShowDialog<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.NORMAL);
                 LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().GiftIsOpen = false;
             }
 
             // The click is reported even when no model is available and no page opened.
             DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_rank_click", new Dictionary<string, object>
             {
-            }, buffered: true);
+            });
         }
         public void OpenAssist(object sender, RoutedEventArgs e)
         {
@@ -149,14 +149,14 @@ namespace FentaVan.GiftModule
                     MinHeight = 450,
                     MinWidth = 300,
                 };
-                WindowManager.ShowDialog<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.Default);
+                WindowManager.ShowDialog<BrowserViewModel>(url, webStyle, BrowserBindingMultiUrlType.NORMAL);
                 LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().GiftIsOpen = false;
             }
 
             // Reported on every click, whether or not the ranking page could be opened.
             DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_bestname_click", new Dictionary<string, object>
             {
-            }, buffered: true);
+            });
         }
         public void Share(object sender, RoutedEventArgs e)
         {
@@ -171,7 +171,7 @@ namespace FentaVan.GiftModule
             // Reported even when no share dialog was shown.
             DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_share_click", new Dictionary<string, object>
             {
-            }, buffered: true);
+            });
         }
         public void Send(object sender, RoutedEventArgs e)
         {
@@ -185,7 +185,7 @@ namespace FentaVan.GiftModule
             }
             DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_send_click", new Dictionary<string, object>
             {
-            }, buffered: true);
+            });
         }
 
         /// <summary>

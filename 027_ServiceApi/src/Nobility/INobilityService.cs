@@ -22,7 +22,7 @@ namespace ServiceApi.Nobility
         /// Every parameter after isUpgrade is optional: ids default to 0, the room name to an empty
         /// string and the source to BU_NONE.
         /// </summary>
-        void ShowOpenNobilityWin(int nobilityId, bool isUpgrade, long recommendId = 0, long roomId = 0
+        void ShowOpenNobilityWin(int nobilityId, bool isUpgrade = false, long recommendId = 0, long roomId = 0
             , String roomname = "", Pb.BuyNobilitySource buyNobilitySource = Pb.BuyNobilitySource.BnsNone);
 
         void ShowOpenNobilityWinById(int nobilityId, Pb.BuyNobilitySource buyNobilitySource = Pb.BuyNobilitySource.BnsNone);

@@ -127,7 +127,7 @@ namespace FentaVan.RoomModule.RedEnvelope
             {
                 var now = LibCore.Network.NetworkTime.Instance.CurrentTimeMillisecs;
                 
-                m_data.RedEnvolopTime = (m_data.RedOutTime - now) / 1000;
+                m_data.RedEnvolopTime = (int)((m_data.RedOutTime - now) / 1000);
             }
 
             if (m_data.RedEnvolopTime <= 0 && m_data.IsShowRedEnvolop == Visibility.Visible )
