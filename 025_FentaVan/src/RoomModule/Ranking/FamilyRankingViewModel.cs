@@ -37,7 +37,7 @@ namespace FentaVan.RoomModule.Ranking
             FamilyPersonalRankViewModel = new PersonalRankViewModel();
             //个人榜
             FamilyPersonalRankViewModel.PersonalRank =
-             SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)RankType.FAMEL,(int)RankDuration.THISWEEK);
+             SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)Pb.FamilyRankType.FrtSingle,(int)Pb.FamilyRankTimeType.FrttWeek);
             FamilyPersonalRankViewModel.PersonalRank.IsShowFamilyData = true;
         }
 
@@ -46,13 +46,13 @@ namespace FentaVan.RoomModule.Ranking
             get {
                 // This is read from the session on every get, so the binding sees the session's
                 // collection rather than a stored copy.
-                return SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyList((int)RankType.FAMEL, (int)RankDuration.THISWEEK);
+                return SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyList((int)Pb.FamilyRankType.FrtSingle, (int)Pb.FamilyRankTimeType.FrttWeek);
             }
         }
         public ObservableCollection<Rank> MonthFamilyList
         {
             get {
-                return SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyList((int)RankType.FAMEL, (int)RankDuration.THISMONTH);
+                return SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyList((int)Pb.FamilyRankType.FrtSingle, (int)Pb.FamilyRankTimeType.FrttMonth);
             }
         }
 
@@ -205,9 +205,9 @@ namespace FentaVan.RoomModule.Ranking
             {
                 // The family data is fetched first, because the session lists and personal rank
                 // read below are only current after it completes.
-                await SC.Get<IRoomService>().GetRoomBaseMgr().GetRankListCtrl().GetFamilyData((int)RankType.FAMEL,
-                    (int)RankDuration.THISWEEK, RoomBaseInfo.FamilyId);
-                FamilyPersonalRankViewModel.PersonalRank = SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)RankType.FAMEL, (int)RankDuration.THISWEEK);
+                await SC.Get<IRoomService>().GetRoomBaseMgr().GetRankListCtrl().GetFamilyData((int)Pb.FamilyRankType.FrtSingle,
+                    (int)Pb.FamilyRankTimeType.FrttWeek, RoomBaseInfo.FamilyId);
+                FamilyPersonalRankViewModel.PersonalRank = SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)Pb.FamilyRankType.FrtSingle, (int)Pb.FamilyRankTimeType.FrttWeek);
                 // IsOnList is true when the user's family id appears in the weekly list, and false
                 // when that list is empty.
                 FamilyPersonalRankViewModel.PersonalRank.IsOnList = WeekFamilyList.Any(x => x.Id == FamilyPersonalRankViewModel.PersonalRank.Id);
@@ -215,9 +215,9 @@ namespace FentaVan.RoomModule.Ranking
             }
             else if (SelectedIndex == 1)
             {
-                await SC.Get<IRoomService>().GetRoomBaseMgr().GetRankListCtrl().GetFamilyData((int)RankType.FAMEL,
-                    (int)RankDuration.THISMONTH, RoomBaseInfo.FamilyId);
-                FamilyPersonalRankViewModel.PersonalRank = SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)RankType.FAMEL, (int)RankDuration.THISMONTH);
+                await SC.Get<IRoomService>().GetRoomBaseMgr().GetRankListCtrl().GetFamilyData((int)Pb.FamilyRankType.FrtSingle,
+                    (int)Pb.FamilyRankTimeType.FrttMonth, RoomBaseInfo.FamilyId);
+                FamilyPersonalRankViewModel.PersonalRank = SC.Get<IRoomService>().GetRoomSession().GetRankListInfo().GetFamilyPersonalRank((int)Pb.FamilyRankType.FrtSingle, (int)Pb.FamilyRankTimeType.FrttMonth);
                 FamilyPersonalRankViewModel.PersonalRank.IsOnList =
                     MonthFamilyList.Any(x => x.Id == FamilyPersonalRankViewModel.PersonalRank.Id);
             }

@@ -11,6 +11,7 @@ using ServiceApi.RoomPattern;
 using Stylet;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
+using RankType = ServiceApi.Room.Bean.RankType;
 using static ServiceApi.Nobility.NobilityEvent;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;

@@ -5,6 +5,7 @@ using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
+using RankType = ServiceApi.Room.Bean.RankType;
 using ServiceApi.Room.Session;
 using ServiceApi.RoomPattern;
 using ServiceApi.User;

@@ -6,6 +6,7 @@ using ServiceApi.Nobility;
 using static ServiceApi.Nobility.NobilityEvent;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
+using RankType = ServiceApi.Room.Bean.RankType;
 using ServiceApi.Room.Session;
 using ServiceApi.RoomPattern;
 using ServiceApi.User;
