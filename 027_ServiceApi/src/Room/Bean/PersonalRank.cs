@@ -42,6 +42,33 @@ namespace ServiceApi.Room.Bean
             IsShowRebirthIcon = rank.IsShowRebirthIcon == 1;
             IsOnList = isOnList;
         }
+        /// <summary>
+        /// Forgets the player's place (what SetData keeps) until the next ranking arrives.
+        /// </summary>
+        public void Clear()
+        {
+            Id = 0;
+            Id2 = 0;
+            ShowId = 0;
+            Name = null;
+            Icon = null;
+            Sex = default(Pb.SexType);
+            WealthLevel = 0;
+            CharmLevel = 0;
+            RankValue = 0;
+            RankValueTip = null;
+            GapVal = 0;
+            Ranking = 0;
+            IsFan = false;
+            Lev = 0;
+            CardName = null;
+            Intimacy = 0;
+            PolestarCardImg = null;
+            RebirthWealthLevel = 0;
+            RebirthWealthStage = 0;
+            IsShowRebirthIcon = false;
+            IsOnList = false;
+        }
         public string FansNum { get; set; }
         public bool IsShowFamilyData { get; set; }
     }
