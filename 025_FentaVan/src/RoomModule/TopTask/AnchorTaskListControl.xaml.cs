@@ -1,4 +1,5 @@
 using LibCore;
+using ZalneRel;
 using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using Newtonsoft.Json;

@@ -1,5 +1,6 @@
 using ZalneRel;
 using ZalneRel.Vest;
+using VestInfo = ZalneRel.Vest.VestInfo;
 using ZalneRel.Controls;
 using ZalneRel.Utils;
 using Pb;
