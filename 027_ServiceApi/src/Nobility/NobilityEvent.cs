@@ -64,8 +64,23 @@ namespace ServiceApi.Nobility
             public Pb.PrivilegeType GetShowType() { return showType; }
         }
 
+        /// <summary>
+        /// Shows the protect card of a noble's entry: the driver (the noble who entered) and the nobility.
+        /// </summary>
         public class ShowNobilityProtectCardEvent
         {
+            public ShowNobilityProtectCardEvent()
+            {
+            }
+
+            public ShowNobilityProtectCardEvent(int driverId, int nobilityId)
+            {
+                DriverId = driverId;
+                NobilityId = nobilityId;
+            }
+
+            public int DriverId { get; set; }
+            public int NobilityId { get; set; }
         }
 
         public class UpdateMask

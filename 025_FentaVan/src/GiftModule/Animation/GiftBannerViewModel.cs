@@ -278,7 +278,7 @@ namespace FentaVan.GiftModule.Animation
         {
             string banner_bg = "Resources/GiftModule/mzpc_room_gift_banner_blue.png";
 
-            if (data.SenderNobilityInfo != null && data.SenderNobilityInfo.GodType == ServiceApi.Nobility.Bean.NobilityInfoBean.UserGodType.GodTypeGod)
+            if (data.SenderNobilityInfo != null && data.SenderNobilityInfo.GodType == Pb.NobilityGodType.NgtNobilityGod)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/GiftModule/mzpc_room_gift_banner_nobility_god.svga";
             }
