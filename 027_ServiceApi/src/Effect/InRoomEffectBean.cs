@@ -267,6 +267,11 @@ namespace ServiceApi.Effect
         }
 
         /// <summary>
+        /// How long the entry banner shows, in seconds; 0 when the effect does not say.
+        /// </summary>
+        public double AppearTime { get; set; }
+
+        /// <summary>
         /// Notifies under the name "Driver_id", which is what bindings must use, even though the
         /// field is drivert_id.
         /// </summary>
