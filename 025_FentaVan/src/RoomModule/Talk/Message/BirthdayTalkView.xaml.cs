@@ -6,6 +6,7 @@ using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
+using FentaVan.RoomModule.Talk.Controls;
 
 namespace FentaVan.RoomModule.Talk.Message
 {
