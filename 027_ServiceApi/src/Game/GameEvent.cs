@@ -552,6 +552,9 @@ namespace ServiceApi.Game
         {
         }
 
+        /// <summary>
+        /// The PK's host shares the room after winning: the punish phase of the PK starts.
+        /// </summary>
         public class PKShareRoomEvent
         {
             public string PkId { get; set; }

@@ -15,6 +15,7 @@ namespace ServiceApi.InterProcess
             MultiPage = 2,
             ImplicitlyBind = 3,
             Invite = 4,
+            登录连接 = 5,
         }
 
         public class DomainOnOffEvent

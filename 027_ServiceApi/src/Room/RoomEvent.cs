@@ -2603,6 +2603,11 @@ namespace ServiceApi.Room
             public string BrowserId { get; set; }
             public int Id { get; set; }
         }
+        /// <summary>
+        /// Plays a PK animation (start, victory or failure) over the room: the SVGA and the two sides' names and
+        /// icons with the SVGA keys they replace; for a result, the PK, whether the master hosts and whether the
+        /// loser is punished.
+        /// </summary>
         public class PKStartPlayEvent
         {
             public string Name1 { get; set; }
