@@ -25,14 +25,6 @@ namespace ServiceApi.Hall.bean
         }
 
         /// <summary>
-        /// Headlines are shown while the server's headline switch (OnOffType.HeadLine, "fenverel_headline_valid") is on.
-        /// </summary>
-        public bool CheckHeadLineAuthorization()
-        {
-            return LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.HeadLine].Value;
-        }
-
-        /// <summary>
         /// The limited style is on only while the limited-headline event runs (switched on, now between its start and
         /// end); once it is over, a headline is no longer sent as limited.
         /// </summary>

@@ -69,34 +69,6 @@ namespace ServiceApi.Room.Session
         public bool IsLinkMicing { get; set; }
         public bool IsMsgEffect { get; set; }
         public bool IsOnline { get; set; }
-        /// <summary>
-        /// Whether the room's public screen (chat) is closed (RoomBanSpeakNotice).
-        /// </summary>
-        public bool IsPublicScreenForbidden { get; set; }
-        /// <summary>
-        /// Which chat tabs show the headline, and the tab selected first; null until the room sends it.
-        /// </summary>
-        public TabOnOffConfBean TabOnOffConf { get; set; }
-
-        /// <summary>
-        /// Takes the chat tabs' headline switches the chat CD reply carries, tab by tab.
-        /// </summary>
-        public void UpdateTabOnOffConf(System.Collections.Generic.IEnumerable<Pb.ChatAnonymousCdRes.Types.TabConf> conf)
-        {
-            var tabs = TabOnOffConf ?? new TabOnOffConfBean();
-            foreach (var tab in conf)
-            {
-                switch (tab.Type)
-                {
-                    case Pb.ChannelType.CtGlobal: tabs.Global = tab; break;
-                    case Pb.ChannelType.CtAllChannel: tabs.All = tab; break;
-                    case Pb.ChannelType.CtClan: tabs.Clan = tab; break;
-                    case Pb.ChannelType.CtRoom: tabs.Room = tab; break;
-                    case Pb.ChannelType.CtAnonymous: tabs.Anonymous = tab; break;
-                }
-            }
-            TabOnOffConf = tabs;
-        }
         public bool IsRedEnvelopeIng { get; set; }
         public bool IsReferralTraffic { get; set; }
         public bool IsRoomOwner { get; set; }
