@@ -310,6 +310,18 @@ namespace ZalneRel.Controls
         public Size Size { get; set; }
 
         public ScaleInfo Scale { get; set; } = new ScaleInfo();
+
+        /// <summary>A seat that was found: a finite point and a seat of some size (the default of a missing seat has none).</summary>
+        public bool IsValid()
+        {
+            return !double.IsNaN(Point.X) && !double.IsInfinity(Point.X) && !double.IsNaN(Point.Y) && !double.IsInfinity(Point.Y)
+                && Size.Width > 0 && Size.Height > 0 && Scale != null;
+        }
+
+        public string ToDiagnosticString()
+        {
+            return $"Point=({Point.X},{Point.Y}), Size=({Size.Width},{Size.Height}), Scale=({Scale?.ScaleX},{Scale?.ScaleY},{Scale?.CenterX},{Scale?.CenterY})";
+        }
     }
 
     public class ScaleInfo
