@@ -13,7 +13,7 @@ namespace FentaVan.RoomModule.BossWantPlayGame
         {
             InitializeComponent();
 
-            Window pOwnerWindow = LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow(typeof(RoomViewModel).FullName) as Window;
+            Window pOwnerWindow = LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow(typeof(RoomViewModel).FullName) as Window;
             if (pOwnerWindow != null)
             {
                 Owner = pOwnerWindow;
@@ -22,7 +22,7 @@ namespace FentaVan.RoomModule.BossWantPlayGame
 
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
-            var window = Owner ?? LibCore.Service.SC.Get<IMizWindowManager>().GetRoomWindow(typeof(RoomViewModel).FullName) as Window;
+            var window = Owner ?? LibCore.Service.SC.Get<IMivaniaWindowManager>().GetRoomWindow(typeof(RoomViewModel).FullName) as Window;
             if (window is null) return;
             this.Left = window.Left + window.ActualWidth - 75 - this.Width;
             this.Top = window.Top + window.ActualHeight - 106 - 50 - this.Height;

@@ -133,6 +133,15 @@ namespace ServiceApi.Room.Session
             }
         }
 
+        /// <summary>
+        /// The ids of the seats nobody sits on that are neither locked nor out of order.
+        /// </summary>
+        public System.Collections.Generic.List<int> findEmptyChairPositionList()
+        {
+            return mChairBeans.Where(c => c.Chair != null && c.Chair.Player == null && c.Chair.Status != (int)Pb.ChairStatus.Lock && c.Chair.Status != (int)Pb.ChairStatus.Malfunction)
+                .Select(c => c.ChairId).ToList();
+        }
+
         public bool checkIsOcupied(Chair chair)
         {
             return chair?.Player != null;
