@@ -393,7 +393,7 @@ namespace FentaVan.TacitBox
             {
                 SymbolParam = tacitBoxRuleWebUrl,
                 Url = tacitBoxRuleWebUrl,
-                BindingType = WebSizeBindingType.None,
+                BindingType = BindingType.None,
                 SetWebStyle = true,
                 Height = 900,
                 Width = 477

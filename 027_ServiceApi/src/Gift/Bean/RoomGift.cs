@@ -33,5 +33,6 @@ namespace ServiceApi.Gift.Bean
         public Pb.GiftTopRank[] TopRank { get; set; }
         public long SkinId { get; set; }
         public long Sort { get; set; }
+        public TacitBoxSelDataBean TacitBoxSelData { get; } = new TacitBoxSelDataBean();
     }
 }
