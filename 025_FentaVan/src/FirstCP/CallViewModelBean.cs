@@ -7,5 +7,10 @@ namespace FentaVan.FirstCP
         public virtual void OnCloseWin()
         {
         }
+
+        /// <summary>The call window's answer button (MatchBossCallView, WindowCaption): each call takes its order.</summary>
+        public virtual void OnBtnOK()
+        {
+        }
     }
 }

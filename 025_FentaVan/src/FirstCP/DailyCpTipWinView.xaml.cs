@@ -32,7 +32,7 @@ namespace FentaVan.FirstCP
             Left = width - this.Width;
             Top = height - this.Height - 60;
             
-            var widnowSwitch =  LibCore.Service.SC.Get<DynConf>().GetDynConfSession().GetDynConfInfo().GetDynConfig<EnableChangeWinName>("switch_pc", "EnableChangeWinName");
+            var widnowSwitch =  LibCore.Service.SC.Get<DynConf>().GetDynConfSession().GetDynConfInfo().GetDynConfig<MatchBossCallView.EnableChangeWinName>("switch_pc", "EnableChangeWinName");
             if(widnowSwitch != null && widnowSwitch.bEnable == 1)
             {
                 this.Title = string.Format("{0}" ,r.Next());

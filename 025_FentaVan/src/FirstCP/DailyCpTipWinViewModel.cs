@@ -159,7 +159,7 @@ namespace FentaVan.FirstCP
             LibCore.EventBus.UnSubscribe(this);
         }
 
-        public async void OnBtnOK()
+        public override async void OnBtnOK()
         {
             if (Data == null)
             {

@@ -485,7 +485,7 @@ namespace FentaVan.FirstCP
             // Timers are disposed before OnBtnOK so no further Topmost toggles are queued once the
             // answer is taken. Without a MatchBossCallViewModel DataContext the click does
             // nothing.
-            if (this.DataContext is MatchBossCallViewModel VM)
+            if (this.DataContext is CallViewModelBean VM)
             {
                 timer1?.Dispose();
                 timer2?.Dispose();

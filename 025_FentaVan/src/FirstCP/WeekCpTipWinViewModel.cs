@@ -183,7 +183,7 @@ namespace FentaVan.FirstCP
         #endregion
 
         #region btn_event
-        public async void OnBtnOK()
+        public override async void OnBtnOK()
         {
             if (Data == null)
             {
@@ -210,7 +210,7 @@ namespace FentaVan.FirstCP
                 }
                 if (userId != 0)
                 {
-                    EventBus.Publish(new ShowChatWindowEvent(userId, 0));
+                    EventBus.Publish(new ShowChatWindowEvent(userId, 0, ""));
                 }
                 Log.L.info($"抢一周cp单成功 ID：{Data.MatchId}");
             }
@@ -321,7 +321,7 @@ namespace FentaVan.FirstCP
                 this.Height = _win.Height;
                 Left = w - _win.Width;
                 Top = h - _win.Height - 60;
-                var titleCfg = LibCore.Service.SC.Get<IDynConfService>().GetDynConfSession().GetDynConfInfo().GetDynConfig<MaxBossCallView.EnableChangeWinName>("switch_pc", "EnableChangeWinName");
+                var titleCfg = LibCore.Service.SC.Get<IDynConfService>().GetDynConfSession().GetDynConfInfo().GetDynConfig<MatchBossCallView.EnableChangeWinName>("switch_pc", "EnableChangeWinName");
                 if (titleCfg != null && titleCfg.bEnable == 1)
                 {
                     Title = $"{r.Next()}";
@@ -425,7 +425,7 @@ namespace FentaVan.FirstCP
                         {
                             if (_win != null)
                             {
-                                MaxBossCallViewModel call = _win.DataContext as MaxBossCallViewModel;
+                                CallViewModelBean call = _win.DataContext as CallViewModelBean;
                                 if (call != null)
                                 {
                                     call.OnBtnOK();
