@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using ZalneRel;
 using ZalneRel.Behavior;
-using ZalneRel.Widget.CustomToast;
+using CustomToast = ZalneRel.Widget.CustomToast;
 using FentaVan.RoomModule;
 using Protocol.Api;
 using ServiceApi.Room;
