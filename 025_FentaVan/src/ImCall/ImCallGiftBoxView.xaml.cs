@@ -1,4 +1,5 @@
 using LibCore;
+using Service = LibCore.Service;
 using LibCore.Network;
 using Pb;
 using Protocol.Api.UserStatus;

@@ -564,7 +564,7 @@ namespace FentaVan.ImCall
             List<VoiceSdkToken> VoiceInfo = new List<VoiceSdkToken>();
             VoiceInfo.Add(CallData.VoiceInfo);
             SC.Get<ILiveService>().Initialize(VoiceInfo, CallData.VoiceInfo.SdkType, RoomVoice.IMCall, AudioRoomType.IM_2V2);
-            SC.Get<ILiveService>().SwitchRoom(CallData.DialImVoiceCallId, UserRoleType.Broadcaster, AudioRoomType.IM_2V2);
+            SC.Get<ILiveService>().SwitchRoom(CallData.DialImVoiceCallId, UserRoleType.Anchor, AudioRoomType.IM_2V2);
         }
 
         private void SdkController_JoinChannelCompleted(object sender, JoinChannelEventArgs e)
@@ -604,7 +604,7 @@ namespace FentaVan.ImCall
             {
                 UserLogHelper.ReportUserLogToDongCha("Im通话窗口", "Im通话窗口", $"进入8分钟开麦失败,res:{res}");
             }
-            SC.Get<ILiveService>().switchRole(UserRoleType.Broadcaster);
+            SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
             SC.Get<ILiveService>().setMicVolume(100);
             SetMicState(IsMute);
             SetSpeakerOff(Speaker);
