@@ -13,6 +13,7 @@ using LibCore.Network;
 using ZalneRel.Utils;
 using Pb;
 using ServiceApi.Effect;
+using Effect = ServiceApi.Effect.Effect;
 using ServiceApi.Hall;
 using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;

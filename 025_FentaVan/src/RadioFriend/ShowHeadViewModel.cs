@@ -1,4 +1,5 @@
 using System;
+using LibCore;
 using static LibCore.EventBus;
 using LibCore.Network;
 using LibCore.Service;
