@@ -12,6 +12,7 @@ namespace ServiceApi.Gift.Bean
         public string GiftName { get; set; }
         public int Type { get; set; }
         public int BagNum { get; set; }
+        public TacitBoxSelDataBean TacitBoxSelData { get; } = new TacitBoxSelDataBean();
         public int CategoryId { get; set; }
         public string GiftBigIcon { get; set; }
         public string GiftIcon { get; set; }
@@ -33,6 +34,5 @@ namespace ServiceApi.Gift.Bean
         public Pb.GiftTopRank[] TopRank { get; set; }
         public long SkinId { get; set; }
         public long Sort { get; set; }
-        public TacitBoxSelDataBean TacitBoxSelData { get; } = new TacitBoxSelDataBean();
     }
 }
