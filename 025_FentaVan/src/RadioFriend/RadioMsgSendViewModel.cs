@@ -60,7 +60,7 @@ namespace FentaVan.RadioFriend
             get
             {
                 var userId = MasterProfile.Id;
-                if (RoomBaseInfo.PKHeadLineInfo.IsShowPkHeadLine && RoomBaseInfo.TabOnOffConf.Global.IsShowHeadline && IsWorld)
+                if (RoomBaseInfo.PKHeadLineInfo.IsShowPkHeadLine && RoomBaseInfo.TabOnOffConf.Global.IsShow && IsWorld)
                 {
                     if (userId == RoomBaseInfo.PKHeadLineInfo.BluePlayerId || userId == RoomBaseInfo.PKHeadLineInfo.RedPlayerId)
                     {
