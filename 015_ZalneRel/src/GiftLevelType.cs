@@ -12,6 +12,9 @@ namespace ZalneRel
         EqualYearLevel,
         Default,
         Top,
-        Common
+        Common,
+        None,
+        Low,
+        Normal
     }
 }

@@ -448,7 +448,7 @@ namespace ZalneRel.IntimateCeremony
         /// <param name="roomId"></param>
         /// <param name="targetId"></param>
         /// <returns></returns>
-        public static async Task<MethodCallResult<VirtualRoomChairSitRes>> VirtualRoomChairSit(VirtualRoomPattern virtualRoomPattern, int chairId, string roomId, long targetId)
+        public static async Task<MethodCallResult<VirtualRoomChairSitRes>> VirtualRoomChairSit(VirtualRoomPattern virtualRoomPattern, int chairId, string roomId, long targetId = 0)
         {
             // targetId lets the caller seat someone other than themselves in the given chair.
             var ret = await new VirtualRoomChairSit(new VirtualRoomChairSitReq

@@ -1,13 +1,13 @@
 using LibCore;
 using LibCore.Service;
 using ZalneRel.Controls;
-using ZalneRel.Widget.CustomDialog;
 using Pb;
 using ServiceApi;
 using static ServiceApi.InterProcess.InterProcessEvent;
 using ServiceApi.Live;
 using ServiceApi.Nobility.Bean;
 using ServiceApi.Room.Bean;
+using ServiceApi.User;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using ServiceApi.VirtualRoom;
@@ -330,7 +330,7 @@ namespace FentaVan.IntimateCeremony
                 {
                     // 打开麦克风
                     SC.Get<ILiveService>().enableMic();
-                    SC.Get<ILiveService>().switchRole(UserRoleType.UserRoleAnchor);
+                    SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
                     chair.IsMicEnabled = true;
                     SC.Get<ILiveService>().setMicVolume(100);
                 }
@@ -338,13 +338,13 @@ namespace FentaVan.IntimateCeremony
                 {
                     // 关闭麦克风
                     SC.Get<ILiveService>().disableMic();
-                    SC.Get<ILiveService>().switchRole(UserRoleType.UserRoleAudience);
+                    SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
                     chair.IsMicEnabled = false;
                 }
                 return;
             }
             SC.Get<ILiveService>().disableMic();
-            SC.Get<ILiveService>().switchRole(UserRoleType.UserRoleAudience);
+            SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
         }
 
         private async void BtnSitMic_Click(object sender, RoutedEventArgs e)
@@ -574,7 +574,7 @@ namespace FentaVan.IntimateCeremony
             var chair = ((FrameworkElement)sender).DataContext as VirtualChairBean;
             if (chair is not null)
             {
-                WindowManager.WindowManager.ShowDialog<HoldMic>(chair.ChairId,
+                WindowManager.ShowDialog<HoldMic>(chair.ChairId,
                     Data.RoomInfo.RoomId,
                     Data.RoomInfo.Pattern);
             }

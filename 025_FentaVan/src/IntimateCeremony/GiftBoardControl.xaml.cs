@@ -159,7 +159,7 @@ namespace FentaVan.IntimateCeremony
             {
                 SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.MemberCenter.ToString(),
                 Url = ZalneRel.WebPageConst.Charge,
-                BindingType = (int)ZalneRel.Browser.BrowserBindingMultiUrlType.MemberCenter
+                BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)(int)ZalneRel.Browser.BrowserBindingMultiUrlType.MemberCenter
             });
         }
 

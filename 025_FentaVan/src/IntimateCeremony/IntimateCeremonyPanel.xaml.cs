@@ -3,6 +3,7 @@ using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using ZalneRel.Controls;
+using ZalneRel.IntimateCeremony;
 using ZalneRel.Utils;
 using ZalneRel.WindowManager;
 using Pb;
