@@ -31,7 +31,6 @@ using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.Room.Emoji;
 using static ServiceApi.Room.RoomEvent;
-using ServiceApi.User.AudioEntry;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using ServiceApi.VirtualRoom;
