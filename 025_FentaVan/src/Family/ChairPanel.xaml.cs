@@ -170,14 +170,14 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", true, true, false, true, processType: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", true, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
             }
             else if (chair != null && chair.Player == null)
             {
                 MethodCallResult<VirtualRoomChairSitRes> result = await VirtualRoomService.VirtualRoomChairSit(Data.RoomInfo.Pattern, chair.ChairId, Data.RoomInfo.RoomId);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -191,11 +191,11 @@ namespace FentaVan.Family
                 var result = await VirtualRoomService.VirtualRoomSetChairSpeak(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.Player.Id, !chair.IsSpeakProhibited, chair.ChairId);
                 if (result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(tip + "成功");
+                    MzToastViewModel.Show(tip + "成功");
                 }
                 else
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -233,11 +233,11 @@ namespace FentaVan.Family
                 if (result.IsSuccess)
                 {
                     chair.IsBanSendChat = true;
-                    CustomToast.MzToastViewModel.Show("");
+                    MzToastViewModel.Show("");
                 }
                 else
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -342,7 +342,7 @@ namespace FentaVan.Family
                         }
                     }
 
-                    CustomToast.MzToastViewModel.Show("");
+                    MzToastViewModel.Show("");
                     return;
                 }
 
@@ -362,21 +362,21 @@ namespace FentaVan.Family
                 if (enabled)
                 {
                     SC.Get<ILiveService>().enableMic();
-                    SC.Get<ILiveService>().switchRole(UserRoleType.BROADCASTER);
+                    SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
                     chair.IsMicEnabled = true;
                     SC.Get<ILiveService>().setMicVolume(100);
                 }
                 else
                 {
                     SC.Get<ILiveService>().disableMic();
-                    SC.Get<ILiveService>().switchRole(UserRoleType.AUDIENCE);
+                    SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
                     chair.IsMicEnabled = false;
                 }
             }
             else
             {
                 SC.Get<ILiveService>().disableMic();
-                SC.Get<ILiveService>().switchRole(UserRoleType.AUDIENCE);
+                SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
             }
         }
 
@@ -388,7 +388,7 @@ namespace FentaVan.Family
                 var result = await VirtualRoomService.VirtualRoomChairLeave(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.ChairId);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -401,7 +401,7 @@ namespace FentaVan.Family
                 var result = await VirtualRoomService.VirtualRoomChairKickOut(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.Player.Id, chair.ChairId);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -470,7 +470,7 @@ namespace FentaVan.Family
                     var response = await VirtualRoomService.VirtualRoomKickOut(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.Player.Id, kickOutConfirm.SelectedItem);
                     if (!response.IsSuccess)
                     {
-                        CustomToast.MzToastViewModel.Show(response.ErrorMessage);
+                        MzToastViewModel.Show(response.ErrorMessage);
                     }
                 }
             }
@@ -481,7 +481,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, false, true, true, processType: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
             }
             else if (Data.MasterProfile.Id == Data.SelfChair?.Player?.Id)
             {
@@ -492,7 +492,7 @@ namespace FentaVan.Family
                 MethodCallResult<VirtualRoomChairSitRes> result = await VirtualRoomService.VirtualRoomChairSit(Data.RoomInfo.Pattern, chair.ChairId, Data.RoomInfo.RoomId);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -518,7 +518,7 @@ namespace FentaVan.Family
                 var result = await VirtualRoomService.VirtualRoomChairStatus(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.ChairId, status);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
                 else
                 {
@@ -548,7 +548,7 @@ namespace FentaVan.Family
                 var result = await VirtualRoomService.VirtualRoomLockAllChair(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, status);
                 if (!result.IsSuccess)
                 {
-                    CustomToast.MzToastViewModel.Show(result.ErrorMessage);
+                    MzToastViewModel.Show(result.ErrorMessage);
                 }
             }
         }
@@ -567,7 +567,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, true, false, true, processType: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
             }
         }
 
@@ -613,7 +613,7 @@ namespace FentaVan.Family
             }
             else
             {
-                CustomToast.MzToastViewModel.Show(execute.Error.ErrorMsg);
+                MzToastViewModel.Show(execute.Error.ErrorMsg);
             }
         }
 
@@ -748,7 +748,7 @@ namespace FentaVan.Family
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             var player = (sender as Control).DataContext as ScenePlayer;
-            EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, true, false, true, processType: FriendOperSource.FriendOperSourceFamily));
+            EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
         }
 
         public async void ModifyFamilyTag(VirtualPlayerBean player)
@@ -775,12 +775,12 @@ namespace FentaVan.Family
             var result = await new FamilyApply(new FamilyApplyReq { FamilyId = Data.FamilyBaseInfo.FamilyId }).Execute<FamilyApplyRes>();
             if (result.IsSuccess)
             {
-                CustomToast.MzToastViewModel.Show("");
+                MzToastViewModel.Show("");
                 Data.IsShowJoinBtn = false;
             }
             else
             {
-                CustomToast.MzToastViewModel.Show(result.Error?.ErrorMsg);
+                MzToastViewModel.Show(result.Error?.ErrorMsg);
             }
         }
 

@@ -34,6 +34,9 @@ using static ServiceApi.Room.RoomEvent;
 using ServiceApi.User.Bean;
 using ServiceApi.Utils;
 using ServiceApi.VirtualRoom;
+using ServiceApi.Gift;
+using Service = LibCore.Service;
+using UserRoleType = ServiceApi.Live.UserRoleType;
 using ServiceImpl;
 using ServiceImpl.Room.Basic;
 using System;
@@ -87,7 +90,7 @@ namespace FentaVan.Family
 
             this.DataContext = model;
             this.SetData(model);
-            _giftBigAnimationHandler = new GiftBigAnimationHandler(this, GiftPlaySource.Ic);
+            _giftBigAnimationHandler = new GiftBigAnimationHandler(this, GiftPlaySource.IntimateCeremony);
             this.Loaded += FamilyRoomView_Loaded;
             EventBus.Subscribe(this);
         }
@@ -212,7 +215,7 @@ namespace FentaVan.Family
                 Data.RoomInfo.RoomType);
 
             Service.SC.Get<ILiveService>()
-                .SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Viewer, Data.RoomInfo.RoomType, PermissionKeyType.Temp);
+                .SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Audience, Data.RoomInfo.RoomType, PermissionKeyType.Temp);
         }
 
         private void SdkController_JoinChannelCompleted(object sender, JoinChannelEventArgs e)
@@ -266,10 +269,10 @@ namespace FentaVan.Family
 
         private void InitEmoji(FamilyRoomModel virtualRoomModel)
         {
-            var EmojiModel = new VirtualRoomEmojiModel(virtualRoomModel.RoomInfo.RoomId);
+            var EmojiModel = new VirtualRoom.Emoji.VirtualRoomEmojiModel(virtualRoomModel.RoomInfo.RoomId, virtualRoomModel.RoomInfo.Pattern);
             EmojiModel.RoomDecorateInfo = virtualRoomModel.RoomDecorateInfo;
             EmojiModel.Pattern = virtualRoomModel.RoomInfo.Pattern;
-            EmojiView.SetData(EmojiModel);
+            EmojiView.DataContext = EmojiModel;
             virtualRoomModel.EmojiModel = EmojiModel;
         }
 
@@ -379,8 +382,8 @@ namespace FentaVan.Family
 
         private void ShowMasterCard(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent(Data.MasterProfile.Id, null, virtualRoomId: "", false, false,
-                true, isSincere: true));
+            EventBus.Publish(new ShowVisitingCardEvent(Data.MasterProfile.Id, null, "", false, false,
+                true, true));
         }
 
         private void SetMicMute(object sender, RoutedEventArgs e)
@@ -417,7 +420,7 @@ namespace FentaVan.Family
                 {
                     if (speakOnOff)
                     {
-                        Service.SC.Get<ILiveService>().switchRole(UserRoleType.Broadcaster);
+                        Service.SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
                         Service.SC.Get<ILiveService>().setMicVolume(100);
                         Service.SC.Get<ILiveService>().enableMic();
                         Data.SelfChair.IsMicEnabled = true;
@@ -440,7 +443,7 @@ namespace FentaVan.Family
             }
             else
             {
-                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Viewer);
+                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
                 Service.SC.Get<ILiveService>().disableMic();
                 MzToastViewModel.Show("CommonResource.FindResourceByKey<string>(\"IcKTVModule.IcRoomModule.IcMainWindow.LanguageKey24\")", 3000);
             }
@@ -586,12 +589,12 @@ namespace FentaVan.Family
         {
             if (isMute)
             {
-                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Viewer);
+                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
                 Service.SC.Get<ILiveService>().disableMic();
             }
             else
             {
-                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Broadcaster);
+                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
                 Service.SC.Get<ILiveService>().enableMic();
                 Service.SC.Get<ILiveService>().setMicVolume(100);
             }
@@ -691,8 +694,8 @@ namespace FentaVan.Family
             var moderatorInfo = Data.ModeratorInfo;
             if (moderatorInfo != null && moderatorInfo.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(moderatorInfo.Player.Id, null, virtualRoomId: "", false, false,
-                true, isSincere: true));
+                EventBus.Publish(new ShowVisitingCardEvent(moderatorInfo.Player.Id, null, "", false, false,
+                true, true));
             }
         }
 
@@ -711,8 +714,8 @@ namespace FentaVan.Family
                     ReceiverId = message.Data.ReceiveId,
                     ReceiverName = message.Data.ReceiveName,
 
-                    GiftId = message.Data.GiftEntry,
-                    GiftNum = message.Data.GiftNum,
+                    GiftId = (uint)message.Data.GiftEntry,
+                    GiftNum = (uint)message.Data.GiftNum,
                 }));
 
                 GiftFly((int)message.Data.GiftEntry, message.Data.ReceiveId);
@@ -774,13 +777,13 @@ namespace FentaVan.Family
                 ReceiverIcon = PathData.GetWebPicUrl(message.Data.ReceiveIcon),
                 ReceiverName = message.Data.ReceiveName,
 
-                GiftNum = message.Data.GiftNum,
-                GiftId = message.Data.GiftEntry,
+                GiftNum = (uint)message.Data.GiftNum,
+                GiftId = (uint)message.Data.GiftEntry,
 
                 RoomName = message.Data.RoomName,
                 VirtualRoomId = message.Data.VirtualRoomId,
             };
-            _chatBlackGold.YearLevel = new YearLevelInfoBean
+            _chatBlackGold.YearLevel = new ServiceApi.Bean.YearLevelInfoBean
             {
                 Charm_level = message.Data.YearLevelInfo.CharmLevel,
                 Wealth_level = message.Data.YearLevelInfo.WealthLevel,
@@ -873,7 +876,7 @@ namespace FentaVan.Family
             {
                 if (enabled)
                 {
-                    Service.SC.Get<ILiveService>().switchRole(UserRoleType.Broadcaster);
+                    Service.SC.Get<ILiveService>().switchRole(UserRoleType.Anchor);
                     Service.SC.Get<ILiveService>().setMicVolume(100);
                     Service.SC.Get<ILiveService>().enableMic();
                     selfChair.IsMicEnabled = true;
@@ -894,7 +897,7 @@ namespace FentaVan.Family
             }
             else
             {
-                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Viewer);
+                Service.SC.Get<ILiveService>().switchRole(UserRoleType.Audience);
                 Service.SC.Get<ILiveService>().disableMic();
             }
         }
@@ -968,7 +971,7 @@ namespace FentaVan.Family
             if(chairBean == null)
                 return;
 
-            Point to = ChairHeadImage.GetPosition(Data.RoomInfo.Pattern.ToString(), chairBean.ChairId, ChairPanel);
+            Point to = PlayTogether.ChairHeadImage.GetPosition(receiveId);
 
             ///由于bug12287问题，所以需要加这个对座位的控制，预防这个问题再次发生
             if (to.Equals(default(Point)))
@@ -1036,7 +1039,7 @@ namespace FentaVan.Family
 
         public void Handle(FamilyEvent.AddBubbleEvent message)
         {
-            if (message.ChatBase.ChatType == ICChatType.UserChat)
+            if (message.ChatBase.ChatType == ICChatType.Generic)
             {
                 var chair = FindChair(message.ChatBase.SenderId);
                 if (chair != null)
@@ -1142,7 +1145,7 @@ namespace FentaVan.Family
             {
                 Url = url,
                 SetWebStyle = true,
-                BindingType = WebBinding.Third,
+                BindingType = BindingType.ImplicitlyBind,
                 Height = 900,
                 Width = 477,
             });
@@ -1159,7 +1162,7 @@ namespace FentaVan.Family
             {
                 Url = url,
                 SetWebStyle = true,
-                BindingType = WebBinding.Third,
+                BindingType = BindingType.ImplicitlyBind,
                 Height = 900,
                 Width = 477,
             });
@@ -1245,7 +1248,7 @@ namespace FentaVan.Family
                 var intimate = Data.Intimates.FirstOrDefault(i => i.PlayerId == chair.Player?.Id);
                 if (intimate != null)
                 {
-                    chair.IntimateType = intimate.Type;
+                    chair.IntimateType = intimate.IntimateType;
                 }
                 else
                 {
@@ -1319,15 +1322,15 @@ namespace FentaVan.Family
                     Data.MasterInfo.VirtualRoomAdminType = message.PlayerType;
 
                     // 更新头衔需要强制更新麦位，因此，通过该方式可以起到强制更新效果
-                    foreach (var chair in Data.Chairs)
+                    foreach (var item in Data.Chairs)
                     {
-                        if (chair.UpdateFlag == 0)
+                        if (item.UpdateFlag == 0)
                         {
-                            chair.UpdateFlag++;
+                            item.UpdateFlag++;
                         }
                         else
                         {
-                            chair.UpdateFlag--;
+                            item.UpdateFlag--;
                         }
                     }
                 }
@@ -1413,7 +1416,7 @@ namespace FentaVan.Family
         {
             var isNetworkBad = false;
             Data.LocalNetworkQuality = message.LocalNetworkQuality;
-            if (message.LocalNetworkQuality > NetworkQualityType.QualityPoor)
+            if (message.LocalNetworkQuality > NetworkQualityType.Poor)
             {
                 isNetworkBad = true;
                 Data.NetworkQualityWarningContent = $"当前通话您的网络不佳";
@@ -1422,7 +1425,7 @@ namespace FentaVan.Family
             {
                 foreach (var kv in message.RemoteNetworkQualityDic)
                 {
-                    if (kv.Value > NetworkQualityType.QualityPoor)
+                    if (kv.Value > NetworkQualityType.Poor)
                     {
                         isNetworkBad = true;
                         Data.NetworkQualityWarningContent = $"当前通话对方网络不佳";

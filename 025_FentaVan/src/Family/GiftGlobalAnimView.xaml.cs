@@ -23,6 +23,8 @@ using Fenverel.Utils;
 using ServiceApi.Room;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
+using AnimationType = ServiceApi.Room.Bean.AnimationType;
+using Service = LibCore.Service;
 
 namespace FentaVan.Family
 {

@@ -95,7 +95,7 @@ namespace FentaVan.Family
                 Icon1.AvatarUrl = PathData.GetWebPicUrl(Item.Player.Icon);
                 Icon2.AvatarUrl = PathData.GetWebPicUrl(Item.IntimateEffect.Icon);
                 Icon1.Gender = Item.Player.Sex;
-                Icon2.Gender = Item.IntimateEffect.Sex;
+                Icon2.Gender = (SexType)Item.IntimateEffect.Sex;
 
                 if (string.IsNullOrEmpty(NameColor))
                 {

@@ -327,10 +327,10 @@ namespace FentaVan.Family.Chat
             add
             {
                 var handler = _propertyChanged;
-                PropertyChangedEventHandler newHandler;
+                PropertyChangedEventHandler newHandler, comparand;
                 do
                 {
-                    var comparand = handler;
+                    comparand = handler;
                     newHandler = (PropertyChangedEventHandler)Delegate.Combine(comparand, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, comparand);
                 } while (handler != comparand);
@@ -340,10 +340,10 @@ namespace FentaVan.Family.Chat
             remove
             {
                 var handler = _propertyChanged;
-                PropertyChangedEventHandler newHandler;
+                PropertyChangedEventHandler newHandler, comparand;
                 do
                 {
-                    var comparand = handler;
+                    comparand = handler;
                     newHandler = (PropertyChangedEventHandler)Delegate.Remove(comparand, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, comparand);
                 } while (handler != comparand);

@@ -8,6 +8,7 @@ namespace ServiceApi.Intimate.Bean
         public string ChairBackImage { get; set; }
         public string Effect_name_color { get; set; }
         public string Effect_text_color { get; set; }
+        public string Effect_text { get; set; }
         public string Enter_room_effect_pc { get; set; }
         public string ListHeadImageFrame { get; set; }
         public string ListValuesTextColor { get; set; }
@@ -28,6 +29,7 @@ namespace ServiceApi.Intimate.Bean
             Enter_room_effect_pc = conf.EnterRoomEffectPc;
             Effect_name_color = conf.EffectNameColor;
             Effect_text_color = conf.EffectTextColor;
+            Effect_text = conf.EffectText;
             ListValuesTextColor = conf.ListValuesTextColor;
             ZonePlayerNameColor = conf.ZonePlayerNameColor;
         }

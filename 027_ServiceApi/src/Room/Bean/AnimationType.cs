@@ -7,5 +7,12 @@ namespace ServiceApi.Room.Bean
     {
         Mate = 1,//缘分匹配动画
         Personal,
+        Shandie,
+        Banner,
+        Marquee,
+        BaoGuoGift,
+        FamilyPkGlobalBroadcast,
+        GiftOpenBoxRepetitionRep,
+        GuardSend520,
     }
 }
