@@ -1,10 +1,7 @@
 using ZalneRel.Controls;
 using FentaVan.Family.Chat;
 using FentaVan.Family.Chat.Templates;
-using FentaVan.RoomModule.Talk.Message;
-using BlackGoldNoticeView = FentaVan.Family.Chat.Templates.BlackGoldNoticeView;
-using BlackGoldPhotoView = FentaVan.Family.Chat.Templates.BlackGoldPhotoView;
-using BlackGoldPlusNoticeView = FentaVan.Family.Chat.Templates.BlackGoldPlusNoticeView;
+using FentaVan.RoomModule.Talk.Controls;
 
 namespace FentaVan.Family.Chat
 {
