@@ -130,7 +130,6 @@ namespace FentaVan.Family
                 {
                     chair.Player = null;
                 }
-                chair.UpdateFlag++;
             }
             OnPropertyChanged(nameof(SelfChair));
         }

@@ -11,9 +11,10 @@ namespace ServiceApi.VirtualRoom
         private string familyTag;
         private int intimateType;
         private int updateFlag;
+        private VirtualPlayerBean player;
 
         public int ChairId { get; set; }
-        public VirtualPlayerBean Player { get; set; }
+        public VirtualPlayerBean Player { get => player; set { player = value; NotifyPropertyChanged(); } }
         public int EmojiId { get; set; }
         public string EmptyChairTipFlag { get; set; }
         public bool IsBanSendChat { get; set; }
