@@ -1,6 +1,7 @@
 using ZalneRel.Controls;
 using FentaVan.NewPlayTogether.Chat.Templates;
 using FentaVan.RoomModule.Talk.Message;
+using FentaVan.RoomModule.Talk.Controls;
 using FentaVan.VirtualRoom;
 using FentaVan.NewPlayTogether.Chat.Template;
 using BlackGoldPhotoView = FentaVan.NewPlayTogether.Chat.Templates.BlackGoldPhotoView;

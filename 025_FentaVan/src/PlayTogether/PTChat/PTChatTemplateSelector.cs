@@ -1,5 +1,6 @@
 using FentaVan.PlayTogether.PTChat.Templates;
 using FentaVan.RoomModule.Talk.Message;
+using FentaVan.RoomModule.Talk.Controls;
 using System.Windows;
 using System.Windows.Controls;
 
