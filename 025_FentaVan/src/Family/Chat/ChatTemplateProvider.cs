@@ -1,7 +1,7 @@
 using ZalneRel.Controls;
 using FentaVan.Family.Chat;
 using FentaVan.Family.Chat.Templates;
-using FentaVan.RoomModule.Talk.Message;
+using FentaVan.RoomModule.Talk.Controls;
 
 namespace FentaVan.Family.Chat
 {
