@@ -454,7 +454,7 @@ namespace FentaVan.CTO
         /// <summary>
         /// 添加文字
         /// </summary>
-        public async void AddText(string text, int id = 0)
+        public async void AddText(string text, long id = 0)
         {
             // Edits pass the existing Id; new rows pass 0.
             var res = await new AddCTOGreetContent(new AddCTOGreetContentReq() { Id = id, Content = text, GreetContentType = CTOGreetContentType.CtogreetText }).Execute<AddCTOGreetContentRes>();
@@ -471,7 +471,7 @@ namespace FentaVan.CTO
         /// <summary>
         /// 删除一条打招呼信息
         /// </summary>
-        public async void DelQuick(int id)
+        public async void DelQuick(long id)
         {
             var res = await new DelCTOGreetContent(new DelCTOGreetContentReq() { Id = id }).Execute<DelCTOGreetContentRes>();
             if (res.IsSuccess)

@@ -26,6 +26,9 @@ namespace ServiceApi.Live
 
         public int SpeakerVolume { get { return GetInt(nameof(SpeakerVolume), TMGConstant.ROOM_SPEAKER_DEFAULT_VOLUME); } set { SetInt(nameof(SpeakerVolume), value); } }
 
+        //伴奏音量
+        public int AccompanyVolume { get { return GetInt(nameof(AccompanyVolume), 50); } set { SetInt(nameof(AccompanyVolume), value); } }
+
         public bool IsMicMute { get { return GetBool(nameof(IsMicMute), false); } set { SetBool(nameof(IsMicMute), value); } }
 
         public bool IsSpeakerMute { get { return GetBool(nameof(IsSpeakerMute), false); } set { SetBool(nameof(IsSpeakerMute), value); } }

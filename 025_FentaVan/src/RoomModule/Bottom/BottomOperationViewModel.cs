@@ -1,8 +1,11 @@
 using System;
 using System.Windows.Threading;
+using System.IO;
+using FentaVan.MusicWork;
 using FentaVan.RoomGame.Entrance;
 using FentaVan.RoomModule.FansRecall;
 using FentaVan.SongChorus;
+using NAudio.Wave;
 using ZalneRel;
 
 namespace FentaVan.RoomModule.Bottom
@@ -107,6 +110,40 @@ namespace FentaVan.RoomModule.Bottom
             var popup = new SongChorusInviteView();
             popup.Init();
             popup.IsOpen = true;
+        }
+
+        /// <summary>
+        /// The music-work recorder (RecordingMusicView's view model), made on first use.
+        /// </summary>
+        public RecordingMusicViewModel RecordingMusicVM => _recordingMusicVM ?? (_recordingMusicVM = new RecordingMusicViewModel(this));
+        private RecordingMusicViewModel _recordingMusicVM;
+
+        /// <summary>
+        /// 开始录制 / 停止录制: the recorder starts or stops the music-work recording.
+        /// </summary>
+        public void onBtnStartRecord() => RecordingMusicVM.onStartRecordMusic();
+
+        public void onBtnStopRecord() => RecordingMusicVM.StopRecordMusic();
+
+        /// <summary>
+        /// Encodes a recording (a WAV file, or raw 16-bit 44.1 kHz stereo PCM when isWav is false) into an MP3 file;
+        /// false when it fails.
+        /// </summary>
+        public bool toCovertPCMToMP3File(string pcmPath, string mp3Path, bool isWav)
+        {
+            try
+            {
+                using (WaveStream reader = isWav ? (WaveStream)new WaveFileReader(pcmPath) : new RawSourceWaveStream(File.OpenRead(pcmPath), new WaveFormat()))
+                {
+                    MediaFoundationEncoder.EncodeToMp3(reader, mp3Path);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Log.L.error("toCovertPCMToMP3File " + pcmPath + " failed: " + ex.Message);
+                return false;
+            }
         }
 
         private void FansTimer_Tick(object sender, EventArgs e)

@@ -8,5 +8,8 @@ namespace ServiceApi.Room.Bean
         public int Index { get; set; }
         public string Name { get; set; }
         public string Context { get; set; }
+
+        /// <summary>The option as the start-vote request sends it.</summary>
+        public Pb.VoteOption GetData() => new Pb.VoteOption { Index = Index, Context = Context ?? string.Empty };
     }
 }
