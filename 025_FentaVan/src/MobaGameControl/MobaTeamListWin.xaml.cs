@@ -46,7 +46,6 @@ namespace FentaVan.MobaGameControl
                     TeamId_Field = team.Id,
                     TeamNumber = team.Number.ToString().PadLeft(2, '0'),
                     IsLeader = team.LeaderId == masterId,
-                    IsShowLeader = team.LeaderId == masterId,
                     IsEditMyTeam = !string.IsNullOrEmpty(myTeamId) && team.Id == myTeamId,
                     PersonCount = team.GameInfo.MaxNumber,
                     MobaName = cfg?.Name,
