@@ -18,6 +18,8 @@ namespace ZalneRel.Browser
         ActionSheet = 9,
         BrowserBindToolbar = 10,
         PROFIT = 11,
-        RePlaceUrl = 12
+        RePlaceUrl = 12,
+        XiaoShop = 13,
+        BarCode = 14
     }
 }

@@ -10,6 +10,7 @@ namespace ZalneRel.Controls
         Order,
         Custom,
         YearCharm,
-        YearWealth
+        YearWealth,
+        MumberLevel
     }
 }

@@ -254,9 +254,9 @@ namespace FentaVan.GiftModule
         /// <summary>
         /// Picks the count a gift is sent with: the first of the gift's offered counts, else one.
         /// </summary>
-        private void SetSelectGiftNum(List<int> giftNumber)
+        private void SetSelectGiftNum(int[] giftNumber)
         {
-            GiftNum = giftNumber != null && giftNumber.Count > 0 ? giftNumber[0] : 1;
+            GiftNum = giftNumber != null && giftNumber.Length > 0 ? giftNumber[0] : 1;
         }
 
         private void ClearSelected(int classify, int giftId)

@@ -15,5 +15,14 @@ namespace ServiceApi.Gift
         ExclusiveGift = 53,
         Challenge = 54,
         UpRedPacket = 55,
+        Multi = 56,
+        Random = 57,
+        LuckyStar = 58,
+        LuckBag = 59,
+        Carnival = 60,
+        GetBlackGoldGoldenScepter = 61,
+        GetBlackGoldGoldenScepterPlus = 62,
+        /// <summary>28: the gift player fills an SVGA of this type with the sender's and receiver's names and avatars.</summary>
+        Type_Cp_SVGA = 28,
     }
 }

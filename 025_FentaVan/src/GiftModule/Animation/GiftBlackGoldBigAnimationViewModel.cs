@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Type = ServiceApi.Gift.GiftTypes;
 
 namespace FentaVan.GiftModule.Animation
 {

@@ -59,7 +59,7 @@ namespace FentaVan.GiftModule.Converter
             }
             else if (p.Equals("Seller"))
             {
-                return bean.Sell_player.Player_name;
+                return bean.Sell_player.Name;
             }
             else if (p.Equals("Content"))
             {

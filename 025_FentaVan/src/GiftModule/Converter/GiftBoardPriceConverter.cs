@@ -1,4 +1,5 @@
 using Pb;
+using ServiceApi.Gift;
 using System;
 using System.Globalization;
 using System.Windows;
@@ -25,15 +26,15 @@ namespace FentaVan.GiftModule.Converter
                     int giftId = (int)values[4];
                     // The Multi, Random, LuckyStar and LuckBag categories show a fixed label
                     // instead of a price.
-                    if (gifttype == (int)Gift.Types.Category.Multi)
+                    if (gifttype == (int)GiftTypes.Multi)
                         return "多款礼物可选";
-                    if (gifttype == (int)Gift.Types.Category.Random)
+                    if (gifttype == (int)GiftTypes.Random)
                         return "随机价格";
-                    if (gifttype == (int)Gift.Types.Category.LuckyStar)
+                    if (gifttype == (int)GiftTypes.LuckyStar)
                         return "活动";
-                    if (gifttype == (int)Gift.Types.Category.LuckBag)
+                    if (gifttype == (int)GiftTypes.LuckBag)
                         return "二选一";
-                    if (gifttype == (int)Gift.Types.Category.Carnival)
+                    if (gifttype == (int)GiftTypes.Carnival)
                     {
                         // The gift config's extra data must hold a serialized
                         // GiftCarnivalPartyConf, and the gift id must resolve to a gift.

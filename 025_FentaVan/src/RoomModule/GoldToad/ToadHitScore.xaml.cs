@@ -157,7 +157,7 @@ namespace FentaVan.RoomModule.GoldToad
             {
                 SymbolParam = url,
                 Url = url,
-                BindingType = WbBindingType.NO_BINDING,
+                BindingType = BindingType.None,
                 ShowType = ShowBrowserType.NoFrame,
                 CloseWhenLeaveRoom = true,
                 Topmost = true

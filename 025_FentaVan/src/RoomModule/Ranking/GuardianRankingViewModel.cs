@@ -407,7 +407,7 @@ namespace FentaVan.RoomModule.Ranking
             // Pop-star-chart rooms use the card variant of the intimacy ranking.
             if (RoomBaseInfo.RoomPattern == NewRoomPattern.POP_STAR_CHART)
                 rankType = SingleLiveRankType.LIVE_TRUE_INTIMATE_CARD;
-            SingleLiveRankRes rankRes = await SC.Get<IRoomPatternService>().GetSingleLiveRankListById(id, rankType);
+            SingleLiveRankRes rankRes = await SC.Get<IRoomPatternService>().GetSingleLiveRankListById(id, rankType, SingleLiveFlagType.SingleLiveFlagNone, 0);
             // A null response leaves the current list as it is. A response with no rank list
             // empties it.
             if (rankRes == null)

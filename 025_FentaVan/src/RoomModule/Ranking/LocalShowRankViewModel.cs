@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Ranking
             if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NewRoomPattern_ECom) {
                 rankTypeVal = SingleLiveRankType.SingleLiveRankTypeSingleLiveEComRoom;
             }
-            var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(rankTypeVal, SingleLiveFlagType.SingleLiveFlagTypeAll, 0);
+            var answer = await SC.Get<IRoomPatternService>().GetSingleLiveRankList(rankTypeVal, SingleLiveFlagType.SingleLiveFlagAll, 0);
             if (answer != null)
             {
                 RankThisList.Clear();

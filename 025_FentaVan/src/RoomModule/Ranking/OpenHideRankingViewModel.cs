@@ -20,6 +20,7 @@ namespace FentaVan.RoomModule.Ranking
         IHandle<UpdatePrivilege>,
         IHandle<UpdateNoticeNobility>
     {
+        private readonly OpenHideRankingResources _RES = new OpenHideRankingResources();
         #region Property
 
         private bool _ShowOpenNobility = false;

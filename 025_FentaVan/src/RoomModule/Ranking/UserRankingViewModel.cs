@@ -273,7 +273,7 @@ namespace FentaVan.RoomModule.Ranking
             }
             else
             {
-                SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>()?.InitData();
+                SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>()?.InitData(BuyNobilitySource.BnsNone);
             }
         }
 

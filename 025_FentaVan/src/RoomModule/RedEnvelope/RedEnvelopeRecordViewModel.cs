@@ -116,7 +116,7 @@ namespace FentaVan.RoomModule.RedEnvelope
         public void ShowCard(RedEnvelopeLogBean item)
         {
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Player.Id, null, "",
-                roomEnable: true, newEnable: false, ignorance: true, vectorEnable: true));
+                true, false, true, true));
         }
 
         public void OnBtnClose()

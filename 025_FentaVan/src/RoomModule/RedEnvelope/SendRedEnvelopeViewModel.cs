@@ -459,7 +459,7 @@ namespace FentaVan.RoomModule.RedEnvelope
                                 {
                                     SymbolParam = BrowserBindingMultiUrlType.XiaoShop.ToString(),
                                     Url = ZalneRel.WebPageConst.Charge,
-                                    BindingType = (int)BrowserBindingMultiUrlType.XiaoShop,
+                                    BindingType = (BindingType)(int)BrowserBindingMultiUrlType.XiaoShop,
                                 });
                             })
                             .build()
@@ -545,7 +545,7 @@ namespace FentaVan.RoomModule.RedEnvelope
                             {
                                 SymbolParam = BrowserBindingMultiUrlType.XiaoShop.ToString(),
                                 Url = ZalneRel.WebPageConst.Charge,
-                                BindingType = (int)BrowserBindingMultiUrlType.XiaoShop,
+                                BindingType = (BindingType)(int)BrowserBindingMultiUrlType.XiaoShop,
                             });
                         })
                         .build()

@@ -248,7 +248,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                     {
                         SymbolParam = WebPageConst.UserCertification,
                         Url = WebPageConst.UserCertification,
-                        BindingType = PageTypeOption.BindingUserCenter
+                        BindingType = ServiceApi.InterProcess.InterProcessEvent.BindingType.None
                     });
                     return false;
                 }

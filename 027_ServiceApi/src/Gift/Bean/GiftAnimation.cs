@@ -61,6 +61,7 @@ namespace ServiceApi.Gift.Bean
         public GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; }
         public PackageGiftOriginType PackageGiftOrigin { get; set; }
         public List<Pb.GiftBroadcast> GiftBroadcastList { get; set; } = new List<Pb.GiftBroadcast>();
+        public List<Pb.SimplePlayer> AwardPlayerList { get; set; }
         public Pb.GiftTopLineConfig TopLineConfig { get; set; }
         public Pb.GiftOpenBoxConfig GiftOpenBoxData { get; set; }
         public string GiftBoxName { get; set; }

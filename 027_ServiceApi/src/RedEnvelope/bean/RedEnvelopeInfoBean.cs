@@ -8,6 +8,7 @@ namespace ServiceApi.RedEnvelope.bean
     public class RedEnvelopeInfoBean : BaseBean
     {
         public string Red_envelope_id { get; set; }
+        public RedEnvelopePlayerBean Send_player { get; set; } = new RedEnvelopePlayerBean();
 
         public void setData(Pb.RedEnvelopeInfo info)
         {
@@ -16,6 +17,7 @@ namespace ServiceApi.RedEnvelope.bean
                 return;
             }
             Red_envelope_id = info.RedEnvelopeId;
+            Send_player.Player_id = info.SendPlayer?.Id ?? 0;
         }
     }
 }

@@ -29,6 +29,7 @@ namespace ServiceApi.Room.Bean
         public int RebirthWealthLevel { get; set; }
         public int RebirthWealthStage { get; set; }
         public bool IsShowRebirthIcon { get; set; }
+        public bool IsTop1 { get; set; }
         public string RankIcon { get; set; }
         public MaskInfoBean Mask { get; set; } = new MaskInfoBean();
         public int Lev { get; set; }

@@ -16,5 +16,6 @@ namespace ServiceApi.Room.Bean
         public string SenderName { get; set; }
         public string ReceiverName { get; set; }
         public TacitBoxStatus Status { get; set; }
+        public string Icon { get; set; }
     }
 }

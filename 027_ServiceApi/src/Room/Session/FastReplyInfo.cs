@@ -7,5 +7,13 @@ namespace ServiceApi.Room.Session
         public void Clear()
         {
         }
+
+        /// <summary>
+        /// Called when the chat's "more" settings pop up opens. No protocol message of this source carries the
+        /// quick replies, so there is nothing to load yet.
+        /// </summary>
+        public void InitData()
+        {
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace ServiceApi.ShowMode.Bean
         public string Icon { get; set; }
         public Pb.SexType Sex { get; set; }
         public int Index { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<ShowTaskBean> TaskList { get; } = new System.Collections.ObjectModel.ObservableCollection<ShowTaskBean>();
 
         public BossItemBean(Pb.BossItem item, int index)
         {
@@ -20,6 +21,19 @@ namespace ServiceApi.ShowMode.Bean
             Icon = item.Icon;
             Sex = item.Sex;
             Index = index;
+            SetTaskList(item);
+        }
+
+        /// <summary>
+        /// The sponsor's tasks, replaced by those of the item (a push of the sponsor's new task list).
+        /// </summary>
+        public void SetTaskList(Pb.BossItem item)
+        {
+            TaskList.Clear();
+            foreach (var task in item.Tasks)
+            {
+                TaskList.Add(new ShowTaskBean(task, ID));
+            }
         }
     }
 }

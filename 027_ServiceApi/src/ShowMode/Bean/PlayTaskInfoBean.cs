@@ -10,6 +10,7 @@ namespace ServiceApi.ShowMode.Bean
         public string Name { get; set; }
         public long Player_id { get; set; }
         public long Shortr_id { get; set; }
+        public bool Is_cancel { get; set; }
 
         public PlayTaskInfoBean()
         {
@@ -21,6 +22,14 @@ namespace ServiceApi.ShowMode.Bean
             Name = info.Name;
             Icon = info.IconUrl;
             Is_top = info.IsTop;
+        }
+
+        /// <summary>
+        /// A row of the show order list; isCancel is the list's IsCancel (the order may still be cancelled).
+        /// </summary>
+        public PlayTaskInfoBean(Pb.PlayTaskInfo info, bool isCancel) : this(info)
+        {
+            Is_cancel = isCancel;
         }
     }
 }

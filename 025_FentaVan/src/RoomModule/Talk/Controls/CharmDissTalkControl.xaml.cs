@@ -122,7 +122,7 @@ namespace FentaVan.RoomModule.Talk.Controls
                         {
                             SymbolParam = BrowserBindingMultiUrlType.BarCode.ToString(),
                             Url = WebPageConst.Charge,
-                            BindingType = (int)BrowserBindingMultiUrlType.BarCode
+                            BindingType = (BindingType)(int)BrowserBindingMultiUrlType.BarCode
                         });
                     })
                     .build()

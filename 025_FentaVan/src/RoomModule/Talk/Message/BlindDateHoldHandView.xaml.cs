@@ -182,7 +182,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 }
             }
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(playerData.Id, maskInfoBean,
-                "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, source: Pb.FriendOperSource.FrsOpenCardChat, IsFromRoom: true));
+                "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FrsOpenCardChat));
         }
 
         /// <summary>

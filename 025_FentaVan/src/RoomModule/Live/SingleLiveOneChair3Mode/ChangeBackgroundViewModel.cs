@@ -1,0 +1,120 @@
+using LibCore;
+using LibCore.Service;
+using ZalneRel.SingleLiveV3;
+using ZalneRel.Utils;
+using ZalneRel.Widget.CustomToast;
+using Protocol.Api.UserStatus;
+using Pb;
+using ServiceApi.FileUpload;
+using static ServiceApi.Room.RoomEvent;
+using ServiceApi.Utils;
+using Stylet;
+using System;
+using System.Threading.Tasks;
+
+namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
+{
+    /// <summary>
+    /// Room background editor of the single-seat live room (the room owner's "更换房间背景图"): the same steps as
+    /// ChangeInteractiveCoverViewModel, on the room conf's SlBgImg.
+    /// </summary>
+    internal class ChangeBackgroundViewModel : SingleViewModel,
+        IHandle<LeaveRoomSuccess>
+    {
+        public ChangeBackgroundViewModel()
+        {
+            EventBus.Subscribe(this);
+        }
+
+        private bool _isLoaded;
+        public bool IsLoaded
+        {
+            get => _isLoaded;
+            set { if (_isLoaded == value) return; _isLoaded = value; OnPropertyChanged(nameof(IsLoaded)); }
+        }
+
+        private AuditStatus _auditMode;
+        public AuditStatus AuditMode
+        {
+            get => _auditMode;
+            set { if (_auditMode == value) return; _auditMode = value; OnPropertyChanged(nameof(AuditMode)); }
+        }
+
+        private string _backgroundUrl;
+        public string BackgroundUrl
+        {
+            get => _backgroundUrl;
+            set { if (string.Equals(_backgroundUrl, value, StringComparison.Ordinal)) return; _backgroundUrl = value; OnPropertyChanged(nameof(BackgroundUrl)); }
+        }
+
+        public void ExitWindow()
+        {
+            EventBus.UnSubscribe(this);
+            RequestClose();
+        }
+
+        public async Task InitData()
+        {
+            IsLoaded = false;
+            BackgroundUrl = "";
+            AuditMode = AuditStatus.Before;
+            var rtn = await new GetRoomConf(new GetRoomConfReq
+            {
+                IsSingleLiveOcSet = false
+            }).Execute<GetRoomConfRes>(true);
+            if (rtn != null && rtn.IsSuccess)
+            {
+                if (!string.IsNullOrWhiteSpace(rtn.Response.SlBgImg))
+                {
+                    BackgroundUrl = PathData.GetWebPicUrl(rtn.Response.SlBgImg);
+                }
+                AuditMode = rtn.Response.SlBgImgStatus;
+            }
+            else if (rtn != null && rtn.Error != null)
+            {
+                MzToastViewModel.Show(rtn.Error.ErrorMsg ?? "", View, 3000);
+            }
+            IsLoaded = true;
+        }
+
+        public async void ChangeBackground()
+        {
+            var open = new Microsoft.Win32.OpenFileDialog
+            {
+                Filter = "图片|*.jpg;*.jpeg;*.png;*.bmp"
+            };
+            if (open.ShowDialog() != true)
+                return;
+            var rcd = new RoomSingleLiveOneChairCoverData
+            {
+                UserData = this.GetHashCode() + "RoomSingleLiveOneChairBgData"
+            };
+            var e = await SC.Get<IFileUploadService>().UploadAsync(open.FileName, rcd);
+            if (e.FileInfo == null || e.FileInfo.RemoteUrl == null || !string.IsNullOrEmpty(e.Error))
+            {
+                Log.L.Error("新焦糖达人模式房间背景图上传返回null");
+                return;
+            }
+            var rtn = await new ChangeRoomSet(new ChangeRoomSetReq
+            {
+                IsSingleLiveOcSet = false,
+                SlBgImg = e.FileInfo.RemoteUrl,
+                ChangeType = ChangeRoomSetType.CrstSinleLiveOneChairBgImg
+            }).Execute<ChangeRoomSetRes>(true);
+            if (rtn != null && rtn.IsSuccess)
+            {
+                BackgroundUrl = e.FileInfo.RemoteUrl;
+                AuditMode = AuditStatus.AsAuditing;
+            }
+            else if (rtn != null && rtn.Error != null)
+            {
+                MzToastViewModel.Show(rtn.Error.ErrorMsg ?? "", View, 3000);
+            }
+        }
+
+        public void Handle(LeaveRoomSuccess message)
+        {
+            ExitWindow();
+        }
+    }
+}
