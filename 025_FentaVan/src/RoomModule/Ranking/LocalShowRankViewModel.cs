@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.Ranking
                 if (answer.MyRank != null && answer.MyRank.Id != 0)
                 {
                     PersonalRankInRankThis = new PersonalRank();
-                    PersonalRankInRankThis.SetData(answer.MyRank);
+                    PersonalRankInRankThis.SetData(answer.MyRank, RankThisList.Any(r => r.Id == answer.MyRank.Id));
                 }
             }
         }
