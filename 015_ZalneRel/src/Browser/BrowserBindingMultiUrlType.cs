@@ -19,6 +19,8 @@ namespace ZalneRel.Browser
         BrowserBindToolbar = 10,
         PROFIT = 11,
         RePlaceUrl = 12,
-        MemberCenter = 13
+        MemberCenter = 13,
+        XiaoShop = 14,
+        BarCode = 15
     }
 }
