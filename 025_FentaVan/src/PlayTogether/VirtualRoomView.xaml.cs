@@ -205,9 +205,9 @@ namespace FentaVan.PlayTogether
                 virtualRoomModel.TaskEndTimeSpan = TimeSpan.Zero;
             }
 
-            EnterVoiceRoom();
-
             this.DataContext = virtualRoomModel;
+
+            EnterVoiceRoom();
         }
 
         private void EnterVoiceRoom()

@@ -1,6 +1,11 @@
+using FentaVan.Family;
+using FentaVan.IntimateCeremony;
+using FentaVan.PlayTogether;
 using LibCore;
+using LibCoreUtils.Utils;
 using LibCore.Network;
 using LibCore.Service;
+using Pb;
 using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
@@ -8,6 +13,9 @@ using ServiceApi.User;
 using ServiceApi.User.Event;
 using Stylet;
 using ZalneRel;
+using ZalneRel.IntimateCeremony;
+using ZalneRel.PlayTogether;
+using ZalneRel.WindowManager;
 using ZalneRel.RequestCache;
 using static ServiceApi.Room.RoomEvent;
 
@@ -17,9 +25,11 @@ namespace FentaVan.RoomModule
     /// The room module of the room process (mizroom registers it): it starts the room and voice services, signs
     /// the process in with the LongLoginEnd the main client answers mizroom's QueryMasterInfoEvent with, and
     /// enters the room that EnterRoomEvent (sent by the main client, or carried by LongLoginEnd) names, then
-    /// shows the room window.
+    /// shows the room window. The virtual rooms (ceremony, family, play-together) are entered through their services
+    /// and shown in their own windows.
     /// </summary>
-    public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>
+    public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
+        IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>
     {
         private RoomViewModel _roomViewModel;
 
@@ -97,6 +107,69 @@ namespace FentaVan.RoomModule
                 if (first) BaseMgr.WindowManager.ShowWindow(_roomViewModel);
                 EventBus.Publish(new ApiDataReadyEvent(message.RoomID));
             });
+        }
+
+        public async void Handle(EnterICVirtualRoomEvent message)
+        {
+            var result = await VirtualRoomService.EnterRoom(VirtualRoomPattern.Ic, message.RoomId, false, EnterVirtualRoomWay.EvrwNone);
+            if (!result.IsSuccess)
+            {
+                Log.L.error(this, "EnterICVirtualRoom {0} failed: {1}", message.RoomId, result.ErrorMessage);
+                return;
+            }
+            var model = new IntimateCeremonyRoomModel { RoomInfo = ToRoomInfo(VirtualRoomPattern.Ic, result.Data) };
+            Execute.OnUIThread(() => WindowManager.Show<IntimateCeremonyRoomView>(model));
+        }
+
+        /// <summary>
+        /// A family room is the server's house pattern; its family, rank and intimates come with the enter response.
+        /// </summary>
+        public async void Handle(EnterFamilyVirtualRoomEvent message)
+        {
+            var result = await VirtualRoomService.EnterRoom(VirtualRoomPattern.House, message.RoomId, message.IsReconnect, message.EnterVirtualRoomWay);
+            if (!result.IsSuccess)
+            {
+                Log.L.error(this, "EnterFamilyVirtualRoom {0} failed: {1}", message.RoomId, result.ErrorMessage);
+                return;
+            }
+            var model = new FamilyRoomModel { RoomInfo = ToRoomInfo(VirtualRoomPattern.House, result.Data), IsShowInvite = message.IsShowInvite };
+            model.UpdateChair(result.Data.Chairs);
+            var extra = result.Data.HouseEnterExtra;
+            if (extra != null)
+            {
+                model.Rank = extra.Rank;
+                model.Intimates.AddRange(extra.Intimates);
+                if (extra.House != null) model.FamilyBaseInfo.SetData(extra.House);
+            }
+            Execute.OnUIThread(() => WindowManager.Show<FamilyRoomView>(model));
+        }
+
+        public async void Handle(EnterPTVirtualRoomEvent message)
+        {
+            var result = await PlayTogetherService.EnterRoom(message.RoomId);
+            if (!result.IsSuccess)
+            {
+                Log.L.error(this, "EnterPTVirtualRoom {0} failed: {1}", message.RoomId, result.ErrorMessage);
+                return;
+            }
+            var res = result.Data;
+            var model = new PlayTogether.VirtualRoomModel
+            {
+                RoomId = res.RoomId,
+                OrderName = res.OrderName,
+                TaskEnd = res.TaskEnd.GetDateTimeFrom1970Ticks(),
+                VoiceTokens = res.VoiceTokens,
+                VoiceSdkType = res.SdkType,
+            };
+            model.UpdateChair(res.Players);
+            Execute.OnUIThread(() => WindowManager.Show<VirtualRoomView>().SetData(model));
+        }
+
+        private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)
+        {
+            var info = new RoomInfoModel { RoomId = res.RoomId, Pattern = pattern, SdkType = res.SdkType, Voice = res.Voice, ChatNotice = res.ChatNotice };
+            info.VoiceTokens.AddRange(res.VoiceTokens);
+            return info;
         }
     }
 }
