@@ -56,6 +56,9 @@ namespace Pb {
       countdownMinute_ = other.countdownMinute_;
       roomId_ = other.roomId_;
       playerId_ = other.playerId_;
+      nextUpgradeGiftId_ = other.nextUpgradeGiftId_;
+      nextUpgradeGiftIcon_ = other.nextUpgradeGiftIcon_;
+      nextUpgradeGiftNum_ = other.nextUpgradeGiftNum_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -193,6 +196,48 @@ namespace Pb {
       }
     }
 
+    /// <summary>Field number for the "next_upgrade_gift_id" field.</summary>
+    public const int NextUpgradeGiftIdFieldNumber = 10;
+    private int nextUpgradeGiftId_;
+    /// <summary>
+    ///下一级升级礼物id
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int NextUpgradeGiftId {
+      get { return nextUpgradeGiftId_; }
+      set {
+        nextUpgradeGiftId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "next_upgrade_gift_icon" field.</summary>
+    public const int NextUpgradeGiftIconFieldNumber = 11;
+    private string nextUpgradeGiftIcon_ = "";
+    /// <summary>
+    ///下一级升级礼物图标
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string NextUpgradeGiftIcon {
+      get { return nextUpgradeGiftIcon_; }
+      set {
+        nextUpgradeGiftIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "next_upgrade_gift_num" field.</summary>
+    public const int NextUpgradeGiftNumFieldNumber = 12;
+    private int nextUpgradeGiftNum_;
+    /// <summary>
+    ///下一级升级礼物数量
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int NextUpgradeGiftNum {
+      get { return nextUpgradeGiftNum_; }
+      set {
+        nextUpgradeGiftNum_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override bool Equals(object other) {
       return Equals(other as PolestarCardPlayerUpgradePop);
@@ -215,6 +260,9 @@ namespace Pb {
       if (CountdownMinute != other.CountdownMinute) return false;
       if (RoomId != other.RoomId) return false;
       if (PlayerId != other.PlayerId) return false;
+      if (NextUpgradeGiftId != other.NextUpgradeGiftId) return false;
+      if (NextUpgradeGiftIcon != other.NextUpgradeGiftIcon) return false;
+      if (NextUpgradeGiftNum != other.NextUpgradeGiftNum) return false;
       // Unknown fields count toward equality, so two messages with the same known values can still
       // compare unequal.
       return Equals(_unknownFields, other._unknownFields);
@@ -234,6 +282,9 @@ namespace Pb {
       if (CountdownMinute != 0L) hash ^= CountdownMinute.GetHashCode();
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
+      if (NextUpgradeGiftId != 0) hash ^= NextUpgradeGiftId.GetHashCode();
+      if (NextUpgradeGiftIcon.Length != 0) hash ^= NextUpgradeGiftIcon.GetHashCode();
+      if (NextUpgradeGiftNum != 0) hash ^= NextUpgradeGiftNum.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -288,6 +339,18 @@ namespace Pb {
         output.WriteRawTag(72);
         output.WriteInt64(PlayerId);
       }
+      if (NextUpgradeGiftId != 0) {
+        output.WriteRawTag(80);
+        output.WriteInt32(NextUpgradeGiftId);
+      }
+      if (NextUpgradeGiftIcon.Length != 0) {
+        output.WriteRawTag(90);
+        output.WriteString(NextUpgradeGiftIcon);
+      }
+      if (NextUpgradeGiftNum != 0) {
+        output.WriteRawTag(96);
+        output.WriteInt32(NextUpgradeGiftNum);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -324,6 +387,15 @@ namespace Pb {
       }
       if (PlayerId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
+      }
+      if (NextUpgradeGiftId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(NextUpgradeGiftId);
+      }
+      if (NextUpgradeGiftIcon.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(NextUpgradeGiftIcon);
+      }
+      if (NextUpgradeGiftNum != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(NextUpgradeGiftNum);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -364,6 +436,15 @@ namespace Pb {
       }
       if (other.PlayerId != 0L) {
         PlayerId = other.PlayerId;
+      }
+      if (other.NextUpgradeGiftId != 0) {
+        NextUpgradeGiftId = other.NextUpgradeGiftId;
+      }
+      if (other.NextUpgradeGiftIcon.Length != 0) {
+        NextUpgradeGiftIcon = other.NextUpgradeGiftIcon;
+      }
+      if (other.NextUpgradeGiftNum != 0) {
+        NextUpgradeGiftNum = other.NextUpgradeGiftNum;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -416,6 +497,18 @@ namespace Pb {
           }
           case 72: {
             PlayerId = input.ReadInt64();
+            break;
+          }
+          case 80: {
+            NextUpgradeGiftId = input.ReadInt32();
+            break;
+          }
+          case 90: {
+            NextUpgradeGiftIcon = input.ReadString();
+            break;
+          }
+          case 96: {
+            NextUpgradeGiftNum = input.ReadInt32();
             break;
           }
         }
