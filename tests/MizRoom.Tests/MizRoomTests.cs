@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using Grpc.Core;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Marspassthrough;
+using Pb;
+using ServiceApi.Room;
+using ServiceApi.User;
+using Stylet;
+using Xunit;
+using ZalneRel.Transporter;
+using static ServiceApi.App.Event.EventApp;
+using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.User.Event.EventUser;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MizRoom.Tests
+{
+    /// <summary>What the room process's event bus delivers.</summary>
+    public class Received : IHandle<object>
+    {
+        private readonly List<object> _messages = new List<object>();
+        public void Handle(object message) { lock (_messages) _messages.Add(message); }
+        public T Last<T>() { lock (_messages) return _messages.OfType<T>().LastOrDefault(); }
+    }
+
+    /// <summary>
+    /// The room process started as far as it runs without WPF, beside the main client's passthrough server and the
+    /// backend stand-in. Startup.Start itself can't run under Mono (its first line names the WPF RoomView), so the
+    /// lines it runs once the arguments are read are taken here: the EventBus observer and the link to the main
+    /// client's port; then Startup.InitCore's Core.Init (MizRoomServiceLoader) and what Bootstrapper.Configure runs.
+    /// </summary>
+    public class RoomProcess : IDisposable
+    {
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift" };
+        public const int MAIN_PID = 70001;
+        public readonly int BackendPort;
+        public readonly Received Bus = new Received();
+        public readonly MarsPassthrough.MarsPassthroughClient MainClient;
+        public readonly IAsyncStreamReader<SvcPushedMessage> MainPushes;
+        private readonly Process _backend;
+        private readonly Server _server;
+        private readonly Channel _channel;
+        private readonly EventBusMessageObserver _observer;
+
+        public RoomProcess()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=" + string.Join(",", Servants))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            BackendPort = int.Parse(_backend.StandardOutput.ReadLine().Split(' ')[1]);
+
+            // The main client's side: its Mars long link goes to the backend stand-in, its passthrough server is
+            // bound as Bootstrapper.StartGrpcServerWithRetry binds it, and it listens for the room's events.
+            NetworkConfigure.LongHost = "127.0.0.1";
+            NetworkConfigure.LongPort = (ushort)BackendPort;
+            MarsService.Init();
+            MarsService.Connect();
+            var mars = new RendaZo.MarsPassthroughService();
+            _server = new Server
+            {
+                Services = { MarsPassthrough.BindService(mars), Mizpcpassthrough.MizPCPassthrough.BindService(new DrateZo.Transporter.MizPCPassthroughService(mars)) },
+                Ports = { new ServerPort("127.0.0.1", 0, ServerCredentials.Insecure) }
+            };
+            _server.Start();
+            var port = _server.Ports.Single().BoundPort;
+            _channel = new Channel("127.0.0.1", port, ChannelCredentials.Insecure);
+            MainClient = new MarsPassthrough.MarsPassthroughClient(_channel);
+            MainClient.Connect(new ConnectReq { ProcessId = MAIN_PID, ProcessName = "MizPC", GroupId = MAIN_PID });
+            MainPushes = MainClient.RegistMsgPush(new RegistPushReq { ProcessId = MAIN_PID, ServiceNames = { "EventBus" } }).ResponseStream;
+
+            // The short-channel servants are reached through the local debug settings of a test build.
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, BackendPort.ToString()) { IsSelected = true }).ToList();
+
+            // Startup.Start after the arguments (--ppid=<this process> --port=<the server's port>).
+            var startup = Activator.CreateInstance(typeof(mizroom.Bootstrapper).Assembly.GetType("mizroom.Startup"), true);
+            _observer = new EventBusMessageObserver();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
+            // Startup.InitCore's Core.Init (InitCore reads the product name from mizroom's attributes, which under Mono
+            // can't load: the WPF build adds PresentationCore content-file attributes beside it).
+            Core.Init(new ZalneRel.ConfigProvider(), (ICoreLoader)Activator.CreateInstance(startup.GetType().Assembly.GetType("mizroom.MizRoomServiceLoader"), true));
+            // Bootstrapper.Configure.
+            EventBus.Setup(new EventAggregator());
+            EventBus.Subscribe(Bus);
+            Run(startup, "SetupEventBus");
+            Core.Start();
+        }
+
+        private static void Run(object startup, string method)
+        {
+            startup.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(startup, null);
+        }
+
+        /// <summary>The main client's event push, as its EventBusMsgPushManager sends one.</summary>
+        public Task PushFromMain(object message)
+        {
+            var eventBusMsg = new EventBusMessage
+            {
+                Type = message.GetType().Assembly.FullName + ";" + message.GetType(),
+                OriginSrc = "MizPC",
+                ProcessId = MAIN_PID,
+                MsgPayload = ByteString.CopyFrom(LibCoreUtils.Utils.JsonUtils.Encode(message), Encoding.Unicode)
+            };
+            return MainClient.PushToProcessAsync(new SvcPushedMessage { SvcName = "EventBus", FromProcessId = MAIN_PID, EventTypeName = message.GetType().ToString(), MsgPayload = eventBusMsg.ToByteString() }).ResponseAsync;
+        }
+
+        public void Dispose()
+        {
+            _channel.ShutdownAsync().Wait();
+            _ = _server.KillAsync();
+            _backend.Kill();
+            _backend.Dispose();
+        }
+    }
+
+    public class MizRoomTests : IClassFixture<RoomProcess>
+    {
+        private const string ACCOUNT = "10001";
+        private readonly RoomProcess _room;
+
+        public MizRoomTests(RoomProcess room)
+        {
+            _room = room;
+        }
+
+        [Fact]
+        public void LoaderGivesTheRoomPagesTheirServices()
+        {
+            Assert.Equal("ServiceImpl.Room.RoomService", Impl<IRoomService>());
+            Assert.Equal("ServiceImpl.User.UserService", Impl<IUserService>());
+            Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
+            Assert.Equal("ServiceImpl.Hall.RadioFriendService", Impl<ServiceApi.Hall.IRadioFriendService>());
+            Assert.Equal("ServiceImpl.Intimate.IntiFriendService", Impl<ServiceApi.Intimate.IIntiFriendService>());
+            Assert.Equal("ServiceImpl.Genie.GenieService", Impl<ServiceApi.Genie.IGenieService>());
+            Assert.Equal("ServiceImpl.Coupon.CouponService", Impl<ServiceApi.Coupon.ICouponService>());
+            Assert.Equal("ServiceImpl.Bean.DataBeanSyncService", Impl<ServiceApi.Bean.IDataBeanSyncService>());
+        }
+
+        private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
+
+        [Fact]
+        public async Task EventsCrossTheLinkToTheMainClientBothWays()
+        {
+            // Bootstrapper.Launch asks the main client for the player's data.
+            EventBus.Publish(new QueryMasterInfoEvent(false));
+            var next = _room.MainPushes.MoveNext();
+            Assert.Same(next, await Task.WhenAny(next, Task.Delay(5000)));
+            Assert.Equal((typeof(QueryMasterInfoEvent).ToString(), Process.GetCurrentProcess().Id), (_room.MainPushes.Current.EventTypeName, _room.MainPushes.Current.FromProcessId));
+
+            await _room.PushFromMain(new ForceGCEvent("MizPC"));
+            Assert.True(SpinWait.SpinUntil(() => _room.Bus.Last<ForceGCEvent>()?.From == "MizPC", 5000));
+        }
+
+        [Fact]
+        public async Task MainClientsSignInEntersItsRoomWithTheRoomsSeats()
+        {
+            var (uid, token) = await SignIn();
+            var pending = new PendingWork();
+            var previous = SynchronizationContext.Current;
+            // The sign-in with the room the main client kept for this process, as RoomModule gets it; the window
+            // it then opens needs WPF, which fails here: that last step's error is kept by the context.
+            SynchronizationContext.SetSynchronizationContext(pending);
+            EventBus.Publish(new LongLoginEnd(uid, "", false, new EnterRoomEvent { RoomID = 20001 }) { Token = token });
+            SynchronizationContext.SetSynchronizationContext(previous);
+
+            var session = SC.Get<IRoomService>().GetRoomSession();
+            Assert.True(SpinWait.SpinUntil(() => session.GetRoomBaseInfo().RoomId == 20001, 10000));
+            Assert.Equal(uid, SC.Get<IUserService>().getUserSession().GetMasterProfile().Id);
+            Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
+        }
+
+        /// <summary>The main client's sign-in at the backend (uauth GetDevLogin, userstatus Login).</summary>
+        private async Task<(long, string)> SignIn()
+        {
+            var signIn = UauthPb.CommonSignInRes.Parser.ParseFrom(await Call("uauth.AuthExtObj", "GetDevLogin", new UauthPb.DevLoginReq { Name = ACCOUNT }, ""));
+            await Call("userstatus.UserStatusExtObj", "Login", new LoginReq { Key = signIn.LoginToken }, signIn.LoginToken);
+            return (signIn.UserId, signIn.LoginToken);
+        }
+
+        private async Task<ByteString> Call(string servant, string func, IMessage req, string token)
+        {
+            var input = new RPCInput { Obj = "valdero." + servant, Func = func, Req = req.ToByteString() };
+            input.Opt.Add("X-Token", token);
+            using (var client = new HttpClient())
+            {
+                var reply = await client.PostAsync("http://127.0.0.1:" + _room.BackendPort + "/", new ByteArrayContent(input.ToByteArray()));
+                return RPCOutput.Parser.ParseFrom(await reply.Content.ReadAsByteArrayAsync()).Rsp;
+            }
+        }
+    }
+
+    /// <summary>Runs the continuations of async handlers on the thread pool and keeps what they throw.</summary>
+    public class PendingWork : SynchronizationContext
+    {
+        public readonly List<Exception> Errors = new List<Exception>();
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                SetSynchronizationContext(this);
+                try { d(state); }
+                catch (Exception e) { lock (Errors) Errors.Add(e); }
+            });
+        }
+    }
+}
