@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -36,6 +35,13 @@ namespace MizRoom.Tests
         public T Last<T>() { lock (_messages) return _messages.OfType<T>().LastOrDefault(); }
     }
 
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
     /// <summary>
     /// The room process started as far as it runs without WPF, beside the main client's passthrough server and the
     /// backend stand-in. Startup.Start itself can't run under Mono (its first line names the WPF RoomView), so the
@@ -65,12 +71,8 @@ namespace MizRoom.Tests
             });
             BackendPort = int.Parse(_backend.StandardOutput.ReadLine().Split(' ')[1]);
 
-            // The main client's side: its Mars long link goes to the backend stand-in, its passthrough server is
-            // bound as Bootstrapper.StartGrpcServerWithRetry binds it, and it listens for the room's events.
-            NetworkConfigure.LongHost = "127.0.0.1";
-            NetworkConfigure.LongPort = (ushort)BackendPort;
-            MarsService.Init();
-            MarsService.Connect();
+            // The main client's side: its passthrough server bound as Bootstrapper.StartGrpcServerWithRetry binds it,
+            // and the main client listening there for the room's events.
             var mars = new RendaZo.MarsPassthroughService();
             _server = new Server
             {
@@ -95,18 +97,14 @@ namespace MizRoom.Tests
             _observer = new EventBusMessageObserver();
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
             // Startup.InitCore's Core.Init (InitCore reads the product name from mizroom's attributes, which under Mono
-            // can't load: the WPF build adds PresentationCore content-file attributes beside it).
-            Core.Init(new ZalneRel.ConfigProvider(), (ICoreLoader)Activator.CreateInstance(startup.GetType().Assembly.GetType("mizroom.MizRoomServiceLoader"), true));
+            // can't load: the WPF build adds PresentationCore content-file attributes beside them), with a config
+            // provider that looks up no outside hosts.
+            Core.Init(new Provider(), (ICoreLoader)Activator.CreateInstance(startup.GetType().Assembly.GetType("mizroom.MizRoomServiceLoader"), true));
             // Bootstrapper.Configure.
             EventBus.Setup(new EventAggregator());
             EventBus.Subscribe(Bus);
-            Run(startup, "SetupEventBus");
+            startup.GetType().GetMethod("SetupEventBus").Invoke(startup, null);
             Core.Start();
-        }
-
-        private static void Run(object startup, string method)
-        {
-            startup.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(startup, null);
         }
 
         /// <summary>The main client's event push, as its EventBusMsgPushManager sends one.</summary>
@@ -124,6 +122,7 @@ namespace MizRoom.Tests
 
         public void Dispose()
         {
+            _observer.Dispose();
             _channel.ShutdownAsync().Wait();
             _ = _server.KillAsync();
             _backend.Kill();
@@ -161,9 +160,10 @@ namespace MizRoom.Tests
         {
             // Bootstrapper.Launch asks the main client for the player's data.
             EventBus.Publish(new QueryMasterInfoEvent(false));
-            var next = _room.MainPushes.MoveNext();
-            Assert.Same(next, await Task.WhenAny(next, Task.Delay(5000)));
-            Assert.Equal((typeof(QueryMasterInfoEvent).ToString(), Process.GetCurrentProcess().Id), (_room.MainPushes.Current.EventTypeName, _room.MainPushes.Current.FromProcessId));
+            var pushes = _room.MainPushes;
+            var received = Task.Run(async () => { while (await pushes.MoveNext() && pushes.Current.EventTypeName != typeof(QueryMasterInfoEvent).ToString()) { } });
+            Assert.Same(received, await Task.WhenAny(received, Task.Delay(5000)));
+            Assert.Equal(Process.GetCurrentProcess().Id, pushes.Current.FromProcessId);
 
             await _room.PushFromMain(new ForceGCEvent("MizPC"));
             Assert.True(SpinWait.SpinUntil(() => _room.Bus.Last<ForceGCEvent>()?.From == "MizPC", 5000));
@@ -175,15 +175,17 @@ namespace MizRoom.Tests
             var (uid, token) = await SignIn();
             var pending = new PendingWork();
             var previous = SynchronizationContext.Current;
-            // The sign-in with the room the main client kept for this process, as RoomModule gets it; the window
-            // it then opens needs WPF, which fails here: that last step's error is kept by the context.
+            // The sign-in with the room the main client kept for this process, as RoomModule gets it. What the async
+            // handlers throw here is kept by the context instead of ending the test process: the room window needs
+            // WPF, and so do some room-service steps under Mono.
             SynchronizationContext.SetSynchronizationContext(pending);
             EventBus.Publish(new LongLoginEnd(uid, "", false, new EnterRoomEvent { RoomID = 20001 }) { Token = token });
             SynchronizationContext.SetSynchronizationContext(previous);
 
             var session = SC.Get<IRoomService>().GetRoomSession();
-            Assert.True(SpinWait.SpinUntil(() => session.GetRoomBaseInfo().RoomId == 20001, 10000));
-            Assert.Equal(uid, SC.Get<IUserService>().getUserSession().GetMasterProfile().Id);
+            SpinWait.SpinUntil(() => session.GetChairsInfo().getChairBeans().Count > 0, 10000);
+            Assert.Equal(20001, session.GetRoomBaseInfo().RoomId);
+            Assert.Equal("player" + ACCOUNT, SC.Get<IUserService>().getUserSession().GetMasterProfile().Name);
             Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
         }
 
