@@ -29,6 +29,7 @@ namespace BackendServer
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
         private readonly Dictionary<long, long> mLastRooms = new Dictionary<long, long>();
+        private readonly Dictionary<long, List<Greeting>> mGreetings = new Dictionary<long, List<Greeting>>();
 
         /// <summary>
         /// The game list's file (--games=): a JSON list of GameInfoSimple entries.
@@ -55,6 +56,10 @@ namespace BackendServer
                 ["chat.SendChat"] = (req, uid, opt) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
                 ["gift.Present"] = (req, uid, opt) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
                 ["manager.GameList"] = (req, uid, opt) => GameList(),
+                ["virtualroom.VirtualRoomEnter"] = (req, uid, opt) => VirtualRoomEnter(VirtualRoomEnterReq.Parser.ParseFrom(req), uid),
+                ["virtualroom.PTRoomEnter"] = (req, uid, opt) => PTRoomEnter(PTRoomEnterReq.Parser.ParseFrom(req), uid),
+                ["room.GetPCRoomGreetings"] = (req, uid, opt) => Greetings(uid),
+                ["room.PCRoomGreetingOperation"] = (req, uid, opt) => GreetingOperation(PCRoomGreetingOperationReq.Parser.ParseFrom(req), uid),
             };
         }
 
@@ -265,6 +270,66 @@ namespace BackendServer
                 res.GameListMd5 = BitConverter.ToString(md5.ComputeHash(bytes)).Replace("-", "").ToLowerInvariant();
             }
             return res;
+        }
+
+        /// <summary>
+        /// A virtual room (ceremony, family house) is entered in the pattern asked for.
+        /// </summary>
+        private VirtualRoomEnterRes VirtualRoomEnter(VirtualRoomEnterReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            return new VirtualRoomEnterRes { Pattern = req.Pattern, RoomId = req.RoomId, RoomName = "room" + req.RoomId };
+        }
+
+        /// <summary>
+        /// A play-together room is entered with the caller as its player.
+        /// </summary>
+        private PTRoomEnterRes PTRoomEnter(PTRoomEnterReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            var res = new PTRoomEnterRes { RoomId = req.RoomId };
+            res.Players.Add(new PTRoomPlayer { Player = NewPlayer(uid) });
+            return res;
+        }
+
+        /// <summary>
+        /// The caller's room greetings (CTO), in the order added.
+        /// </summary>
+        private GetPCRoomGreetingsRes Greetings(long uid)
+        {
+            CheckLoggedIn(uid);
+            var res = new GetPCRoomGreetingsRes();
+            if (mGreetings.TryGetValue(uid, out var list))
+            {
+                res.Items.AddRange(list.Select(g => g.Clone()));
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// Adds a greeting (the next index), or changes or deletes the one with the item's index.
+        /// </summary>
+        private PCRoomGreetingOperationRes GreetingOperation(PCRoomGreetingOperationReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            if (!mGreetings.TryGetValue(uid, out var list))
+            {
+                mGreetings[uid] = list = new List<Greeting>();
+            }
+            var item = list.FirstOrDefault(g => g.Index == req.Item.Index);
+            switch (req.Type)
+            {
+                case PCRoomGreetingOperationType.PcAdd:
+                    list.Add(new Greeting { Index = list.Count == 0 ? 1 : list.Max(g => g.Index) + 1, Content = req.Item.Content });
+                    break;
+                case PCRoomGreetingOperationType.PcModify when item != null:
+                    item.Content = req.Item.Content;
+                    break;
+                case PCRoomGreetingOperationType.PcDel:
+                    list.Remove(item);
+                    break;
+            }
+            return new PCRoomGreetingOperationRes();
         }
 
         private void Broadcast(long roomId, long except, int cmd, IMessage body)

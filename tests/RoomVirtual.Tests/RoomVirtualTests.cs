@@ -1,0 +1,166 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Pb;
+using ServiceApi.Genie;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using ServiceApi.User;
+using Xunit;
+using ZalneRel.IntimateCeremony;
+using ZalneRel.PlayTogether;
+using ZalneRel.Transporter;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RoomVirtual.Tests
+{
+    /// <summary>
+    /// The room process's services these jobs use, registered as its loader (012's MizRoomServiceLoader, with 025's
+    /// RoomModule for the room service) registers them, Genie started as it starts it.
+    /// </summary>
+    public class RoomProcessLoader : ICoreLoader
+    {
+        public void RegisterService()
+        {
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Bean.IDataBeanSyncService), "ServiceImpl.Bean.DataBeanSyncService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
+            ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Live.ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
+            ServiceCenter.Instance.RegisterService(typeof(IGenieService), "ServiceImpl.Genie.GenieService");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+        }
+
+        public void RegisterModule()
+        {
+            SC.Start(typeof(IGenieService));
+        }
+    }
+
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
+    /// <summary>
+    /// The backend stand-in with its client link; the player signed in and the room service started, as the room
+    /// process has them before a room's pages open.
+    /// </summary>
+    public class BackendFixture : IDisposable
+    {
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "virtualroom" };
+        public const long UID = 10001;
+        private readonly Process _server;
+
+        public BackendFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --push-port=0 --servants=" + string.Join(",", Servants))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            var port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, port.ToString()) { IsSelected = true }).ToList();
+            // The room process's Bootstrapper.Configure sets up the event bus before the services start.
+            EventBus.Setup(new Stylet.EventAggregator());
+            Core.Init(new Provider(), new RoomProcessLoader());
+            Core.Start();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
+            Assert.Null(SC.Get<IUserService>().getLoginManager().requestToken(1, UID.ToString(), "password", false, false, false).Result);
+            SC.Start(typeof(IRoomService));
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+
+    public class RoomVirtualTests : IClassFixture<BackendFixture>
+    {
+        // R4: the ceremony (IC) and family (house) rooms, as RoomModule enters them on EnterICVirtualRoomEvent and
+        // EnterFamilyVirtualRoomEvent.
+        [Fact]
+        public async Task CeremonyAndFamilyRoomsAreEnteredInTheirPattern()
+        {
+            var ic = await VirtualRoomService.EnterRoom(VirtualRoomPattern.Ic, "ic-7", false, EnterVirtualRoomWay.EvrwNone);
+            var house = await VirtualRoomService.EnterRoom(VirtualRoomPattern.House, "house-8", true, EnterVirtualRoomWay.EvrwMsg);
+
+            Assert.True(ic.IsSuccess);
+            Assert.Equal("ic-7", ic.Data.RoomId);
+            Assert.Equal(VirtualRoomPattern.Ic, ic.Data.Pattern);
+            Assert.True(house.IsSuccess);
+            Assert.Equal("house-8", house.Data.RoomId);
+            Assert.Equal(VirtualRoomPattern.House, house.Data.Pattern);
+        }
+
+        // R4: play-together, as RoomModule enters it on EnterPTVirtualRoomEvent.
+        [Fact]
+        public async Task PlayTogetherRoomIsEnteredWithThePlayerIn()
+        {
+            var result = await PlayTogetherService.EnterRoom("pt-9");
+
+            Assert.True(result.IsSuccess);
+            Assert.Equal("pt-9", result.Data.RoomId);
+            Assert.Equal(new[] { BackendFixture.UID }, result.Data.Players.Select(p => p.Player.Id));
+        }
+
+        // R4: the genie's settings pushed in the room (rank config, level equities) are what the genie pages read.
+        [Fact]
+        public async Task PushedGenieRankAndEquitiesReachTheGenieService()
+        {
+            var genie = SC.Get<IGenieService>();
+            var equities = new GenieAvatarLevelEquityConf();
+            equities.EquityConf.Add(new GenieAvatarLevelEquity { Name = "halo" });
+
+            Push(291, new GenieRankConfChange { RankConfId = 42 });  // CMD.G_BROADCAST_GENIE_CHAIR_RANK_CONF
+            Push(288, equities);  // CMD.G_USER_GENIE_EFFECTIVE_INFO
+
+            Assert.True(await Wait(() => genie.GetGenieBaseInfo().CurrentRankConfId == 42));
+            Assert.True(await Wait(() => genie.GetGenieAvatarLevelEquityInfo().Equities?.SingleOrDefault()?.Name == "halo"));
+        }
+
+        // R5: the room greetings (CTO) as the greeting settings page adds, edits and lists them.
+        [Fact]
+        public async Task GreetingsAddedAndEditedAreTheRoomsGreetings()
+        {
+            var greetings = SC.Get<IRoomService>().GetRoomBaseMgr().GetGreetingCtrl();
+
+            Assert.True(await greetings.PCRoomGreetingOperation(new GreetingBean { Content = "welcome" }, PCRoomGreetingOperationType.PcAdd));
+            Assert.True(await greetings.PCRoomGreetingOperation(new GreetingBean { Content = "hello" }, PCRoomGreetingOperationType.PcAdd));
+            var first = (await greetings.GetPCRoomGreetingsAsync()).Items.First();
+            Assert.True(await greetings.PCRoomGreetingOperation(new GreetingBean { Index = first.Index, Content = "welcome back" }, PCRoomGreetingOperationType.PcModify));
+
+            Assert.Equal(new[] { "welcome back", "hello" }, (await greetings.GetPCRoomGreetingsAsync()).Items.Select(g => g.Content));
+        }
+
+        private static void Push(int cmd, IMessage body)
+        {
+            MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = body.ToByteString() }.ToByteArray());
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(50);
+            }
+            return condition();
+        }
+    }
+}
