@@ -68,6 +68,19 @@ namespace RoomVirtual.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
+            try
+            {
+                Start();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        private void Start()
+        {
             var port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
             var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
 
