@@ -17,6 +17,9 @@ namespace mizroom
             ModuleMgr.Register(new AppModule.AppModule());
             ModuleMgr.Register(new ZalneRel.AppEventReporter());
             ModuleMgr.Register(new FentaVan.RoomModule.RoomModule());
+            ModuleMgr.Register(new FentaVan.EffectCtrlModule());
+            ModuleMgr.Register(new FentaVan.BagModule.BagModule());
+            ModuleMgr.Register(new FentaVan.EggModule.EggModule());
             ModuleMgr.Register(new TorviVan.Nobility.NobilityModule());
             // 注册UI
             ModuleMgr.Register(new ZalneRel.BaseModuleCtr());
@@ -88,6 +91,46 @@ namespace mizroom
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                             typeof(ServiceApi.Coupon.ICouponService),
                             "ServiceImpl.Coupon.CouponService");
+            // The room pages' services (their modules above start some of them).
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Effect.IEffectService),
+                "ServiceImpl.Effect.EffectService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Egg.IEggService),
+                "ServiceImpl.Egg.EggService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.ShowMode.IShowModeService),
+                "ServiceImpl.ShowMode.ShowModeService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Clan.IClanService),
+                "ServiceImpl.Clan.ClanService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.LuckyDraw.ILuckyDrawService),
+                "ServiceImpl.LuckyDraw.LuckyDrawService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.MobaGame.IMobaGameService),
+                "ServiceImpl.MobaGame.MobaGameService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.RedEnvelope.IRedEnvelopeService),
+                "ServiceImpl.RedEnvelope.RedEnvelopeService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.RoomPattern.IRoomPatternService),
+                "ServiceImpl.RoomPattern.RoomPatternService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Room.IRoomPendantService),
+                "ServiceImpl.Room.RoomPendantService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Room.IRoomVoteServer),
+                "ServiceImpl.Room.RoomVoteServer");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.SongList.ISongListService),
+                "ServiceImpl.SongList.SongListService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.TeacherStudent.ITeacherStudentService),
+                "ServiceImpl.TeacherStudent.TeacherStudentService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Egg.IEggModuleService),
+                "FentaVan", "FentaVan.EggModule.EggModuleService");
         }
         private void initDataBeanSyncService()
         {
