@@ -51,6 +51,9 @@ namespace mizroom
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.User.IUserService),
                 "ServiceImpl.User.UserService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Room.IMusicPlayerService),
+                "ServiceImpl.Room.MusicPlayerService");
 
             // 注册大厅相关服务
             LibCore.Service.ServiceCenter.Instance.RegisterService(

@@ -36,5 +36,28 @@ namespace ZalneRel.Utils
                     list.Remove(server);
             }
         }
+
+        /// <summary>
+        /// Hands a route link's command ("valdero://...?dyaction=xxx&amp;...": "valdero.xxx") with the link's query to
+        /// the receivers registered for it; a link without a dyaction has no command.
+        /// </summary>
+        public static void Dispatch(string url)
+        {
+            if (string.IsNullOrEmpty(url) || url.IndexOf("dyaction") == -1 || !System.Uri.TryCreate(url, System.UriKind.Absolute, out var uri))
+                return;
+            string action = System.Web.HttpUtility.ParseQueryString(uri.Query).Get("dyaction");
+            if (string.IsNullOrEmpty(action))
+                return;
+            string cmdID = "valdero." + action;
+            List<IRoutingPro> servers;
+            lock (_servers)
+            {
+                if (!_servers.TryGetValue(cmdID, out var list))
+                    return;
+                servers = new List<IRoutingPro>(list);
+            }
+            foreach (var server in servers)
+                server.OnRoutingProPush(cmdID, uri.Query);
+        }
     }
 }

@@ -41,6 +41,7 @@ namespace DrateZo
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FileUpload.IFileUploadService), "ServiceImpl.App.FileUploadService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.User.IUserService), "ServiceImpl.User.UserService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Room.IRoomService), "ServiceImpl.Room.RoomService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Room.IMusicPlayerService), "ServiceImpl.Room.MusicPlayerService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Hall.IHallService), "ServiceImpl.Hall.HallService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Hall.IAppHallService), "ServiceImpl.Hall.AppHallService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Hall.IRadioFriendService), "ServiceImpl.Hall.RadioFriendService");

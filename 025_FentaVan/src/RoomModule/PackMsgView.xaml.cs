@@ -133,6 +133,12 @@ namespace FentaVan.RoomModule
 
         }
 
+        // The gift button opens the room's gift board (GiftBoardViewModel handles the action).
+        private void BtnGiftBoard_Click(object sender, RoutedEventArgs e)
+        {
+            EventBus.Publish(new FentaVan.Event.Action.RoomAction.OpenGiftBoardAction());
+        }
+
         //活动状态
         public void Handle(SubInfoActivity message)
         {

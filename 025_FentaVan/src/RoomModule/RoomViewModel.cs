@@ -7,6 +7,7 @@ using ZalneRel.UIEvent;
 using ZalneRel.Utils;
 using TorviVan.Nobility;
 using static FentaVan.Event.Action.RoomAction;
+using FentaVan.GiftModule;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.Bottom;
 using FentaVan.RoomModule.Live;
@@ -486,6 +487,9 @@ namespace FentaVan.RoomModule
             }
         }
 
+        /// <summary>The gift board; RoomView hosts its view in a popup.</summary>
+        public GiftBoardViewModel GiftBoardViewModel { get; private set; }
+
         public RoomNavBarViewModel RoomNavBarViewModel
         {
             get => _roomNavBarViewModel;
@@ -866,6 +870,9 @@ namespace FentaVan.RoomModule
             ShowPaoPaoAnimationViewModel paoPaoVm = new ShowPaoPaoAnimationViewModel();
             this.AddChild(paoPaoVm);
             this.m_PaoPaoAnim = paoPaoVm;
+            GiftBoardViewModel giftBoardVm = new GiftBoardViewModel();
+            this.AddChild(giftBoardVm);
+            this.GiftBoardViewModel = giftBoardVm;
         }
 
         // Phase 3, once per room view model: the room's channel subscriptions and the player's genie.

@@ -6,7 +6,7 @@ using System.Windows.Controls;
 namespace Stylet.Xaml
 {
     /// <summary>
-    /// View.Model on a ContentControl shows the model's view in it: the view is found by name,
+    /// View.Model on a ContentControl (or another element's [ContentProperty], e.g. a Popup's Child) shows the model's view in it: the view is found by name,
     /// created, bound to the model, and given to the model when it is a Screen.
     /// </summary>
     public static class View
@@ -21,11 +21,20 @@ namespace Stylet.Xaml
 
         private static void OnModelChanged(DependencyObject target, DependencyPropertyChangedEventArgs e)
         {
-            if (!(target is ContentControl host))
+            object view = e.NewValue == null ? null : ViewManager.CreateAndBindViewForModel(e.NewValue);
+            if (target is ContentControl host)
             {
-                throw new InvalidOperationException($"View.Model is set on a {target?.GetType().FullName}; it needs a ContentControl");
+                host.Content = view;
+                return;
             }
-            host.Content = e.NewValue == null ? null : ViewManager.CreateAndBindViewForModel(e.NewValue);
+            // Any other host (e.g. a Popup) gets the view in the property its [ContentProperty] names.
+            var attribute = (System.Windows.Markup.ContentPropertyAttribute)Attribute.GetCustomAttribute(target.GetType(), typeof(System.Windows.Markup.ContentPropertyAttribute));
+            var property = attribute == null ? null : target.GetType().GetProperty(attribute.Name);
+            if (property == null)
+            {
+                throw new InvalidOperationException($"View.Model is set on a {target?.GetType().FullName}; it needs a ContentControl or a [ContentProperty]");
+            }
+            property.SetValue(target, view);
         }
     }
 }
