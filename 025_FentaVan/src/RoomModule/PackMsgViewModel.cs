@@ -20,9 +20,14 @@ namespace FentaVan.RoomModule
             _giftAnimationMgr = giftAnimationMgr;
             ActivityCenterViewModel = new ActivityCenterViewModel();
             AddChild(ActivityCenterViewModel);
+            RoomMsgViewModel = new RoomMsgViewModel();
+            AddChild(RoomMsgViewModel);
         }
 
         public ActivityCenterViewModel ActivityCenterViewModel { get; }
+
+        /// <summary>The room's chat tabs (RoomMsgView, whose clan tab holds CTOMsgView).</summary>
+        public RoomMsgViewModel RoomMsgViewModel { get; }
 
         /// <summary>
         /// The activity the activity center shows first.

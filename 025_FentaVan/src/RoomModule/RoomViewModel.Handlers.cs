@@ -42,7 +42,7 @@ namespace FentaVan.RoomModule
     /// <summary>
     /// The handlers of the room's events that no other piece of RoomViewModel holds.
     /// </summary>
-    public partial class RoomViewModel
+    public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>
     {
         #region 悬浮球：按住鼠标发言
 
@@ -501,5 +501,13 @@ namespace FentaVan.RoomModule
         }
 
         #endregion
+
+        // The sign-up count of the draw LuckyDrawModule.LaunchLuckDraw started: the countdown window where the
+        // draw is started or cancelled shows it.
+        public void Handle(ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent message)
+        {
+            var startVm = SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.LuckyDraw.LuckyDrawStartViewModel>() as FentaVan.LuckyDraw.LuckyDrawStartViewModel;
+            startVm?.SetData(message.GetSignUpCount(), message.GetEndTime());
+        }
     }
 }

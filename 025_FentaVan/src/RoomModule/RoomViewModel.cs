@@ -873,6 +873,8 @@ namespace FentaVan.RoomModule
             GiftBoardViewModel giftBoardVm = new GiftBoardViewModel();
             this.AddChild(giftBoardVm);
             this.GiftBoardViewModel = giftBoardVm;
+            // The room's one single-live link view model hears the link pushes from the start.
+            _ = Live.Pop.SingleLiveInviteViewModel.Instance;
         }
 
         // Phase 3, once per room view model: the room's channel subscriptions and the player's genie.
