@@ -55,6 +55,7 @@ namespace FentaVan.RoomModule
             Log.L.info($"[进房优化] PackMsgViewModel开始业务初始化: source={source}, roomId={roomId}");
             _readyRoomId = roomId;
             ActivityCenterViewModel.OnApiDataReady(roomId, source);
+            RoomMsgViewModel.OnApiDataReady(roomId, source);
             (View as PackMsgView)?.OnBusinessReady();
         }
 
