@@ -20,9 +20,14 @@ namespace FentaVan.RoomModule
             _giftAnimationMgr = giftAnimationMgr;
             ActivityCenterViewModel = new ActivityCenterViewModel();
             AddChild(ActivityCenterViewModel);
+            RoomMsgViewModel = new RoomMsgViewModel();
+            AddChild(RoomMsgViewModel);
         }
 
         public ActivityCenterViewModel ActivityCenterViewModel { get; }
+
+        /// <summary>The room's chat tabs (RoomMsgView, whose clan tab holds CTOMsgView).</summary>
+        public RoomMsgViewModel RoomMsgViewModel { get; }
 
         /// <summary>
         /// The activity the activity center shows first.
@@ -50,6 +55,7 @@ namespace FentaVan.RoomModule
             Log.L.info($"[进房优化] PackMsgViewModel开始业务初始化: source={source}, roomId={roomId}");
             _readyRoomId = roomId;
             ActivityCenterViewModel.OnApiDataReady(roomId, source);
+            RoomMsgViewModel.OnApiDataReady(roomId, source);
             (View as PackMsgView)?.OnBusinessReady();
         }
 
