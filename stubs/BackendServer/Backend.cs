@@ -29,6 +29,7 @@ namespace BackendServer
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
         private readonly Dictionary<long, long> mLastRooms = new Dictionary<long, long>();
+        private readonly Dictionary<long, NewRoomPattern> mPatterns = new Dictionary<long, NewRoomPattern>();
 
         /// <summary>
         /// The game list's file (--games=): a JSON list of GameInfoSimple entries.
@@ -52,6 +53,9 @@ namespace BackendServer
                 ["room.EnterRoom"] = (req, uid, opt) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
                 ["room.LeaveRoom"] = (req, uid, opt) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
                 ["room.GetPlayerList"] = (req, uid, opt) => PlayerList(opt, uid),
+                ["room.SitChair"] = (req, uid, opt) => SitChair(ChairSitReq.Parser.ParseFrom(req), uid),
+                ["room.LeaveChair"] = (req, uid, opt) => LeaveChair(ChairLeaveReq.Parser.ParseFrom(req), uid),
+                ["room.ChangeRoomSet"] = (req, uid, opt) => ChangeRoomSet(ChangeRoomSetReq.Parser.ParseFrom(req), uid),
                 ["chat.SendChat"] = (req, uid, opt) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
                 ["gift.Present"] = (req, uid, opt) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
                 ["manager.GameList"] = (req, uid, opt) => GameList(),
@@ -218,6 +222,45 @@ namespace BackendServer
                 res.Value.AddRange(members.Select(NewScenePlayer));
             }
             return res;
+        }
+
+        /// <summary>
+        /// The target player sits on the chair, or leaves it: the chair's new content goes to every member of the
+        /// caller's room, the caller too.
+        /// </summary>
+        private ChairSitRes SitChair(ChairSitReq req, long uid)
+        {
+            BroadcastChair(uid, new Chair { Id = req.ChairId, Player = NewScenePlayer(req.TargetId) });
+            return new ChairSitRes();
+        }
+
+        private ChairLeaveRes LeaveChair(ChairLeaveReq req, long uid)
+        {
+            BroadcastChair(uid, new Chair { Id = req.ChairId });
+            return new ChairLeaveRes();
+        }
+
+        private void BroadcastChair(long uid, Chair chair)
+        {
+            CheckLoggedIn(uid);
+            mLastRooms.TryGetValue(uid, out var roomId);
+            Broadcast(roomId, 0, CMD.BROADCAST_CHAIR, new BroadcastChair { ChairId = chair.Id, Chair = chair });
+        }
+
+        /// <summary>
+        /// A setting of the caller's room changed (the pattern kept): its settings go to every member, the caller too.
+        /// </summary>
+        private ChangeRoomSetRes ChangeRoomSet(ChangeRoomSetReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            mLastRooms.TryGetValue(uid, out var roomId);
+            if (req.ChangeType == ChangeRoomSetType.CrstPattern)
+            {
+                mPatterns[roomId] = req.NewPattern;
+            }
+            mPatterns.TryGetValue(roomId, out var pattern);
+            Broadcast(roomId, 0, CMD.BROADCAST_ROOM_SET, new BroadcastRoomSet { Name = "room" + roomId, NewPattern = pattern });
+            return new ChangeRoomSetRes();
         }
 
         /// <summary>

@@ -192,7 +192,7 @@ namespace FentaVan.ShowMode
         private async void ChangeModeAsync(SingleLiveTplType type)
         {
             RoomSettingBean Bean = new RoomSettingBean(RoomBaseInfo).SetSingleLiveTplType(type);
-            var err = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(Bean, ChangeRoomSetType.PICT_SINGLE_LIVE);
+            var err = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(Bean, ChangeRoomSetType.CrstSingleLiveTpl);
             if (err != null)
             {
                 MzToastViewModel.Show(err.ErrorMsg);

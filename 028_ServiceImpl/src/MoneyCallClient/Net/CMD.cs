@@ -2,33 +2,34 @@ namespace MoneyCallClient.Net
 {
     /// <summary>
     /// Command ids of the backend's room pushes (ServerPush.CmdId). RoomPush uses them both cast and as plain
-    /// ints, hence constants; numbered in the order RoomPush names them. The backend stand-in sends the same ids.
+    /// ints, hence constants; numbered in the order RoomPush names them, except the seat
+    /// and room-setting pushes, which carry the RoomCmdId numbers ChairMsgPushCtrl observes. The backend stand-in sends the same ids.
     /// </summary>
     public static class CMD
     {
         public const int BROADCAST_PLAYER_ENTER = 1;
         public const int BROADCAST_PLAYER_LEAVE = 2;
-        public const int BROADCAST_ROOM_SET = 3;
+        public const int BROADCAST_ROOM_SET = 100028;
         public const int BROADCAST_FORBID_SPEAK = 4;
         public const int BROADCAST_KICKOUT = 5;
         public const int POST_KICKOUT = 6;
         public const int BROADCAST_SET_ROOM_ADMIN = 7;
         public const int BROADCAST_CLOSE_ROOM = 8;
         public const int BROADCAST_CLOSE_ROOM_RECEPTION = 9;
-        public const int BROADCAST_CHAIR_STATUS = 10;
-        public const int BROADCAST_SPEAK = 11;
-        public const int BROADCAST_SPEAK_ONOFF = 12;
-        public const int BROADCAST_ACCOMPANY_ONOFF = 13;
-        public const int BROADCAST_CHAIR = 14;
+        public const int BROADCAST_CHAIR_STATUS = 100102;
+        public const int BROADCAST_SPEAK = 100104;
+        public const int BROADCAST_SPEAK_ONOFF = 100105;
+        public const int BROADCAST_ACCOMPANY_ONOFF = 100106;
+        public const int BROADCAST_CHAIR = 100110;
         public const int G_BROADCAST_SHOW_BIG_SHOT = 15;
-        public const int BROADCAST_CHAIR_SIT = 16;
-        public const int BROADCAST_CHAIR_MOVE = 17;
-        public const int BROADCAST_CHAIR_LEAVE = 18;
-        public const int CHARGESTAGE__BROADCAST_QUEUE_OPT = 19;
-        public const int BROADCAST_ADMIN_OPT = 20;
-        public const int BROADCAST_QUEUE_BAN = 21;
-        public const int BROADCAST_QUEUE_CLEAR = 22;
-        public const int BROADCAST_QUEUE_ADD = 23;
+        public const int BROADCAST_CHAIR_SIT = 100111;
+        public const int BROADCAST_CHAIR_MOVE = 100112;
+        public const int BROADCAST_CHAIR_LEAVE = 100113;
+        public const int CHARGESTAGE__BROADCAST_QUEUE_OPT = 100115;
+        public const int BROADCAST_ADMIN_OPT = 100118;
+        public const int BROADCAST_QUEUE_BAN = 100114;
+        public const int BROADCAST_QUEUE_CLEAR = 100116;
+        public const int BROADCAST_QUEUE_ADD = 100119;
         public const int BROADCAST_CHAT = 24;
         public const int BROADCAST_PLAY_DICE = 25;
         public const int BROADCAST_START_MATE_CHOICE = 26;

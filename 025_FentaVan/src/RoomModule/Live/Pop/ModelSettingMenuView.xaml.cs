@@ -343,7 +343,7 @@ namespace FentaVan.RoomModule.Live.Pop
         {
             var roomSettingBean = new RoomSettingBean(RoomBaseInfo).setNewRoomPattern(roomPattern);
             var error = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(roomSettingBean,
-                ChangeRoomSetType.RoomPattern_VAL);
+                ChangeRoomSetType.CrstPattern);
             if (error != null)
             {
                 CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
@@ -376,7 +376,7 @@ namespace FentaVan.RoomModule.Live.Pop
         {
             var roomSettingBean = new RoomSettingBean(RoomBaseInfo).setRoomVoice(roomVoice);
             var error = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(roomSettingBean,
-                ChangeRoomSetType.RoomVoice_VAL);
+                ChangeRoomSetType.CrstVoice);
             if (error != null)
             {
                 CustomToast.MzToastViewModel.Show(error.ErrorMsg, SC.Get<IMivaniaWindowManager>().GetRoomWindow("FentaVan.RoomModule.RoomViewModel"), 3000);
