@@ -1,4 +1,4 @@
-// Stand-in for the client's backend server: the calls of login, the player's data, the room and the game list, answered with each call's response type.
+// Stand-in for the client's backend server: the calls of login, the player's data, the room, its ranking, the egg and the game list, answered with each call's response type.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +29,8 @@ namespace BackendServer
         private readonly Dictionary<long, HashSet<long>> mRooms = new Dictionary<long, HashSet<long>>();
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
         private readonly Dictionary<long, long> mLastRooms = new Dictionary<long, long>();
+        // Per room, what each player has given (wealth, rank type 1) and received (charm, type 2), in gifts.
+        private readonly Dictionary<long, Dictionary<long, long>[]> mRoomRanks = new Dictionary<long, Dictionary<long, long>[]>();
 
         /// <summary>
         /// The game list's file (--games=): a JSON list of GameInfoSimple entries.
@@ -54,6 +56,8 @@ namespace BackendServer
                 ["room.GetPlayerList"] = (req, uid, opt) => PlayerList(opt, uid),
                 ["chat.SendChat"] = (req, uid, opt) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
                 ["gift.Present"] = (req, uid, opt) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
+                ["room.GetRoomRankList"] = (req, uid, opt) => RoomRank(GetRoomRankReq.Parser.ParseFrom(req), opt, uid),
+                ["taste.Taste"] = (req, uid, opt) => Taste(TasteReq.Parser.ParseFrom(req), uid),
                 ["manager.GameList"] = (req, uid, opt) => GameList(),
             };
         }
@@ -244,9 +248,59 @@ namespace BackendServer
             res.ToIds.Add(req.ToId);
             foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
             {
+                if (!mRoomRanks.TryGetValue(room, out var ranks))
+                {
+                    mRoomRanks[room] = ranks = new[] { new Dictionary<long, long>(), new Dictionary<long, long>() };
+                }
+                ranks[0].TryGetValue(uid, out var given);
+                ranks[0][uid] = given + req.GiftNum;
+                ranks[1].TryGetValue(req.ToId, out var received);
+                ranks[1][req.ToId] = received + req.GiftNum;
                 Broadcast(room, 0, GIFT_BROADCAST, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
             }
             return res;
+        }
+
+        /// <summary>
+        /// The room's ranking (the "roomid" option's room, else the caller's last): type 1 the givers, type 2 the
+        /// receivers, by gifts, highest first, with the caller's own place; every period counts since the start.
+        /// </summary>
+        private GetRoomRankRes RoomRank(GetRoomRankReq req, IDictionary<string, string> opt, long uid)
+        {
+            if (!(opt.TryGetValue("roomid", out var room) && long.TryParse(room, out var roomId) && mRooms.ContainsKey(roomId)))
+            {
+                mLastRooms.TryGetValue(uid, out roomId);
+            }
+            var res = new GetRoomRankRes { MyRank = new Rank1 { Id = uid } };
+            if (req.Type >= 1 && req.Type <= 2 && mRoomRanks.TryGetValue(roomId, out var ranks))
+            {
+                foreach (var entry in ranks[req.Type - 1].OrderByDescending(e => e.Value))
+                {
+                    var rank = new Rank { Id = entry.Key, Name = "player" + entry.Key, Value = entry.Value, Ranking = res.RoomRankList.Count + 1 };
+                    res.RoomRankList.Add(rank);
+                    if (entry.Key == uid)
+                    {
+                        res.MyRank.Value = rank.Value;
+                        res.MyRank.Ranking = rank.Ranking;
+                    }
+                }
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// An egg cracked: its record (command 401101) goes to the caller, and to every member of the room the caller entered last
+        /// when the request opens it to them.
+        /// </summary>
+        private TasteRes Taste(TasteReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            if (mLastRooms.TryGetValue(uid, out var room) && mRooms[room].Contains(uid))
+            {
+                var record = new TasteRecord { PlayerId = (ulong)uid, PlayerNickname = "player" + uid, RoomId = room };
+                Broadcast(room, 0, (int)TasteCmdId.TasteCmdId, record, req.Open ? null : (long?)uid);
+            }
+            return new TasteRes();
         }
 
         /// <summary>
@@ -267,11 +321,11 @@ namespace BackendServer
             return res;
         }
 
-        private void Broadcast(long roomId, long except, int cmd, IMessage body)
+        private void Broadcast(long roomId, long except, int cmd, IMessage body, long? only = null)
         {
             var push = new ServerPush { CmdId = cmd, Body = body.ToByteString() };
             push.Opt.Add("roomid", roomId.ToString());
-            foreach (var member in mRooms[roomId].Where(m => m != except))
+            foreach (var member in mRooms[roomId].Where(m => m != except && (only == null || m == only)))
             {
                 if (!mPushes.TryGetValue(member, out var pushes))
                 {

@@ -1,0 +1,162 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Pb;
+using ServiceApi.Egg;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using ServiceApi.User;
+using Stylet;
+using Xunit;
+using ZalneRel.Transporter;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RoomGift.Tests
+{
+    /// <summary>
+    /// The services the room's gift, ranking and egg pages use, registered by name as the programs register them
+    /// (the room and coupon services as mizroom's loader, the egg service as MizPC's CoreLoader) and started as they start them.
+    /// </summary>
+    public class Loader : ICoreLoader
+    {
+        public void RegisterService()
+        {
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.IAppService), "ServiceImpl.App.AppService");
+            ServiceCenter.Instance.RegisterService(typeof(IUserService), "ServiceImpl.User.UserService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Live.ILiveService), "ALBENOR.VoiceService.Client", "ServiceImpl.Live.LiveSvr");
+            ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Coupon.ICouponService), "ServiceImpl.Coupon.CouponService");
+            ServiceCenter.Instance.RegisterService(typeof(IEggService), "ServiceImpl.Egg.EggService");
+        }
+
+        public void RegisterModule()
+        {
+            // mizroom's: the coupon service registers the gift service.
+            SC.Start(typeof(ServiceApi.Coupon.ICouponService));
+        }
+    }
+
+    public class Provider : IConfigProvider
+    {
+        public void InitDefault() { }
+        public void InitEnv(RunEnv runEnv) { }
+        public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
+    }
+
+    /// <summary>
+    /// The backend stand-in with its client link, the services pointed at it as ServiceImpl.Tests does.
+    /// </summary>
+    public class BackendFixture : IDisposable
+    {
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "taste" };
+        public readonly int Port;
+        private readonly Process _server;
+
+        public BackendFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            var mono = Type.GetType("Mono.Runtime") != null;
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=" + string.Join(",", Servants))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            // The bus as mizroom's Bootstrapper.Configure sets it up before Core.Start.
+            EventBus.Setup(new EventAggregator());
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, Port.ToString()) { IsSelected = true }).ToList();
+            Core.Init(new Provider(), new Loader());
+            Core.Start();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+
+    public class RoomGiftTests : IClassFixture<BackendFixture>
+    {
+        private const long ME = 10001;
+        private readonly BackendFixture _backend;
+
+        public RoomGiftTests(BackendFixture backend)
+        {
+            _backend = backend;
+        }
+
+        private async Task<IRoomService> EnterRoom(long roomId)
+        {
+            if (!SC.Get<IUserService>().isLogined())
+            {
+                Assert.Null(await SC.Get<IUserService>().getLoginManager().requestToken(1, ME.ToString(), "password", false, false, false));
+            }
+            SC.Start(typeof(IRoomService));
+            var room = SC.Get<IRoomService>();
+            var ticket = new RoomTicket();
+            ticket.setRoomId(roomId);
+            Assert.Null(await room.GetRoomBaseMgr().EnterRoom(ticket));
+            return room;
+        }
+
+        [Fact]
+        public async Task RoomRankingShowsTheGiverInWealthAndTheReceiverInCharm()
+        {
+            var room = await EnterRoom(20101);
+            var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "ranked");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20101 });
+            Assert.True((await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
+
+            // The wealth and charm pages' day tabs (WealthRankingViewModel: type 1, CharmRankingViewModel: type 2).
+            var ranks = room.GetRoomBaseMgr().GetRankListCtrl();
+            await ranks.GetRoomWealthOrCharm(1, 1);
+            await ranks.GetRoomWealthOrCharm(2, 1);
+
+            var info = room.GetRoomSession().GetRankListInfo();
+            Assert.Equal(new[] { (ME, 3L) }, info.getDayWealthList().Select(r => (r.Id, r.RankValue)));
+            Assert.Equal(new[] { (guest.Uid, 3L) }, info.getDayCharmList().Select(r => (r.Id, r.RankValue)));
+        }
+
+        private class EggEvents : IHandle<EggEvent.EggRecordEvent>
+        {
+            public readonly TaskCompletionSource<TasteRecord> Record = new TaskCompletionSource<TasteRecord>();
+
+            public void Handle(EggEvent.EggRecordEvent message) => Record.TrySetResult(message.GetCrackEggRecord());
+        }
+
+        [Fact]
+        public async Task CrackedEggsRecordComesBackAsAnEggEvent()
+        {
+            await EnterRoom(20102);
+            SC.Start(typeof(IEggService));
+            var events = new EggEvents();
+            EventBus.Subscribe(events);
+            try
+            {
+                // The egg panel's crack, its record not opened to the room: the backend pushes it to the player only.
+                Assert.Null(await SC.Get<IEggService>().CrackEggAsync(false));
+
+                Assert.Same(events.Record.Task, await Task.WhenAny(events.Record.Task, Task.Delay(10000)));
+                var record = await events.Record.Task;
+                Assert.Equal(((ulong)ME, 20102L), (record.PlayerId, record.RoomId));
+            }
+            finally
+            {
+                EventBus.UnSubscribe(events);
+            }
+        }
+    }
+}
