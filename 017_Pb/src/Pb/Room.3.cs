@@ -96,18 +96,7 @@ namespace Pb {
         [pbr::OriginalName("CRST_SINLE_LIVE_ONE_CHAIR_BG_IMG")] CrstSinleLiveOneChairBgImg = 16,
         [pbr::OriginalName("CRST_SIT_CHAIR_ORDER_SONG")] CrstSitChairOrderSong = 17,
         [pbr::OriginalName("CRST_AUTO_INVITE_FAMILY_MEMBER")] CrstAutoInviteFamilyMember = 18,
-        [pbr::OriginalName("ChangeBaseInfo")] ChangeBaseInfo = 19,
-        [pbr::OriginalName("ChangeRoomSetTypeShake")] ChangeRoomSetTypeShake = 20,
-        [pbr::OriginalName("CrstChairCharmStatus")] CrstChairCharmStatus = 21,
-        [pbr::OriginalName("CrstCloudDiscoIsShake")] CrstCloudDiscoIsShake = 22,
-        [pbr::OriginalName("CrstUpdateClanChairLimitStatus")] CrstUpdateClanChairLimitStatus = 24,
-        [pbr::OriginalName("IsClanChairLimit")] IsClanChairLimit = 25,
-        [pbr::OriginalName("IsShowChairCharm")] IsShowChairCharm = 26,
         [pbr::OriginalName("OcSlCoverType")] OcSlCoverType = 27,
-        [pbr::OriginalName("PICT_SINGLE_LIVE")] PICT_SINGLE_LIVE = 28,
-        [pbr::OriginalName("PwdEnableChange")] PwdEnableChange = 29,
-        [pbr::OriginalName("RoomPattern_VAL")] RoomPattern_VAL = 30,
-        [pbr::OriginalName("RoomVoice_VAL")] RoomVoice_VAL = 31,
         [pbr::OriginalName("SingleLiveSet")] SingleLiveSet = 32,
     }
 

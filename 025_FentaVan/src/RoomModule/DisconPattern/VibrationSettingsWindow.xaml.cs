@@ -50,7 +50,7 @@ namespace FentaVan.RoomModule.DisconPattern
                     IsRoomShake = isRoomShake
                 };
                 NetworkError error = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl()
-                    .ChangeRoomSet(setting, Pb.ChangeRoomSetType.CrstCloudDiscoIsShake);
+                    .ChangeRoomSet(setting, Pb.ChangeRoomSetType.CrstCloudDiscoRoomShake);
                 // On a server error the window stays open and nothing is reported, so the user can
                 // retry.
                 if (error != null)

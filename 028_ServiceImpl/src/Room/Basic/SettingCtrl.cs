@@ -95,11 +95,11 @@ namespace ServiceImpl.Room.Basic
                         req.Voice = roomVoice;
                         break;
                     }
-                case ChangeRoomSetType.CrstChairCharmStatus:
+                case ChangeRoomSetType.CrstCharm:
                     // The wire field is an unsigned number: 1 shows chair charm, 0 hides it.
                     req.ChairCharmStatus = settingBean.getIsShowChairCharm() ? 1 : 0;
                     break;
-                case ChangeRoomSetType.CrstUpdateClanChairLimitStatus:
+                case ChangeRoomSetType.CrstChairLimit:
                     req.ClanChairLimitStatus = settingBean.getisClanChairLimit();
                     break;
                 case ChangeRoomSetType.CrstPwdEnable:
@@ -108,7 +108,7 @@ namespace ServiceImpl.Room.Basic
                 case ChangeRoomSetType.CrstSingleLiveTpl:
                     req.SingleLiveTpl = settingBean.GetSingleLiveTplType();
                     break;
-                case  ChangeRoomSetType.CrstCloudDiscoIsShake:
+                case  ChangeRoomSetType.CrstCloudDiscoRoomShake:
                     req.IsCloudDiscoChairShake = settingBean.IsChairShake;
                     req.IsCloudDiscoRoomShake = settingBean.IsRoomShake;
                     break;

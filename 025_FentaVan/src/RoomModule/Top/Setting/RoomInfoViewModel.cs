@@ -291,7 +291,7 @@ namespace FentaVan.RoomModule.Top.Setting {
                     setIsShowChairCharm(IsShowCharm && IsShowChairCharm).
                     setRoomVoice(RoomBaseInfo.AudioSdkSettings.RoomVoice).setisClanChairLimit(IsClanChairLimit).
                     setPwdEnable(PwdEnable);
-                LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.ChangeBaseInfo);
+                LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.CrstRoomInfo);
                 if (err != null) {
                     ZalneRel.Dialog.ErrorDialogManager.GetInstance().ShowCommonErrorDialog(err.ErrorMsg);
                     return;
@@ -361,7 +361,7 @@ namespace FentaVan.RoomModule.Top.Setting {
             }
             IsOnlyModifyShowCharm = CheckOtherInfoIsChange();
             RoomSettingBean bean = new RoomSettingBean(RoomBaseInfo).setIsShowChairCharm(IsShowChairCharm);
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.IsShowChairCharm);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.CrstCharm);
             if (err != null)
             {
                 UserBean user = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
@@ -380,7 +380,7 @@ namespace FentaVan.RoomModule.Top.Setting {
         {
             IsOnlyModifyClanChairLimit = CheckOtherInfoIsChange();
             RoomSettingBean bean = new RoomSettingBean(RoomBaseInfo).setisClanChairLimit(IsClanChairLimit);
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.IsClanChairLimit);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.CrstChairLimit);
             if (err != null)
             {
                 UserBean user = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
@@ -421,7 +421,7 @@ namespace FentaVan.RoomModule.Top.Setting {
             }
            
             RoomSettingBean bean = new RoomSettingBean(RoomBaseInfo).setPwdEnable(PwdEnable);
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.PwdEnableChange);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, Pb.ChangeRoomSetType.CrstPwdEnable);
             if (err != null) 
             {
                 UserBean user = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
