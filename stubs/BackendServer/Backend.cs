@@ -55,6 +55,9 @@ namespace BackendServer
                 ["chat.SendChat"] = (req, uid, opt) => SendChat(ChatReq.Parser.ParseFrom(req), uid),
                 ["gift.Present"] = (req, uid, opt) => Present(GiftPresentReq.Parser.ParseFrom(req), uid),
                 ["manager.GameList"] = (req, uid, opt) => GameList(),
+                // No player has contacts here (nothing makes friends), so every page of the contact lists is empty.
+                ["friend.ContactList"] = (req, uid, opt) => new ContactListRes(),
+                ["friend.ContactOnlineList"] = (req, uid, opt) => new ContactOnlineListRes(),
             };
         }
 

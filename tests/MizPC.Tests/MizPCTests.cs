@@ -9,6 +9,7 @@ using DrateZo;
 using Grpc.Core;
 using Marspassthrough;
 using LibCore;
+using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using ServiceApi.IM.bean;
@@ -35,12 +36,24 @@ namespace MizPC.Tests
     }
 
     /// <summary>The main client's start as Bootstrapper.InitCore runs it: LibCore's services from MizPC's CoreLoader.</summary>
-    public class MainClient
+    public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend" };
+        private readonly Process _backend;
 
         public MainClient()
         {
+            // The backend stand-in, reached through the local debug settings a snapshot build reads.
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=" + string.Join(",", Servants)) { UseShellExecute = false, RedirectStandardOutput = true });
+            var port = _backend.StandardOutput.ReadLine().Split(' ')[1];
+            new Thread(() => _backend.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, port) { IsSelected = true }).ToList();
+
             EventBus.Setup(new EventAggregator());
             EventBus.Subscribe(Bus);
             var loader = (ICoreLoader)Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.CoreLoader"));
@@ -49,6 +62,29 @@ namespace MizPC.Tests
             loader.RegisterService();
             // The transporter OnStart leaves in place (no long link is set, so nothing leaves the machine).
             LibCore.Network.ConnectionManager.Instance.SetTransporterManager(new LibCore.Network.TransporterManager.TransporterMgrMarsHttp());
+            // Bootstrapper.OnStart's long link (MarsManager.InitCore), here to the stand-in.
+            NetworkConfigure.LongHost = "127.0.0.1";
+            NetworkConfigure.LongPort = ushort.Parse(port);
+            var mars = typeof(SubProcessManager).Assembly.GetType("RendaZo.MarsManager");
+            mars.GetMethod("InitCore").Invoke(mars.GetProperty("Instance").GetValue(null), null);
+        }
+
+        /// <summary>Signs in as the login page does, once; the services started before it get their onLogin.</summary>
+        public async Task<ServiceApi.User.IUserService> LogIn()
+        {
+            var user = SC.Get<ServiceApi.User.IUserService>();
+            if (!user.isLogined())
+            {
+                SC.Get<ServiceApi.IM.IIMService>();
+                Assert.Null(await user.getLoginManager().requestToken(1, "10001", "password", false, false, false));
+            }
+            return user;
+        }
+
+        public void Dispose()
+        {
+            _backend.Kill();
+            _backend.Dispose();
         }
     }
 
@@ -73,6 +109,37 @@ namespace MizPC.Tests
             Assert.Equal("ServiceImpl.App.CustomerService", Impl<ServiceApi.App.ICustomerService>());
             Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
+        }
+
+        [Fact]
+        public async Task PrivateTextMessageGoesThroughTheImSdkIntoTheConversationList()
+        {
+            await _client.LogIn();
+            var im = SC.Get<ServiceApi.IM.IIMService>();
+            // LoginManager's background load ends by handing the login to the services; IM then signs in to its SDK
+            // and, once signed in, pulls the conversation list from it afresh.
+            Assert.True(await Wait(() => im.GetSendMdorveTec() != null, 300));
+            var before = await im.GetTIMService().GetConversation("10002");
+            Assert.True(await Wait(() => !im.getIMSession().getConvMsgRecordList().Contains(before), 300));
+
+            // Chat2View's send: the peer's conversation, then the text.
+            var text = "hello " + Guid.NewGuid().ToString("N");
+            var conv = await im.GetTIMService().GetConversation("10002");
+            im.GetSendMdorveTec().SendTextMessage(conv, text);
+
+            // The SDK's conversation update brings the stored message back as the listed conversation's last message.
+            var listed = im.getIMSession().getConvMsgRecordList();
+            Assert.True(await Wait(() => listed.Any(c => c.conv_id == "10002" && c.conv_last_msg?.message_msg_id != null && JsonUtils.Encode(c.conv_last_msg).Contains(text))));
+            Assert.Equal("10002", listed.First().conv_id);
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)
+        {
+            for (int i = 0; i < tenths && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
         }
 
         private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
