@@ -111,26 +111,57 @@ namespace MizPC.Tests
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
         }
 
-        [Fact]
-        public async Task PrivateTextMessageGoesThroughTheImSdkIntoTheConversationList()
+        private static Task<ServiceApi.IM.IIMService> _signedInIm;
+
+        /// <summary>The IM service once signed in to its SDK, with the conversation list pulled from it.</summary>
+        private Task<ServiceApi.IM.IIMService> SignedInIm() => _signedInIm ?? (_signedInIm = SignInIm());
+
+        private async Task<ServiceApi.IM.IIMService> SignInIm()
         {
             await _client.LogIn();
             var im = SC.Get<ServiceApi.IM.IIMService>();
             // LoginManager's background load ends by handing the login to the services; IM then signs in to its SDK
             // and, once signed in, pulls the conversation list from it afresh.
             Assert.True(await Wait(() => im.GetSendMdorveTec() != null, 300));
-            var before = await im.GetTIMService().GetConversation("10002");
+            var before = await im.GetTIMService().GetConversation("10009");
             Assert.True(await Wait(() => !im.getIMSession().getConvMsgRecordList().Contains(before), 300));
+            return im;
+        }
 
-            // Chat2View's send: the peer's conversation, then the text.
-            var text = "hello " + Guid.NewGuid().ToString("N");
-            var conv = await im.GetTIMService().GetConversation("10002");
-            im.GetSendMdorveTec().SendTextMessage(conv, text);
-
-            // The SDK's conversation update brings the stored message back as the listed conversation's last message.
+        /// <summary>Waits for the SDK's conversation update to bring the stored message back as the listed conversation's last message.</summary>
+        private static Task<bool> ListedWithLastMessage(ServiceApi.IM.IIMService im, string peer, params string[] parts)
+        {
             var listed = im.getIMSession().getConvMsgRecordList();
-            Assert.True(await Wait(() => listed.Any(c => c.conv_id == "10002" && c.conv_last_msg?.message_msg_id != null && JsonUtils.Encode(c.conv_last_msg).Contains(text))));
-            Assert.Equal("10002", listed.First().conv_id);
+            return Wait(() => listed.FirstOrDefault()?.conv_id == peer && listed.Any(c => c.conv_id == peer && c.conv_last_msg?.message_msg_id != null
+                && parts.All(JsonUtils.Encode(c.conv_last_msg).Contains)));
+        }
+
+        [Fact]
+        public async Task PrivateTextMessageGoesThroughTheImSdkIntoTheConversationList()
+        {
+            var im = await SignedInIm();
+
+            // Chat2View's send to a player this account has not talked to yet: the conversation, then the text.
+            var peer = NewPeer();
+            var text = "hello " + Guid.NewGuid().ToString("N");
+            im.GetSendMdorveTec().SendTextMessage(await im.GetTIMService().GetConversation(peer), text);
+
+            Assert.True(await ListedWithLastMessage(im, peer, text));
+        }
+
+        private static string NewPeer() => new Random().Next(100000, int.MaxValue).ToString();
+
+        [Fact]
+        public async Task GreetingIsSentAsTheGreetingMessageIntoTheConversationList()
+        {
+            var im = await SignedInIm();
+
+            // SayHelloViewModel.Send: the chosen text greeting to a new player's conversation.
+            var greeting = new SayHelloDataBean { Content = "hi " + Guid.NewGuid().ToString("N"), Greet_type = Pb.UserGreetContentType.UGTypeWord };
+            var peer = NewPeer();
+            im.GetSendMdorveTec().SendGreetMessage(await im.GetTIMService().GetConversation(peer), greeting);
+
+            Assert.True(await ListedWithLastMessage(im, peer, greeting.Content, $"\"custom_elem_desc\":\"{(int)Pb.IMMessageType.GreetMessageText}\""));
         }
 
         private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)
