@@ -47,6 +47,7 @@ namespace BackendServer
                 ["uauth.GetIdOrPhoneLogin"] = (req, uid, opt) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
                 ["userstatus.Login"] = (req, uid, opt) => Login(LoginReq.Parser.ParseFrom(req)),
                 ["user.GetPlayer"] = (req, uid, opt) => new PlayerRes { Player = NewPlayer(uid) },
+                ["user.PlayerInfoList"] = (req, uid, opt) => new PlayerInfoListRes { List = { PlayerInfoListReq.Parser.ParseFrom(req).Ids.Select(id => new PlayerInfo { Player = NewPlayer(id) }) } },
                 ["assets.GetMoney"] = (req, uid, opt) => new AssetsMoneyRes { Money = new AssetsMoney() },
                 ["userstatus.GetState"] = (req, uid, opt) => new GetStateRes(),
                 ["room.EnterRoom"] = (req, uid, opt) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),

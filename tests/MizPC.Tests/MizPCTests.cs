@@ -149,6 +149,17 @@ namespace MizPC.Tests
             Assert.True(await ListedWithLastMessage(im, peer, text));
         }
 
+        [Fact]
+        public async Task HomePageLoadsThePlayersProfileFromTheBackend()
+        {
+            await _client.LogIn();
+
+            // HomePageViewModel.Init's query for the player whose page opens.
+            var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RST_PERSONAL);
+
+            Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
+        }
+
         private static string NewPeer() => new Random().Next(100000, int.MaxValue).ToString();
 
         [Fact]
