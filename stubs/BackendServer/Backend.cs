@@ -1,4 +1,4 @@
-// Stand-in for the client's backend server: the calls of login, the player's data, the room (seats, settings, greetings, ranking), virtual rooms, the egg and the game list, answered with each call's response type.
+// Stand-in for the client's backend server: the calls of login, the player's data, the contact lists, the room (seats, settings, greetings, ranking), virtual rooms, the egg and the game list, answered with each call's response type.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -51,6 +51,7 @@ namespace BackendServer
                 ["uauth.GetIdOrPhoneLogin"] = (req, uid, opt) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
                 ["userstatus.Login"] = (req, uid, opt) => Login(LoginReq.Parser.ParseFrom(req)),
                 ["user.GetPlayer"] = (req, uid, opt) => new PlayerRes { Player = NewPlayer(uid) },
+                ["user.PlayerInfoList"] = (req, uid, opt) => new PlayerInfoListRes { List = { PlayerInfoListReq.Parser.ParseFrom(req).Ids.Select(id => new PlayerInfo { Player = NewPlayer(id) }) } },
                 ["assets.GetMoney"] = (req, uid, opt) => new AssetsMoneyRes { Money = new AssetsMoney() },
                 ["userstatus.GetState"] = (req, uid, opt) => new GetStateRes(),
                 ["room.EnterRoom"] = (req, uid, opt) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
@@ -68,6 +69,9 @@ namespace BackendServer
                 ["virtualroom.PTRoomEnter"] = (req, uid, opt) => PTRoomEnter(PTRoomEnterReq.Parser.ParseFrom(req), uid),
                 ["room.GetPCRoomGreetings"] = (req, uid, opt) => Greetings(uid),
                 ["room.PCRoomGreetingOperation"] = (req, uid, opt) => GreetingOperation(PCRoomGreetingOperationReq.Parser.ParseFrom(req), uid),
+                // No player has contacts here (nothing makes friends), so every page of the contact lists is empty.
+                ["friend.ContactList"] = (req, uid, opt) => new ContactListRes(),
+                ["friend.ContactOnlineList"] = (req, uid, opt) => new ContactOnlineListRes(),
             };
         }
 

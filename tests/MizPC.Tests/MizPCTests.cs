@@ -9,6 +9,7 @@ using DrateZo;
 using Grpc.Core;
 using Marspassthrough;
 using LibCore;
+using LibCore.Network;
 using LibCore.Service;
 using LibCoreUtils.Utils;
 using ServiceApi.IM.bean;
@@ -35,12 +36,24 @@ namespace MizPC.Tests
     }
 
     /// <summary>The main client's start as Bootstrapper.InitCore runs it: LibCore's services from MizPC's CoreLoader.</summary>
-    public class MainClient
+    public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend" };
+        private readonly Process _backend;
 
         public MainClient()
         {
+            // The backend stand-in, reached through the local debug settings a snapshot build reads.
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=" + string.Join(",", Servants)) { UseShellExecute = false, RedirectStandardOutput = true });
+            var port = _backend.StandardOutput.ReadLine().Split(' ')[1];
+            new Thread(() => _backend.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, port) { IsSelected = true }).ToList();
+
             EventBus.Setup(new EventAggregator());
             EventBus.Subscribe(Bus);
             var loader = (ICoreLoader)Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.CoreLoader"));
@@ -49,6 +62,29 @@ namespace MizPC.Tests
             loader.RegisterService();
             // The transporter OnStart leaves in place (no long link is set, so nothing leaves the machine).
             LibCore.Network.ConnectionManager.Instance.SetTransporterManager(new LibCore.Network.TransporterManager.TransporterMgrMarsHttp());
+            // Bootstrapper.OnStart's long link (MarsManager.InitCore), here to the stand-in.
+            NetworkConfigure.LongHost = "127.0.0.1";
+            NetworkConfigure.LongPort = ushort.Parse(port);
+            var mars = typeof(SubProcessManager).Assembly.GetType("RendaZo.MarsManager");
+            mars.GetMethod("InitCore").Invoke(mars.GetProperty("Instance").GetValue(null), null);
+        }
+
+        /// <summary>Signs in as the login page does, once; the services started before it get their onLogin.</summary>
+        public async Task<ServiceApi.User.IUserService> LogIn()
+        {
+            var user = SC.Get<ServiceApi.User.IUserService>();
+            if (!user.isLogined())
+            {
+                SC.Get<ServiceApi.IM.IIMService>();
+                Assert.Null(await user.getLoginManager().requestToken(1, "10001", "password", false, false, false));
+            }
+            return user;
+        }
+
+        public void Dispose()
+        {
+            _backend.Kill();
+            _backend.Dispose();
         }
     }
 
@@ -73,6 +109,79 @@ namespace MizPC.Tests
             Assert.Equal("ServiceImpl.App.CustomerService", Impl<ServiceApi.App.ICustomerService>());
             Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
+        }
+
+        private static Task<ServiceApi.IM.IIMService> _signedInIm;
+
+        /// <summary>The IM service once signed in to its SDK, with the conversation list pulled from it.</summary>
+        private Task<ServiceApi.IM.IIMService> SignedInIm() => _signedInIm ?? (_signedInIm = SignInIm());
+
+        private async Task<ServiceApi.IM.IIMService> SignInIm()
+        {
+            await _client.LogIn();
+            var im = SC.Get<ServiceApi.IM.IIMService>();
+            // LoginManager's background load ends by handing the login to the services; IM then signs in to its SDK
+            // and, once signed in, pulls the conversation list from it afresh.
+            Assert.True(await Wait(() => im.GetSendMdorveTec() != null, 300));
+            var before = await im.GetTIMService().GetConversation("10009");
+            Assert.True(await Wait(() => !im.getIMSession().getConvMsgRecordList().Contains(before), 300));
+            return im;
+        }
+
+        /// <summary>Waits for the SDK's conversation update to bring the stored message back as the listed conversation's last message.</summary>
+        private static Task<bool> ListedWithLastMessage(ServiceApi.IM.IIMService im, string peer, params string[] parts)
+        {
+            var listed = im.getIMSession().getConvMsgRecordList();
+            return Wait(() => listed.FirstOrDefault()?.conv_id == peer && listed.Any(c => c.conv_id == peer && c.conv_last_msg?.message_msg_id != null
+                && parts.All(JsonUtils.Encode(c.conv_last_msg).Contains)));
+        }
+
+        [Fact]
+        public async Task PrivateTextMessageGoesThroughTheImSdkIntoTheConversationList()
+        {
+            var im = await SignedInIm();
+
+            // Chat2View's send to a player this account has not talked to yet: the conversation, then the text.
+            var peer = NewPeer();
+            var text = "hello " + Guid.NewGuid().ToString("N");
+            im.GetSendMdorveTec().SendTextMessage(await im.GetTIMService().GetConversation(peer), text);
+
+            Assert.True(await ListedWithLastMessage(im, peer, text));
+        }
+
+        [Fact]
+        public async Task HomePageLoadsThePlayersProfileFromTheBackend()
+        {
+            await _client.LogIn();
+
+            // HomePageViewModel.Init's query for the player whose page opens.
+            var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RST_PERSONAL);
+
+            Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
+        }
+
+        private static string NewPeer() => new Random().Next(100000, int.MaxValue).ToString();
+
+        [Fact]
+        public async Task GreetingIsSentAsTheGreetingMessageIntoTheConversationList()
+        {
+            var im = await SignedInIm();
+
+            // SayHelloViewModel.Send: the chosen text greeting to a new player's conversation.
+            var greeting = new SayHelloDataBean { Content = "hi " + Guid.NewGuid().ToString("N"), Greet_type = Pb.UserGreetContentType.UGTypeWord };
+            var peer = NewPeer();
+            im.GetSendMdorveTec().SendGreetMessage(await im.GetTIMService().GetConversation(peer), greeting);
+
+            Assert.True(await ListedWithLastMessage(im, peer, greeting.Content, $"\"custom_elem_desc\":\"{(int)Pb.IMMessageType.GreetMessageText}\""));
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)
+        {
+            for (int i = 0; i < tenths && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
         }
 
         private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
