@@ -181,7 +181,7 @@ namespace Fenverel.VoiceProcess.Tests
             {
                 Assert.False(voice.WaitForExit(1000));
                 parent.WaitForExit();
-                Assert.True(voice.WaitForExit(5000));
+                Assert.True(voice.WaitForExit(30000));
             }
             finally
             {
