@@ -105,7 +105,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             }
         }
 
-        public string GetHeaderBottom(Pb.SexType type)
+        public static string GetHeaderBottom(Pb.SexType type)
         {
             if (type == Pb.SexType.Male)
             {
