@@ -30,6 +30,7 @@ namespace BackendServer
         private readonly Dictionary<long, List<ServerPush>> mPushes = new Dictionary<long, List<ServerPush>>();
         private readonly Dictionary<long, long> mLastRooms = new Dictionary<long, long>();
         private readonly Dictionary<long, List<Greeting>> mGreetings = new Dictionary<long, List<Greeting>>();
+        private readonly Dictionary<string, List<long>> mVirtualRooms = new Dictionary<string, List<long>>();
         private readonly Dictionary<long, NewRoomPattern> mPatterns = new Dictionary<long, NewRoomPattern>();
         // Per room, what each player has given (wealth, rank type 1) and received (charm, type 2), in gifts.
         private readonly Dictionary<long, Dictionary<long, long>[]> mRoomRanks = new Dictionary<long, Dictionary<long, long>[]>();
@@ -374,12 +375,26 @@ namespace BackendServer
         }
 
         /// <summary>
-        /// A virtual room (ceremony, family house) is entered in the pattern asked for.
+        /// A virtual room (ceremony, family house) is entered in the pattern asked for, with its seats.
         /// </summary>
         private VirtualRoomEnterRes VirtualRoomEnter(VirtualRoomEnterReq req, long uid)
         {
             CheckLoggedIn(uid);
-            return new VirtualRoomEnterRes { Pattern = req.Pattern, RoomId = req.RoomId, RoomName = "room" + req.RoomId };
+            var res = new VirtualRoomEnterRes { Pattern = req.Pattern, RoomId = req.RoomId, RoomName = "room" + req.RoomId };
+            // The room's seats: those who entered sit on them in the order they came.
+            if (!mVirtualRooms.TryGetValue(req.RoomId, out var players))
+            {
+                mVirtualRooms[req.RoomId] = players = new List<long>();
+            }
+            if (!players.Contains(uid))
+            {
+                players.Add(uid);
+            }
+            for (int i = 0; i < CHAIR_COUNT; i++)
+            {
+                res.Chairs.Add(new VirtualRoomChair { Chair = i, Player = i < players.Count ? NewPlayer(players[i]) : null });
+            }
+            return res;
         }
 
         /// <summary>

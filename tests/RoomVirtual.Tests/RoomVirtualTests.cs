@@ -3,15 +3,20 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using FentaVan.IntimateCeremony;
 using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
 using Pb;
 using ServiceApi.Genie;
+using ServiceApi.Live;
 using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
+using ServiceImpl.Live;
+using ServiceImpl.Live.Audio;
+using Stylet;
 using Xunit;
 using ZalneRel.IntimateCeremony;
 using ZalneRel.PlayTogether;
@@ -120,6 +125,43 @@ namespace RoomVirtual.Tests
             Assert.True(house.IsSuccess);
             Assert.Equal("house-8", house.Data.RoomId);
             Assert.Equal(VirtualRoomPattern.House, house.Data.Pattern);
+        }
+
+        // R4: the ceremony room's seats come with its enter response, as RoomModule joins them to the room's model.
+        [Fact]
+        public async Task CeremonyRoomIsEnteredWithItsSeats()
+        {
+            var result = await VirtualRoomService.EnterRoom(VirtualRoomPattern.Ic, "ic-seats", false, EnterVirtualRoomWay.EvrwNone);
+            var model = new IntimateCeremonyRoomModel();
+            model.UpdateChair(result.Data.Chairs);
+
+            Assert.Equal(BackendServer.Backend.CHAIR_COUNT, model.Chairs.Count);
+            Assert.Equal(BackendFixture.UID, model.SelfChair?.Player.Id);
+        }
+
+        // R4: a speaker's volume from the voice engine names the channel the room process is in, which the
+        // play-together and family rooms compare with their room id.
+        [Fact]
+        public void SpeakerVolumeCarriesTheVoiceChannel()
+        {
+            var session = (LiveSession)SC.Get<ILiveService>().GetLiveSession();
+            session.setChannelId("pt-9");  // as LiveSvr.joinChannel fills it
+            var volumes = new Volumes();
+            EventBus.Subscribe(volumes);
+            var data = new AudioSdk.AudioSdkCallBackData { Code1 = 10002, Code2 = 40 };
+            new AudioEventHandler(new AudioManager(session, new LiveSetting())).OnEvent(new Voice.SvcPushMessage
+            {
+                Msg = new Voice.SDKPushMessage { Type = Voice.SDKPushMsgType.Allaudio, EventType = (int)AudioSdk.AudioSdkCallBackType.CbRemoteAudioVoluemIndication, CallBackData = data.ToByteString() }
+            });
+            EventBus.UnSubscribe(volumes);
+
+            Assert.Equal("pt-9", volumes.Received.Single(v => v.getUid() == 10002).ChannelId);
+        }
+
+        public class Volumes : IHandle<LiveEvent.OnSpeakerVolume>
+        {
+            public readonly System.Collections.Generic.List<LiveEvent.OnSpeakerVolume> Received = new System.Collections.Generic.List<LiveEvent.OnSpeakerVolume>();
+            public void Handle(LiveEvent.OnSpeakerVolume message) { lock (Received) Received.Add(message); }
         }
 
         // R4: play-together, as RoomModule enters it on EnterPTVirtualRoomEvent.

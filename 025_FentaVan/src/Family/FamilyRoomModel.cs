@@ -94,44 +94,11 @@ namespace FentaVan.Family
         public bool IsShowAllMemberControl { get => isShowAllMemberControl; set { isShowAllMemberControl = value; OnPropertyChanged(); } }
 
         /// <summary>
-        /// 按推送的麦位列表更新麦位
+        /// 自己的麦位：记下自己的伴奏开关
         /// </summary>
-        public void UpdateChair(RepeatedField<VirtualRoomChair> chairs)
+        protected override void OnSelfChair(VirtualRoomChair item)
         {
-            foreach (var item in chairs)
-            {
-                var chair = Chairs.FirstOrDefault(c => c.ChairId == item.Chair);
-                if (chair == null)
-                {
-                    chair = new VirtualChairBean { ChairId = item.Chair };
-                    Chairs.Add(chair);
-                }
-                chair.IsLock = item.Status == VirtualRoomChairStatus.VrcsLock;
-                chair.IsSpeakProhibited = item.ChairBanSpeak;
-                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice == DeviceType.DeviceTypeVroamAuto;
-                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice != DeviceType.DeviceTypeVroamAuto;
-                if (item.Player != null && item.Player.Id != 0)
-                {
-                    chair.Player = new VirtualPlayerBean
-                    {
-                        Id = item.Player.Id,
-                        Name = item.Player.Nickname,
-                        Icon = item.Player.Icon,
-                        Sex = item.Player.Sex,
-                        PlayerType = item.PlayerType,
-                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OnlineStateForeground,
-                    };
-                    if (chair.IsSelf())
-                    {
-                        MasterInfo.AccompanyOnoff = item.AccompanyOnoff;
-                    }
-                }
-                else
-                {
-                    chair.Player = null;
-                }
-            }
-            OnPropertyChanged(nameof(SelfChair));
+            MasterInfo.AccompanyOnoff = item.AccompanyOnoff;
         }
 
         /// <summary>

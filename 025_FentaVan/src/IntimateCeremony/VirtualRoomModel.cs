@@ -1,6 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Linq;
+using Google.Protobuf.Collections;
 using LibCore.Service;
+using Pb;
 using ServiceApi.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
@@ -52,5 +54,53 @@ namespace FentaVan.IntimateCeremony
         /// 自己所在的麦，不在麦上为null
         /// </summary>
         public VirtualChairBean SelfChair => Chairs.FirstOrDefault(c => c.IsSelf());
+
+        /// <summary>
+        /// 按推送的麦位列表更新麦位
+        /// </summary>
+        public void UpdateChair(RepeatedField<VirtualRoomChair> chairs)
+        {
+            foreach (var item in chairs)
+            {
+                var chair = Chairs.FirstOrDefault(c => c.ChairId == item.Chair);
+                if (chair == null)
+                {
+                    chair = new VirtualChairBean { ChairId = item.Chair };
+                    Chairs.Add(chair);
+                }
+                chair.IsLock = item.Status == VirtualRoomChairStatus.VrcsLock;
+                chair.IsSpeakProhibited = item.ChairBanSpeak;
+                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice == DeviceType.DeviceTypeVroamAuto;
+                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice != DeviceType.DeviceTypeVroamAuto;
+                if (item.Player != null && item.Player.Id != 0)
+                {
+                    chair.Player = new VirtualPlayerBean
+                    {
+                        Id = item.Player.Id,
+                        Name = item.Player.Nickname,
+                        Icon = item.Player.Icon,
+                        Sex = item.Player.Sex,
+                        PlayerType = item.PlayerType,
+                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OnlineStateForeground,
+                    };
+                    if (chair.IsSelf())
+                    {
+                        OnSelfChair(item);
+                    }
+                }
+                else
+                {
+                    chair.Player = null;
+                }
+            }
+            OnPropertyChanged(nameof(SelfChair));
+        }
+
+        /// <summary>
+        /// 自己坐上的麦位更新时（家族房记下伴奏开关）
+        /// </summary>
+        protected virtual void OnSelfChair(VirtualRoomChair item)
+        {
+        }
     }
 }

@@ -118,6 +118,7 @@ namespace FentaVan.RoomModule
                 return;
             }
             var model = new IntimateCeremonyRoomModel { RoomInfo = ToRoomInfo(VirtualRoomPattern.Ic, result.Data) };
+            model.UpdateChair(result.Data.Chairs);
             Execute.OnUIThread(() => WindowManager.Show<IntimateCeremonyRoomView>(model));
         }
 

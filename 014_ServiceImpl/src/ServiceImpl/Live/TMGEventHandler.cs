@@ -382,7 +382,7 @@ namespace ServiceImpl.Live
                     // Stopping speech both mutes the member and resets their volume to 0, so the
                     // speaking indicator clears.
                     EventBus.Publish(new OnRemoteAudioMute(uid, true));
-                    EventBus.Publish(new OnSpeakerVolume(uid, 0));
+                    EventBus.Publish(new OnSpeakerVolume(uid, 0) { ChannelId = SC.Get<ILiveService>().GetLiveSession().getChannelId() });
                 }
                 catch (Exception)
                 {
@@ -452,7 +452,7 @@ namespace ServiceImpl.Live
                 // instead.
                 if (volume > 0)
                 {
-                    EventBus.Publish(new OnSpeakerVolume(num, volume));
+                    EventBus.Publish(new OnSpeakerVolume(num, volume) { ChannelId = SC.Get<ILiveService>().GetLiveSession().getChannelId() });
                 }
             }
             catch (Exception)

@@ -144,7 +144,7 @@ namespace ServiceImpl.Live.Audio
                             // Only positive levels are published, so silence (zero) never raises
                             // OnSpeakerVolume.
                             if (tcBaseData.Code2 > 0)
-                                EventBus.Publish(new OnSpeakerVolume(tcBaseData.Code1, (int)tcBaseData.Code2));
+                                EventBus.Publish(new OnSpeakerVolume(tcBaseData.Code1, (int)tcBaseData.Code2) { ChannelId = SC.Get<ILiveService>().GetLiveSession().getChannelId() });
 
                             break;
                         }

@@ -124,7 +124,7 @@ namespace ServiceImpl.Live.Audio
             // Ids that are not numeric and zero volumes publish nothing, so listeners never
             // receive an explicit silence for a user.
             if (long.TryParse(item.SUserId, out long userid) && item.IVolume > 0)
-              EventBus.Publish(new OnSpeakerVolume(userid, item.IVolume));
+              EventBus.Publish(new OnSpeakerVolume(userid, item.IVolume) { ChannelId = LibCore.Service.SC.Get<ILiveService>().GetLiveSession().getChannelId() });
           }
           break;
         case TRTCSdkEvent.TrtcCallBackEvent.DeivceChange:

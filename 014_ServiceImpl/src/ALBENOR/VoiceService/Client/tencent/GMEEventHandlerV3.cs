@@ -425,7 +425,7 @@ namespace ALBENOR.VoiceService.Client.tencent
 
                     // Stopping to speak also resets the member's volume to zero, so volume
                     // displays don't stay on the last reported level.
-                    EventBus.Publish(new LiveEvent.OnSpeakerVolume(uid, 0));
+                    EventBus.Publish(new LiveEvent.OnSpeakerVolume(uid, 0) { ChannelId = LibCore.Service.SC.Get<ILiveService>().GetLiveSession().getChannelId() });
                 }
                 catch (Exception)
                 {
@@ -496,7 +496,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                 // path instead.
                 if (volume > 0)
                 {
-                    EventBus.Publish(new LiveEvent.OnSpeakerVolume(i64Uid, volume));
+                    EventBus.Publish(new LiveEvent.OnSpeakerVolume(i64Uid, volume) { ChannelId = LibCore.Service.SC.Get<ILiveService>().GetLiveSession().getChannelId() });
                 }
             }
             catch (Exception)
