@@ -2,12 +2,19 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
+using System.Windows.Media;
 using Pb;
 using ServiceApi.Utils;
+using ZalneRel.Utils;
 
 namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 {
     // The converters AppHallPlayTogetherTabItemView names from the application's resources (App.xaml).
+    // Those feeding an Image give the picture itself: a binding takes no path string from a converter for Image.Source.
+    static class PlayTogetherImage
+    {
+        public static ImageSource Of(string path) => string.IsNullOrEmpty(path) ? null : ImageUtils.CreateBitmapFromUri(path, false);
+    }
 
     /// <summary>
     /// The style the bound resource dictionary (Globals.AppResource) holds under the key the parameter names;
@@ -31,7 +38,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value is SexType sex ? AppHallPlayTogetherTabItemView.GetHeaderBottom(sex) : string.Empty;
+            return value is SexType sex ? PlayTogetherImage.Of(AppHallPlayTogetherTabItemView.GetHeaderBottom(sex)) : null;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
@@ -41,26 +48,17 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
     }
 
     /// <summary>
-    /// A player's sex and the card type (parameter) to the card's type icon, as GetPlayTogetherTypeIcon picks it:
-    /// music and sport have their own icons, any other card type the chat icon; only a male player gets the boy icon.
+    /// A card's players and its tab's card type to the card's type icon, as the view's GetPlayTogetherTypeIcon picks it
+    /// for the first player.
     /// </summary>
-    public class CardTypeToPlayerBottomConverter : IValueConverter
+    public class CardTypeToPlayerBottomConverter : IMultiValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            var boy = value is SexType sex && sex == SexType.Male;
-            switch (parameter as RoleCardType?)
-            {
-                case RoleCardType.RoleCardTypeMusic:
-                    return boy ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_music_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_music_girl.png";
-                case RoleCardType.RoleCardTypeSport:
-                    return boy ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_table_tennis_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_table_tennis_girl.png";
-                default:
-                    return boy ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_girl.png";
-            }
+            return PlayTogetherImage.Of(AppHallPlayTogetherTabItemView.GetPlayTogetherTypeIcon(values[1], values[0], 0));
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
         {
             throw new NotSupportedException();
         }
@@ -74,7 +72,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value is SexType sex && sex == SexType.Female ? PathData.DefaultWomanHeadImagePath : PathData.DefaultManHeadImagePath;
+            return PlayTogetherImage.Of(value is SexType sex && sex == SexType.Female ? PathData.DefaultWomanHeadImagePath : PathData.DefaultManHeadImagePath);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -258,7 +258,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             return Visibility.Visible;
         }
 
-        public string GetPlayTogetherTypeIcon(object cardTypeObj, object playersList, object indexObj)
+        public static string GetPlayTogetherTypeIcon(object cardTypeObj, object playersList, object indexObj)
         {
             // A missing or non-RoleCardType card type falls back to the chat icon. An unknown sex
             // uses the girl variant.
@@ -323,7 +323,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         /// This is a tolerant lookup for XAML bindings. It returns null for a wrong collection type
         /// or an out-of-range index, so callers can apply their own defaults.
         /// </summary>
-        SimplePlayerBean GetPlayer(object playersList, object indexObj)
+        static SimplePlayerBean GetPlayer(object playersList, object indexObj)
         {
             if (!(playersList is ObservableCollection<SimplePlayerBean> playerList))
             {

@@ -35,6 +35,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                 IsModel = Data.IsModel,
                 IsPrem = Data.IsPerm,
                 TaskTypeId = Data.SubNavItems[OldSelectedIndex].PlayTogetherTabInfo.TaskTypeId,
+                CardType = Data.SubNavItems[OldSelectedIndex].PlayTogetherTabInfo.CardType,
             };
             TabItemView.DataContext = model;
             model.RefreshData(model.IsModel, model.IsPrem, model.TaskTypeId);
