@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.Windows.Data;
+using ServiceApi.Bean;
 
 namespace MizPC.SharedUI
 {
     /// <summary>
-    /// Gives the first item of a list (null for an empty list or no list), e.g. the first
-    /// player's head of a play-together card.
+    /// Gives the first item of a list (null for an empty list or no list); for a player, his head
+    /// picture (the play-together card's Image).
     /// </summary>
     public class FirstItemOfListConverter : IValueConverter
     {
@@ -19,7 +20,7 @@ namespace MizPC.SharedUI
             {
                 foreach (var item in list)
                 {
-                    return item;
+                    return item is SimplePlayerBean player ? ZalneRel.Utils.ImageUtils.CreateBitmapFromUri(player.Player_icon, false) : item;
                 }
             }
             return null;
