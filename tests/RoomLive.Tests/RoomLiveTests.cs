@@ -13,7 +13,7 @@ using Xunit;
 
 namespace RoomLive.Tests
 {
-    public class RoomLiveTests : IClassFixture<BackendFixture>
+    public partial class RoomLiveTests : IClassFixture<BackendFixture>
     {
         private readonly BackendFixture _backend;
 

@@ -116,6 +116,8 @@ namespace ServiceImpl.Room
             }
             var baseInfo = mRoomSession.GetRoomBaseInfo();
             baseInfo.RoomId = response.RoomId;
+            // The room's id is its owner's (UserListCtrl finds the owner by it).
+            mRoomSession.GetRoomOwnerInfo().Id = response.RoomId;
             baseInfo.RoomPattern = response.NewPattern;
             baseInfo.ViewerNum = response.ViewerNum;
             foreach (var chair in ConvertUtils.GetChairs(response.Chairs.ToArray()))

@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using LibCore;
+using Pb;
+using ServiceApi.PKPattern.bean;
+using ServiceImpl.PK;
+using ServiceImpl.Tests;
+using Stylet;
+using Xunit;
+
+namespace RoomLive.Tests
+{
+    /// <summary>
+    /// The room's PK (025's RoomModule/PK, TalentPK, CaramelPK pages): the 028 PK services they call, with the PK
+    /// pushes, against the backend stand-in.
+    /// </summary>
+    public partial class RoomLiveTests
+    {
+        private const long ME = 10001;
+
+        // The room window takes the room's pushes from the event bus, which mizroom's Bootstrapper.Configure sets up.
+        static RoomLiveTests()
+        {
+            EventBus.Setup(new EventAggregator());
+        }
+
+        // The room window's PK handlers (RoomViewModel, a WPF view model) take these pushes from the event bus.
+        private class PkPushes : IHandle<PkInviteInfo>, IHandle<PkInfo>
+        {
+            public readonly TaskCompletionSource<PkInviteInfo> Invite = new TaskCompletionSource<PkInviteInfo>();
+            public readonly TaskCompletionSource<PkInfo> Info = new TaskCompletionSource<PkInfo>();
+
+            public void Handle(PkInviteInfo message) => Invite.TrySetResult(message);
+            public void Handle(PkInfo message) => Info.TrySetResult(message);
+        }
+
+        private static async Task<T> Within<T>(Task<T> task) where T : class => await Task.WhenAny(task, Task.Delay(10000)) == task ? task.Result : null;
+
+        [Fact]
+        public async Task PkInviteSentFromThePkPageStartsThePkWhenTheRivalAccepts()
+        {
+            await EnterRoom(20031);
+            var rival = await Guest.LogIn(_backend.Port, "pkrival");
+            await rival.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = rival.Uid });
+            var pushes = new PkPushes();
+            EventBus.Subscribe(pushes);
+            try
+            {
+                // ChosePlayerView's invite of a chosen host; the rival accepts in its own room.
+                var invite = await PKService.PkInvite(rival.Uid, 0);
+                Assert.True(invite.IsSuccess);
+                await rival.Call("room.RoomPatternExtObj", "PkInviteAccept", new PkInviteAcceptReq { InviteId = invite.Response.InviteId });
+
+                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
+            }
+            finally
+            {
+                EventBus.UnSubscribe(pushes);
+            }
+        }
+
+        [Fact]
+        public async Task PkInvitePushedToTheRoomIsAcceptedThroughThePkService()
+        {
+            await EnterRoom(20032);
+            var rival = await Guest.LogIn(_backend.Port, "pkinviter");
+            await rival.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = rival.Uid });
+            var pushes = new PkPushes();
+            EventBus.Subscribe(pushes);
+            try
+            {
+                await rival.Call("room.RoomPatternExtObj", "PkInvite", new PkInviteReq { InvitedPlayerId = ME });
+                var invite = await Within(pushes.Invite.Task);
+                Assert.Equal(rival.Uid, invite?.OperatorId);
+
+                // PKReceiveView's accept, on the invite the room window hands it.
+                Assert.Null((await PKService.PkInviteAccept(new PkInviteInfoBean(invite).InviteId)).Error);
+                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
+            }
+            finally
+            {
+                EventBus.UnSubscribe(pushes);
+            }
+        }
+
+        [Fact]
+        public async Task OnlyTheRoomsOwnerOnTheHostSeatIsTheTalentPksHost()
+        {
+            // The host seat is the second; PKGamePanel's IsHost, the talent PK's enabling.
+            var room = await EnterRoom(20033);
+            Func<long?> onHostSeat = () => room.GetRoomSession().GetChairsInfo().mChairBeans[1].Chair.Player?.PlayerId;
+            Assert.Null(await room.GetRoomBaseMgr().getChairCtrl().sitChair(ME, 1));
+            Assert.True(await Wait(() => onHostSeat() == ME));
+            Assert.False(CaramelPKService.IsRoomOwner());
+            Assert.False(TalentPKService.IsRoomOwner());
+
+            room = await EnterRoom(ME);
+            Assert.Null(await room.GetRoomBaseMgr().getChairCtrl().sitChair(ME, 1));
+            Assert.True(await Wait(() => onHostSeat() == ME));
+            Assert.True(CaramelPKService.IsRoomOwner());
+            Assert.True(TalentPKService.IsRoomOwner());
+        }
+    }
+}
