@@ -1,6 +1,8 @@
-// Stand-in for the client's backend server: PK between two rooms' hosts (room.PkInvite, room.PkInviteAccept).
+// Stand-in for the client's backend server: PK between two rooms' hosts (room.PkInvite, room.PkInviteAccept) and the talent PK pattern's entry.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Google.Protobuf;
 using MoneyCallClient.Net;
 using Pb;
 
@@ -18,6 +20,27 @@ namespace BackendServer
         {
             mCalls["room.PkInvite"] = (req, uid, opt) => PkInvite(PkInviteReq.Parser.ParseFrom(req), uid);
             mCalls["room.PkInviteAccept"] = (req, uid, opt) => PkInviteAccept(PkInviteAcceptReq.Parser.ParseFrom(req), uid);
+            var changeRoomSet = mCalls["room.ChangeRoomSet"];
+            mCalls["room.ChangeRoomSet"] = (req, uid, opt) => OpenPkEntry(ChangeRoomSetReq.Parser.ParseFrom(req), uid, changeRoomSet(req, uid, opt));
+        }
+
+        /// <summary>
+        /// A room switched to the talent PK pattern opens its PK entry: its members are sent the entry (SingleLiveOCPkEntryPush),
+        /// the PK modes open from now on.
+        /// </summary>
+        private IMessage OpenPkEntry(ChangeRoomSetReq req, long uid, IMessage res)
+        {
+            if (req.ChangeType == ChangeRoomSetType.CrstPattern && req.NewPattern == NewRoomPattern.AmusementPk && mLastRooms.TryGetValue(uid, out var room))
+            {
+                var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                var entry = new SingleLiveOCPkEntryPush();
+                foreach (var mode in Enum.GetValues(typeof(SingleLiveOCPkMode)).Cast<SingleLiveOCPkMode>().Distinct().Where(m => m != 0))
+                {
+                    entry.PkEntryItems.Add(new SingleLiveOCPkEntryItem { PkMode = mode, StartSecond = now, EndSecond = now + 3600 });
+                }
+                Broadcast(room, 0, CMD.G_BROADCAST_ACTIVITY_ENTER_OC_PK, entry);
+            }
+            return res;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using LibCore;
 using Pb;
 using ServiceApi.PKPattern.bean;
+using ServiceApi.Room.Bean;
 using ServiceImpl.PK;
 using ServiceImpl.Tests;
 using Stylet;
@@ -82,6 +83,22 @@ namespace RoomLive.Tests
             {
                 EventBus.UnSubscribe(pushes);
             }
+        }
+
+        [Fact]
+        public async Task TalentPkPatternsEntryOpensTheTalentPkToTheSeatedOwner()
+        {
+            var room = await EnterRoom(ME);
+            var baseInfo = room.GetRoomSession().GetRoomBaseInfo();
+
+            // ModelSettingMenuView's ChangeRoomPattern to the talent PK pattern; the backend pushes its PK entry.
+            var bean = new RoomSettingBean(baseInfo).setNewRoomPattern(NewRoomPattern.AmusementPk);
+            Assert.Null(await room.GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, ChangeRoomSetType.CrstPattern));
+            Assert.True(await Wait(() => baseInfo.RoomPattern == NewRoomPattern.AmusementPk));
+            Assert.Null(await room.GetRoomBaseMgr().getChairCtrl().sitChair(ME, 1));
+
+            // The CaramelPK pages' check (PKGamePanel, MuteTipVisibilityConverter).
+            Assert.True(await Wait(() => CaramelPKService.IsTalentPKEnabled()));
         }
 
         [Fact]

@@ -87,6 +87,16 @@ namespace ServiceImpl.Room
                 case BroadcastChairInfo chairInfo:
                     HandleChairIconBroadcast(chairInfo);
                     break;
+                // The PK entries are kept on the room (PKService/TalentPKService/CaramelPKService read them) before the pages get them.
+                case PkEntryPush pkEntry:
+                    LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().PKEntry = pkEntry;
+                    goto default;
+                case SingleLivePkEntryPush singleLivePkEntry:
+                    LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLivePkEntryPush = singleLivePkEntry;
+                    goto default;
+                case SingleLiveOCPkEntryPush singleLiveOCPkEntry:
+                    LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveOCPkEntryPush = singleLiveOCPkEntry;
+                    goto default;
                 default:
                     if (message is IPushEventContext withContext)
                     {
