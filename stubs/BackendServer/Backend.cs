@@ -1,4 +1,4 @@
-// Stand-in for the client's backend server: the calls of login, the player's data, the contact lists, the room (seats, settings, greetings, ranking), virtual rooms, the egg and the game list, answered with each call's response type.
+// Stand-in for the client's backend server: the calls of login, the player's data, the contact lists, the room (seats, settings, greetings, ranking), virtual rooms, the egg, the game list and IM voice calls, answered with each call's response type.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -72,6 +72,9 @@ namespace BackendServer
                 // No player has contacts here (nothing makes friends), so every page of the contact lists is empty.
                 ["friend.ContactList"] = (req, uid, opt) => new ContactListRes(),
                 ["friend.ContactOnlineList"] = (req, uid, opt) => new ContactOnlineListRes(),
+                ["chat.DialIMVoiceCall"] = (req, uid, opt) => DialVoiceCall(DialIMVoiceCallReq.Parser.ParseFrom(req), uid),
+                ["chat.DialIMVoiceCallHangOn"] = (req, uid, opt) => HangOnVoiceCall(DialIMVoiceCallHangOnReq.Parser.ParseFrom(req), uid),
+                ["chat.DialIMVoiceCallHangUp"] = (req, uid, opt) => HangUpVoiceCall(DialIMVoiceCallHangUpReq.Parser.ParseFrom(req), uid),
             };
         }
 
@@ -431,6 +434,92 @@ namespace BackendServer
                     break;
             }
             return new PCRoomGreetingOperationRes();
+        }
+
+        // IM voice calls by id: the caller, the target, the state and the players who have taken the call.
+        private class VoiceCall
+        {
+            public string Id;
+            public long Caller, Target;
+            public IMVoiceCallState State;
+            public readonly HashSet<long> On = new HashSet<long>();
+        }
+
+        private readonly Dictionary<string, VoiceCall> mVoiceCalls = new Dictionary<string, VoiceCall>();
+
+        /// <summary>
+        /// The caller rings the target: a new call, its state (ringing) pushed to both.
+        /// </summary>
+        private DialIMVoiceCallRes DialVoiceCall(DialIMVoiceCallReq req, long uid)
+        {
+            CheckLoggedIn(uid);
+            var call = new VoiceCall { Id = Guid.NewGuid().ToString("N"), Caller = uid, Target = req.TargetId, State = IMVoiceCallState.IvcsDial };
+            mVoiceCalls[call.Id] = call;
+            PushVoiceCall(call);
+            return new DialIMVoiceCallRes();
+        }
+
+        /// <summary>
+        /// A party takes the call; once both have, it is connected and both are told.
+        /// </summary>
+        private DialIMVoiceCallHangOnRes HangOnVoiceCall(DialIMVoiceCallHangOnReq req, long uid)
+        {
+            var call = PartyCall(req.DialImVoiceCallId, uid);
+            call.On.Add(uid);
+            if (call.State == IMVoiceCallState.IvcsDial && call.On.Contains(call.Caller) && call.On.Contains(call.Target))
+            {
+                call.State = IMVoiceCallState.Connected;
+                PushVoiceCall(call);
+            }
+            return new DialIMVoiceCallHangOnRes();
+        }
+
+        /// <summary>
+        /// A party leaves the call: the caller's cancel, the target's refusal or either's hang-up ends it, and both
+        /// are told; an ignored ring keeps ringing.
+        /// </summary>
+        private DialIMVoiceCallHangUpRes HangUpVoiceCall(DialIMVoiceCallHangUpReq req, long uid)
+        {
+            var call = PartyCall(req.DialImVoiceCallId, uid);
+            var state = req.OptType == DialIMVoiceCallHangUpType.DivchutCancel && uid == call.Caller ? IMVoiceCallState.IvcsCancel
+                : req.OptType == DialIMVoiceCallHangUpType.DivchutRefuse && uid == call.Target ? IMVoiceCallState.Reject
+                : req.OptType == DialIMVoiceCallHangUpType.DivchutHangUp ? IMVoiceCallState.Finish : call.State;
+            if (state != call.State)
+            {
+                call.State = state;
+                PushVoiceCall(call);
+            }
+            return new DialIMVoiceCallHangUpRes();
+        }
+
+        private VoiceCall PartyCall(string id, long uid)
+        {
+            CheckLoggedIn(uid);
+            if (!mVoiceCalls.TryGetValue(id, out var call) || (uid != call.Caller && uid != call.Target))
+            {
+                throw new RefusedException(404, "no such call");
+            }
+            return call;
+        }
+
+        /// <summary>
+        /// The call's state (command CC_PUSH_IM_VOICE_CALL_INFO) to each party, with the other party as its target.
+        /// </summary>
+        private void PushVoiceCall(VoiceCall call)
+        {
+            foreach (var (to, other) in new[] { (call.Caller, call.Target), (call.Target, call.Caller) })
+            {
+                var info = new PushIMVoiceCallInfo
+                {
+                    DialImVoiceCallId = call.Id, TargetPlayer = new SimplePlayer { Id = other, Name = "player" + other }, VoiceInfo = new VoiceSdkToken(),
+                    DeviceType = DeviceType.PcMz, State = call.State, CallerId = call.Caller, PushTimestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                };
+                if (!mPushes.TryGetValue(to, out var pushes))
+                {
+                    mPushes[to] = pushes = new List<ServerPush>();
+                }
+                pushes.Add(new ServerPush { CmdId = (int)ChatCmdId.CcPushImVoiceCallInfo, Body = info.ToByteString() });
+            }
         }
 
         private void Broadcast(long roomId, long except, int cmd, IMessage body, long? only = null)

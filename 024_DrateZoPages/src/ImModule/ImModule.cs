@@ -326,7 +326,7 @@ namespace DrateZo.Pages.ImModule
         public void Handle(Pb.PushIMVoiceCallInfo message)
         {
             // 来电通知的状态通常是Waiting，表示正在等待接听
-            if (message.State == Pb.IMVoiceCallState.Waiting)
+            if (message.State == Pb.IMVoiceCallState.IvcsDial)
             {
                 // 确保当前用户不是呼叫发起者
                 var mySelf = (ServiceApi.User.Bean.UserBean)LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();

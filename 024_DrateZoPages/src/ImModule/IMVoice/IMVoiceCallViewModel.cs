@@ -187,7 +187,7 @@ namespace DrateZo.Pages.ImModule.IMVoice
                 var req = new DialIMVoiceCallHangUpReq
                 {
                     DialImVoiceCallId = VoiceCallId,
-                    OptType = DialIMVoiceCallHangUpType.DialImVcHangupTypeReject
+                    OptType = DialIMVoiceCallHangUpType.DivchutRefuse
                 };
                 
                 // A null result means the request failed; the success toast is shown only for a
@@ -232,7 +232,7 @@ namespace DrateZo.Pages.ImModule.IMVoice
                 var req = new DialIMVoiceCallHangUpReq
                 {
                     DialImVoiceCallId = VoiceCallId,
-                    OptType = DialIMVoiceCallHangUpType.DialImVcHangupTypeCancelIgnore
+                    OptType = DialIMVoiceCallHangUpType.DivchutIgnore
                 };
                 
                 var result = await new DialIMVoiceCallHangUp(req).Execute<DialIMVoiceCallHangUpRes>(true);
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.ImModule.IMVoice
 		        var state = message.State;
 		        // Only caller cancel, connected and timeout close the pop-up; every other state
 		        // leaves it open.
-		        if (state == IMVoiceCallState.ImVoiceCallStateUserCancel || state == IMVoiceCallState.ImVoiceCallStateConnected || state == IMVoiceCallState.IvcsTimeout)
+		        if (state == IMVoiceCallState.IvcsCancel || state == IMVoiceCallState.Connected || state == IMVoiceCallState.IvcsTimeout)
 		        {
 			        L.info($"收到IM语音通话推送对方自己取消或者已接通或者超时未接通：{message.State},关闭弹窗: {VoiceCallId}");
 			        RequestClose();

@@ -92,6 +92,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500061, typeof(ThirdPartyAgreementDialog));//第三方应用授权开通二合一
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500062, typeof(ThirdPartyAgreementEntranceUpdate));//第三方应用授权开通结果
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500060, typeof(SettleTaxDialog));//税证识别提示弹窗
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder((int)ChatCmdId.CcPushImVoiceCallInfo, typeof(PushIMVoiceCallInfo));//IM语音通话推送
         }
         
         /// <summary>
@@ -159,6 +160,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.AddObserver(500053, this); //推送CTO在听当前私信用户回复了消息
             LibCore.Network.MarsPushMgr.AddObserver(500058, this); //上麦形象变更推送
             LibCore.Network.MarsPushMgr.AddObserver(500060, this); //税证识别提示弹窗
+            LibCore.Network.MarsPushMgr.AddObserver((int)ChatCmdId.CcPushImVoiceCallInfo, this); //IM语音通话推送
         }
         
         /// <summary>
@@ -221,6 +223,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500052, this); //推送CTO小助手私信消息
             LibCore.Network.MarsPushMgr.DelObserver(500053, this); //推送CTO在听当前私信用户回复了消息
             LibCore.Network.MarsPushMgr.DelObserver(500060, this); //税证识别提示弹窗
+            LibCore.Network.MarsPushMgr.DelObserver((int)ChatCmdId.CcPushImVoiceCallInfo, this); //IM语音通话推送
         }
         
         /// <summary>
@@ -423,6 +426,9 @@ namespace ServiceImpl.User.basicMgr
                     {
                         LibCore.EventBus.Publish((SettleTaxDialog)message);
                     }
+                    break;
+                case (int)ChatCmdId.CcPushImVoiceCallInfo: //IM语音通话推送
+                    LibCore.EventBus.Publish((PushIMVoiceCallInfo)message);
                     break;
             }
         }
