@@ -39,15 +39,18 @@ namespace MizPC.Tests
     public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
-        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend" };
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat" };
         private readonly Process _backend;
+        /// <summary>The stand-in's client link (requests passed through, a player's pushes streamed).</summary>
+        public readonly int LinkPort;
 
         public MainClient()
         {
             // The backend stand-in, reached through the local debug settings a snapshot build reads.
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
-            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=" + string.Join(",", Servants)) { UseShellExecute = false, RedirectStandardOutput = true });
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --push-port=0 --servants=" + string.Join(",", Servants)) { UseShellExecute = false, RedirectStandardOutput = true });
             var port = _backend.StandardOutput.ReadLine().Split(' ')[1];
+            LinkPort = int.Parse(_backend.StandardOutput.ReadLine().Split(' ')[1]);
             new Thread(() => _backend.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             CoreValue.Instance.IsSnapshot = true;
             LocalDebugManager.IsEnableLocalDebug = true;
@@ -88,7 +91,12 @@ namespace MizPC.Tests
         }
     }
 
-    public class MizPCTests : IClassFixture<MainClient>
+    /// <summary>One main client for every test class: the client signs in once per process.</summary>
+    [CollectionDefinition(nameof(MainClient))]
+    public class MainClientCollection : ICollectionFixture<MainClient> { }
+
+    [Collection(nameof(MainClient))]
+    public class MizPCTests
     {
         private readonly MainClient _client;
 
