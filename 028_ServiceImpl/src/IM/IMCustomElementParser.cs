@@ -460,7 +460,7 @@ namespace ServiceImpl.IM
                             var shareRoom = new IMShareRoomData(shareRoomContent);
                             customElem.bindData = shareRoom;
                             return customElem;
-                        case CustomElemType.IMVoiceCallContent:
+                        case CustomElemType.IMCT_IM_VOICE_CALL:
                             var IMVoiceCallMsgContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var imVoiceCallBean = IMVoiceCallMsg.Parser.ParseFrom(Convert.FromBase64String(IMVoiceCallMsgContent.content));
                             customElem.bindData = imVoiceCallBean;
