@@ -368,6 +368,8 @@ namespace ServiceImpl.User.basicMgr
                     break;
                 case 730001:
                 {
+                    // The push tells whether the player is a new star, which the room's new-star pendant reads from the profile.
+                    if (this.IsMasterPlayer(((Pb.ClanMebmerNewStarTaskMsg) message).PlayerId)) this.mUserSession.GetMasterProfile().NewStarInfo.IsStar = ((Pb.ClanMebmerNewStarTaskMsg) message).IsStar;
                     LibCore.EventBus.Publish((Pb.ClanMebmerNewStarTaskMsg) message);
                 }
                     break;
