@@ -141,7 +141,7 @@ namespace FentaVan.MobaGameControl
             }
             else
             {
-                error = await LibCore.Service.SC.Get<IMobaGameService>().NewOrEditMobaTeam(teamId, string.IsNullOrEmpty(teamId) ? TeamSaveType.TeamstCreate : TeamSaveType.Edit, info);
+                error = await LibCore.Service.SC.Get<IMobaGameService>().NewOrEditMobaTeam(teamId, string.IsNullOrEmpty(teamId) ? TeamSaveType.TeamstCreate : TeamSaveType.TeamstMod, info);
             }
             if (error == null)
             {

@@ -183,7 +183,7 @@ namespace FentaVan.MobaGameControl
                       {
                             {"k1", "0"}
                       });
-                    SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.Exit);
+                    SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.MemberotLeave);
                 }).build().ShowWindow();
             }
             else
@@ -194,7 +194,7 @@ namespace FentaVan.MobaGameControl
                            {
                             {"k1", "0"}
                            });
-                SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.Exit);
+                SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, 0, MemberOptType.MemberotLeave);
             }
         }
 
@@ -246,7 +246,7 @@ namespace FentaVan.MobaGameControl
         /// </summary>
         private async void KickOut(long id, string name)
         {
-            var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, id, MemberOptType.Kick);
+            var result = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(teamInfo.Id, id, MemberOptType.MemberotKickOut);
             if (result.IsSuccess)
             {
                 MzToastViewModel.Show($"你已将 {name} 踢出车队", 3000);

@@ -101,7 +101,7 @@ namespace FentaVan.MobaGameControl
                  .ButtomType(System.Windows.MessageBoxButton.OKCancel)
                  .ConfirmAction(() =>
                  {
-                     SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.EXIT);
+                     SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.MemberotLeave);
 
                      //只修改单个车队状态
                      this.data.IsEditMyTeam = false;
@@ -114,7 +114,7 @@ namespace FentaVan.MobaGameControl
             else
             {
                 //点击下车请求
-                SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.EXIT);
+                SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.MemberotLeave);
             }
 
             DongChaEventReporterService.ReportFenverelEvent("cl_room_usr_khGetOff", new Dictionary<string, object>
@@ -160,7 +160,7 @@ namespace FentaVan.MobaGameControl
         private async void DelTeam(string teamNumber)
         {
             //发送删除车队请求
-            var errinfo = await SC.Get<IMobaGameService>().MobaTeamOpt(this.data.TeamId_Field, TeamOptType.DelTeam);
+            var errinfo = await SC.Get<IMobaGameService>().MobaTeamOpt(this.data.TeamId_Field, TeamOptType.TeamotDelete);
             if(errinfo == null)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("删除成功", 3000);
@@ -176,7 +176,7 @@ namespace FentaVan.MobaGameControl
         /// </summary>
         private async void ClearTeam()
         {
-            var rsp = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.REMOVE_ALL);
+            var rsp = await SC.Get<IMobaGameService>().MobaTeamMemberOpt(this.data.TeamId_Field, 0, MemberOptType.MemberotClean);
             if (rsp.IsSuccess)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("清空成功", 3000);
@@ -225,7 +225,7 @@ namespace FentaVan.MobaGameControl
                 .ButtomType(System.Windows.MessageBoxButton.YesNo)
                 .ConfirmAction(async () =>
                 {
-                    var errinfo = await SC.Get<IMobaGameService>().MobaTeamOpt(this.data.TeamId_Field, TeamOptType.InviteFriends);
+                    var errinfo = await SC.Get<IMobaGameService>().MobaTeamOpt(this.data.TeamId_Field, TeamOptType.TeamotBroadcast);
                     if (errinfo != null)
                     {
                         ZalneRel.Widget.CustomToast.MzToastViewModel.Show(errinfo.ErrorMsg, 3000);

@@ -22,6 +22,7 @@ namespace ServiceImpl.Room
     public class RoomBaseMgr : BaseCtrl, IRoomBaseMgr
     {
         private readonly RoomPush mRoomPush;
+        private readonly NeonPush mNeonPush = new NeonPush();
         private readonly TalkCtrl mTalkCtrl;
         private readonly ChairCtrl mChairCtrl;
         private readonly PasswordCtrl mPasswordCtrl;
@@ -68,6 +69,7 @@ namespace ServiceImpl.Room
             setRoomSession(roomSession);
             mRoomPush = new RoomPush(this);
             mRoomPush.AddObserver();
+            mNeonPush.AddObserver();
         }
 
         public void onLogin()
@@ -122,7 +124,7 @@ namespace ServiceImpl.Room
             {
                 mRoomSession.GetChairsInfo().updateChairInfo(chair);
             }
-            mRoomPush.CurrentRoomId = response.RoomId;
+            mRoomPush.CurrentRoomId = mNeonPush.CurrentRoomId = response.RoomId;
             mRoomSession.setIsEnterRoom(true);
             onEnterRoom(response);
             EventBus.Publish(new RoomEvent.JoinRoomSuccessEvent(response.RoomId, response.Id2, response.Name));
@@ -132,7 +134,7 @@ namespace ServiceImpl.Room
         public async Task leaveRoom(long roomId)
         {
             await new LeaveRoom(new LeaveRoomReq { RoomId = roomId.ToString() }).Execute<LeaveRoomRes>();
-            mRoomPush.CurrentRoomId = 0;
+            mRoomPush.CurrentRoomId = mNeonPush.CurrentRoomId = 0;
             mRoomSession.setIsEnterRoom(false);
             onLeaveRoom();
         }

@@ -87,6 +87,9 @@ namespace ServiceImpl.Room
                 case BroadcastChairInfo chairInfo:
                     HandleChairIconBroadcast(chairInfo);
                     break;
+                case BroadcastPublishVote publishVote:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.PublishVoteEvent(publishVote));
+                    break;
                 default:
                     if (message is IPushEventContext withContext)
                     {

@@ -1,0 +1,193 @@
+// Stand-in for the client's backend server: the room's song queue (neonroom), votes and MOBA teams (room).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Google.Protobuf;
+using MoneyCallClient.Net;
+using Pb;
+
+namespace BackendServer
+{
+    public partial class Backend
+    {
+        public const int NEON_ORDER_SONG_COUNT = 800162;
+        public const int MOBA_TEAM_MEMBER = 800112;
+
+        // Per room and pattern, the songs ordered, in order; per room, its vote and its teams (with their members).
+        private readonly Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>> mSongs = new Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>>();
+        private readonly Dictionary<long, Vote> mVotes = new Dictionary<long, Vote>();
+        private readonly Dictionary<long, List<TeamMemberInfo>> mTeams = new Dictionary<long, List<TeamMemberInfo>>();
+        private int mLastVoteId;
+
+        private void AddRoomSongVoteTeamCalls()
+        {
+            mCalls["neonroom.NeonOrderSong"] = (req, uid, opt) => OrderSong(NeonOrderSongReq.Parser.ParseFrom(req), uid);
+            mCalls["neonroom.NeonOrderSongList"] = (req, uid, opt) => new NeonOrderSongListRes { SongList = { Songs(uid, NeonOrderSongListReq.Parser.ParseFrom(req).Pattern) }, Total = Songs(uid, NeonOrderSongListReq.Parser.ParseFrom(req).Pattern).Count };
+            mCalls["room.StartVote"] = (req, uid, opt) => StartVote(StartVoteReq.Parser.ParseFrom(req), uid);
+            mCalls["room.Vote"] = (req, uid, opt) => CastVote(VoteReq.Parser.ParseFrom(req), uid);
+            mCalls["room.GetVoteInfo"] = (req, uid, opt) => new GetVoteInfoRes { Vote = mVotes.TryGetValue(RoomOf(uid), out var vote) ? vote : null };
+            mCalls["room.PublishVote"] = (req, uid, opt) => PublishVote(uid);
+            mCalls["room.MobaTeamSave"] = (req, uid, opt) => SaveTeam(MobaTeamSaveReq.Parser.ParseFrom(req), uid);
+            mCalls["room.MobaTeamList"] = (req, uid, opt) => new MobaTeamListRes { TeamList = { Teams(uid).Select(t => t.TeamInfo) } };
+            mCalls["room.MobaTeamMemberOpt"] = (req, uid, opt) => TeamMemberOpt(MobaTeamMemberOptReq.Parser.ParseFrom(req), uid);
+        }
+
+        private long RoomOf(long uid)
+        {
+            CheckLoggedIn(uid);
+            mLastRooms.TryGetValue(uid, out var roomId);
+            return roomId;
+        }
+
+        private List<NeonOrderSongInfo> Songs(long uid, OrderSongPattern pattern)
+        {
+            var key = (RoomOf(uid), pattern);
+            if (!mSongs.TryGetValue(key, out var songs))
+            {
+                mSongs[key] = songs = new List<NeonOrderSongInfo>();
+            }
+            return songs;
+        }
+
+        /// <summary>
+        /// An order puts the song at the end of the room's queue, a cancel takes the uuid's song out; the queue's new
+        /// length goes to every member of the room.
+        /// </summary>
+        private NeonOrderSongRes OrderSong(NeonOrderSongReq req, long uid)
+        {
+            var songs = Songs(uid, req.Pattern);
+            var res = new NeonOrderSongRes { Uuid = req.Uuid };
+            if (req.Type == NeonOrderSongType.Regular || req.Type == NeonOrderSongType.NostOrder)
+            {
+                res.Uuid = Guid.NewGuid().ToString("N");
+                songs.Add(new NeonOrderSongInfo
+                {
+                    Music = new MusicDetailInfo { MusicBaseInfo = new MusicBaseInfo { MusicBaseId = req.MusicBaseId } },
+                    Player = new NeonPlayerInfo { Id = uid, NickName = "player" + uid },
+                    Uuid = res.Uuid,
+                });
+            }
+            else if (req.Type == NeonOrderSongType.NostCancel)
+            {
+                songs.RemoveAll(s => s.Uuid == req.Uuid);
+            }
+            Broadcast(RoomOf(uid), 0, NEON_ORDER_SONG_COUNT, new NeonOrderSongListCountPush { Count = songs.Count, Pattern = req.Pattern, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+            return res;
+        }
+
+        /// <summary>
+        /// A vote on the chosen players (their ids) or on written options, open for LimitAt seconds.
+        /// </summary>
+        private StartVoteRes StartVote(StartVoteReq req, long uid)
+        {
+            var roomId = RoomOf(uid);
+            var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var vote = new Vote { VoteId = ++mLastVoteId, VoteName = req.VoteName, Type = req.Type, BeginAt = now, EndAt = now + req.LimitAt };
+            vote.Vote_.AddRange(req.Ids.Select(id => new VotePlayer { OptionIndex = id, OptionName = "player" + id, Type = VoteType.Default }));
+            vote.Vote_.AddRange(req.Options.Select(o => new VotePlayer { OptionIndex = o.Index, OptionName = o.Context, Type = VoteType.Defined }));
+            mVotes[roomId] = vote;
+            Broadcast(roomId, 0, CMD.BROADCAST_START_VOTE, new BroadcastStartVote());
+            return new StartVoteRes();
+        }
+
+        /// <summary>
+        /// One vote for the target option; the options' counts go to every member of the room.
+        /// </summary>
+        private VoteRes CastVote(VoteReq req, long uid)
+        {
+            var roomId = RoomOf(uid);
+            var option = mVotes.TryGetValue(roomId, out var vote) ? vote.Vote_.FirstOrDefault(v => v.OptionIndex == req.TargetId) : null;
+            if (option == null)
+            {
+                throw new RefusedException(404, "no such vote option");
+            }
+            option.Vote++;
+            Broadcast(roomId, 0, CMD.CHORUS_ROOM_CHOICE_VOTE_ADD, new BroadcastAddVote { Vote = { vote.Vote_ } });
+            return new VoteRes();
+        }
+
+        private PublishVoteRes PublishVote(long uid)
+        {
+            var roomId = RoomOf(uid);
+            if (mVotes.Remove(roomId))
+            {
+                Broadcast(roomId, 0, CMD.BROADCAST_PUBLISH_VOTE, new BroadcastPublishVote());
+            }
+            return new PublishVoteRes();
+        }
+
+        private List<TeamMemberInfo> Teams(long uid)
+        {
+            var roomId = RoomOf(uid);
+            if (!mTeams.TryGetValue(roomId, out var teams))
+            {
+                mTeams[roomId] = teams = new List<TeamMemberInfo>();
+            }
+            return teams;
+        }
+
+        /// <summary>
+        /// A new team in the caller's room, led by the caller; an edit changes the id's team's game.
+        /// </summary>
+        private MobaTeamSaveRes SaveTeam(MobaTeamSaveReq req, long uid)
+        {
+            var teams = Teams(uid);
+            if (req.Type == TeamSaveType.TeamstCreate)
+            {
+                var team = new TeamMemberInfo { Id = Guid.NewGuid().ToString("N") };
+                team.TeamInfo = new TeamBaseInfo { Id = team.Id, LeaderId = uid, GameInfo = req.GameInfo };
+                teams.Add(team);
+                JoinTeam(RoomOf(uid), team, uid, TeamMemberType.TeamMtLeader);
+            }
+            else if (teams.FirstOrDefault(t => t.Id == req.Id) is TeamMemberInfo team)
+            {
+                team.TeamInfo.GameInfo = req.GameInfo;
+            }
+            return new MobaTeamSaveRes();
+        }
+
+        /// <summary>
+        /// The caller joins or leaves the team, or its leader kicks the target out or clears the team; the team's members go
+        /// to the room.
+        /// </summary>
+        private MobaTeamMemberOptRes TeamMemberOpt(MobaTeamMemberOptReq req, long uid)
+        {
+            var team = Teams(uid).FirstOrDefault(t => t.Id == req.Id) ?? throw new RefusedException(404, "no such team");
+            if (req.Type == MemberOptType.MemberotJoin)
+            {
+                if (team.MemberList.Count >= team.TeamInfo.GameInfo?.MaxNumber)
+                {
+                    throw new RefusedException(409, "team is full");
+                }
+                JoinTeam(RoomOf(uid), team, uid, TeamMemberType.TeamMtNormal);
+                return new MobaTeamMemberOptRes();
+            }
+            switch (req.Type)
+            {
+                case MemberOptType.MemberotLeave:
+                    team.MemberList.Remove(team.MemberList.FirstOrDefault(m => m.PlayerId == uid));
+                    break;
+                case MemberOptType.MemberotKickOut when team.TeamInfo.LeaderId == uid:
+                    team.MemberList.Remove(team.MemberList.FirstOrDefault(m => m.PlayerId == req.TargetId));
+                    break;
+                case MemberOptType.MemberotClean when team.TeamInfo.LeaderId == uid:
+                    team.MemberList.Where(m => m.PlayerId != uid).ToList().ForEach(m => team.MemberList.Remove(m));
+                    break;
+                default:
+                    throw new RefusedException(400, "member operation " + req.Type + " refused");
+            }
+            JoinTeam(RoomOf(uid), team, 0, TeamMemberType.TeamMtZero);
+            return new MobaTeamMemberOptRes();
+        }
+
+        private void JoinTeam(long roomId, TeamMemberInfo team, long uid, TeamMemberType type)
+        {
+            if (uid != 0 && !team.MemberList.Any(m => m.PlayerId == uid))
+            {
+                team.MemberList.Add(new TeamMemberInfo.Types.MemberInfo { PlayerId = uid, PlayerName = "player" + uid, Type = type });
+            }
+            team.TeamInfo.Number = team.MemberList.Count;
+            Broadcast(roomId, 0, MOBA_TEAM_MEMBER, team);
+        }
+    }
+}

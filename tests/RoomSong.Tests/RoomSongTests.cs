@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading;
+using Google.Protobuf;
+using System.Threading.Tasks;
+using FentaVan.Chorus.Song;
+using LibCore;
+using LibCore.Network;
+using LibCore.Service;
+using Pb;
+using Protocol.Api.UserStatus;
+using ServiceApi.MobaGame;
+using ServiceApi.Room;
+using ServiceApi.Room.Bean;
+using ServiceApi.User;
+using ServiceApi.User.Event;
+using ServiceImpl.Tests;
+using Stylet;
+using Xunit;
+using ZalneRel.Transporter;
+using static ServiceApi.Room.RoomEvent;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RoomSong.Tests
+{
+    /// <summary>What the room process's event bus delivers.</summary>
+    public class Received : IHandle<object>
+    {
+        private readonly List<object> _messages = new List<object>();
+        public void Handle(object message) { lock (_messages) _messages.Add(message); }
+        public T Last<T>() { lock (_messages) return _messages.OfType<T>().LastOrDefault(); }
+    }
+
+    /// <summary>
+    /// The backend stand-in with its client link, and the room process's services as mizroom's own loader
+    /// (MizRoomServiceLoader) registers and starts them, on the bus Bootstrapper.Configure sets up.
+    /// </summary>
+    public class RoomFixture : IDisposable
+    {
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "neonroom" };
+        public readonly int Port;
+        public readonly Received Bus = new Received();
+        private readonly Process _server;
+
+        public RoomFixture()
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
+            _server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --push-port=0 --servants=" + string.Join(",", Servants))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Port = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
+
+            EventBus.Setup(new EventAggregator());
+            EventBus.Subscribe(Bus);
+            CoreValue.Instance.IsSnapshot = true;
+            LocalDebugManager.IsEnableLocalDebug = true;
+            LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, Port.ToString()) { IsSelected = true }).ToList();
+            Core.Init(new Provider(), (ICoreLoader)Activator.CreateInstance(typeof(mizroom.Bootstrapper).Assembly.GetType("mizroom.MizRoomServiceLoader"), true));
+            Core.Start();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
+
+            // The room process signs in with the main client's sign-in (uauth GetDevLogin, userstatus Login), which
+            // the main client hands it as LongLoginEnd (RoomModule). What its async handler throws is kept here.
+            var signIn = UauthPb.CommonSignInRes.Parser.ParseFrom(Call("uauth.AuthExtObj", "GetDevLogin", new UauthPb.DevLoginReq { Name = RoomSongTests.UID.ToString() }, ""));
+            Call("userstatus.UserStatusExtObj", "Login", new LoginReq { Key = signIn.LoginToken }, signIn.LoginToken);
+            // The room process's link is the main client's, which knows the player (its LoginManager tells it); here
+            // the link is the stand-in's.
+            ConnectionManager.Instance.SetLoginUserId(signIn.UserId);
+            var previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new PendingWork());
+            EventBus.Publish(new EventUser.LongLoginEnd(signIn.UserId, "", false, null) { Token = signIn.LoginToken });
+            SynchronizationContext.SetSynchronizationContext(previous);
+            SpinWait.SpinUntil(() => SC.Get<IUserService>().getUserSession().GetMasterProfile().Name == "player" + signIn.UserId, 10000);
+        }
+
+        private ByteString Call(string servant, string func, IMessage req, string token)
+        {
+            var input = new RPCInput { Obj = "valdero." + servant, Func = func, Req = req.ToByteString() };
+            input.Opt.Add("X-Token", token);
+            using (var client = new HttpClient())
+            {
+                var reply = client.PostAsync("http://127.0.0.1:" + Port + "/", new ByteArrayContent(input.ToByteArray())).Result;
+                return RPCOutput.Parser.ParseFrom(reply.Content.ReadAsByteArrayAsync().Result).Rsp;
+            }
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.Dispose();
+        }
+    }
+
+    /// <summary>Runs the continuations of async handlers on the thread pool and keeps what they throw.</summary>
+    public class PendingWork : SynchronizationContext
+    {
+        public readonly List<Exception> Errors = new List<Exception>();
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                SetSynchronizationContext(this);
+                try { d(state); }
+                catch (Exception e) { lock (Errors) Errors.Add(e); }
+            });
+        }
+    }
+
+    public class RoomSongTests : IClassFixture<RoomFixture>
+    {
+        public const long UID = 10001;
+        private readonly RoomFixture _room;
+
+        public RoomSongTests(RoomFixture room)
+        {
+            _room = room;
+        }
+
+        /// <summary>The player enters the room, and another player comes in.</summary>
+        private async Task<Guest> EnterRoom(long roomId)
+        {
+            // RoomModule's EnterRoomEvent: the room service enters the room before the room window opens.
+            var ticket = new RoomTicket();
+            ticket.setRoomId(roomId);
+            Assert.Null(await SC.Get<IRoomService>().GetRoomBaseMgr().EnterRoom(ticket));
+            var guest = await Guest.LogIn(_room.Port, "guest" + roomId);
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = roomId });
+            return guest;
+        }
+
+        [Fact]
+        public async Task SongOrderedInTheRoomJoinsTheRoomsQueueAndItsCountIsPushed()
+        {
+            await EnterRoom(20051);
+
+            // The song page's order (SingingController.Order) and the queue it reads back (GetSongList).
+            Assert.True((await SingingService.Order("music-7")).IsSuccess);
+
+            Assert.True(await Wait(() => _room.Bus.Last<NeonOrderSongListCountPush>()?.Count == 1));
+            var queue = (await SingingService.GetSongList(1)).Response.SongList;
+            Assert.Equal("music-7", queue.Single().Music.MusicBaseInfo.MusicBaseId);
+            Assert.Equal(UID, queue.Single().Player.Id);
+        }
+
+        [Fact]
+        public async Task VoteStartedOnMembersCountsTheCastVoteAndItsPublishedResultClosesIt()
+        {
+            var guest = await EnterRoom(20052);
+            // StartVoteViewModel's vote on chosen chairs; OnTheVoteViewModel's vote, its count push and the result. The
+            // pages' IRoomVoteServer keeps a VoteInfo of VoteResults with WPF fields, which Mono can't load: its
+            // requests are sent here as it sends them.
+            var start = new StartVoteReq { VoteName = "best singer", LimitAt = 60, Ids = { UID, guest.Uid } };
+            Assert.True((await new StartVote(start).Execute<StartVoteRes>()).IsSuccess);
+            Assert.True((await new Protocol.Api.UserStatus.Vote(new VoteReq { TargetId = guest.Uid }).Execute<VoteRes>()).IsSuccess);
+
+            Assert.True(await Wait(() => _room.Bus.Last<BroadcastAddVote>()?.Vote.Single(v => v.OptionIndex == guest.Uid).Vote == 1));
+            var vote = (await new GetVoteInfo(new GetVoteInfoReq()).Execute<GetVoteInfoRes>()).Response.Vote;
+            Assert.Equal("best singer", vote.VoteName);
+            Assert.Equal(new[] { 0, 1 }, vote.Vote_.Select(v => v.Vote));
+
+            Assert.True((await new PublishVote(new PublishVoteReq()).Execute<PublishVoteRes>()).IsSuccess);
+            Assert.True(await Wait(() => _room.Bus.Last<PublishVoteEvent>() != null));
+            Assert.Null((await new GetVoteInfo(new GetVoteInfoReq()).Execute<GetVoteInfoRes>()).Response.Vote);
+        }
+
+        [Fact]
+        public async Task TeamCreatedInTheRoomIsListedAndItsMembersArePushed()
+        {
+            var guest = await EnterRoom(20053);
+            var moba = SC.Get<IMobaGameService>();
+
+            // CreateGameTeamView's new team, MobaTeamListWin's list, a member joining (MobaTeamControl's join).
+            Assert.Null(await moba.NewOrEditMobaTeam("", TeamSaveType.TeamstCreate, new MobaTeamGameInfo { GameId = 7, MaxNumber = 5, DemandDesc = "ranked" }));
+            var team = (await moba.GetMobaTeamList()).Single();
+            Assert.Equal(UID, team.LeaderId);
+            Assert.Equal(7, team.GameInfo.GameId);
+
+            await guest.Call("room.RoomPatternExtObj", "MobaTeamMemberOpt", new MobaTeamMemberOptReq { Id = team.Id, Type = MemberOptType.MemberotJoin });
+            Assert.True(await Wait(() => _room.Bus.Last<TeamMemberInfo>()?.MemberList.Count == 2));
+            Assert.Equal(team.Id, _room.Bus.Last<TeamMemberInfo>().Id);
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
+        }
+    }
+}
