@@ -1,4 +1,4 @@
-// Stand-in for the client's backend server: the room's song queue (neonroom), votes and MOBA teams (room).
+// Stand-in for the client's backend server: the room's song queue (neonroom), votes and MOBA teams (room), each player's song list (index).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,7 +17,9 @@ namespace BackendServer
         private readonly Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>> mSongs = new Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>>();
         private readonly Dictionary<long, Vote> mVotes = new Dictionary<long, Vote>();
         private readonly Dictionary<long, List<TeamMemberInfo>> mTeams = new Dictionary<long, List<TeamMemberInfo>>();
+        private readonly Dictionary<long, List<UploadSongInfo>> mSongLists = new Dictionary<long, List<UploadSongInfo>>();
         private int mLastVoteId;
+        private long mLastSongId;
 
         private void AddRoomSongVoteTeamCalls()
         {
@@ -29,7 +31,34 @@ namespace BackendServer
             mCalls["room.PublishVote"] = (req, uid, opt) => PublishVote(uid);
             mCalls["room.MobaTeamSave"] = (req, uid, opt) => SaveTeam(MobaTeamSaveReq.Parser.ParseFrom(req), uid);
             mCalls["room.MobaTeamList"] = (req, uid, opt) => new MobaTeamListRes { TeamList = { Teams(uid).Select(t => t.TeamInfo) } };
+            mCalls["index.UploadSong"] = (req, uid, opt) => UploadSongs(UploadSongReq.Parser.ParseFrom(req), uid);
+            mCalls["index.MySongList"] = (req, uid, opt) => new MySongListRes { SongList = { SongList(uid).OrderBy(s => MySongListReq.Parser.ParseFrom(req).IsTopRecommend && !s.IsRecommend) } };
+            mCalls["index.RemoveSong"] = (req, uid, opt) => { SongList(uid).RemoveAll(s => s.Id == RemoveSongReq.Parser.ParseFrom(req).Id); return new RemoveSongRes(); };
             mCalls["room.MobaTeamMemberOpt"] = (req, uid, opt) => TeamMemberOpt(MobaTeamMemberOptReq.Parser.ParseFrom(req), uid);
+        }
+
+        private List<UploadSongInfo> SongList(long uid)
+        {
+            CheckLoggedIn(uid);
+            if (!mSongLists.TryGetValue(uid, out var songs))
+            {
+                mSongLists[uid] = songs = new List<UploadSongInfo>();
+            }
+            return songs;
+        }
+
+        /// <summary>
+        /// The songs join the caller's song list, each with an id of its own.
+        /// </summary>
+        private UploadSongRes UploadSongs(UploadSongReq req, long uid)
+        {
+            foreach (var song in req.SongList)
+            {
+                var kept = song.Clone();
+                kept.Id = ++mLastSongId;
+                SongList(uid).Add(kept);
+            }
+            return new UploadSongRes();
         }
 
         private long RoomOf(long uid)

@@ -42,7 +42,7 @@ namespace RoomSong.Tests
     /// </summary>
     public class RoomFixture : IDisposable
     {
-        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "neonroom" };
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "neonroom", "index" };
         public readonly int Port;
         public readonly Received Bus = new Received();
         private readonly Process _server;
@@ -150,6 +150,23 @@ namespace RoomSong.Tests
             var queue = (await SingingService.GetSongList(1)).Response.SongList;
             Assert.Equal("music-7", queue.Single().Music.MusicBaseInfo.MusicBaseId);
             Assert.Equal(UID, queue.Single().Player.Id);
+        }
+
+        [Fact]
+        public async Task SongsUploadedToThePlayersSongListAreReadBackAndDeletedThroughTheSongListService()
+        {
+            var songList = SC.Get<ServiceApi.SongList.ISongListService>();
+
+            // SongControl's upload, then the song list it and EditSongListViewModel refresh and delete from.
+            var upload = new UploadSongReq { SongList = { new UploadSongInfo { Name = "moon river", SingerName = "someone" } } };
+            Assert.True((await new UploadSong(upload).Execute<UploadSongRes>(true)).IsSuccess);
+            Assert.Null(await songList.UpMySongList());
+            var song = songList.GetMySongList().Single();
+            Assert.Equal("moon river", song.Name);
+
+            Assert.Null(await songList.DelSong(song.Id));
+            Assert.Null(await songList.UpMySongList());
+            Assert.Empty(songList.GetMySongList());
         }
 
         [Fact]
