@@ -78,6 +78,7 @@ namespace BackendServer
                 ["chat.DialIMVoiceCallHangUp"] = (req, uid, opt) => HangUpVoiceCall(DialIMVoiceCallHangUpReq.Parser.ParseFrom(req), uid),
             };
             AddPkCalls();
+            AddRoomSongVoteTeamCalls();
         }
 
         /// <summary>

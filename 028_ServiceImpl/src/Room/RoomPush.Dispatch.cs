@@ -97,6 +97,9 @@ namespace ServiceImpl.Room
                 case SingleLiveOCPkEntryPush singleLiveOCPkEntry:
                     LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveOCPkEntryPush = singleLiveOCPkEntry;
                     goto default;
+                case BroadcastPublishVote publishVote:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.PublishVoteEvent(publishVote));
+                    break;
                 default:
                     if (message is IPushEventContext withContext)
                     {
