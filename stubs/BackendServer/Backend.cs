@@ -17,7 +17,7 @@ namespace BackendServer
     /// sign-in's token, its "X-Token" option), the rooms and their members, and the pushes each member has been
     /// sent (ServerPush with the CMD ids the client registers).
     /// </summary>
-    public class Backend
+    public partial class Backend
     {
         public const int RET_LOGIN_REFUSED = 403;
         public const int RET_NOT_LOGGED_IN = 401;
@@ -73,6 +73,7 @@ namespace BackendServer
                 ["friend.ContactList"] = (req, uid, opt) => new ContactListRes(),
                 ["friend.ContactOnlineList"] = (req, uid, opt) => new ContactOnlineListRes(),
             };
+            AddCommunityCalls();
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace MizPC.Tests
     public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
-        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend" };
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "bradetix", "gift" };
         private readonly Process _backend;
 
         public MainClient()

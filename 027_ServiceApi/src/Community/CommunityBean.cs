@@ -71,6 +71,6 @@ namespace ServiceApi.Community
         
         public int Index { set; get; }
         
-        public Visibility  Show_Tag_view  { set; get; }
+        public int  Show_Tag_view  { set; get; } // a Visibility value kept as a number, so the bean loads under Mono
     }
 }

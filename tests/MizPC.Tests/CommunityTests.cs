@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using DrateZo.Pages.CommunityModule;
+using LibCore.Service;
+using Pb;
+using PluginPb;
+using Protocol.Api.User;
+using Protocol.Api.UserStatus;
+using ServiceApi.Community;
+using Xunit;
+
+namespace MizPC.Tests
+{
+    /// <summary>The community pages (posts, comments, groups) and the play-together match and order, against the backend stand-in.</summary>
+    public class CommunityTests : IClassFixture<MainClient>
+    {
+        private readonly MainClient _client;
+
+        public CommunityTests(MainClient client)
+        {
+            _client = client;
+        }
+
+        [Fact]
+        public async Task PostIsListedInItsTopicsFeedAndItsCommentComesBack()
+        {
+            await _client.LogIn();
+            var trends = SC.Get<ITrendsService>();
+
+            // IssueViewModel's publish: the text under the chosen topic.
+            var topic = new Random().Next(1000, int.MaxValue);
+            var text = "post " + Guid.NewGuid().ToString("N");
+            var published = await new Protocol.Api.CommunityPublish(new CommunityPublishReq { Content = text, Tags = { topic } }).Execute<CommunityPublishRes>(true);
+            Assert.True(published.IsSuccess);
+
+            // CommunityTrendListItemViewModel's feed of the topic, and UserCommunityViewModel's list of the player's posts.
+            var post = Assert.Single((await trends.GetTrends(new TrendTagBean { ID = topic })).TrendList);
+            Assert.Equal((published.Response.TrendsId, text), (post.ID, post.Content));
+            Assert.Contains((await trends.GetUserTrendList(10001, 0)).TrendList, t => t.ID == post.ID);
+
+            // DynamicDetailViewModel: a comment on the post's shared trend, then the post's comments loaded.
+            var sent = await TrendsManager.Instanse.GetTrend(post).CommunityTrendsOperation(TrendsOperType.TrendsOperOnlyPublishComment, 0, "nice one");
+            await trends.GetTrendComments(post.Comments);
+            var comment = Assert.Single(post.Comments.Comments);
+            Assert.Equal((sent.Response.CommentId, "nice one", 10001L), (comment.CommentID, comment.Content, comment.CommentPlayer.ID));
+        }
+
+        [Fact]
+        public async Task FoundedGroupListsItsOwnerUntilDismissed()
+        {
+            await _client.LogIn();
+            var trends = SC.Get<ITrendsService>();
+
+            // FoundGroupWinViewModel founds the group; GroupInfoViewModel lists its members, and its owner dismisses it.
+            var group = await trends.CommunityCreateOrUpdateGroup(new CommunityGroupInfoBean { Name = "group", Icon = "group.png", Introduction = "about" });
+            var members = await trends.GetGroupPlayerList(group.GroupId, 0);
+            Assert.Equal(new[] { 10001L }, members.Item.Select(i => i.Info.PlayerId));
+
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.Dismiss));
+            Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
+            Assert.False(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.QuitSelf));
+        }
+
+        [Fact]
+        public async Task PlayTogetherMatchIsReadBackOrderedAndCancelled()
+        {
+            await _client.LogIn();
+
+            // BossBeginMatch starts the match; BossMatch reads its text back.
+            var info = new NewTogetherPlayMatchingInfo { PlayDesc = "duo " + Guid.NewGuid().ToString("N"), SkillId = 3, Sex = SexType.Female };
+            var match = await new NewTogetherPlayMatching(new NewTogetherPlayMatchingReq { MatchingInfo = info }).Execute<NewTogetherPlayMatchingRes>(true);
+            Func<Task<NewTogetherPlayMatchingAcceptListRes>> accepting = async () =>
+                (await new NewTogetherPlayMatchingAcceptList(new NewTogetherPlayMatchingAcceptListReq()).Execute<NewTogetherPlayMatchingAcceptListRes>(true)).Response;
+            Assert.Equal(info.PlayDesc, (await accepting()).MatchInfo.PlayDesc);
+
+            // BossMatch places the order with the chosen player (NewTogetherPlayOrderHelper.PayOrder's request: its state
+            // machine holds a WPF-typed event, which Mono can't load); BossRank's cancel ends it.
+            var order = new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.CreateOrder, OrderId = match.Response.OrderId, TargetId = 20002, TaskTypeId = 3 };
+            Assert.True((await new NewTogetherPlayOrderOpt(order).Execute<NewTogetherPlayOrderOptRes>(true)).IsSuccess);
+            var cancel = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.NewTogetherOrderOptCancel, OrderId = match.Response.OrderId }).Execute<NewTogetherPlayOrderOptRes>(true);
+            Assert.True(cancel.IsSuccess);
+            Assert.Null((await accepting()).MatchInfo);
+        }
+    }
+}
