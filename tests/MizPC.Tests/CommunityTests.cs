@@ -12,8 +12,16 @@ using Xunit;
 
 namespace MizPC.Tests
 {
+    /// <summary>One main client for every test class: its login holds a per-account lock for the process.</summary>
+    [CollectionDefinition(Name)]
+    public class MainClientCollection : ICollectionFixture<MainClient>
+    {
+        public const string Name = "MainClient";
+    }
+
     /// <summary>The community pages (posts, comments, groups) and the play-together match and order, against the backend stand-in.</summary>
-    public class CommunityTests : IClassFixture<MainClient>
+    [Collection(MainClientCollection.Name)]
+    public class CommunityTests
     {
         private readonly MainClient _client;
 

@@ -88,7 +88,8 @@ namespace MizPC.Tests
         }
     }
 
-    public class MizPCTests : IClassFixture<MainClient>
+    [Collection(MainClientCollection.Name)]
+    public class MizPCTests
     {
         private readonly MainClient _client;
 
