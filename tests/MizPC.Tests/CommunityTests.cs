@@ -55,19 +55,20 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public async Task FoundedGroupListsItsOwnerUntilDismissed()
+        public async Task GroupMemberLeavesAndTheClosedGroupListsNoOne()
         {
             await _client.LogIn();
             var trends = SC.Get<ITrendsService>();
 
-            // FoundGroupWinViewModel founds the group; GroupInfoViewModel lists its members, and its owner dismisses it.
+            // FoundGroupWinViewModel founds the group; GroupInfoViewModel lists its members and lets one quit.
             var group = await trends.CommunityCreateOrUpdateGroup(new CommunityGroupInfoBean { Name = "group", Icon = "group.png", Introduction = "about" });
-            var members = await trends.GetGroupPlayerList(group.GroupId, 0);
-            Assert.Equal(new[] { 10001L }, members.Item.Select(i => i.Info.PlayerId));
+            Assert.Equal(new[] { 10001L }, (await trends.GetGroupPlayerList(group.GroupId, 0)).Item.Select(i => i.Info.PlayerId));
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.QuitSelf));
+            Assert.Empty((await trends.GetGroupPlayerList(group.GroupId, 0)).Item);
 
-            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.Dismiss));
+            // FoundGroupWinViewModel's close ends the group.
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GlOpCloseGroup));
             Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
-            Assert.False(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.QuitSelf));
         }
 
         [Fact]
