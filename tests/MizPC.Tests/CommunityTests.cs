@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Google.Protobuf;
 using DrateZo.Pages.CommunityModule;
 using LibCore.Service;
 using Pb;
@@ -82,6 +83,13 @@ namespace MizPC.Tests
             Func<Task<NewTogetherPlayMatchingAcceptListRes>> accepting = async () =>
                 (await new NewTogetherPlayMatchingAcceptList(new NewTogetherPlayMatchingAcceptListReq()).Execute<NewTogetherPlayMatchingAcceptListRes>(true)).Response;
             Assert.Equal(info.PlayDesc, (await accepting()).MatchInfo.PlayDesc);
+
+            // The match's timeout push reaches BossMatch's handler through the gift service CoreLoader's coupon service starts.
+            SC.Start(typeof(ServiceApi.Coupon.ICouponService));
+            SC.Get<ServiceApi.Gift.IGiftService>();
+            var timeout = new NewTogetherPlayMatchTimeout { EndReason = "no one " + match.Response.OrderId };
+            LibCore.Network.MarsPushMgr.OnPush(400152, new ServerPush { CmdId = 400152, Body = timeout.ToByteString() }.ToByteArray());
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => _client.Bus.Last<NewTogetherPlayMatchTimeout>()?.EndReason == timeout.EndReason, 5000));
 
             // BossMatch places the order with the chosen player (NewTogetherPlayOrderHelper.PayOrder's request: its state
             // machine holds a WPF-typed event, which Mono can't load); BossRank's cancel ends it.

@@ -137,6 +137,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.AddObserver(400154, this);
             MarsPushMgr.AddObserver(400155, this);//嗨唱两人合唱
             MarsPushMgr.AddObserver(400156, this);
+            MarsPushMgr.AddObserver(400152, this); // the play-together match timeout, which BossMatch handles
 
             MarsPushMgr.AddObserver(400165, this);
         }
@@ -183,6 +184,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.DelObserver(400154, this);
             MarsPushMgr.DelObserver(400155, this);
             MarsPushMgr.DelObserver(400156, this);
+            MarsPushMgr.DelObserver(400152, this);
 
             MarsPushMgr.DelObserver(400165, this);
         }
