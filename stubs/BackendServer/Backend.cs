@@ -79,6 +79,7 @@ namespace BackendServer
             };
             AddPkCalls();
             AddRoomSongVoteTeamCalls();
+            AddCommunityCalls();
         }
 
         /// <summary>
