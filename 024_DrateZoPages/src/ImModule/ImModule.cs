@@ -18,6 +18,7 @@ using ServiceApi.IM.Event;
 using static ServiceApi.IM.Event.SayHelloEvent;
 using Stylet;
 using System;
+using System.Linq;
 using System.Web;
 using System.Windows;
 using SendVoiceMessageAcllBack = ServiceApi.IM.Event.EventIM.SendVoiceMessageAcllBack;
@@ -35,6 +36,7 @@ namespace DrateZo.Pages.ImModule
                                 , IHandle<QuerryIsFollow>
                                 , IHandle<RemoveIMNotifyEvent>
                                 , IHandle<Pb.PushIMVoiceCallInfo>
+                                , IHandle<EventIM.SendUserEvent>
     {
         public void OnStart()
         {
@@ -313,6 +315,25 @@ namespace DrateZo.Pages.ImModule
             // The answer comes from the local session's focus state, with no server call.
             var result = LibCore.Service.SC.Get<IIMService>().getIMSession().isFocus(message.Uid + "");
             EventBus.Publish(new QuerryIsFollowRes(message.Uid, result));
+        }
+
+        /// <summary>
+        /// The room process's request (chorus invitation) for a user list: 1 friends, 2 recent chats, 3 fans;
+        /// 0 (room players) the room fills itself. The reply carries the same type.
+        /// </summary>
+        public void Handle(EventIM.SendUserEvent message)
+        {
+            if (message == null) return;
+            var session = LibCore.Service.SC.Get<IIMService>().getIMSession();
+            System.Collections.Generic.IEnumerable<FriendItem> users;
+            switch (message.GetUserType)
+            {
+                case 1: users = session.getFriendList(); break;
+                case 2: users = session.getConvMsgRecordList().Select(c => c.friendItem); break;
+                case 3: users = session.getFansList(); break;
+                default: return;
+            }
+            EventBus.Publish(new EventIM.ReceiveUserEvent { GetUserType = message.GetUserType, Users = users.Where(u => u != null).ToList() });
         }
 
         public void Handle(RemoveIMNotifyEvent message)
