@@ -1,4 +1,5 @@
 using FentaVan.Family;
+using FentaVan.ImCall;
 using FentaVan.IntimateCeremony;
 using FentaVan.PlayTogether;
 using LibCore;
@@ -18,6 +19,7 @@ using ZalneRel.PlayTogether;
 using ZalneRel.WindowManager;
 using ZalneRel.RequestCache;
 using static ServiceApi.Room.RoomEvent;
+using static ServiceApi.InterProcess.InterProcessEvent;
 
 namespace FentaVan.RoomModule
 {
@@ -29,7 +31,8 @@ namespace FentaVan.RoomModule
     /// and shown in their own windows.
     /// </summary>
     public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
-        IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>
+        IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
+        IHandle<ShowImCallView>
     {
         private RoomViewModel _roomViewModel;
 
@@ -164,6 +167,19 @@ namespace FentaVan.RoomModule
             };
             model.UpdateChair(res.Players);
             Execute.OnUIThread(() => WindowManager.Show<VirtualRoomView>().SetData(model));
+        }
+
+        /// <summary>
+        /// The IM voice call the player took in the main client's pop-up: the call window takes the call.
+        /// </summary>
+        public void Handle(ShowImCallView message)
+        {
+            Execute.OnUIThread(() =>
+            {
+                var model = new ImCallViewModel();
+                BaseMgr.WindowManager.ShowWindow(model);
+                model.StartCall(message.Data);
+            });
         }
 
         private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)

@@ -157,11 +157,11 @@ namespace ServiceImpl.IM
                             break;
                         // JSON-shaped payloads: the whole data string is decoded straight into a
                         // bean, with no Base64 or protobuf step.
-                        case CustomElemType.Invite:
+                        case CustomElemType.ENTER_ROOM_INVITE:
                             var inviteBean = JsonUtils.DecodeObj<InviteBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = inviteBean;
                             return customElem;
-                        case CustomElemType.Greet:
+                        case CustomElemType.ENTER_ROOM_GREET:
                             var greetBean = JsonUtils.DecodeObj<GreetBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = greetBean;
                             return customElem;
@@ -175,11 +175,11 @@ namespace ServiceImpl.IM
                             var giftBean = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = giftBean;
                             return customElem;
-                        case CustomElemType.IMUploadCard:
+                        case CustomElemType.ENTER_ROOM_GREET_VOICE:
                             var uploadGreetBean = JsonUtils.DecodeObj<GreetBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = uploadGreetBean;
                             return customElem;
-                        case CustomElemType.RoomPlayerSong:
+                        case CustomElemType.SEARCH_SONG_TIP:
                             var song = JsonUtils.DecodeObj<RoomPlayerSongBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = song;
                             return customElem;
@@ -195,7 +195,7 @@ namespace ServiceImpl.IM
                         // CustomCommonBean, its content field is Base64-decoded, and the bytes are
                         // parsed with the generated Parser. A null content or invalid Base64
                         // throws, and the method returns null.
-                        case CustomElemType.ReceiveIMGift:
+                        case CustomElemType.IM_Gift_Receive:
                             var cc1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             // The parsed protobuf is wrapped in a client bean and not bound
                             // directly, unlike most protobuf cases below.
@@ -203,7 +203,7 @@ namespace ServiceImpl.IM
                             var cccc = new ReceiveIMGiftBean(v1);
                             customElem.bindData = cccc;
                             return customElem;
-                        case CustomElemType.ReceiveTimeLimitGiftResult:
+                        case CustomElemType.IM_Gift_Got:
                             var cc3 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var v3 = TimeLimitGiftResult.Parser.ParseFrom(Convert.FromBase64String(cc3.content));
                             var ccc3 = new ReceiveTimeLimitGiftResultBean(v3);
@@ -221,13 +221,13 @@ namespace ServiceImpl.IM
                             return customElem;
                         // Binds the raw protobuf message; consumers must cast bindData to
                         // WeekCPInviteMsg.
-                        case CustomElemType.WeekCPInvite:
+                        case CustomElemType.IM_OneWeekCp_CpInvite:
                             var weekCPInviteContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = WeekCPInviteMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPInviteContent.content));
                             return customElem;
                         // The bean is bound before it is published, so subscribers and the
                         // returned element see the same instance.
-                        case CustomElemType.WeekCPBindSuccess:
+                        case CustomElemType.IM_OneWeekCp_Start:
                             var weekCPBindSuccessContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var weekCPBindSuccessBean = BindWeekCPMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPBindSuccessContent.content));
                             customElem.bindData = weekCPBindSuccessBean;
@@ -235,14 +235,14 @@ namespace ServiceImpl.IM
                             // element publishes it again.
                             LibCore.EventBus.Publish(weekCPBindSuccessBean);
                             return customElem;
-                        case CustomElemType.WeekCPTaskCompleteInChat:
+                        case CustomElemType.IM_OneWeekCp_AllTaskComplete:
                             var weekCPTaskCompleteInChatContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var weekCPTaskCompleteInChatBean = WeekCPAllTaskCompleteMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPTaskCompleteInChatContent.content));
                             customElem.bindData = weekCPTaskCompleteInChatBean;
                             return customElem;
                         // This case updates a cache but does not publish, unlike the daily variant
                         // below.
-                        case CustomElemType.WeekCPTaskExpiredInChat:
+                        case CustomElemType.IM_OneWeekCp_TaskFailed:
                             var weekCPTaskExpiredInChatContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var weekCPTaskExpiredInChatBean = WeekCPTaskFailedMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPTaskExpiredInChatContent.content));
                             // The cache is keyed by the message Id and is set before the element
@@ -252,58 +252,58 @@ namespace ServiceImpl.IM
                             customElem.bindData = weekCPTaskExpiredInChatBean;
                             return customElem;
                         // Publishes the refusal to subscribers in addition to binding it.
-                        case CustomElemType.WeekCPRefuce:
+                        case CustomElemType.IM_OneWeekCp_Refused:
                             var weekCPRefuceContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var weekCPRefuceBean = WeekCPRefuceMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPRefuceContent.content));
                             customElem.bindData = weekCPRefuceBean;
                             LibCore.EventBus.Publish(weekCPRefuceBean);
                             return customElem;
-                        case CustomElemType.WeekCPTaskComplete:
+                        case CustomElemType.IM_OneWeekCp_TaskComplete:
                             var weekCPTaskCompleteContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var weekCPTaskCompleteBean = WeekCPTaskCompleteMsg.Parser.ParseFrom(Convert.FromBase64String(weekCPTaskCompleteContent.content));
                             customElem.bindData = weekCPTaskCompleteBean;
                             return customElem;
                         // Red envelope and its change notice are bound as raw protobuf messages
                         // without events.
-                        case CustomElemType.IMRedEnvelope:
+                        case CustomElemType.IM_RedEnvelop:
                             var imRedEnvelopeContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var imRedEnvelopeBean = IMRedEnvelopeMsg.Parser.ParseFrom(Convert.FromBase64String(imRedEnvelopeContent.content));
                             customElem.bindData = imRedEnvelopeBean;
                             return customElem;
-                        case CustomElemType.IMRedEnvelopeChange:
+                        case CustomElemType.IM_RedEnvelopStatus:
                             var imRedEnvelopeChangeContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var imRedEnvelopeChangeBean = IMRedEnvelopeChangeMsg.Parser.ParseFrom(Convert.FromBase64String(imRedEnvelopeChangeContent.content));
                             customElem.bindData = imRedEnvelopeChangeBean;
                             return customElem;
-                        case CustomElemType.MaskDateUnlockSuccIM:
+                        case CustomElemType.IMCT_MASK_DATE_UNLOCK_SUCC:
                             var maskDateUnlockSuccIMContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var maskDateUnlockSuccIMBean = MaskDateUnlockSuccIMMsg.Parser.ParseFrom(Convert.FromBase64String(maskDateUnlockSuccIMContent.content));
                             customElem.bindData = maskDateUnlockSuccIMBean;
                             return customElem;
-                        case CustomElemType.PlanetTogether:
+                        case CustomElemType.IMCT_DREAM_PLANET_TOGETHER:
                             var planetTogetherContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var planetTogetherBean = DreamPlanetTogetherInviteIMMsg.Parser.ParseFrom(Convert.FromBase64String(planetTogetherContent.content));
                             customElem.bindData = planetTogetherBean;
                             return customElem;
-                        case CustomElemType.PlanetTogetherInviteReply:
+                        case CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY:
                             var planetTogetherInviteReplyContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var planetTogetherInviteReplyBean = DreamPlanetTogetherInviteReplyMsg.Parser.ParseFrom(Convert.FromBase64String(planetTogetherInviteReplyContent.content));
                             customElem.bindData = planetTogetherInviteReplyBean;
                             return customElem;
-                        case CustomElemType.PlanetTogetherCompleteTask:
+                        case CustomElemType.IMCT_DREAM_PLANET_TOGETHER_TASK_TIPS:
                             var planetTogetherCompleteTaskContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var planetTogetherCompleteTaskBean = DreamPlanetTogetherTaskTips.Parser.ParseFrom(Convert.FromBase64String(planetTogetherCompleteTaskContent.content));
                             customElem.bindData = planetTogetherCompleteTaskBean;
                             return customElem;
                         // The invite is wrapped in FamilyInviteMsgBean so invites and applications
                         // render through one bean type.
-                        case CustomElemType.FamilyInviteMessage:
+                        case CustomElemType.IMCT_FAMILY_INVITE:
                             var familyInviteContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var familyInviteBean = FamilyInviteIMMsg.Parser.ParseFrom(Convert.FromBase64String(familyInviteContent.content));
                             var familyInviteMsgBean = new FamilyInviteMsgBean(familyInviteBean);
                             customElem.bindData = familyInviteMsgBean;
                             return customElem;
-                        case CustomElemType.FamilyInviteReply:
+                        case CustomElemType.IMCT_FAMILY_REPLY:
                             var familyInviteReplynContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var familyInviteReplyBean = FamilyInviteReplyMsg.Parser.ParseFrom(Convert.FromBase64String(familyInviteReplynContent.content));
                             customElem.bindData = familyInviteReplyBean;
@@ -313,14 +313,14 @@ namespace ServiceImpl.IM
                             var houseInviteEnterRoomIMBean = HouseInviteEnterRoomIMMsg.Parser.ParseFrom(Convert.FromBase64String(houseInviteEnterRoomIMContent.content));
                             customElem.bindData = houseInviteEnterRoomIMBean;
                             return customElem;
-                        case CustomElemType.FamilyInviteEnterRoomIM:
+                        case CustomElemType.IMCT_FAMILY_ENTER_ROOM_INVITE:
                             var familyInviteEnterRoomIMContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var familyInviteEnterRoomIMBean = FamilyInviteEnterRoomIMMsg.Parser.ParseFrom(Convert.FromBase64String(familyInviteEnterRoomIMContent.content));
                             customElem.bindData = familyInviteEnterRoomIMBean;
                             return customElem;
                         // Applications reuse FamilyInviteMsgBean, which therefore must accept both
                         // FamilyInviteIMMsg and FamilyApplyIMMsg.
-                        case CustomElemType.FamilyApply:
+                        case CustomElemType.IMCT_FAMILY_APPLY:
                             var familyApplyContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var familyApplyBean = FamilyApplyIMMsg.Parser.ParseFrom(Convert.FromBase64String(familyApplyContent.content));
                             // The bean is built from the apply message even though its type name
@@ -328,14 +328,14 @@ namespace ServiceImpl.IM
                             var familyApplyMsgBean = new FamilyInviteMsgBean(familyApplyBean);
                             customElem.bindData = familyApplyMsgBean;
                             return customElem;
-                        case CustomElemType.FamilyApplyReply:
+                        case CustomElemType.IMCT_FAMILY_APPLY_REPLY:
                             var familyApplyReplynContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var familyApplyReplyBean = FamilyApplyReplyMsg.Parser.ParseFrom(Convert.FromBase64String(familyApplyReplynContent.content));
                             customElem.bindData = familyApplyReplyBean;
                             return customElem;
                         // Works out which half of a question-and-answer message to show, based on
                         // the logged-in user's role.
-                        case CustomElemType.IntimateMonthlyThingMsg:
+                        case CustomElemType.IMCT_INTIMATE_MONTHLY_THING:
                             var intimateMonthlyThingContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var intimateMonthlyThingBean = IntimateMonthlyThingMsg.Parser.ParseFrom(Convert.FromBase64String(intimateMonthlyThingContent.content));
                             var msg = new IntimateMonthlyThingMessageBean(intimateMonthlyThingBean);
@@ -383,31 +383,31 @@ namespace ServiceImpl.IM
                             // half-initialised message.
                             customElem.bindData = msg;
                             return customElem;
-                        case CustomElemType.TransferAriBalloon:
+                        case CustomElemType.IMCT_TRANSFER_GENIE_ATTIRE:
                             var TransferGenieAttireIMContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var TransferGenieAttireIMBean = TransferGenieAttireIMMsg.Parser.ParseFrom(Convert.FromBase64String(TransferGenieAttireIMContent.content));
                             customElem.bindData = TransferGenieAttireIMBean;
                             return customElem;
                         // Every daily CP case publishes its message after binding it.
-                        case CustomElemType.BindDailyCP://绑定每日情缘
+                        case CustomElemType.IMCT_BIND_DAILY_CP://绑定每日情缘
                             var bindDailyCPContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var bindDailyCPMsg = BindDailyCPMsg.Parser.ParseFrom(Convert.FromBase64String(bindDailyCPContent.content));
                             customElem.bindData = bindDailyCPMsg;
                             LibCore.EventBus.Publish(bindDailyCPMsg);
                             return customElem;
-                        case CustomElemType.DailyCPTaskCompleteInChat://每日情缘任务完成
+                        case CustomElemType.IMCT_DAILY_CP_TASK_COMPLETE://每日情缘任务完成
                             var dailyCPTaskCompleteInChatContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var dailyCPTaskCompleteInChatBeam = DailyCPTaskCompleteMsg.Parser.ParseFrom(Convert.FromBase64String(dailyCPTaskCompleteInChatContent.content));
                             customElem.bindData = dailyCPTaskCompleteInChatBeam;
                             LibCore.EventBus.Publish(dailyCPTaskCompleteInChatBeam);
                             return customElem;
-                        case CustomElemType.AllDailyCPTaskCompleteInChat://所有情缘任务完成
+                        case CustomElemType.IMCT_DAILY_CP_ALL_TASK_COMPLETE://所有情缘任务完成
                             var allDailyCPTaskCompleteInChatContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var allDailyCPTaskCompleteInChatBeam = DailyCPAllTaskCompleteMsg.Parser.ParseFrom(Convert.FromBase64String(allDailyCPTaskCompleteInChatContent.content));
                             customElem.bindData = allDailyCPTaskCompleteInChatBeam;
                             LibCore.EventBus.Publish(allDailyCPTaskCompleteInChatBeam);
                             return customElem;
-                        case CustomElemType.DailyCPRefuce:
+                        case CustomElemType.IMCT_DAILY_CP_REFUCE:
                             var dailyCPRefuceContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var dailyCPRefuceBean = DailyCPRefuceMsg.Parser.ParseFrom(Convert.FromBase64String(dailyCPRefuceContent.content));
                             customElem.bindData = dailyCPRefuceBean;
@@ -415,46 +415,46 @@ namespace ServiceImpl.IM
                             return customElem;
                         // Cache update comes before publishing, so subscribers reacting to the
                         // event can read the failed status for this Id.
-                        case CustomElemType.DailyCPTaskExpiredInChat:
+                        case CustomElemType.IMCT_DAILY_CP_TASK_FAILED:
                             var dailyCPTaskExpiredInChatContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var dailyCPTaskExpiredInChatBean = DailyCPTaskFailedMsg.Parser.ParseFrom(Convert.FromBase64String(dailyCPTaskExpiredInChatContent.content));
                             customElem.bindData = dailyCPTaskExpiredInChatBean;
                             DailyCpTaskFailedCache.SetStatus(dailyCPTaskExpiredInChatBean.Id);
                             LibCore.EventBus.Publish(dailyCPTaskExpiredInChatBean);
                             return customElem;
-                        case CustomElemType.DailyCPInvite:
+                        case CustomElemType.IMCT_DAILY_CP_INVITE:
                             var dailyCPInviteContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var dailyCPInviteBean = DailyCPInviteMsg.Parser.ParseFrom(Convert.FromBase64String(dailyCPInviteContent.content));
                             customElem.bindData = dailyCPInviteBean;
                             LibCore.EventBus.Publish(dailyCPInviteBean);
                             return customElem;
-                        case CustomElemType.MatchWeekCPInviteMsg:
+                        case CustomElemType.IMCT_MATCH_DAILY_CP_INVITE:
                             var matchWeekCPInviteContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var matchWeekCPInviteBean = MatchWeekCPInvite.Parser.ParseFrom(Convert.FromBase64String(matchWeekCPInviteContent.content));
                             customElem.bindData = matchWeekCPInviteBean;
                             LibCore.EventBus.Publish(matchWeekCPInviteBean);
                             return customElem;
-                        case CustomElemType.GiftConfessTips:
+                        case CustomElemType.IMCT_GIFT_CONFESS:
                             var confessTipsContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var confessTipsBean = GiftConfessMsgItem.Parser.ParseFrom(Convert.FromBase64String(confessTipsContent.content));
                             customElem.bindData = confessTipsBean;
                             return customElem;
-						case CustomElemType.ConfessSendReply:
+						case CustomElemType.IMCT_CTO_MSG_REPLY:
 							var confessSendReplyContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
 							var confessSendReplyBean = CTOMsgReply.Parser.ParseFrom(Convert.FromBase64String(confessSendReplyContent.content));
 							customElem.bindData = confessSendReplyBean;
 							return customElem;
-						case CustomElemType.ConfessMessage:
+						case CustomElemType.IMCT_CTO_MSG_CONTENT:
 							var confessMessageContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
 							var confessMessageBean = CTOMsgContent.Parser.ParseFrom(Convert.FromBase64String(confessMessageContent.content));
 							customElem.bindData = confessMessageBean;
 							return customElem;
-						case CustomElemType.BWBirthdayMsg:
+						case CustomElemType.IMCT_BWBirthday_Msg:
                             var bwBirthdayContent1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var bwBirthdayContent = BWBirthdayMsg.Parser.ParseFrom(Convert.FromBase64String(bwBirthdayContent1.content));
                             customElem.bindData = bwBirthdayContent;
                             return customElem;
-                        case CustomElemType.MsgShareRoom:
+                        case CustomElemType.IMCT_IM_SHARE_ROOM:
                             var shareRoomContent1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var shareRoomContent = IMShareRoom.Parser.ParseFrom(Convert.FromBase64String(shareRoomContent1.content));
                             var shareRoom = new IMShareRoomData(shareRoomContent);
@@ -465,7 +465,7 @@ namespace ServiceImpl.IM
                             var imVoiceCallBean = IMVoiceCallMsg.Parser.ParseFrom(Convert.FromBase64String(IMVoiceCallMsgContent.content));
                             customElem.bindData = imVoiceCallBean;
                             return customElem;
-                        case CustomElemType.DecorationStoreGiftIM:
+                        case CustomElemType.IMCT_DECORATION_STORE_GIFT:
                             var decorationStoreGiftIMContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var decorationStoreGiftIMBean = DecorationStoreGiftIMMsg.Parser.ParseFrom(Convert.FromBase64String(decorationStoreGiftIMContent.content));
                             customElem.bindData = decorationStoreGiftIMBean;
