@@ -831,7 +831,7 @@ namespace ServiceImpl.IM
 							{
 								switch (result2)
 								{
-								case CustomElemType.VIRTUAL_GIFT_MSG:
+								case CustomElemType.IM_Gift_Receive:
 								{
 									ReceiveIMGiftBean receiveIMGiftBean = customElem2.bindData as ReceiveIMGiftBean;
 									if (receiveIMGiftBean != null && receiveIMGiftBean.Status == IMGiftStatus.ImgsNotReceived)
@@ -843,7 +843,7 @@ namespace ServiceImpl.IM
 									}
 									break;
 								}
-								case CustomElemType.TIME_LIMIT_GIFT_RESULT:
+								case CustomElemType.IM_Gift_Got:
 									{
 										ReceiveTimeLimitGiftResultBean obj2 = customElem2.bindData as ReceiveTimeLimitGiftResultBean;
 										UserBean masterProfile2 = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
@@ -911,7 +911,7 @@ namespace ServiceImpl.IM
 									msg.IsSayHelloVoice = true;
 									break;
 								}
-								case CustomElemType.WEEK_CP_TASK_FAILED:
+								case CustomElemType.IM_OneWeekCp_TaskFailed:
 								{
 									WeekCPTaskFailedMsg weekCPTaskFailedMsg = customElem2.bindData as WeekCPTaskFailedMsg;
 									if (weekCPTaskFailedMsg != null && conv.friendItem != null && conv.friendItem.WeekCp != null)
@@ -928,7 +928,7 @@ namespace ServiceImpl.IM
 									}
 									break;
 								}
-								case CustomElemType.INTIMATE_MONTHLY_THING:
+								case CustomElemType.IMCT_INTIMATE_MONTHLY_THING:
 								{
 									IntimateMonthlyThingMessageBean intimateMonthlyThingMessageBean = customElem2.bindData as IntimateMonthlyThingMessageBean;
 									if (intimateMonthlyThingMessageBean == null || (string.IsNullOrEmpty(intimateMonthlyThingMessageBean.Answer) && string.IsNullOrEmpty(intimateMonthlyThingMessageBean.AnswerImg)))
@@ -1553,13 +1553,13 @@ namespace ServiceImpl.IM
 							if (message2.message_elem_array[0] is CustomElem customElem)
 							{
 								Enum.TryParse<CustomElemType>(customElem.custom_elem_desc, out var result);
-								if (result == CustomElemType.DREAM_PLANET_TOGETHER_INVITE_IM_MSG && customElem.bindData is DreamPlanetTogetherInviteIMMsg dreamPlanetTogetherInviteIMMsg)
+								if (result == CustomElemType.IMCT_DREAM_PLANET_TOGETHER && customElem.bindData is DreamPlanetTogetherInviteIMMsg dreamPlanetTogetherInviteIMMsg)
 								{
 									// Dictionary.Add throws on a repeated TogetherId within one
 									// page.
 									dictionary.Add(dreamPlanetTogetherInviteIMMsg.TogetherId, messageBean);
 								}
-								if (result == CustomElemType.DREAM_PLANET_IM_REPLY_MSG && customElem.bindData is DreamPlanetTogetherInviteReplyMsg dreamPlanetTogetherInviteReplyMsg)
+								if (result == CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY && customElem.bindData is DreamPlanetTogetherInviteReplyMsg dreamPlanetTogetherInviteReplyMsg)
 								{
 									dictionary2.Add(dreamPlanetTogetherInviteReplyMsg.TogetherId, dreamPlanetTogetherInviteReplyMsg);
 								}
