@@ -1,5 +1,6 @@
 using FentaVan.Family;
 using FentaVan.ImCall;
+using FentaVan.MusicWork;
 using FentaVan.IntimateCeremony;
 using FentaVan.PlayTogether;
 using LibCore;
@@ -12,6 +13,7 @@ using ServiceApi.Room;
 using ServiceApi.Room.Bean;
 using ServiceApi.User;
 using ServiceApi.User.Event;
+using ServiceApi.WindowManager;
 using Stylet;
 using ZalneRel;
 using ZalneRel.IntimateCeremony;
@@ -32,7 +34,7 @@ namespace FentaVan.RoomModule
     /// </summary>
     public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
-        IHandle<ShowImCallView>
+        IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>
     {
         private RoomViewModel _roomViewModel;
 
@@ -148,6 +150,19 @@ namespace FentaVan.RoomModule
             Execute.OnUIThread(() => WindowManager.Show<FamilyRoomView>(model));
         }
 
+        /// <summary>
+        /// A virtual room named by its pattern (the main client's "valdero.virtual_room" link, a restored room):
+        /// the ceremony (Ic) and family (House) rooms are entered as their own events are; other patterns have no
+        /// window here.
+        /// </summary>
+        public void Handle(EnterVirtualRoomEvent message)
+        {
+            if (message.Pattern == VirtualRoomPattern.Ic)
+                Handle(new EnterICVirtualRoomEvent(message.RoomId));
+            else if (message.Pattern == VirtualRoomPattern.House)
+                Handle(new EnterFamilyVirtualRoomEvent(message.RoomId, message.IsReconnect, false, message.EnterVirtualRoomWay));
+        }
+
         public async void Handle(EnterPTVirtualRoomEvent message)
         {
             var result = await PlayTogetherService.EnterRoom(message.RoomId);
@@ -180,6 +195,14 @@ namespace FentaVan.RoomModule
                 BaseMgr.WindowManager.ShowWindow(model);
                 model.StartCall(message.Data);
             });
+        }
+
+        /// <summary>
+        /// The main client's music works page (MusicWorkListViewModel) opens "my local music" in the room process.
+        /// </summary>
+        public void Handle(ShowMylocalMusicEvent message)
+        {
+            Execute.OnUIThread(() => SC.Get<IMivaniaWindowManager>().Show<MyLocalMusicViewModel>());
         }
 
         private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)

@@ -29,7 +29,7 @@ using TRTCSdk;
 namespace ServiceImpl.Live
 {
     public class LiveSvr : AbsXService, ILiveService, ILiveManager, IHandle<LiveEvent.SelectMicDevEvent>,
-        IHandle<LiveEvent.SelectSpeakerDevEvent>, IHandle<LiveEvent.UpdateOsAudioProcessingModeEvent>, IHandle<ZenvalorTokenRes>, OnJoinCallback//订阅Event事件时用到，由内部实现，IEvent
+        IHandle<LiveEvent.SelectSpeakerDevEvent>, IHandle<LiveEvent.UpdateOsAudioProcessingModeEvent>, IHandle<RoomEvent.ChangeRoomMicVolume>, IHandle<ZenvalorTokenRes>, OnJoinCallback//订阅Event事件时用到，由内部实现，IEvent
     {
         private LiveManager mLiveManager = null;
         private LiveSession mLiveSession;
@@ -830,6 +830,15 @@ namespace ServiceImpl.Live
         public ILiveSetting GetLiveSetting()
         {
             return mLiveSetting;
+        }
+
+        /// <summary>
+        /// The main client turns the room's mic volume down (0) and back to the stored one (SayHello settings);
+        /// the stored volume stays as it is.
+        /// </summary>
+        public void Handle(RoomEvent.ChangeRoomMicVolume message)
+        {
+            setMicVolume(message.GetMicVolume());
         }
 
         public void Handle(LiveEvent.SelectMicDevEvent message)

@@ -30,7 +30,7 @@ namespace DrateZo.EventProxyModule
     /// Routes app-wide show-window events to their windows, and receives "valdero.noticegift" pushes
     /// from RoutingPro; it only acts between OnStart and OnStop.
     /// </summary>
-    class EventProxyModule : IBaseModule, IHandle<ShowHomePageEvent>, IHandle<ShowChatWindowEvent>, IHandle<ShowSettingViewEvent>, IHandle<ShowSysMsgWinEvent>, IHandle<ShowRadioFriendViewEvent>, IHandle<ShowMyRadioGiftWinEvent>, IHandle<ShowPrivacySettingWinEvent>, IHandle<ShowWebBrowserEvent>, IHandle<ShowBuyRoomThemeEvent>, IHandle<H5CallBackEvent>, IHandle<ShowHonourMedalEvent>, IHandle<ShowWarningTips>, IRoutingPro
+    class EventProxyModule : IBaseModule, IHandle<ShowHomePageEvent>, IHandle<ShowChatWindowEvent>, IHandle<ShowSettingViewEvent>, IHandle<ShowSysMsgWinEvent>, IHandle<ShowRadioFriendViewEvent>, IHandle<ShowMyRadioGiftWinEvent>, IHandle<ShowSendRadioWinEvent>, IHandle<ShowPrivacySettingWinEvent>, IHandle<ShowWebBrowserEvent>, IHandle<ShowBuyRoomThemeEvent>, IHandle<H5CallBackEvent>, IHandle<ShowHonourMedalEvent>, IHandle<ShowWarningTips>, IRoutingPro
     {
         public void OnStart()
         {
@@ -99,6 +99,11 @@ namespace DrateZo.EventProxyModule
         public void Handle(ShowMyRadioGiftWinEvent message)
         {
             MyRadioGiftViewModel widget = SC.Get<IMivaniaWindowManager>().Show<MyRadioGiftViewModel>();
+        }
+        //打开抢头条（发送头条）界面，房间与电台的抢头条按钮发出
+        public void Handle(ShowSendRadioWinEvent message)
+        {
+            SC.Get<IMivaniaWindowManager>().Show<RadioHeadlinesViewModel>();
         }
         /// <summary>
         /// Only "valdero.noticegift" is handled; any other command id is ignored.
