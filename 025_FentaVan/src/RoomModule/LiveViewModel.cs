@@ -100,6 +100,7 @@ namespace FentaVan.RoomModule
         ,IHandle<Pb.BroadcastWearRingChairList>
         ,IHandle<Pb.BroadcastRoomBusinessStatus>
         , IHandle<Pb.BroadcastChairRealmUpdate>
+        , IHandle<ServiceApi.InterProcess.InterProcessEvent.DomainOnOffEvent>
         ,IHandle<BigShotShowChangedEvent>
         , IHandle<PlayAwardAnimationOnlyEvent>
     {
@@ -838,6 +839,15 @@ namespace FentaVan.RoomModule
                 return;
             }
             PatternChange("Handle");
+        }
+
+        /// <summary>
+        /// The main client's system setting switches the realm's dynamic background; the room shows the change at once
+        /// (a realm push reads the stored setting again).
+        /// </summary>
+        public void Handle(ServiceApi.InterProcess.InterProcessEvent.DomainOnOffEvent message)
+        {
+            RoomBaseInfo.DomainBGRoomData.IsShowDynamicBG = message.m_data;
         }
         #endregion
     }
