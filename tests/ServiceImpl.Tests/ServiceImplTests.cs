@@ -86,6 +86,7 @@ namespace ServiceImpl.Tests
             LocalDebugManager.IsEnableLocalDebug = true;
             LocalDebugManager.LocalDebugIp = "127.0.0.1";
             LocalDebugManager.LocalDebugServices = Servants.Select(s => new LocalDebugService(s, Port.ToString()) { IsSelected = true }).ToList();
+            EventBus.Setup(new Stylet.EventAggregator());
             Core.Init(new Provider(), new RoomProcessLoader());
             Core.Start();
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
@@ -191,6 +192,28 @@ namespace ServiceImpl.Tests
             Assert.Equal(1001u, result.Response.GiftEntry);
             Assert.Equal(3u, result.Response.GiftNum);
             Assert.Equal(new[] { guest.Uid }, result.Response.ToIds);
+        }
+
+        /// <summary>What the event bus delivers of one message type.</summary>
+        private class Received<T> : Stylet.IHandle<T>
+        {
+            public T Last;
+            public void Handle(T message) { Last = message; }
+        }
+
+        [Fact]
+        public async Task PlayTogetherIndexPushReachesTheEventBusThroughTheGiftService()
+        {
+            await LogIn();
+            SC.Get<ServiceApi.Gift.IGiftService>();
+            var received = new Received<NewTogetherPlayIndexData>();
+            EventBus.Subscribe(received);
+
+            // The hall's play-together index update (400150), pushed as the link hands a push to the push manager.
+            var data = new NewTogetherPlayIndexData { PlayerId = 20009, UpdateType = NewTogetherPlayIndexDataType.Update };
+            MarsPushMgr.OnPush(400150, new ServerPush { CmdId = 400150, Body = data.ToByteString() }.ToByteArray());
+
+            Assert.True(await Wait(() => received.Last?.PlayerId == 20009));
         }
 
         private static async Task<bool> Wait(Func<bool> condition)

@@ -71,14 +71,19 @@ namespace ServiceImpl.Clan
 
     public class ClanService : AbsXService, ServiceApi.Clan.IClanService
     {
+        private ClanPush clanPush;
+
         public override void onStart()
         {
             Log.L.debug("ClanService onStart");
+            clanPush = new ClanPush();
+            clanPush.startListen();
         }
 
         public override void onLogout()
         {
             Log.L.info("ClanService ShowModeService");
+            clanPush.stopListen();
             base.onLogout();
         }
 

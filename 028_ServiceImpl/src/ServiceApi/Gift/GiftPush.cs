@@ -138,6 +138,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.AddObserver(400155, this);//嗨唱两人合唱
             MarsPushMgr.AddObserver(400156, this);
             MarsPushMgr.AddObserver(400152, this); // the play-together match timeout, which BossMatch handles
+            MarsPushMgr.AddObserver(400150, this); // the hall's play-together index data, which AppHallDataCacheManager handles
 
             MarsPushMgr.AddObserver(400165, this);
         }
@@ -185,6 +186,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.DelObserver(400155, this);
             MarsPushMgr.DelObserver(400156, this);
             MarsPushMgr.DelObserver(400152, this);
+            MarsPushMgr.DelObserver(400150, this);
 
             MarsPushMgr.DelObserver(400165, this);
         }
