@@ -180,7 +180,13 @@ namespace MizPC.Tests
             var peer = NewPeer();
             im.GetSendMdorveTec().SendGreetMessage(await im.GetTIMService().GetConversation(peer), greeting);
 
-            Assert.True(await ListedWithLastMessage(im, peer, greeting.Content, $"\"custom_elem_desc\":\"{(int)Pb.IMMessageType.GreetMessageText}\""));
+            Assert.True(await ListedWithLastMessage(im, peer, greeting.Content));
+
+            // The receiving client's read (TIMService.paramsMessage): the element's JSON, then its type number picks the bean.
+            var sent = im.getIMSession().getConvMsgRecordList().First(c => c.conv_id == peer).conv_last_msg.message_elem_array.Last();
+            var elem = ServiceImpl.IM.IMMessageElementParser.Parse(JsonUtils.Encode(sent));
+            var read = typeof(ServiceImpl.IM.IMMessageElementParser).Assembly.GetType("ServiceImpl.IM.IMCustomElementParser").GetMethod("Parse").Invoke(null, new object[] { elem });
+            Assert.Equal(greeting.Content, ((read as ServiceApi.IM.bean.ImElem.CustomElem)?.bindData as ServiceApi.IM.bean.ImElem.CustomData.GreetBean)?.content);
         }
 
         private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)

@@ -5,6 +5,7 @@ namespace ServiceApi.IM.bean.ImElem
     /// </summary>
     public class CustomElem : Elem
     {
+        public CustomElem() { elem_type = LibIMSDK.ElemType.Custom; }
         public object bindData { get; set; }
         public string custom_elem_data { get; set; }
         public string custom_elem_desc { get; set; }
