@@ -37,6 +37,12 @@ namespace RoomLive.Tests
             return room;
         }
 
+        private class SeatPushes : Stylet.IHandle<BroadcastChair>
+        {
+            public readonly TaskCompletionSource<BroadcastChair> Seated = new TaskCompletionSource<BroadcastChair>();
+            public void Handle(BroadcastChair message) => Seated.TrySetResult(message);
+        }
+
         [Fact]
         public async Task MemberSeatedAndUnseatedByTheChairCtrlFillsAndFreesTheRoomsSeat()
         {
@@ -47,9 +53,14 @@ namespace RoomLive.Tests
             var chairCtrl = room.GetRoomBaseMgr().getChairCtrl();
             Func<long?> onSeat2 = () => chairs.getChairBeans().Single(c => c.ChairId == 2).Chair.Player?.PlayerId;
 
-            // The seat list's invite (LiveViewModel's sit on a chosen chair); the seat push updates the session.
+            // The seat list's invite (LiveViewModel's sit on a chosen chair); the seat push updates the session, then
+            // reaches the seat views (LiveViewModel handles it from the event bus).
+            var seatPushes = new SeatPushes();
+            LibCore.EventBus.Subscribe(seatPushes);
             Assert.Null(await chairCtrl.sitChair(guest.Uid, 2));
             Assert.True(await Wait(() => onSeat2() == guest.Uid));
+            Assert.True(await Wait(() => seatPushes.Seated.Task.IsCompleted && seatPushes.Seated.Task.Result.ChairId == 2));
+            LibCore.EventBus.UnSubscribe(seatPushes);
             Assert.DoesNotContain(2, chairs.findEmptyChairPositionList());
             Assert.Contains(1, chairs.findEmptyChairPositionList());
 

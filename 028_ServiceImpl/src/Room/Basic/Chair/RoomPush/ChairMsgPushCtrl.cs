@@ -101,6 +101,8 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
                 case BroadcastClearChairQueue m: mChairPush.clearChairQueue(m); break;
                 case BroadcastAddChairQueue m: mChairPush.addChairQueue(m); break;
             }
+            // The room's seat views (LiveViewModel's Handle(BroadcastChair...)) take the push from the bus after the seat model.
+            LibCore.EventBus.Publish(message);
         }
 
         #region roomsdk8
