@@ -183,11 +183,11 @@ namespace ServiceImpl.IM
                             var song = JsonUtils.DecodeObj<RoomPlayerSongBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = song;
                             return customElem;
-                        case CustomElemType.SendRoom:
+                        case CustomElemType.SEND_ROOM_ID:
                             var mm = JsonUtils.DecodeObj<SendRoomBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = mm;
                             return customElem;
-                        case CustomElemType.IMBubble:
+                        case CustomElemType.IMBubble_Msg:
                             var imBubbleBean = JsonUtils.DecodeObj<IMBubbleBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = imBubbleBean;
                             return customElem;

@@ -111,7 +111,8 @@ namespace ServiceApi.IM.bean.ImElem
 		//IM分享房间消息
 		IMCT_IM_SHARE_ROOM = 0x58,
 		IMCT_DECORATION_STORE_GIFT = 0x59,
-        ARK_DATA_MSG,
+        // Names other versions use, numbered after the highest value above (SKILL_LIST 201).
+        ARK_DATA_MSG = 202,
         ARK_GIFT_LOG,
         ARK_IM_SESSION_HF_ROOM,
         ARK_IM_SESSION_INPUT_TIPS,
