@@ -5,6 +5,7 @@ namespace ServiceApi.IM.bean.ImElem
     /// </summary>
     public class VoiceElem : Elem
     {
+        public VoiceElem() { elem_type = LibIMSDK.ElemType.Sound; }
         public string sound_elem_file_path { get; set; }
         public int sound_elem_file_size { get; set; }
         public int sound_elem_file_time { get; set; }
