@@ -216,6 +216,18 @@ namespace ServiceImpl.Tests
             Assert.True(await Wait(() => received.Last?.PlayerId == 20009));
         }
 
+        [Fact]
+        public async Task PlayerFlagsPushUpdatesTheSignedInProfileThroughTheUserPush()
+        {
+            var user = await LogIn();
+
+            // The player-flags push (500008, which UserPush's OnPush reads as BraodUpdatePlayerFlags), flag type 2.
+            var flags = new BraodUpdatePlayerFlags { FlagType = 2, FlagVal = 0x2a0 };
+            MarsPushMgr.OnPush(500008, new ServerPush { CmdId = 500008, Body = flags.ToByteString() }.ToByteArray());
+
+            Assert.True(await Wait(() => user.getUserSession().GetMasterProfile().Flag2 == 0x2a0));
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)

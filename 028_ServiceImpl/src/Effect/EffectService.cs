@@ -46,13 +46,15 @@ namespace ServiceImpl.Effect
         }
 
         /// <summary>
-        /// Decoders are registered for the two expiry pushes so their payloads arrive as Pb.Effect
-        /// and can be cast in OnPush.
+        /// Decoders are registered for the two expiry pushes so their payloads arrive as Pb.Effect,
+        /// and for the effect and effect-tip pushes (300104/300105), so all can be cast in OnPush.
         /// </summary>
         private static void RegisterEffectPushedMsgDecoder()
         {
             MarsPushMgr.RegisterMessageDecoder(UpdateOfflineEffectExpirePush, typeof(Pb.Effect));
             MarsPushMgr.RegisterMessageDecoder(UpdateOfflineProtectExpirePush, typeof(Pb.Effect));
+            MarsPushMgr.RegisterMessageDecoder(BroadcastUserEffect, typeof(Pb.BcRoomEffect));
+            MarsPushMgr.RegisterMessageDecoder(EffectTipsPush, typeof(Pb.EffectTips));
         }
         /// <summary>
         /// The session is created on start, before any config query on login can use it.
@@ -64,6 +66,8 @@ namespace ServiceImpl.Effect
             EffectSession = new EffectSession();
             MarsPushMgr.AddObserver(UpdateOfflineProtectExpirePush, this);
             MarsPushMgr.AddObserver(UpdateOfflineEffectExpirePush, this);
+            MarsPushMgr.AddObserver(BroadcastUserEffect, this);
+            MarsPushMgr.AddObserver(EffectTipsPush, this);
         }
 
         /// <summary>
@@ -75,6 +79,8 @@ namespace ServiceImpl.Effect
             EventBus.UnSubscribe(this);
             MarsPushMgr.DelObserver(UpdateOfflineEffectExpirePush, this);
             MarsPushMgr.DelObserver(UpdateOfflineProtectExpirePush, this);
+            MarsPushMgr.DelObserver(BroadcastUserEffect, this);
+            MarsPushMgr.DelObserver(EffectTipsPush, this);
             
         }
 

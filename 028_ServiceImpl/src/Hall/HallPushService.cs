@@ -20,6 +20,7 @@ namespace ServiceImpl.Hall
         {
             // Registers this service for two push message ids. Calling it again may register the
             // same observer twice.
+            MarsPushMgr.RegisterMessageDecoder(203007, typeof(Pb.PendantConfig));
             MarsPushMgr.AddObserver(203007, this);
             MarsPushMgr.AddObserver(701062, this);
 

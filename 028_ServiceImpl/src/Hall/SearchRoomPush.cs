@@ -20,6 +20,7 @@ namespace ServiceImpl.Hall
 
         public void startListen()
         {
+            MarsPushMgr.RegisterMessageDecoder((int)Pb.IndexCmdId.IcSearchRoom, typeof(Pb.SearchRoom));
             MarsPushMgr.AddObserver((int)Pb.IndexCmdId.IcSearchRoom, this);
         }
 

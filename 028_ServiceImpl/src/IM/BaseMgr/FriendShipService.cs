@@ -66,6 +66,11 @@ namespace ServiceImpl.IM.BaseMgr
             // Registers the decoder for 200211 so that its push is decoded as
             // BroadcastMaskDateMatchPush before it reaches onPush.
             MarsPushMgr.RegisterMessageDecoder(200211, typeof(BroadcastMaskDateMatchPush));
+            MarsPushMgr.RegisterMessageDecoder(200106, typeof(Friender));
+            MarsPushMgr.RegisterMessageDecoder(200105, typeof(RoomNotice));
+            MarsPushMgr.RegisterMessageDecoder(200104, typeof(Friender));
+            MarsPushMgr.RegisterMessageDecoder(200204, typeof(OsInteractionAckPush));
+            MarsPushMgr.RegisterMessageDecoder(200210, typeof(IMCloudCustomDataSafetyTips));
             EventBus.Subscribe(this);
         }
 

@@ -42,6 +42,8 @@ namespace ServiceImpl.IM.BaseMgr
             // same two ids.
             MarsPushMgr.AddObserver(200209, this);
             MarsPushMgr.AddObserver(200201, this);
+            MarsPushMgr.RegisterMessageDecoder(200209, typeof(BroadcastNovice));
+            MarsPushMgr.RegisterMessageDecoder(200201, typeof(BroadcastGreet));
         }
 
         public void stopListen()

@@ -3,7 +3,8 @@ namespace MoneyCallClient.Net
     /// <summary>
     /// Command ids of the backend's room pushes (ServerPush.CmdId). RoomPush uses them both cast and as plain
     /// ints, hence constants; numbered in the order RoomPush names them, except the seat
-    /// and room-setting pushes, which carry the RoomCmdId numbers ChairMsgPushCtrl observes. The backend stand-in sends the same ids.
+    /// and room-setting pushes, which carry the RoomCmdId numbers ChairMsgPushCtrl observes, and the activity-room and make-friend
+    /// broadcasts, which carry the ids ActivityCtrl (203001) and RadioFriendPush (100141) observe. The backend stand-in sends the same ids.
     /// </summary>
     public static class CMD
     {
@@ -47,7 +48,7 @@ namespace MoneyCallClient.Net
         public const int SPONSOR_MSG_TAGS = 38;
         public const int ALL_ROOMMSG = 39;
         public const int WEEK_STAR = 40;
-        public const int BROADCAST_ACTIVITY_ROOM = 41;
+        public const int BROADCAST_ACTIVITY_ROOM = 203001;
         public const int BROADCAST_CHAIR_CHARM = 42;
         public const int BROADCAST_LEVEL_LIMIT = 43;
         public const int BROADCAST_PRESENTER = 44;
@@ -285,7 +286,7 @@ namespace MoneyCallClient.Net
         public const int MSG_CHECK_JUMP = 276;
         public const int BROADCAST_MSG_CHECK = 277;
         public const int G_BROADCAST_USE_GENIE = 278;
-        public const int G_BROADCAST_MAKE_FRIEND = 279;
+        public const int G_BROADCAST_MAKE_FRIEND = 100141;
         public const int G_ADD_GENIE_SKILL = 280;
         public const int G_CANCEL_GENIE_SKILL = 281;
         public const int G_AVATAR_LIANGXIANG = 282;

@@ -54,6 +54,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500036, typeof(Pb.BroadcastCharmLevel));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500006, typeof(Pb.BroadcastCharmLevel));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500007, typeof(Pb.BroadcastWealthLevel));
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500008, typeof(Pb.BraodUpdatePlayerFlags));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500037, typeof(Pb.BroadcastClanBan));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500039, typeof(Pb.FamilyInfo));
             //一起玩配对推送
