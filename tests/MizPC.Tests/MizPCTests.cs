@@ -140,8 +140,19 @@ namespace MizPC.Tests
         private static Task<bool> ListedWithLastMessage(ServiceApi.IM.IIMService im, string peer, params string[] parts)
         {
             var listed = im.getIMSession().getConvMsgRecordList();
-            return Wait(() => listed.FirstOrDefault()?.conv_id == peer && listed.Any(c => c.conv_id == peer && c.conv_last_msg?.message_msg_id != null
-                && parts.All(JsonUtils.Encode(c.conv_last_msg).Contains)));
+            // The IM SDK's thread updates the list while this reads it: a read it interrupts is tried again.
+            return Wait(() =>
+            {
+                try
+                {
+                    return listed.FirstOrDefault()?.conv_id == peer && listed.Any(c => c.conv_id == peer && c.conv_last_msg?.message_msg_id != null
+                        && parts.All(JsonUtils.Encode(c.conv_last_msg).Contains));
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            });
         }
 
         [Fact]
