@@ -80,6 +80,7 @@ namespace BackendServer
             AddPkCalls();
             AddRoomSongVoteTeamCalls();
             AddCommunityCalls();
+            AddSearchCalls();
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace MizPC.Tests
     public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
-        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift" };
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift", "index" };
         private readonly Process _backend;
         /// <summary>The stand-in's client link (requests passed through, a player's pushes streamed).</summary>
         public readonly int LinkPort;
@@ -177,6 +177,23 @@ namespace MizPC.Tests
             var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RST_PERSONAL);
 
             Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
+        }
+
+        [Fact]
+        public async Task PanelsPlayerSearchFillsTheHallSessionsSearchList()
+        {
+            await _client.LogIn();
+            var hall = SC.Get<ServiceApi.Hall.IHallService>();
+
+            // MainPanelViewModel.SearchText's request: the backend finds the signed-in player by the number in its name.
+            await hall.GetSearchPlayers("10001");
+            var found = Assert.Single(hall.getRoomSession().getHallSearchList());
+            Assert.Equal((10001L, "player10001", 10001L, 2), (found.RoomID, found.Name, found.RoomID2, found.RoomType));
+            Assert.NotNull(_client.Bus.Last<ServiceApi.App.Event.EventApp.MZSearchPlayersEvent>());
+
+            // A search that finds no one leaves none of the last one's players in the list.
+            await hall.GetSearchPlayers("nobody");
+            Assert.Empty(hall.getRoomSession().getHallSearchList());
         }
 
         private static string NewPeer() => new Random().Next(100000, int.MaxValue).ToString();

@@ -622,6 +622,8 @@ namespace DrateZo.Pages.MainPanelModule {
 
         public void Handle(MZSearchPlayersEvent message)
         {
+            // The results are in the hall session's search list, which MainSearchListView shows.
+            SearchPopup.IsOpen = true;
             // Guards against an empty list before scrolling to the first result.
             if (
                 MainSearchListView.Items.Count > 0)

@@ -1,8 +1,15 @@
+using System.Linq;
 using LibCore.Service;
 using LibCoreUtils.Utils;
+using Pb;
+using Protocol.Api.UserStatus;
+using ServiceApi.Hall;
+using ServiceApi.Hall.bean;
 using ServiceApi.User;
 using ServiceApi.User.Bean;
 using Stylet;
+using DrateZo.Pages.ImModule.viewmodel;
+using DrateZo.Pages.MainPanelModule.menu;
 using DrateZo.Pages.MainPanelModule.View;
 
 namespace DrateZo.Pages.MainPanelModule
@@ -25,7 +32,71 @@ namespace DrateZo.Pages.MainPanelModule
 
         public MainPanelViewModel()
         {
-            TabItemViewList.Add(new AppMainPanelViewModel());
+            foreach (var tab in new[] { AppMainPanel, HallTab, FamilyTab, ImPage })
+            {
+                TabItemViewList.Add(tab);
+            }
+            LoadHallTab();
+        }
+
+        /// <summary>The app hall beside the tabs (its square is the community tab SelectIssueTabEvent selects).</summary>
+        public Screen AppMainPanel { get; } = new AppMainPanelViewModel();
+
+        /// <summary>The hall's first head tab with its radio board (TabFrist).</summary>
+        public Screen HallTab { get; } = new TabPanelViewModel();
+
+        /// <summary>The family tab (TabFamily).</summary>
+        public Screen FamilyTab { get; } = new TabFamilyViewModel();
+
+        /// <summary>The private-chat page (imTab).</summary>
+        public Screen ImPage { get; } = new ImPageViewModel();
+
+        /// <summary>The system menu (menuPopup, opened by MenuBtn).</summary>
+        public SysMenuViewModel SysMenu { get; } = new SysMenuViewModel();
+
+        /// <summary>
+        /// The hall tab gets the first head tab of the navigation bar, the one HallService loads first.
+        /// </summary>
+        private async void LoadHallTab()
+        {
+            var result = await new NavigationBarV2(new NavigationBarV2Req()).Execute<NavigationBarV2Res>();
+            var tab = result.IsSuccess ? result.Response.Tabs.FirstOrDefault(t => t.Position == NavPosition.PosHead) : null;
+            if (tab != null)
+            {
+                ((TabPanelViewModel)HallTab).SetData(tab, this);
+            }
+        }
+
+        private string _searchText;
+
+        /// <summary>
+        /// The search box's text (SearchText): each change asks the hall service for the players it names.
+        /// </summary>
+        public string SearchText
+        {
+            get { return _searchText; }
+            set
+            {
+                _searchText = value;
+                OnPropertyChanged(nameof(SearchText));
+                if (!string.IsNullOrWhiteSpace(value))
+                {
+                    SC.Get<IHallService>().GetSearchPlayers(value.Trim());
+                }
+            }
+        }
+
+        /// <summary>The hall session's search list (MainSearchListView).</summary>
+        public AsyncObservableCollection<HallRoomItem> SearchList => SC.Get<IHallService>().getRoomSession().getHallSearchList();
+
+        /// <summary>
+        /// MenuBtn: the system menu opens in menuPopup.
+        /// </summary>
+        public void ShowMenu()
+        {
+            var popup = ((MainPanelView)View).menuPopup;
+            SysMenu.SetMenuPop(popup);
+            popup.IsOpen = true;
         }
 
         /// <summary>

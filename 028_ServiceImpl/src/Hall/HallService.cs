@@ -492,7 +492,7 @@ namespace ServiceImpl.Hall
         {
             var req = new CompositeSearchReq();
             req.Page = 1;
-            req.SearchTypes.Add(CompositeSearchType.TypePlayer);
+            req.SearchTypes.Add(CompositeSearchType.CstPlayer);
             req.Name = keyWord;
             // The previous results are cleared before the request, so a failed search leaves the
             // list empty and publishes no event.
