@@ -267,7 +267,7 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public void ChildProcessesGetTheParentAndPortAndTheirExitIsReported()
+        public void ChildProcessesGetTheParentAndPortAndAreStartedAgainWhenTheyExit()
         {
             // mizroom and PrineNix as Bootstrapper.OnStart starts them: a script in their place writes its arguments.
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
@@ -284,7 +284,8 @@ namespace MizPC.Tests
             manager.StartSubProcess("PrineNix", 5123, string.Empty);
             manager.StartGuarderTimer();
 
-            Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count == 2; }, 10000));
+            // Each exit is reported and the guarder starts the child again, which exits again.
+            Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count(n => n == "mizroom") >= 2 && exited.Count(n => n == "PrineNix") >= 2; }, 10000));
             var ppid = Process.GetCurrentProcess().Id;
             Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", File.ReadAllText(Path.Combine(dir, "mizroom.exe.args")).Trim());
             Assert.Equal($"--ppid={ppid} --port=5123", File.ReadAllText(Path.Combine(dir, "PrineNix.exe.args")).Trim());

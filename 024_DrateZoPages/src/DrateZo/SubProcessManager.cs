@@ -26,7 +26,7 @@ namespace DrateZo
     /// Starts the child processes of the main client (the room process mizroom, the gift player
     /// PrineNix) from MizPC's own folder, each with its parent's id and the passthrough server's
     /// port, and watches them: a guarder timer raises SubProcessExitedEvent once for each child
-    /// that has exited.
+    /// that has exited and starts it again.
     /// </summary>
     public class SubProcessManager : IDisposable
     {
@@ -77,22 +77,27 @@ namespace DrateZo
                 startInfo.Arguments = BuildArguments(Process.GetCurrentProcess().Id, port, args);
                 startInfo.UseShellExecute = false;
                 startInfo.WorkingDirectory = ExeDirectory;
-                var process = Process.Start(startInfo);
-                Log.L.info(TAG, $"StartSubProcess {path} {startInfo.Arguments} pid={process?.Id}");
-                if (process != null)
-                {
-                    lock (_processes)
-                    {
-                        _processes[exeName] = process;
-                    }
-                }
-                return process;
+                return Start(exeName, startInfo);
             }
             catch (Exception ex)
             {
                 Log.L.error(TAG, $"StartSubProcess {path} failed: {ex.Message}");
                 return null;
             }
+        }
+
+        private Process Start(string exeName, ProcessStartInfo startInfo)
+        {
+            var process = Process.Start(startInfo);
+            Log.L.info(TAG, $"StartSubProcess {startInfo.FileName} {startInfo.Arguments} pid={process?.Id}");
+            if (process != null)
+            {
+                lock (_processes)
+                {
+                    _processes[exeName] = process;
+                }
+            }
+            return process;
         }
 
         /// <summary>
@@ -127,6 +132,18 @@ namespace DrateZo
             {
                 Log.L.info(TAG, $"Sub process exited. Name={item.Key} ExitCode={item.Value.ExitCode}");
                 SubProcessExitedEvent?.Invoke(this, new SubProcessExitEventArgs(item.Key, item.Value.ExitCode));
+                // The guarder starts the child again as it was first started, until Dispose stops it.
+                try
+                {
+                    if (_guarderTimer != null)
+                    {
+                        Start(item.Key, item.Value.StartInfo);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Log.L.error(TAG, $"Restart {item.Key} failed: {ex.Message}");
+                }
             }
         }
 
