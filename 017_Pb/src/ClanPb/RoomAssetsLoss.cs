@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace ClanPb {
 
   /// <summary>
-  /// Loss of one asset kind by an amount. Field 1 defaults to RoomGold, and that value never
+  /// Loss of one asset kind by an amount. Field 1 defaults to CratNone, and that value never
   /// reaches the wire.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -61,7 +61,7 @@ namespace ClanPb {
 
     /// <summary>Field number for the "assets_type" field.</summary>
     public const int AssetsTypeFieldNumber = 1;
-    private global::ClanPb.RoomAssetsType assetsType_ = global::ClanPb.RoomAssetsType.RoomGold;
+    private global::ClanPb.RoomAssetsType assetsType_ = global::ClanPb.RoomAssetsType.CratNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public global::ClanPb.RoomAssetsType AssetsType {
@@ -111,7 +111,7 @@ namespace ClanPb {
       int hash = 1;
       // Defaults are skipped, so an untouched instance hashes the same as a parsed empty message,
       // in line with Equals.
-      if (AssetsType != global::ClanPb.RoomAssetsType.RoomGold) hash ^= AssetsType.GetHashCode();
+      if (AssetsType != global::ClanPb.RoomAssetsType.CratNone) hash ^= AssetsType.GetHashCode();
       if (Num != 0L) hash ^= Num.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -128,10 +128,10 @@ namespace ClanPb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields at their default (RoomGold, 0) are not written, so a reader cannot tell a default
+      // Fields at their default (CratNone, 0) are not written, so a reader cannot tell a default
       // from an absent field. CalculateSize must skip exactly the same fields, or the computed
       // size won't match the bytes written.
-      if (AssetsType != global::ClanPb.RoomAssetsType.RoomGold) {
+      if (AssetsType != global::ClanPb.RoomAssetsType.CratNone) {
         output.WriteRawTag(8);
         output.WriteEnum((int) AssetsType);
       }
@@ -148,7 +148,7 @@ namespace ClanPb {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (AssetsType != global::ClanPb.RoomAssetsType.RoomGold) {
+      if (AssetsType != global::ClanPb.RoomAssetsType.CratNone) {
         // The leading 1 is the tag byte, which is enough for field numbers 1 to 15. For example,
         // Num = 300 takes 1 + 2 = 3 bytes, and any negative Num takes 1 + 10.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AssetsType);
@@ -168,9 +168,9 @@ namespace ClanPb {
       if (other == null) {
         return;
       }
-      // Only non-default values overwrite. Merging therefore can never reset a field to RoomGold
+      // Only non-default values overwrite. Merging therefore can never reset a field to CratNone
       // or 0; assign the property directly for that.
-      if (other.AssetsType != global::ClanPb.RoomAssetsType.RoomGold) {
+      if (other.AssetsType != global::ClanPb.RoomAssetsType.CratNone) {
         AssetsType = other.AssetsType;
       }
       if (other.Num != 0L) {

@@ -211,7 +211,7 @@ namespace Pb {
 
     /// <summary>Field number for the "day_type" field.</summary>
     public const int DayTypeFieldNumber = 13;
-    private global::Pb.RoomProgramShowDayType dayType_ = global::Pb.RoomProgramShowDayType.RoomProgramShowDayTypeDefault;
+    private global::Pb.RoomProgramShowDayType dayType_ = global::Pb.RoomProgramShowDayType.RpsdtNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.RoomProgramShowDayType DayType {
       get { return dayType_; }
@@ -222,7 +222,7 @@ namespace Pb {
 
     /// <summary>Field number for the "subject_status" field.</summary>
     public const int SubjectStatusFieldNumber = 14;
-    private global::Pb.AuditStatus subjectStatus_ = global::Pb.AuditStatus.AuditStatusNone;
+    private global::Pb.AuditStatus subjectStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus SubjectStatus {
       get { return subjectStatus_; }
@@ -233,7 +233,7 @@ namespace Pb {
 
     /// <summary>Field number for the "intro_status" field.</summary>
     public const int IntroStatusFieldNumber = 15;
-    private global::Pb.AuditStatus introStatus_ = global::Pb.AuditStatus.AuditStatusNone;
+    private global::Pb.AuditStatus introStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus IntroStatus {
       get { return introStatus_; }
@@ -244,7 +244,7 @@ namespace Pb {
 
     /// <summary>Field number for the "cover_status" field.</summary>
     public const int CoverStatusFieldNumber = 16;
-    private global::Pb.AuditStatus coverStatus_ = global::Pb.AuditStatus.AuditStatusNone;
+    private global::Pb.AuditStatus coverStatus_ = global::Pb.AuditStatus.AsAuditPass;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Pb.AuditStatus CoverStatus {
       get { return coverStatus_; }
@@ -345,10 +345,10 @@ namespace Pb {
       hash ^= anchors_.GetHashCode();
       if (IsNotice != false) hash ^= IsNotice.GetHashCode();
       if (IsOrder != false) hash ^= IsOrder.GetHashCode();
-      if (DayType != global::Pb.RoomProgramShowDayType.RoomProgramShowDayTypeDefault) hash ^= DayType.GetHashCode();
-      if (SubjectStatus != global::Pb.AuditStatus.AuditStatusNone) hash ^= SubjectStatus.GetHashCode();
-      if (IntroStatus != global::Pb.AuditStatus.AuditStatusNone) hash ^= IntroStatus.GetHashCode();
-      if (CoverStatus != global::Pb.AuditStatus.AuditStatusNone) hash ^= CoverStatus.GetHashCode();
+      if (DayType != global::Pb.RoomProgramShowDayType.RpsdtNone) hash ^= DayType.GetHashCode();
+      if (SubjectStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= SubjectStatus.GetHashCode();
+      if (IntroStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= IntroStatus.GetHashCode();
+      if (CoverStatus != global::Pb.AuditStatus.AsAuditPass) hash ^= CoverStatus.GetHashCode();
       if (Cover.Length != 0) hash ^= Cover.GetHashCode();
       if (CoverWidth != 0) hash ^= CoverWidth.GetHashCode();
       if (CoverHeight != 0) hash ^= CoverHeight.GetHashCode();
@@ -410,19 +410,19 @@ namespace Pb {
         output.WriteRawTag(96);
         output.WriteBool(IsOrder);
       }
-      if (DayType != global::Pb.RoomProgramShowDayType.RoomProgramShowDayTypeDefault) {
+      if (DayType != global::Pb.RoomProgramShowDayType.RpsdtNone) {
         output.WriteRawTag(104);
         output.WriteEnum((int) DayType);
       }
-      if (SubjectStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (SubjectStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(112);
         output.WriteEnum((int) SubjectStatus);
       }
-      if (IntroStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (IntroStatus != global::Pb.AuditStatus.AsAuditPass) {
         output.WriteRawTag(120);
         output.WriteEnum((int) IntroStatus);
       }
-      if (CoverStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (CoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         // Field numbers 16 and above need a two-byte tag. Here 16 << 3 = 128 is the varint bytes
         // 128, 1. The reader still sees the decoded value 128, which is why MergeFrom switches on
         // 128 and not on the two bytes.
@@ -481,16 +481,16 @@ namespace Pb {
       if (IsOrder != false) {
         size += 1 + 1;
       }
-      if (DayType != global::Pb.RoomProgramShowDayType.RoomProgramShowDayTypeDefault) {
+      if (DayType != global::Pb.RoomProgramShowDayType.RpsdtNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DayType);
       }
-      if (SubjectStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (SubjectStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SubjectStatus);
       }
-      if (IntroStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (IntroStatus != global::Pb.AuditStatus.AsAuditPass) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) IntroStatus);
       }
-      if (CoverStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (CoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         // These fields add 2 rather than 1 for the tag, to match the two-byte tags written for
         // fields 16 to 19. This value must stay equal to what WriteTo emits, or length prefixes
         // computed from it break.
@@ -553,16 +553,16 @@ namespace Pb {
       if (other.IsOrder != false) {
         IsOrder = other.IsOrder;
       }
-      if (other.DayType != global::Pb.RoomProgramShowDayType.RoomProgramShowDayTypeDefault) {
+      if (other.DayType != global::Pb.RoomProgramShowDayType.RpsdtNone) {
         DayType = other.DayType;
       }
-      if (other.SubjectStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (other.SubjectStatus != global::Pb.AuditStatus.AsAuditPass) {
         SubjectStatus = other.SubjectStatus;
       }
-      if (other.IntroStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (other.IntroStatus != global::Pb.AuditStatus.AsAuditPass) {
         IntroStatus = other.IntroStatus;
       }
-      if (other.CoverStatus != global::Pb.AuditStatus.AuditStatusNone) {
+      if (other.CoverStatus != global::Pb.AuditStatus.AsAuditPass) {
         CoverStatus = other.CoverStatus;
       }
       if (other.Cover.Length != 0) {

@@ -258,10 +258,10 @@ namespace Pb {
     /// <summary>Field number for the "trendTime" field.</summary>
     public const int TrendTimeFieldNumber = 1;
     /// <summary>
-    /// Day is the initial value and is treated as the default throughout: it is never written,
+    /// SldttZero is the initial value and is treated as the default throughout: it is never written,
     /// never hashed, and never merged over another value.
     /// </summary>
-    private global::Pb.SingLiveDataTrendTime trendTime_ = global::Pb.SingLiveDataTrendTime.Day;
+    private global::Pb.SingLiveDataTrendTime trendTime_ = global::Pb.SingLiveDataTrendTime.SldttZero;
     /// <summary>
     ///单场统计数据的趋势时间，默认 <1个月内SINGLE_LIVE_TREND_TIME_DAY
     /// </summary>
@@ -293,9 +293,9 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // The default period contributes nothing, so a fresh request and one explicitly set to Day
+      // The default period contributes nothing, so a fresh request and one explicitly set to SldttZero
       // hash alike.
-      if (TrendTime != global::Pb.SingLiveDataTrendTime.Day) hash ^= TrendTime.GetHashCode();
+      if (TrendTime != global::Pb.SingLiveDataTrendTime.SldttZero) hash ^= TrendTime.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -309,9 +309,9 @@ namespace Pb {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // The enum goes out as its number with tag 8 (1<<3|0). Day is omitted, so a request for the
+      // The enum goes out as its number with tag 8 (1<<3|0). SldttZero is omitted, so a request for the
       // default period with no unknown fields serializes to zero bytes.
-      if (TrendTime != global::Pb.SingLiveDataTrendTime.Day) {
+      if (TrendTime != global::Pb.SingLiveDataTrendTime.SldttZero) {
         output.WriteRawTag(8);
         output.WriteEnum((int) TrendTime);
       }
@@ -323,7 +323,7 @@ namespace Pb {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (TrendTime != global::Pb.SingLiveDataTrendTime.Day) {
+      if (TrendTime != global::Pb.SingLiveDataTrendTime.SldttZero) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TrendTime);
       }
       if (_unknownFields != null) {
@@ -337,8 +337,8 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      // A source holding Day cannot replace a different period already set on the target.
-      if (other.TrendTime != global::Pb.SingLiveDataTrendTime.Day) {
+      // A source holding SldttZero cannot replace a different period already set on the target.
+      if (other.TrendTime != global::Pb.SingLiveDataTrendTime.SldttZero) {
         TrendTime = other.TrendTime;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

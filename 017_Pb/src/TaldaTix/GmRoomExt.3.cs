@@ -365,7 +365,7 @@ namespace TaldaTix {
   public sealed partial class GMPlayerStatus : pb::IMessage<GMPlayerStatus>, pb::IDeepCloneable<GMPlayerStatus> {
     /// <summary>
     /// GMPlayerStatus pairs a PlayerId with a status. Both are omitted on the wire while they hold
-    /// 0 and GmplayerReady.
+    /// 0 and GpstNone.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pb::MessageParser<GMPlayerStatus> Parser { get { return _parser; } }
@@ -410,10 +410,10 @@ namespace TaldaTix {
     /// <summary>Field number for the "Status" field.</summary>
     public const int StatusFieldNumber = 2;
     /// <summary>
-    /// A player whose status is GmplayerReady sends no status field. The receiver still reads
-    /// GmplayerReady because it is the default there too.
+    /// A player whose status is GpstNone sends no status field. The receiver still reads
+    /// GpstNone because it is the default there too.
     /// </summary>
-    private global::TaldaTix.GMPlayerStatusType status_ = global::TaldaTix.GMPlayerStatusType.GmplayerReady;
+    private global::TaldaTix.GMPlayerStatusType status_ = global::TaldaTix.GMPlayerStatusType.GpstNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::TaldaTix.GMPlayerStatusType Status {
       get { return status_; }
@@ -444,7 +444,7 @@ namespace TaldaTix {
     public override int GetHashCode() {
       int hash = 1;
       if (PlayerId != 0L) hash ^= PlayerId.GetHashCode();
-      if (Status != global::TaldaTix.GMPlayerStatusType.GmplayerReady) hash ^= Status.GetHashCode();
+      if (Status != global::TaldaTix.GMPlayerStatusType.GpstNone) hash ^= Status.GetHashCode();
       if (unknownFields != null) {
         hash ^= unknownFields.GetHashCode();
       }
@@ -462,8 +462,8 @@ namespace TaldaTix {
         output.WriteRawTag(8);
         output.WriteInt64(PlayerId);
       }
-      // GmplayerReady is the default, so it is omitted, matching CalculateSize and the hash.
-      if (Status != global::TaldaTix.GMPlayerStatusType.GmplayerReady) {
+      // GpstNone is the default, so it is omitted, matching CalculateSize and the hash.
+      if (Status != global::TaldaTix.GMPlayerStatusType.GpstNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Status);
       }
@@ -479,7 +479,7 @@ namespace TaldaTix {
         // PlayerId 5 costs 1 + 1 = 2 bytes. Any negative PlayerId takes 10 varint bytes.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(PlayerId);
       }
-      if (Status != global::TaldaTix.GMPlayerStatusType.GmplayerReady) {
+      if (Status != global::TaldaTix.GMPlayerStatusType.GpstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (unknownFields != null) {
@@ -496,8 +496,8 @@ namespace TaldaTix {
       if (other.PlayerId != 0L) {
         PlayerId = other.PlayerId;
       }
-      // A status of GmplayerReady in the other message cannot overwrite a different status here.
-      if (other.Status != global::TaldaTix.GMPlayerStatusType.GmplayerReady) {
+      // A status of GpstNone in the other message cannot overwrite a different status here.
+      if (other.Status != global::TaldaTix.GMPlayerStatusType.GpstNone) {
         Status = other.Status;
       }
       unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);
@@ -576,10 +576,10 @@ namespace TaldaTix {
     /// <summary>Field number for the "RoomStatus" field.</summary>
     public const int RoomStatusFieldNumber = 2;
     /// <summary>
-    /// GmgameNotStart is the default and is never written. A room in that state with no players
+    /// GrstNone is the default and is never written. A room in that state with no players
     /// serializes to zero bytes.
     /// </summary>
-    private global::TaldaTix.GMRoomStatusType roomStatus_ = global::TaldaTix.GMRoomStatusType.GmgameNotStart;
+    private global::TaldaTix.GMRoomStatusType roomStatus_ = global::TaldaTix.GMRoomStatusType.GrstNone;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::TaldaTix.GMRoomStatusType RoomStatus {
       get { return roomStatus_; }
@@ -610,7 +610,7 @@ namespace TaldaTix {
     public override int GetHashCode() {
       int hash = 1;
       hash ^= playersStatus_.GetHashCode();
-      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GmgameNotStart) hash ^= RoomStatus.GetHashCode();
+      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GrstNone) hash ^= RoomStatus.GetHashCode();
       if (unknownFields != null) {
         hash ^= unknownFields.GetHashCode();
       }
@@ -625,7 +625,7 @@ namespace TaldaTix {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
       playersStatus_.WriteTo(output, _repeated_playersStatus_codec);
-      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GmgameNotStart) {
+      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GrstNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) RoomStatus);
       }
@@ -640,7 +640,7 @@ namespace TaldaTix {
       // Each entry costs a tag byte, a length varint and its own size. A GMPlayerStatus with
       // PlayerId 5 and the default status is 2 bytes, so it adds 1 + 1 + 2 = 4 here.
       size += playersStatus_.CalculateSize(_repeated_playersStatus_codec);
-      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GmgameNotStart) {
+      if (RoomStatus != global::TaldaTix.GMRoomStatusType.GrstNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RoomStatus);
       }
       if (unknownFields != null) {
@@ -655,9 +655,9 @@ namespace TaldaTix {
         return;
       }
       // PlayersStatus is appended just like the list above. RoomStatus is overwritten only when
-      // the other side's is not GmgameNotStart.
+      // the other side's is not GrstNone.
       playersStatus_.Add(other.playersStatus_);
-      if (other.RoomStatus != global::TaldaTix.GMRoomStatusType.GmgameNotStart) {
+      if (other.RoomStatus != global::TaldaTix.GMRoomStatusType.GrstNone) {
         RoomStatus = other.RoomStatus;
       }
       unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);

@@ -583,6 +583,32 @@ namespace TaldaTix
             get { return lukPlayerStatus_; }
         }
 
+        /// <summary>Field number for the "soofunLoadInfo" field.</summary>
+        public const int SoofunLoadInfoFieldNumber = 10;
+        private SudGameLoadInfo soofunLoadInfo_;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SudGameLoadInfo SoofunLoadInfo
+        {
+            get { return soofunLoadInfo_; }
+            set
+            {
+                soofunLoadInfo_ = value;
+            }
+        }
+
+        /// <summary>Field number for the "soofunPlayerStatus" field.</summary>
+        public const int SoofunPlayerStatusFieldNumber = 11;
+        private static readonly pb::Collections.MapField<long, global::TaldaTix.GMPlayerStatusType>.Codec _map_soofunPlayerStatus_codec
+            = new pb::Collections.MapField<long, global::TaldaTix.GMPlayerStatusType>.Codec(pb::FieldCodec.ForInt64(8), pb::FieldCodec.ForEnum(16, x => (int)x, x => (global::TaldaTix.GMPlayerStatusType)x, GMPlayerStatusType.GpstNone), 90);
+        private readonly pb::Collections.MapField<long, global::TaldaTix.GMPlayerStatusType> soofunPlayerStatus_ = new pb::Collections.MapField<long, global::TaldaTix.GMPlayerStatusType>();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public pb::Collections.MapField<long, global::TaldaTix.GMPlayerStatusType> SoofunPlayerStatus
+        {
+            get { return soofunPlayerStatus_; }
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pb::MessageParser<RoomGameInfoRes> Parser
         {
@@ -621,6 +647,8 @@ namespace TaldaTix
             yyGameInfo_ = other.yyGameInfo_ != null ? other.yyGameInfo_.Clone() : null;
             lukLoadInfo_ = other.lukLoadInfo_ != null ? other.lukLoadInfo_.Clone() : null;
             lukPlayerStatus_ = other.lukPlayerStatus_.Clone();
+            soofunLoadInfo_ = other.soofunLoadInfo_ != null ? other.soofunLoadInfo_.Clone() : null;
+            soofunPlayerStatus_ = other.soofunPlayerStatus_.Clone();
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -671,6 +699,8 @@ namespace TaldaTix
             if (!object.Equals(YyGameInfo, other.YyGameInfo)) return false;
             if (!object.Equals(LukLoadInfo, other.LukLoadInfo)) return false;
             if (!LukPlayerStatus.Equals(other.LukPlayerStatus)) return false;
+            if (!object.Equals(SoofunLoadInfo, other.SoofunLoadInfo)) return false;
+            if (!SoofunPlayerStatus.Equals(other.SoofunPlayerStatus)) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -688,6 +718,8 @@ namespace TaldaTix
             if (yyGameInfo_ != null) hash ^= YyGameInfo.GetHashCode();
             if (lukLoadInfo_ != null) hash ^= LukLoadInfo.GetHashCode();
             hash ^= LukPlayerStatus.GetHashCode();
+            if (soofunLoadInfo_ != null) hash ^= SoofunLoadInfo.GetHashCode();
+            hash ^= SoofunPlayerStatus.GetHashCode();
             if (_unknownFields != null)
             {
                 hash ^= _unknownFields.GetHashCode();
@@ -746,6 +778,12 @@ namespace TaldaTix
                 output.WriteMessage(LukLoadInfo);
             }
             lukPlayerStatus_.WriteTo(output, _map_lukPlayerStatus_codec);
+            if (soofunLoadInfo_ != null)
+            {
+                output.WriteRawTag(82);
+                output.WriteMessage(SoofunLoadInfo);
+            }
+            soofunPlayerStatus_.WriteTo(output, _map_soofunPlayerStatus_codec);
             if (_unknownFields != null)
             {
                 _unknownFields.WriteTo(output);
@@ -793,6 +831,11 @@ namespace TaldaTix
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(LukLoadInfo);
             }
             size += lukPlayerStatus_.CalculateSize(_map_lukPlayerStatus_codec);
+            if (soofunLoadInfo_ != null)
+            {
+                size += 1 + pb::CodedOutputStream.ComputeMessageSize(SoofunLoadInfo);
+            }
+            size += soofunPlayerStatus_.CalculateSize(_map_soofunPlayerStatus_codec);
             if (_unknownFields != null)
             {
                 size += _unknownFields.CalculateSize();
@@ -858,6 +901,15 @@ namespace TaldaTix
                 LukLoadInfo.MergeFrom(other.LukLoadInfo);
             }
             lukPlayerStatus_.Add(other.lukPlayerStatus_);
+            if (other.soofunLoadInfo_ != null)
+            {
+                if (soofunLoadInfo_ == null)
+                {
+                    SoofunLoadInfo = new global::TaldaTix.SudGameLoadInfo();
+                }
+                SoofunLoadInfo.MergeFrom(other.SoofunLoadInfo);
+            }
+            soofunPlayerStatus_.Add(other.soofunPlayerStatus_);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -947,6 +999,20 @@ namespace TaldaTix
                     case 74:
                         {
                             lukPlayerStatus_.AddEntriesFrom(input, _map_lukPlayerStatus_codec);
+                            break;
+                        }
+                    case 82:
+                        {
+                            if (soofunLoadInfo_ == null)
+                            {
+                                SoofunLoadInfo = new global::TaldaTix.SudGameLoadInfo();
+                            }
+                            input.ReadMessage(SoofunLoadInfo);
+                            break;
+                        }
+                    case 90:
+                        {
+                            soofunPlayerStatus_.AddEntriesFrom(input, _map_soofunPlayerStatus_codec);
                             break;
                         }
                 }
