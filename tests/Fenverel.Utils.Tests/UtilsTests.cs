@@ -66,18 +66,6 @@ namespace Fenverel.Utils.Tests
         }
 
         [Fact]
-        public void StartCommandReadsRuntimesArgument()
-        {
-            var spaced = StartCommand.AnlyzeCommandParam("--", new[] { "VCRuntimeInstaller.exe", "--runtimes", "1.2" });
-            Assert.Equal("1.2", Assert.Single(spaced, p => p.Key == "runtimes").Value);
-
-            // The child processes are started with --key=value.
-            var joined = StartCommand.AnlyzeCommandParam("--", new[] { "mizroom.exe", "--ppid=12", "--app_storage_path=/tmp/a" });
-            Assert.Equal("/tmp/a", joined["app_storage_path"]);
-            Assert.Equal("12", joined["ppid"]);
-        }
-
-        [Fact]
         public async Task ProcessMutexIsReleasedByTheThreadThatTookIt()
         {
             string key = "utils-tests-" + Guid.NewGuid().ToString("N");

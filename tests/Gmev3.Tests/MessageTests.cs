@@ -53,8 +53,8 @@ namespace Gmev3.Tests
             {
                 var message = (IMessage)Activator.CreateInstance(type);
                 Assert.Equal(type, message.Descriptor.ClrType);
-                Assert.NotNull(message.ToString());
-                Assert.NotNull(withDefaults.Format(message));
+                var printed = withDefaults.Format(message);
+                Assert.All(message.Descriptor.Fields.InFieldNumberOrder().Where(f => !f.HasPresence), f => Assert.Contains("\"" + f.JsonName + "\":", printed));
             }
         }
     }

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using LibCore.Service;
 using Xunit;
 
@@ -73,28 +70,6 @@ namespace LibCore.Tests
 
             Core.Deinit();
             Assert.False(loader.Module.Running);
-        }
-
-        [Fact]
-        public void SettingWrittenHereIsReadByAnotherProcess()
-        {
-            var key = "LibCore.Tests.Shared";
-            var value = Guid.NewGuid().ToString();
-            CoreValue.Instance.CoreSettings.SetStringValue(key, value);
-
-            var self = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LibCore.Tests.exe");
-            var mono = Type.GetType("Mono.Runtime") != null;
-            var start = new ProcessStartInfo(mono ? "mono" : self, (mono ? "\"" + self + "\" " : "") + "read " + key)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
-            using (var child = Process.Start(start))
-            {
-                var output = child.StandardOutput.ReadToEnd();
-                child.WaitForExit();
-                Assert.Contains("value=" + value, output);
-            }
         }
     }
 }

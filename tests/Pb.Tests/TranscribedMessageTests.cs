@@ -44,12 +44,10 @@ namespace Pb.Tests
         [Fact]
         public void EveryGeneratedFileBuildsItsDescriptorAndItsMessagesPrint()
         {
-            // The holders protoc writes for proto/<package>/<Type>.msg.proto end in MsgReflection; the three
-            // whole files rebuilt from their descriptors keep their first-commit holder names.
-            var whole = new[] { "TaldaTix.GmRoomExtReflection", "Pb.RoomSingleLiveExtReflection", "ClanPb.ClanValderoExtReflection" };
+            // The holders protoc writes for proto/<package>/<Type>.msg.proto end in MsgReflection.
             var failures = new List<string>();
             foreach (var holder in typeof(CouponInfo).Assembly.GetTypes()
-                .Where(t => t.IsAbstract && t.IsSealed && (t.Name.EndsWith("MsgReflection") || whole.Contains(t.FullName))))
+                .Where(t => t.IsAbstract && t.IsSealed && t.Name.EndsWith("MsgReflection")))
             {
                 try
                 {

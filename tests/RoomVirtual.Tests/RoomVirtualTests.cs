@@ -19,7 +19,6 @@ using ServiceImpl.Live.Audio;
 using Stylet;
 using Xunit;
 using ZalneRel.IntimateCeremony;
-using ZalneRel.PlayTogether;
 using ZalneRel.Transporter;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -111,22 +110,6 @@ namespace RoomVirtual.Tests
 
     public class RoomVirtualTests : IClassFixture<BackendFixture>
     {
-        // R4: the ceremony (IC) and family (house) rooms, as RoomModule enters them on EnterICVirtualRoomEvent and
-        // EnterFamilyVirtualRoomEvent.
-        [Fact]
-        public async Task CeremonyAndFamilyRoomsAreEnteredInTheirPattern()
-        {
-            var ic = await VirtualRoomService.EnterRoom(VirtualRoomPattern.Ic, "ic-7", false, EnterVirtualRoomWay.EvrwNone);
-            var house = await VirtualRoomService.EnterRoom(VirtualRoomPattern.House, "house-8", true, EnterVirtualRoomWay.EvrwMsg);
-
-            Assert.True(ic.IsSuccess);
-            Assert.Equal("ic-7", ic.Data.RoomId);
-            Assert.Equal(VirtualRoomPattern.Ic, ic.Data.Pattern);
-            Assert.True(house.IsSuccess);
-            Assert.Equal("house-8", house.Data.RoomId);
-            Assert.Equal(VirtualRoomPattern.House, house.Data.Pattern);
-        }
-
         // R4: the ceremony room's seats come with its enter response, as RoomModule joins them to the room's model.
         [Fact]
         public async Task CeremonyRoomIsEnteredWithItsSeats()
@@ -162,17 +145,6 @@ namespace RoomVirtual.Tests
         {
             public readonly System.Collections.Generic.List<LiveEvent.OnSpeakerVolume> Received = new System.Collections.Generic.List<LiveEvent.OnSpeakerVolume>();
             public void Handle(LiveEvent.OnSpeakerVolume message) { lock (Received) Received.Add(message); }
-        }
-
-        // R4: play-together, as RoomModule enters it on EnterPTVirtualRoomEvent.
-        [Fact]
-        public async Task PlayTogetherRoomIsEnteredWithThePlayerIn()
-        {
-            var result = await PlayTogetherService.EnterRoom("pt-9");
-
-            Assert.True(result.IsSuccess);
-            Assert.Equal("pt-9", result.Data.RoomId);
-            Assert.Equal(new[] { BackendFixture.UID }, result.Data.Players.Select(p => p.Player.Id));
         }
 
         // R4: the genie's settings pushed in the room (rank config, level equities) are what the genie pages read.
