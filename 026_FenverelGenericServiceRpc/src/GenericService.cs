@@ -137,7 +137,7 @@ namespace Fenverel.GenericServiceRpc
                 {
                     // Downloads run one after another, so the list order matches the order of the
                     // resources.
-                    var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcSkinUrl), ConfigType = ConfigType.Boss, UserId = UserId, ResType = ResUrlType.Single });
+                    var r = await UpdateConfigAsync(new UpdateConfigReq() { ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcSkinUrl), ConfigType = ConfigType.Boss, UserId = UserId, ResType = ResUrlType.ZipPack });
                     result.Add(r.LocalPath);
                 }
             }
@@ -267,7 +267,7 @@ namespace Fenverel.GenericServiceRpc
                     {
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcResourceUrl),
                         ConfigType = ConfigType.RedRain,
-                        ResType = ResUrlType.Single,
+                        ResType = ResUrlType.ZipPack,
                         UserId = UserId
                     });
                     result.Add(r.LocalPath);

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Fenverel.GenericServiceRpc;
 using FenverelPb;
+using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
@@ -155,23 +156,25 @@ namespace GenericService.Tests
         }
 
         [Fact]
-        public async Task ConfigIsDownloadedByTheServiceAndItsLocalPathReturned()
+        public async Task GiftConfigIsDownloadedAsTheFileTheCatalogueParses()
         {
+            // The zip at ConfUrlProtoNew holds <name>.js, the GiftConfigList bytes GiftService.TryParseGiftConfig reads.
             var name = "gift_" + Guid.NewGuid().ToString("N");
             var zip = new MemoryStream();
             using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
-            using (var writer = new StreamWriter(archive.CreateEntry(name + ".js").Open()))
+            using (var entry = archive.CreateEntry(name + ".js").Open())
             {
-                writer.Write("var giftConf = 1;");
+                new Pb.GiftConfigList { Gifts = { new Pb.GiftConfigItem { GiftId = 520, Name = "rose" } } }.WriteTo(entry);
             }
             lock (_f.Files) _f.Files[name + ".zip"] = zip.ToArray();
 
+            // As GiftService.DownloadGiftConfig asks: no ResType.
             var res = await _f.Service.UpdateConfigAsync(new UpdateConfigReq { ResUrl = _f.FileUrl + name + ".zip", ConfigType = ConfigType.Gift, UserId = 42 });
 
-            Assert.NotEqual(string.Empty, res.LocalPath);
-            // A config pack is unpacked: into its .js file, or into a folder of the pack's name.
-            var js = File.Exists(res.LocalPath) ? res.LocalPath : Path.Combine(res.LocalPath, name + ".js");
-            Assert.Equal("var giftConf = 1;", File.ReadAllText(js));
+            Assert.True(File.Exists(res.LocalPath), res.LocalPath);
+            Assert.Equal(520u, Pb.GiftConfigList.Parser.ParseFrom(File.ReadAllBytes(res.LocalPath)).Gifts.Single().GiftId);
+            // LoadLocalGiftConf's fallback finds the same file.
+            Assert.Equal(res.LocalPath, _f.Service.GetLastUpdatePath(ConfigType.Gift));
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace ZalneRel.Utils
         {
             try
             {
-                if (resType == ResUrlType.ConfigZip)
+                if (resType == ResUrlType.Single)
                 {
                     var fileName = Path.GetFileName(url);
                     var folderName = Path.Combine(configFolder[configType], fileName);

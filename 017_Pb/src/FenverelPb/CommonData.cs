@@ -27,10 +27,6 @@ namespace FenverelPb {
     ///红包雨
     ///</summary>
     [pbr::OriginalName("redRain")] RedRain = 7,
-    [pbr::OriginalName("ConfigIntimateConf")] ConfigIntimateConf = 8,
-    [pbr::OriginalName("GiftConfigData")] GiftConfigData = 9,
-    [pbr::OriginalName("TypeGiftConf")] TypeGiftConf = 11,
-    [pbr::OriginalName("TypeGiftSkinSetting")] TypeGiftSkinSetting = 12,
   }
 
   public enum EnUpgradeStatu {
@@ -70,8 +66,6 @@ namespace FenverelPb {
     /// </summary>
     [pbr::OriginalName("single")] Single = 0,
     [pbr::OriginalName("zipPack")] ZipPack = 1,
-    [pbr::OriginalName("ConfigZip")] ConfigZip = 2,
-    [pbr::OriginalName("Zip")] Zip = 3,
   }
 
 }

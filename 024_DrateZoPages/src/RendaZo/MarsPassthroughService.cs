@@ -96,7 +96,7 @@ namespace RendaZo
         /// </summary>
         private void LoadLocalGiftConfig()
         {
-            string localFilePath = SC.Get<IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.GiftConfigData);
+            string localFilePath = SC.Get<IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.Gift);
             try
             {
                 byte[] data = FileUtils.ReadFileToByte(localFilePath);

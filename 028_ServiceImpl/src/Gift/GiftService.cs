@@ -283,7 +283,7 @@ namespace ServiceImpl.Gift
             var updateConfigRes = await SC.Get<IGenericService>().UpdateConfigAsync(new UpdateConfigReq()
             {
                 UserId = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id,
-                ConfigType = ConfigType.TypeGiftConf,
+                ConfigType = ConfigType.Gift,
                 ResUrl = PathData.GetWebPicUrl(confUrlProtoNew)
             });
             // Falls back to the cached catalogue in two cases: when the download produced no file,
@@ -339,7 +339,7 @@ namespace ServiceImpl.Gift
             try
             {
                 Log.L.info("加载最近的一次礼物配置");
-                var path = SC.Get<IGenericService>().GetLastUpdatePath(ConfigType.TypeGiftConf);
+                var path = SC.Get<IGenericService>().GetLastUpdatePath(ConfigType.Gift);
                 if (!string.IsNullOrEmpty(path))
                 {
                     var data = LibCoreUtils.Utils.FileUtils.ReadFileToByte(path);
@@ -379,7 +379,7 @@ namespace ServiceImpl.Gift
             var updateConfigRes = await SC.Get<IGenericService>().UpdateConfigAsync(new UpdateConfigReq()
             {
                 UserId = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id,
-                ConfigType = ConfigType.TypeGiftSkinSetting,
+                ConfigType = ConfigType.GiftSkin,
                 ResUrl = PathData.GetWebPicUrl(url)
             });
             if (!string.IsNullOrEmpty(updateConfigRes.LocalPath) && File.Exists(updateConfigRes.LocalPath))
@@ -443,7 +443,7 @@ namespace ServiceImpl.Gift
             try
             {
                 Log.L.info("加载最近的一次皮肤配置");
-                var path = SC.Get<IGenericService>().GetLastUpdatePath(ConfigType.TypeGiftSkinSetting);
+                var path = SC.Get<IGenericService>().GetLastUpdatePath(ConfigType.GiftSkin);
                 if (!string.IsNullOrEmpty(path))
                 {
                     // A cached skin file that fails to load is deleted and false is returned. When

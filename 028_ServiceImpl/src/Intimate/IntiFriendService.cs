@@ -485,9 +485,7 @@ namespace ServiceImpl.Intimate
             try
             {
                 Log.L.info("加载最近的一次挚友配置");
-                // This reads the path saved under ConfigIntimateConf, while the download above is
-                // stored under ConfigIntimate; the two ConfigType values differ.
-                string localPath = SC.Get<IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.ConfigIntimateConf);
+                string localPath = SC.Get<IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.Intimate);
                 if (!String.IsNullOrEmpty(localPath))
                 {
                     string data = System.IO.File.ReadAllText(localPath);

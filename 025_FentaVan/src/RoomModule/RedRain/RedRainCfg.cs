@@ -83,7 +83,7 @@ namespace FentaVan.RoomModule.RedRain
                         UserId = SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id,
                         ConfigType = ConfigType.RedRain,
                         ResUrl = ServiceApi.Utils.PathData.GetWebPicUrl(item.PcResourceUrl),
-                        ResType = ResUrlType.Zip
+                        ResType = ResUrlType.ZipPack
                     });
                     // The skin is requested as a zip, and the returned path must be an unpacked
                     // directory.

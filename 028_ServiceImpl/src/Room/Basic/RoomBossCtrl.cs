@@ -65,7 +65,7 @@ namespace ServiceImpl.Room.Basic
                                                 UserId=((ServiceApi.User.Bean.UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id,
                                                 ConfigType=ConfigType.Boss,
                                                 ResUrl=PathData.GetWebPicUrl(resource.PcSkinUrl),
-                                                ResType= ResUrlType.Zip
+                                                ResType= ResUrlType.ZipPack
                                             });
 
                     if(!string.IsNullOrEmpty(skinRes.LocalPath)){
