@@ -83,6 +83,17 @@ namespace RoomLive.Tests
             Assert.Equal("room20012", baseInfo.RoomName);
         }
 
+        [Fact]
+        public async Task RoomJoinedOnEnterIsTheSessionsVoiceRoom()
+        {
+            var room = await EnterRoom(20013);
+
+            // RoomAudioCtrl.onEnterRoom joins the room's channel (LiveSvr.SwitchRoom); TMGManager's join success and
+            // RoomAudioCtrl's mic and SDK switches go on only when the session says it is in that voice room.
+            Assert.True(await Wait(() => room.GetRoomSession().IsInVoiceRoom()));
+            Assert.Equal("20013", SC.Get<ServiceApi.Live.ILiveService>().CurrentSettings.RoomId);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)

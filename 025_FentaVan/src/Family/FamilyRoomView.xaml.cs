@@ -113,7 +113,7 @@ namespace FentaVan.Family
         {
             try
             {
-                virtualRoomModel.RoomInfo.RoomType = AudioRoomType.KTV;
+                virtualRoomModel.RoomInfo.RoomType = AudioRoomType.Family;
                 ShareMemoryService.Current.VirtualRoomState.AddVirtualRoomData(new VirtualRoomData()
                 {
                     VirtualRoomId = virtualRoomModel.RoomInfo.RoomId,
@@ -1402,7 +1402,7 @@ namespace FentaVan.Family
 
         protected bool CanSwitchAudioRoom()
         {
-            if (Service.SC.Get<ILiveService>().CurrentSettings.RoomType == AudioRoomType.MiniKTV
+            if (Service.SC.Get<ILiveService>().CurrentSettings.RoomType == AudioRoomType.CP
                 && Service.SC.Get<ILiveService>().CurrentSettings.IsInVoiceRoom)
             {
                 return false;

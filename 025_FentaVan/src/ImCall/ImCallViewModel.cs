@@ -563,13 +563,13 @@ namespace FentaVan.ImCall
   
             List<VoiceSdkToken> VoiceInfo = new List<VoiceSdkToken>();
             VoiceInfo.Add(CallData.VoiceInfo);
-            SC.Get<ILiveService>().Initialize(VoiceInfo, CallData.VoiceInfo.SdkType, RoomVoice.IMCall, AudioRoomType.IM_2V2);
-            SC.Get<ILiveService>().SwitchRoom(CallData.DialImVoiceCallId, UserRoleType.Anchor, AudioRoomType.IM_2V2);
+            SC.Get<ILiveService>().Initialize(VoiceInfo, CallData.VoiceInfo.SdkType, RoomVoice.IMCall, AudioRoomType.ImCall);
+            SC.Get<ILiveService>().SwitchRoom(CallData.DialImVoiceCallId, UserRoleType.Anchor, AudioRoomType.ImCall);
         }
 
         private void SdkController_JoinChannelCompleted(object sender, JoinChannelEventArgs e)
         {
-            if (e.RoomType == AudioRoomType.IM_2V2 && e.RoomId == CallData.DialImVoiceCallId)
+            if (e.RoomType == AudioRoomType.ImCall && e.RoomId == CallData.DialImVoiceCallId)
             {
                 if (e.IsSuccess)
                 {
@@ -640,13 +640,13 @@ namespace FentaVan.ImCall
             var roomId = SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
             if (roomId > 0)
             {
-                SC.Get<ILiveService>().GetAudioSdkSettings(AudioRoomType.CHAT).IsMicrophoneOnOff = false;
+                SC.Get<ILiveService>().GetAudioSdkSettings(AudioRoomType.Normal).IsMicrophoneOnOff = false;
                 SC.Get<ILiveService>().GetLiveSession().GetRoomAudioConfig().IsMicMute = true;
-                SC.Get<ILiveService>().SwitchRoom(roomId.ToString(), UserRoleType.Audience, AudioRoomType.CHAT);
+                SC.Get<ILiveService>().SwitchRoom(roomId.ToString(), UserRoleType.Audience, AudioRoomType.Normal);
             }
             else
             {
-                SC.Get<ILiveService>().ExitRoom(AudioRoomType.IM_2V2);
+                SC.Get<ILiveService>().ExitRoom(AudioRoomType.ImCall);
             }
         }
 

@@ -430,7 +430,7 @@ namespace FentaVan.RoomModule
             // further in this handler.
             string voiceRoomId = _cachedSoltaLinLoadInfo?.VoiceRoomId;
             bool gameVoiceSdk = _cachedSoltaLinLoadInfo?.GameVoiceSdk ?? false;
-            var gameAudioSdk = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetAudioSdkSettings(ServiceApi.Live.VoiceSdk.AudioRoomType.Game).SdkType;
+            var gameAudioSdk = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetAudioSdkSettings(ServiceApi.Live.VoiceSdk.AudioRoomType.Normal).SdkType;
             var liveService = LibCore.Service.SC.Get<ServiceApi.Live.ILiveService>();
 
             // 切换语音模式
@@ -573,7 +573,7 @@ namespace FentaVan.RoomModule
             }
 
             var liveService = LibCore.Service.SC.Get<ServiceApi.Live.ILiveService>();
-            var sdkType = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetAudioSdkSettings(ServiceApi.Live.VoiceSdk.AudioRoomType.Game).SdkType;
+            var sdkType = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetAudioSdkSettings(ServiceApi.Live.VoiceSdk.AudioRoomType.Normal).SdkType;
 
             // TRTC 下先解除全局静音，再执行单用户状态
             if (sdkType == Pb.VoiceSdkType.VstTrtc && liveService.IsMuteAllRemoteAudioStreams())

@@ -346,7 +346,7 @@ namespace FentaVan.RoomModule
             bool muted = !message.IsPull;
 
             // 语音SDK类型
-            var voiceSdkSettings = roomService.GetRoomSession().GetAudioSdkSettings(AudioRoomType.Room);
+            var voiceSdkSettings = roomService.GetRoomSession().GetAudioSdkSettings(AudioRoomType.Normal);
             var voiceSdkType = voiceSdkSettings.SdkType;
 
             // 检查游戏是否启用语音

@@ -219,7 +219,7 @@ namespace ServiceImpl.Room
             return mData.TelremexRoomPatternCliCfgs;
         }
 
-        public AudioSdkSettings GetAudioSdkSettings(AudioRoomType audioRoomType = AudioRoomType.Room)
+        public AudioSdkSettings GetAudioSdkSettings(AudioRoomType audioRoomType = AudioRoomType.Normal)
         {
             return LibCore.Service.SC.Get<ILiveService>().GetAudioSdkSettings(audioRoomType);
         }
@@ -231,9 +231,9 @@ namespace ServiceImpl.Room
             var currentSettins = LibCore.Service.SC.Get<ILiveService>().CurrentSettings;
             if (currentSettins != null)
             {
-                // The user counts as in the voice channel only for a Room-type channel with a
+                // The user counts as in the voice channel only for the room's (Normal) channel with a
                 // non-empty room id. Any other room type gives false.
-                if (currentSettins.RoomType == AudioRoomType.Room && !string.IsNullOrEmpty(currentSettins.RoomId))
+                if (currentSettins.RoomType == AudioRoomType.Normal && !string.IsNullOrEmpty(currentSettins.RoomId))
                 {
                     return true;
                 }

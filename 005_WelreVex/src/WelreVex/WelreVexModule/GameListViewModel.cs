@@ -1849,7 +1849,7 @@ namespace WelreVex.WelreVexModule
         public void Handle(LiveEvent.OnSpeakerVolume message)
         {
             if (message == null || !message.hasSound()
-                || message.AudioRoomType != AudioRoomType.Voice_Room_type)
+                || message.AudioRoomType != AudioRoomType.Normal)
             {
                 return;
             }

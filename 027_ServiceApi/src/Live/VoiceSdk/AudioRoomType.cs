@@ -14,16 +14,6 @@ namespace ServiceApi.Live.VoiceSdk
 		IntimateCeremony =5,
 		PlayTogetherV2 =6,
 		ImCall =7,
-        CHAT,
-        Client,
-        Game,
-        IM_2V2,
-        KTV,
-        KrTrtcGvoice,
         LinkAudio,
-        MiniKTV,
-        Room,
-        RoomAudio,
-        Voice_Room_type,
 	}
 }

@@ -84,7 +84,7 @@ namespace ServiceImpl.Room.Basic
         {
             // Only room-audio joins are handled here. Link-audio and other channel types are
             // ignored.
-            if (e.RoomType != AudioRoomType.RoomAudio) return;
+            if (e.RoomType != AudioRoomType.Normal) return;
             Log.L.info($"[KJT]点击进房到SdkController_JoinChannelCompleted，耗时: {(DateTime.Now - ZalneRel.TimeReport.ReportTimeBean.EnterRoomBeginTime).TotalMilliseconds} ms");
 
             CacheAudioJoinMetricContext(e);
@@ -168,7 +168,7 @@ namespace ServiceImpl.Room.Basic
             // Unknown SDK type.
             sdkType = (int)type;
             mLiveService.SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
             updateMasterAudio();
             return true;
         }
@@ -195,7 +195,7 @@ namespace ServiceImpl.Room.Basic
             // Initialize must come before SwitchRoom, because SwitchRoom joins with the tokens,
             // SDK type and voice set here. An IM call stops after initializing, so it does not
             // join the room channel.
-            mLiveService.Initialize(response.VoiceTokens, response.SdkType, response.Voice, AudioRoomType.RoomAudio);
+            mLiveService.Initialize(response.VoiceTokens, response.SdkType, response.Voice, AudioRoomType.Normal);
             if (getRoomSession().GetRoomBaseInfo().IsImCall) return;
             // The mic is disabled before the join so that nothing is pushed until the seat state
             // is applied. It is reopened later only through RestoreMicStateAfterJoin or
@@ -204,14 +204,14 @@ namespace ServiceImpl.Room.Basic
             // The snapshot and entrance session id are recorded before SwitchRoom, so a completion
             // callback that fires quickly still finds a start time and matching session.
             UpdateAudioJoinSnapshotStarted(response);
-            var audioSdkSettings = mLiveService.GetAudioSdkSettings(AudioRoomType.RoomAudio);
+            var audioSdkSettings = mLiveService.GetAudioSdkSettings(AudioRoomType.Normal);
             if (audioSdkSettings != null)
             {
                 audioSdkSettings.EntranceMetricSessionId = RoomProcessReporter.Instance.SessionId;
             }
             RoomProcessReporter.Instance.Report_AudioJoinStart();
             mLiveService.SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
 
             Log.L.info($"[KJT]进房语音onEnterRoom结束时间，耗时: {(DateTime.Now - ZalneRel.TimeReport.ReportTimeBean.EnterRoomBeginTime).TotalMilliseconds}ms");
         }
@@ -440,7 +440,7 @@ namespace ServiceImpl.Room.Basic
                     RoomId = getRoomSession()?.GetRoomBaseInfo()?.RoomId.ToString(),
                     ChannelId = getRoomSession()?.GetRoomBaseInfo()?.RoomId.ToString(),
                     SessionId = RoomProcessReporter.Instance.SessionId,
-                    RoomType = AudioRoomType.RoomAudio,
+                    RoomType = AudioRoomType.Normal,
                     SdkType = response?.SdkType ?? Pb.VoiceSdkType.VstNone,
                     IsStarted = true,
                     IsCompleted = false,
@@ -465,7 +465,7 @@ namespace ServiceImpl.Room.Basic
                         RoomId = getRoomSession()?.GetRoomBaseInfo()?.RoomId.ToString(),
                         ChannelId = mLiveService?.GetLiveSession()?.getChannelId(),
                         SessionId = RoomProcessReporter.Instance.SessionId,
-                        RoomType = AudioRoomType.RoomAudio,
+                        RoomType = AudioRoomType.Normal,
                         SdkType = getRoomSession()?.GetRoomBaseInfo()?.VoiceSdkType ?? Pb.VoiceSdkType.VstNone,
                         StartedAt = DateTime.MinValue
                     };
@@ -748,7 +748,7 @@ namespace ServiceImpl.Room.Basic
 
             // Volcengine is muted on both the high and low protection streams, and a global
             // speaker mute also mutes seated players. Other SDKs change only the high stream.
-            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.RoomAudio).SdkType == Pb.VoiceSdkType.Volcengine)
+            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Normal).SdkType == Pb.VoiceSdkType.Volcengine)
             {
                 if (chair.Player.ChairBanSpeak || LibCore.Service.SC.Get<ILiveService>().GetLiveSession().GetRoomAudioConfig().IsSpeakerMute)//禁止上麦玩家发言 || 全局关闭语音
                 {
@@ -783,7 +783,7 @@ namespace ServiceImpl.Room.Basic
         {
             // Only volume from the room channel counts. Link-mic audio is not checked against
             // seats.
-            if (ev.AudioRoomType != AudioRoomType.RoomAudio) return;
+            if (ev.AudioRoomType != AudioRoomType.Normal) return;
             muteUserNotOnChair(ev.OriginalUid, ev.hasSound());
         }
 
@@ -897,18 +897,18 @@ namespace ServiceImpl.Room.Basic
                 // 重新进入子房需要先把属性设置一遍
                 if (getRoomSession().GetRoomBaseInfo().RoomId != 0)
                 {
-                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.RoomAudio);
+                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.Normal);
                     // On return, the role follows the local mic switch: audience if muted,
                     // broadcaster otherwise.
                     if (LibCore.Service.SC.Get<ILiveService>().GetLiveSession().GetRoomAudioConfig().IsMicMute)
                     {
                         LibCore.Service.SC.Get<ILiveService>().SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                            LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+                            LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
                     }
                     else
                     {
                         LibCore.Service.SC.Get<ILiveService>().SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                            LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+                            LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Unknown);
                     }
                 }
             }
@@ -962,18 +962,18 @@ namespace ServiceImpl.Room.Basic
                     
                     Log.L.info(TAG, "Join sub channel by GameEvent.EnterSubChannel: " + targetChannelId);
                     // 重新进入子房需要先把属性设置一遍
-                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.RoomAudio);
+                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.Normal);
                     // 游戏里强制当主播，支持游戏说话
-                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Unknown);
                 }
                 else
                 {
                     // 传统游戏子房间：直接进入
                     Log.L.info(TAG, "Join sub channel by GameEvent.EnterSubChannel: " + targetChannelId);
                     // 重新进入子房需要先把属性设置一遍
-                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.RoomAudio);
+                    LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.Normal);
                     // 游戏里强制当主播，支持游戏说话
-                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.RoomAudio, PermissionKeyType.Audio);
+                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Audio);
                 }
             }
         }
@@ -987,7 +987,7 @@ namespace ServiceImpl.Room.Basic
             {
                 return;
             }
-            LibCore.Service.SC.Get<ILiveService>().SwitchRoom(message.ChannelId, LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.RoomAudio, PermissionKeyType.Unknown);
+            LibCore.Service.SC.Get<ILiveService>().SwitchRoom(message.ChannelId, LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
         }
 
         public static async System.Threading.Tasks.Task ChangeAudioProfileReportAsync(string roomId, bool isOwnerOrAdmin, Pb.RoomVoice voice)

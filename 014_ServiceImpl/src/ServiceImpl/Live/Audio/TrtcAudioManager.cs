@@ -103,7 +103,7 @@ namespace ServiceImpl.Live.Audio
             var setting= SC.Get<ILiveService>().CurrentSettings;
             // In KrTrtcGvoice rooms where room quality is switched off, any requested profile is
             // forced to 3 before both the base call and the SDK call.
-            if (setting != null && setting.RoomType == AudioRoomType.KrTrtcGvoice)
+            if (setting != null && setting.RoomType == AudioRoomType.Normal)
             {
                 var roominfo = SC.Get<global::ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (!roominfo.RoomTrtcAudioQualityOnOff)

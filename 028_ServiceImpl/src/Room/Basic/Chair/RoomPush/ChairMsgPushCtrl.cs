@@ -148,11 +148,11 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
         public void Handle(OnSpeakerVolume speakerVolume)
         {
             // Only client-room audio drives seat volumes; other audio room types are ignored.
-            if (speakerVolume.AudioRoomType != AudioRoomType.Client) { return; }
+            if (speakerVolume.AudioRoomType != AudioRoomType.Normal) { return; }
             // Game-mute filtering applies only when the client audio SDK is Tencent. Volumes from
             // game-muted users are dropped before reaching the seat view, and my own uid is never
             // filtered.
-            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Client).SdkType == VoiceSdkType.VstTencent)
+            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetAudioSdkSettings(AudioRoomType.Normal).SdkType == VoiceSdkType.VstTencent)
             {
                 long uid = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
                 if (speakerVolume.getUid() != uid)
