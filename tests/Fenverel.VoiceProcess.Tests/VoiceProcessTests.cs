@@ -160,6 +160,16 @@ namespace Fenverel.VoiceProcess.Tests
             Assert.Equal(0, trtc.exitRoom(new TRTCSdk.IntReq()).Res);
             _f.WaitFor(m => m.Msg.Type == SDKPushMsgType.Trtc && m.Msg.EventType == (int)TrtcCallBackEvent.ExitRoom);
         }
+
+        [Fact]
+        public void TrtcMusicDownloadRefusedByTheLicenceComesBackRefused()
+        {
+            // The copyrighted-music engine's licence check refuses every preload.
+            var res = _c.TrtcSDkRPC.AMEDownloadMusicAsync(new AMEDownloadReq { SMusicId = "song-1", SToken = "token" });
+
+            Assert.Equal(TRTCSdk.AMEError.TxcopyrightedErrorLicenseFail, res.ErrorCode);
+            Assert.Equal(AMEDonwloadResult.HaveNone, res.IResult);
+        }
     }
 
     // In the same collection, so it never runs beside the fixture's start: two processes given the same

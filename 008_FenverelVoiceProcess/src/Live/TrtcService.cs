@@ -188,7 +188,7 @@ namespace Fenverel.VoiceProcess.Live
                     {
                         result = new TRTCSdk.AMEResult { ErrorCode = TRTCSdk.AMEError.TxcopyrightedErrorTokenFail, MusicId = musicId, IResult = AMEDonwloadResult.HaveNone };
                     }
-                    else if (item.iCode == TRTCSdk.AMEError.TxcopyrightedErrorLicenseFail)
+                    else if (item.iCode == TRTCSdk.AMEError.TxcopyrightedErrorTokenFail)
                     {
                         result = new TRTCSdk.AMEResult { ErrorCode = item.iCode, MusicId = musicId, IResult = AMEDonwloadResult.HaveLyric };
                     }
