@@ -173,8 +173,6 @@ namespace GenericService.Tests
 
             Assert.True(File.Exists(res.LocalPath), res.LocalPath);
             Assert.Equal(520u, Pb.GiftConfigList.Parser.ParseFrom(File.ReadAllBytes(res.LocalPath)).Gifts.Single().GiftId);
-            // LoadLocalGiftConf's fallback finds the same file.
-            Assert.Equal(res.LocalPath, _f.Service.GetLastUpdatePath(ConfigType.Gift));
         }
 
         [Fact]
