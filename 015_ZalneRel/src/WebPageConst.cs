@@ -1589,7 +1589,7 @@ namespace ZalneRel
                 url = url + "&content=" + content;
             }
             // Each id is added only when it matches the report type and is non-zero or non-empty.
-            if (type == ServiceApi.Report.ReportSourceType.Trend)
+            if (type == ServiceApi.Report.ReportSourceType.Trends)
             {
                 if (trendsId != 0)
                 {
@@ -1603,7 +1603,7 @@ namespace ZalneRel
                     url +=  $"&commentId={commentId}";
                 }
             }
-            else if (type == ServiceApi.Report.ReportSourceType.RadioOrder)
+            else if (type == ServiceApi.Report.ReportSourceType.OrderId)
             {
                 if (!string.IsNullOrEmpty(orderId))
                 {

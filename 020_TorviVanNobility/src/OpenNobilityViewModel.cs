@@ -34,12 +34,12 @@ namespace TorviVan.Nobility
             // Types other than hide and skill leave Title and the tips unchanged.
             switch (type)
             {
-                case (ShowGuideType.SHOW_GUIDE_TYPE_HIDE):
+                case (ShowGuideType.Stealth):
                     Title = "开启爵位隐身功能";
                     Tip1 = "升级爵位，你也可以成为神秘人";
                     Tip2 = "「"+ NobilityName + "」以上拥有榜单隐身功能";
                     break;
-                case (ShowGuideType.SHOW_GUIDE_TYPE_SKILL):
+                case (ShowGuideType.Magic):
                     Title = "开启爵位技能功能";
                     Tip1 = "开通爵位，获得炫酷麦上技能";
                     Tip2 = "「" + NobilityName + "」以上享有使用技能的特权";

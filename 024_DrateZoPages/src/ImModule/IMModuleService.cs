@@ -127,7 +127,7 @@ namespace DrateZo.Pages.ImModule
         {
             if (conv.IsReadedMsg)
             {
-                NotifyIconManager.Instance.RemoveEventHandler(NotifyType.Message + conv.conv_id);
+                NotifyIconManager.Instance.RemoveEventHandler(NotifyType.IM + conv.conv_id);
             }
             long nId = -1L;
             if (!long.TryParse(conv.conv_id, out nId))
@@ -139,7 +139,7 @@ namespace DrateZo.Pages.ImModule
             {
                 return;
             }
-            conv.Role = RoleType.User;
+            conv.Role = RoleType.NORMAL;
             if (ChatViews.Count == 0)
             {
 
@@ -169,7 +169,7 @@ namespace DrateZo.Pages.ImModule
                 conv.IsTalking = true;
             else
                 conv.IsTalking = false;
-            if (conv.Role == RoleType.User)
+            if (conv.Role == RoleType.NORMAL)
             {
                 if (nId > 0)
                 {
@@ -383,8 +383,8 @@ namespace DrateZo.Pages.ImModule
             }
             if (notify)
             {
-                NotifyIconBean bean = new NotifyIconBean(NotifyType.Message + message.Conv.conv_id,
-                    NotifyType.Message, message.Conv?.friendItem?.Head, NotifyShowMessage, message.Conv, "");
+                NotifyIconBean bean = new NotifyIconBean(NotifyType.IM + message.Conv.conv_id,
+                    NotifyType.IM, message.Conv?.friendItem?.Head, NotifyShowMessage, message.Conv, "");
                 NotifyIconManager.Instance.AddMouseEventHandler(message.Conv.Id, bean);
             }
         }
@@ -455,7 +455,7 @@ namespace DrateZo.Pages.ImModule
             }
             string txt = string.Format("快和{0}个新人打招呼吧", SC.Get<IIMService>().GetSayHelloService().getSayHelloSession().getNewUserList().Count);
             string url = message.Conv.friendItem.Head.Substring(0, message.Conv.friendItem.Head.Length - 4) + "_16.ico";
-            NotifyIconBean bean = new NotifyIconBean(NotifyType.GreetMsg.ToString(), NotifyType.GreetMsg, url,
+            NotifyIconBean bean = new NotifyIconBean(NotifyType.GREET.ToString(), NotifyType.GREET, url,
                 NotifyGreet, message.Conv, txt);
             NotifyIconManager.Instance.AddMouseEventHandler(message.Conv.Id, bean);
         }
@@ -467,7 +467,7 @@ namespace DrateZo.Pages.ImModule
             {
                 SC.Get<IMivaniaWindowManager>().ActiveWindow(dlg.GetWindowSymbol());
             }
-            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.GreetMsg.ToString());
+            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.GREET.ToString());
         }
 
         public void Handle(EventIM.ShowModifyFriendShipResultEvent message)
@@ -611,7 +611,7 @@ namespace DrateZo.Pages.ImModule
             }
             string txt = "有新的系统消息";
             string url = message.Conv.friendItem.Head.Substring(0, message.Conv.friendItem.Head.Length - 4) + "_16.ico";
-            NotifyIconBean bean = new NotifyIconBean(NotifyType.SysMsgMsg.ToString(), NotifyType.SysMsgMsg, url,
+            NotifyIconBean bean = new NotifyIconBean(NotifyType.SysMsgNotice.ToString(), NotifyType.SysMsgNotice, url,
                 NotifySysMsg, message.Conv, txt);
             NotifyIconManager.Instance.AddMouseEventHandler(message.Conv.Id, bean);
         }
@@ -619,7 +619,7 @@ namespace DrateZo.Pages.ImModule
         private void NotifySysMsg(object g)
         {
             SC.Get<IMivaniaWindowManager>().Show<SysMsgViewModel>();
-            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.SysMsgMsg.ToString());
+            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.SysMsgNotice.ToString());
         }
 
         public void Handle(EventIM.QueryUserinfoResult message)
@@ -659,7 +659,7 @@ namespace DrateZo.Pages.ImModule
                 }
                 if (!WindowHelper.IsOpenWebWindow(SERVICE_ID))
                 {
-                    NotifyIconBean bean = new NotifyIconBean(NotifyType.SERVICER_MESSAGE.ToString(), NotifyType.SERVICER_MESSAGE, NotifyTrayIconImgURL, NotifyServerMessage, null, tooltip);
+                    NotifyIconBean bean = new NotifyIconBean(NotifyType.Server.ToString(), NotifyType.Server, NotifyTrayIconImgURL, NotifyServerMessage, null, tooltip);
                     NotifyIconManager.Instance.AddMouseEventHandler(SERVICE_ID, bean);
                 }
             }

@@ -341,7 +341,7 @@ namespace DrateZo.Pages.ImModule
             if (message == null) return;
             // Tray alert keys are the PrivateMessage name followed by the id, and this must match
             // the key used when the alert was added.
-            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.PrivateMessage.ToString() + message.GetId());
+            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.IM.ToString() + message.GetId());
         }
 
         public void Handle(Pb.PushIMVoiceCallInfo message)

@@ -320,13 +320,13 @@ namespace DrateZo.Pages.UserModule
         {
             switch (settingType)
             {
-                case SettingType.PersonalInfoSettingPage:
+                case SettingType.PersonalInfoSettingEnum:
                     SetSelectedIndex = 0;
                     // Only the personal info tab is notified on selection. The ?. skips the call
                     // if the page is not yet created.
                     PersonalInfoSettingViewModel?.TabSelected();
                     break;
-                case SettingType.PreferencesSettingsPage:
+                case SettingType.SystemSettingEnum:
                     SetSelectedIndex = 1;
                     break;
                 case SettingType.ChangePhonePage:
@@ -335,10 +335,10 @@ namespace DrateZo.Pages.UserModule
                 case SettingType.ChangePasswordPage:
                     SetSelectedIndex = 3;
                     break;
-                case SettingType.VoiceSettingPage:
+                case SettingType.VoiceSettingEnum:
                     SetSelectedIndex = 4;
                     break;
-                case SettingType.HotKeySettingPage:
+                case SettingType.HotKeySettingEnum:
                 case SettingType.SyncTimeSettingPage:
                 case SettingType.FaceSettingPage:
                     break;

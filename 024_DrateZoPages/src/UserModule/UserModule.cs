@@ -326,7 +326,7 @@ namespace DrateZo.Pages.UserModule
             }
             else if (cmdID == "valdero.rankPage")
             {
-                EventBus.Publish(new ShowRadioFriendViewEvent(RadioIndex.RankList));
+                EventBus.Publish(new ShowRadioFriendViewEvent(RadioIndex.Ranking));
             }
             else if (cmdID == "valdero.weekstar")
             {
@@ -642,7 +642,7 @@ namespace DrateZo.Pages.UserModule
             else if (cmdID == "valdero.personal_info")
             {
                 var settingViewModel = SC.Get<IMivaniaWindowManager>().Show<SettingViewModel>();
-                settingViewModel?.SwitchSetting(SettingType.PersonInfo);
+                settingViewModel?.SwitchSetting(SettingType.PersonalInfoSettingEnum);
             }
             else if (cmdID == "valdero.intimate_ceremony_msg")
             {

@@ -40,11 +40,11 @@ namespace FentaVan.RoomModule
                 return;
             }
 
-            if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.OriginalSinger)
+            if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.Leader)
             {
                 LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.LeadSingerStop, "", true));
             }
-            else if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.CoAuthor)
+            else if (RoomBaseInfo.SongChorusInfo.CurrentUserType == SongChorusUserType.Accompaniment)
             {
                 LibCore.EventBus.Publish(new EndChorusEvent(EndChorusType.AccompanyStop, "", true));
             }

@@ -15,7 +15,6 @@ namespace ServiceApi.Community
     {
         FoundGroup = 0,
         ChangeGroup = 1,
-        Setting,
     }
     public enum GroupType
     {

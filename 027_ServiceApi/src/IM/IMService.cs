@@ -18,7 +18,6 @@ namespace ServiceApi.IM
         NORMAL,
         BOSS,
         PEIPEI,
-        User,
     }
 
     /// <summary>

@@ -12,8 +12,6 @@ namespace ServiceApi.InterProcess
 		/// 活动消息
 		/// </summary>
 		ActivityMsg,//
-        SysMsgTypeActivity,
-        SysMsgTypeSYSTEM,
 	}
 
 	public enum RoleCardEntranceType
@@ -39,7 +37,6 @@ namespace ServiceApi.InterProcess
 		Jump = 4,
 		GiftRadio = 5,
         HOME,
-        RankList,
 	}
 
 	public enum SettingType
@@ -58,15 +55,8 @@ namespace ServiceApi.InterProcess
         ChangePasswordPage,
         ChangePhonePage,
         FaceSettingPage,
-        HotKeySettingPage,
-        PersonInfo,
-        PersonalInfoSettingPage,
-        PreferencesSettingsPage,
-        SayHello,
         Setting,
-        SettingViewPos_VolumeParm,
         SyncTimeSettingPage,
-        VoiceSettingPage,
         CpMessage,
 	}
 }

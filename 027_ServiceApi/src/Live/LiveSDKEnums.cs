@@ -17,8 +17,6 @@ namespace ServiceApi.Live
         LIVE_SDK_GME_V3 = 6,//腾讯直播升级版
         Baidu,
         LiveSDKGuildin,
-        None,
-        Tencent,
         Volcengine,
         Zego,
     }

@@ -7,8 +7,5 @@ namespace ServiceApi.Nobility
 		/// </summary>
 		Stealth = 1,
 		Magic = 2,
-        SHOW_GUIDE_TYPE_HIDE,
-        SHOW_GUIDE_TYPE_SKILL,
-        SHOW_NOBILITY_OPEN_GUIDE_SKILL,
 	}
 }

@@ -24,8 +24,6 @@ namespace ServiceApi.Report
 		Trends = 2,
 		Comment = 3,
 		OrderId = 5,
-        RadioOrder,
-        Trend,
 	}
 
 }

@@ -14,10 +14,5 @@ namespace ServiceApi.Room
 
         //点歌
         Song=3,
-        Dual,
-        InterActionTypeGame,
-        InterActionTypeHappySing,
-        InterActionTypeHomeInteraction,
-        Sing,
     }
 }

@@ -20,10 +20,7 @@ namespace ServiceApi.Room
 		Rumor	= 2,
 		Family	= 3, // 家族
 		World	= 4,
-        AnonymousChat,
-        FamilyChat,
         RadioFriendChat,
-        TextChat,
 	}
 	public enum RoomChannel
 	{
@@ -55,16 +52,9 @@ namespace ServiceApi.Room
 		/// 全频道（房间资料卡频道）
 		/// </summary>
 		All = 6,
-        AllMessage,
-        Anonymous,
-        Clan,
         LINEUP,
         OpenRoom,
-        RoomChannelFamily,
         RoomChannelMsg,
         RoomChannelRadio,
-        RoomChannelRoom,
-        RoomChannelRumaor,
-        Rumors,
 	}
 }

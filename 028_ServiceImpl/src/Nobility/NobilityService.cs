@@ -502,7 +502,7 @@ namespace ServiceImpl.Nobility
                 // opens with the lowest rank that grants the skill.
                 if (result.Response != null && !result.Response.HasPrivilege)
                 {
-                    EventBus.Publish(new OpenNobilityEvent(ShowGuideType.SHOW_NOBILITY_OPEN_GUIDE_SKILL, result.Response.MinNobilityId));
+                    EventBus.Publish(new OpenNobilityEvent(ShowGuideType.Magic, result.Response.MinNobilityId));
                 }
                 // Not awaited. The refresh runs in the background, and this method returns null
                 // right away.

@@ -350,7 +350,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
 						{
 							item.Method?.Invoke(item.Param);
 						}
-						else if (key == NotifyType.SYSMSG.ToString())
+						else if (key == NotifyType.SysMsgNotice.ToString())
 						{
 							// 打开消息管理器界面
 							EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowSysMsgWinEvent());

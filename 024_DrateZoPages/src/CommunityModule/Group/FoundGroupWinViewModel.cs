@@ -385,7 +385,7 @@ namespace DrateZo.Pages.CommunityModule.Group
 
         private async void ResetGroupData()
         {
-            if (Style == EditGroupInfoindowStyle.Setting && GroupData != null)
+            if (Style == EditGroupInfoindowStyle.ChangeGroup && GroupData != null)
             {
                 if (GroupData?.Detail != null && GroupData.Detail.GroupId == GroupId)
                 {

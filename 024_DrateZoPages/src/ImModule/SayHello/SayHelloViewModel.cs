@@ -138,7 +138,7 @@ namespace DrateZo.Pages.ImModule.SayHello
             EventBus.Subscribe(this);
             SC.Get<IIMService>().GetSayHelloService().GetGreetContentList();
             SC.Get<IIMService>().GetSayHelloService().getSayHelloSession().SetSysDefaultWord(SystemConfig.Instance.SayHelloQuickWord);
-            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.SAYHELLO.ToString());
+            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.GREET.ToString());
             SoundUtils SoundPlayer = SoundUtils.Instance;
             SoundPlayer.SoundEndEvent += SoundEnd;
         }
@@ -376,7 +376,7 @@ namespace DrateZo.Pages.ImModule.SayHello
 
         public void onBtnSetting()
         {
-            EventBus.Publish(new ShowSettingViewEvent(SettingType.SayHello));
+            EventBus.Publish(new ShowSettingViewEvent(SettingType.SayHelloSettingEnum));
         }
 
 

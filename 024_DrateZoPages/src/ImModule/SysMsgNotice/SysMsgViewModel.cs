@@ -122,7 +122,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice
             UnReadMsg = LibCore.Service.SC.Get<IIMService>().getIMSession().UnKnowMsg();
 
             // 清除通知
-            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.NtSysMail.ToString());
+            NotifyIconManager.Instance.RemoveEventHandler(NotifyType.SysMsgNotice.ToString());
         }
 
         /// <summary>
@@ -173,10 +173,10 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice
         {
             switch (type)
             {
-                case SysMsgType.SysMsgTypeSYSTEM:
+                case SysMsgType.SysMsg:
                     SelectedIndex = 1;
                     break;
-                case SysMsgType.SysMsgTypeActivity:
+                case SysMsgType.ActivityMsg:
                     SelectedIndex = 2;
                     break;
                 default:

@@ -388,7 +388,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 {
                     ImModule.ImModule.ShowChatWindow(item.Id.ToString(), 0, "", "onBtnPlaceOrder");
                 }
-                else if (item.DataType == AppDateType.Room)
+                else if (item.DataType == AppDateType.ROOM_DATA)
                 {
                     // 房间······
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(item.Id));

@@ -16,9 +16,9 @@ namespace DrateZo.Pages.UserModule.HomePage
 
                 switch (msg.ItemType)
                 {
-                    case HighLightItemType.Item:
+                    case HighLightItemType.Default:
                         return app.FindResource("HighlightItemView") as DataTemplate;
-                    case HighLightItemType.EndItem:
+                    case HighLightItemType.End:
                         return app.FindResource("EndItemView") as DataTemplate;
                     default:
                         return app.FindResource("HighlightItemView") as DataTemplate;

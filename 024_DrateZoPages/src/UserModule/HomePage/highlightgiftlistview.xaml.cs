@@ -248,7 +248,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                 if (data.Response.NextIndex == -1 && Master.Id != _id && _selType != Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING)
                 { 
                     HighLightGiftDataBean end = new HighLightGiftDataBean();
-                    end.ItemType = HighLightItemType.EndItem;
+                    end.ItemType = HighLightItemType.End;
                     end.End_Text = "对外仅展示" + GetGiftShowRange(_selType) + "的高光时刻";
                     end.End_Icon = GiftList.Count == 0;
                     GiftList.Add(end);

@@ -166,11 +166,11 @@ namespace FentaVan.Chorus.Song
                     var m = Convert(song);
                     if (song.Uuid == SingUUId)
                     {
-                        // For the current song, the user who ordered it gets StopChange, and
-                        // otherwise StopChorus.
+                        // For the current song, the user who ordered it gets Changed, and
+                        // otherwise CancelChorus.
                         m.SongFun = Master.Id == song.Player.Id
-                            ? SongItemFunNames.StopChange
-                            : SongItemFunNames.StopChorus;
+                            ? SongItemFunNames.Changed
+                            : SongItemFunNames.CancelChorus;
                         m.IsSong = true;
                     }
 

@@ -33,8 +33,6 @@ namespace FentaVan.Chorus.Song
         /// </summary>
         CancelChorus,
 
-        StopChange,
 
-        StopChorus
     }
 }

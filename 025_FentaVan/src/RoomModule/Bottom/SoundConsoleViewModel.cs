@@ -233,7 +233,7 @@ namespace FentaVan.RoomModule.Bottom
         /// </summary>
         public void ShowAdvancedSetting()
         {
-            LibCore.EventBus.Publish(new ShowSettingViewEvent(ServiceApi.InterProcess.SettingType.SettingViewPos_VolumeParm));
+            LibCore.EventBus.Publish(new ShowSettingViewEvent(ServiceApi.InterProcess.SettingType.VoiceSettingEnum));
         }
         #endregion
 

@@ -216,7 +216,7 @@ namespace FentaVan.RoomModule.Talk
                 
                 // RoomBaseInfo is read from the session here without a null check, so this getter
                 // assumes a room is loaded.
-                if (this.m_SelChannelType == RoomChannel.Rumors && this.RoomBaseInfo.RumorLeftTime > 0)
+                if (this.m_SelChannelType == RoomChannel.Rumos && this.RoomBaseInfo.RumorLeftTime > 0)
                 {
                     return Visibility.Collapsed;
                 }
@@ -428,7 +428,7 @@ namespace FentaVan.RoomModule.Talk
                 // retyping.
                 this.m_SendText = string.Empty;
 
-                if (this.m_SelChannelType == RoomChannel.Rumors)
+                if (this.m_SelChannelType == RoomChannel.Rumos)
                 {
                     // A successful rumor send restarts the rumor cooldown, which also hides the
                     // public-screen hint for that channel.
@@ -470,7 +470,7 @@ namespace FentaVan.RoomModule.Talk
             }
             else
             {
-                if (this.m_SelChannelType == RoomChannel.Rumors)
+                if (this.m_SelChannelType == RoomChannel.Rumos)
                 {
                     this.RoomBaseInfo.RumorLeftTime = this.RoomBaseInfo.RumorCDTime;
                 }
@@ -509,13 +509,13 @@ namespace FentaVan.RoomModule.Talk
             // Channels other than these four leave Channel at its protobuf default.
             switch (m_Type)
             {
-                case RoomChannel.Clan:
+                case RoomChannel.Family:
                     {
                         msg.Channel = Pb.ChannelType.Union;
                         break;
                     }
 
-                case RoomChannel.Rumors:
+                case RoomChannel.Rumos:
                     {
                         msg.Channel = Pb.ChannelType.Horn;
                         break;
@@ -549,7 +549,7 @@ namespace FentaVan.RoomModule.Talk
         }
         public void onBtnPopRumos()
         {
-            this.m_SelChannelType = RoomChannel.Rumors;
+            this.m_SelChannelType = RoomChannel.Rumos;
             this.Popup_isOpen = false;
             this.SetQuickBtnVisility(this.ShowQuickBtnPatterns);
 
@@ -558,7 +558,7 @@ namespace FentaVan.RoomModule.Talk
 
         public void onBtnPopFamily()
         {
-            this.m_SelChannelType = RoomChannel.Clan;
+            this.m_SelChannelType = RoomChannel.Family;
             this.Popup_isOpen = false;
             this.SetQuickBtnVisility(this.ShowQuickBtnPatterns);
 

@@ -287,7 +287,7 @@ namespace FentaVan.RoomModule.Talk
             EventBus.Subscribe(this);
             if (RoomBaseInfo.RoomChannelOnOff == false)
             {
-                SelectedItem = (int)ChannelTabItem.TextChat;
+                SelectedItem = (int)ChannelTabItem.Room;
             }
             if (RoomBaseInfo.IsReferralTraffic)
             {
@@ -335,13 +335,13 @@ namespace FentaVan.RoomModule.Talk
                 case ChannelTabItem.World:
                     CreateAllChannel();
                     break;
-                case ChannelTabItem.TextChat:
+                case ChannelTabItem.Room:
                     CreateRoomChannel();
                     break;
-                case ChannelTabItem.AnonymousChat:
+                case ChannelTabItem.Rumor:
                     CreatRumorChannel();
                     break;
-                case ChannelTabItem.FamilyChat:
+                case ChannelTabItem.Family:
                     CreatFamilyChannel();
                     break;
                 case ChannelTabItem.RadioFriendChat:
@@ -420,13 +420,13 @@ namespace FentaVan.RoomModule.Talk
                 case ChannelTabItem.World:
                     Type = ChannelType.World;
                     break;
-                case ChannelTabItem.FamilyChat:
+                case ChannelTabItem.Family:
                     Type = ChannelType.Family;
                     break;
-                case ChannelTabItem.TextChat:
+                case ChannelTabItem.Room:
                     Type = ChannelType.CtRoom;
                     break;
-                case ChannelTabItem.AnonymousChat:
+                case ChannelTabItem.Rumor:
                     Type = ChannelType.CtAnonymous;
                     break;
                 default:
@@ -482,13 +482,13 @@ namespace FentaVan.RoomModule.Talk
                 case ChannelTabItem.World:
                     m_showRadio = RoomBaseInfo.TabOnOffConf.All?.IsShowHeadline == true;
                     break;
-                case ChannelTabItem.FamilyChat:
+                case ChannelTabItem.Family:
                     m_showRadio = RoomBaseInfo.TabOnOffConf.Clan?.IsShowHeadline == true;
                     break;
-                case ChannelTabItem.TextChat:
+                case ChannelTabItem.Room:
                     m_showRadio = RoomBaseInfo.TabOnOffConf.Room?.IsShowHeadline == true;
                     break;
-                case ChannelTabItem.AnonymousChat:
+                case ChannelTabItem.Rumor:
                     m_showRadio = RoomBaseInfo.TabOnOffConf.Anonymous?.IsShowHeadline == true;
                     break;
                 case ChannelTabItem.RadioFriendChat:
@@ -572,12 +572,12 @@ namespace FentaVan.RoomModule.Talk
             TabIndex = SelectedItem;
             Log.L.info(string.Format("点击公屏频道={0}", SelectedItem));
 
-            if (SelectedItem != (int)ChannelTabItem.AnonymousChat)
+            if (SelectedItem != (int)ChannelTabItem.Rumor)
             {
                 FreeRumorChannel();
             }
 
-            if (SelectedItem != (int)ChannelTabItem.FamilyChat)
+            if (SelectedItem != (int)ChannelTabItem.Family)
             {
                 FreeFamilyChannel();
             }
@@ -592,7 +592,7 @@ namespace FentaVan.RoomModule.Talk
                 FreeAllChannel();
             }
 
-            if (SelectedItem != (int) ChannelTabItem.TextChat)
+            if (SelectedItem != (int) ChannelTabItem.Room)
             {
                 FreeRoomChannel();
             }
@@ -607,7 +607,7 @@ namespace FentaVan.RoomModule.Talk
                     }
 
                     break;
-                case (int) ChannelTabItem.TextChat:
+                case (int) ChannelTabItem.Room:
                     CreateRoomChannel();
                     if (MsgViewModel != null)
                     {
@@ -615,7 +615,7 @@ namespace FentaVan.RoomModule.Talk
                     }
 
                     break;
-                case (int) ChannelTabItem.AnonymousChat:
+                case (int) ChannelTabItem.Rumor:
                     CreatRumorChannel();
                     if (!CoreValue.Instance.CoreSettings.GetBoolValue(UserConstant.CHANNEL_RUMOR_TIP, false))
                     {
@@ -624,7 +624,7 @@ namespace FentaVan.RoomModule.Talk
                     }
 
                     break;
-                case (int)ChannelTabItem.FamilyChat:
+                case (int)ChannelTabItem.Family:
                     CreatFamilyChannel();
                     break;
                 case (int)ChannelTabItem.RadioFriendChat:
@@ -644,7 +644,7 @@ namespace FentaVan.RoomModule.Talk
                     m_AllChannelWin.onBtnGoBottom();
                 }
             }
-            else if (SelectedItem == (int) ChannelTabItem.TextChat)
+            else if (SelectedItem == (int) ChannelTabItem.Room)
             {
                 if (MsgViewModel != null)
                 {
@@ -659,7 +659,7 @@ namespace FentaVan.RoomModule.Talk
             if (m_FamilyChannelWin != null)
                 return;
 
-            m_FamilyChannelWin = new ShowChannelMsgViewModel(m_FamilyMessages, RoomChannel.Clan);
+            m_FamilyChannelWin = new ShowChannelMsgViewModel(m_FamilyMessages, RoomChannel.Family);
             AddChild(m_FamilyChannelWin);
         }
 
@@ -716,7 +716,7 @@ namespace FentaVan.RoomModule.Talk
             if (m_RumorChannelWin != null)
                 return;
 
-            m_RumorChannelWin = new ShowChannelMsgViewModel(m_RumorMessages, RoomChannel.Anonymous);
+            m_RumorChannelWin = new ShowChannelMsgViewModel(m_RumorMessages, RoomChannel.Rumos);
             AddChild(m_RumorChannelWin);
         }
 

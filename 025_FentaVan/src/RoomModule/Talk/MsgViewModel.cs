@@ -191,7 +191,7 @@ namespace FentaVan.RoomModule.Talk
                 LibCore.EventBus.Subscribe(this);
                 RunTime = true;
             }
-            else if (Type == RoomChannel.AllMessage)
+            else if (Type == RoomChannel.All)
             {
                 RunTime = true;
             }
@@ -254,7 +254,7 @@ namespace FentaVan.RoomModule.Talk
 
             MsgItemsHost.TemplateProvider = new TalkMessageProvider();
             MsgItemsHost.MaxItemsCount = MAX_MSG_SIZE;
-            if (_roomChannel == RoomChannel.AllMessage)
+            if (_roomChannel == RoomChannel.All)
             {
                 var messages = SC.Get<IRoomService>().GetRoomSession().GetTalkInfo().GetAllMessages();
                 messages.CollectionChanged -= TalkMessages_CollectionChanged;

@@ -12,14 +12,6 @@ namespace ServiceApi.App.Bean
         SysMsgNotice = 6,
         MaskDateIM = 7,
         Server = 8,
-        GreetMsg,
         IM_OTHER,
-        Message,
-        NtSysMail,
-        PrivateMessage,
-        SAYHELLO,
-        SERVICER_MESSAGE,
-        SYSMSG,
-        SysMsgMsg,
     }
 }

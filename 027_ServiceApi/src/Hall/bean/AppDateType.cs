@@ -20,7 +20,6 @@ namespace ServiceApi.Hall.bean
         /// </summary>
         ORDER_DATA = 3,      
         Miliao,
-        Room,
         RoomUser,
     }
 }

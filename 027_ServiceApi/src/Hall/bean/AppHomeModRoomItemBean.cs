@@ -29,7 +29,7 @@ namespace ServiceApi.Hall.bean
             Room_id = room.RoomId;
             Name = room.Name;
             Header = ServiceApi.Utils.PathData.GetWebPicUrl(room.Icon);
-            DataType = AppDateType.Room;
+            DataType = AppDateType.ROOM_DATA;
             Index = room.Index;
         }
 

@@ -13,7 +13,5 @@ namespace ServiceApi.HighLightGift.bean
         /// 结束特效
         /// </summary>
         End = 1,
-        EndItem,
-        Item,
     }
 }

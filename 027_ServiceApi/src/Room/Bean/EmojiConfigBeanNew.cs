@@ -37,7 +37,7 @@ namespace ServiceApi.Room.Bean
                 case EmojiResourceType.GAME_DYNAMIC_IMG:
                     local.GameDynamicImg = url;
                     break;
-                case EmojiResourceType.AdditionalResource:
+                case EmojiResourceType.ADDITONAL_RESOURCE:
                     local.AdditionalResource = url;
                     break;
             }

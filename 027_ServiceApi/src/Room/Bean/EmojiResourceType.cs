@@ -13,9 +13,6 @@ namespace ServiceApi.Room.Bean
         DYNAMIC_IMG = 1,
         GAME_DYNAMIC_IMG = 2,
         ADDITONAL_RESOURCE = 3,
-        AdditionalResource,
-        DynamicEmoji,
-        DynamicEmoticon,
     }
 
 }

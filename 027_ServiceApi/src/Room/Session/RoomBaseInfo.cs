@@ -147,11 +147,11 @@ namespace ServiceApi.Room.Session
             }
             if (SongChorusInfo.LeaderId == playerId)
             {
-                return SongChorusUserType.SingMainUser;
+                return SongChorusUserType.Leader;
             }
             if (SongChorusInfo.AccompanimentId == playerId)
             {
-                return SongChorusUserType.SingChorus;
+                return SongChorusUserType.Accompaniment;
             }
             return SongChorusUserType.None;
         }

@@ -11,16 +11,7 @@ namespace ServiceApi.Room.Session
         None,
         Leader,
         Accompaniment,
-        CoAuthor,
         High,
-        Host,
         Low,
-        Ordinary,
-        OriginalSinger,
-        Partner,
-        SingChorus,
-        SingMainUser,
-        SongChorusAccompaniment,
-        SongChorusLeader,
     }
 }

@@ -22,7 +22,7 @@ namespace ServiceApi.Room.Session
         public TabOnOffItem Clan { get; private set; }
         public TabOnOffItem Global { get; private set; } = new TabOnOffItem();
         public TabOnOffItem All { get; private set; }
-        public int DefaultSelectedIndex { get; set; } = (int)ChannelTabItem.TextChat;
+        public int DefaultSelectedIndex { get; set; } = (int)ChannelTabItem.Room;
 
         public void Update(IEnumerable<Pb.ChatAnonymousCdRes.Types.TabConf> confs)
         {

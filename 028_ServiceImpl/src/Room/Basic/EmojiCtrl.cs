@@ -191,7 +191,7 @@ namespace ServiceImpl.Room.Basic
   							string localAdditionalResourcePath = Path.Combine(CoreValue.Instance.EmojiFilePath, emojiItem.Id.ToString(), CoreValue.Instance.EmojiDir_AdditionalResource);
   							if ((!string.IsNullOrEmpty(emojiItem.AdditionalResource) && !emojiItem.AdditionalResource.Equals(localEmojiItem.AdditionalResource)) || (!string.IsNullOrEmpty(emojiItem.AdditionalResource) && !Directory.Exists(localAdditionalResourcePath)))
   							{
-  								DownloadLittleFileAsync(emojiItem, emojiItem.AdditionalResource, EmojiResourceType.AdditionalResource);
+  								DownloadLittleFileAsync(emojiItem, emojiItem.AdditionalResource, EmojiResourceType.ADDITONAL_RESOURCE);
   							}
   						}
   					}
@@ -217,13 +217,13 @@ namespace ServiceImpl.Room.Basic
   		{
   			switch (type)
   			{
-  			case EmojiResourceType.DynamicEmoji:
+  			case EmojiResourceType.IMG:
   				return CoreValue.Instance.EmojiDir_Img;
-  			case EmojiResourceType.DynamicEmoticon:
+  			case EmojiResourceType.DYNAMIC_IMG:
   				return CoreValue.Instance.EmojiDir_Dynamic;
   			case EmojiResourceType.GAME_DYNAMIC_IMG:
   				return CoreValue.Instance.EmojiDir_GameDynamicImg;
-  			case EmojiResourceType.AdditionalResource:
+  			case EmojiResourceType.ADDITONAL_RESOURCE:
   				return CoreValue.Instance.EmojiDir_AdditionalResource;
   			default:
   				// An unknown type gives an empty directory name, so files land directly in the
@@ -353,13 +353,13 @@ namespace ServiceImpl.Room.Basic
   
   					switch (type)
   					{
-  					case EmojiResourceType.DynamicEmoji:
+  					case EmojiResourceType.IMG:
   						break;
-  					case EmojiResourceType.DynamicEmoticon:
+  					case EmojiResourceType.DYNAMIC_IMG:
   						break;
   					case EmojiResourceType.GAME_DYNAMIC_IMG:
   						break;
-  					case EmojiResourceType.AdditionalResource:
+  					case EmojiResourceType.ADDITONAL_RESOURCE:
   						break;
   					}
   					await UpdataLocalEmojiRecordAsync(emoji, uri, type);
@@ -436,7 +436,7 @@ namespace ServiceImpl.Room.Basic
   			//下载互动预设视频动资源
   			if (!string.IsNullOrEmpty(i.AdditionalResource))
   			{
-  				DownloadLittleFileAsync(i, i.AdditionalResource, EmojiResourceType.AdditionalResource);
+  				DownloadLittleFileAsync(i, i.AdditionalResource, EmojiResourceType.ADDITONAL_RESOURCE);
   			}
   		}
   	}

@@ -127,9 +127,9 @@ namespace ServiceImpl.Room.Basic
             {
                 case Pb.VoiceSdkType.Zego: return LiveSDKType.Zego;
                 case Pb.VoiceSdkType.Baidu: return LiveSDKType.Baidu;
-                case Pb.VoiceSdkType.VstTencent: return LiveSDKType.Tencent;
+                case Pb.VoiceSdkType.VstTencent: return LiveSDKType.LIVE_SDK_TENCENT;
                 case Pb.VoiceSdkType.Volcengine: return LiveSDKType.Volcengine;
-                default: return LiveSDKType.None;
+                default: return LiveSDKType.LIVE_SDK_NONE;
             }
         }
         /// <summary>

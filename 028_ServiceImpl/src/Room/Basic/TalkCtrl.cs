@@ -220,13 +220,13 @@ namespace ServiceImpl.Room.Basic
             message.Type = 1;
             switch (channelType)
             {
-                case RoomChannel.RoomChannelFamily:
+                case RoomChannel.Family:
                     message.Channel = ChannelType.ChannelFamily;
                     break;
-                case RoomChannel.RoomChannelRoom:
+                case RoomChannel.Room:
                     message.Channel = ChannelType.ChannelRoom;
                     break;
-                case RoomChannel.RoomChannelRumaor:
+                case RoomChannel.Rumos:
                     message.Channel = ChannelType.ChannelRumor;
                     break;
                 case RoomChannel.RoomChannelRadio:
@@ -793,7 +793,7 @@ namespace ServiceImpl.Room.Basic
                 PlayerIco = data.Icon,
                 IsUseVest = vestInfo != null,
                 VestInfo = vestInfo != null ? info : null,
-                ChannelType = RoomChannel.RoomChannelRoom,
+                ChannelType = RoomChannel.Room,
                 Channel = ChannelType.ChannelRoom,
                 TimeStamp = NetworkTime.Instance.CurrentTimeMillisecs / 1000,
                 ReceiveMsgTime = DateTime.Now,
@@ -833,7 +833,7 @@ namespace ServiceImpl.Room.Basic
                 Type = talk.Type,
                 Data = talk,
                 PlayerIco = talk.SenderIcon,
-                ChannelType = RoomChannel.RoomChannelRoom,
+                ChannelType = RoomChannel.Room,
                 Channel = ChannelType.ChannelRoom,
                 TimeStamp = LibCore.Network.NetworkTime.Instance.CurrentTimeMillisecs / 1000,
             });
@@ -1138,15 +1138,15 @@ namespace ServiceImpl.Room.Basic
                             {
                                 talkMessage.Type = talkMessage.Is_exposure ? (int)TalkType.TalkTypeRoomMsg : (int)TalkType.TalkTypePlayer;
                             }
-                            talkMessage.ChannelType = RoomChannel.RoomChannelRumaor;
+                            talkMessage.ChannelType = RoomChannel.Rumos;
                             talkMessage.ShowIsMe = mRoomSession.GetMasterInfo().getMyId() == talkMessage.Id;
                             break;
                         case ChannelType.ChannelFamily:
                             talkMessage.Type = 43;
-                            talkMessage.ChannelType = RoomChannel.RoomChannelFamily;
+                            talkMessage.ChannelType = RoomChannel.Family;
                             break;
                         case ChannelType.ChannelRoom:
-                            talkMessage.ChannelType = RoomChannel.RoomChannelRoom;
+                            talkMessage.ChannelType = RoomChannel.Room;
                             break;
                     }
 

@@ -258,7 +258,7 @@ namespace ServiceApi.Gift
 
             roomMessage.Data = roomInteractionTalk;
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeHomeInteraction;
+            roomInteractionTalk.InterActionType = InterActionType.Chorus;
             // The notice goes to both the gift chat and the local chat, so it appears in both
             // lists.
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
@@ -363,7 +363,7 @@ namespace ServiceApi.Gift
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
             // The happy-sing type is set here. The older InteractionGiftBroadcast handler below
             // leaves InterActionType at its default.
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeHappySing;
+            roomInteractionTalk.InterActionType = InterActionType.Song;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
@@ -659,7 +659,7 @@ namespace ServiceApi.Gift
             roomMessage.Data = roomInteractionTalk;
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
             //游戏互动礼物
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeGame;
+            roomInteractionTalk.InterActionType = InterActionType.Game;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }

@@ -349,7 +349,7 @@ namespace FentaVan.RoomModule.Live.Item
             // Seat 8 is checked against the room's chorus info, not the chorus argument passed in.
             if (chairId == 8)
             {
-                if (!RoomBaseInfo.SongChorusInfo.IsBoss || RoomBaseInfo.IdentityInChorus(player.PlayerId) == SongChorusUserType.Ordinary)
+                if (!RoomBaseInfo.SongChorusInfo.IsBoss || RoomBaseInfo.IdentityInChorus(player.PlayerId) == SongChorusUserType.None)
                 {
                     return ("pack://application:,,,/MivaniaPcResource;component/Resources/SongChorus/special_reserved_seat.png");
                 }

@@ -67,16 +67,16 @@ namespace FentaVan.RoomModule.Talk.Message
         }
 
         /// <summary>
-        /// Dual maps to the chorus title and Sing maps to the song title. Every other type falls
+        /// Chorus maps to the chorus title and Song maps to the song title. Every other type falls
         /// back to the game title.
         /// </summary>
         public string GetTitleImage(InterActionType interActionType)
         {
-            if(interActionType == InterActionType.Dual)
+            if(interActionType == InterActionType.Chorus)
             {
                 return "pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/RoomModule/InterAction/chorus_title.png";
             }
-            else if(interActionType == InterActionType.Sing)
+            else if(interActionType == InterActionType.Song)
             {
                 return "pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/RoomModule/InterAction/song_title.png";
             }

@@ -367,11 +367,11 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             if (player != null)
             {
                 SongChorusUserType songChorusUserType = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().IdentityInChorus(player.PlayerId);
-                if (songChorusUserType == SongChorusUserType.SongChorusLeader)
+                if (songChorusUserType == SongChorusUserType.Leader)
                 {
                     return "pack://application:,,,/MizPcResource;component/Resources/SongChorus/icon_sing_leader.png";
                 }
-                else if (songChorusUserType == SongChorusUserType.SongChorusAccompaniment)
+                else if (songChorusUserType == SongChorusUserType.Accompaniment)
                 {
                     return "pack://application:,,,/MizPcResource;component/Resources/SongChorus/icon_sing_accompaniment.png";
                 }

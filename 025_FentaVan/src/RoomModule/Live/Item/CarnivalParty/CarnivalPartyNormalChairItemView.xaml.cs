@@ -372,11 +372,11 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             if (player != null)
             {
                 var identify = RoomBaseInfo.IdentityInChorus(player.PlayerId);
-                if (identify == ServiceApi.Room.Session.SongChorusUserType.Host)
+                if (identify == ServiceApi.Room.Session.SongChorusUserType.Leader)
                 {
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/SongChorus/icon_sing_leader.png";
                 }
-                else if (identify == ServiceApi.Room.Session.SongChorusUserType.Partner)
+                else if (identify == ServiceApi.Room.Session.SongChorusUserType.Accompaniment)
                 {
                     return "pack://application:,,,/MivaniaPcResource;component/Resources/SongChorus/icon_sing_accompaniment.png";
                 }

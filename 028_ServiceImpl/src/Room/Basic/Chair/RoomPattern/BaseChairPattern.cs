@@ -332,8 +332,8 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 // When the local user is a chorus singer and the new occupant is the main singer,
                 // the remote-stream unmute below is skipped.
-                bool isAudienceToSinger = SongChorusUserType.SingChorus == roomBaseInfo.IdentityInChorus(myUid) &&
-                                     SongChorusUserType.SingMainUser == roomBaseInfo.IdentityInChorus(chairPlayer.PlayerId);
+                bool isAudienceToSinger = SongChorusUserType.Accompaniment == roomBaseInfo.IdentityInChorus(myUid) &&
+                                     SongChorusUserType.Leader == roomBaseInfo.IdentityInChorus(chairPlayer.PlayerId);
 
                 var player = SC.Get<IRoomService>().GetRoomSession().GetUserListInfo().findScenePlayer(chairPlayer.PlayerId);
                 if (player != null)
