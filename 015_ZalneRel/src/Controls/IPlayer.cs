@@ -24,11 +24,11 @@ namespace ZalneRel.Controls
         /// </summary>
         public static MediaType GetMediaType(string url)
         {
-            // Null, empty or whitespace input gives Unknow rather than an exception from
+            // Null, empty or whitespace input gives Notsuppert rather than an exception from
             // Path.GetExtension.
             if (string.IsNullOrWhiteSpace(url))
             {
-                return MediaType.Unknow;
+                return MediaType.Notsuppert;
             }
             var tmpLower = Path.GetExtension(url).ToLower();
             switch (tmpLower)
@@ -48,7 +48,7 @@ namespace ZalneRel.Controls
                 case ".html":
                     return MediaType.Html;
                 default:
-                    return MediaType.Unknow;
+                    return MediaType.Notsuppert;
             }
         }
     }

@@ -1799,7 +1799,6 @@ namespace ServiceApi.Room
             Media,
             ShareMemoryVap,
             ShareMemoryVideo,
-            Unknow,
         }
         public enum PlayerType
         {
@@ -2222,7 +2221,6 @@ namespace ServiceApi.Room
             ChairSit = 0,
             ChairMove = 1,
                 ChairLeave = 2,
-            Lift,
         }
 
         /// <summary>

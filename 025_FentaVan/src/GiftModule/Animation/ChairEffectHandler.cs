@@ -172,7 +172,7 @@ namespace FentaVan.GiftModule.Animation
         }
         public void Handle(RoomEvent.ChairStateChangedEvent message)
         {
-            if (message.ChairState == RoomEvent.ChairState.Lift)
+            if (message.ChairState == RoomEvent.ChairState.ChairLeave)
             {
                 if (_currentGiftBroadcast?.ReceiveId == message.PlayerId)
                 {

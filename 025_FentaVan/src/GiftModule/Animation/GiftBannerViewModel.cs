@@ -286,17 +286,17 @@ namespace FentaVan.GiftModule.Animation
             long totalPrice = data.TotalGoldCoin;
             switch (data.AnimationType)
             {
-                case GiftAnimationType.INTI_MSG:
+                case GiftAnimationType.INTIMATE:
                     var intiConf = SC.Get<IIntiFriendService>().GetIntimateConf(data.GiftId);
                     if (intiConf != null)
                         return PathData.GetWebPicUrl(intiConf.ChairBackImage);
                     break;
-                case GiftAnimationType.TEACHER_MSG:
+                case GiftAnimationType.TEACHER:
                     var TeacherStudentItem = SC.Get<ITeacherStudentService>().GetTeacherConfig(data.GiftId);
                     if (TeacherStudentItem != null)
                         return PathData.GetWebPicUrl(TeacherStudentItem.OnChairBackImageUrlPc);
                     break;
-                case GiftAnimationType.SENDER_MSG:
+                case GiftAnimationType.GIFT:
                 // Tiers: 1000 to 5199 blue, 5200 to 18799 red, 18800 to 98999 yellow, 99000 and up
                 // purple. For example 6000 coins gives red, and below 1000 falls back to the blue
                 // default.

@@ -105,7 +105,7 @@ namespace FentaVan.RoomModule.Ranking
                 {
                     WeekList.Clear();
                     if (answer.RoomRankList == null) return;
-                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.RANK_TYPE_ANCHOR))
+                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.SINGLE_LIVE_RANKING_HOST))
                     {
                         WeekList.Add(item);
                     }
@@ -118,7 +118,7 @@ namespace FentaVan.RoomModule.Ranking
                 {
                     MouthList.Clear();
                     if (answer.RoomRankList == null) return;
-                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.RANK_TYPE_ANCHOR))
+                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.SINGLE_LIVE_RANKING_HOST))
                     {
                         MouthList.Add(item);
                     }
@@ -131,7 +131,7 @@ namespace FentaVan.RoomModule.Ranking
                 {
                     YearList.Clear();
                     if (answer.RoomRankList == null) return;
-                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.RANK_TYPE_ANCHOR))
+                    foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.SINGLE_LIVE_RANKING_HOST))
                     {
                         YearList.Add(item);
                     }

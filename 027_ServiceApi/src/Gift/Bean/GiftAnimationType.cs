@@ -24,14 +24,11 @@ namespace ServiceApi.Gift.Bean
         DRAKE_LEVEL,
         DRAKE_LUCK,
         FAMILY_GROUP_ENTER_ROOM,
-        INTI_MSG,
         MD_LUCK,
         RED_PACKET,
-        SENDER_MSG,
         SEND_NOBILITY_ENTER_ROOM,
         SPECIAL_EFFECT,
         STEALTH_ENTER,
-        TEACHER_MSG,
         TEXT_MSG,
     }
 }
