@@ -101,7 +101,7 @@ namespace ServiceImpl.Live.Audio
         {
             Log.L.infoWithStackDepth($"ChangeAudioProfileAsync method start type: {type}");
             var setting= SC.Get<ILiveService>().CurrentSettings;
-            // In KrTrtcGvoice rooms where room quality is switched off, any requested profile is
+            // In the room's (Normal) channel where room quality is switched off, any requested profile is
             // forced to 3 before both the base call and the SDK call.
             if (setting != null && setting.RoomType == AudioRoomType.Normal)
             {

@@ -147,7 +147,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
         /// <param name="speakerVolume"></param>
         public void Handle(OnSpeakerVolume speakerVolume)
         {
-            // Only client-room audio drives seat volumes; other audio room types are ignored.
+            // Only the room's (Normal) audio drives seat volumes; other audio room types are ignored.
             if (speakerVolume.AudioRoomType != AudioRoomType.Normal) { return; }
             // Game-mute filtering applies only when the client audio SDK is Tencent. Volumes from
             // game-muted users are dropped before reaching the seat view, and my own uid is never
