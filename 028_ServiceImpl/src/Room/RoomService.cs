@@ -46,6 +46,9 @@ namespace ServiceImpl.Room
         {
             Log.L.info(this, "service start");
             mRoomBaseMgr = new RoomBaseMgr(mRoomSession);
+            // A lucky draw is pushed to every member of the room: its push observer (LuckyDrawService.onStart) listens
+            // from the room's start, not from this player's first draw.
+            SC.Start(typeof(ServiceApi.LuckyDraw.ILuckyDrawService));
             // Subscribing here means layout pushes are handled only between onStart and onStop.
             EventBus.Subscribe(this);
         }
