@@ -35,6 +35,9 @@ namespace ServiceApi.Gift
                 case RoomGameGiftInteractBroadcast roomGameGift:
                     Handle(roomGameGift);
                     break;
+                case GiftBroadcast roomGift when cmdID == (int)GiftCmdId.GiftBroadCmdId:
+                    HandleRoomGiftPush(roomGift);
+                    break;
                 case CarnivalPartyGiftBroadcast carnivalPartyGift:
                     HandleCarnivalPartyGiftMessage(carnivalPartyGift);
                     break;
