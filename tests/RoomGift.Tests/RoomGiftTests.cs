@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
 using LibCore.Service;
@@ -21,7 +23,7 @@ namespace RoomGift.Tests
 {
     /// <summary>
     /// The services the room's gift, ranking and egg pages use, registered by name as the programs register them
-    /// (the room and coupon services as mizroom's loader, the egg service as MizPC's CoreLoader) and started as they start them.
+    /// (the room, coupon and lucky draw services as mizroom's loader, the egg service as MizPC's CoreLoader) and started as they start them.
     /// </summary>
     public class Loader : ICoreLoader
     {
@@ -33,6 +35,7 @@ namespace RoomGift.Tests
             ServiceCenter.Instance.RegisterService(typeof(IRoomService), "ServiceImpl.Room.RoomService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Coupon.ICouponService), "ServiceImpl.Coupon.CouponService");
             ServiceCenter.Instance.RegisterService(typeof(IEggService), "ServiceImpl.Egg.EggService");
+            ServiceCenter.Instance.RegisterService(typeof(ServiceApi.LuckyDraw.ILuckyDrawService), "ServiceImpl.LuckyDraw.LuckyDrawService");
         }
 
         public void RegisterModule()
@@ -128,6 +131,84 @@ namespace RoomGift.Tests
             var info = room.GetRoomSession().GetRankListInfo();
             Assert.Equal(new[] { (ME, 3L) }, info.getDayWealthList().Select(r => (r.Id, r.RankValue)));
             Assert.Equal(new[] { (guest.Uid, 3L) }, info.getDayCharmList().Select(r => (r.Id, r.RankValue)));
+        }
+
+        private class GiftAnimations : IHandle<ServiceApi.Gift.GiftEvent.GiftCommonEvent>
+        {
+            public readonly TaskCompletionSource<ServiceApi.Gift.Bean.GiftAnimation> Queued = new TaskCompletionSource<ServiceApi.Gift.Bean.GiftAnimation>();
+
+            public void Handle(ServiceApi.Gift.GiftEvent.GiftCommonEvent message) => Queued.TrySetResult(message.GetGiftAnimation());
+        }
+
+        /// <summary>
+        /// A gift given in the room comes back as the room gift push (400101): its line in the gift tab (the list
+        /// GiftMsgViewModel shows) and, the gift's config holding it, its animation as the GiftCommonEvent that the room
+        /// window's GiftAnimationMgr queues (the manager itself, its view models being Stylet screens, needs WPF).
+        /// </summary>
+        [Fact]
+        public async Task RoomGiftPushBecomesTheGiftLineAndItsAnimation()
+        {
+            var room = await EnterRoom(20103);
+            var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "gifted");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20103 });
+            // The gift config as GiftService stores it once downloaded (the stand-in serves none), once the room's gift
+            // tabs and gifts came: entering asks for them, and the tabs' answer re-applies the downloaded config (none
+            // here); the same two requests again end after those.
+            var gifts = SC.Get<ServiceApi.Gift.IGiftService>();
+            await gifts.RefreshGiftClassifyList(20103);
+            await gifts.RefreshRoomGiftInfo(20103, false);
+            gifts.GetGiftSession().GetGiftInfo().SetGifts(new List<ServiceApi.Gift.Bean.Gift>
+            {
+                new ServiceApi.Gift.Bean.Gift(new GiftConfigItem { GiftId = 1003, Name = "rose", Duration = 10 }) { mMutAnimationUrl = "rose.svga" }
+            });
+            var animations = new GiftAnimations();
+            EventBus.Subscribe(animations);
+            try
+            {
+                Assert.True((await gifts.SendGift(guest.Uid, 1003, 2, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
+
+                Assert.Same(animations.Queued.Task, await Task.WhenAny(animations.Queued.Task, Task.Delay(10000)));
+                var animation = await animations.Queued.Task;
+                Assert.Equal((ME, guest.Uid, 1003, 2, "rose.svga"), (animation.SenderId, animation.ReceiveId, animation.GiftId, animation.GiftNum, animation.MutAnimationUrl));
+                var line = room.GetRoomSession().GetTalkInfo().GetGiftTalkMessages().Last().Data;
+                Assert.Equal((ME, guest.Uid, 1003, 2, "rose"), (line.SendId, line.ToId, line.GiftId, line.GiftNum, line.GiftName));
+            }
+            finally
+            {
+                EventBus.UnSubscribe(animations);
+            }
+        }
+
+        private class DrawEvents : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>
+        {
+            public readonly TaskCompletionSource<int> SignUps = new TaskCompletionSource<int>();
+
+            public void Handle(ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent message) => SignUps.TrySetResult(message.GetSignUpCount());
+        }
+
+        /// <summary>
+        /// Another player's lucky draw: its sign-up count push (as the Mars link hands it on) reaches the room's bus
+        /// once the room service has started (RoomService.onStart starts the lucky draw service and so its push
+        /// observer), though this player never launched a draw.
+        /// </summary>
+        [Fact]
+        public async Task AnotherPlayersLuckyDrawPushReachesTheRoomsBus()
+        {
+            await EnterRoom(20104);
+            var events = new DrawEvents();
+            EventBus.Subscribe(events);
+            try
+            {
+                int cmd = (int)RoomCmdId.RcLuckyDrawCount;
+                MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = new LuckyDrawCount { ParticipatorCount = 6, EndTime = 1893456000 }.ToByteString() }.ToByteArray());
+
+                Assert.Same(events.SignUps.Task, await Task.WhenAny(events.SignUps.Task, Task.Delay(5000)));
+                Assert.Equal(6, await events.SignUps.Task);
+            }
+            finally
+            {
+                EventBus.UnSubscribe(events);
+            }
         }
 
         private class EggEvents : IHandle<EggEvent.EggRecordEvent>
