@@ -529,9 +529,11 @@ namespace FentaVan.RoomModule
             Handle(new PlayAwardAnimationOnlyEvent(message));
         }
 
+        // The award's certificate window (015 AwardAnimationCardView) shows the grant.
         public void Handle(PlayAwardAnimationOnlyEvent message)
         {
             Log.L.info("LiveViewModel", $"AwardAnimationGrant players={message.Data?.Players.Count ?? 0}");
+            ZalneRel.WindowManager.WindowManager.Show<ZalneRel.CommonControl.AwardAnimationCardView>(message.Data);
         }
 
         #endregion

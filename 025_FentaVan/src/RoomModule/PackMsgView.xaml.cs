@@ -133,6 +133,13 @@ namespace FentaVan.RoomModule
 
         }
 
+        // The emoji button opens the emoji board, which closes its popup once an emoji is sent.
+        private void BtnEmojiBoard_Click(object sender, RoutedEventArgs e)
+        {
+            (DataContext as PackMsgViewModel)?.EmojiViewModel.SetEmojiPopup(EmojiBoardPop);
+            EmojiBoardPop.IsOpen = true;
+        }
+
         // The gift button opens the room's gift board (GiftBoardViewModel handles the action).
         private void BtnGiftBoard_Click(object sender, RoutedEventArgs e)
         {

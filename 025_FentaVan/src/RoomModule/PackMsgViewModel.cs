@@ -22,12 +22,16 @@ namespace FentaVan.RoomModule
             AddChild(ActivityCenterViewModel);
             RoomMsgViewModel = new RoomMsgViewModel();
             AddChild(RoomMsgViewModel);
+            EmojiViewModel = new Emoji.EmojiViewModel();
         }
 
         public ActivityCenterViewModel ActivityCenterViewModel { get; }
 
         /// <summary>The room's chat tabs (RoomMsgView, whose clan tab holds CTOMsgView).</summary>
         public RoomMsgViewModel RoomMsgViewModel { get; }
+
+        /// <summary>The room's emoji board (PackMsgView's emoji popup).</summary>
+        public Emoji.EmojiViewModel EmojiViewModel { get; }
 
         /// <summary>
         /// The activity the activity center shows first.

@@ -5,8 +5,8 @@ using static ServiceApi.Room.RoomEvent;
 namespace FentaVan.RoomModule
 {
     /// <summary>
-    /// The room's top bar (RoomNavBarView): reports how long its view took to load and render, and
-    /// asks the room to close.
+    /// The room's top bar (RoomNavBarView): reports how long its view took to load and render, asks
+    /// the room to close and to open its settings window.
     /// </summary>
     public class RoomNavBarViewModel : SubViewModel
     {
@@ -26,6 +26,12 @@ namespace FentaVan.RoomModule
         public void ExitRoom()
         {
             LibCore.EventBus.Publish(new ExitRoomRequestedEvent());
+        }
+
+        // The room settings button: the room opens its settings window (ChannelInfoViewModel).
+        public void OpenChannelInfoWindow()
+        {
+            LibCore.EventBus.Publish(new OpenChannelInfoWindowRequestedEvent());
         }
     }
 }

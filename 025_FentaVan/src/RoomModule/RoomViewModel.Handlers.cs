@@ -272,10 +272,37 @@ namespace FentaVan.RoomModule
             GetRoomOverlay<TrueWordsGameView>()?.SetData(message);
         }
 
+        /// <summary>The room's bigger-than game as its pushes tell it.</summary>
+        public FentaVan.RoomGame.BiggerThanGame.RoomBiggerThanGameModel BiggerThanGameModel { get; } = new FentaVan.RoomGame.BiggerThanGame.RoomBiggerThanGameModel();
+
         public void Handle(RoomBiggerThanGame message)
         {
-            // No view of the room takes this game's state.
             Log.L.info(this, $"RoomBiggerThanGame {message.GameKey} {message.GameStatus}");
+            var model = BiggerThanGameModel;
+            model.GameKey = message.GameKey;
+            model.GameId = message.GameId;
+            model.BossId = message.BossId;
+            model.IsShowPunish = message.IsPunish;
+            model.Initiate = ToBiggerThanPlayer(message.InitiatePlayerGameData, message);
+            model.Joined = ToBiggerThanPlayer(message.JoinedPlayerGameData, message);
+            model.IsAudience = model.Initiate?.Id != MasterInfo.getMyId() && model.Joined?.Id != MasterInfo.getMyId();
+        }
+
+        private static FentaVan.RoomGame.BiggerThanGame.Player ToBiggerThanPlayer(PlayerBiggerThanGameData data, RoomBiggerThanGame game)
+        {
+            var player = data?.Player?.Player;
+            if (player == null) return null;
+            return new FentaVan.RoomGame.BiggerThanGame.Player
+            {
+                Id = player.Id,
+                PlayerName = player.Name,
+                PlayerIcon = player.Icon,
+                Sex = player.Sex,
+                ChairId = (int)data.Player.Chair,
+                Result = (int)data.Result,
+                GameStatus = game.GameStatus,
+                IsBoss = player.Id == game.BossId,
+            };
         }
 
         // The round is over: the room's game no longer holds the players to their seats.
@@ -387,11 +414,18 @@ namespace FentaVan.RoomModule
             ZalneRel.WindowManager.WindowManager.Show<GenieIntroduceView>(message.ShowCloseButton).Play();
         }
 
+        // A cancelled skill takes its effect off the room: the backdrop or the theme icon it put up.
         public void Handle(GenieSkillCancel message)
         {
-            // The skill's effect on the room waits for the room's skill state (backdrop, light
-            // show, miracles, theme icon).
             Log.L.info(this, $"GenieSkillCancel {message.Type} {message.SkillId}");
+            if (message.Type == GenieSkillType.GstBackdrop)
+            {
+                RoomBaseInfo.BackDropInfo.IsShowBackDrop = false;
+            }
+            else if (message.Type == GenieSkillType.GstThemeIcon)
+            {
+                RoomBaseInfo.ThemeIconInfo.IsShowThemeIcon = false;
+            }
         }
 
         // The genie egg's stage: its name and its progress.

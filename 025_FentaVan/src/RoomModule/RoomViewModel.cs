@@ -795,6 +795,8 @@ namespace FentaVan.RoomModule
             RoutingPro.DelRoutingServer("valdero.genie_store", this);
             RoomChannelUnSubscribe();
             mateAnimationMgr.UnRegisterEventBus();
+            giftAnimationMgr.UnRegisterEventBus();
+            EmojiMonitor.StopMonitor();
             base.OnClose();
             ClearChildrens();
         }
@@ -852,12 +854,15 @@ namespace FentaVan.RoomModule
         private void InitViewPhase1_Critical()
         {
             this.giftAnimationMgr = new GiftAnimationMgr();
+            this.giftAnimationMgr.RegisterEventBus();
             this.GiftBigAnimationViewModel = (GiftBigAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.Big);
             this.GiftScaleAnimationViewModel = (GiftScaleAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.Scale);
             this.GiftBlackGoldBigAnimationViewModel = (GiftBlackGoldBigAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.BlackGold);
             this.mateAnimationMgr = new DeputyAnimationMgr();
             this.mateAnimationMgr.RegisterEventBus();
             this.MateAnimationViewModel = (DeputyAnimationViewModel)this.mateAnimationMgr.GetViewModelByType(ServiceApi.Room.Bean.AnimationType.Personal);
+            // The seats' emoji (EmojiShowEvent, dice and dragon-ball results the room's chat publishes).
+            this.EmojiMonitor = new Emoji.EmojiMonitor();
             RoomNavBarViewModel navBarVm = new RoomNavBarViewModel();
             this.AddChild(navBarVm);
             this.RoomNavBarViewModel = navBarVm;

@@ -8,11 +8,14 @@ namespace FentaVan.RoomModule.Live;
 
 public partial class TopTaskEntryControl : UserControl
 {
-    /// <summary>
-    /// Has no logic of its own; it loads only its markup.
-    /// </summary>
     public TopTaskEntryControl()
     {
         InitializeComponent();
+    }
+
+    // The task entry opens the room's task window (LiveViewModel's SetTopTask).
+    private void Entry_Click(object sender, System.Windows.RoutedEventArgs e)
+    {
+        LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.SetTopTaskEvent());
     }
 }

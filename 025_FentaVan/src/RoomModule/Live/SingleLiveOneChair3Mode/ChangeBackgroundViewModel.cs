@@ -1,11 +1,8 @@
 using LibCore;
-using LibCore.Service;
-using ZalneRel.SingleLiveV3;
 using ZalneRel.Utils;
 using ZalneRel.Widget.CustomToast;
 using Protocol.Api.UserStatus;
 using Pb;
-using ServiceApi.FileUpload;
 using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Utils;
 using Stylet;
@@ -15,8 +12,8 @@ using System.Threading.Tasks;
 namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
 {
     /// <summary>
-    /// Room background editor of the single-seat live room (the room owner's "更换房间背景图"): the same steps as
-    /// ChangeInteractiveCoverViewModel, on the room conf's SlBgImg.
+    /// Room background of the single-seat live room (the room owner's "更换房间背景图"): the room conf's SlBgImg and
+    /// its audit state.
     /// </summary>
     internal class ChangeBackgroundViewModel : SingleViewModel,
         IHandle<LeaveRoomSuccess>
@@ -75,41 +72,6 @@ namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
                 MzToastViewModel.Show(rtn.Error.ErrorMsg ?? "", View, 3000);
             }
             IsLoaded = true;
-        }
-
-        public async void ChangeBackground()
-        {
-            var open = new Microsoft.Win32.OpenFileDialog
-            {
-                Filter = "图片|*.jpg;*.jpeg;*.png;*.bmp"
-            };
-            if (open.ShowDialog() != true)
-                return;
-            var rcd = new RoomSingleLiveOneChairCoverData
-            {
-                UserData = this.GetHashCode() + "RoomSingleLiveOneChairBgData"
-            };
-            var e = await SC.Get<IFileUploadService>().UploadAsync(open.FileName, rcd);
-            if (e.FileInfo == null || e.FileInfo.RemoteUrl == null || !string.IsNullOrEmpty(e.Error))
-            {
-                Log.L.Error("新焦糖达人模式房间背景图上传返回null");
-                return;
-            }
-            var rtn = await new ChangeRoomSet(new ChangeRoomSetReq
-            {
-                IsSingleLiveOcSet = false,
-                SlBgImg = e.FileInfo.RemoteUrl,
-                ChangeType = ChangeRoomSetType.CrstSinleLiveOneChairBgImg
-            }).Execute<ChangeRoomSetRes>(true);
-            if (rtn != null && rtn.IsSuccess)
-            {
-                BackgroundUrl = e.FileInfo.RemoteUrl;
-                AuditMode = AuditStatus.AsAuditing;
-            }
-            else if (rtn != null && rtn.Error != null)
-            {
-                MzToastViewModel.Show(rtn.Error.ErrorMsg ?? "", View, 3000);
-            }
         }
 
         public void Handle(LeaveRoomSuccess message)
