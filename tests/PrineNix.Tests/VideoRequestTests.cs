@@ -111,6 +111,32 @@ namespace PrineNix.Tests
             }
         }
 
+        [Fact]
+        public void ASecondLargerVideosFramesReachTheReaderOfTheChannel()
+        {
+            var player = new VapPlayerV2("shm_" + Guid.NewGuid().ToString("N"));
+            var write = typeof(VapPlayerV2).GetMethod("WriteFrame", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            // The asking window's reader, which keeps the mapping it opened for every video of the channel.
+            var reader = new ZalneRel.Controls.ShareMemoeryRenderEngine(player.Key);
+            try
+            {
+                // A frame of a small video, then one of a larger video at the same display size (460x697, Start's default).
+                foreach (var (width, height) in new[] { (4, 3), (200, 150) })
+                {
+                    var pixels = Enumerable.Range(0, width * height * 4).Select(i => (byte)(i * 7)).ToArray();
+                    write.Invoke(player, new object[] { new ZalneRel.Controls.VapPlayer.VapFrameData { Flag = ZalneRel.Controls.VapPlayer.VapFrameFlag.OK, Width = width, Height = height, Pitch = width * 4, Pixels = pixels, CanvasRect = new System.Windows.Int32Rect(0, 0, width, height) } });
+
+                    var frame = reader.GetFrameBuffer();
+                    Assert.Equal((Fenverel.Utils.Channel.ShareMemoryChannelState.Readable, width, height), (frame.State, frame.Width, frame.Height));
+                    Assert.Equal(pixels, frame.Buffer);
+                }
+            }
+            finally
+            {
+                player.Dispose();
+            }
+        }
+
         private class StateListener : IHandle<VideoPlayStateChanged>
         {
             public readonly TaskCompletionSource<VideoPlayStateChanged> Received = new TaskCompletionSource<VideoPlayStateChanged>();

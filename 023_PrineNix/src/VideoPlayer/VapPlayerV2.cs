@@ -25,6 +25,14 @@ namespace PrineNix.VideoPlayer
         /// </summary>
         private const int ExtraCapacity = 64 * 1024;
 
+        /// <summary>
+        /// Pixel bytes of the largest frame: the decoder scales every video to fit the display size Start gets
+        /// (SetDisplaySize), 460x697 unless asked otherwise (0, the video's own size, keeps that). The channel is sized
+        /// from it once, when it is made: growing it later re-opens the mapping the reader already holds, which keeps
+        /// its first size, and the frame never reaches the reader.
+        /// </summary>
+        private long _frameBytes = 460 * 697 * 4;
+
         private readonly string _channelName;
         private ShareMemoryChannel _channel;
         private readonly object _channelLock = new object();
@@ -64,6 +72,10 @@ namespace PrineNix.VideoPlayer
             {
                 decoder.Load(url);
                 decoder.SetDisplaySize(width, height);
+                if (width > 0 && height > 0)
+                {
+                    _frameBytes = (long)width * height * 4;
+                }
                 AddReplaceItems(decoder, vapParam);
                 VapInfo = CreateVapInfo(decoder, url, width, height);
             }
@@ -225,11 +237,7 @@ namespace PrineNix.VideoPlayer
                 }
                 if (_channel == null)
                 {
-                    _channel = new ShareMemoryChannel(_channelName, bytes.Length + ExtraCapacity);
-                }
-                else if (_channel.Capacity < bytes.Length)
-                {
-                    _channel.Capacity = bytes.Length + ExtraCapacity;
+                    _channel = new ShareMemoryChannel(_channelName, _frameBytes + ExtraCapacity);
                 }
                 _channel.Write(bytes);
             }
