@@ -21,6 +21,7 @@ namespace BackendServer
     {
         public const int RET_LOGIN_REFUSED = 403;
         public const int RET_NOT_LOGGED_IN = 401;
+        public const int RET_NO_CALL = 501;
         public const int CHAIR_COUNT = 9;
         public const int GIFT_BROADCAST = 400101;
 
@@ -52,8 +53,12 @@ namespace BackendServer
                 ["uauth.GetIdOrPhoneLogin"] = (req, uid, opt) => IdOrPhoneLogin(IdOrPhoneLoginReq.Parser.ParseFrom(req)),
                 ["userstatus.Login"] = (req, uid, opt) => Login(LoginReq.Parser.ParseFrom(req)),
                 ["user.GetPlayer"] = (req, uid, opt) => new PlayerRes { Player = NewPlayer(uid) },
+                ["user.GetLevel"] = (req, uid, opt) => Level(uid),
                 ["user.PlayerInfoList"] = (req, uid, opt) => new PlayerInfoListRes { List = { PlayerInfoListReq.Parser.ParseFrom(req).Ids.Select(id => new PlayerInfo { Player = NewPlayer(id) }) } },
-                ["assets.GetMoney"] = (req, uid, opt) => new AssetsMoneyRes { Money = new AssetsMoney() },
+                ["assets.GetMoney"] = (req, uid, opt) => new AssetsMoneyRes { Money = new AssetsMoney { PlayerId = uid, Gold = (int)GoldOf(uid) } },
+                // Not the client's: a test gives a player gold (AssetsMoney's player_id and gold), the balance becomes that.
+                ["assets.SetMoney"] = (req, uid, opt) => SetMoney(AssetsMoney.Parser.ParseFrom(req)),
+                ["statapi.Tracking"] = (req, uid, opt) => Tracking(StatPb.TrackingReq.Parser.ParseFrom(req)),
                 ["userstatus.GetState"] = (req, uid, opt) => new GetStateRes(),
                 ["room.EnterRoom"] = (req, uid, opt) => EnterRoom(EnterRoomReq.Parser.ParseFrom(req), uid),
                 ["room.LeaveRoom"] = (req, uid, opt) => LeaveRoom(LeaveRoomReq.Parser.ParseFrom(req), uid),
@@ -66,6 +71,8 @@ namespace BackendServer
                 ["room.GetRoomRankList"] = (req, uid, opt) => RoomRank(GetRoomRankReq.Parser.ParseFrom(req), opt, uid),
                 ["taste.Taste"] = (req, uid, opt) => Taste(TasteReq.Parser.ParseFrom(req), uid),
                 ["manager.GameList"] = (req, uid, opt) => GameList(),
+                // No newer build is known: the device's own version comes back, under no upgrade policy (id 0).
+                ["upgrade.GetReportDevice"] = (req, uid, opt) => new UpgradePb.ReportDeviceRes { TargetVersion = UpgradePb.ReportDeviceReq.Parser.ParseFrom(req).ClientVersion, TargetBuildNo = UpgradePb.ReportDeviceReq.Parser.ParseFrom(req).BuildNo },
                 ["virtualroom.VirtualRoomEnter"] = (req, uid, opt) => VirtualRoomEnter(VirtualRoomEnterReq.Parser.ParseFrom(req), uid),
                 ["virtualroom.PTRoomEnter"] = (req, uid, opt) => PTRoomEnter(PTRoomEnterReq.Parser.ParseFrom(req), uid),
                 ["room.GetPCRoomGreetings"] = (req, uid, opt) => Greetings(uid),
@@ -77,20 +84,21 @@ namespace BackendServer
                 ["chat.DialIMVoiceCallHangOn"] = (req, uid, opt) => HangOnVoiceCall(DialIMVoiceCallHangOnReq.Parser.ParseFrom(req), uid),
                 ["chat.DialIMVoiceCallHangUp"] = (req, uid, opt) => HangUpVoiceCall(DialIMVoiceCallHangUpReq.Parser.ParseFrom(req), uid),
             };
+            AddConfigCalls();
             AddPkCalls();
             AddRoomSongVoteTeamCalls();
             AddCommunityCalls();
         }
 
         /// <summary>
-        /// Answers the call if it is one of the backend's; null for a call it does not know. A refused call
-        /// throws a RefusedException with the backend's code and text.
+        /// Answers the call if it is one of the backend's. A call it does not know, and a refused call, throw a
+        /// RefusedException with the backend's code and text.
         /// </summary>
         public IMessage Answer(string servant, string func, ByteString req, IDictionary<string, string> opt)
         {
             if (!mCalls.TryGetValue(servant + "." + func, out var call))
             {
-                return null;
+                throw new RefusedException(RET_NO_CALL, "no call " + servant + "." + func);
             }
             lock (mLock)
             {
@@ -158,7 +166,67 @@ namespace BackendServer
 
         private CommonSignInRes IdOrPhoneLogin(IdOrPhoneLoginReq req)
         {
-            return SignInNamed(req.Value, req.Password, UauthLoginType.LtNative);
+            return SignInNamed(req.Value, PasswordOf(req), UauthLoginType.LtNative);
+        }
+
+        /// <summary>
+        /// The password as the client sends it (LoginManager.requestToken): a UauthLoginPassword, XXTEA-encrypted under
+        /// the key of the second it was sent and in Base64; the sign is the MD5 of that key. The seconds of the last and
+        /// next five minutes are tried for the key the sign names; a sign that names none gives no password.
+        /// </summary>
+        private static string PasswordOf(IdOrPhoneLoginReq req)
+        {
+            var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            using (var md5 = MD5.Create())
+            {
+                for (var second = now - 300; second <= now + 300; second++)
+                {
+                    long seed = second & 0xFFFFFFFF | 0xff;
+                    seed ^= seed >> 20 ^ seed >> 12;
+                    long key = seed ^ (seed >> 7) ^ (seed >> 4);
+                    var sign = md5.ComputeHash(Encoding.UTF8.GetBytes(string.Format("{0:x}{1}", key, "<SIGN_SALT>")));
+                    if (string.Concat(sign.Select(b => b.ToString("x2"))) == req.Sign)
+                    {
+                        return UauthLoginPassword.Parser.ParseFrom(Decrypt(Convert.FromBase64String(req.Password), key.ToString())).Password;
+                    }
+                }
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// XXTEA decryption: the key's UTF-8 bytes cut or zero-padded to 16, the data's length in the last word.
+        /// </summary>
+        private static byte[] Decrypt(byte[] data, string key)
+        {
+            const uint DELTA = 0x9E3779B9;
+            var k = new uint[4];
+            var keyBytes = Encoding.UTF8.GetBytes(key);
+            for (int i = 0; i < Math.Min(16, keyBytes.Length); i++)
+            {
+                k[i >> 2] |= (uint)keyBytes[i] << ((i & 3) << 3);
+            }
+            var v = new uint[data.Length >> 2];
+            for (int i = 0; i < v.Length << 2; i++)
+            {
+                v[i >> 2] |= (uint)data[i] << ((i & 3) << 3);
+            }
+            int n = v.Length - 1, p = 0;
+            uint y = v[0], z = 0, sum = (uint)(6 + 52 / (n + 1)) * DELTA, e = 0;
+            Func<uint> mx = () => ((z >> 5 ^ y << 2) + (y >> 3 ^ z << 4)) ^ ((sum ^ y) + (k[p & 3 ^ e] ^ z));
+            while (sum != 0)
+            {
+                e = sum >> 2 & 3;
+                for (p = n; p > 0; p--)
+                {
+                    z = v[p - 1];
+                    y = v[p] -= mx();
+                }
+                z = v[n];
+                y = v[0] -= mx();
+                sum -= DELTA;
+            }
+            return Enumerable.Range(0, (int)v[n]).Select(i => (byte)(v[i >> 2] >> ((i & 3) << 3))).ToArray();
         }
 
         /// <summary>
@@ -297,12 +365,14 @@ namespace BackendServer
         }
 
         /// <summary>
-        /// A gift given in a room is shown to every member of the rooms the giver is in (the gift broadcast,
-        /// command 400101), the giver too.
+        /// A gift, paid for by the giver (GIFT_PRICE each), is shown to every member of the rooms the giver is in (the
+        /// gift broadcast, command 400101), the giver too.
         /// </summary>
         private GiftPresentRes Present(GiftPresentReq req, long uid)
         {
             CheckLoggedIn(uid);
+            Pay(uid, req.GiftNum * GIFT_PRICE);
+            mCharm[req.ToId] = Get(mCharm, req.ToId) + req.GiftNum * GIFT_PRICE;
             var res = new GiftPresentRes { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = req.GiftNum };
             res.ToIds.Add(req.ToId);
             foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
@@ -348,12 +418,13 @@ namespace BackendServer
         }
 
         /// <summary>
-        /// An egg cracked: its record (command 401101) goes to the caller, and to every member of the room the caller entered last
+        /// An egg cracked (TASTE_PRICE paid): its record (command 401101) goes to the caller, and to every member of the room the caller entered last
         /// when the request opens it to them.
         /// </summary>
         private TasteRes Taste(TasteReq req, long uid)
         {
             CheckLoggedIn(uid);
+            Pay(uid, TASTE_PRICE);
             if (mLastRooms.TryGetValue(uid, out var room) && mRooms[room].Contains(uid))
             {
                 var record = new TasteRecord { PlayerId = (ulong)uid, PlayerNickname = "player" + uid, RoomId = room };

@@ -12,8 +12,8 @@ namespace BackendServer
     /// <summary>
     /// Serves the servants named on the command line (e.g. --servants=user,platform serves every
     /// "host.user.*" and "host.platform.*" obj): a served request that Backend knows (login, the player's
-    /// data, the room, chat, gifts, the game list of the --games= file) gets its response type, any other served request is answered with Ret 0, its
-    /// own Req as Rsp; options are echoed back; any other obj is refused with Ret 404. Listens on
+    /// data, the room, chat, gifts, the game list of the --games= file) gets its response type, any other served request is refused
+    /// with Backend.RET_NO_CALL; options are echoed back; any other obj is refused with Ret 404. Listens on
     /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>"; with
     /// --push-port= it also serves the client link of the MarsPassthrough transporter (requests passed through,
     /// the player named, pushes streamed) on 127.0.0.1 over gRPC and prints "pushing <port>".
@@ -121,7 +121,7 @@ namespace BackendServer
             }
             try
             {
-                output.Rsp = Backend.Answer(segments[1], input.Func, input.Req, input.Opt)?.ToByteString() ?? input.Req;
+                output.Rsp = Backend.Answer(segments[1], input.Func, input.Req, input.Opt).ToByteString();
             }
             catch (RefusedException e)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using LibCore;
 using LibCore.Network;
@@ -52,9 +53,19 @@ namespace Fenverel.DongCha.Tests
             DongChaEventReporterService.ReportFenverelEvent("login", new Dictionary<string, object> { ["uid"] = 7 });
             await DongChaEventReporterService.ReportAllAsync();
 
-            var line = _server.StandardOutput.ReadLineAsync();
-            Assert.Same(line, await Task.WhenAny(line, Task.Delay(10000)));
-            Assert.EndsWith(".statapi.PlatformStatApiExtObj.Tracking -> 0", line.Result);
+            // The stand-in writes out each event of the report it got, then the call and its answer.
+            var lines = Task.Run(() =>
+            {
+                var read = new List<string> { _server.StandardOutput.ReadLine() };
+                while (read.Last()?.StartsWith("tracked ") == true)
+                {
+                    read.Add(_server.StandardOutput.ReadLine());
+                }
+                return read;
+            });
+            Assert.Same(lines, await Task.WhenAny(lines, Task.Delay(10000)));
+            Assert.Contains(lines.Result, l => l.StartsWith("tracked ") && l.Contains(" login: ") && l.Contains("uid=7"));
+            Assert.EndsWith(".statapi.PlatformStatApiExtObj.Tracking -> 0", lines.Result.Last());
         }
     }
 }

@@ -17,20 +17,20 @@ using Xunit;
 namespace LibCore.Tests
 {
     /// <summary>
-    /// A request of the app's own kind, to the servant "echo.EchoObj".
+    /// A request of the app's own kind: a developer sign-in of the account named, to the servant given.
     /// </summary>
-    public class EchoFunction : UniPacketFuncton<StringValue, StringValue>
+    public class SignInFunction : UniPacketFuncton<UauthPb.DevLoginReq, UauthPb.CommonSignInRes>
     {
         private readonly string _servant;
 
-        public EchoFunction(string servant, string text) : base(new StringValue { Value = text })
+        public SignInFunction(string servant, string account) : base(new UauthPb.DevLoginReq { Name = account })
         {
             _servant = servant;
         }
 
         protected override string GetServantName() => _servant;
 
-        protected override string GetFuncName() => "Echo";
+        protected override string GetFuncName() => "GetDevLogin";
     }
 
     public class BackendFixture : IDisposable
@@ -39,14 +39,14 @@ namespace LibCore.Tests
         private readonly Process _server;
 
         /// <summary>
-        /// Starts the backend stand-in serving "echo", and points the local debug settings of a test
-        /// build at it for the servants "echo" and "other".
+        /// Starts the backend stand-in serving "uauth", and points the local debug settings of a test
+        /// build at it for the servants "uauth" and "other".
         /// </summary>
         public BackendFixture()
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
             var mono = System.Type.GetType("Mono.Runtime") != null;
-            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --servants=echo")
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --servants=uauth")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -58,7 +58,7 @@ namespace LibCore.Tests
             LocalDebugManager.LocalDebugIp = "127.0.0.1";
             LocalDebugManager.LocalDebugServices = new List<LocalDebugService>
             {
-                new LocalDebugService("echo", Port.ToString()) { IsSelected = true },
+                new LocalDebugService("uauth", Port.ToString()) { IsSelected = true },
                 new LocalDebugService("other", Port.ToString()) { IsSelected = true },
             };
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrMarsHttp());
@@ -76,18 +76,18 @@ namespace LibCore.Tests
         [Fact]
         public async Task RequestComesBackAsTheBackendsReply()
         {
-            var result = await new EchoFunction("echo.EchoObj", "hello").Execute<StringValue>();
+            var result = await new SignInFunction("uauth.AuthExtObj", "hello").Execute<UauthPb.CommonSignInRes>();
 
             Assert.True(result.IsSuccess, result.ToString());
             Assert.Null(result.Error);
-            Assert.Equal("hello", result.Response.Value);
+            Assert.Equal(BackendServer.Backend.UidOf("hello"), result.Response.UserId);
             Assert.Equal("1", result.ExtParams["multiroom"]);
         }
 
         [Fact]
         public async Task RefusedRequestIsABusinessErrorWithTheBackendsCodeAndText()
         {
-            var result = await new EchoFunction("other.OtherObj", "hello").Execute<StringValue>();
+            var result = await new SignInFunction("other.OtherObj", "hello").Execute<UauthPb.CommonSignInRes>();
 
             Assert.False(result.IsSuccess);
             Assert.Equal(ErrorType.ERROR_BIZ, result.Error.ErrorType);

@@ -118,6 +118,7 @@ namespace RoomGift.Tests
             var room = await EnterRoom(20101);
             var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "ranked");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20101 });
+            await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, 3 * BackendServer.Backend.GIFT_PRICE);
             Assert.True((await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
 
             // The wealth and charm pages' day tabs (WealthRankingViewModel: type 1, CharmRankingViewModel: type 2).
@@ -146,7 +147,8 @@ namespace RoomGift.Tests
             EventBus.Subscribe(events);
             try
             {
-                // The egg panel's crack, its record not opened to the room: the backend pushes it to the player only.
+                // The egg panel's crack, paid for, its record not opened to the room: the backend pushes it to the player only.
+                await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, BackendServer.Backend.TASTE_PRICE);
                 Assert.Null(await SC.Get<IEggService>().CrackEggAsync(false));
 
                 Assert.Same(events.Record.Task, await Task.WhenAny(events.Record.Task, Task.Delay(10000)));

@@ -178,14 +178,21 @@ namespace ServiceImpl.Tests
         }
 
         [Fact]
-        public async Task GiftSentFromTheRoomsGiftPanelIsPresentedToTheChosenMember()
+        public async Task GiftSentFromTheRoomsGiftPanelIsPaidAndPresentedToTheChosenMember()
         {
             await EnterRoom(20003);
             var guest = await Guest.LogIn(_backend.Port, "receiver");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20003 });
 
             // The gift panel's single-receiver send (GiftBoardViewModel): no password, title, pack box, coupon or discount.
-            var result = await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false);
+            Func<Task<NetworkResult<GiftPresentRes>>> send = () => SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false);
+            // The stand-in's players hold no gold until given some.
+            var refused = await send();
+            Assert.False(refused.IsSuccess);
+            Assert.Equal(BackendServer.Backend.RET_GOLD_NOT_ENOUGH, refused.Error.ErrorCode);
+
+            await Guest.GiveGold(_backend.Port, long.Parse(ACCOUNT), 3 * BackendServer.Backend.GIFT_PRICE);
+            var result = await send();
 
             Assert.True(result.IsSuccess);
             Assert.Equal(long.Parse(ACCOUNT), result.Response.Id);
@@ -260,6 +267,14 @@ namespace ServiceImpl.Tests
             guest.Uid = signIn.UserId;
             await guest.Call("userstatus.UserStatusExtObj", "Login", new LoginReq { Key = signIn.LoginToken });
             return guest;
+        }
+
+        /// <summary>
+        /// Gives the player gold: the stand-in's call for tests (not the client's), after which it holds that much.
+        /// </summary>
+        public static Task GiveGold(int port, long uid, int gold)
+        {
+            return new Guest(port).Call("assets.AssetsExtObj", "SetMoney", new AssetsMoney { PlayerId = uid, Gold = gold });
         }
 
         public async Task<ByteString> Call(string servant, string func, IMessage req)
