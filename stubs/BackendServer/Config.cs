@@ -1,6 +1,7 @@
-// Stand-in for the client's backend server: the IM signature and online state, and the configuration and lists the client asks for at login and on entering a room.
+// Stand-in for the client's backend server: the IM signature, online state and chat partners, and the configuration and lists the client asks for at login and on entering a room.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Google.Protobuf;
 using Pb;
 
@@ -15,6 +16,7 @@ namespace BackendServer
         {
             mCalls["friend.UserSig"] = (req, uid, opt) => { mImSigned.Add(uid); return new UserSigRes { Sig = Guid.NewGuid().ToString("N") }; };
             mCalls["friend.QueryImOnlineStatus"] = (req, uid, opt) => new QueryImOnlineStatusRes { Online = mImSigned.Contains(uid) };
+            mCalls["user.PCIMSimplePlayerList"] = (req, uid, opt) => new PCIMSimplePlayerListRes { List = { PCIMSimplePlayerListReq.Parser.ParseFrom(req).PlayerIds.Select(id => new PCIMSimplePlayer { PlayerInfo = new SimplePlayer { Id = id, Name = "player" + id } }) } };
             mCalls["room.ZenvalorIMToken"] = (req, uid, opt) => new ZenvalorIMTokenRes { ZenvalorImToken = Guid.NewGuid().ToString("N") };
             // The time comes with every answer; nothing else is in the sync.
             Empty<UauthPb.GetSyncTimeRes>("uauth.GetSyncTime");

@@ -53,7 +53,7 @@ namespace Fenverel.DongCha.Tests
             DongChaEventReporterService.ReportFenverelEvent("login", new Dictionary<string, object> { ["uid"] = 7 });
             await DongChaEventReporterService.ReportAllAsync();
 
-            // The stand-in writes out each event of the report it got, then the call and its answer.
+            // The stand-in writes out each event of the report it got (a client-class event is named cl_...), then the call and its answer.
             var lines = Task.Run(() =>
             {
                 var read = new List<string> { _server.StandardOutput.ReadLine() };
@@ -64,7 +64,7 @@ namespace Fenverel.DongCha.Tests
                 return read;
             });
             Assert.Same(lines, await Task.WhenAny(lines, Task.Delay(10000)));
-            Assert.Contains(lines.Result, l => l.StartsWith("tracked ") && l.Contains(" login: ") && l.Contains("uid=7"));
+            Assert.Contains(lines.Result, l => l.StartsWith("tracked ") && l.Contains(" cl_login: ") && l.Contains("uid=7"));
             Assert.EndsWith(".statapi.PlatformStatApiExtObj.Tracking -> 0", lines.Result.Last());
         }
     }
