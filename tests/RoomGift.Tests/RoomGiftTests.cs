@@ -166,6 +166,7 @@ namespace RoomGift.Tests
             EventBus.Subscribe(animations);
             try
             {
+                await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, 2 * BackendServer.Backend.GIFT_PRICE);
                 Assert.True((await gifts.SendGift(guest.Uid, 1003, 2, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
 
                 Assert.Same(animations.Queued.Task, await Task.WhenAny(animations.Queued.Task, Task.Delay(10000)));
