@@ -20,14 +20,14 @@ namespace ZalneRel
         public static bool IsForbidGiftAnimation()
         {
             return SC.Get<IUserService>().getUserSession().GetMasterProfile().IsForbidGiftAnimation &&
-                   SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+                   SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
         }
 
         public static List<int> ForbidGiftList = new List<int> { 1562, 1559, 1561, 1556, 1564, 1558 };
 
         public static string GetDisplayRoomName(string sign, string roomName, string roomNameV2, long roomIdV2, string defaultText= "TA正在房间内")
         {
-            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
             var descriptor = "正在房间：";
             if (!v2Switch)
             {
@@ -50,7 +50,7 @@ namespace ZalneRel
 
         public static Visibility GetFollowRoomVisibility(long roomId, long roomIdV2)
         {
-            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
             if (!v2Switch)
             {
                 if (roomId <= 0)
@@ -69,7 +69,7 @@ namespace ZalneRel
         public static void FollowEnterRoom(FriendItem friend)
         {
             long roomId = 0;
-            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
             if (!v2Switch)
             {
                 roomId = friend.RoomId;
@@ -97,7 +97,7 @@ namespace ZalneRel
         public static void FollowEnterRoom(ServiceApi.Hall.bean.HallRoomItem hallRoom)
         {
             long roomId = 0;
-            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
             if (!v2Switch)
             {
                 roomId = hallRoom.CurrentRoomId;
@@ -125,7 +125,7 @@ namespace ZalneRel
             }
             var player = await SC.Get<IUserService>().getProfileManager().queryUserSimpleInfo(ID);
             long roomId = 0;
-            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIsOpenPrivateChat].Value;
+            var v2Switch = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NobilityPrivilegeV2].Value;
             if (!v2Switch)
             {
                 roomId = player.RoomId;

@@ -220,7 +220,7 @@ namespace TorviVan.Nobility
         public NobilityDriverViewModel()
         {
             var c = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo();
-            Pb.EffectConfig inUseEffectConf = c.GetInEffect(Master.Effects, Pb.EffectType.TypeDriver);
+            Pb.EffectConfig inUseEffectConf = c.GetInEffect(Master.Effects, Pb.EffectType.Driver);
             //加载Tab1
             DriverList = new AsyncObservableCollection<NobilityDriver>();
             //加载Tab2
@@ -229,7 +229,7 @@ namespace TorviVan.Nobility
             //根据服务器下发的EffectConfigs，将坐骑类型的筛选出来，并根据type给NobilityDriver
             foreach (var conf in SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetDriverEffectConfigs())
             {
-                if (conf != null && conf.Type == Pb.EffectType.TypeDriver)
+                if (conf != null && conf.Type == Pb.EffectType.Driver)
                 {
                     var driver = new NobilityDriver()
                     {
@@ -317,7 +317,7 @@ namespace TorviVan.Nobility
                 return;
             }
 
-            NetworkError error = await SC.Get<IEffectService>().SetEffect(SelectDriver.Effect.Id, SelectDriver.IsInUse ? Pb.EffectUseType.Off : Pb.EffectUseType.On);
+            NetworkError error = await SC.Get<IEffectService>().SetEffect(SelectDriver.Effect.Id, SelectDriver.IsInUse ? Pb.EffectUseType.EutUnequip : Pb.EffectUseType.EutEquip);
             if (error != null)
             {
                 MzToastViewModel.Show(error.ErrorMsg, 3000);

@@ -70,7 +70,7 @@ namespace TorviVan.Nobility
         /// </summary>
         public void ShowOpenNobilityWin(int nobilityId,bool isUpgrade,long recommendId=0, long roomId = 0,string roomname="", BuyNobilitySource buyNobilitySource = BuyNobilitySource.Normal)
         {
-            BuyNobilityType type = isUpgrade ? BuyNobilityType.NobilityUpgrade : BuyNobilityType.NobilityNew;
+            BuyNobilityType type = isUpgrade ? BuyNobilityType.BntUpgrade : BuyNobilityType.BntOpen;
 
             NobilitySettingViewModel openNobilityViewModel = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
             openNobilityViewModel?.ShowNobilityWeb(type,recommendId, roomId, roomname,nobilityId,buyNobilitySource);

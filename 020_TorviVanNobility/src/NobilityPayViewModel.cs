@@ -21,7 +21,7 @@ namespace TorviVan.Nobility
 	public class NobilityPayViewModel : ZalneRel.Utils.SingleViewModel, Stylet.IHandle<ServiceApi.Nobility.NobilityEvent.OpenNobilityDynamic>
 	{
 		private string br;
-		private UPayChannelType payChannelType = UPayChannelType.PayChannelAlipayH5;
+		private UPayChannelType payChannelType = UPayChannelType.UpctZfbzfH5;
 		private long bs;
 		private long bt;
 		private bool bu;
@@ -323,15 +323,15 @@ namespace TorviVan.Nobility
 			switch (paytype)
 			{
 				case "wechatpay":
-					payChannelType = UPayChannelType.PayChannelWeChatH5;
+					payChannelType = UPayChannelType.UpctWxzfH5;
 					PayTypeTip = "选择使用微信扫码支付";
-					Buyreq.PayType = Pb.PayNobilityType.PayTypeWechat;
+					Buyreq.PayType = Pb.PayNobilityType.PntWpay;
 					GetCode();
 					break;
 				case "alipay":
-					payChannelType = UPayChannelType.PayChannelAlipayH5;
+					payChannelType = UPayChannelType.UpctZfbzfH5;
 					PayTypeTip = "选择使用支付宝扫码支付";
-					Buyreq.PayType = Pb.PayNobilityType.PayTypeAlipayScan;
+					Buyreq.PayType = Pb.PayNobilityType.PntApay;
 					GetCode();
 					break;
 				default:

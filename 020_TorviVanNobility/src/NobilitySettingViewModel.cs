@@ -382,7 +382,7 @@ namespace TorviVan.Nobility
                 // and who do not hold an experience card. A missing NobilityInfo always counts as
                 // a first opening.
                 FirstOpen = Master.NobilityInfo == null ||
-                            Master.NobilityInfo.PlayerNobilityOpenType != PlayerNobilityOpenType.PlayerNobilityRenew ||
+                            Master.NobilityInfo.PlayerNobilityOpenType != PlayerNobilityOpenType.NobilityOpenTypeRenew ||
                             IsExperienceCard;
 
                 AllPrivilegeList = new AsyncObservableCollection<NobilityPrivilegeConf>();
@@ -432,17 +432,17 @@ namespace TorviVan.Nobility
             // catch in InitData logs it.
             if (!FirstOpen)
             {
-                RenewContent1 = $"续费 ¥{MyNobilityConf.Price[(int)BuyNobilityType.Continue].ShowPrice}{MyNobilityConf.Price[(int)BuyNobilityType.Continue].ShowUnitName}";
-                RenewContent2 = $"处于续费保护期，续费赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.Continue].PresentGold.ToString())}";
-                RenewContent3 = $"赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.Continue].PresentGold.ToString())}";
+                RenewContent1 = $"续费 ¥{MyNobilityConf.Price[(int)BuyNobilityType.BntRenew].ShowPrice}{MyNobilityConf.Price[(int)BuyNobilityType.BntRenew].ShowUnitName}";
+                RenewContent2 = $"处于续费保护期，续费赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.BntRenew].PresentGold.ToString())}";
+                RenewContent3 = $"赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.BntRenew].PresentGold.ToString())}";
             }
             else
             {
-                RenewContent1 = $"首开 ¥{MyNobilityConf.Price[(int)BuyNobilityType.Install].ShowPrice}{MyNobilityConf.Price[(int)BuyNobilityType.Install].ShowUnitName}";
+                RenewContent1 = $"首开 ¥{MyNobilityConf.Price[(int)BuyNobilityType.BntOpen].ShowPrice}{MyNobilityConf.Price[(int)BuyNobilityType.BntOpen].ShowUnitName}";
                 // In the first-opening branch the second line still shows the renewal bonus from
                 // the Continue entry, the same as in the renewal branch.
-                RenewContent2 = $"处于续费保护期，续费赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.Continue].PresentGold.ToString())}";
-                RenewContent3 = $"开通{MyNobilityConf.Name}赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.Install].PresentGold.ToString())}";
+                RenewContent2 = $"处于续费保护期，续费赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.BntRenew].PresentGold.ToString())}";
+                RenewContent3 = $"开通{MyNobilityConf.Name}赠送{ShowPresentGold(MyNobilityConf.Price[(int)BuyNobilityType.BntOpen].PresentGold.ToString())}";
             }
         }
 
@@ -459,7 +459,7 @@ namespace TorviVan.Nobility
             double.TryParse(gold,out num);
             // The Gold201 switch from the app settings only changes the coin label, not the
             // amount.
-            string type = m_OnOffSet[OnOffType.Gold201].Value ? "贵族金币" : "金币";
+            string type = m_OnOffSet[OnOffType.NobilityGold].Value ? "贵族金币" : "金币";
 
             // Amounts above 10000 are shown in units of ten thousand. For example, 25000 gives 2.5
             // formatted with the currency format C2, which adds the culture's currency symbol and
@@ -547,7 +547,7 @@ namespace TorviVan.Nobility
             // Opening the shop directly sets IsOnlyShop, so SetBackBtn hides the back button and
             // BackBtnClick closes the whole window instead of going back.
             IsOnlyShop = true;
-            BuyType = BuyNobilityType.Install;
+            BuyType = BuyNobilityType.BntOpen;
             RecommendId = 0;
             RecommendRoomId = 0;
             RecommendRoomName = "";
@@ -919,7 +919,7 @@ namespace TorviVan.Nobility
             {
                 // A finished first purchase, or a shop opened on its own, closes the whole window.
                 // Other purchase types only go back to the settings page.
-                if (IsOnlyShop || message.m_data.BuyType == BuyNobilityType.Install)
+                if (IsOnlyShop || message.m_data.BuyType == BuyNobilityType.BntOpen)
                 {
                     this.onBtnClose();
                     return;

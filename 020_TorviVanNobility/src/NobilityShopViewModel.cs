@@ -428,7 +428,7 @@ namespace TorviVan.Nobility
             foreach (var conf in NobilityConfList)
             {
                 // God-type ranks are hidden entirely while the NobilityGod switch is off.
-                if (conf.NobilityType == NobilityType.NtGod && !m_OnOffSet[OnOffType.NobilityGod].Value)
+                if (conf.NobilityType == NobilityType.NtNobilityGod && !m_OnOffSet[OnOffType.NobilityGod].Value)
                     continue;
 
                 // When the switch is on and the user holds a god rank, that rank is the checked
@@ -478,7 +478,7 @@ namespace TorviVan.Nobility
 
             // The god rank's icon is replaced with a bundled resource in place on the shared conf
             // object, so the change is visible everywhere that conf is used.
-            var nobilityGodData = NobilityCheckList?.FirstOrDefault(x => x.Conf.NobilityType == NobilityType.NtGod);
+            var nobilityGodData = NobilityCheckList?.FirstOrDefault(x => x.Conf.NobilityType == NobilityType.NtNobilityGod);
             if (nobilityGodData != null)
             {
                 nobilityGodData.Conf.Icon =
@@ -595,7 +595,7 @@ namespace TorviVan.Nobility
 
                 UpdateBuyContent();
 
-                if (SelectNobilityConf.NobilityType == NobilityType.NtGod)//皇帝样式
+                if (SelectNobilityConf.NobilityType == NobilityType.NtNobilityGod)//皇帝样式
                 {
                     SetNobilityGodStyle();
                 }
@@ -612,7 +612,7 @@ namespace TorviVan.Nobility
 
         private void SetNobilityGodStyle()
         {
-            StyleChangedEvent?.Invoke(NobilityType.NtGod);
+            StyleChangedEvent?.Invoke(NobilityType.NtNobilityGod);
         }
 
         private void SetNormalNobilityStyle()
@@ -628,7 +628,7 @@ namespace TorviVan.Nobility
         private void UpdateBuyContent()
         {
             PresentContent2 = string.Empty;
-            if (SelectNobilityConf != null && SelectNobilityConf.NobilityType != NobilityType.NtGod)
+            if (SelectNobilityConf != null && SelectNobilityConf.NobilityType != NobilityType.NtNobilityGod)
             {
                 IsRenew = false;
 
@@ -700,7 +700,7 @@ namespace TorviVan.Nobility
                         }
                     }
 
-                    BuyType = BuyNobilityType.OpenContinue;
+                    BuyType = BuyNobilityType.BntRenew;
 
                     ButtonText = "续费" + SelectNobilityConf.Name;
                 }
@@ -775,7 +775,7 @@ namespace TorviVan.Nobility
                 case BuyNobilityType.BntOpen:
                     req.Price = SelectNobilityConf.Price[(int)DateType.Dt1M];
                     break;
-                case BuyNobilityType.OpenContinue:
+                case BuyNobilityType.BntRenew:
                     req.Price = SelectNobilityConf.Price[(int)DateType.Dt7Day];
                     break;
             }
@@ -836,7 +836,7 @@ namespace TorviVan.Nobility
 
         public void TestCmd()
         {
-            var win = Service.SC.Get<IMivaniaWindowManager>().Show<OpNobilityAnimationWinViewModel>(SelectNobilityConf.NobilityId, BuyNobilityType.OpenContinue);
+            var win = Service.SC.Get<IMivaniaWindowManager>().Show<OpNobilityAnimationWinViewModel>(SelectNobilityConf.NobilityId, BuyNobilityType.BntRenew);
             win?.DisPlay();
             var window = (win as OpNobilityAnimationWinViewModel)?.View as Window;
             var height = SystemParameters.FullPrimaryScreenHeight;

@@ -75,7 +75,7 @@ namespace TorviVan.Nobility
             lock (m_Lock)
             {
                 m_data = Pbdata;
-                m_OpStr = (m_data.BuyType == BuyNobilityType.BUY_NOBILITY_RENEW)? "续费":"开通";
+                m_OpStr = (m_data.BuyType == BuyNobilityType.BntRenew)? "续费":"开通";
                 // Rewrites Icon on the passed object itself, so the caller sees the converted URL
                 // as well.
                 m_data.Icon = PathData.getHeadImgUrl(m_data.Icon, 4, SexType.Unknown);

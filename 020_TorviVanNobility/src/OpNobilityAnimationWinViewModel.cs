@@ -48,7 +48,7 @@ namespace TorviVan.Nobility
             try
             {
                 // Renewals never show the post-purchase popup.
-                if (m_data.BuyType != BuyNobilityType.BUY_NOBILITY_RENEW)
+                if (m_data.BuyType != BuyNobilityType.BntRenew)
                 {
                     var AfterOpenNobilityPop = await SC.Get<INobilityService>().GetAfterOpenNobilityPop(m_data.OrderId);
                     if (AfterOpenNobilityPop != null && AfterOpenNobilityPop.List.Count > 0)

@@ -74,7 +74,7 @@ namespace TorviVan.Nobility
                 MzToastViewModel.Show("请输入正确房间号", 3000);
                 return;
             }
-            NetworkError networkError =await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { roomid }, CommonOperType.Operator_Add);
+            NetworkError networkError =await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { roomid }, CommonOperType.CmnOperAdd);
             if (networkError != null)
             {
                 MzToastViewModel.Show(networkError.ErrorMsg, 3000);
@@ -90,7 +90,7 @@ namespace TorviVan.Nobility
             {
                return;
             }
-            NetworkError networkError = await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { room.Id }, CommonOperType.Operator_Delete);
+            NetworkError networkError = await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { room.Id }, CommonOperType.CmnOperDel);
             if (networkError != null)
             {
                 MzToastViewModel.Show(networkError.ErrorMsg, 3000);
@@ -108,7 +108,7 @@ namespace TorviVan.Nobility
                 return ;
             }
             List<long> roomIds = RoomList.Select(room => room.Id).ToList();
-            NetworkError networkError = await SC.Get<INobilityService>().SetRoomRankHidd(roomIds, CommonOperType.Operator_Delete);
+            NetworkError networkError = await SC.Get<INobilityService>().SetRoomRankHidd(roomIds, CommonOperType.CmnOperDel);
             if (networkError != null)
             {
                 MzToastViewModel.Show(networkError.ErrorMsg, 3000);

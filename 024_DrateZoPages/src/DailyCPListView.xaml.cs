@@ -26,7 +26,7 @@ namespace DrateZo.Pages
         {
             var result = await new PullMatchDailyIngList(new PullMatchDailyIngListReq
             {
-                DailyType = ChatMatchDailyType.ChatMatchDailyCp
+                DailyType = ChatMatchDailyType.ChatMdtCp
             }).Execute<PullMatchDailyIngListRes>();
             if (result.IsSuccess)
             {

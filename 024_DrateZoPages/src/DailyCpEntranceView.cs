@@ -66,7 +66,7 @@ namespace DrateZo.Pages
         /// </summary>
         public void Handle(BroadcastDailyCPTask message)
         {
-            if (message.Task.TaskStatus == CPTaskStatus.CpTaskStatusDone)
+            if (message.Task.TaskStatus == CPTaskStatus.ChatCptsFinish)
             {
                 GetMatchDaily();
             }
@@ -84,7 +84,7 @@ namespace DrateZo.Pages
             var list = new List<DailyCp>();
            var result= await new PullMatchDailyIngList(new PullMatchDailyIngListReq
             {
-                DailyType = ChatMatchDailyType.ChatMatchDailyCp                
+                DailyType = ChatMatchDailyType.ChatMdtCp                
             }).Execute<PullMatchDailyIngListRes>();
 
             // A failed call behaves like an empty list, so the entrance is hidden.

@@ -90,7 +90,6 @@ namespace BackendServer
                     trend.CommentNum++;
                     break;
                 case TrendsOperType.DelComment:
-                case TrendsOperType.TrendsOperDeleteComment:
                     trend.CommentNum -= comments.RemoveAll(c => c.Detail.CommentId == req.CommentId || c.Parent == req.CommentId);
                     break;
                 case TrendsOperType.Like:
@@ -155,7 +154,7 @@ namespace BackendServer
         private CommunityLeaveGroupRes LeaveGroup(CommunityLeaveGroupReq req)
         {
             var members = Group(req.GroupId);
-            if (req.Opt == CommunityGroupLeaveOpt.GloDisband || req.Opt == CommunityGroupLeaveOpt.EKDissolvenGroup || req.Opt == CommunityGroupLeaveOpt.GlOpCloseGroup || req.Opt == CommunityGroupLeaveOpt.Dismiss)
+            if (req.Opt == CommunityGroupLeaveOpt.GloDisband)
             {
                 mGroups.Remove(req.GroupId);
             }

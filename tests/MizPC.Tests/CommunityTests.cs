@@ -57,11 +57,11 @@ namespace MizPC.Tests
             // FoundGroupWinViewModel founds the group; GroupInfoViewModel lists its members and lets one quit.
             var group = await trends.CommunityCreateOrUpdateGroup(new CommunityGroupInfoBean { Name = "group", Icon = "group.png", Introduction = "about" });
             Assert.Equal(new[] { 10001L }, (await trends.GetGroupPlayerList(group.GroupId, 0)).Item.Select(i => i.Info.PlayerId));
-            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.QuitSelf));
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloLeave));
             Assert.Empty((await trends.GetGroupPlayerList(group.GroupId, 0)).Item);
 
             // FoundGroupWinViewModel's close ends the group.
-            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GlOpCloseGroup));
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloDisband));
             Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
         }
 

@@ -187,7 +187,7 @@ namespace MizPC.Tests
             var im = await SignedInIm();
 
             // SayHelloViewModel.Send: the chosen text greeting to a new player's conversation.
-            var greeting = new SayHelloDataBean { Content = "hi " + Guid.NewGuid().ToString("N"), Greet_type = Pb.UserGreetContentType.UGTypeWord };
+            var greeting = new SayHelloDataBean { Content = "hi " + Guid.NewGuid().ToString("N"), Greet_type = Pb.UserGreetContentType.UgctypeText };
             var peer = NewPeer();
             im.GetSendMdorveTec().SendGreetMessage(await im.GetTIMService().GetConversation(peer), greeting);
 

@@ -210,7 +210,7 @@ namespace ServiceImpl.Tests
             EventBus.Subscribe(received);
 
             // The hall's play-together index update (400150), pushed as the link hands a push to the push manager.
-            var data = new NewTogetherPlayIndexData { PlayerId = 20009, UpdateType = NewTogetherPlayIndexDataType.Update };
+            var data = new NewTogetherPlayIndexData { PlayerId = 20009, UpdateType = NewTogetherPlayIndexDataType.GiftNtpidtChange };
             MarsPushMgr.OnPush(400150, new ServerPush { CmdId = 400150, Body = data.ToByteString() }.ToByteArray());
 
             Assert.True(await Wait(() => received.Last?.PlayerId == 20009));

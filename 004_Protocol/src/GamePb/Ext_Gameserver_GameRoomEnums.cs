@@ -12,7 +12,6 @@ namespace GamePb
   public enum GameNoticeType {
     [pbr::OriginalName("GNT_None")] GntNone = 0,
     [pbr::OriginalName("GNT_Game_Toast")] GntGameToast = 1,
-    [pbr::OriginalName("TipWithToast")] TipWithToast = 2,
   }
 
   /// <summary>

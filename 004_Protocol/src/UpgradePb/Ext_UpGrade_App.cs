@@ -36,7 +36,6 @@ namespace UpgradePb
     [pbr::OriginalName("DT_WINDOWS_ASSISTANT")] DtWindowsAssistant = 80,
     [pbr::OriginalName("DT_WINDOWS_PC")] DtWindowsPc = 90,
     [pbr::OriginalName("DT_ROBOT")] DtRobot = 100,
-    [pbr::OriginalName("Pc")] Pc = 101,
   }
 
   #endregion

@@ -34,8 +34,8 @@ namespace ZalneRel.Controls
         {
             // Both switches are read again on each Loaded, since updates arriving while unloaded
             // are missed after unsubscribing.
-            this.IsNewWealthGrade = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.House215Off].Value;
-            this.OnOff = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.WealthMsg].Value;
+            this.IsNewWealthGrade = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.UserWealthLevelReborn].Value;
+            this.OnOff = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.RebirthWealthLevelOnOff].Value;
             EventBus.Subscribe(this);
         }
 
@@ -222,9 +222,9 @@ namespace ZalneRel.Controls
         {
             // WealthMsg drives OnOff and House215Off drives IsNewWealthGrade; other switch types
             // are ignored.
-            if (message.OnOffType == Pb.OnOffType.WealthMsg)
+            if (message.OnOffType == Pb.OnOffType.RebirthWealthLevelOnOff)
                 this.OnOff = message.IsEnable;
-            if (message.OnOffType == Pb.OnOffType.House215Off)
+            if (message.OnOffType == Pb.OnOffType.UserWealthLevelReborn)
                 this.IsNewWealthGrade = message.IsEnable;
 
         }
@@ -235,8 +235,8 @@ namespace ZalneRel.Controls
         /// </summary>
         public void Handle(OnOffAllUpdate message)
         {
-            this.OnOff = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.WealthMsg].Value;
-            this.IsNewWealthGrade = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.House215Off].Value;
+            this.OnOff = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.RebirthWealthLevelOnOff].Value;
+            this.IsNewWealthGrade = LibCore.Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.UserWealthLevelReborn].Value;
         }
     }
 }

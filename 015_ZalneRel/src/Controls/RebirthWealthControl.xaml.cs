@@ -62,8 +62,8 @@ namespace ZalneRel.Controls
 
         private void RebirthWealthControl_Loaded(object sender, RoutedEventArgs e)
         {
-            IsNewWealthGrade = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OotNewGradeSwitch].Value;
-            OnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OotNewWealthGradeSwitch].Value;
+            IsNewWealthGrade = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.UserWealthLevelReborn].Value;
+            OnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.RebirthWealthLevelOnOff].Value;
             LibCore.EventBus.Subscribe(this);
         }
 
@@ -201,11 +201,11 @@ namespace ZalneRel.Controls
 
         public void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.OotNewWealthGradeSwitch)
+            if (message.OnOffType == OnOffType.RebirthWealthLevelOnOff)
             {
                 OnOff = message.IsEnable;
             }
-            if (message.OnOffType == OnOffType.OotNewGradeSwitch)
+            if (message.OnOffType == OnOffType.UserWealthLevelReborn)
             {
                 IsNewWealthGrade = message.IsEnable;
             }
@@ -213,8 +213,8 @@ namespace ZalneRel.Controls
 
         public void Handle(OnOffAllUpdate message)
         {
-            OnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OotNewWealthGradeSwitch].Value;
-            IsNewWealthGrade = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OotNewGradeSwitch].Value;
+            OnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.RebirthWealthLevelOnOff].Value;
+            IsNewWealthGrade = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.UserWealthLevelReborn].Value;
         }
     }
 }

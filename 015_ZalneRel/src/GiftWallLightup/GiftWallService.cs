@@ -170,7 +170,7 @@ namespace ZalneRel.GiftWallLightup
                         var isSuperAdmin = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).IsSupAdmin;
                         // Only the normal admin type counts here; other admin types go on to the
                         // checks below.
-                        var isAdmin = masterInfo.AdminType == RoomAdminType.ROOM_ADMIN_NORMAL;
+                        var isAdmin = masterInfo.AdminType == RoomAdminType.RatAdmin;
                         //场景1：房管及房管以上权限的用户，顶麦的用户均可看到身份信息
                         if (!isSuperAdmin && !isAdmin && masterInfo.getMyId() != user.Id)
                         {

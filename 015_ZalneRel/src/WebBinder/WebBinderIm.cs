@@ -374,7 +374,7 @@ namespace ZalneRel.WebBinder
         public string getYYGameInfo()
         {
             var roomInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            bool isMaster = roomInfo.AdminType == RoomAdminType.RoomManager || roomInfo.AdminType == RoomAdminType.CREATOR || roomInfo.AdminType == RoomAdminType.HighCreator;
+            bool isMaster = roomInfo.AdminType == RoomAdminType.RoomManager || roomInfo.AdminType == RoomAdminType.RatOwner || roomInfo.AdminType == RoomAdminType.HighCreator;
             var result = LibCoreUtils.Utils.JsonUtils.Encode(new YYGameInfo()
             {
                 isMaster = isMaster

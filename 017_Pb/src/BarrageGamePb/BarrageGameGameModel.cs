@@ -99,8 +99,6 @@ namespace BarrageGamePb {
     /// 拒绝
     /// </summary>
     [pbr::OriginalName("GMCS_REFUSE")] GmcsRefuse = 2,
-    [pbr::OriginalName("Accept")] Accept = 3,
-    [pbr::OriginalName("Waiting")] Waiting = 4,
   }
 
   /// <summary>

@@ -300,14 +300,10 @@ namespace MinoZa {
     /// over this type need a default branch.
     /// </summary>
     [pbr::OriginalName("VoiceCardV2")] VoiceCardV2 = 78,
-    [pbr::OriginalName("CustomRoomBackgroundImageData")] CustomRoomBackgroundImageData = 79,
     [pbr::OriginalName("UploadRoomMessage")] UploadRoomMessage = 80,
     [pbr::OriginalName("UploadTypeFamilyicon")] UploadTypeFamilyicon = 81,
     [pbr::OriginalName("UploadTypeSongList")] UploadTypeSongList = 82,
     [pbr::OriginalName("UtPhotoPublic")] UtPhotoPublic = 83,
-    [pbr::OriginalName("UtUserChairIcon")] UtUserChairIcon = 84,
-    [pbr::OriginalName("UtUsericon")] UtUsericon = 85,
-    [pbr::OriginalName("UtUsreAlbum")] UtUsreAlbum = 86,
   }
 
   #endregion

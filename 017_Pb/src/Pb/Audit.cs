@@ -26,17 +26,9 @@ public enum AuditStatus {
   ///审核拒绝
   /// </summary>
   [pbr::OriginalName("AS_Audit_Refuse")] AsAuditRefuse = 2,
-  [pbr::OriginalName("AsWaitAudit")] AsWaitAudit = 3,
   [pbr::OriginalName("Audit")] Audit = 4,
-  [pbr::OriginalName("AuditFail")] AuditFail = 5,
-  [pbr::OriginalName("AuditReject")] AuditReject = 6,
-  [pbr::OriginalName("AuditStatusAuditing")] AuditStatusAuditing = 7,
-  [pbr::OriginalName("Audited")] Audited = 8,
-  [pbr::OriginalName("AuditingPass")] AuditingPass = 9,
   [pbr::OriginalName("Before")] Before = 10,
-  [pbr::OriginalName("StatusChecking")] StatusChecking = 13,
   [pbr::OriginalName("Unknow")] Unknow = 14,
-  [pbr::OriginalName("Verifying")] Verifying = 15,
 }
 
 /// <summary>
@@ -54,8 +46,6 @@ public enum AuditInfoType {
   [pbr::OriginalName("AIT_NONE")] AitNone = 0,
   [pbr::OriginalName("AIT_VIRTUAL_ROOM_NAME")] AitVirtualRoomName = 1,
   [pbr::OriginalName("AIT_VIRTUAL_ROOM_NOTICE")] AitVirtualRoomNotice = 2,
-  [pbr::OriginalName("InfoTypeNotice")] InfoTypeNotice = 3,
-  [pbr::OriginalName("InfoTypeRoomName")] InfoTypeRoomName = 4,
 }
 
 /// <summary>
@@ -94,7 +84,6 @@ public enum AuditType {
   [pbr::OriginalName("AType_Text")] AtypeText = 1,
   [pbr::OriginalName("AType_Voice")] AtypeVoice = 2,
   [pbr::OriginalName("AType_Image")] AtypeImage = 3,
-  [pbr::OriginalName("AtAudio")] AtAudio = 4,
 }
 
 #endregion

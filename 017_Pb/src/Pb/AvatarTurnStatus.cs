@@ -22,7 +22,6 @@ public enum AvatarTurnStatus {
   ///换图中
   /// </summary>
   [pbr::OriginalName("ATS_TURN")] AtsTurn = 1,
-  [pbr::OriginalName("Normal")] Normal = 2,
 }
 
 #endregion

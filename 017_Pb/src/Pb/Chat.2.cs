@@ -110,8 +110,6 @@ namespace Pb {
         [pbr::OriginalName("CHAT_MDT_NONE")] ChatMdtNone = 0,
         [pbr::OriginalName("CHAT_MDT_CP")] ChatMdtCp = 1,
         [pbr::OriginalName("CHAT_MDT_LOGIN")] ChatMdtLogin = 2,
-        [pbr::OriginalName("ChatMatchDailyCp")] ChatMatchDailyCp = 3,
-        [pbr::OriginalName("DailyCp")] DailyCp = 4,
     }
 
     /// <summary>

@@ -41,8 +41,6 @@ namespace Pb {
         ///有址新人引导期
         /// </summary>
         [pbr::OriginalName("CTOMT_FROM_YouZhi")] CtomtFromYouZhi = 6,
-        [pbr::OriginalName("ActivityMengxinTasklist")] ActivityMengxinTasklist = 7,
-        [pbr::OriginalName("ActivityYouzhiTasklist")] ActivityYouzhiTasklist = 8,
         [pbr::OriginalName("CtoTingResult")] CtoTingResult = 9,
         [pbr::OriginalName("NewAll")] NewAll = 10,
         [pbr::OriginalName("NewCouple")] NewCouple = 11,
@@ -83,7 +81,6 @@ namespace Pb {
         ///有址新人
         /// </summary>
         [pbr::OriginalName("CTOTT_YouZhi")] CtottYouZhi = 2,
-        [pbr::OriginalName("CTO_TING_TYPE_NEWBIE")] CTO_TING_TYPE_NEWBIE = 3,
         [pbr::OriginalName("CtoLuxury")] CtoLuxury = 4,
         [pbr::OriginalName("CtoTingResult")] CtoTingResult = 5,
     }

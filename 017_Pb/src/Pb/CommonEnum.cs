@@ -135,7 +135,6 @@ namespace Pb {
     /// <summary> 领取礼物</summary>
     /// </summary>
     [pbr::OriginalName("WGT_GET")] WgtGet = 2,
-    [pbr::OriginalName("Set")] Set = 3,
   }
 
   /// <summary>
@@ -215,14 +214,7 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("XKORT_DAY")] XkortDay = 86400,
     [pbr::OriginalName("Forever")] Forever = 86401,
-    [pbr::OriginalName("KickOutRoomByDay")] KickOutRoomByDay = 86402,
-    [pbr::OriginalName("KickOutRoomByHour")] KickOutRoomByHour = 86403,
-    [pbr::OriginalName("KickOutRoomByMin")] KickOutRoomByMin = 86404,
     [pbr::OriginalName("KickOutRoomByNoLimit")] KickOutRoomByNoLimit = 86405,
-    [pbr::OriginalName("KickOutRoomBySecond")] KickOutRoomBySecond = 86406,
-    [pbr::OriginalName("On_Day")] On_Day = 86407,
-    [pbr::OriginalName("On_Hour")] On_Hour = 86408,
-    [pbr::OriginalName("On_Minute")] On_Minute = 86409,
   }
 
   /// <summary>

@@ -181,16 +181,10 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("ROOM_GAME_THREE_MINUTE_INTERACT")] RoomGameThreeMinuteInteract = 5,
     [pbr::OriginalName("CheckRoom")] CheckRoom = 6,
-    [pbr::OriginalName("CompareSize")] CompareSize = 7,
     [pbr::OriginalName("Finger")] Finger = 8,
     [pbr::OriginalName("Fisher")] Fisher = 9,
-    [pbr::OriginalName("GameOfBomb")] GameOfBomb = 10,
     [pbr::OriginalName("Goodcq")] Goodcq = 11,
-    [pbr::OriginalName("OpenDoor")] OpenDoor = 12,
     [pbr::OriginalName("PluckFlowers")] PluckFlowers = 13,
-    [pbr::OriginalName("TheDoorOpens")] TheDoorOpens = 14,
-    [pbr::OriginalName("Truth")] Truth = 15,
-    [pbr::OriginalName("TruthWords")] TruthWords = 16,
     [pbr::OriginalName("Wheat")] Wheat = 17,
   }
 
@@ -597,28 +591,10 @@ namespace Pb {
     ///到也送礼幸运时刻开关
     /// </summary>
     [pbr::OriginalName("ROOM_GIFT_LUCKY_MOMENT_ON_OFF")] RoomGiftLuckyMomentOnOff = 108,
-    [pbr::OriginalName("BanSpeakOnOff")] BanSpeakOnOff = 109,
-    [pbr::OriginalName("BlindDateGenieOnOff")] BlindDateGenieOnOff = 110,
-    [pbr::OriginalName("ChatStatusWhitelist")] ChatStatusWhitelist = 111,
-    [pbr::OriginalName("Chatredenv")] Chatredenv = 112,
-    [pbr::OriginalName("Close47AppearInteract")] Close47AppearInteract = 113,
-    [pbr::OriginalName("Close47Interact")] Close47Interact = 114,
-    [pbr::OriginalName("Closvip")] Closvip = 115,
-    [pbr::OriginalName("Oacclanlimit")] Oacclanlimit = 117,
-    [pbr::OriginalName("Onclanlimit")] Onclanlimit = 119,
-    [pbr::OriginalName("Polestar")] Polestar = 120,
-    [pbr::OriginalName("RoomOnOffBarrageGame")] RoomOnOffBarrageGame = 121,
-    [pbr::OriginalName("RoomOnOffLuckyMoment")] RoomOnOffLuckyMoment = 122,
-    [pbr::OriginalName("RoomOnOffMsgEffect")] RoomOnOffMsgEffect = 123,
-    [pbr::OriginalName("RoomOnOffPanelBan")] RoomOnOffPanelBan = 124,
     [pbr::OriginalName("RoomOnOffPaopao")] RoomOnOffPaopao = 125,
     [pbr::OriginalName("RoomOnOffShowLinkMicSwitch")] RoomOnOffShowLinkMicSwitch = 126,
     [pbr::OriginalName("RoomOnOffTheme")] RoomOnOffTheme = 127,
-    [pbr::OriginalName("RoomOnOffWishGift")] RoomOnOffWishGift = 128,
     [pbr::OriginalName("RoomTextChat")] RoomTextChat = 129,
-    [pbr::OriginalName("RoomUserListSortNew")] RoomUserListSortNew = 130,
-    [pbr::OriginalName("TypeShowChairCharm")] TypeShowChairCharm = 132,
-    [pbr::OriginalName("TypeShowClanChairLimit")] TypeShowClanChairLimit = 133,
   }
 
   /// <summary>

@@ -44,7 +44,6 @@ namespace Pb {
     [pbr::OriginalName("OSP_RELAY_SINGING")] OspRelaySinging = 3,
     [pbr::OriginalName("FriendsSing")] FriendsSing = 4,
     [pbr::OriginalName("Normal")] Normal = 5,
-    [pbr::OriginalName("OrderSongNeon")] OrderSongNeon = 6,
   }
 
   /// <summary>

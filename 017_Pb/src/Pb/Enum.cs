@@ -130,7 +130,6 @@ namespace Pb {
     ///搜索玩家
     /// </summary>
     [pbr::OriginalName("CST_PLAYER")] CstPlayer = 2,
-    [pbr::OriginalName("TypePlayer")] TypePlayer = 3,
   }
 
   /// <summary>
@@ -229,7 +228,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CT_FANS")] CtFans = 4,
     [pbr::OriginalName("CT_BAN")] CtBan = 5,
-    [pbr::OriginalName("Focus")] Focus = 6,
     [pbr::OriginalName("Locked")] Locked = 7,
   }
 
@@ -290,7 +288,6 @@ namespace Pb {
     [pbr::OriginalName("Cash")] Cash = 6,
     [pbr::OriginalName("CouponDiscountTypeForMoney")] CouponDiscountTypeForMoney = 7,
     [pbr::OriginalName("CouponDiscountTypeGratis")] CouponDiscountTypeGratis = 8,
-    [pbr::OriginalName("Discount")] Discount = 9,
     [pbr::OriginalName("FreeGift")] FreeGift = 10,
     [pbr::OriginalName("Full")] Full = 11,
     [pbr::OriginalName("Gold")] Gold = 12,
@@ -313,7 +310,6 @@ namespace Pb {
     [pbr::OriginalName("CDU_FENG")] CduFeng = 2,
     [pbr::OriginalName("Cent")] Cent = 3,
     [pbr::OriginalName("CouponDiscountUnitFireCoin")] CouponDiscountUnitFireCoin = 4,
-    [pbr::OriginalName("YuanCt")] YuanCt = 5,
   }
 
   /// <summary>
@@ -404,7 +400,6 @@ namespace Pb {
     ///每日匹配
     /// </summary>
     [pbr::OriginalName("CJT_DAILY_MATCH_CP")] CjtDailyMatchCp = 15,
-    [pbr::OriginalName("CouponJumpPlayTogether")] CouponJumpPlayTogether = 16,
     [pbr::OriginalName("GiftPanel")] GiftPanel = 17,
     [pbr::OriginalName("JumpTypePowerSquareTask")] JumpTypePowerSquareTask = 18,
   }
@@ -476,7 +471,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CS_STOP")] CsStop = 2,
     [pbr::OriginalName("CouponOpened")] CouponOpened = 3,
-    [pbr::OriginalName("CouponStatusEnable")] CouponStatusEnable = 4,
   }
 
   /// <summary>
@@ -725,11 +719,7 @@ namespace Pb {
     ///已同意
     /// </summary>
     [pbr::OriginalName("DCPIS_AGREE")] DcpisAgree = 3,
-    [pbr::OriginalName("AcceptInvite")] AcceptInvite = 4,
-    [pbr::OriginalName("BeInvited")] BeInvited = 5,
     [pbr::OriginalName("Init")] Init = 6,
-    [pbr::OriginalName("Refuse")] Refuse = 7,
-    [pbr::OriginalName("RefuseInvite")] RefuseInvite = 8,
     [pbr::OriginalName("Sure")] Sure = 9,
   }
 
@@ -821,7 +811,6 @@ namespace Pb {
     [pbr::OriginalName("DT_ROOM_ID")] DtRoomId = 4,
     [pbr::OriginalName("DT_ROOM_HOME_BG")] DtRoomHomeBg = 5,
     [pbr::OriginalName("DT_ROOM_WELCOME_BANNER")] DtRoomWelcomeBanner = 6,
-    [pbr::OriginalName("DtUnknow")] DtUnknow = 7,
     [pbr::OriginalName("Theme")] Theme = 8,
   }
 
@@ -860,22 +849,17 @@ namespace Pb {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
-    [pbr::OriginalName("Android")] Android = 131,
     [pbr::OriginalName("Cto")] Cto = 132,
     [pbr::OriginalName("DeviceIntimateRoom")] DeviceIntimateRoom = 133,
     [pbr::OriginalName("DeviceTypeVroamAuto")] DeviceTypeVroamAuto = 134,
     [pbr::OriginalName("HAdr")] HAdr = 135,
-    [pbr::OriginalName("Ios")] Ios = 136,
     [pbr::OriginalName("MobileApp")] MobileApp = 137,
     [pbr::OriginalName("Online")] Online = 138,
-    [pbr::OriginalName("Pc")] Pc = 139,
     [pbr::OriginalName("PcMz")] PcMz = 140,
     [pbr::OriginalName("PlatformApp")] PlatformApp = 141,
     [pbr::OriginalName("SDKThunderbolt")] SDKThunderbolt = 142,
     [pbr::OriginalName("Web")] Web = 143,
     [pbr::OriginalName("WinMini")] WinMini = 144,
-    [pbr::OriginalName("WinPc")] WinPc = 145,
-    [pbr::OriginalName("_Ios")] _Ios = 146,
   }
 
   #endregion

@@ -149,8 +149,6 @@ public enum GenieItemType {
   [pbr::OriginalName("GAT_PROP")] GatProp = 7,
   [pbr::OriginalName("ColorCard")] ColorCard = 10,
   [pbr::OriginalName("GameCardTabType")] GameCardTabType = 11,
-  [pbr::OriginalName("GenieAvatarType")] GenieAvatarType = 12,
-  [pbr::OriginalName("ItemAvatar")] ItemAvatar = 13,
 }
 
 public enum GeniePropType {
@@ -588,8 +586,6 @@ public enum GiftCardVersion {
   [pbr::OriginalName("GCV_TWO")] GcvTwo = 2,
   [pbr::OriginalName("CardVersion02")] CardVersion02 = 3,
   [pbr::OriginalName("GiftCardVersionNew2")] GiftCardVersionNew2 = 4,
-  [pbr::OriginalName("GiftCv1")] GiftCv1 = 5,
-  [pbr::OriginalName("GiftCv2")] GiftCv2 = 6,
   [pbr::OriginalName("GiftCvDefault")] GiftCvDefault = 7,
 }
 #endregion

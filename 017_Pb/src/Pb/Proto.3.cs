@@ -196,7 +196,6 @@ namespace Pb {
     [pbr::OriginalName("NT_NobilityGod")] NtNobilityGod = 2,
     [pbr::OriginalName("Mystery")] Mystery = 3,
     [pbr::OriginalName("NewWorthBuyable")] NewWorthBuyable = 4,
-    [pbr::OriginalName("NtGod")] NtGod = 5,
     [pbr::OriginalName("NtGovernmental")] NtGovernmental = 6,
   }
 

@@ -308,8 +308,6 @@ namespace Pb {
     /// 文字红包
     /// </summary>
     [pbr::OriginalName("VBBT_TEXT")] VbbtText = 2,
-    [pbr::OriginalName("UserTypeText")] UserTypeText = 3,
-    [pbr::OriginalName("UserTypeVoice")] UserTypeVoice = 4,
     [pbr::OriginalName("VoiceBlessBagTypeVote")] VoiceBlessBagTypeVote = 5,
   }
 

@@ -29,7 +29,6 @@ namespace Pb {
     [pbr::OriginalName("DIVCHUT_REFUSE")] DivchutRefuse = 3,
     [pbr::OriginalName("DIVCHUT_HANG_UP")] DivchutHangUp = 4,
     [pbr::OriginalName("DialImVcHangupTypeCancelIgnore")] DialImVcHangupTypeCancelIgnore = 5,
-    [pbr::OriginalName("DialImVcHangupTypeReject")] DialImVcHangupTypeReject = 6,
   }
 
   /// <summary>
@@ -210,7 +209,6 @@ namespace Pb {
     [pbr::OriginalName("DPRT_REFUSE")] DprtRefuse = 2,
     [pbr::OriginalName("DREAM_PLANET_NO_REPLY")] DREAM_PLANET_NO_REPLY = 3,
     [pbr::OriginalName("DprtNoOperate")] DprtNoOperate = 4,
-    [pbr::OriginalName("DprtReject")] DprtReject = 5,
   }
 
   /// <summary>

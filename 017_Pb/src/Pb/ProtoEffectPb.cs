@@ -300,9 +300,7 @@ namespace Pb {
     [pbr::OriginalName("EffectTypeFansHatInner")] EffectTypeFansHatInner = 45,
     [pbr::OriginalName("EffectTypeDriverFans")] EffectTypeDriverFans = 46,
     [pbr::OriginalName("EffectTypeAreaBorder")] AreaBorder = 47,
-    [pbr::OriginalName("Aperture")] Aperture = 48,
     [pbr::OriginalName("ChatChannel")] ChatChannel = 49,
-    [pbr::OriginalName("EffectEnterRoom")] EffectEnterRoom = 50,
     [pbr::OriginalName("EffectShowNickname")] EffectShowNickname = 51,
     [pbr::OriginalName("EffectWealthnessMask")] EffectWealthnessMask = 52,
     [pbr::OriginalName("EtChatFrame")] EtChatFrame = 53,
@@ -310,16 +308,12 @@ namespace Pb {
     [pbr::OriginalName("Fireworks")] Fireworks = 55,
     [pbr::OriginalName("KDynamicEntrance")] KDynamicEntrance = 56,
     [pbr::OriginalName("MiniMediaSelfBg")] MiniMediaSelfBg = 57,
-    [pbr::OriginalName("NicknameColorGradientEffect")] NicknameColorGradientEffect = 58,
     [pbr::OriginalName("NobleMedal")] NobleMedal = 59,
-    [pbr::OriginalName("RoomSeat")] RoomSeat = 60,
-    [pbr::OriginalName("Roomsendlight")] Roomsendlight = 61,
     [pbr::OriginalName("Seat")] Seat = 62,
     [pbr::OriginalName("Seatwave")] Seatwave = 63,
     [pbr::OriginalName("Svga")] Svga = 64,
     [pbr::OriginalName("Tailightroom")] Tailightroom = 65,
     [pbr::OriginalName("TrailingLight")] TrailingLight = 66,
-    [pbr::OriginalName("TypeDriver")] TypeDriver = 67,
     [pbr::OriginalName("UserChatBubble")] UserChatBubble = 68,
   }
 
@@ -335,13 +329,6 @@ namespace Pb {
   public enum EffectUseType {
     [pbr::OriginalName("EUT_UNEQUIP")] EutUnequip = 0,
     [pbr::OriginalName("EUT_EQUIP")] EutEquip = 1,
-    [pbr::OriginalName("Cancel")] Cancel = 2,
-    [pbr::OriginalName("EffectUseOff")] EffectUseOff = 3,
-    [pbr::OriginalName("EffectUseOn")] EffectUseOn = 4,
-    [pbr::OriginalName("Off")] Off = 5,
-    [pbr::OriginalName("On")] On = 6,
-    [pbr::OriginalName("Unuse")] Unuse = 7,
-    [pbr::OriginalName("Use")] Use = 8,
     [pbr::OriginalName("YellingResultUse")] YellingResultUse = 9,
   }
 
@@ -379,8 +366,6 @@ namespace Pb {
     [pbr::OriginalName("ETB_NORMAL")] EtbNormal = 1,
     [pbr::OriginalName("ETB_INTIMATE")] EtbIntimate = 2,
     [pbr::OriginalName("ETB_RARITY")] EtbRarity = 3,
-    [pbr::OriginalName("EmojiTabDefault")] EmojiTabDefault = 4,
-    [pbr::OriginalName("EmojiTabRarity")] EmojiTabRarity = 6,
   }
 
   /// <summary>

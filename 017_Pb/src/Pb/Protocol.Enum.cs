@@ -148,8 +148,6 @@ namespace Pb {
     [pbr::OriginalName("CRLT_LEAD_SINGER")] CrltLeadSinger = 1,
     [pbr::OriginalName("CRLT_CHORUS")] CrltChorus = 2,
     [pbr::OriginalName("CRLT_TOGETHER")] CrltTogether = 3,
-    [pbr::OriginalName("Lead")] Lead = 4,
-    [pbr::OriginalName("MasterSinging")] MasterSinging = 5,
     [pbr::OriginalName("Repeat")] Repeat = 6,
   }
 
@@ -484,15 +482,11 @@ namespace Pb {
     /// 换绑
     /// </summary>
     [pbr::OriginalName("CLT_CHANGE")] CltChange = 17,
-    [pbr::OriginalName("CTtLoginAPPLE")] CTtLoginAPPLE = 18,
     [pbr::OriginalName("CTtLoginGAmssion")] CTtLoginGAmssion = 19,
     [pbr::OriginalName("CTtLoginNormal")] CTtLoginNormal = 20,
     [pbr::OriginalName("CTtLoginPwdsecurity")] CTtLoginPwdsecurity = 21,
-    [pbr::OriginalName("CTtLoginQQ")] CTtLoginQQ = 22,
     [pbr::OriginalName("CTtLoginSinaweiBO")] CTtLoginSinaweiBO = 23,
-    [pbr::OriginalName("CTtLoginSms")] CTtLoginSms = 24,
     [pbr::OriginalName("CTtLoginTmp")] CTtLoginTmp = 25,
-    [pbr::OriginalName("CTtLoginWec")] CTtLoginWec = 26,
   }
 
   /// <summary>
@@ -683,8 +677,6 @@ namespace Pb {
     /// 不使用
     /// </summary>
     [pbr::OriginalName("CLOUD_DISCO_INTERACT_NOT_USE_TYPE")] CloudDiscoInteractNotUseType = 2,
-    [pbr::OriginalName("UnWear")] UnWear = 3,
-    [pbr::OriginalName("UseWear")] UseWear = 4,
   }
 
   /// <summary>
@@ -859,8 +851,6 @@ namespace Pb {
     [pbr::OriginalName("CmnOper_Del")] CmnOperDel = 2,
     [pbr::OriginalName("Off")] Off = 3,
     [pbr::OriginalName("On")] On = 4,
-    [pbr::OriginalName("Operator_Add")] Operator_Add = 5,
-    [pbr::OriginalName("Operator_Delete")] Operator_Delete = 6,
     [pbr::OriginalName("RankInvisible")] RankInvisible = 7,
     [pbr::OriginalName("RankVisible")] RankVisible = 8,
   }

@@ -136,8 +136,6 @@ namespace Pb {
     [pbr::OriginalName("BT_INCOME")] BtIncome = 1,
     /// <summary>消费</summary>
     [pbr::OriginalName("BT_CONSUME")] BtConsume = 2,
-    [pbr::OriginalName("BillAccept")] BillAccept = 3,
-    [pbr::OriginalName("BillCost")] BillCost = 4,
   }
 
   /// <summary>玩家当前生日活动状态</summary>
@@ -433,7 +431,6 @@ namespace Pb {
     [pbr::OriginalName("BTYPE_CANCEL")] BtypeCancel = 2,
     [pbr::OriginalName("CertificationNoticeForExit")] CertificationNoticeForExit = 3,
     [pbr::OriginalName("CertificationNoticeForGoToCertification")] CertificationNoticeForGoToCertification = 4,
-    [pbr::OriginalName("Ok")] Ok = 5,
   }
 
   /// <summary>支付类型</summary>
@@ -477,13 +474,7 @@ namespace Pb {
     [pbr::OriginalName("BNT_RENEW")] BntRenew = 2,
     /// <summary>升级状态</summary>
     [pbr::OriginalName("BNT_UPGRADE")] BntUpgrade = 3,
-    [pbr::OriginalName("BUY_NOBILITY_RENEW")] BUY_NOBILITY_RENEW = 4,
-    [pbr::OriginalName("Continue")] Continue = 5,
-    [pbr::OriginalName("Install")] Install = 6,
-    [pbr::OriginalName("NobilityNew")] NobilityNew = 7,
-    [pbr::OriginalName("NobilityUpgrade")] NobilityUpgrade = 8,
     [pbr::OriginalName("OpenClanRecommend")] OpenClanRecommend = 9,
-    [pbr::OriginalName("OpenContinue")] OpenContinue = 10,
   }
 
   /// <summary>CP送礼 - 礼券审核状态</summary>
@@ -538,8 +529,6 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPCPSIST_FOCUS")] ChatCpcpsistFocus = 1,
     /// <summary>安抚CP</summary>
     [pbr::OriginalName("CHAT_LOVER_POKE")] ChatLoverPoke = 2,
-    [pbr::OriginalName("FollowUser")] FollowUser = 3,
-    [pbr::OriginalName("PokeLover")] PokeLover = 4,
   }
 
   /// <summary>CP聊天 - 公屏内容类型</summary> 
@@ -554,10 +543,7 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPCPST_TOPIC")] ChatCpcpstTopic = 3,
     /// <summary>互动</summary>
     [pbr::OriginalName("CHAT_CPCPST_INTERACTION")] ChatCpcpstInteraction = 4,
-    [pbr::OriginalName("MsgChat")] MsgChat = 5,
-    [pbr::OriginalName("MsgInteraction")] MsgInteraction = 6,
     [pbr::OriginalName("MsgNotifyCall")] MsgNotifyCall = 7,
-    [pbr::OriginalName("MsgTopic")] MsgTopic = 8,
   }
 
   /// <summary>CP聊天 - 公屏内容接受者类型</summary>
@@ -633,7 +619,6 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPTS_ING")] ChatCptsIng = 1,
     /// <summary>发放</summary>
     [pbr::OriginalName("CHAT_CPTS_FINISH")] ChatCptsFinish = 2,
-    [pbr::OriginalName("CpTaskStatusDone")] CpTaskStatusDone = 3,
   }
 
   /// <summary>CP普本 - 语音审核状态</summary>
@@ -717,10 +702,6 @@ namespace Pb {
     [pbr::OriginalName("CTOGCType_Text")] CtogctypeText = 0,
     /// <summary>语音 - 展示的时候才会有</summary>
     [pbr::OriginalName("CTOGCType_Voice")] CtogctypeVoice = 1,
-    [pbr::OriginalName("CtogreetText")] CtogreetText = 2,
-    [pbr::OriginalName("CtogreetVoice")] CtogreetVoice = 3,
-    [pbr::OriginalName("GreetTypeNormal")] GreetTypeNormal = 4,
-    [pbr::OriginalName("GreetTypeVoice")] GreetTypeVoice = 5,
   }
 
   #endregion

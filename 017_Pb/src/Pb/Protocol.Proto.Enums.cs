@@ -43,7 +43,6 @@ namespace Pb {
     [pbr::OriginalName("TeamMT_ZERO")] TeamMtZero = 0,
     [pbr::OriginalName("TeamMT_LEADER")] TeamMtLeader = 1,
     [pbr::OriginalName("TeamMT_NORMAL")] TeamMtNormal = 2,
-    [pbr::OriginalName("TeamCaptain")] TeamCaptain = 3,
   }
 
   /// <summary>战队操作类型</summary>
@@ -57,7 +56,6 @@ namespace Pb {
     [pbr::OriginalName("TEAMOT_PUBLISH")] TeamotPublish = 2,
     [pbr::OriginalName("TEAMOT_BROADCAST")] TeamotBroadcast = 3,
     [pbr::OriginalName("TEAMOT_MOBA_ROOM")] TeamotMobaRoom = 4,
-    [pbr::OriginalName("DelTeam")] DelTeam = 5,
     [pbr::OriginalName("Invite")] Invite = 6,
     [pbr::OriginalName("InviteFriends")] InviteFriends = 7,
     [pbr::OriginalName("StartGame")] StartGame = 8,
@@ -72,7 +70,6 @@ namespace Pb {
     [pbr::OriginalName("TEAMST_ZERO")] TeamstZero = 0,
     [pbr::OriginalName("TEAMST_CREATE")] TeamstCreate = 1,
     [pbr::OriginalName("TEAMST_MOD")] TeamstMod = 2,
-    [pbr::OriginalName("Edit")] Edit = 3,
   }
 
   public enum TermStatus {
@@ -154,7 +151,6 @@ namespace Pb {
   public enum TimerBombOptType {
     [pbr::OriginalName("TBOT_SPEED")] TbotSpeed = 0,
     [pbr::OriginalName("TBOT_SKIP")] TbotSkip = 1,
-    [pbr::OriginalName("Accelerate")] Accelerate = 2,
     [pbr::OriginalName("Cancel")] Cancel = 3,
   }
 
@@ -199,7 +195,6 @@ namespace Pb {
     [pbr::OriginalName("TimerGiftGarderixMoney")] TimerGiftGarderixMoney = 6,
     [pbr::OriginalName("TimerGiftMaoDou")] TimerGiftMaoDou = 7,
     [pbr::OriginalName("TimerGiftMiCoin")] TimerGiftMiCoin = 8,
-    [pbr::OriginalName("TimerGiftNone")] TimerGiftNone = 9,
   }
 
   /// <summary>
@@ -260,9 +255,6 @@ namespace Pb {
     [pbr::OriginalName("TRANSCEND_SECOND")] TranscendSecond = 2,
     /// <summary>TRANSCEND_THIRD 高级火箭</summary>
     [pbr::OriginalName("TRANSCEND_THIRD")] TranscendThird = 3,
-    [pbr::OriginalName("TranscendTypeOne")] TranscendTypeOne = 4,
-    [pbr::OriginalName("TranscendTypeThree")] TranscendTypeThree = 5,
-    [pbr::OriginalName("TranscendTypeTwo")] TranscendTypeTwo = 6,
   }
 
   /// <summary>
@@ -297,9 +289,6 @@ namespace Pb {
     [pbr::OriginalName("TBST_Vanish")] TbstVanish = 4,
     /// <summary>TBST_End      宝箱结束</summary>
     [pbr::OriginalName("TBST_End")] TbstEnd = 5,
-    [pbr::OriginalName("Generated")] Generated = 6,
-    [pbr::OriginalName("Opened")] Opened = 7,
-    [pbr::OriginalName("Overed")] Overed = 8,
   }
 
   public enum TreasureRewardType {
@@ -348,7 +337,6 @@ namespace Pb {
     /// <summary>TWAS_OVER = 4; // 结束环节</summary>
     [pbr::OriginalName("TWAS_OVER")] TwasOver = 4,
     [pbr::OriginalName("Answer")] Answer = 5,
-    [pbr::OriginalName("Random")] Random = 6,
     [pbr::OriginalName("Start")] Start = 7,
   }
 
@@ -364,8 +352,6 @@ namespace Pb {
     [pbr::OriginalName("TWAT_SKIP")] TwatSkip = 2,
     /// <summary>TWAT_ADVENTURE  进行冒险, 收到回复</summary>
     [pbr::OriginalName("TWAT_ADVENTURE")] TwatAdventure = 3,
-    [pbr::OriginalName("Twat_DARE")] Twat_DARE = 4,
-    [pbr::OriginalName("Twat_TRUTH")] Twat_TRUTH = 5,
   }
 
   /// <summary>
@@ -450,12 +436,8 @@ namespace Pb {
     [pbr::OriginalName("TypeOf_Props_Store")] PropsStore = 19,
     [pbr::OriginalName("Caifu")] Caifu = 20,
     [pbr::OriginalName("Card")] Card = 21,
-    [pbr::OriginalName("Clan")] Clan = 22,
-    [pbr::OriginalName("InviteReward")] InviteReward = 24,
     [pbr::OriginalName("LevelSpeedUp")] LevelSpeedUp = 25,
-    [pbr::OriginalName("Playmate")] Playmate = 26,
     [pbr::OriginalName("Promoter")] Promoter = 27,
-    [pbr::OriginalName("RewardTask")] RewardTask = 28,
   }
 
   /// <summary>召回用户类型</summary>
@@ -637,8 +619,6 @@ namespace Pb {
     [pbr::OriginalName("Photo")] Photo = 79,
     [pbr::OriginalName("UploadMemoryCard")] UploadMemoryCard = 80,
     [pbr::OriginalName("UtPlayerZone")] UtPlayerZone = 81,
-    [pbr::OriginalName("UtUsericon")] UtUsericon = 82,
-    [pbr::OriginalName("UtUsreAlbum")] UtUsreAlbum = 83,
     [pbr::OriginalName("UtVoiceRoom")] UtVoiceRoom = 84,
     [pbr::OriginalName("VideoRoomVoice")] VideoRoomVoice = 85,
   }
@@ -667,8 +647,6 @@ namespace Pb {
     /// <summary>UBT_GME_VOICE_BACK = 7;        // GME语音后台</summary>
     [pbr::OriginalName("UBT_GME_VOICE_BACK")] UbtGmeVoiceBack = 7,
     [pbr::OriginalName("Activate")] Activate = 8,
-    [pbr::OriginalName("Keyboard")] Keyboard = 9,
-    [pbr::OriginalName("MouseMove")] MouseMove = 10,
   }
 
   /// <summary>

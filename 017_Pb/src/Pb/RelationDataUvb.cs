@@ -187,10 +187,6 @@ namespace Pb {
     /// 黑色麦试音   
     /// </summary>
     [pbr::OriginalName("BLACK_MICRO_AUDITION")] BlackMicroAudition = 18,
-    [pbr::OriginalName("ReportAdvertisement")] ReportAdvertisement = 19,
-    [pbr::OriginalName("ReportPolitical")] ReportPolitical = 20,
-    [pbr::OriginalName("ReportPornNudationViolence")] ReportPornNudationViolence = 21,
-    [pbr::OriginalName("ReportRumor")] ReportRumor = 22,
   }
 
   public enum ReqCustomerType {
@@ -216,7 +212,6 @@ namespace Pb {
     [pbr::OriginalName("FromClient")] FromClient = 2,
     [pbr::OriginalName("FromSettingsTool")] FromSettingsTool = 3,
     [pbr::OriginalName("ManagerEdit")] ManagerEdit = 4,
-    [pbr::OriginalName("ReqFromPush")] ReqFromPush = 5,
     [pbr::OriginalName("ReqFromSdk")] ReqFromSdk = 6,
     [pbr::OriginalName("Undefined")] Undefined = 7,
   }
@@ -285,17 +280,13 @@ namespace Pb {
     [pbr::OriginalName("GroupProfile")] GroupProfile = 18,
     [pbr::OriginalName("Host")] Host = 19,
     [pbr::OriginalName("Load")] Load = 20,
-    [pbr::OriginalName("REQUEST_SOURCE_NONE")] REQUEST_SOURCE_NONE = 21,
     [pbr::OriginalName("RST_PERSONAL")] RST_PERSONAL = 22,
     [pbr::OriginalName("RequestSourceFollowList")] RequestSourceFollowList = 23,
-    [pbr::OriginalName("RequestSourceTypeNone")] RequestSourceTypeNone = 24,
     [pbr::OriginalName("Roombox")] Roombox = 25,
     [pbr::OriginalName("RsHttp")] RsHttp = 26,
     [pbr::OriginalName("RstBase")] RstBase = 27,
     [pbr::OriginalName("RstHoverCard")] RstHoverCard = 28,
     [pbr::OriginalName("RstMatch")] RstMatch = 29,
-    [pbr::OriginalName("RstNone")] RstNone = 30,
-    [pbr::OriginalName("RstypeInvalid")] RstypeInvalid = 31,
     [pbr::OriginalName("Smart")] Smart = 32,
     [pbr::OriginalName("SourceIdCard")] SourceIdCard = 33,
     [pbr::OriginalName("SourceRoomActivity")] SourceRoomActivity = 34,
@@ -470,26 +461,18 @@ namespace Pb {
     [pbr::OriginalName("BackendManagement")] BackendManagement = 45,
     [pbr::OriginalName("Becomeroomadmin")] Becomeroomadmin = 46,
     [pbr::OriginalName("Bindroomcreate")] Bindroomcreate = 47,
-    [pbr::OriginalName("CREATOR")] CREATOR = 48,
     [pbr::OriginalName("CrownAdmin")] CrownAdmin = 49,
     [pbr::OriginalName("HighCreator")] HighCreator = 50,
     [pbr::OriginalName("RAT_SUPER_GODLIKE_ADMIN")] RAT_SUPER_GODLIKE_ADMIN = 51,
-    [pbr::OriginalName("ROOM_ADMIN")] ROOM_ADMIN = 52,
-    [pbr::OriginalName("ROOM_ADMIN_NORMAL")] ROOM_ADMIN_NORMAL = 53,
     [pbr::OriginalName("RaWangZu")] RaWangZu = 54,
     [pbr::OriginalName("RatPrimaryAdmin")] RatPrimaryAdmin = 55,
     [pbr::OriginalName("RatSecondaryAdmin")] RatSecondaryAdmin = 56,
     [pbr::OriginalName("Roman")] Roman = 57,
-    [pbr::OriginalName("RoomAdmin")] RoomAdmin = 58,
     [pbr::OriginalName("RoomAdminAdd")] RoomAdminAdd = 59,
     [pbr::OriginalName("RoomAdminChairman")] RoomAdminChairman = 60,
     [pbr::OriginalName("RoomAdminRemove")] RoomAdminRemove = 61,
     [pbr::OriginalName("RoomAdminRobot")] RoomAdminRobot = 62,
-    [pbr::OriginalName("RoomAdminRoomowner")] RoomAdminRoomowner = 63,
-    [pbr::OriginalName("RoomAdminSuper")] RoomAdminSuper = 64,
-    [pbr::OriginalName("RoomAdminSuperAdmin")] RoomAdminSuperAdmin = 65,
     [pbr::OriginalName("RoomAdminTypeHost")] RoomAdminTypeHost = 66,
-    [pbr::OriginalName("RoomAdminTypeRoomVisitor")] RoomAdminTypeRoomVisitor = 67,
     [pbr::OriginalName("RoomAdminTypeSysOwner")] RoomAdminTypeSysOwner = 68,
     [pbr::OriginalName("RoomAdminTypeTeacher")] RoomAdminTypeTeacher = 69,
     [pbr::OriginalName("RoomManager")] RoomManager = 70,
@@ -519,9 +502,6 @@ namespace Pb {
     /// 解除禁言
     /// </summary>
     [pbr::OriginalName("RBST_RELEASE")] RbstRelease = 2,
-    [pbr::OriginalName("BAN_SPEAK_TRUE")] BAN_SPEAK_TRUE = 3,
-    [pbr::OriginalName("ChoiceCancel")] ChoiceCancel = 4,
-    [pbr::OriginalName("ChoiceSet")] ChoiceSet = 5,
   }
 
   public enum RoomBannerContentDataType {

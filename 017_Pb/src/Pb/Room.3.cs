@@ -31,7 +31,6 @@ namespace Pb {
         [pbr::OriginalName("CPP_AHEAD_END")] CppAheadEnd = 5,
         [pbr::OriginalName("KEnd")] KEnd = 6,
         [pbr::OriginalName("Processexpire")] Processexpire = 7,
-        [pbr::OriginalName("Processrunning")] Processrunning = 8,
     }
 
     /// <summary>
@@ -62,8 +61,6 @@ namespace Pb {
     public enum ChairStatus {
         [pbr::OriginalName("CS_OPEN")] CsOpen = 0,
         [pbr::OriginalName("CS_CLOSE")] CsClose = 1,
-        [pbr::OriginalName("ChairClose")] ChairClose = 2,
-        [pbr::OriginalName("ChairOpen")] ChairOpen = 3,
         [pbr::OriginalName("ChairSeat")] ChairSeat = 4,
         [pbr::OriginalName("FormalMember")] FormalMember = 5,
         [pbr::OriginalName("Lock")] Lock = 6,
@@ -96,7 +93,6 @@ namespace Pb {
         [pbr::OriginalName("CRST_SINLE_LIVE_ONE_CHAIR_BG_IMG")] CrstSinleLiveOneChairBgImg = 16,
         [pbr::OriginalName("CRST_SIT_CHAIR_ORDER_SONG")] CrstSitChairOrderSong = 17,
         [pbr::OriginalName("CRST_AUTO_INVITE_FAMILY_MEMBER")] CrstAutoInviteFamilyMember = 18,
-        [pbr::OriginalName("OcSlCoverType")] OcSlCoverType = 27,
         [pbr::OriginalName("SingleLiveSet")] SingleLiveSet = 32,
     }
 
@@ -161,14 +157,11 @@ namespace Pb {
         [pbr::OriginalName("CT_ALL_CHANNEL")] CtAllChannel = 4,
         [pbr::OriginalName("ChannelFamily")] ChannelFamily = 5,
         [pbr::OriginalName("ChannelIm")] ChannelIm = 6,
-        [pbr::OriginalName("ChannelRoom")] ChannelRoom = 7,
         [pbr::OriginalName("ChannelRumor")] ChannelRumor = 8,
         [pbr::OriginalName("Current")] Current = 9,
         [pbr::OriginalName("Family")] Family = 10,
         [pbr::OriginalName("Horn")] Horn = 11,
         [pbr::OriginalName("Radio")] Radio = 12,
-        [pbr::OriginalName("Union")] Union = 13,
-        [pbr::OriginalName("World")] World = 14,
     }
 
     #endregion

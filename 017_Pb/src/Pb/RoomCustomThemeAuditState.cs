@@ -23,8 +23,6 @@ namespace Pb {
     /// from one still waiting.
     /// </summary>
     [pbr::OriginalName("RCTAS_AUDIT_REFUSE")] RctasAuditRefuse = 3,
-    [pbr::OriginalName("Ing")] Ing = 4,
-    [pbr::OriginalName("Refuse")] Refuse = 5,
   }
 
 }

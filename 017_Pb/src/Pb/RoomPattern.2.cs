@@ -753,8 +753,6 @@ namespace Pb {
     /// 周六
     /// </summary>
     [pbr::OriginalName("Rprd_Sat")] RprdSat = 6,
-    [pbr::OriginalName("Thu")] Thu = 7,
-    [pbr::OriginalName("Tue")] Tue = 8,
   }
 
   /// <summary>
@@ -783,10 +781,6 @@ namespace Pb {
     /// 昨天
     /// </summary>
     [pbr::OriginalName("Rpsdt_Yesterday")] RpsdtYesterday = 3,
-    [pbr::OriginalName("AsBeforeDay")] AsBeforeDay = 4,
-    [pbr::OriginalName("AsCurrentDay")] AsCurrentDay = 5,
-    [pbr::OriginalName("AsNextDay")] AsNextDay = 6,
-    [pbr::OriginalName("AsNone")] AsNone = 7,
     [pbr::OriginalName("Days")] Days = 8,
   }
 

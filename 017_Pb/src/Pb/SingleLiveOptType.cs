@@ -24,10 +24,6 @@ namespace Pb {
     /// 上麦
     /// </summary>
     [pbr::OriginalName("SLOT_START")] SlotStart = 1,
-    [pbr::OriginalName("SingleLiveClose")] SingleLiveClose = 2,
-    [pbr::OriginalName("SingleLiveOpen")] SingleLiveOpen = 3,
-    [pbr::OriginalName("SingleliveOff")] SingleliveOff = 4,
-    [pbr::OriginalName("SingleliveOn")] SingleliveOn = 5,
   }
 
   #endregion

@@ -37,8 +37,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SL_PKIA_INVITE_TIMEOUT")] SlPkiaInviteTimeout = 4,
     [pbr::OriginalName("Invite")] Invite = 5,
-    [pbr::OriginalName("Invited")] Invited = 6,
-    [pbr::OriginalName("Refuse")] Refuse = 7,
     [pbr::OriginalName("SingleLivePkInviteActionAccept")] SingleLivePkInviteActionAccept = 8,
     [pbr::OriginalName("SingleLivePkInviteActionNew")] SingleLivePkInviteActionNew = 9,
   }

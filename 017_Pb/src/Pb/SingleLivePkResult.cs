@@ -29,9 +29,6 @@ namespace Pb {
     /// 平局
     /// </summary>
     [pbr::OriginalName("SL_PKR_DRAW")] SlPkrDraw = 3,
-    [pbr::OriginalName("LpkResultDraw")] LpkResultDraw = 4,
-    [pbr::OriginalName("LpkResultLose")] LpkResultLose = 5,
-    [pbr::OriginalName("LpkResultWin")] LpkResultWin = 6,
   }
 
   #endregion

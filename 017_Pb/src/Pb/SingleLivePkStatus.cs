@@ -44,7 +44,6 @@ namespace Pb {
     /// PK惩罚
     /// </summary>
     [pbr::OriginalName("SL_PS_PK_PUNISHMENT")] SlPsPkPunishment = 6,
-    [pbr::OriginalName("SingleLivePkStatusFinish")] SingleLivePkStatusFinish = 7,
   }
 
   #endregion

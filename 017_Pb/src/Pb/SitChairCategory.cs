@@ -25,7 +25,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SCC_HOME_GAME")] SccHomeGame = 1,
     [pbr::OriginalName("BossInvite")] BossInvite = 2,
-    [pbr::OriginalName("SITCHAIR_CAT_NORMAL")] SITCHAIR_CAT_NORMAL = 3,
   }
 
   #endregion

@@ -32,8 +32,6 @@ namespace Pb {
     /// 开场马甲上去
     /// </summary>
     [pbr::OriginalName("SCT_VestSit")] SctVestSit = 3,
-    [pbr::OriginalName("CANONYMOUS")] CANONYMOUS = 4,
-    [pbr::OriginalName("CNORMAL")] CNORMAL = 5,
   }
 
   #endregion

@@ -36,10 +36,8 @@ namespace Pb {
     [pbr::OriginalName("ArrangeMarriage")] ArrangeMarriage = 5,
     [pbr::OriginalName("Customize")] Customize = 6,
     [pbr::OriginalName("Horizontal")] Horizontal = 7,
-    [pbr::OriginalName("SouvenirBlindDate")] SouvenirBlindDate = 8,
     [pbr::OriginalName("SouvenirGift1")] SouvenirGift1 = 9,
     [pbr::OriginalName("SouvenirGift3")] SouvenirGift3 = 10,
-    [pbr::OriginalName("SouvenirNamingSong")] SouvenirNamingSong = 11,
     [pbr::OriginalName("Vertical")] Vertical = 12,
   }
 

@@ -69,7 +69,6 @@ namespace Pb {
     [pbr::OriginalName("BossFight")] BossFight = 14,
     [pbr::OriginalName("Countdown")] Countdown = 15,
     [pbr::OriginalName("RoomPK")] RoomPK = 16,
-    [pbr::OriginalName("TypeAuctionGift")] TypeAuctionGift = 18,
   }
 
   #endregion

@@ -29,9 +29,7 @@ namespace Pb {
     /// reorder existing numbers.
     /// </summary>
     [pbr::OriginalName("SOPT_IMPRESENTPUSH_IGNORED")] SoptImpresentpushIgnored = 5,
-    [pbr::OriginalName("BeLeader")] BeLeader = 6,
     [pbr::OriginalName("Disband")] Disband = 7,
-    [pbr::OriginalName("Kick")] Kick = 8,
     [pbr::OriginalName("SyncPlayerOtPresentReject")] SyncPlayerOtPresentReject = 9,
     [pbr::OriginalName("TeamDisband")] TeamDisband = 10,
   }

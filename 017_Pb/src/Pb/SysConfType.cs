@@ -39,32 +39,12 @@ namespace Pb {
     ///获取资产系统配置
     /// </summary>
     [pbr::OriginalName("TypeAssetsConf")] TypeAssetsConf = 4,
-    [pbr::OriginalName("ConfIndexNav")] ConfIndexNav = 5,
-    [pbr::OriginalName("ConfIntimateBackground")] ConfIntimateBackground = 6,
-    [pbr::OriginalName("CouponStatus")] CouponStatus = 7,
     [pbr::OriginalName("Crack")] Crack = 8,
     [pbr::OriginalName("FansConfUpdate")] FansConfUpdate = 9,
-    [pbr::OriginalName("MobagameConfig")] MobagameConfig = 10,
     [pbr::OriginalName("NewYearConfUpdate")] NewYearConfUpdate = 11,
-    [pbr::OriginalName("NobilityConf")] NobilityConf = 12,
-    [pbr::OriginalName("NobilityPrivilege")] NobilityPrivilege = 13,
     [pbr::OriginalName("PcRoomActivityBg")] PcRoomActivityBg = 14,
-    [pbr::OriginalName("RoomDecorateVer")] RoomDecorateVer = 15,
     [pbr::OriginalName("RoomSettingIconType")] RoomSettingIconType = 16,
-    [pbr::OriginalName("RoomTheme")] RoomTheme = 17,
-    [pbr::OriginalName("Store")] Store = 18,
-    [pbr::OriginalName("SysConfIntimateConf")] SysConfIntimateConf = 19,
-    [pbr::OriginalName("SysGift")] SysGift = 20,
-    [pbr::OriginalName("SysGiftSkinUrlSettingChange")] SysGiftSkinUrlSettingChange = 21,
     [pbr::OriginalName("SysHeadline")] SysHeadline = 22,
-    [pbr::OriginalName("SysMivaniaActivityBanner")] SysMivaniaActivityBanner = 23,
-    [pbr::OriginalName("SysMivaniaGiftBanner")] SysMivaniaGiftBanner = 24,
-    [pbr::OriginalName("SysMivaniaGiftTitleBoxBanner")] SysMivaniaGiftTitleBoxBanner = 25,
-    [pbr::OriginalName("SysMivaniaH5GiftBanner")] SysMivaniaH5GiftBanner = 26,
-    [pbr::OriginalName("SysMivaniaHeadlineWeekStarBanner")] SysMivaniaHeadlineWeekStarBanner = 27,
-    [pbr::OriginalName("SysMivaniaWeekStarBanner")] SysMivaniaWeekStarBanner = 28,
-    [pbr::OriginalName("SysRoomGift")] SysRoomGift = 29,
-    [pbr::OriginalName("UserEffectUpdate")] UserEffectUpdate = 30,
     /// <summary>
     ///儿童相关
     ///{

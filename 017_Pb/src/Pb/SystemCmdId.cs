@@ -369,8 +369,6 @@ namespace Pb {
     [pbr::OriginalName("TBS_NONE")] TbsNone = 0,
     [pbr::OriginalName("TBS_LEFT")] TbsLeft = 1,
     [pbr::OriginalName("TBS_RIGHT")] TbsRight = 2,
-    [pbr::OriginalName("TacitBoxSideA")] TacitBoxSideA = 3,
-    [pbr::OriginalName("TacitBoxSideB")] TacitBoxSideB = 4,
   }
 
   public enum TargetType {

@@ -332,8 +332,6 @@ namespace Pb {
     [pbr::OriginalName("UGCType_Text")] UgctypeText = 0,
     /// <summary>语音</summary>
     [pbr::OriginalName("UGCType_Voice")] UgctypeVoice = 1,
-    [pbr::OriginalName("UGTypeWord")] UGTypeWord = 3,
-    [pbr::OriginalName("Word")] Word = 5,
   }
 
   /// <summary>邮箱类型</summary>
@@ -347,8 +345,6 @@ namespace Pb {
     [pbr::OriginalName("UserMail_System")] UserMailSystem = 1,
     /// <summary>活动消息</summary>
     [pbr::OriginalName("UserMail_Activity")] UserMailActivity = 2,
-    [pbr::OriginalName("Active")] Active = 3,
-    [pbr::OriginalName("NotifySys")] NotifySys = 4,
   }
 
   /// <summary>角色申请类型</summary>
@@ -496,9 +492,7 @@ namespace Pb {
     [pbr::OriginalName("VRCS_OPEN")] VrcsOpen = 0,
     [pbr::OriginalName("VRCS_CLOSE")] VrcsClose = 1,
     [pbr::OriginalName("Locked")] Locked = 2,
-    [pbr::OriginalName("Normal")] Normal = 3,
     [pbr::OriginalName("VrcsLock")] VrcsLock = 4,
-    [pbr::OriginalName("VrcsUnlock")] VrcsUnlock = 5,
   }
 
   #endregion

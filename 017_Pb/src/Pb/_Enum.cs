@@ -85,9 +85,7 @@ namespace Pb {
     [pbr::OriginalName("EVRW_ROOM_WORLD_GIFT")] EvrwRoomWorldGift = 4,
     [pbr::OriginalName("EVRW_ROOM_GIFT_BROADCAST")] EvrwRoomGiftBroadcast = 5,
     [pbr::OriginalName("EnterFromPersonalCenter")] EnterFromPersonalCenter = 6,
-    [pbr::OriginalName("EnterVirtualWayGiftBroadcast")] EnterVirtualWayGiftBroadcast = 7,
     [pbr::OriginalName("EvrwMsg")] EvrwMsg = 8,
-    [pbr::OriginalName("EvrwMyhome")] EvrwMyhome = 9,
     [pbr::OriginalName("KUnknown")] KUnknown = 10,
     [pbr::OriginalName("Other")] Other = 11,
     [pbr::OriginalName("ShareOrOther")] ShareOrOther = 12,
@@ -100,7 +98,6 @@ namespace Pb {
   public enum EnvelopeType {
     [pbr::OriginalName("ET_BUBBLE")] EtBubble = 0,
     [pbr::OriginalName("ET_INTIMATE_CEREMONY")] EtIntimateCeremony = 1,
-    [pbr::OriginalName("EtIc")] EtIc = 2,
     [pbr::OriginalName("UnprotectedRedEnvelope")] UnprotectedRedEnvelope = 3,
   }
 
@@ -409,7 +406,6 @@ namespace Pb {
     [pbr::OriginalName("FIT_None")] FitNone = 0,
     [pbr::OriginalName("FIT_Follow")] FitFollow = 1,
     [pbr::OriginalName("FIT_Friend")] FitFriend = 2,
-    [pbr::OriginalName("FriendIMType_None")] FriendIMType_None = 3,
   }
 
   public enum FriendOperSource {
@@ -421,7 +417,6 @@ namespace Pb {
     [pbr::OriginalName("ContributionDaily")] ContributionDaily = 5,
     [pbr::OriginalName("EmOperFromUserInfo")] EmOperFromUserInfo = 6,
     [pbr::OriginalName("FRIEND_OPER_SOURCE_NOBILITY")] FRIEND_OPER_SOURCE_NOBILITY = 7,
-    [pbr::OriginalName("FROM_IM_CONVERSATION")] FROM_IM_CONVERSATION = 8,
     [pbr::OriginalName("FSOURCE_CARD")] FSOURCE_CARD = 9,
     [pbr::OriginalName("FenverelBar")] FenverelBar = 10,
     [pbr::OriginalName("FriendOperSourceChatLine")] FriendOperSourceChatLine = 11,
@@ -470,11 +465,8 @@ namespace Pb {
     [pbr::OriginalName("FT_FOLLOW_FRIEND")] FtFollowFriend = 3,
     [pbr::OriginalName("FT_MYSELF")] FtMyself = 4,
     [pbr::OriginalName("FT_FANS")] FtFans = 5,
-    [pbr::OriginalName("Follower")] Follower = 6,
-    [pbr::OriginalName("FriendTypeBlock")] FriendTypeBlock = 7,
     [pbr::OriginalName("FriendTypeDeleted")] FriendTypeDeleted = 8,
     [pbr::OriginalName("FriendTypeEither")] FriendTypeEither = 9,
-    [pbr::OriginalName("FriendTypeFocus")] FriendTypeFocus = 10,
     [pbr::OriginalName("FriendTypeSecret")] FriendTypeSecret = 11,
     [pbr::OriginalName("ListnenerFriend")] ListnenerFriend = 12,
     [pbr::OriginalName("conceal")] conceal = 13,

@@ -131,8 +131,6 @@ namespace Pb {
     /// 付费的
     /// </summary>
     [pbr::OriginalName("HPLT_Pay")] HpltPay = 2,
-    [pbr::OriginalName("Gold")] Gold = 3,
-    [pbr::OriginalName("LikeByCoins")] LikeByCoins = 4,
   }
 
   /// <summary>头条pk具体的状态</summary>

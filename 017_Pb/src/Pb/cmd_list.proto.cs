@@ -46,11 +46,8 @@ namespace Pb {
     [pbr::OriginalName("GCStatus_Checking")] GcstatusChecking = 0,
     [pbr::OriginalName("GCStatus_Pass")] GcstatusPass = 1,
     [pbr::OriginalName("GCStatus_Refuse")] GcstatusRefuse = 2,
-    [pbr::OriginalName("CheckSuc")] CheckSuc = 3,
-    [pbr::OriginalName("Failed")] Failed = 4,
     [pbr::OriginalName("GcsOpen")] GcsOpen = 5,
     [pbr::OriginalName("GreetContentStatusGood")] GreetContentStatusGood = 6,
-    [pbr::OriginalName("Verifying")] Verifying = 7,
   }
 
   public enum GreetContentChecked {
@@ -155,8 +152,6 @@ namespace Pb {
     [pbr::OriginalName("ICID_Cancel")] IcidCancel = 4,
     [pbr::OriginalName("ICID_Compere_Cancel")] IcidCompereCancel = 5,
     [pbr::OriginalName("ICID_Compere_Be_Robbed")] IcidCompereBeRobbed = 6,
-    [pbr::OriginalName("IcinviteAccept")] IcinviteAccept = 7,
-    [pbr::OriginalName("IcinviteRefuse")] IcinviteRefuse = 8,
   }
 
   /// <summary>

@@ -187,8 +187,6 @@ namespace Pb {
     /// 贵族神启toast
     /// </summary>
     [pbr::OriginalName("GTT_NOBILITY_GOD")] GttNobilityGod = 3,
-    [pbr::OriginalName("DreamPlanetGiftToast")] DreamPlanetGiftToast = 4,
-    [pbr::OriginalName("NobilityGodGiftToast")] NobilityGodGiftToast = 5,
   }
 
   /// <summary>宝箱类型</summary>

@@ -78,13 +78,8 @@ namespace Pb {
     [pbr::OriginalName("Move")] Move = 5,
     [pbr::OriginalName("Add")] Add = 6,
     [pbr::OriginalName("Delete")] Delete = 7,
-    [pbr::OriginalName("Focus")] Focus = 8,
-    [pbr::OriginalName("OperAddBlacklist")] OperAddBlacklist = 9,
-    [pbr::OriginalName("OperFocus")] OperFocus = 10,
-    [pbr::OriginalName("OperRemoveBlacklist")] OperRemoveBlacklist = 11,
     [pbr::OriginalName("OperTypeAdd")] OperTypeAdd = 12,
     [pbr::OriginalName("OperTypeDel")] OperTypeDel = 13,
-    [pbr::OriginalName("OperUnfocus")] OperUnfocus = 14,
     [pbr::OriginalName("Remark")] Remark = 15,
     [pbr::OriginalName("Remove")] Remove = 16,
     [pbr::OriginalName("ReqFriend")] ReqFriend = 17,
@@ -146,7 +141,6 @@ namespace Pb {
     /// 任务置顶
     /// </summary>
     [pbr::OriginalName("OBTT_Top")] ObttTop = 3,
-    [pbr::OriginalName("Del")] Del = 4,
   }
 
   /// <summary>
@@ -178,7 +172,6 @@ namespace Pb {
     /// 完成演唱
     /// </summary>
     [pbr::OriginalName("OST_COMPLETE")] OstComplete = 5,
-    [pbr::OriginalName("Delete")] Delete = 6,
     [pbr::OriginalName("Stop")] Stop = 7,
   }
 
@@ -294,8 +287,6 @@ namespace Pb {
     /// 取消订单操作
     /// </summary>
     [pbr::OriginalName("Orpsa_Cancel")] OrpsaCancel = 2,
-    [pbr::OriginalName("AsCancel")] AsCancel = 3,
-    [pbr::OriginalName("AsOrder")] AsOrder = 4,
   }
 
   /// <summary>
@@ -452,24 +443,15 @@ namespace Pb {
     /// 订单结束
     /// </summary>
     [pbr::OriginalName("PTOS_FINISH")] PtosFinish = 6,
-    [pbr::OriginalName("Complete")] Complete = 7,
-    [pbr::OriginalName("DspMatching")] DspMatching = 8,
     [pbr::OriginalName("OosFailed")] OosFailed = 10,
     [pbr::OriginalName("OosNotRecv")] OosNotRecv = 11,
     [pbr::OriginalName("OosNotter")] OosNotter = 12,
     [pbr::OriginalName("OosRefunding")] OosRefunding = 13,
-    [pbr::OriginalName("OosUnderway")] OosUnderway = 14,
     [pbr::OriginalName("Orderbeingattended")] Orderbeingattended = 15,
-    [pbr::OriginalName("Orderinprogress")] Orderinprogress = 16,
     [pbr::OriginalName("Orderwaitinvitation")] Orderwaitinvitation = 17,
     [pbr::OriginalName("Pay")] Pay = 18,
-    [pbr::OriginalName("PtorderCanceled")] PtorderCanceled = 19,
-    [pbr::OriginalName("PtorderFinished")] PtorderFinished = 20,
-    [pbr::OriginalName("PtorderNew")] PtorderNew = 21,
-    [pbr::OriginalName("PtorderOvertime")] PtorderOvertime = 22,
     [pbr::OriginalName("PtorderRefunded")] PtorderRefunded = 23,
     [pbr::OriginalName("Refund")] Refund = 25,
-    [pbr::OriginalName("Timeout")] Timeout = 26,
   }
 
   /// <summary>
@@ -495,10 +477,6 @@ namespace Pb {
     [pbr::OriginalName("PTOT_GAME")] PtotGame = 3,
     [pbr::OriginalName("PtOrderGod")] PtOrderGod = 4,
     [pbr::OriginalName("PtOrderVoice")] PtOrderVoice = 5,
-    [pbr::OriginalName("PtTypeChart")] PtTypeChart = 6,
-    [pbr::OriginalName("PtTypeChat")] PtTypeChat = 7,
-    [pbr::OriginalName("PtTypeGame")] PtTypeGame = 8,
-    [pbr::OriginalName("PtTypeSing")] PtTypeSing = 9,
     [pbr::OriginalName("PtTypeSongBoard")] PtTypeSongBoard = 10,
   }
 
@@ -629,8 +607,6 @@ namespace Pb {
     [pbr::OriginalName("PNT_APAY")] PntApay = 3,
     [pbr::OriginalName("PNT_IAP")] PntIap = 4,
     [pbr::OriginalName("PNT_CMB")] PntCmb = 5,
-    [pbr::OriginalName("PayTypeAlipayScan")] PayTypeAlipayScan = 6,
-    [pbr::OriginalName("PayTypeWechat")] PayTypeWechat = 7,
   }
 
   public enum PcSongChorusButtonType {
@@ -709,7 +685,6 @@ namespace Pb {
     [pbr::OriginalName("IaAccepted")] IaAccepted = 6,
     [pbr::OriginalName("IaInvalidPatternChanged")] IaInvalidPatternChanged = 7,
     [pbr::OriginalName("IaRejectOnece")] IaRejectOnece = 8,
-    [pbr::OriginalName("Refuse")] Refuse = 9,
   }
 
   /// <summary>
@@ -720,7 +695,6 @@ namespace Pb {
     [pbr::OriginalName("PKIRT_ONCE_PERSON")] PkirtOncePerson = 1,
     [pbr::OriginalName("PKIRT_TODAY_PERSON")] PkirtTodayPerson = 2,
     [pbr::OriginalName("PKIRT_TODAY_FORBID")] PkirtTodayForbid = 3,
-    [pbr::OriginalName("PRTRejectOnce")] PRTRejectOnce = 4,
     [pbr::OriginalName("PRTShortcut")] PRTShortcut = 5,
   }
 
@@ -794,7 +768,6 @@ namespace Pb {
     [pbr::OriginalName("PKS_SECKILL")] PksSeckill = 1,
     [pbr::OriginalName("PKS_TAUNT")] PksTaunt = 2,
     [pbr::OriginalName("Skill001Win")] Skill001Win = 3,
-    [pbr::OriginalName("Skill002Taunt")] Skill002Taunt = 4,
   }
 
   /// <summary>

@@ -52,9 +52,7 @@ namespace Pb {
     /// 数值倒叙
     /// </summary>
     [pbr::OriginalName("HLGMLS_VALUE_DESC")] HlgmlsValueDesc = 3,
-    [pbr::OriginalName("CreatedTimeDesc")] CreatedTimeDesc = 4,
     [pbr::OriginalName("HighlightGiftMomentListSort_GIFT")] HighlightGiftMomentListSort_GIFT = 5,
-    [pbr::OriginalName("HighlightGiftMomentListSort_TIME")] HighlightGiftMomentListSort_TIME = 6,
   }
 
   /// <summary>礼物排行榜回溯周期</summary>
@@ -74,7 +72,6 @@ namespace Pb {
     [pbr::OriginalName("HLGSR_THREE_DAY")] HlgsrThreeDay = 3,
     [pbr::OriginalName("HLGSR_ALL")] HlgsrAll = 4,
     [pbr::OriginalName("HighlightGiftShowRange_ACHING")] HighlightGiftShowRange_ACHING = 5,
-    [pbr::OriginalName("HighlightGiftShowRange_ONE_MONTH")] HighlightGiftShowRange_ONE_MONTH = 6,
   }
 
   public enum HonourHeavenClassicType {

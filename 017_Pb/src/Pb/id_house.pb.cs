@@ -162,7 +162,6 @@ namespace Pb {
     [pbr::OriginalName("Finish")] Finish = 9,
     [pbr::OriginalName("ImVoiceCallStateConnected")] ImVoiceCallStateConnected = 10,
     [pbr::OriginalName("ImVoiceCallStateFinish")] ImVoiceCallStateFinish = 11,
-    [pbr::OriginalName("ImVoiceCallStateUserCancel")] ImVoiceCallStateUserCancel = 12,
     [pbr::OriginalName("Reject")] Reject = 13,
     [pbr::OriginalName("Waiting")] Waiting = 14,
   }
@@ -207,8 +206,6 @@ namespace Pb {
     /// （废弃）气泡，分享嗯糕房间
     /// </summary>
     [pbr::OriginalName("IMCT_NEON_VIDEO_INVITE")] ImctNeonVideoInvite = 36,
-    [pbr::OriginalName("CustomFamilyApplyReply")] CustomFamilyApplyReply = 37,
-    [pbr::OriginalName("CustomFamilyInviteReply")] CustomFamilyInviteReply = 38,
     /// <summary>
     /// ENUM：IMCT_CHORUS_NOTICE    # 发送一条可跳转到合唱详情页的 IM 消息	    {"chorus_key": "合唱key"}
     /// </summary>
@@ -515,7 +512,6 @@ namespace Pb {
     ///过期
     /// </summary>
     [pbr::OriginalName("IMRES_EXPIRED")] ImresExpired = 3,
-    [pbr::OriginalName("Received")] Received = 4,
   }
 
   /// <summary>
@@ -589,7 +585,6 @@ namespace Pb {
     ///我的页
     /// </summary>
     [pbr::OriginalName("IBS_WEB")] IbsWeb = 2,
-    [pbr::OriginalName("IntimateBoxRoom")] IntimateBoxRoom = 3,
   }
 
   /// <summary>
@@ -694,9 +689,7 @@ namespace Pb {
     [pbr::OriginalName("IMGS_TIMEOUT")] ImgsTimeout = 3,
     [pbr::OriginalName("IMGS_NOT_TIMEOUT")] ImgsNotTimeout = 4,
     [pbr::OriginalName("Completed")] Completed = 5,
-    [pbr::OriginalName("Expired")] Expired = 6,
     [pbr::OriginalName("IgsRefunded")] IgsRefunded = 8,
-    [pbr::OriginalName("IgsWaitReceive")] IgsWaitReceive = 9,
     [pbr::OriginalName("Sending")] Sending = 10,
   }
 

@@ -591,10 +591,6 @@ namespace Pb {
     [pbr::OriginalName("MEMBEROT_LEAVE")] MemberotLeave = 2,
     [pbr::OriginalName("MEMBEROT_KICK_OUT")] MemberotKickOut = 3,
     [pbr::OriginalName("MEMBEROT_CLEAN")] MemberotClean = 4,
-    [pbr::OriginalName("EXIT")] EXIT = 5,
-    [pbr::OriginalName("Exit")] Exit = 6,
-    [pbr::OriginalName("Kick")] Kick = 7,
-    [pbr::OriginalName("REMOVE_ALL")] REMOVE_ALL = 8,
   }
 
   /// <summary>上亲密榜取竞拍部分的几种请求类型</summary>

@@ -190,11 +190,6 @@ namespace PluginPb {
     /// <summary>群被解散</summary>
     /// </summary>
     [pbr::OriginalName("GLO_DISBAND")] GloDisband = 3,
-    [pbr::OriginalName("Dismiss")] Dismiss = 4,
-    [pbr::OriginalName("EKDissolvenGroup")] EKDissolvenGroup = 5,
-    [pbr::OriginalName("GlOpCloseGroup")] GlOpCloseGroup = 6,
-    [pbr::OriginalName("KickOut")] KickOut = 7,
-    [pbr::OriginalName("QuitSelf")] QuitSelf = 8,
   }
 
   /// <summary>
@@ -218,8 +213,6 @@ namespace PluginPb {
     /// </summary>
     [pbr::OriginalName("CGO_AllReject")] CgoAllReject = 3,
     [pbr::OriginalName("Clear")] Clear = 4,
-    [pbr::OriginalName("EKAgreeJoin")] EKAgreeJoin = 5,
-    [pbr::OriginalName("EKRefuseJoin")] EKRefuseJoin = 6,
   }
 
   /// <summary>
@@ -384,7 +377,6 @@ namespace PluginPb {
     /// <summary>查看置顶的群组</summary>
     /// </summary>
     [pbr::OriginalName("PGT_STORE")] PgtStore = 2,
-    [pbr::OriginalName("JoinGroup")] JoinGroup = 3,
     [pbr::OriginalName("My")] My = 4,
     [pbr::OriginalName("Mygroup")] Mygroup = 5,
     [pbr::OriginalName("View_love")] View_love = 6,

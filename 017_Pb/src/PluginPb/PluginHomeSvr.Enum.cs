@@ -935,7 +935,6 @@ namespace PluginPb {
     ///确认分享
     /// </summary>
     [pbr::OriginalName("TrendsOperType_IncrShareNum")] IncrShareNum = 10,
-    [pbr::OriginalName("TrendsOperDeleteComment")] TrendsOperDeleteComment = 11,
     [pbr::OriginalName("TrendsOperOnlyPublishComment")] TrendsOperOnlyPublishComment = 12,
     [pbr::OriginalName("TrendsOperOnlyUpdateLike")] TrendsOperOnlyUpdateLike = 13,
     [pbr::OriginalName("TrendsOperOnlyUpdateUnLike")] TrendsOperOnlyUpdateUnLike = 14,

@@ -34,10 +34,7 @@ namespace PluginPb {
     [pbr::OriginalName("MediaType_Audio")] Audio = 4,
     [pbr::OriginalName("Img")] Img = 5,
     [pbr::OriginalName("MediaImage")] MediaImage = 6,
-    [pbr::OriginalName("MtypeGif")] MtypeGif = 7,
     [pbr::OriginalName("MtypePicture")] MtypePicture = 8,
-    [pbr::OriginalName("MtypeVideo")] MtypeVideo = 9,
-    [pbr::OriginalName("MtypeVoice")] MtypeVoice = 10,
   }
 
   #endregion

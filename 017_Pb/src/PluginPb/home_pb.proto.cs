@@ -17,9 +17,6 @@ namespace PluginPb {
     [pbr::OriginalName("HMC_ClassifySexAll")] HmcClassifySexAll = 1,
     [pbr::OriginalName("HMC_ClassifyAllMale")] HmcClassifyAllMale = 2,
     [pbr::OriginalName("HMC_ClassifyAllFemale")] HmcClassifyAllFemale = 3,
-    [pbr::OriginalName("All")] All = 4,
-    [pbr::OriginalName("Boy")] Boy = 5,
-    [pbr::OriginalName("Girl")] Girl = 6,
     [pbr::OriginalName("HpCommunity")] HpCommunity = 7,
     [pbr::OriginalName("MobileRecommend")] MobileRecommend = 8,
     [pbr::OriginalName("Room")] Room = 9,
@@ -156,9 +153,6 @@ namespace PluginPb {
     /// </summary>
     [pbr::OriginalName("HDT_DataTypeMusicLibrary")] HdtDataTypeMusicLibrary = 33,
     [pbr::OriginalName("EmPhdtTrends")] EmPhdtTrends = 34,
-    [pbr::OriginalName("Room")] Room = 35,
-    [pbr::OriginalName("RoomData")] RoomData = 36,
-    [pbr::OriginalName("UserData")] UserData = 37,
   }
 
   /// <summary>

@@ -31,8 +31,6 @@ namespace TaldaTix {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
-    [pbr::OriginalName("DeviceTypePc")] DeviceTypePc = 131,
-    [pbr::OriginalName("Pc")] Pc = 132,
   }
 
   /// <summary>
@@ -59,10 +57,7 @@ namespace TaldaTix {
     [pbr::OriginalName("GPST_UnReady")] GpstUnReady = 1,
     [pbr::OriginalName("GPST_Ready")] GpstReady = 2,
     [pbr::OriginalName("GPST_Start")] GpstStart = 3,
-    [pbr::OriginalName("GmPlayerGaming")] GmPlayerGaming = 4,
-    [pbr::OriginalName("GmPlayerNone")] GmPlayerNone = 5,
     [pbr::OriginalName("GmPlayerOffline")] GmPlayerOffline = 6,
-    [pbr::OriginalName("GmPlayerPlaying")] GmPlayerPlaying = 7,
   }
 
   public enum GMRoomCmdId {
@@ -104,9 +99,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GRST_Playing")] GrstPlaying = 2,
     [pbr::OriginalName("GMroomStatusTypeNoGame")] GMroomStatusTypeNoGame = 3,
     [pbr::OriginalName("GmGamePk")] GmGamePk = 4,
-    [pbr::OriginalName("StatusGaming")] StatusGaming = 5,
-    [pbr::OriginalName("StatusNone")] StatusNone = 6,
-    [pbr::OriginalName("StatusReady")] StatusReady = 7,
   }
 
   public enum GMSexType {

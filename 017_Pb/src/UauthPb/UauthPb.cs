@@ -189,8 +189,6 @@ namespace UauthPb {
     [pbr::OriginalName("UPCT_AGENT")] UpctAgent = 253,
     [pbr::OriginalName("UPCT_MANUAL")] UpctManual = 254,
     [pbr::OriginalName("UPCT_DEVTEST")] UpctDevtest = 255,
-    [pbr::OriginalName("PayChannelAlipayH5")] PayChannelAlipayH5 = 256,
-    [pbr::OriginalName("PayChannelWeChatH5")] PayChannelWeChatH5 = 257,
   }
 
   /// <summary>

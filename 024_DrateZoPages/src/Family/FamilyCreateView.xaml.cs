@@ -137,7 +137,7 @@ namespace DrateZo.Pages.Family
                 EventBus.Publish(new EventIM.FamilyListRefreshEvent());
                 await Task.Delay(2000);
 
-                EventBus.Publish(new EnterFamilyVirtualRoomEvent(res.Response.VirtualRoomId, false, true, Pb.EnterVirtualRoomWay.EvrwMyhome));
+                EventBus.Publish(new EnterFamilyVirtualRoomEvent(res.Response.VirtualRoomId, false, true, Pb.EnterVirtualRoomWay.EvrwHouseMySpace));
                 Close();
             }
             else

@@ -357,7 +357,7 @@ namespace DrateZo.Pages.ImModule
                 }
             }
             bool isFriend = SC.Get<IIMService>().getIMSession().isFriend(message.Conv.conv_id);
-            if (LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PT_INVISIBLE) && !isFriend)
+            if (LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskOnline) && !isFriend)
                 notify = false;
             SessionShowType showType = message.Conv.LastMessage?.Message.CloudCustomData?.session_show_type ?? SessionShowType.SessionShowTypeNone;
             if (!isFriend)
@@ -567,7 +567,7 @@ namespace DrateZo.Pages.ImModule
 
         public async void Handle(EventIM.SendFollowImEvent msg)
         {
-            if (msg == null || msg.FriendIMType == FriendIMType.FriendIMType_None || msg.ToPlayerId <= 0L) return;
+            if (msg == null || msg.FriendIMType == FriendIMType.FitNone || msg.ToPlayerId <= 0L) return;
             Log.L.info(this, "SendFollowImEvent");
 
             var conversation = await LibCore.Service.SC.Get<IIMService>().GetTIMService().GetConversation(msg.ToPlayerId.ToString(), 50);

@@ -421,11 +421,11 @@ namespace DrateZo.Pages.MainPanelModule {
         {
             switch (message.Data.Id)
             {
-                case (int) UserBehaviorsType.MouseMove :
+                case (int) UserBehaviorsType.UbtPcOperationMouse :
                     _bMouse = true;
                     _lMouse = message.Data.Time;
                     break;
-                case (int) UserBehaviorsType.Keyboard :
+                case (int) UserBehaviorsType.UbtPcOperationKeyboard :
                     _bKey = true;
                     _lKey = message.Data.Time;
                     break;
@@ -452,13 +452,13 @@ namespace DrateZo.Pages.MainPanelModule {
 
             if (_bMouse)
             {
-                SendUserOperationToSev(UserBehaviorsType.MouseMove);
+                SendUserOperationToSev(UserBehaviorsType.UbtPcOperationMouse);
                 _bMouse = false;
             }
 
             if (_bKey)
             {
-                SendUserOperationToSev(UserBehaviorsType.Keyboard);
+                SendUserOperationToSev(UserBehaviorsType.UbtPcOperationKeyboard);
                 _bKey = false;
             }
 
@@ -606,10 +606,10 @@ namespace DrateZo.Pages.MainPanelModule {
 			req.BehaviorsType = key;
 			switch (key)
 			{
-				case UserBehaviorsType.MouseMove:
+				case UserBehaviorsType.UbtPcOperationMouse:
 					req.Timestamp = _lMouse;
 					break;
-				case UserBehaviorsType.Keyboard:
+				case UserBehaviorsType.UbtPcOperationKeyboard:
 					req.Timestamp = _lKey;
 					break;
 				case UserBehaviorsType.Activate:

@@ -388,7 +388,7 @@ namespace DrateZo.Pages.NewPlayTogether
             else
             {
                 // 调用开黑接口
-                UserBean userInfo = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(Data.PlayerId, Pb.RequestSourceType.REQUEST_SOURCE_NONE);
+                UserBean userInfo = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(Data.PlayerId, Pb.RequestSourceType.RstZero);
                 // If the profile query returns null, the dialog stays open and only the button is
                 // re-enabled.
                 if (userInfo != null)

@@ -76,7 +76,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 {
                     var playRoomChangeInfo = new Pb.AuditInfo
                     {
-                        Type = Pb.AuditInfoType.InfoTypeRoomName,
+                        Type = Pb.AuditInfoType.AitVirtualRoomName,
                         Msg = txtMain.Text.Trim(),
                     };
 

@@ -73,7 +73,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 {
                     var playRoomChangeInfo = new Pb.AuditInfo
                     {
-                        Type = Pb.AuditInfoType.InfoTypeNotice,
+                        Type = Pb.AuditInfoType.AitVirtualRoomNotice,
                         Msg = txtMain.Text.Trim(),
                     };
 

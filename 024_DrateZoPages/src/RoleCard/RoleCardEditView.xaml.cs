@@ -523,7 +523,7 @@ namespace DrateZo.Pages.RoleCard
         {
             if (!string.IsNullOrEmpty(url) && sec > 0)
             {
-                var pass = await ToAudit(new List<string>() { url }, Pb.AuditType.AtAudio, Pb.AuditChannelCode.AcChannelVoice);
+                var pass = await ToAudit(new List<string>() { url }, Pb.AuditType.AtypeVoice, Pb.AuditChannelCode.AcChannelVoice);
 
                 if (pass)
                 {

@@ -147,7 +147,7 @@ namespace DrateZo.Pages.UpgradeModule
                 Log.L.info("Upgrade: FilterPass BroadcastPolicy invalid PolicyId");
                 return true;
             }
-            if (policy.DeviceType != UpgradePb.DeviceType.Pc)
+            if (policy.DeviceType != UpgradePb.DeviceType.DtWindowsPc)
             {
                 Log.L.info($"Upgrade: FilterPass BroadcastPolicy device type not match. devtype={policy.DeviceType}");
                 return true;

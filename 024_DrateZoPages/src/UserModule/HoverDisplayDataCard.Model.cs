@@ -219,7 +219,7 @@ namespace DrateZo.Pages.UserModule
             HightQVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(User.Flag, 35) ? Visibility.Visible : Visibility.Collapsed;
             SingerVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(User.Flag, 36) ? Visibility.Visible : Visibility.Collapsed;
 
-            IsShowCarTask = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OtDyCardTaskRecord].Value;
+            IsShowCarTask = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CardTask].Value;
         }
 
         private async Task SortCardTaskListAsync()

@@ -760,7 +760,7 @@ namespace DrateZo.Pages.UserModule
                                 string dynamicImg = "";
                                 string levelName = "";
                                 
-                                if (genieInfo.AttireType == Pb.GenieItemType.ItemAvatar && genieInfo.AvatarConf != null)
+                                if (genieInfo.AttireType == Pb.GenieItemType.GatAvatar && genieInfo.AvatarConf != null)
                                 {
                                     if (genieInfo.AvatarConf.ColorConf.Count > 0)
                                         picUrl = ServiceApi.Utils.PathData.GetWebPicUrl(genieInfo.AvatarConf.ColorConf[0].StaticImgUrl) ?? "";

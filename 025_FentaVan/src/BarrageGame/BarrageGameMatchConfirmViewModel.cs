@@ -150,8 +150,8 @@ namespace FentaVan.BarrageGame
             ChairIconSex = Chair.Chair.Player != null ? Chair.Chair.Player.Sex : chairs.getChair(0).Chair.Player.Sex;
             TheOtherIconUrl = PathData.getHeadImgUrl(GameMatchConfirmData.TheOtherIcon, 4);
             IsShowButton = true;
-            IsWaitingOtherConfirmIconTip = GameMatchConfirmData.TheOtherStatus != GameMatchConfirmStatus.Accept;
-            IsShowOtherConfirmingTip = GameMatchConfirmData.SelfStatus == GameMatchConfirmStatus.Accept && GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.Waiting;
+            IsWaitingOtherConfirmIconTip = GameMatchConfirmData.TheOtherStatus != GameMatchConfirmStatus.GmcsAgree;
+            IsShowOtherConfirmingTip = GameMatchConfirmData.SelfStatus == GameMatchConfirmStatus.GmcsAgree && GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.GmcsNone;
             StartTime();
             GameId = gameId;
             DongChaEventReporterService.ReportFenverelEvent("cl_danmu_game_popup_show", new Dictionary<string, object>() {
@@ -202,14 +202,14 @@ namespace FentaVan.BarrageGame
                 {"record", "2" },
                  {"user_id",MasterProfile.Id.ToString() },
         }, true);
-            var error = await BarrageGameService.AccectGameMatchAsync(GameMatchConfirmData.SessionId, GameMatchConfirmStatus.Accept);
+            var error = await BarrageGameService.AccectGameMatchAsync(GameMatchConfirmData.SessionId, GameMatchConfirmStatus.GmcsAgree);
             if (error != default(NetworkError))
             {
                 MzToastViewModel.Show(error.ErrorMsg, 3000);
                 return;
             }
             IsShowButton = false;
-            IsShowOtherConfirmingTip = GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.Waiting;
+            IsShowOtherConfirmingTip = GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.GmcsNone;
         }
         protected override void OnClose()
         {
@@ -224,19 +224,19 @@ namespace FentaVan.BarrageGame
                 StopTime();
                 RequestClose();
             }
-            if (message.SelfStatus == GameMatchConfirmStatus.Accept && message.TheOtherStatus == GameMatchConfirmStatus.Accept)
+            if (message.SelfStatus == GameMatchConfirmStatus.GmcsAgree && message.TheOtherStatus == GameMatchConfirmStatus.GmcsAgree)
             {
                 StopTime();
                 RequestClose();
             }
-            if (message.TheOtherStatus == GameMatchConfirmStatus.Accept)
+            if (message.TheOtherStatus == GameMatchConfirmStatus.GmcsAgree)
             {
                 IsWaitingOtherConfirmIconTip = false;
             }
-            if (message.SelfStatus == GameMatchConfirmStatus.Accept)
+            if (message.SelfStatus == GameMatchConfirmStatus.GmcsAgree)
             {
                 IsShowButton = false;
-                IsShowOtherConfirmingTip = GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.Waiting;
+                IsShowOtherConfirmingTip = GameMatchConfirmData.TheOtherStatus == GameMatchConfirmStatus.GmcsNone;
             }
         }
 

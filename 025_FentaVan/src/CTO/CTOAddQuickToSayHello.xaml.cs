@@ -207,7 +207,7 @@ namespace FentaVan.CTO
                         bean.Data = new CTOGreetContent();
                         bean.Data.Id = item.Id;
                         bean.Data.Content = item.Content;
-                        bean.Data.GreetContentType = CTOGreetContentType.GreetTypeNormal;
+                        bean.Data.GreetContentType = CTOGreetContentType.CtogctypeText;
                         bean.ShowSelBtn = LostContents != 0;
                         ContentsList.Add(bean);
                     }
@@ -221,7 +221,7 @@ namespace FentaVan.CTO
                         bean.Data.Id = item.Id;
                         bean.Data.VoiceUrl = item.Url;
                         bean.ShowSelBtn = LostVoice != 0;
-                        bean.Data.GreetContentType = CTOGreetContentType.GreetTypeVoice;
+                        bean.Data.GreetContentType = CTOGreetContentType.CtogctypeVoice;
                         int duration = 0;
                         // Addon carries the voice duration; a non-numeric value shows as 0.
                         int.TryParse(item.Addon, out duration);
@@ -361,7 +361,7 @@ namespace FentaVan.CTO
                 CTOGreetContentBean m = b.DataContext as CTOGreetContentBean;
                 if (m != null)
                 {
-                    if (m.Data.GreetContentType == CTOGreetContentType.GreetTypeVoice)
+                    if (m.Data.GreetContentType == CTOGreetContentType.CtogctypeVoice)
                     {
                         int selVoice = 0;
                         foreach (var item in VoiceList)

@@ -157,7 +157,7 @@ namespace FentaVan.CTO
         {
             var result = await new CTOMsgList(new CTOMsgListReq()
             {
-                MsgType = CTOMsgType.ActivityMengxinTasklist
+                MsgType = CTOMsgType.CtomtFromMengXin
             }).Execute<CTOMsgListRes>();
             if (result.IsSuccess)
             {

@@ -144,10 +144,10 @@ namespace FentaVan.CTO
                         msg.IsHot = true;
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 今日连续爆单×{item.Val}</font> <font color=\"#FFDE79\">🎉🎉</font>";
                         break;
-                    case CTOMsgType.ActivityMengxinTasklist:
+                    case CTOMsgType.CtomtFromMengXin:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 通过萌新大厅收到</font> <font color=\"#FFFFDE79\">收益</font>";
                         break;
-                    case CTOMsgType.ActivityYouzhiTasklist:
+                    case CTOMsgType.CtomtFromYouZhi:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 通过优质大厅收到</font> <font color=\"#FFFFDE79\">收益</font>";
                         break;
                 }

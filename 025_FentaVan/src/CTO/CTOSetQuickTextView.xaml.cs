@@ -382,7 +382,7 @@ namespace FentaVan.CTO
                 var data = button.DataContext as ServiceApi.CTO.CTOGreetContentBean;
                 if (data != null)
                 {
-                    var msgbox = MzMessageBoxEx.ShowDialog(data.Data.GreetContentType == CTOGreetContentType.CtogreetText ? "确定删除该快捷文字？" : "确定删除该快捷语音？", "提示", ButtonStyle.Ok, ButtonStyle.Cancle);
+                    var msgbox = MzMessageBoxEx.ShowDialog(data.Data.GreetContentType == CTOGreetContentType.CtogctypeText ? "确定删除该快捷文字？" : "确定删除该快捷语音？", "提示", ButtonStyle.Ok, ButtonStyle.Cancle);
                     if (msgbox == true)
                     {
                         DelQuick(data.Data.Id);
@@ -439,7 +439,7 @@ namespace FentaVan.CTO
         public async Task<bool> AddVoice(string text, int time = 0)
         {
             // This returns true even when the request fails. A failure is only shown as a toast.
-            var res = await new AddCTOGreetContent(new AddCTOGreetContentReq() { VoiceDuration = time, Content = text, GreetContentType = CTOGreetContentType.CtogreetVoice }).Execute<AddCTOGreetContentRes>();
+            var res = await new AddCTOGreetContent(new AddCTOGreetContentReq() { VoiceDuration = time, Content = text, GreetContentType = CTOGreetContentType.CtogctypeVoice }).Execute<AddCTOGreetContentRes>();
             if (res.IsSuccess)
             {
                 await InitData();
@@ -457,7 +457,7 @@ namespace FentaVan.CTO
         public async void AddText(string text, long id = 0)
         {
             // Edits pass the existing Id; new rows pass 0.
-            var res = await new AddCTOGreetContent(new AddCTOGreetContentReq() { Id = id, Content = text, GreetContentType = CTOGreetContentType.CtogreetText }).Execute<AddCTOGreetContentRes>();
+            var res = await new AddCTOGreetContent(new AddCTOGreetContentReq() { Id = id, Content = text, GreetContentType = CTOGreetContentType.CtogctypeText }).Execute<AddCTOGreetContentRes>();
             if (res.IsSuccess)
             {
                 InitData();
@@ -827,7 +827,7 @@ namespace FentaVan.CTO
             UpSortQuickText();
             // SelVoiceTemp is non-null here, because ShowUseBtn only becomes true after a checkbox
             // sets it. The window closes whether or not the mark succeeds.
-            var res = await new MarkCTOGreetContent(new MarkCTOGreetContentReq() { Id = SelVoiceTemp.Data.Id, GreetContentType = CTOGreetContentType.CtogreetVoice }).Execute<MarkCTOGreetContentRes>();
+            var res = await new MarkCTOGreetContent(new MarkCTOGreetContentReq() { Id = SelVoiceTemp.Data.Id, GreetContentType = CTOGreetContentType.CtogctypeVoice }).Execute<MarkCTOGreetContentRes>();
             if (res.IsSuccess)
             {
                 SelVoice = SelVoiceTemp;

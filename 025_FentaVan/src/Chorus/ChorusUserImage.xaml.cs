@@ -62,7 +62,7 @@ namespace FentaVan.Chorus
                 var appSession = SC.Get<IAppService>().GetAppSession();
                 // Both the mask info and the switch must be present, otherwise the real name is
                 // kept.
-                if (player.RoomNobilityInfoBean?.MaskInfo != null && appSession.GetAppInfo().OnOffList[Pb.OnOffType.NoblePlayer].Value)
+                if (player.RoomNobilityInfoBean?.MaskInfo != null && appSession.GetAppInfo().OnOffList[Pb.OnOffType.SHOW_NOBILITY_MASK].Value)
                 {
                     name = player.RoomNobilityInfoBean.MaskInfo.MaskName;
                 }
@@ -149,7 +149,7 @@ namespace FentaVan.Chorus
         {
             InitializeComponent();
             // Read once at construction; later changes to the switch are not picked up here.
-            NobilityOnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.NoblePlayer].Value;
+            NobilityOnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.SHOW_NOBILITY_MASK].Value;
 
         }
 

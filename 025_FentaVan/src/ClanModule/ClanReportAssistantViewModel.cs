@@ -228,7 +228,7 @@ namespace FentaVan.ClanModule
             IsPresenter = false;
             var chair = CompereChair.Chair?.Player;
             if (chair != null && chair.Is_presenter && chair.PlayerId == Master.Id
-                || RoomBaseInfo.AdminType == Pb.RoomAdminType.RoomAdminSuperAdmin
+                || RoomBaseInfo.AdminType == Pb.RoomAdminType.RatSuperAdmin
                 || RoomBaseInfo.AdminType == Pb.RoomAdminType.RoomAdminChairman)
             {
                 IsPresenter = true;

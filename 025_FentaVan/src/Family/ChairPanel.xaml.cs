@@ -514,7 +514,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null)
             {
-                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsUnlock : VirtualRoomChairStatus.VrcsLock;
+                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsOpen : VirtualRoomChairStatus.VrcsLock;
                 var result = await VirtualRoomService.VirtualRoomChairStatus(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.ChairId, status);
                 if (!result.IsSuccess)
                 {

@@ -745,7 +745,7 @@ namespace FentaVan.Family
                 !string.IsNullOrEmpty(Data.GiftAnimation.VirtualRoomId))
             {
                 EventBus.Publish(new EnterFamilyVirtualRoomEvent(Data.GiftAnimation.VirtualRoomId,
-                    false, false, Pb.EnterVirtualRoomWay.EnterVirtualWayGiftBroadcast));
+                    false, false, Pb.EnterVirtualRoomWay.EvrwRoomGiftBroadcast));
                 return;
             }
 
@@ -755,7 +755,7 @@ namespace FentaVan.Family
                 {
                     EventBus.Publish(new EnterVirtualRoomEvent(Data.GiftAnimation.VirtualRoomId,
                         Data.GiftAnimation.VirtualRoomPattern, false,
-                        Pb.EnterVirtualRoomWay.EnterVirtualWayGiftBroadcast));
+                        Pb.EnterVirtualRoomWay.EvrwRoomGiftBroadcast));
                 }
                 else
                 {

@@ -19,24 +19,24 @@ namespace FentaVan.FirstCP
 
                 if (chatMsg != null)
                 {
-                    if (chatMsg.CpMsgType == CPChatPublicScreenMsgType.MsgInteraction && chatMsg.SubType == CPChatPSInteractionSubType.PokeLover)
+                    if (chatMsg.CpMsgType == CPChatPublicScreenMsgType.ChatCpcpstInteraction && chatMsg.SubType == CPChatPSInteractionSubType.ChatLoverPoke)
                     {
                         return element.FindResource("CustomLoverPokeTemplate") as DataTemplate;
                     }
                   
                     switch (chatMsg.MsgType)
                     {
-                        case CPChatPublicScreenMsgType.MsgTopic:
+                        case CPChatPublicScreenMsgType.ChatCpcpstTopic:
                             {
                                 return element.FindResource("TopicTemplate") as DataTemplate;
                             }
-                        case CPChatPublicScreenMsgType.MsgChat:
+                        case CPChatPublicScreenMsgType.ChatCpcpstNormal:
                             {
                                 return element.FindResource("ChatTemplate") as DataTemplate;
                             }
-                        case CPChatPublicScreenMsgType.MsgInteraction:
+                        case CPChatPublicScreenMsgType.ChatCpcpstInteraction:
                             {
-                                if (chatMsg.SubType == CPChatPSInteractionSubType.FollowUser)
+                                if (chatMsg.SubType == CPChatPSInteractionSubType.ChatCpcpsistFocus)
                                 {
                                     return element.FindResource("InteractionFollowTemplate") as DataTemplate;
                                 }

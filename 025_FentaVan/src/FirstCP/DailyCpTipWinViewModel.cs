@@ -118,7 +118,7 @@ namespace FentaVan.FirstCP
             }
             LibCore.EventBus.Subscribe(this);
             Data = data;
-            if (Data.DailyType == ChatMatchDailyType.DailyCp)//一日cp类型
+            if (Data.DailyType == ChatMatchDailyType.ChatMdtCp)//一日cp类型
             {
                 this.Icon = PathData.getHeadImgUrl(Data.MatchCp.Sponsor.Icon, 2, SexType.Male);
             }
@@ -176,7 +176,7 @@ namespace FentaVan.FirstCP
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show((string)"抢单成功！", 3000);
                 long UserID = 0;
-                if(res.Response.DailyType == ChatMatchDailyType.DailyCp)
+                if(res.Response.DailyType == ChatMatchDailyType.ChatMdtCp)
                 {
                     UserID = res.Response.MatchCp.Sponsor.Id;
                 }
@@ -216,7 +216,7 @@ namespace FentaVan.FirstCP
         public void OnBtnNoTip()
         {
             string stip = "今日不在接收推送";
-            if (Data.DailyType == ChatMatchDailyType.DailyCp)
+            if (Data.DailyType == ChatMatchDailyType.ChatMdtCp)
             {
                 stip = "今日不再接收一日CP信息";
             }

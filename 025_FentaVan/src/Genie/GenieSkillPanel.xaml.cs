@@ -116,7 +116,7 @@ namespace FentaVan.Genie
             var req = new GenieAvatarTurnReq
             {
                 Status = Data.Chair.Player.GenieInfo.IsTurn ?
-                AvatarTurnStatus.Normal : AvatarTurnStatus.AtsTurn
+                AvatarTurnStatus.AtsDefault : AvatarTurnStatus.AtsTurn
             };
             var res = await new GenieAvatarTurn(req).Execute<GenieAvatarTurnRes>();
             if (!res.IsSuccess)
@@ -176,7 +176,7 @@ namespace FentaVan.Genie
         private async void UseSkill(GenieSkillItem skill)
         {
             // Skills are blocked in this room pattern before any request is sent.
-            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.XiangQinMode)
+            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NrpBlindDate)
             {
                 var tips = "相亲模式下暂无法使用幻化技能，敬请期待";
                 MzToastViewModel.Show(tips, duration: 3000);

@@ -536,7 +536,7 @@ namespace FentaVan.GiftModule
 			{
 				return;
 			}
-			NetworkError setEffectRes = await SC.Get<IEffectService>().SetEffect(SelectEffect.Id, SelectEffect.Is_use ? EffectUseType.EffectUseOff : EffectUseType.EffectUseOn);
+			NetworkError setEffectRes = await SC.Get<IEffectService>().SetEffect(SelectEffect.Id, SelectEffect.Is_use ? EffectUseType.EutUnequip : EffectUseType.EutEquip);
 			if (setEffectRes != null)
 			{
 				CustomToast.MzToastViewModel.Show(setEffectRes.ErrorMsg, 3000);

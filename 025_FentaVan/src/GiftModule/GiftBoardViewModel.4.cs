@@ -224,7 +224,7 @@ namespace FentaVan.GiftModule
 			}
 			Log.L.info(this, "start send gift done");
 			GiftPresentRes res = result.IsSuccess ? result.Response : null;
-			if (res != null && res.ToastData?.ToastType == GiftToastType.DreamPlanetGiftToast)
+			if (res != null && res.ToastData?.ToastType == GiftToastType.GttDreamPlanet)
 			{
 				DreamPlanetGiftToastData toastData = DreamPlanetGiftToastData.Parser.ParseFrom(result.Response.ToastData.ExtraData);
 				if (!string.IsNullOrEmpty(toastData.BtnRoute))
@@ -244,7 +244,7 @@ namespace FentaVan.GiftModule
 					}
 				}
 			}
-			else if (res != null && res.ToastData?.ToastType == GiftToastType.NobilityGodGiftToast)
+			else if (res != null && res.ToastData?.ToastType == GiftToastType.GttNobilityGod)
 			{
 				NobilityGodGiftToastData data = NobilityGodGiftToastData.Parser.ParseFrom(result.Response.ToastData.ExtraData);
 				FentaVan.GiftModule.NobilityGod.NobilityGodGiftNotificationModel notificationModel = new FentaVan.GiftModule.NobilityGod.NobilityGodGiftNotificationModel();

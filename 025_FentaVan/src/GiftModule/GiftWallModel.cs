@@ -375,7 +375,7 @@ namespace FentaVan.GiftModule
             // Re-entry guard: a call made while a request is pending returns at once, and nothing
             // runs while the week gift wall switch is off. The flag is cleared on failure and
             // after the lit list is rebuilt, so a later call can load again.
-            if (isWeekInitData || !OnOffSet[OnOffType.OnOffTypeWeekGiftWall].Value) { return; }
+            if (isWeekInitData || !OnOffSet[OnOffType.WeekGiftWallOnOff].Value) { return; }
             isWeekInitData = true;
             var res = await new WeekGiftWall(new WeekGiftWallReq() { PlayerId = PlayerId }).Execute<WeekGiftWallRes>();
             if (!res.IsSuccess)
@@ -569,7 +569,7 @@ namespace FentaVan.GiftModule
             // IsMaster compares against the local field, which the constructor has already set
             // through PlayerId.
             IsMaster = playerId == Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-            IsShowTab = OnOffSet[OnOffType.OnOffTypeWeekGiftWall].Value;
+            IsShowTab = OnOffSet[OnOffType.WeekGiftWallOnOff].Value;
             IsShowAllGift = !IsShowTab;
             InitWeekGiftAsync();
             InitAllGiftAsync();

@@ -390,7 +390,7 @@ namespace FentaVan.MobaGameControl
             // recorded as being in this team and may leave.
             if (playerId == master.Id)
             {
-                if (type == TeamMemberType.TeamCaptain)
+                if (type == TeamMemberType.TeamMtLeader)
                 {
                     SetBtnStartText("发车");
                     IsStartEnable = true;
@@ -449,7 +449,7 @@ namespace FentaVan.MobaGameControl
                     var member = new MobaItemMember
                     {
                         PlayerId = item.PlayerId,
-                        IsCaptain = item.Type == TeamMemberType.TeamCaptain,
+                        IsCaptain = item.Type == TeamMemberType.TeamMtLeader,
                         MemberName = item.PlayerName,
                         HeadIcon = PathData.getHeadImgUrl(item.PlayerIcon),
                         IsSeat = false
@@ -485,7 +485,7 @@ namespace FentaVan.MobaGameControl
                     MzToastViewModel.Show($"你已成功加入{message.Team.TeamInfo.Number}车队",3*1000);
                     SetMemberInfo(message.Team);
                     break;
-                case MobaTeamStatus.BeLeader:
+                case MobaTeamStatus.MobatsLeader:
                     //变为队长
                     BeLeader(message);
                     SetMemberInfo(message.Team);
@@ -520,20 +520,20 @@ namespace FentaVan.MobaGameControl
                         SetMemberInfo(message.Team);
                     }
                     break;
-                case MobaTeamStatus.Kicked:
+                case MobaTeamStatus.MobatsKickOut:
                     // Kicked and Exit show their dialog without checking the team id. Confirming
                     // sends a SyncOpt so the matching dialog can be closed wherever it is open.
                     means = new MzMessageBoxViewModel.Builder("你已被请出车队")
                         .Title("下车提示").ButtomType(MessageBoxButton.OK).ConfirmAction(() =>
                         {
-                            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.Kick };
+                            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.SoptMobaTeamKickOut };
                             SC.Get<IMobaGameService>().SyncPlayerOpt(opt);
                         }).build();
-                    key = $"{SyncOptType.Kick}{message.Id}";
+                    key = $"{SyncOptType.SoptMobaTeamKickOut}{message.Id}";
                     SeWindowtDictionary(key, means);
                     means.ShowWindow();
                     break;
-                case MobaTeamStatus.Exit:
+                case MobaTeamStatus.MobatsLeave:
                     means = new MzMessageBoxViewModel.Builder("你的车队已被解散")
                         .Title("下车提示").ButtomType(MessageBoxButton.OK).ConfirmAction(() =>
                         {
@@ -575,7 +575,7 @@ namespace FentaVan.MobaGameControl
         /// <param name="message"></param>
         void BeLeader(MobaTeamChange message)
         {
-            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.BeLeader };
+            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.SoptMobaTeamLeader };
 
             // The prompt is only shown to the user who is now the leader. Confirm and cancel both
             // send the BeLeader sync, and confirm also opens the team editor with the current
@@ -596,7 +596,7 @@ namespace FentaVan.MobaGameControl
                     })
                     .build();
 
-                var key = $"{SyncOptType.BeLeader}{message.Id}";
+                var key = $"{SyncOptType.SoptMobaTeamLeader}{message.Id}";
                 SeWindowtDictionary(key, means);
 
                 means.ShowWindow();

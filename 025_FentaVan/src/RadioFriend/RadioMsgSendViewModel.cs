@@ -28,10 +28,10 @@ namespace FentaVan.RadioFriend
         Stylet.IHandle<RadioHeadPushEvent>, Stylet.IHandle<BroadcastWealthLevel>, Stylet.IHandle<BroadcastCharmLevel>
     {
         // Header visibility
-        public ValueModel isHeadShow => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OnoffRobHeadline];
+        public ValueModel isHeadShow => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.HeadLine];
 
         // Send visibility
-        public ValueModel isSendJump => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OnoffJumpHeadline];
+        public ValueModel isSendJump => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.HEADLINE_JUMP];
         public MasterProfile MasterProfile => SC.Get<IUserService>().getUserSession().GetMasterProfile();
 
         private bool isWorld;
@@ -351,7 +351,7 @@ namespace FentaVan.RadioFriend
         //header and send 
         public void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == Pb.OnOffType.OnoffRobHeadline || message.OnOffType == Pb.OnOffType.OnoffJumpHeadline)
+            if (message.OnOffType == Pb.OnOffType.HeadLine || message.OnOffType == Pb.OnOffType.HEADLINE_JUMP)
             {
                 NotifyOfPropertyChange("isShowBtn");
             }

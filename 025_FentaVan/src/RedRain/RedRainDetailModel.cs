@@ -29,7 +29,7 @@ namespace FentaVan.RedRain
             RedRainCfgResource = RedRainCfg.Instance.GetRedRainCfgResource(confId);
             // Shows the empty state for no message or no awards, or when every award is None. Here
             // all entries are checked, not just the first.
-            if (message?.Awards == null || message?.Awards.Count == 0 || message.Awards.All(t=>t.RewardType == RedEnvelopeRainAwardType.RedEnvelopeRainNone))
+            if (message?.Awards == null || message?.Awards.Count == 0 || message.Awards.All(t=>t.RewardType == RedEnvelopeRainAwardType.ReratEmptyAward))
             {
                 IsEmpty = true;
                 return;

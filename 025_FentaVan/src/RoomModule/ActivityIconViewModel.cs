@@ -258,7 +258,7 @@ namespace FentaVan.RoomModule
             RoomSubInfoBean auctionGiftInfo = null;
             lock (RoomSubInfoBeans)
             {
-                auctionGiftInfo = RoomSubInfoBeans.FirstOrDefault(x => x.ActType == Pb.SubInfoActivityType.TypeAuctionGift);
+                auctionGiftInfo = RoomSubInfoBeans.FirstOrDefault(x => x.ActType == Pb.SubInfoActivityType.SbiatAuctionGift);
             }
 
             if (auctionGiftInfo?.AuctionGiftInfo != null)
@@ -538,7 +538,7 @@ namespace FentaVan.RoomModule
 
             lock (RoomSubInfoBeans)
             {
-                auctionGiftInfo = RoomSubInfoBeans.FirstOrDefault(x => x.ActType == Pb.SubInfoActivityType.TypeAuctionGift);
+                auctionGiftInfo = RoomSubInfoBeans.FirstOrDefault(x => x.ActType == Pb.SubInfoActivityType.SbiatAuctionGift);
             }
 
             if (auctionGiftInfo?.AuctionGiftInfo != null)

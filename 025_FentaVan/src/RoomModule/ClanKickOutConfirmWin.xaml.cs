@@ -52,7 +52,7 @@ namespace FentaVan.RoomModule
                 //服务端没有配置, 自定义时长30分钟
                 var item = new Pb.TelremexKickOutRoomCfg();
                 item.ExpiredTime = 30;
-                item.UnitTime = Pb.TelremexKickOutRoomType.On_Minute;
+                item.UnitTime = Pb.TelremexKickOutRoomType.XkortMinute;
                 cboTime.Items.Add(new ComboBoxItem()
                 {
                     Content = ConvertText(item),
@@ -92,13 +92,13 @@ namespace FentaVan.RoomModule
                 case Pb.TelremexKickOutRoomType.XkortSecond: //秒
                     itemtext = item.ExpiredTime.ToString() + "秒";
                     break;
-                case Pb.TelremexKickOutRoomType.On_Minute: //分钟
+                case Pb.TelremexKickOutRoomType.XkortMinute: //分钟
                     itemtext = item.ExpiredTime.ToString() + "分钟";
                     break;
-                case Pb.TelremexKickOutRoomType.On_Hour: //小时
+                case Pb.TelremexKickOutRoomType.XkortHour: //小时
                     itemtext = item.ExpiredTime.ToString() + "小时";
                     break;
-                case Pb.TelremexKickOutRoomType.On_Day: //天
+                case Pb.TelremexKickOutRoomType.XkortDay: //天
                     itemtext = item.ExpiredTime.ToString() + "天";
                     break;
             }

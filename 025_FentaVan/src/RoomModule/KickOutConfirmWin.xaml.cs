@@ -34,7 +34,7 @@ namespace FentaVan.RoomModule
                 var item = new Pb.TelremexKickOutRoomCfg 
                 { 
                     ExpiredTime= 30, 
-                    UnitTime= Pb.TelremexKickOutRoomType.KickOutRoomByMin
+                    UnitTime= Pb.TelremexKickOutRoomType.XkortMinute
                 };
 
                 // Server items use CfgName as their label, but the fallback has no name, so its
@@ -58,16 +58,16 @@ namespace FentaVan.RoomModule
                 case Pb.TelremexKickOutRoomType.KickOutRoomByNoLimit:
                     str = "不限";
                     break;
-                case Pb.TelremexKickOutRoomType.KickOutRoomBySecond:
+                case Pb.TelremexKickOutRoomType.XkortSecond:
                     str = item.ExpiredTime+"秒";
                     break;
-                case Pb.TelremexKickOutRoomType.KickOutRoomByMin:
+                case Pb.TelremexKickOutRoomType.XkortMinute:
                     str = item.ExpiredTime + "分钟";
                     break;
-                case Pb.TelremexKickOutRoomType.KickOutRoomByHour:
+                case Pb.TelremexKickOutRoomType.XkortHour:
                     str = item.ExpiredTime + "小时";
                     break;
-                case Pb.TelremexKickOutRoomType.KickOutRoomByDay:
+                case Pb.TelremexKickOutRoomType.XkortDay:
                     str = item.ExpiredTime + "天";
                     break;
             }

@@ -58,7 +58,7 @@ namespace FentaVan.RoomModule
                     return new PersonalPatternViewModel();
                 case Pb.NewRoomPattern.NrpIntimate:
                     return new IntimatePatternViewModel();
-                case Pb.NewRoomPattern.MateLive:
+                case Pb.NewRoomPattern.NrpMate:
                     return new MatePatternViewModel();
                 case Pb.NewRoomPattern.PerformLive:
                     if (roomBaseInfo.BgCustomGiftRoomInfo.IsShowBgCustomGift)
@@ -78,7 +78,7 @@ namespace FentaVan.RoomModule
                     return new PerformPatternViewModel();
                 case Pb.NewRoomPattern.NrpAuction:
                     return new AuctionPatternViewModel();
-                case Pb.NewRoomPattern.MosbaLive:
+                case Pb.NewRoomPattern.NrpMobaTeam:
                     // Triggers the MOBA callback only when asked, but the room still uses the
                     // normal layout.
                     if (isShowMoba)
@@ -86,9 +86,9 @@ namespace FentaVan.RoomModule
                         onShowMoba?.Invoke();
                     }
                     return new Live.NormalPatternViewModel();
-                case Pb.NewRoomPattern.ClubPattern:
+                case Pb.NewRoomPattern.NrpClub:
                     return new ClubPatternViewModel();
-                case Pb.NewRoomPattern.NormalClubRoomType:
+                case Pb.NewRoomPattern.NrpNormalClub:
                     if (roomBaseInfo.BgCustomGiftRoomInfo.IsShowBgCustomGift)
                     {
                         return new BgCustomPatternViewModel();
@@ -103,7 +103,7 @@ namespace FentaVan.RoomModule
                     return new NormalClubPatternViewModel();
                 case Pb.NewRoomPattern.ClubRoomType:
                     return new NormalClubPatternViewModel();
-                case Pb.NewRoomPattern.DiscoDanceLive:
+                case Pb.NewRoomPattern.NrpCloudDisco:
                     return new DiscoPatternViewModel();
                 case Pb.NewRoomPattern.LivingHall:
                     return new FamilyPatternViewModel();

@@ -40,7 +40,7 @@ namespace FentaVan.RoomModule
         {
             // Chorus and PK singing rooms never show the interaction button, whatever
             // showInteractionBtn says.
-            if (roomPattern == Pb.NewRoomPattern.NewRoomPatternChorusSinging ||
+            if (roomPattern == Pb.NewRoomPattern.NrpChorus ||
                 roomPattern == Pb.NewRoomPattern.NewRoomPatternPkSinging)
             {
                 return Visibility.Collapsed;

@@ -656,7 +656,7 @@ namespace FentaVan.RoomModule
 				// pending true.
 				this.isShowMoba = message.IsShowMobaTeamInfo;
 			}
-			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.TimMobaPattern && message.IsShowMobaTeamInfo)
+			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpMobaTeam && message.IsShowMobaTeamInfo)
 			{
 				this.OnBtnSetBlackGame();
 			}

@@ -165,11 +165,11 @@ namespace FentaVan.RoomModule
         {
             ReportCheckList = new ObservableCollection<ReportCheck>();
             
-            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportPolitical, IsChecked = false, Describe = "政治敏感"});
-            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportPornNudationViolence, IsChecked = false, Describe = "色情暴力" });
-            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportAdvertisement, IsChecked = false, Describe = "广告骚扰" });
+            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.Politics, IsChecked = false, Describe = "政治敏感"});
+            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.Sexy, IsChecked = false, Describe = "色情暴力" });
+            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.Advert, IsChecked = false, Describe = "广告骚扰" });
 
-            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.ReportRumor, IsChecked = false, Describe = "网络谣言/虚假信息" });
+            ReportCheckList.Add(new ReportCheck { ReportType = ReportType.FalseInformation, IsChecked = false, Describe = "网络谣言/虚假信息" });
             ReportCheckList.Add(new ReportCheck { ReportType = ReportType.Other, IsChecked = false, Describe = "其他" });
         }
 

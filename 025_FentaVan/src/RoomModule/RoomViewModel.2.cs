@@ -329,11 +329,11 @@ namespace FentaVan.RoomModule
             Pb.RoomBanSpeakReq setOrCancelChairnameReq = new Pb.RoomBanSpeakReq();
             if (message.IsForbiden)
             {
-                setOrCancelChairnameReq.Opt = Pb.RoomBanSpeakType.ChoiceSet;
+                setOrCancelChairnameReq.Opt = Pb.RoomBanSpeakType.RbstBan;
             }
             else
             {
-                setOrCancelChairnameReq.Opt = Pb.RoomBanSpeakType.ChoiceCancel;
+                setOrCancelChairnameReq.Opt = Pb.RoomBanSpeakType.RbstRelease;
             }
             var netWorkRes = await new Protocol.Api.UserStatus.RoomBanSpeak(setOrCancelChairnameReq).Execute<Pb.RoomBanSpeakRes>();
             if (netWorkRes.IsSuccess == false)
@@ -584,7 +584,7 @@ namespace FentaVan.RoomModule
 
         public void Handle(Pb.SingleLivePkInviteInfo message)
         {
-            if (message.PkInviteAction != Pb.SingleLivePkInviteAction.Invited)
+            if (message.PkInviteAction != Pb.SingleLivePkInviteAction.SlPkiaInvited)
             {
                 return;
             }
@@ -666,11 +666,11 @@ namespace FentaVan.RoomModule
         public void Handle(ServiceApi.Room.RoomEvent.RoomPatternChangeEvent message)
         {
             // Rank panel is hidden in disco rooms and shown in every other pattern.
-            ShowRankView = RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.Disco;
+            ShowRankView = RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpCloudDisco;
 
             // Leaving disco: the audience model is made once and reused, and the disco booth data
             // and rock SVGA paths are cleared.
-            if (RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.Disco)
+            if (RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpCloudDisco)
             {
                 if (DancingAudencesViewMode == null)
                 {

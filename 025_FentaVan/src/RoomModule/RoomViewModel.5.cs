@@ -259,7 +259,7 @@ namespace FentaVan.RoomModule
             // 4. 检查观众投票模式（GameVoiceSdk = true 表示观众投票模式）
             // 获取游戏中玩家列表（状态为 GM_PLAYER_GAMING）
             var gamePlayerIds = roomGameInfoRes.LukPlayerStatus?
-                .Where(p => p.Value == TaldaTix.GMPlayerStatusType.GmPlayerGaming)
+                .Where(p => p.Value == TaldaTix.GMPlayerStatusType.GpstStart)
                 .Select(p => p.Key)
                 .ToList();
 

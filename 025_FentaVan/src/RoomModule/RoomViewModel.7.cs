@@ -110,7 +110,7 @@ namespace FentaVan.RoomModule
                 // chain yields false.
                 MasterInfo.IsHasGenie =
                     res.Response?.Info?.UsingItem?.UsingItem?.FirstOrDefault(t =>
-                        t.IsUsed && t.ItemType == Pb.GenieItemType.GenieAvatarType) != null;
+                        t.IsUsed && t.ItemType == Pb.GenieItemType.GatAvatar) != null;
                 Handle(res.Response.Info.CurGenieStage);
                 // The intro check is raised only after a successful, non-empty load, with its
                 // close button hidden.

@@ -347,7 +347,7 @@ namespace FentaVan.SongList
             if (masterInfo.Clan.Id != 0)
             {
                 //备用
-                UserBean uTemp = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(masterInfo.Clan.Id, RequestSourceType.RequestSourceTypeNone);
+                UserBean uTemp = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(masterInfo.Clan.Id, RequestSourceType.RstZero);
                 if (uTemp != null)
                 {
                     ClanId2 = (uTemp.Id2 == 0 ? uTemp.Id : uTemp.Id2);

@@ -436,7 +436,7 @@ namespace FentaVan.TacitBox
             NetworkResult<OpenTacitBoxRes> result = await new OpenTacitBoxRequest(new OpenTacitBoxReq
             {
                 BoxUid = (int)this.boxId,
-                OpenSide = this.SelectedGift == TacitBoxGift.LeftGift ? TacitBoxSide.TacitBoxSideA : TacitBoxSide.TacitBoxSideB
+                OpenSide = this.SelectedGift == TacitBoxGift.LeftGift ? TacitBoxSide.TbsLeft : TacitBoxSide.TbsRight
             }).Execute<OpenTacitBoxRes>(true);
 
             if (!result.IsSuccess)
@@ -461,16 +461,16 @@ namespace FentaVan.TacitBox
 
             // OpenSide is the side the server says this user received; TacitSide is the side that
             // held the top value.
-            IsReceivedLeftGift = (result.Response.Result.OpenSide == TacitBoxSide.TacitBoxSideA);
-            IsReceivedRightGift = (result.Response.Result.OpenSide == TacitBoxSide.TacitBoxSideB);
+            IsReceivedLeftGift = (result.Response.Result.OpenSide == TacitBoxSide.TbsLeft);
+            IsReceivedRightGift = (result.Response.Result.OpenSide == TacitBoxSide.TbsRight);
 
             // The other side holds the remainder, e.g. total 100 and max 70 on side A give left
             // 70, right 30. If TacitSide matches neither side, both values stay at zero.
-            if (result.Response.Result.TacitSide == TacitBoxSide.TacitBoxSideA)
+            if (result.Response.Result.TacitSide == TacitBoxSide.TbsLeft)
             {
                 LeftGiftValue = MaxValue;
                 RightGiftValue = TotalValue - MaxValue;
-            } else if (result.Response.Result.TacitSide == TacitBoxSide.TacitBoxSideB)
+            } else if (result.Response.Result.TacitSide == TacitBoxSide.TbsRight)
             {
                 LeftGiftValue = TotalValue - MaxValue;
                 RightGiftValue = MaxValue;

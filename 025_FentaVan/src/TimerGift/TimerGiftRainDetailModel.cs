@@ -22,7 +22,7 @@ namespace FentaVan.TimerGift
             // Shows the empty state for no message or no rewards. Only the first entry is checked
             // for type None, so a None entry further down still becomes a row.
             if (message == null || message.List.Count == 0 || message.List.First().RewardType ==
-                TimerGiftRewardType.TimerGiftNone)
+                TimerGiftRewardType.TgrtEmptyAward)
             {
                 IsEmpty = true;
                 return;

@@ -149,7 +149,7 @@ namespace FentaVan.VoteModule
                 m_IsVote = Visibility.Visible;
                 if (MasterInfo != null)
                 {                    
-                    if (MasterInfo.AdminType == RoomAdminType.RoomAdminRoomowner || MasterInfo.AdminType == RoomAdminType.RoomAdminRobot)
+                    if (MasterInfo.AdminType == RoomAdminType.RatOwner || MasterInfo.AdminType == RoomAdminType.RoomAdminRobot)
                     {
                         m_isPublicVote = Visibility.Visible;
                     }
@@ -178,7 +178,7 @@ namespace FentaVan.VoteModule
                     m_IsVote = Visibility.Collapsed;
                 if (MasterInfo != null)
                 {                    
-                    if (MasterInfo.AdminType == RoomAdminType.RoomAdminRoomowner || MasterInfo.AdminType == RoomAdminType.RoomAdminRobot)
+                    if (MasterInfo.AdminType == RoomAdminType.RatOwner || MasterInfo.AdminType == RoomAdminType.RoomAdminRobot)
                     {
                         if (m_AutoTime <= 0)
                         {

@@ -255,7 +255,7 @@ namespace ServiceImpl.Coupon
         /// <param name="message"></param>
         public void Handle(EventApp.SysConfUpdateEvent message)
         {
-            if (message.Data.Type == Pb.SysConfType.CouponStatus)
+            if (message.Data.Type == Pb.SysConfType.TypeCouponCfg)
             {
                 // Not awaited, so the handler returns before the list is refreshed.
                 RefreshCouponAsync();

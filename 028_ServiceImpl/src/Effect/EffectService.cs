@@ -145,7 +145,7 @@ namespace ServiceImpl.Effect
             {         
                 return;
             }
-            if (Pb.SysConfType.UserEffectUpdate == sysConfUpdateEvent.Data.Type)
+            if (Pb.SysConfType.TypeEffect == sysConfUpdateEvent.Data.Type)
             {
                 QueryEffectConfig();
             }

@@ -701,7 +701,7 @@ namespace ServiceImpl.Egg
             }
 
             //检查到水滴配置修改时，重新查询下storeData
-            if (message.Data.Type == Pb.SysConfType.Store)
+            if (message.Data.Type == Pb.SysConfType.TypeConfStores)
             {
                 SC.Get<IStoreService>().QueryStoreData();
             }

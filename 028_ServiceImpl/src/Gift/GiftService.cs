@@ -123,7 +123,7 @@ namespace ServiceImpl.Gift
             }
             switch (sysConfUpdateEvent.Data.Type)
             {
-                case SysConfType.SysGift:
+                case SysConfType.TypeGift:
                     {
                         Log.L.info("收到礼物配置更新推送");
                         var res = GiftConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
@@ -136,7 +136,7 @@ namespace ServiceImpl.Gift
                         ReqRoomGift(true);
                         break;
                     }
-                case SysConfType.SysRoomGift:
+                case SysConfType.TypeGiftRoom:
                     {
                         Log.L.info("收到房间礼物更新推送");
                         ReqRoomGift(true);
@@ -162,19 +162,19 @@ namespace ServiceImpl.Gift
                         break;
                     }
 
-                case SysConfType.SysMivaniaGiftBanner:
+                case SysConfType.TypeGiftBanner:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateGiftBanner(res);
                         break;
                     }
-                case SysConfType.SysMivaniaWeekStarBanner:
+                case SysConfType.TypeWeekStarGiftBanner:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateWeekGiftBanner(res);
                         break;
                     }
-                case SysConfType.SysGiftSkinUrlSettingChange:
+                case SysConfType.TypeGiftSkinCfg:
                     {
                         // This payload is a UTF-8 URL, not a protobuf, so it is decoded as text
                         // and downloaded.
@@ -182,25 +182,25 @@ namespace ServiceImpl.Gift
                         await DownloadGiftSkinSettings(confUrlRes);
                         break;
                     }
-                case SysConfType.SysMivaniaGiftTitleBoxBanner:
+                case SysConfType.TypeTitleBoxGiftBanner:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateTitleBoxGiftBanner(res);
                         break;
                     }
-                case SysConfType.SysMivaniaHeadlineWeekStarBanner:
+                case SysConfType.TypeHeadlineWeekTopCfg:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateHeadlineWeekTopConfig(res);
                         break;
                     }
-                case SysConfType.SysMivaniaActivityBanner:
+                case SysConfType.TypeActivityGiftBanner:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateActivityGiftBanner(res);
                         break;
                     }
-                case SysConfType.SysMivaniaH5GiftBanner:
+                case SysConfType.TypeH5GiftBanner:
                     {
                         var res = GiftBannerConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         UpdateH5GiftBanner(res);
@@ -592,7 +592,7 @@ namespace ServiceImpl.Gift
                 var req = new GetRoomGift(new GiftRoomGiftReq
                 {
                     RoomId = roomId,
-                    ReqFromType = ReqFromType.ReqFromPush
+                    ReqFromType = ReqFromType.RftPush
                 });
                 await req.Execute<GiftRoomGiftRes>();
             }
@@ -867,7 +867,7 @@ namespace ServiceImpl.Gift
                 giftSession.getGiftInDetail().Clear();
             }
             // 请求礼物账单明细
-            await GetGiftBill(BillType.BillAccept, page);
+            await GetGiftBill(BillType.BtIncome, page);
         }
 
         public async Task GetGiftBillOutDetail(int page)
@@ -877,7 +877,7 @@ namespace ServiceImpl.Gift
                 giftSession.getGiftOutDetail().Clear();
             }
             // 请求礼物账单明细
-            await GetGiftBill(BillType.BillCost, page);
+            await GetGiftBill(BillType.BtConsume, page);
         }
 
         // 明细账单
@@ -912,7 +912,7 @@ namespace ServiceImpl.Gift
                         billinfo.Fans_Sex = Pb.SexType.Male;
                     }
 
-                    if (Type == BillType.BillCost)
+                    if (Type == BillType.BtConsume)
                     {
                         // Costs are shown with a leading "-" and receipts with "+". Gold itself
                         // stays unsigned.
@@ -921,7 +921,7 @@ namespace ServiceImpl.Gift
                         billinfo.StrIcon = "pack://application:,,,/MivaniaPcResource;component/Resources/GiftModule/mzpc_room_toolbars_icon_coin.png";
                         giftSession.getGiftOutDetail().Add(billinfo);
                     }
-                    else if (Type == BillType.BillAccept)
+                    else if (Type == BillType.BtIncome)
                     {
                         billinfo.StrGold = "+" + res.Response.Data[i].Gold;
                         billinfo.StrType = "收到";
@@ -934,7 +934,7 @@ namespace ServiceImpl.Gift
 
             // The flag is set from the list's current count even when the request failed. It is
             // true only while the list is empty.
-            if (Type == BillType.BillCost)
+            if (Type == BillType.BtConsume)
             {
                 if (giftSession.getGiftOutDetail().Count() > 0)
                 {
@@ -945,7 +945,7 @@ namespace ServiceImpl.Gift
                     giftSession.getGiftDetailInfo().GiftOutShow = true;
                 }
             }
-            else if (Type == BillType.BillAccept)
+            else if (Type == BillType.BtIncome)
             {
                 if (giftSession.getGiftInDetail().Count() > 0)
                 {
@@ -1388,7 +1388,7 @@ namespace ServiceImpl.Gift
             var req = new BuyIntimateBoxReq()
             {
                 BoxId = boxId,
-                Source = IntimateBoxSource.IntimateBoxRoom, // 房间
+                Source = IntimateBoxSource.IbsRoom, // 房间
                 BoxNum = boxCount
             };
             foreach (var id in toIds)

@@ -198,7 +198,7 @@ namespace ServiceImpl.Hall
             {
                 if (!ServiceApi.Hall.bean.AppHomeModItem.IsNoShowMode(pmod.Style))
                 {
-                    if (pmod.DataType == BradeTixDataType.RoomData || pmod.DataType == BradeTixDataType.UserData)
+                    if (pmod.DataType == BradeTixDataType.HdtDataTypeRoom || pmod.DataType == BradeTixDataType.HdtDataTypePlayer)
                     {
                         if (pmod.DataByte.Length < 1)
                         {
@@ -308,7 +308,7 @@ namespace ServiceImpl.Hall
         /// Always returns null, even when the request fails, so callers cannot tell success from
         /// failure. An explicit rule overrides the module's own control-button rule.
         /// </summary>
-        public async Task<NetworkError> getCtrlBtnData(AppHomeModItem mod, PluginPb.BradeTixMoreRule ru = PluginPb.BradeTixMoreRule.Nothing)
+        public async Task<NetworkError> getCtrlBtnData(AppHomeModItem mod, PluginPb.BradeTixMoreRule ru = PluginPb.BradeTixMoreRule.HmrRuleNone)
         {
             if (mod==null)
             {
@@ -322,7 +322,7 @@ namespace ServiceImpl.Hall
             Billreq.ModClassify = par;
 
 
-            if (ru!= PluginPb.BradeTixMoreRule.Nothing)
+            if (ru!= PluginPb.BradeTixMoreRule.HmrRuleNone)
             {
                 Billreq.MoreRule = ru;
             }

@@ -61,7 +61,7 @@ namespace ServiceImpl.Hall
             }
             // Only navigation config changes rebuild the tabs. That rebuild passes IsLogin=false,
             // so HallListDataIsOKEvent is not published again.
-            if (sysConfUpdateEvent.Data.Type == SysConfType.ConfIndexNav)
+            if (sysConfUpdateEvent.Data.Type == SysConfType.TypePcindexNavConf)
             {
                 UpIndexNav();
             }
@@ -348,7 +348,7 @@ namespace ServiceImpl.Hall
                 }
                 // Payloads of any other data type add nothing, and maxIndex does not move, but
                 // paging continues.
-                if (info.DataType == PluginPb.BradeTixDataType.Room)
+                if (info.DataType == PluginPb.BradeTixDataType.HdtDataTypeRoom)
                 {
                     PluginPb.BradeTixEntryRoomList mList = PluginPb.BradeTixEntryRoomList.Parser.ParseFrom(info.DataByte);
                     if (mList != null)
@@ -492,7 +492,7 @@ namespace ServiceImpl.Hall
         {
             var req = new CompositeSearchReq();
             req.Page = 1;
-            req.SearchTypes.Add(CompositeSearchType.TypePlayer);
+            req.SearchTypes.Add(CompositeSearchType.CstPlayer);
             req.Name = keyWord;
             // The previous results are cleared before the request, so a failed search leaves the
             // list empty and publishes no event.

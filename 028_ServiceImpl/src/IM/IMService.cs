@@ -98,7 +98,7 @@ namespace ServiceImpl.IM
         /// </summary>
         public void UpateFansList()
         {
-            mFriendShipService.getFriendListFromLocal(mIMSession.CurrentId, FriendType.Follower);
+            mFriendShipService.getFriendListFromLocal(mIMSession.CurrentId, FriendType.FtFans);
         }
 
         /// <summary>

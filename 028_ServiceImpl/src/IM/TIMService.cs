@@ -1347,7 +1347,7 @@ namespace ServiceImpl.IM
 					{
 						break;
 					}
-					if (cTOMsgReply.CtoType == CTOTingType.CTO_TING_TYPE_NEWBIE)
+					if (cTOMsgReply.CtoType == CTOTingType.CtottMengXin)
 					{
 						messageBean.Content = "来自 [萌新大厅]";
 					}

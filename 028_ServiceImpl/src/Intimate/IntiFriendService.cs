@@ -667,11 +667,11 @@ namespace ServiceImpl.Intimate
             {
                 return;
             }
-            if (message.Data.Type == SysConfType.SysConfIntimateConf)
+            if (message.Data.Type == SysConfType.TypeIntimateConf)
             {
                 await QueryIntimateConf();
             }
-            if (message.Data.Type == SysConfType.ConfIntimateBackground)
+            if (message.Data.Type == SysConfType.TypeIntimateBackgroundCfgData)
             {
                 await GetTelremexIntimateConf();
             }

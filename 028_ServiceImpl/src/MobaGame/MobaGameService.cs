@@ -440,7 +440,7 @@ namespace ServiceImpl.MobaGame
             }
             // Only the moba game config type triggers a reload; other system config updates are
             // ignored.
-            if (SysConfType.MobagameConfig == sysConfUpdateEvent.Data.Type)
+            if (SysConfType.TypeMobaTeamGameCfg == sysConfUpdateEvent.Data.Type)
             {//游戏配置发生更新
                 QueryMobaGameConfig();
             }

@@ -771,8 +771,8 @@ namespace ServiceImpl.Nobility
             Pb.SysConfType type = sysConfUpdateEvent.Data.Type;
             switch (type)
             {
-                case Pb.SysConfType.NobilityConf:
-                case Pb.SysConfType.NobilityPrivilege:
+                case Pb.SysConfType.TypeNobilityConfig:
+                case Pb.SysConfType.TypeNobilityEffectConfig:
                     InitMyNobilityPrivilege();
                     break;
                 default:

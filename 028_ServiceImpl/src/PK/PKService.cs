@@ -188,7 +188,7 @@ namespace ServiceImpl.PK
                     }
                     //是否是主持人或是麦位管理员
                     if (hostChair.Chair.Player.Is_presenter || hostChair.Chair.Player.AdminType == RoomAdminType.RatSuperAdmin
-                            || hostChair.Chair.Player.AdminType == RoomAdminType.RoomAdmin )
+                            || hostChair.Chair.Player.AdminType == RoomAdminType.RatAdmin )
                     {
                         Log.L.info("IsHost.主持位是主持/管理员");
                         return true;

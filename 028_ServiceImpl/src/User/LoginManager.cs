@@ -360,7 +360,7 @@ namespace ServiceImpl.User
                 Pb.LoginReq req = new Pb.LoginReq();
                 req.Key = token;
                 req.DeviceId = CoreValue.Instance.DeviceId;
-                req.DeviceType = Pb.DeviceType.WinPc;
+                req.DeviceType = Pb.DeviceType.DtWindowsPc;
                 LibCore.CoreValue.Instance.StartTime.RepWatch.Restart();
                 var test = new Protocol.Api.UserStatus.Login(req);
                 TimeSpan ts123 = DateTime.Now - ReportTimeBean.LoginBtnClickTime;
@@ -844,7 +844,7 @@ namespace ServiceImpl.User
             {
                 foreach (var info in result.Response.List)
                 {
-                    if (info.DeviceType == Pb.DeviceType.WinPc ||
+                    if (info.DeviceType == Pb.DeviceType.DtWindowsPc ||
                         info.DeviceType == Pb.DeviceType.WinMini)
                     {
                         res = (int)info.DeviceType;

@@ -54,7 +54,7 @@ namespace ServiceImpl.VoiceBlessBag
                 BroadcastGoldNum = broadcastGoldNum,
                 Password = password ?? string.Empty,
                 TotalGold = totalGold,
-                Type = isVoice ? VoiceBlessBagType.UserTypeVoice : VoiceBlessBagType.UserTypeText,
+                Type = isVoice ? VoiceBlessBagType.VbbtVoice : VoiceBlessBagType.VbbtText,
                 Coupon = cpData,
             };
 

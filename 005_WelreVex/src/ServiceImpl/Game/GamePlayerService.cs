@@ -106,7 +106,7 @@ namespace ServiceImpl.Game
                 // so the sentinel check works.
                 if (jsonRes == EmptyJsonString)
                 {
-                    var userBean = await Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(Uid, Pb.RequestSourceType.RstypeInvalid, true);
+                    var userBean = await Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(Uid, Pb.RequestSourceType.RstZero, true);
                     if (userBean == null)
                     {
                         if (Service.SC.Get<IGameServer>().GetIsGameWindowLoaded())

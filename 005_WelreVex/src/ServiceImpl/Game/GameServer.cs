@@ -142,7 +142,7 @@ namespace ServiceImpl.Game {
 
                     foreach (var player in rsp.Response.YyGameInfo.Players)
                     {
-                        if (player.PlayerId == user.Id && player.DeviceType == GMDeviceType.Pc)
+                        if (player.PlayerId == user.Id && player.DeviceType == GMDeviceType.DtWindowsPc)
                         {
                             m_Session.RoomGameInfo.Resource_url = player.GameUrl;
                             Log.L.info("RoomGameInfo:yygame:url:" + m_Session.RoomGameInfo.Resource_url + ",");

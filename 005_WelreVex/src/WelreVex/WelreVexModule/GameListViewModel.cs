@@ -157,7 +157,7 @@ namespace WelreVex.WelreVexModule
             }
             else
             {
-                if (master.MyGameStatus == GMPlayerStatusType.GmPlayerPlaying
+                if (master.MyGameStatus == GMPlayerStatusType.GpstStart
                     && !SC.Get<IGameServer>().GetSession().GetIsObserveModel())
                 {
                     msg = "关闭则默认认输逃跑，是否关闭？";
@@ -351,7 +351,7 @@ namespace WelreVex.WelreVexModule
             }
             else
             {
-                SC.Get<IGameServer>().GetSession().SetRoomStatus(GMRoomStatusType.StatusNone);
+                SC.Get<IGameServer>().GetSession().SetRoomStatus(GMRoomStatusType.GrstNone);
             }
             m_TabIndex = 0;
             if (m_bSetGame && CoreValue.Instance.UserSettings.GetBoolValue(UserConstant.SHOW_GAME_IMAGE, true))
@@ -454,7 +454,7 @@ namespace WelreVex.WelreVexModule
                     Log.L.info(TAG, "SDK版本比较旧：" + data.Name);
                     UpGameTipViewModel tip =
                         new UpGameTipViewModel(IsMaster,
-                            SC.Get<IGameServer>().GetSession().GetRoomStatus() == GMRoomStatusType.StatusGaming);
+                            SC.Get<IGameServer>().GetSession().GetRoomStatus() == GMRoomStatusType.GrstPlaying);
                     WindowManager.ShowDialog(tip);
                     return;
                 }
@@ -949,7 +949,7 @@ namespace WelreVex.WelreVexModule
                     Log.L.info(TAG, "SDK版本比较旧：" + bean.Name);
                     UpGameTipViewModel tip =
                         new UpGameTipViewModel(IsMaster,
-                            SC.Get<IGameServer>().GetSession().GetRoomStatus() == GMRoomStatusType.StatusGaming);
+                            SC.Get<IGameServer>().GetSession().GetRoomStatus() == GMRoomStatusType.GrstPlaying);
                     WindowManager.ShowDialog(tip);
                     if (IsMaster)
                     {
@@ -1252,20 +1252,20 @@ namespace WelreVex.WelreVexModule
             SetCanEndGame();
 
             var status = SC.Get<IGameServer>().GetSession().GetRoomStatus();
-            IsGamePlaying = status == GMRoomStatusType.StatusGaming;
+            IsGamePlaying = status == GMRoomStatusType.GrstPlaying;
 
             //下载游戏信息
             if (gameInfo?.GameType == GMGameType.SooFun)
             {
                 m_isSooFunLeaveRequested = false;
                 bool isSooFunSelfInGame = false;
-                if (status == GMRoomStatusType.StatusGaming)
+                if (status == GMRoomStatusType.GrstPlaying)
                 {
                     var sooFunPlayerStatus = SC.Get<IGameServer>().GetSession().GetSooFunGamePlayerStatus();
                     if (sooFunPlayerStatus != null
                         && sooFunPlayerStatus.TryGetValue(master.Id, out var selfStatus))
                     {
-                        isSooFunSelfInGame = selfStatus == GMPlayerStatusType.GmPlayerPlaying;
+                        isSooFunSelfInGame = selfStatus == GMPlayerStatusType.GpstStart;
                     }
                 }
                 SetSelfPlayingGameStatus(isSooFunSelfInGame);
@@ -1277,7 +1277,7 @@ namespace WelreVex.WelreVexModule
                     {
                         gameArgs[kv.Key] = kv.Value;
                     }
-                    gameArgs["device_type"] = $"{GMDeviceType.DeviceTypePc}";
+                    gameArgs["device_type"] = $"{GMDeviceType.DtWindowsPc}";
                     gameArgs["gameGuid"] = Guid.NewGuid().ToString();
                     var gameDataJson = Newtonsoft.Json.JsonConvert.SerializeObject(gameArgs);
                     SC.Get<IUserService>().getUserSession().GetMasterProfile().SudGameDataJson = gameDataJson;
@@ -1298,7 +1298,7 @@ namespace WelreVex.WelreVexModule
                 // SoltaLin 降龙游戏加载
                 // 检查玩家当前游戏状态（重新进房场景可恢复游戏状态）
                 bool isLukSelfInGame = false;
-                if (status == GMRoomStatusType.StatusGaming)
+                if (status == GMRoomStatusType.GrstPlaying)
                 {
                     var lukPlayerStatus = SC.Get<IGameServer>().GetSession().GetSoltaLinPlayerStatus();
                     if (lukPlayerStatus != null)
@@ -1306,7 +1306,7 @@ namespace WelreVex.WelreVexModule
                         var selfId = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
                         if (lukPlayerStatus.ContainsKey(selfId))
                         {
-                            isLukSelfInGame = lukPlayerStatus[selfId] == GMPlayerStatusType.GmPlayerPlaying;
+                            isLukSelfInGame = lukPlayerStatus[selfId] == GMPlayerStatusType.GpstStart;
                         }
                     }
                 }
@@ -1331,7 +1331,7 @@ namespace WelreVex.WelreVexModule
                     {
                         gameArgs.Add(kv.Key, kv.Value);
                     }
-                    gameArgs.Add("device_type", $"{GMDeviceType.DeviceTypePc}");
+                    gameArgs.Add("device_type", $"{GMDeviceType.DtWindowsPc}");
                     gameArgs.Add("gameGuid", Guid.NewGuid().ToString());
                     var gameDataJson = Newtonsoft.Json.JsonConvert.SerializeObject(gameArgs);
                     SC.Get<IUserService>().getUserSession().GetMasterProfile().SudGameDataJson = gameDataJson;
@@ -1351,7 +1351,7 @@ namespace WelreVex.WelreVexModule
             {
                 // 检查玩家当前游戏状态（重新进房场景可恢复游戏状态）
                 var sudPlayerStatus = SC.Get<IGameServer>().GetSession().GetPlayerStatus();
-                if (sudPlayerStatus != null && sudPlayerStatus.TryGetValue(master.Id, out var selfStatus) && selfStatus == GMPlayerStatusType.GmPlayerPlaying)
+                if (sudPlayerStatus != null && sudPlayerStatus.TryGetValue(master.Id, out var selfStatus) && selfStatus == GMPlayerStatusType.GpstStart)
                 {
                     SetSelfPlayingGameStatus(true);
                 }
@@ -1372,7 +1372,7 @@ namespace WelreVex.WelreVexModule
                             gameArgs.Add(kv.Key, kv.Value);
                         }
 
-                        gameArgs.Add("device_type", $"{GMDeviceType.DeviceTypePc}");
+                        gameArgs.Add("device_type", $"{GMDeviceType.DtWindowsPc}");
                         gameArgs.Add("gameGuid", Guid.NewGuid().ToString());
                         var gameDataJson = Newtonsoft.Json.JsonConvert.SerializeObject(gameArgs);
                         SC.Get<IUserService>().getUserSession().GetMasterProfile().SudGameDataJson = gameDataJson;
@@ -1728,7 +1728,7 @@ namespace WelreVex.WelreVexModule
             if (getMatchStatus && !firstInitMatchStatus)
             {
                 firstInitMatchStatus = true;
-                if (RoomGameStatus != GMRoomStatusType.StatusGaming && !IsGameMatching)
+                if (RoomGameStatus != GMRoomStatusType.GrstPlaying && !IsGameMatching)
                 {
                     OnBtnMatch();
                 }
@@ -1946,7 +1946,7 @@ namespace WelreVex.WelreVexModule
                 {
                     RoomId = m_RoomBaseInfo.RoomId,
                     PlayerId = master.Id,
-                    DeviceType = GMDeviceType.DeviceTypePc,
+                    DeviceType = GMDeviceType.DtWindowsPc,
                 }))
                     .Execute<SooFunGameLeaveRes>(true);
                 if (response == null || !response.IsSuccess)
@@ -1974,7 +1974,7 @@ namespace WelreVex.WelreVexModule
                 {
                     RoomId = m_RoomBaseInfo.RoomId,
                     PlayerId = master.Id,
-                    DeviceType = GMDeviceType.DeviceTypePc,
+                    DeviceType = GMDeviceType.DtWindowsPc,
                 }))
                     .Execute<GMSooFunGameLoadSuccessRes>(true);
                 if (response == null || !response.IsSuccess)
@@ -2047,7 +2047,7 @@ namespace WelreVex.WelreVexModule
                         RoomId = m_RoomBaseInfo.RoomId,
                         PlayerId = playerId,
                         ChairId = seat,
-                        DeviceType = GMDeviceType.DeviceTypePc,
+                        DeviceType = GMDeviceType.DtWindowsPc,
                     }))
                         .Execute<SooFunGameJoinRes>(true);
                     if (response == null || !response.IsSuccess)
@@ -2072,7 +2072,7 @@ namespace WelreVex.WelreVexModule
                         {
                             RoomId = m_RoomBaseInfo.RoomId,
                             PlayerId = playerId,
-                            DeviceType = GMDeviceType.DeviceTypePc,
+                            DeviceType = GMDeviceType.DtWindowsPc,
                         }))
                             .Execute<SooFunGameLeaveRes>(true);
                         if (response == null || !response.IsSuccess)
@@ -2097,7 +2097,7 @@ namespace WelreVex.WelreVexModule
         public void Handle(YYGameLoadInfoRes message)
         {
             //房间无游戏
-            if (message.RoomGameStatus == GMRoomStatusType.StatusReady)
+            if (message.RoomGameStatus == GMRoomStatusType.GrstWait)
             {
                 H5GameAddress = message.Info.GameUrl;
                 YYGameBgImg = PathData.GetWebPicUrl(message.Info.BgUrl);
@@ -2108,7 +2108,7 @@ namespace WelreVex.WelreVexModule
             {
                 foreach (var playerInfo in message.Info.Players)
                 {
-                    if (playerInfo.PlayerId == master.Id && playerInfo.DeviceType == GMDeviceType.DeviceTypePc)
+                    if (playerInfo.PlayerId == master.Id && playerInfo.DeviceType == GMDeviceType.DtWindowsPc)
                     {
                         SetSelfPlayingGameStatus(true); 
                         H5GameAddress = playerInfo.GameUrl;
@@ -2167,7 +2167,7 @@ namespace WelreVex.WelreVexModule
                 IsGamePlaying = true;
                 foreach (var info in message.Players)
                 {
-                    if(info.PlayerId == master.Id && info.DeviceType == GMDeviceType.DeviceTypePc)
+                    if(info.PlayerId == master.Id && info.DeviceType == GMDeviceType.DtWindowsPc)
                     {
                         SetSelfPlayingGameStatus(true);
                         H5GameAddress = info.GameUrl;
@@ -2206,7 +2206,7 @@ namespace WelreVex.WelreVexModule
         private bool getMatchStatus = false;
         private bool firstInitMatchStatus = false;
 
-        private GMRoomStatusType roomGameStatus = GMRoomStatusType.StatusNone;
+        private GMRoomStatusType roomGameStatus = GMRoomStatusType.GrstNone;
         /// <summary>
         /// 房间游戏状态
         /// </summary>

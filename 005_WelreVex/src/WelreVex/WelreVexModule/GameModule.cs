@@ -159,7 +159,7 @@ namespace WelreVex.WelreVexModule
         {
             // Only TipWithToast notices are shown, and every other type is just logged as a
             // warning.
-            if (message.m_type == GamePb.GameNoticeType.TipWithToast)
+            if (message.m_type == GamePb.GameNoticeType.GntGameToast)
             {
                 MzToastViewModel.Show(message.m_data);
             }

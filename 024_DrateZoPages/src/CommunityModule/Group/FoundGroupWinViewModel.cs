@@ -416,7 +416,7 @@ namespace DrateZo.Pages.CommunityModule.Group
                 {
                     bool result =
                         await SC.Get<ITrendsService>()
-                            .LeaveGroup(GroupId, player_id, CommunityGroupLeaveOpt.GlOpCloseGroup);
+                            .LeaveGroup(GroupId, player_id, CommunityGroupLeaveOpt.GloDisband);
                     if (result)
                     {
                         MzToastViewModel.Show("操作成功！", View, 3000);

@@ -265,7 +265,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             RefreshItem(BradeTixClassify.HmcClassifyNone);
         }
 
-        private async void RefreshItem(BradeTixClassify Sex = BradeTixClassify.All)
+        private async void RefreshItem(BradeTixClassify Sex = BradeTixClassify.HmcClassifySexAll)
         {
             if (m_LastSelIndex < 0)
                 return;
@@ -385,7 +385,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         public void OnBtnAll(object NavItem)
         {
             Is_Open_Popup = false;
-            RefreshItem(BradeTixClassify.All);
+            RefreshItem(BradeTixClassify.HmcClassifySexAll);
             m_SelSex = "全部";
             LibCore.ModuleMgr.Get<ZalneRel.AppEventReporter>().UserAction(new object[] { "fenverelBar0102", null, m_subNavItems[m_LastSelIndex].Nav_id, m_subNavItems[m_LastSelIndex].Sub_nav_id, "All" });
         }
@@ -393,7 +393,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         public void OnBtnBoy(object NavItem)
         {
             Is_Open_Popup = false;
-            RefreshItem(BradeTixClassify.Boy);
+            RefreshItem(BradeTixClassify.HmcClassifyAllMale);
             m_SelSex = "男生";
             LibCore.ModuleMgr.Get<ZalneRel.AppEventReporter>().UserAction(new object[] { "fenverelBar0102", null, m_subNavItems[m_LastSelIndex].Nav_id, m_subNavItems[m_LastSelIndex].Sub_nav_id, "Boy" });
         }
@@ -401,7 +401,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         public void OnBtnGirl(object NavItem)
         {
             Is_Open_Popup = false;
-            RefreshItem(BradeTixClassify.Girl);
+            RefreshItem(BradeTixClassify.HmcClassifyAllFemale);
             m_SelSex = "女生";
             LibCore.ModuleMgr.Get<ZalneRel.AppEventReporter>().UserAction(new object[] { "fenverelBar0102", null, m_subNavItems[m_LastSelIndex].Nav_id, m_subNavItems[m_LastSelIndex].Sub_nav_id, "Girl" });
         }

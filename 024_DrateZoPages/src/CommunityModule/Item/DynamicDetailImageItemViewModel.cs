@@ -154,7 +154,7 @@ namespace DrateZo.Pages.CommunityModule.Item
         }
         void SoundStart(string url)
         {
-            bool bAny = CommunityTrend.TrendBean.MediaUrls.Any(t => t.MediaType == MediaType.MtypeVoice && t.AudioUrl == url);
+            bool bAny = CommunityTrend.TrendBean.MediaUrls.Any(t => t.MediaType == MediaType.Audio && t.AudioUrl == url);
 
             if (!bAny)
                 this.IsAudioPlaying = false;
@@ -180,7 +180,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             if (media == null) return;
             switch (media.MediaType)
             {
-                case MediaType.MtypeVoice:
+                case MediaType.Audio:
                     {
                         if (IsAudioPlaying)
                         {
@@ -194,12 +194,12 @@ namespace DrateZo.Pages.CommunityModule.Item
                         }
                     }
                     break;
-                case MediaType.MtypeVideo:
+                case MediaType.Video:
                     {
                         LibCore.EventBus.Publish(new EventApp.StartPlayProcessEvent(media.VideoUrl, media.MediaSecond, true));
                     }
                     break;
-                case MediaType.MtypeGif:
+                case MediaType.Gif:
                 case MediaType.MtypePicture:
                     {
                         ZalneRel.CommonControl.OptPhotoViewModel optPhotoViewModel = null;
@@ -253,13 +253,13 @@ namespace DrateZo.Pages.CommunityModule.Item
             AudioMediaList = new AsyncObservableCollection<MediaResource>();
             if (CommunityTrend?.TrendBean?.MediaUrls == null) return;
             var mediaUrlList = CommunityTrend.TrendBean.MediaUrls;
-            var hasAudio = mediaUrlList.Any(m => m.MediaType == MediaType.MtypeVoice);
+            var hasAudio = mediaUrlList.Any(m => m.MediaType == MediaType.Audio);
             IsMixedDisplay = mediaUrlList.Count > 1 && hasAudio;
             if (IsMixedDisplay)
             {
                 foreach (var media in mediaUrlList)
                 {
-                    if (media.MediaType == MediaType.MtypeVoice)
+                    if (media.MediaType == MediaType.Audio)
                         AudioMediaList.Add(media);
                     else
                         NonAudioMediaList.Add(media);

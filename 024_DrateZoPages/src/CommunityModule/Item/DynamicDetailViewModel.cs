@@ -547,7 +547,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             }
             try
             {
-                var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.TrendsOperDeleteComment, comment.CommentID, "");
+                var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.DelComment, comment.CommentID, "");
                 if (ret.Response != null)
                 {
                     for (int i = 0; i < Comments.Count; i++)
@@ -726,7 +726,7 @@ namespace DrateZo.Pages.CommunityModule.Item
 
         public async void SelectPic()
         {
-            CanTrendGif = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTrendGif].Value;
+            CanTrendGif = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.FenverelBarTrendGif].Value;
             string[] filter = { "gif", "png", "jpg", "jpeg" };
 
             string[] images = FilePathUtils.selectMultiPic(filter);

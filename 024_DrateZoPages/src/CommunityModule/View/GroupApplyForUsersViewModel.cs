@@ -122,7 +122,7 @@ namespace DrateZo.Pages.CommunityModule.View
             {
                 // The group id comes from the request itself, not from _CurGroupID.
                 NetworkError err = await SC.Get<IGroupService>().VerifyJoinRequest(
-                    groupApplyForInfoBean.JoinInfo.GroupID, groupApplyForInfoBean.MemberBean.PlayerId, CommunityGroupOpt.EKAgreeJoin);
+                    groupApplyForInfoBean.JoinInfo.GroupID, groupApplyForInfoBean.MemberBean.PlayerId, CommunityGroupOpt.CgoAllow);
                 if (err != null)
                 {
                     MzToastViewModel.Show("失败:" + err.ErrorMsg, 3 * 1000);
@@ -130,7 +130,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 }
                 else
                 {
-                    groupApplyForInfoBean.VerifyResult = CommunityGroupOpt.EKAgreeJoin;
+                    groupApplyForInfoBean.VerifyResult = CommunityGroupOpt.CgoAllow;
 
                     if (_GroupBean != null)
                         _GroupBean.ApplyNum--;
@@ -148,7 +148,7 @@ namespace DrateZo.Pages.CommunityModule.View
             if (groupApplyForInfoBean != null)
             {
                 NetworkError err = await SC.Get<IGroupService>().VerifyJoinRequest(
-                    groupApplyForInfoBean.JoinInfo.GroupID, groupApplyForInfoBean.MemberBean.PlayerId, CommunityGroupOpt.EKRefuseJoin);
+                    groupApplyForInfoBean.JoinInfo.GroupID, groupApplyForInfoBean.MemberBean.PlayerId, CommunityGroupOpt.CgoReject);
                 if (err != null)
                 {
                     MzToastViewModel.Show("失败:" + err.ErrorMsg, 3 * 1000);
@@ -156,7 +156,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 }
                 else
                 {
-                    groupApplyForInfoBean.VerifyResult = CommunityGroupOpt.EKRefuseJoin;
+                    groupApplyForInfoBean.VerifyResult = CommunityGroupOpt.CgoReject;
                 }
             }
         }

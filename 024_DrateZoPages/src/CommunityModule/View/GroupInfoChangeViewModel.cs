@@ -41,7 +41,7 @@ namespace DrateZo.Pages.CommunityModule.View
             {
                 // The window closes only on success. On failure it stays open so the owner can
                 // retry.
-                if (await SC.Get<ITrendsService>().LeaveGroup(GroupId, player_id, CommunityGroupLeaveOpt.EKDissolvenGroup))
+                if (await SC.Get<ITrendsService>().LeaveGroup(GroupId, player_id, CommunityGroupLeaveOpt.GloDisband))
                 {
                     // The toast is shown on this view before RequestClose, so it appears while the
                     // window still exists.

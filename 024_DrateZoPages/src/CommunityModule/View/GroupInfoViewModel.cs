@@ -258,11 +258,11 @@ namespace DrateZo.Pages.CommunityModule.View
         private void LeaveGroup( long player_id, PluginPb.CommunityGroupLeaveOpt opt, string player_name = "")
         {
                 string content = "确定要离开" + GroupData.Detail.GroupName + "吗？";
-                if (opt == PluginPb.CommunityGroupLeaveOpt.Dismiss)
+                if (opt == PluginPb.CommunityGroupLeaveOpt.GloDisband)
                 {
                     content = "确定要解散" + GroupData.Detail.GroupName + "吗？";
                 }
-                else if (opt == PluginPb.CommunityGroupLeaveOpt.KickOut)
+                else if (opt == PluginPb.CommunityGroupLeaveOpt.GloKick)
                 {
                     content =
                         $"确定要踢出 {player_name}(ID {player_id}) 吗？";
@@ -298,7 +298,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 return;
 
             long player_id = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
-            PluginPb.CommunityGroupLeaveOpt opt = GroupData.IsOwner ? PluginPb.CommunityGroupLeaveOpt.Dismiss : PluginPb.CommunityGroupLeaveOpt.QuitSelf;
+            PluginPb.CommunityGroupLeaveOpt opt = GroupData.IsOwner ? PluginPb.CommunityGroupLeaveOpt.GloDisband : PluginPb.CommunityGroupLeaveOpt.GloLeave;
             LeaveGroup(player_id, opt);          
         }
 
@@ -325,7 +325,7 @@ namespace DrateZo.Pages.CommunityModule.View
             }
 
             // No player name is passed, so the kick prompt shows only the id.
-            LeaveGroup(user.PlayerId, PluginPb.CommunityGroupLeaveOpt.KickOut);   
+            LeaveGroup(user.PlayerId, PluginPb.CommunityGroupLeaveOpt.GloKick);   
         }
 
         public void ShowVisitingCard(object sender)

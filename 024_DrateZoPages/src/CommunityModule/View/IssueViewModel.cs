@@ -50,7 +50,7 @@ namespace DrateZo.Pages.CommunityModule.View
         {
             EventBus.Subscribe(this);
             Reset();
-            CanTrendGif = Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.ONOFF_TYPE_CH_OK_HOME_TREND_GIF].Value;
+            CanTrendGif = Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.FenverelBarTrendGif].Value;
         }
 
         public void Reset()

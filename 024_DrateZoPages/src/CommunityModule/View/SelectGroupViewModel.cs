@@ -178,7 +178,7 @@ namespace DrateZo.Pages.CommunityModule.View
         {
             long uid = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
             // Fetches the next page of the current user's joined groups and appends it.
-            PluginPb.CommunityPlayerGroupListRes rs = await SC.Get<IGroupService>().GetGroups(CommunityPlayerGroupType.JoinGroup, uid, NextIndex);
+            PluginPb.CommunityPlayerGroupListRes rs = await SC.Get<IGroupService>().GetGroups(CommunityPlayerGroupType.PgtJoin, uid, NextIndex);
             if (rs != null)
             {
                 NextIndex = rs.NextIndex;

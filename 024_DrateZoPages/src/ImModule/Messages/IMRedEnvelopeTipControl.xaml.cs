@@ -50,7 +50,7 @@ namespace DrateZo.Pages.ImModule.Messages
                 {
                     // "Received" is phrased from the sender's view: from self means the local user
                     // received the other side's pack.
-                    if (changeMsg.Status == IMRedEnvelopeStatus.Received)
+                    if (changeMsg.Status == IMRedEnvelopeStatus.ImresOpened)
                     {
                         if (message.Message.message_is_from_self)
                             return "已领取对方的礼包，请在手机App上查看";

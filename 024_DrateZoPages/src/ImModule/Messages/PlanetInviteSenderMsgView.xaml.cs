@@ -111,7 +111,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
             var req = new DreamPlanetTogetherInviteReplyReq()
             {
-                Reply = DreamPlanetReplyType.DprtReject,
+                Reply = DreamPlanetReplyType.DprtRefuse,
                 TogetherId = Data.DreamPlanetData.TogetherId
             };
             LibCore.Network.NetworkResult<DreamPlanetTogetherInviteReplyRes> reply = await new DreamPlanetTogetherInviteReply(req).Execute<DreamPlanetTogetherInviteReplyRes>(true);
@@ -121,7 +121,7 @@ namespace DrateZo.Pages.ImModule.Messages
                 return;
             }
 
-            Data.DreamPlanetData.Reply = DreamPlanetReplyType.DprtReject;
+            Data.DreamPlanetData.Reply = DreamPlanetReplyType.DprtRefuse;
             Data.DreamPlanetData.IsProcessOrExpire = true;
 
         }

@@ -82,7 +82,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
                     EventBus.Publish(
                         new ShowVisitingCardEvent(collection.PlayerId, null, "", 
                         true, false, true,
-                        true, VirtualRoomPattern.VR_CHAT, FriendOperSource.FROM_IM_CONVERSATION)
+                        true, VirtualRoomPattern.VR_CHAT, FriendOperSource.FosIm)
                         );
                 }
             }

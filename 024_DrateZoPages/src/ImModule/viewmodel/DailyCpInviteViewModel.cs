@@ -201,7 +201,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
             var rsp = await new RespondDailyCPInvite(new RespondDailyCPInviteReq
             {
                 Id = inviter.Id,
-                Type = isAccept ? DailyCPInviteStatus.Sure : DailyCPInviteStatus.Refuse,
+                Type = isAccept ? DailyCPInviteStatus.Sure : DailyCPInviteStatus.DcpisRefuceInvite,
                 Source = DailyCPSource.YRCPMIO
             }).Execute<RespondDailyCPInviteRes>();
 
@@ -239,7 +239,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
         public void Handle(DailyCPInvitePush message)
         {
             //邀请
-            if (message.Status == DailyCPInviteStatus.BeInvited)
+            if (message.Status == DailyCPInviteStatus.DcpisInvite)
             {
                 // Only a push with BeInvited status adds to the list, so it always pulls the full
                 // list even while the window is closed.

@@ -213,7 +213,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         /// </summary>
         public void Handle(Pb.NewTogetherPlayIndexData message)
         {
-            if(message.UpdateType == Pb.NewTogetherPlayIndexDataType.Update)
+            if(message.UpdateType == Pb.NewTogetherPlayIndexDataType.GiftNtpidtChange)
             {
                 if(message.TaskDataMap?.Count > 0)
                 {

@@ -206,7 +206,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                                 GiftId = (long)play.GiftId,
                                 TargetId = play.Players[0].Id,
                                 TaskTypeId = Data.TaskTypeId,
-                                OrderSource = NewTogetherPlayOrderSource.NewTogetherPlayOrderSourceList,
+                                OrderSource = NewTogetherPlayOrderSource.NtposFromList,
                                 SubTaskTypeId = play.SubTaskTypeId
                             });
                     }

@@ -31,7 +31,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
         public ValueModel isHeadShow
         {
-            get { return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.SHOW_HEADLINE]; }
+            get { return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.HeadLine]; }
         }
 
         public ValueModel isSendJump
@@ -284,7 +284,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
         /// </summary>
         public void Handle(ServiceApi.App.Event.OnOffEvent.OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.SHOW_HEADLINE || message.OnOffType == OnOffType.HEADLINE_JUMP)
+            if (message.OnOffType == OnOffType.HeadLine || message.OnOffType == OnOffType.HEADLINE_JUMP)
             {
                 NotifyOfPropertyChange("isShowBtn");
             }

@@ -167,7 +167,7 @@ namespace DrateZo.Pages.MainPanelModule.View
 
         private bool PopupTipIsOpenFlag;
 
-        private ValueModel bFenverelBar => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OOBarswitch];
+        private ValueModel bFenverelBar => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.FenverelBar];
         private ValueModel bFenverelBarClanMemberOnly => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.FenverelBarClanMemberOnly];
         private BindableDictionary<OnOffType> dmo = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList;
         public BindableDictionary<OnOffType> m_OnOffSet
@@ -368,7 +368,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 if (dValue < 8 && AppHomeMoreData != null)
                 {
                     AppHomeMoreData.Index += 20;
-                    await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.NotHaveRule);
+                    await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.HmrRuleNone);
                 }
             }
         }
@@ -568,16 +568,16 @@ namespace DrateZo.Pages.MainPanelModule.View
                             {
                                 AppHomeMoreData.RoomItems.Clear();
                             }
-                            await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.NotHaveRule);
+                            await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.HmrRuleNone);
                             Log.L.info("点击APP首页跳转子面：" + mod.Title);
                         }
                         break;
                     case BradeTixMoreRule.RefreshMorePage:
-                    case BradeTixMoreRule.RefreshBtn:
+                    case BradeTixMoreRule.HmrRuleRefre:
                     case BradeTixMoreRule.ShowMoreCommunity:
                     {
                         //刷新分类数据
-                        await SC.Get<IAppHallService>().getCtrlBtnData(mod, BradeTixMoreRule.NotHaveRule);
+                        await SC.Get<IAppHallService>().getCtrlBtnData(mod, BradeTixMoreRule.HmrRuleNone);
                         Log.L.info("点击APP首页刷新分类数据：" + mod.Title);
                     }
                         break;
@@ -595,7 +595,7 @@ namespace DrateZo.Pages.MainPanelModule.View
             ((AppMainPanelView)View).tabControl.Focus();
             if (mod != null)
             {
-                await SC.Get<IAppHallService>().getCtrlBtnData(mod, BradeTixMoreRule.RefreshBtn);
+                await SC.Get<IAppHallService>().getCtrlBtnData(mod, BradeTixMoreRule.HmrRuleRefre);
                 Log.L.info("点击APP首页刷新按钮：" + mod.Title);
             }
         }
@@ -660,7 +660,7 @@ namespace DrateZo.Pages.MainPanelModule.View
 
         public void Handle(ServiceApi.App.Event.OnOffEvent.OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.OOBarswitch || message.OnOffType == OnOffType.FenverelBarClanMemberOnly)
+            if (message.OnOffType == OnOffType.FenverelBar || message.OnOffType == OnOffType.FenverelBarClanMemberOnly)
             {
                 ShowO2BarTab();
             }
@@ -887,7 +887,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 AppHomeMoreData.Is_show_title = true;
                 AppHomeMoreData.RoomItems?.Clear();
                 AppHomeMoreData.CommunityTrendItems?.Clear();
-                await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.NotHaveRule);
+                await SC.Get<IAppHallService>().getCtrlBtnData(AppHomeMoreData, BradeTixMoreRule.HmrRuleNone);
                 if (AppHomeMoreData.RoomItems != null)
                 {
                     m_ShowMoreView = Visibility.Visible;

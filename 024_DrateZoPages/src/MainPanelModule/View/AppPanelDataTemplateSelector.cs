@@ -30,22 +30,22 @@ namespace DrateZo.Pages.MainPanelModule.View
                     switch (option.Mod_style)
                     {
 
-                        case BradeTixModStyle.Zero://默认样式，什么都不显示，一般不会下发
+                        case BradeTixModStyle.HmsStyleZero://默认样式，什么都不显示，一般不会下发
                             // FindResource throws if the key is missing from application
                             // resources, so each key must exist in the merged dictionaries.
                             return application.FindResource("HmsStyleZero") as DataTemplate;
-                        case BradeTixModStyle.SubNav:
+                        case BradeTixModStyle.HmsStyleSubNav:
                             return  application.FindResource("HmsStyleSubNav") as DataTemplate;
-                        case BradeTixModStyle.MyCollection://我的收藏
+                        case BradeTixModStyle.HmsStyleMyCollection://我的收藏
                             return  application.FindResource("HmsStyleMyCollection") as DataTemplate;
 
                         case BradeTixModStyle.Banner:
                             return  application.FindResource("HmsStyleBanner001") as DataTemplate;
 
-                        case BradeTixModStyle.Bfscroll://滚动banner
+                        case BradeTixModStyle.HmsStyleBfscroll://滚动banner
 
                             return application.FindResource("HmsStyleBfscroll") as DataTemplate;
-                        case BradeTixModStyle.MyFootPrint://我的足迹
+                        case BradeTixModStyle.HmsStyleMyFootPrint://我的足迹
                             return  application.FindResource("HmsStyleMyFootPrint") as DataTemplate;
 
                         // All these room-list styles share one template; a new list style must be
@@ -71,7 +71,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                         case BradeTixModStyle.BannerHorizontalNew:
                             return  application.FindResource("3PBannerItemView") as DataTemplate;
 
-                        case BradeTixModStyle.RoomListSlide://带滑动的房间列表
+                        case BradeTixModStyle.HmsStyleRoomListSlide://带滑动的房间列表
                         case BradeTixModStyle.PkRoomListSlide:
                             return  application.FindResource("RoomListSlideView") as DataTemplate;
 

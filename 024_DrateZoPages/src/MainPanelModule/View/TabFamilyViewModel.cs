@@ -27,7 +27,7 @@ namespace DrateZo.Pages.MainPanelModule.View
         /// <summary>
         /// Indexer read; throws if the app info has no OtFamily entry.
         /// </summary>
-        public ValueModel FamilyOnOff => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OtFamily];
+        public ValueModel FamilyOnOff => SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.FamilyOnOff];
 
         private MasterProfile _master;
 

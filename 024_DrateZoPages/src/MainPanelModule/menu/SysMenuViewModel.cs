@@ -234,10 +234,10 @@ namespace DrateZo.Pages.MainPanelModule.menu
 
 		public void SetMenuPop(Popup menuPop)
 		{
-			this.ShowCancellation = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCancellation].Value;
+			this.ShowCancellation = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.DeleteAccount].Value;
 			this.ShowPrivacySetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PrivacySetting].Value;
 			this.Master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
-			this.ShowCloneRoomSetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCloneEnterRoom].Value;
+			this.ShowCloneRoomSetting = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.CloneEnterRoomOnOff].Value;
 			this.popUp = menuPop;
 			if (this.Master.NobilityInfo.NobilityId > 0L && this.Master.NobilityInfo.Status == PlayerNobilityStatus.PnsUsing)
 				this.m_showSetNobility = true;
@@ -536,7 +536,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				foreach (PrivacyTypeVal item in result.Response.OnOffList)
 				{
-					if (item.OnOffType == PrivacyType.PrivacyCloneEnterRoom)
+					if (item.OnOffType == PrivacyType.CloneEnterRoomSwitch)
 					{
 						flagCloneEnterRoomSwitch = item.OnOffVal == 1;
 						break;
@@ -568,7 +568,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				ShowRank();
 			}
-			else if (type == TypeOf.Clan)
+			else if (type == TypeOf.GuildCenter)
 			{
 				OnBtnApplyClan();
 			}
@@ -584,7 +584,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				OpenCustomerService();
 			}
-			else if (type == TypeOf.Playmate)
+			else if (type == TypeOf.PlaymateHall)
 			{
 				OpenPlaymateCenter();
 			}
@@ -592,11 +592,11 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				OpenRoleCard();
 			}
-			else if (type == TypeOf.RewardTask)
+			else if (type == TypeOf.BountyTask)
 			{
 				OpenBountyTask();
 			}
-			else if (type == TypeOf.InviteReward)
+			else if (type == TypeOf.InviteBounty)
 			{
 				InviteBounty();
 			}

@@ -213,7 +213,7 @@ namespace DrateZo.Pages.PlayTogether.Boss
             {
                 // In these states the order needs no more watching, so the window closes instead
                 // of shrinking.
-                if (viewModel.Order?.Status == PTOrderStatus.Complete 
+                if (viewModel.Order?.Status == PTOrderStatus.PtosFinish 
                     || viewModel.Order?.Status == PTOrderStatus.Refund
                     || viewModel.Order?.Status == PTOrderStatus.Pay)
                 {
@@ -241,7 +241,7 @@ namespace DrateZo.Pages.PlayTogether.Boss
                 viewModel.SendReportPageOperate("5");
                 // While matching, the mask stays on until the user picks in the cancel view;
                 // either choice turns it off again.
-                if (viewModel.Order?.Status == PTOrderStatus.DspMatching)
+                if (viewModel.Order?.Status == PTOrderStatus.PtosSearch)
                 {
                     Handle(new PlayTogetherMaskUpdate(PlayTogetherMaskStatus.On));
                     EventBus.Publish(new PlayTogetherSubWindowUpdate(PlayTogetherSubWindowType.CancelView, 
@@ -253,7 +253,7 @@ namespace DrateZo.Pages.PlayTogether.Boss
                             Handle(new PlayTogetherMaskUpdate(PlayTogetherMaskStatus.Off));
                         }));
                 }
-                else if (viewModel.Order?.Status == PTOrderStatus.Timeout)
+                else if (viewModel.Order?.Status == PTOrderStatus.PtosExpire)
                 {
                     // A timed-out order must be confirmed first; the window stays open when the
                     // confirmation returns false.

@@ -145,11 +145,11 @@ namespace DrateZo.Pages.PlayTogether.Player
             {
                 switch (orderItem.OrderConf.Type)
                 {
-                    case Pb.PTOrderType.PtTypeChat:
+                    case Pb.PTOrderType.PtotChat:
                         return GetBitmapImage("lable_play_chat.png");
                     case Pb.PTOrderType.PtTypeSongBoard:
                         return GetBitmapImage("lable_play_song.png");
-                    case Pb.PTOrderType.PtTypeGame:
+                    case Pb.PTOrderType.PtotGame:
                         return GetBitmapImage("lable_play_game.png");
                     default:
                         break;
@@ -165,11 +165,11 @@ namespace DrateZo.Pages.PlayTogether.Player
             {
                 switch (orderItem.OrderConf.Type)
                 {
-                    case Pb.PTOrderType.PtTypeChat:
+                    case Pb.PTOrderType.PtotChat:
                         return GetBitmapImage("icon_chat_half_clip.png");
                     case Pb.PTOrderType.PtTypeSongBoard:
                         return GetBitmapImage("icon_music_half_clip.png");
-                    case Pb.PTOrderType.PtTypeGame:
+                    case Pb.PTOrderType.PtotGame:
                         return GetBitmapImage("icon_game_half_clip.png");
                     default:
                         break;

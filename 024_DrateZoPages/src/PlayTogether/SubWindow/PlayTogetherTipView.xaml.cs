@@ -250,7 +250,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                 }
                 else
                 {
-                    if (Order.Status == PTOrderStatus.OosUnderway)
+                    if (Order.Status == PTOrderStatus.PtosServing)
                     {
                         // An order already underway moves the user into its virtual room instead
                         // of showing the tip.
@@ -366,7 +366,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
             {
                 // These statuses hide the tip. The order is still stored below, so IsStop reflects
                 // the final status.
-                if (message.Order.Status == PTOrderStatus.OosNotter || message.Order.Status == PTOrderStatus.OosUnderway ||
+                if (message.Order.Status == PTOrderStatus.OosNotter || message.Order.Status == PTOrderStatus.PtosServing ||
                     message.Order.Status == PTOrderStatus.OosRefunding || message.Order.Status == PTOrderStatus.PtosCancel)
                 { 
                     if (IsBoosPageOpened) EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.Close));

@@ -20,12 +20,12 @@ namespace DrateZo.Pages.UserModule.Conver
             }
             // The value must be a boxed GreetContentStatus; another type throws.
             Pb.GreetContentStatus status = (Pb.GreetContentStatus)value;
-            if (status == Pb.GreetContentStatus.Failed)
+            if (status == Pb.GreetContentStatus.GcstatusRefuse)
             {
                 // Only Failed and Verifying have icons; every other status shows nothing.
                 return "pack://application:,,,/MizPcResource;component/Resources/UserModule/icon_setup_failure.png";
             }
-            if (status == Pb.GreetContentStatus.Verifying)
+            if (status == Pb.GreetContentStatus.GcstatusChecking)
             {
                 return "pack://application:,,,/MizPcResource;component/Resources/UserModule/icon_setup_audit.png";
             }

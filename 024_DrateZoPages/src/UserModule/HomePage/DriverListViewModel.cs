@@ -171,7 +171,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         //设置坐骑
         public async void SetUserDriver() 
         {
-            DataFunction<UseEffectReq> useEffectReq = new UseEffect(new UseEffectReq() { Id = SelectedDriver.Id, UseType = EffectUseType.Use });
+            DataFunction<UseEffectReq> useEffectReq = new UseEffect(new UseEffectReq() { Id = SelectedDriver.Id, UseType = EffectUseType.EutEquip });
             // Passes true to Execute; the list is rebuilt whether or not the call succeeds.
             var res = await useEffectReq.Execute<UseEffectRes>(true);
             if (!res.IsSuccess)
@@ -196,7 +196,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         //取消坐骑
         public async void UnSetUserDriver()
         {
-            DataFunction<UseEffectReq> useEffectReq = new UseEffect(new UseEffectReq() { Id = SelectedDriver.Id, UseType = EffectUseType.Cancel });
+            DataFunction<UseEffectReq> useEffectReq = new UseEffect(new UseEffectReq() { Id = SelectedDriver.Id, UseType = EffectUseType.EutUnequip });
             var res = await useEffectReq.Execute<UseEffectRes>(true);
             if (!res.IsSuccess)
             {

@@ -198,7 +198,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         
         public async void onBtnSet()
         {
-            var res = await SC.Get<IHomePageService>().SetZoneEffect(m_SelItem.Id, EffectUseType.Use);
+            var res = await SC.Get<IHomePageService>().SetZoneEffect(m_SelItem.Id, EffectUseType.EutEquip);
             if (res == null)
             {
                 foreach (var item in Effect_list)
@@ -244,7 +244,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         
         public async void onBtnDel()
         {
-            var res = await SC.Get<IHomePageService>().SetZoneEffect(m_SelItem.Id, EffectUseType.Unuse);
+            var res = await SC.Get<IHomePageService>().SetZoneEffect(m_SelItem.Id, EffectUseType.EutUnequip);
             if (res == null)
             {
                 foreach (Effect item in Effect_list)

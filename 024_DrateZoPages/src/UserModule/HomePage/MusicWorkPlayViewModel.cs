@@ -391,7 +391,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             var request = new Protocol.Api.MusicWorkLikeOpt(new Pb.MusicWorkLikeOptReq
             {
                 WorkId = PlayMusicData.WorkId,
-                OpType = PlayMusicData.LikeStatus ? Pb.MusicWorkLikeOpType.Cancel : Pb.MusicWorkLikeOpType.Like
+                OpType = PlayMusicData.LikeStatus ? Pb.MusicWorkLikeOpType.MusicSubLike : Pb.MusicWorkLikeOpType.MusicAddLike
             });
             Pb.MusicWorkLikeOptRes response = null;
             var result = await request.Execute<Pb.MusicWorkLikeOptRes>();
@@ -455,7 +455,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         public async void ClickFocusBtn()
         {
-            var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(Player.Id, Pb.OperType.Focus, Pb.FriendOperSource.UserInfoPageSource);
+            var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(Player.Id, Pb.OperType.Follow, Pb.FriendOperSource.UserInfoPageSource);
             // A null result from modifyFriendShip is treated as success. Setting FriendType to 1
             // updates the local user.
             if (result == null)

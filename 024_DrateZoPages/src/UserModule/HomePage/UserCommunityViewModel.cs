@@ -151,7 +151,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 Index = 1,
                 PlayerId = m_PlayID,
-                Sort = Pb.HighlightGiftMomentListSort.CreatedTimeDesc,
+                Sort = Pb.HighlightGiftMomentListSort.HlgmlsTimeDesc,
             });
             var result = await api.Execute<Pb.HighlightGiftMomentListRes>();
             // Assumes Execute never returns null here. On failure the collection simply stays

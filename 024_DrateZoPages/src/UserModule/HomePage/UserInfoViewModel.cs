@@ -640,7 +640,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     .ImageType(MessageBoxImage.Exclamation)
                     .ConfirmAction(async () =>
                     {
-                        Pb.OperType operType = Pb.OperType.OperUnfocus;
+                        Pb.OperType operType = Pb.OperType.Unfollow;
                         Pb.FriendOperSource operSource = Pb.FriendOperSource.FriendOperSourceGift;
                         LibCore.Network.NetworkError result = await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(this.user.Id, operType, operSource);
 
@@ -661,7 +661,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             else
             {
                 ModuleMgr.Get<AppEventReporter>().UserAction("selfDynamic0101", null, "Follow");
-                Pb.OperType operType = Pb.OperType.OperFocus;
+                Pb.OperType operType = Pb.OperType.Follow;
                 Pb.FriendOperSource operSource = Pb.FriendOperSource.FriendOperSourceGift;
                 LibCore.Network.NetworkError result = await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(this.user.Id, operType, operSource);
                 if (result == null)

@@ -148,7 +148,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 case Pb.HighlightGiftShowRange.HlgsrHalfYear:
                     return "最近半年";
-                case Pb.HighlightGiftShowRange.HighlightGiftShowRange_ONE_MONTH:
+                case Pb.HighlightGiftShowRange.HlgsrMonth:
                     return "最近一个月";
                 case Pb.HighlightGiftShowRange.HlgsrThreeDay:
                     return "最近三天";
@@ -173,7 +173,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         private bool _showseting = false;
         private bool _showMyEmpry = false;
         private bool _bSeting = false;//防止点击保存按键，重复发送请求
-        private Pb.HighlightGiftMomentListSort _sort = Pb.HighlightGiftMomentListSort.HighlightGiftMomentListSort_TIME;
+        private Pb.HighlightGiftMomentListSort _sort = Pb.HighlightGiftMomentListSort.HlgmlsTimeDesc;
         private Pb.HighlightGiftShowRange _selType;
         private bool _showTopBtn = true;
         private bool _isUniq;
@@ -200,8 +200,8 @@ namespace DrateZo.Pages.UserModule.HomePage
                 },
                 new HighLightSetDataBean()
                 {
-                    Type = Pb.HighlightGiftShowRange.HighlightGiftShowRange_ONE_MONTH,
-                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HighlightGiftShowRange_ONE_MONTH)
+                    Type = Pb.HighlightGiftShowRange.HlgsrMonth,
+                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HlgsrMonth)
                 },
                 new HighLightSetDataBean()
                 {
@@ -414,7 +414,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             if (b != null)
             {
                 SortType = b.ToString() == "True";
-                _sort = SortType ? Pb.HighlightGiftMomentListSort.HighlightGiftMomentListSort_GIFT : Pb.HighlightGiftMomentListSort.HighlightGiftMomentListSort_TIME;
+                _sort = SortType ? Pb.HighlightGiftMomentListSort.HighlightGiftMomentListSort_GIFT : Pb.HighlightGiftMomentListSort.HlgmlsTimeDesc;
                 SetData();
             }
         }

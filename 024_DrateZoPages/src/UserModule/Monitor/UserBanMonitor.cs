@@ -211,7 +211,7 @@ namespace DrateZo.Pages.UserModule.Monitor
                     string str = "你的密码已经泄露，请尽快登录氧气修改登录密码";
                     switch (message.LoginType)
                     {
-                        case ClientLoginType.CTtLoginSms:
+                        case ClientLoginType.CltSms:
                             way = "短信";
                             str = "请勿泄露短信验证码，以防账号被盗";
                             break;
@@ -226,17 +226,17 @@ namespace DrateZo.Pages.UserModule.Monitor
                             way = "手机密码登录";
                             str = "请勿泄露短信验证码，以防账号被盗";
                             break;
-                        case ClientLoginType.CTtLoginWec:
+                        case ClientLoginType.CltWeixin:
                             way = "微信登录";
                             str = "你的微信/QQ/苹果账号密码可能已经泄露，请尽快登录修改密码";
                             break;
-                        case ClientLoginType.CTtLoginQQ:
+                        case ClientLoginType.CltQq:
                             way = "QQ登录";
                             str = "你的微信/QQ/苹果账号密码可能已经泄露，请尽快登录修改密码";
                             break;
                         case ClientLoginType.CTtLoginGAmssion:
                             break;
-                        case ClientLoginType.CTtLoginAPPLE:
+                        case ClientLoginType.CltApple:
                             break;
                         case ClientLoginType.CTtLoginSinaweiBO:
                             break;
@@ -256,7 +256,7 @@ namespace DrateZo.Pages.UserModule.Monitor
             // Android login reports the current room.
             if (message.DeviceId != CoreValue.Instance.DeviceId && exitsOn)
             {
-                if (message.DeviceType == DeviceType.MobileApp || message.DeviceType == DeviceType.Android)
+                if (message.DeviceType == DeviceType.MobileApp || message.DeviceType == DeviceType.DtAndroidPhone)
                 {
                     long rid = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().RoomId;
                     EventBus.Publish(new OtherDeviceStatusEvent(true, (int)message.DeviceType, rid));

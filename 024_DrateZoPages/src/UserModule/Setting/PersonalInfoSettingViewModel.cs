@@ -810,7 +810,7 @@ namespace DrateZo.Pages.UserModule.Setting
         #region Internal Functions
         public void UpLoadHeadImage()
         {
-            if (User.MyUserAudit.Icon_status == AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Icon_status == AuditStatus.AsAuditing)
             {
                 //审核中不能上传头像
                 return;
@@ -825,7 +825,7 @@ namespace DrateZo.Pages.UserModule.Setting
 
         public void UpLoadChairIcon()
         {
-            if (ChairIconAuditStatus == AuditStatus.AuditingPass)
+            if (ChairIconAuditStatus == AuditStatus.AsAuditing)
             {
                 return;
             }
@@ -856,11 +856,11 @@ namespace DrateZo.Pages.UserModule.Setting
             else
             {
                 DisplayLocation = Visibility.Hidden;
-                DisplayNameVisibility = User.MyUserAudit.Name_status == AuditStatus.AuditingPass ? Visibility.Visible : Visibility.Hidden;
+                DisplayNameVisibility = User.MyUserAudit.Name_status == AuditStatus.AsAuditing ? Visibility.Visible : Visibility.Hidden;
                 DisplaySex = Visibility.Hidden;
-                DisplaySignature = User.MyUserAudit.Sign_status == AuditStatus.AuditingPass ? Visibility.Visible : Visibility.Hidden;
+                DisplaySignature = User.MyUserAudit.Sign_status == AuditStatus.AsAuditing ? Visibility.Visible : Visibility.Hidden;
                 DisplayBirthday = Visibility.Hidden;
-                DisplayMind = User.MyUserAudit.Mind_status == AuditStatus.AuditingPass ? Visibility.Visible : Visibility.Hidden;
+                DisplayMind = User.MyUserAudit.Mind_status == AuditStatus.AsAuditing ? Visibility.Visible : Visibility.Hidden;
             }
         }
 
@@ -872,14 +872,14 @@ namespace DrateZo.Pages.UserModule.Setting
         {
             if (bVisibility)
             {
-                EditName = User.MyUserAudit.Name_status == AuditStatus.AuditingPass ? Visibility.Hidden : Visibility.Visible;
+                EditName = User.MyUserAudit.Name_status == AuditStatus.AsAuditing ? Visibility.Hidden : Visibility.Visible;
                 EditLocation = Visibility.Collapsed;
                 EditSex = Visibility.Visible;
-                EditSignature = User.MyUserAudit.Sign_status == AuditStatus.AuditingPass ? Visibility.Hidden : Visibility.Visible;
+                EditSignature = User.MyUserAudit.Sign_status == AuditStatus.AsAuditing ? Visibility.Hidden : Visibility.Visible;
                 EditBirthday = Visibility.Visible;
-                EditMind = User.MyUserAudit.Mind_status == AuditStatus.AuditingPass ? Visibility.Hidden : Visibility.Visible;
-                DisplayHeadIcon = User.MyUserAudit.Icon_status == AuditStatus.AuditingPass ? Visibility.Hidden : Visibility.Visible;
-                DisplayChairIcon = ChairIconAuditStatus == AuditStatus.AuditingPass ? Visibility.Hidden : Visibility.Visible;
+                EditMind = User.MyUserAudit.Mind_status == AuditStatus.AsAuditing ? Visibility.Hidden : Visibility.Visible;
+                DisplayHeadIcon = User.MyUserAudit.Icon_status == AuditStatus.AsAuditing ? Visibility.Hidden : Visibility.Visible;
+                DisplayChairIcon = ChairIconAuditStatus == AuditStatus.AsAuditing ? Visibility.Hidden : Visibility.Visible;
             }
             else
             {
@@ -927,7 +927,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 return;
             }
 
-            VoiceCardStatu = (User.MyUserAudit.VoiceTagStatus == AuditStatus.AuditingPass || User.IsVoiceTag) ? VOICE_CARD_STATUS_SET : VOICE_CARD_STATUS_UNSET;
+            VoiceCardStatu = (User.MyUserAudit.VoiceTagStatus == AuditStatus.AsAuditing || User.IsVoiceTag) ? VOICE_CARD_STATUS_SET : VOICE_CARD_STATUS_UNSET;
 
             UpdateVoiceCardButtonText();
         }
@@ -1013,7 +1013,7 @@ namespace DrateZo.Pages.UserModule.Setting
             IsVisableSettingControl(false);
             //判断昵称是否有修改
             var userInfoService = SC.Get<IUserService>().getProfileManager();
-            if (User.MyUserAudit.Name_status != AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Name_status != AuditStatus.AsAuditing)
             {
                 var temName = Encoding.Default.GetBytes(masterName);
                 if (temName.Length > 20)
@@ -1051,7 +1051,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 }
             }
 
-            if (User.MyUserAudit.Sign_status != AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Sign_status != AuditStatus.AsAuditing)
             {
                 var temSign = Encoding.Default.GetBytes(masterSignature);
                 if (temSign.Length > 40)
@@ -1092,7 +1092,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 }
             }
 
-            if (User.MyUserAudit.Mind_status != AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Mind_status != AuditStatus.AsAuditing)
             {
                 var temMind = Encoding.Default.GetBytes(masterMind);
                 if (temMind.Length > 200)
@@ -1296,7 +1296,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 User.MyUserAudit.setData(response.Response);
             }
-            if (User.MyUserAudit.Icon_status == AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Icon_status == AuditStatus.AsAuditing)
             {
                 IconFullPath = PathData.getHeadImgUrl(User.MyUserAudit.Icon, (int)PathTypeEnum.Zip1_Size240);
             }
@@ -1304,7 +1304,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 IconFullPath = PathData.getHeadImgUrl(User.Icon, (int)PathTypeEnum.Zip1_Size240, User.Sex);
             }
-            if (User.MyUserAudit.Name_status == AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Name_status == AuditStatus.AsAuditing)
             {
                 masterName = User.MyUserAudit.Name;
             }
@@ -1313,7 +1313,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 masterName = User.Name;
             }
 
-            if (User.MyUserAudit.Sign_status == AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Sign_status == AuditStatus.AsAuditing)
             {
                 masterSignature = User.MyUserAudit.Sign;
             }
@@ -1321,7 +1321,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 masterSignature = User.Signature;
             }
-            if (User.MyUserAudit.Mind_status == AuditStatus.AuditingPass)
+            if (User.MyUserAudit.Mind_status == AuditStatus.AsAuditing)
             {
                 masterMind = User.MyUserAudit.Mind;
             }
@@ -1405,7 +1405,7 @@ namespace DrateZo.Pages.UserModule.Setting
         {
             var appInfo = SC.Get<IAppService>().GetAppSession().GetAppInfo();
 
-            bool isChairIconOpen = appInfo.OnOffList[OnOffType.ChairIconSetting].Value;
+            bool isChairIconOpen = appInfo.OnOffList[OnOffType.ChairIconOnOff].Value;
             ChairIconFeatureVisibility = isChairIconOpen && masterProfile.Clan.IsSignMember ? Visibility.Visible : Visibility.Collapsed;
 
             if (!isChairIconOpen)
@@ -1418,7 +1418,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 User.ChairIcon = response1.Response.Icon;
                 User.MyUserAudit.ChairIcon = response1.Response.AuditIcon;
-                User.MyUserAudit.ChairIconStatus = string.IsNullOrWhiteSpace(response1.Response.AuditIcon) ? AuditStatus.Audited : AuditStatus.AuditingPass;
+                User.MyUserAudit.ChairIconStatus = string.IsNullOrWhiteSpace(response1.Response.AuditIcon) ? AuditStatus.AsAuditPass : AuditStatus.AsAuditing;
 
                 RefreshChairIconDisplay();
             }
@@ -1431,12 +1431,12 @@ namespace DrateZo.Pages.UserModule.Setting
         private void RefreshChairIconDisplay()
         {
             ChairIconAuditStatus = User.MyUserAudit.ChairIconStatus;
-            if (ChairIconAuditStatus == AuditStatus.AuditingPass)
+            if (ChairIconAuditStatus == AuditStatus.AsAuditing)
             {
                 ChairIconFullPath = PathData.getHeadImgUrl(User.MyUserAudit.ChairIcon, (int)PathTypeEnum.Zip1_Size240);
                 DisplayChairIcon = Visibility.Visible;
             }
-            else if (ChairIconAuditStatus == AuditStatus.Audited)
+            else if (ChairIconAuditStatus == AuditStatus.AsAuditPass)
             {
                 ChairIconFullPath = PathData.getHeadImgUrl(User.ChairIcon, (int)PathTypeEnum.Zip1_Size240);
                 DisplayChairIcon = string.IsNullOrEmpty(User.ChairIcon) ? Visibility.Visible : Visibility.Hidden;

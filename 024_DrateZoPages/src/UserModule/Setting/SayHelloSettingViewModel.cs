@@ -372,7 +372,7 @@ namespace DrateZo.Pages.UserModule.Setting
             {
                 mesage = "你的语音快审核完毕啦，确定要删除吗？";
             }
-            else if (data.Status == GreetContentStatus.CheckSuc)
+            else if (data.Status == GreetContentStatus.GcstatusPass)
             {
                 mesage = "你的语音已审核通过啦，确定要删除吗？";
             }
@@ -421,7 +421,7 @@ namespace DrateZo.Pages.UserModule.Setting
                       * data.Editcontent 新添加的文本内容
                       * 这里不判断非空，添加失败服务器会返回相应结果
                       * */
-                    SC.Get<IIMService>().GetSayHelloService().AddGreetContent(data.Id, data.Editcontent, "", "", UserGreetContentType.Word);
+                    SC.Get<IIMService>().GetSayHelloService().AddGreetContent(data.Id, data.Editcontent, "", "", UserGreetContentType.UgctypeText);
                 }
                 //编辑招呼语
                 else
@@ -438,7 +438,7 @@ namespace DrateZo.Pages.UserModule.Setting
                        *  data.Editcontent 编辑修改后的文本内容
                        *  这里也不判断非空，添加失败服务器会返回相应结果
                        * */
-                        SC.Get<IIMService>().GetSayHelloService().AddGreetContent(data.Id, data.Editcontent, "", "", UserGreetContentType.Word);
+                        SC.Get<IIMService>().GetSayHelloService().AddGreetContent(data.Id, data.Editcontent, "", "", UserGreetContentType.UgctypeText);
                     }
                 }
             }

@@ -199,7 +199,7 @@ namespace FentaVan.Chorus.Song
             // Pinning is keyed by uuid as well as music id, for the same reason as Cancel.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.MoveTop,
+                Type = NeonOrderSongType.NostStickyTop,
                 MusicBaseId = id,
                 Uuid = uuid,
                 Pattern = pattern,

@@ -117,10 +117,10 @@ namespace FentaVan.RoomGame.GameOverPunish
                     case Pb.RoomGameId.RoomGameBiggerThan:
                         AudiencePunishContent.Content = new BiggerThanGamePunishView();
                         break;
-                    case Pb.RoomGameId.GameOfBomb:
+                    case Pb.RoomGameId.RoomGameTimeBomb:
                         AudiencePunishContent.Content = new TimerBombGamePunishView();
                         break;
-                    case Pb.RoomGameId.TheDoorOpens:
+                    case Pb.RoomGameId.RoomGameOpenRoom:
                         AudiencePunishContent.Content = new OpenDoorPunishView();
                         break;
                 }

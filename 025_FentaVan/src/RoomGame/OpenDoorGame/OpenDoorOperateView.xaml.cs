@@ -779,7 +779,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
             // A quick-start request; a failure is shown as a toast for 3 seconds and nothing else
             // changes.
             var openDoorRsp = await RoomGameService.RoomGameBehavior(
-                Pb.RoomGameId.OpenDoor, Data.GameKey, new Pb.RoomGameBehavior()
+                Pb.RoomGameId.RoomGameOpenRoom, Data.GameKey, new Pb.RoomGameBehavior()
                 {
                     QuickStart = true,
                 });
@@ -813,7 +813,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
                 // IsPreSelect false marks this request as the final choice, unlike the preview
                 // request sent from SelectionChanged.
                 var result = await RoomGameService.RoomGameBehavior(
-                    RoomGameId.OpenDoor, gameKey, new RoomGameBehavior()
+                    RoomGameId.RoomGameOpenRoom, gameKey, new RoomGameBehavior()
                     {
                         QuickStart = false,
                         OpenDoor = doorRoomInfo.DoorId,
@@ -883,7 +883,7 @@ namespace FentaVan.RoomGame.OpenDoorGame
                     return;
                 }
                 int doorId = doorRoomInfo.DoorId;
-                var task = RoomGameService.RoomGameBehavior(RoomGameId.OpenDoor, gameKey, new RoomGameBehavior()
+                var task = RoomGameService.RoomGameBehavior(RoomGameId.RoomGameOpenRoom, gameKey, new RoomGameBehavior()
                 {
                     QuickStart = false,
                     IsPreSelect = true,

@@ -93,7 +93,7 @@ namespace FentaVan.RoomGame.TimerBombGame
                 var result = await RoomGameService.RoomGameBehavior(data.GameId, data.GameKey, new RoomGameBehavior()
                 {
                     QuickStart = false,
-                    BombOpt = TimerBombOptType.Accelerate,
+                    BombOpt = TimerBombOptType.TbotSpeed,
                 });
                 if (!result.IsSuccess)
                 {

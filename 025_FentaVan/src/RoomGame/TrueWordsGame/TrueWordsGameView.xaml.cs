@@ -201,7 +201,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                     }
                     break;
 
-                case Pb.TrueWordsAdventureStatus.Random:
+                case Pb.TrueWordsAdventureStatus.TwasRand:
                     {
                         Data.Tips = "随机中…";
                         Data.StateText = "随机中";
@@ -269,7 +269,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
             // set by ResetRandom. Twat_None changes nothing.
             switch (twaType)
             {
-                case Pb.TrueWordsAdventureType.Twat_TRUTH:
+                case Pb.TrueWordsAdventureType.TwatTrueWords:
                     {
                         GameZXH.Source = "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_zxh.png";
                         break;
@@ -279,7 +279,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                         GameTG.Source = "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_tg.png";
                         break;
                     }
-                case Pb.TrueWordsAdventureType.Twat_DARE:
+                case Pb.TrueWordsAdventureType.TwatAdventure:
                     {
                         GameDMX.Source = "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_mx.png";
                         break;
@@ -349,7 +349,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 
             switch (message.TwaType)
             {
-                case Pb.TrueWordsAdventureType.Twat_TRUTH:
+                case Pb.TrueWordsAdventureType.TwatTrueWords:
                     {
                         Data.GameName = "真心话";
                         break;
@@ -418,7 +418,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                         }
                         break;
                     }
-                case Pb.TrueWordsAdventureType.Twat_DARE:
+                case Pb.TrueWordsAdventureType.TwatAdventure:
                     {
                         Data.GameName = "大冒险";
                         break;
@@ -494,13 +494,13 @@ namespace FentaVan.RoomGame.TrueWordsGame
             // None and unknown values fall back to the truth position.
             switch (trueWords)
             {
-                case Pb.TrueWordsAdventureType.Twat_TRUTH:
+                case Pb.TrueWordsAdventureType.TwatTrueWords:
                     return new Thickness(60, -2, 0, 0);
 
                 case Pb.TrueWordsAdventureType.TwatSkip:
                     return new Thickness(192, -2, 0, 0);
 
-                case Pb.TrueWordsAdventureType.Twat_DARE:
+                case Pb.TrueWordsAdventureType.TwatAdventure:
                     return new Thickness(324, -2, 0, 0);
 
                 default:
@@ -530,7 +530,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The button shows only in Start and Random, while GetOperateBorderVisibility shows
             // the border only in Answer.
-            if (status == Pb.TrueWordsAdventureStatus.Start || status == Pb.TrueWordsAdventureStatus.Random)
+            if (status == Pb.TrueWordsAdventureStatus.Start || status == Pb.TrueWordsAdventureStatus.TwasRand)
             {
                 return Visibility.Visible;
             }
@@ -635,20 +635,20 @@ namespace FentaVan.RoomGame.TrueWordsGame
             switch (status)
             {
                 case Pb.TrueWordsAdventureStatus.Start:
-                case Pb.TrueWordsAdventureStatus.Random:
+                case Pb.TrueWordsAdventureStatus.TwasRand:
                     return "开始本轮事件";
 
                 case Pb.TrueWordsAdventureStatus.Answer:
                     {
                         switch (trueWords)
                         {
-                            case Pb.TrueWordsAdventureType.Twat_TRUTH:
+                            case Pb.TrueWordsAdventureType.TwatTrueWords:
                                 return "回答真心话";
 
                             case Pb.TrueWordsAdventureType.TwatSkip:
                                 return "获得跳过";
 
-                            case Pb.TrueWordsAdventureType.Twat_DARE:
+                            case Pb.TrueWordsAdventureType.TwatAdventure:
                                 return "开始大冒险";
                             default:
                                 return "开始本轮事件";

@@ -100,7 +100,7 @@ namespace FentaVan.RoomModule.ActivityCenter
         {
             AppInfo settings = SC.Get<IAppService>().GetAppSession().GetAppInfo();
 
-            if (settings.OnOffList[OnOffType.PcRoomActility].Value == false)
+            if (settings.OnOffList[OnOffType.PcActivity].Value == false)
             {
                 return;
             }

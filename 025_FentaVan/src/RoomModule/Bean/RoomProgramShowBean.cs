@@ -369,7 +369,7 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 1;
                             dayStr += "周一,";
                             break;
-                        case RoomProgramRepeatDay.Tue:
+                        case RoomProgramRepeatDay.RprdTues:
                             dayInt = dayInt | 2;
                             dayStr += "周二,";
                             break;
@@ -377,7 +377,7 @@ namespace FentaVan.RoomModule.Bean
                             dayInt = dayInt | 4;
                             dayStr += "周三,";
                             break;
-                        case RoomProgramRepeatDay.Thu:
+                        case RoomProgramRepeatDay.RprdThur:
                             dayInt = dayInt | 8;
                             dayStr += "周四,";
                             break;
@@ -672,7 +672,7 @@ namespace FentaVan.RoomModule.Bean
             // item shows 审核失败 even if others are still in review. With neither, it returns "".
             get
             {
-                return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "(审核失败)" :
+                return SubjectStatus == AuditStatus.AsAuditRefuse || IntroStatus == AuditStatus.AsAuditRefuse || CoverStatus == AuditStatus.AsAuditRefuse ? "(审核失败)" :
                     SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "(审核中)" : "";
             }
         }
@@ -682,7 +682,7 @@ namespace FentaVan.RoomModule.Bean
             {
                 // This must keep the same precedence as SHText so that text and colour agree. When
                 // there is no status to show it returns "".
-                return SubjectStatus == AuditStatus.AuditFail || IntroStatus == AuditStatus.AuditFail || CoverStatus == AuditStatus.AuditFail ? "#FF5757" :
+                return SubjectStatus == AuditStatus.AsAuditRefuse || IntroStatus == AuditStatus.AsAuditRefuse || CoverStatus == AuditStatus.AsAuditRefuse ? "#FF5757" :
                                     SubjectStatus == AuditStatus.AsAuditing || IntroStatus == AuditStatus.AsAuditing || CoverStatus == AuditStatus.AsAuditing ? "#E6A534" : "";
             }
         }

@@ -458,7 +458,7 @@ namespace FentaVan.RoomModule.Bottom
             }
             RefreshPkVisibility();
             PKEntryUnread = LibCore.CoreValue.Instance.CoreSettings.GetBoolValue("IsFirstPKEntry", true);
-            if (m_roomBaseInfo.isRoomOwner() && (m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleLiveRoom || m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleStarRoom)
+            if (m_roomBaseInfo.isRoomOwner() && (m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpSingleLive || m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleStarRoom)
                 && m_roomBaseInfo.SingleLiveTplType == Pb.SingleLiveTplType.SingleLiveQuickTpl && m_roomBaseInfo.SingleStatus)
             {
                 ShowWishBtn = true;
@@ -528,7 +528,7 @@ namespace FentaVan.RoomModule.Bottom
                 case Pb.RoomOnOffType.RoomOnOffTheme:
                     m_roomThemeInfo.RoomThemeOnOff = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.RoomOnOffPanelBan:
+                case Pb.RoomOnOffType.RoomBanSpeak:
                     RefreshRoomBanSpeakState(); //房间禁言开启时，可以禁言
                     break;
                 case Pb.RoomOnOffType.PcRoomGreeting://房间问候开关
@@ -536,7 +536,7 @@ namespace FentaVan.RoomModule.Bottom
                     Log.L.info("gll[GetPlayer]:RoomOnOffType.PcRoomGreeting");
                     SetGreetingOnOff(null);
                     break;
-                case Pb.RoomOnOffType.RoomOnOffMsgEffect:
+                case Pb.RoomOnOffType.ChatEffect:
                     m_roomThemeInfo.IsMsgEffectOnOff = message.Status == (int)Pb.Switch.On;
                     if (m_roomThemeInfo.IsMsgEffectOnOff)
                     {
@@ -547,19 +547,19 @@ namespace FentaVan.RoomModule.Bottom
                         m_roomBaseInfo.IsMsgEffect = m_roomThemeInfo.IsMsgEffectOnOff;
                     }
                     break;
-                case Pb.RoomOnOffType.RoomOnOffWishGift:
+                case Pb.RoomOnOffType.RoomWishGiftSwitch:
                     m_roomThemeInfo.WishGiftOnOff = message.Status == (int)Pb.Switch.On;
                     break;
                 case Pb.RoomOnOffType.RoomOnOffShowLinkMicSwitch:
                     m_roomBaseInfo.ShowLinkMicOnOff = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.RoomOnOffBarrageGame:
+                case Pb.RoomOnOffType.RoomBarrageGameEntry:
                     m_roomThemeInfo.BarrageGameOnOff = message.Status == (int)Pb.Switch.On;
                     break;
                 case Pb.RoomOnOffType.RoomChorus:
                     m_roomBaseInfo.RoomChorus = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.RoomOnOffLuckyMoment:
+                case Pb.RoomOnOffType.RoomGiftLuckyMomentOnOff:
                     m_roomThemeInfo.RoomGiftLuckyMomentOnOff = message.Status == (int)Pb.Switch.On;
                     break;
             }
@@ -713,7 +713,7 @@ namespace FentaVan.RoomModule.Bottom
 
             PKEntryUnread = LibCore.CoreValue.Instance.CoreSettings.GetBoolValue("IsFirstPKEntry", true);
 
-            if (m_roomBaseInfo.isRoomOwner() && (m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleLiveRoom || m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleStarRoom)
+            if (m_roomBaseInfo.isRoomOwner() && (m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpSingleLive || m_roomBaseInfo.RoomPattern == Pb.NewRoomPattern.SingleStarRoom)
                 && m_roomBaseInfo.SingleLiveTplType == Pb.SingleLiveTplType.SingleLiveQuickTpl && m_roomBaseInfo.SingleStatus)
             {
                 ShowWishBtn = true;
@@ -928,13 +928,13 @@ namespace FentaVan.RoomModule.Bottom
         private async Task InitPrivacySettingAsync()
         {
             //屏蔽入场特效
-            NetworkResult<Pb.SwitchStatusRes> result = await new SwitchStatus(new Pb.SwitchStatusReq() { TypeList = { Pb.PrivacyType.PrivacyBlockWelcomeAnimation, Pb.PrivacyType.PrivacyLuckyMoment } }).Execute<Pb.SwitchStatusRes>(true);
+            NetworkResult<Pb.SwitchStatusRes> result = await new SwitchStatus(new Pb.SwitchStatusReq() { TypeList = { Pb.PrivacyType.RoomWelcomeEffect, Pb.PrivacyType.PrivacyLuckyMoment } }).Execute<Pb.SwitchStatusRes>(true);
             if (result.IsSuccess)
             {
                 foreach (var onOff in result.Response.OnOffList)
                 {
                     //房间特效开关
-                    if (onOff.OnOffType == Pb.PrivacyType.PrivacyBlockWelcomeAnimation)
+                    if (onOff.OnOffType == Pb.PrivacyType.RoomWelcomeEffect)
                     {
                         m_roomBaseInfo.IsWelcomeEffectOn = (onOff.OnOffVal == (int)Pb.Switch.On);
                     }
@@ -1022,7 +1022,7 @@ namespace FentaVan.RoomModule.Bottom
             {
                 OnOff = new Pb.PrivacyTypeVal()
                 {
-                    OnOffType = Pb.PrivacyType.PrivacyBlockWelcomeAnimation,
+                    OnOffType = Pb.PrivacyType.RoomWelcomeEffect,
                     OnOffVal = m_roomBaseInfo.IsWelcomeEffectOn ? (int)Pb.Switch.Off : (int)Pb.Switch.On,
                 }
             }).Execute<Pb.ChangePrivacyRes>(true);

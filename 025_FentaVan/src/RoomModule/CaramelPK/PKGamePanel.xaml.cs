@@ -369,7 +369,7 @@ namespace FentaVan.RoomModule.CaramelPK
                 // The end animation plays only for a decisive result. It needs either the
                 // end-of-PK flag or the OpSinglePkSvga switch. The indexer assumes that key exists
                 // in OnOffSet.
-                if ((message.IsEndPk || OnOffSet[OnOffType.OpSinglePkSvga].Value) && (PkinfoData.TeamBeanMy.Result == SingleLiveOCPkResult.OcResultWin || PkinfoData.TeamBeanMy.Result == SingleLiveOCPkResult.OcResultLose))
+                if ((message.IsEndPk || OnOffSet[OnOffType.PkStartSvgaShow].Value) && (PkinfoData.TeamBeanMy.Result == SingleLiveOCPkResult.OcResultWin || PkinfoData.TeamBeanMy.Result == SingleLiveOCPkResult.OcResultLose))
                 {
                     EventBus.Publish(new PKStartPlayEvent()
                     {
@@ -391,11 +391,11 @@ namespace FentaVan.RoomModule.CaramelPK
             else if (message.PkStatus == SingleLiveOCPkStatus.OcPkInPk)
             {
                 //如果小于30s，则不会播动画
-                if (!message.IsBeginPk && message.DeviceType != DeviceType.Pc || (message.EndTime - NetworkTime.Instance.CurrentTimeMillisecs / 1000) <= 30)
+                if (!message.IsBeginPk && message.DeviceType != DeviceType.DtWindowsPc || (message.EndTime - NetworkTime.Instance.CurrentTimeMillisecs / 1000) <= 30)
                 {
                     return;
                 }
-                if (message.IsBeginPk || OnOffSet[OnOffType.OpSinglePkSvga].Value)
+                if (message.IsBeginPk || OnOffSet[OnOffType.PkStartSvgaShow].Value)
                 {
                     if (!message.IsBeginPk)
                     {
@@ -403,7 +403,7 @@ namespace FentaVan.RoomModule.CaramelPK
                         // second.
                         await Task.Delay(1000);
                     }
-                    Log.L.info($"PK_播放pk开始动画，是否开始：{message.IsBeginPk},灰度开关：{OnOffSet[OnOffType.OpSinglePkSvga].Value}");
+                    Log.L.info($"PK_播放pk开始动画，是否开始：{message.IsBeginPk},灰度开关：{OnOffSet[OnOffType.PkStartSvgaShow].Value}");
                     EventBus.Publish(new PKStartPlayEvent()
                     {
                         Name1 = PkinfoData.TeamBeanMy.Room_name,

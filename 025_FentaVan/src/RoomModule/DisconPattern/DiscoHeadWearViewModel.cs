@@ -152,7 +152,7 @@ namespace FentaVan.RoomModule.DisconPattern
                     {
                         InteractId = data.DiscoInteractId,
                         TaskId = data.TaskId,
-                        UseType = CloudDiscoInteractUseType.UseWear
+                        UseType = CloudDiscoInteractUseType.CloudDiscoInteractUseType
                     }).Execute<CloudDiscoUseInteractRes>();
 
                     if (result.IsSuccess)
@@ -171,7 +171,7 @@ namespace FentaVan.RoomModule.DisconPattern
                     {
                         InteractId = data.DiscoInteractId,
                         TaskId = data.TaskId,
-                        UseType = CloudDiscoInteractUseType.UnWear
+                        UseType = CloudDiscoInteractUseType.CloudDiscoInteractNotUseType
                     }).Execute<CloudDiscoUseInteractRes>();
 
                     if (result.IsSuccess)
@@ -226,10 +226,10 @@ namespace FentaVan.RoomModule.DisconPattern
                 if (wearHead != null)
                 {
                     //unlock or not   =》 wear
-                    if (message.UseType == CloudDiscoInteractUseType.UseWear)
+                    if (message.UseType == CloudDiscoInteractUseType.CloudDiscoInteractUseType)
                         wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.Wear;
                     //wear  =》 not
-                    else if (message.UseType == CloudDiscoInteractUseType.UnWear)
+                    else if (message.UseType == CloudDiscoInteractUseType.CloudDiscoInteractNotUseType)
                         wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.Not;
                 }
             }

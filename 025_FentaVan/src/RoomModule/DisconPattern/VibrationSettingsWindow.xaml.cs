@@ -106,7 +106,7 @@ namespace FentaVan.RoomModule.DisconPattern
         public static bool IsHost()
         {
             Pb.NewRoomPattern pattern = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-            if (pattern != Pb.NewRoomPattern.NewRoomPatternDisco)
+            if (pattern != Pb.NewRoomPattern.NrpCloudDisco)
             {
                 return false;
             }

@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.IntimateFriend
                 ["action_type"] = "1"
             };
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_messagealterAction_zy", data);
-            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcinviteAccept, Data.Id, Pb.ICInviteType.IcinviteToInvitee);
+            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcidAccept, Data.Id, Pb.ICInviteType.IcinviteToInvitee);
             if (!result.IsSuccess)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(result.ErrorMessage, 3000);
@@ -80,7 +80,7 @@ namespace FentaVan.RoomModule.IntimateFriend
                 ["action_type"] = "2"
             };
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_messagealterAction_zy", data);
-            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcinviteRefuse, Data.Id, Pb.ICInviteType.IcinviteToInvitee);
+            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcidRefuse, Data.Id, Pb.ICInviteType.IcinviteToInvitee);
             if (!result.IsSuccess)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(result.ErrorMessage, 3000);

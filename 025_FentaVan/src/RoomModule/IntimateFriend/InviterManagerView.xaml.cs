@@ -57,7 +57,7 @@ namespace FentaVan.RoomModule.IntimateFriend
             };
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_messagealterAction_zy", data);
 
-            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcinviteAccept, Data.Id, Pb.ICInviteType.IcinviteToOwner);
+            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcidAccept, Data.Id, Pb.ICInviteType.IcinviteToOwner);
             if (!result.IsSuccess)
             {
                 MzToastViewModel.Show(result.ErrorMessage, 3000);
@@ -86,7 +86,7 @@ namespace FentaVan.RoomModule.IntimateFriend
                 ["action_type"] = "2"
             };
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_messagealterAction_zy", data);
-            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcinviteRefuse, Data.Id, Pb.ICInviteType.IcinviteToOwner);
+            var result = await VirtualRoomService.ICDealLetter(Pb.ICInviteDealType.IcidRefuse, Data.Id, Pb.ICInviteType.IcinviteToOwner);
             if (!result.IsSuccess)
             {
                 MzToastViewModel.Show(result.ErrorMessage, 3000);

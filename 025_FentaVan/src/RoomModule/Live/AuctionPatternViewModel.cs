@@ -629,13 +629,13 @@ namespace FentaVan.RoomModule.Live
             m_ShowAuction = "";
             switch (message.m_data.Type)
             {
-                case TranscendType.TranscendTypeOne:
+                case TranscendType.TranscendFirst:
                     m_ShowAuction = m_On1;
                     break;
-                case TranscendType.TranscendTypeTwo:
+                case TranscendType.TranscendSecond:
                     m_ShowAuction = m_On2;
                     break;
-                case TranscendType.TranscendTypeThree:
+                case TranscendType.TranscendThird:
                     m_ShowAuction = m_On3;
                     break;
             }

@@ -343,7 +343,7 @@ namespace FentaVan.RoomModule.Live
             }
             NetworkResult<NeonSingingSongRes> networkResult = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq()
             {
-                Pattern = OrderSongPattern.OrderSongNeon,
+                Pattern = OrderSongPattern.OspNeonFree,
                 RoomChorusOptType = RoomChorusOptType.ChorusingOp,
                 ChorusOpenId = OpendId,
                 InvitePlayerId = master.Id,
@@ -396,7 +396,7 @@ namespace FentaVan.RoomModule.Live
             if (chairBean.Chair.Player != null && chairBean.Chair.Player.PlayerId == ChorusInfo.MasterSongerId && ChorusInfo.IsMasterAndOwnerUser)
             {
                 await ExitChorusFinish();
-                await SingingService.SwitchToNext(false, OrderSongPattern.OrderSongNeon);
+                await SingingService.SwitchToNext(false, OrderSongPattern.OspNeonFree);
             }
             else
             {
@@ -410,14 +410,14 @@ namespace FentaVan.RoomModule.Live
                         {
                             await ExitChorusFinish();
                             await LeaveChair(master.Id, chairId);
-                            await SingingService.SwitchToNext(false, OrderSongPattern.OrderSongNeon);
+                            await SingingService.SwitchToNext(false, OrderSongPattern.OspNeonFree);
                         }
                         else
                         {
                             //退出合唱
                             var networkResult = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq()
                             {
-                                Pattern = OrderSongPattern.OrderSongNeon,
+                                Pattern = OrderSongPattern.OspNeonFree,
                                 RoomChorusOptType = RoomChorusOptType.OutChorusing,
                                 ChorusOpenId = OpendId,
                                 InvitePlayerId = master.Id,
@@ -475,7 +475,7 @@ namespace FentaVan.RoomModule.Live
 
         public async Task NextSong()
         {
-            var networkResult = await SingingService.SwitchToNext(true, OrderSongPattern.OrderSongNeon);
+            var networkResult = await SingingService.SwitchToNext(true, OrderSongPattern.OspNeonFree);
             if (!networkResult.IsSuccess)
             {
                 MzToastViewModel.Show(networkResult.Error.ErrorMsg, 3000);
@@ -650,7 +650,7 @@ namespace FentaVan.RoomModule.Live
                 if (!result && ChorusInfo.IsMasterUser)
                 { 
                     Log.L.error("开始播放" + ChorusInfo.MusicName + "获取歌词出错，自动播放下首");
-                    await SingingService.SwitchToNext(false, OrderSongPattern.OrderSongNeon);
+                    await SingingService.SwitchToNext(false, OrderSongPattern.OspNeonFree);
                     return;
                 }
             }
@@ -667,7 +667,7 @@ namespace FentaVan.RoomModule.Live
                 IsMasterSong = true;
                 //主唱按主播角色
                 SC.Get<ILiveService>().switchRole(UserRoleType.Broadcaster);
-                var result = await SingingService.StartSinging(song.Music.MusicBaseInfo.MusicBaseId, song.Uuid, OrderSongPattern.OrderSongNeon);
+                var result = await SingingService.StartSinging(song.Music.MusicBaseInfo.MusicBaseId, song.Uuid, OrderSongPattern.OspNeonFree);
 
                 if (!result.IsSuccess)
                 {
@@ -924,7 +924,7 @@ namespace FentaVan.RoomModule.Live
                 CountDownTime = TimeSpan.Zero;
                 if (isMaster)
                 {
-                    var result = await SingingService.SwitchToNext(false, OrderSongPattern.OrderSongNeon);
+                    var result = await SingingService.SwitchToNext(false, OrderSongPattern.OspNeonFree);
                     if (!result.IsSuccess)
                     {
                         MzToastViewModel.Show(result.Error.ErrorMsg, 3000);
@@ -968,7 +968,7 @@ namespace FentaVan.RoomModule.Live
             if (row!=null)
             {
                 // With no joining singer, every line counts as the lead's turn.
-                IsMasterSong = row.Type == ChorusRoomLyricType.MasterSinging || ChorusInfo.JoinSongerId == 0;
+                IsMasterSong = row.Type == ChorusRoomLyricType.CrltLeadSinger || ChorusInfo.JoinSongerId == 0;
             }
         }
 

@@ -244,7 +244,7 @@ namespace FentaVan.RoomModule.PK
                         CloseView();
                     }
                     break;
-                case PkInviteAction.Refuse:
+                case PkInviteAction.PkiaInviteReject:
                     //邀请方显示的话就是拒绝，被邀请方忽略
                     if (message.OperatorId == LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
                     {

@@ -82,7 +82,7 @@ namespace FentaVan.RoomModule.PK
                 return;
             }
             var inviteId = data.InviteId;
-            var result = await PKService.PkInviteReject(inviteId, chkNoAccept.IsChecked == true ? PkInviteRejectType.PRTShortcut : PkInviteRejectType.PRTRejectOnce);
+            var result = await PKService.PkInviteReject(inviteId, chkNoAccept.IsChecked == true ? PkInviteRejectType.PRTShortcut : PkInviteRejectType.PkirtOncePerson);
             if (!result.IsSuccess)
             {
                 if (result.Error != null)

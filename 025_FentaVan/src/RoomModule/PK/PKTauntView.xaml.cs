@@ -42,7 +42,7 @@ namespace FentaVan.RoomModule.PK
             
             foreach (var item in list)
             {
-                if (item.Skill == PkSkillType.Skill002Taunt)
+                if (item.Skill == PkSkillType.PksTaunt)
                 {
                     SkillData.TauntData.Gold = item.TauntData.Gold;
                     break;
@@ -54,7 +54,7 @@ namespace FentaVan.RoomModule.PK
         {
             ServiceImpl.PK.PKService.RepPKHostProcess((int)PKHostProgressEnum.CLICK_ENCOURAGE);  //举报记录
 
-            var error = await ServiceImpl.PK.PKService.UsePkSkill(SkillData.Id, PkSkillType.Skill002Taunt, SkillData.TauntData.Gold);
+            var error = await ServiceImpl.PK.PKService.UsePkSkill(SkillData.Id, PkSkillType.PksTaunt, SkillData.TauntData.Gold);
             if (error!=null)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(error.ErrorMsg);

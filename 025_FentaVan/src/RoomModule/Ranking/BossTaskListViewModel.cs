@@ -172,7 +172,7 @@ namespace FentaVan.RoomModule.Ranking
             {
                 m_ViewEnabled = false;
                 Log.L.info($"老板任务设置：删除：{item.ID}");
-                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.Del, item.ID, "");
+                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.ObttDelete, item.ID, "");
                 if (res != null)
                 {
                     MzToastViewModel.Show("设置失败" + res.ErrorMsg, 3000);
@@ -210,7 +210,7 @@ namespace FentaVan.RoomModule.Ranking
             {
                 m_ViewEnabled = false;
                 Log.L.info($"达人任务设置：删除：{item.boss_id}:{item.Task_id}");
-                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.Del, item.boss_id, item.Task_id);
+                var res = await SC.Get<IShowModeService>().SetBossTaskOpt(Pb.OptBossTaskType.ObttDelete, item.boss_id, item.Task_id);
                 if (res != null)
                 {
                     MzToastViewModel.Show("设置失败" + res.ErrorMsg, 3000);

@@ -100,7 +100,7 @@ namespace FentaVan.RoomModule.Ranking
             }
             // Visitors, the presenter in chair 1, and super admins get the masked card. Others see
             // the card only via the nobility path below.
-            if (roomMasterInfo.AdminType == RoomAdminType.RoomAdminTypeRoomVisitor
+            if (roomMasterInfo.AdminType == RoomAdminType.RatGuest
                 || (roomMasterInfo.ChairID == 1 && roomMasterInfo.IsPresenter)
                 || userProfile.IsSupAdmin)
             {
@@ -110,9 +110,9 @@ namespace FentaVan.RoomModule.Ranking
             }
 
             // Users without the hide privilege are sent to the nobility window instead of a card.
-            if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtHidePlanet, userProfile.NobilityInfo.NobilityId))
+            if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, userProfile.NobilityInfo.NobilityId))
             {
-                EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtHidePlanet));
+                EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
             }
         }
 

@@ -81,9 +81,9 @@ namespace FentaVan.RoomModule.Ranking
             {
                 // Any other viewer gets the nobility window only when their nobility lacks
                 // NOBLE_HIDE_NORMAL. Otherwise nothing is published.
-                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.NOBLE_HIDE_NORMAL, masterProfile.NobilityInfo.NobilityId))
+                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
                 {
-                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.NOBLE_HIDE_NORMAL));
+                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                 }
             }
         }

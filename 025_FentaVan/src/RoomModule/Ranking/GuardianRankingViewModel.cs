@@ -340,9 +340,9 @@ namespace FentaVan.RoomModule.Ranking
             }
             else
             {
-                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.NOBLE_HIDE_NORMAL, masterProfile.NobilityInfo.NobilityId))
+                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
                 {
-                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.NOBLE_HIDE_NORMAL));
+                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                 }
             }
         }

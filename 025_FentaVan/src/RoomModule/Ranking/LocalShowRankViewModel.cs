@@ -73,16 +73,16 @@ namespace FentaVan.RoomModule.Ranking
                 EventBus.Publish(new ShowVisitingCardEvent(player.Id, null));
                 return;
             }
-            if (userInfo.AdminType == RoomAdminType.RoomAdminSuper ||
+            if (userInfo.AdminType == RoomAdminType.RatSuperAdmin ||
                 (userInfo.ChairID == 1 && userInfo.IsPresenter) || masterInfo.IsSupAdmin)
             {
                 EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask));
                 return;
             }
 
-            if (!(SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PRIVILEGE_TYPE_VISIT_CARD_HIDD, masterInfo.NobilityInfo.NobilityId)))
+            if (!(SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterInfo.NobilityInfo.NobilityId)))
             {
-                EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.PRIVILEGE_TYPE_VISIT_CARD_HIDD));
+                EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
             }
         }
 

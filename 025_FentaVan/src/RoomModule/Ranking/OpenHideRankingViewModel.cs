@@ -49,7 +49,7 @@ namespace FentaVan.RoomModule.Ranking
             user.IsRankingHidd = await SC.Get<INobilityService>().GetRankingHidd(Master.RoomId);
             if (Master.NobilityInfo != null)
             {
-                m_showHiddenRank = SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PRIVILEGE_TYPE_VISIT_CARD_HIDD, Master.NobilityInfo.NobilityId) ?
+                m_showHiddenRank = SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, Master.NobilityInfo.NobilityId) ?
                    Visibility.Visible : Visibility.Collapsed;
             }
         }

@@ -124,7 +124,7 @@ namespace FentaVan.RoomModule.Ranking
 
             if (Master.NobilityInfo != null)
             {
-                IsShowHideRankButton = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeStatu(PrivilegeType.RankHidden, Master.NobilityInfo.NobilityId) ? true : false;
+                IsShowHideRankButton = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, Master.NobilityInfo.NobilityId) ? true : false;
                 NotifyOfPropertyChange(() => IsShowHideRankButton);
             }
         }

@@ -237,16 +237,16 @@ namespace FentaVan.RoomModule.Ranking
             MasterProfile masterProfile = SC.Get<IUserService>().getUserSession().GetMasterProfile();
             if (player.RoomNobilityInfoBean.IsStealthSit && player.RoomNobilityInfoBean?.MaskInfo?.IsUseVest != true)
             {
-                if (masterInfo.AdminType == RoomAdminType.ROOM_ADMIN ||
+                if (masterInfo.AdminType == RoomAdminType.RatAdmin ||
                     (masterInfo.ChairID == 1 && masterInfo.IsPresenter) ||
                     masterProfile.IsSupAdmin)
                 {
                     EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
                     return;
                 }
-                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.RangeHide, masterProfile.NobilityInfo.NobilityId))
+                if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
                 {
-                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.RangeHide));
+                    EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                     return;
                 }
             }

@@ -71,7 +71,7 @@ namespace FentaVan.RoomModule.Ranking
                 return;
             }
 
-            if (masterInfo.AdminType == RoomAdminType.ROOM_ADMIN ||
+            if (masterInfo.AdminType == RoomAdminType.RatAdmin ||
                     (masterInfo.ChairID == 1 && masterInfo.IsPresenter) ||
                     player.Id == masterProfile.Id ||
                     masterProfile.IsSupAdmin)
@@ -79,9 +79,9 @@ namespace FentaVan.RoomModule.Ranking
                 EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false,true,true, VirtualRoomPattern.DEFAULT_CARD));
                 return;
             }
-            if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.WealthHide, masterProfile.NobilityInfo.NobilityId))
+            if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
             {
-                EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.WealthHide));
+                EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                 return;
             }
         }

@@ -46,7 +46,7 @@ namespace FentaVan.RoomModule.RedEnvelope
             }
             // The unit string is picked once from the OnoffLottery switch and stamped on every
             // recipient row, so every row shows the same unit as StrGold.
-            StrGold = OnOffData[OnOffType.OnoffLottery].Value ? "金币卷" : "金币";
+            StrGold = OnOffData[OnOffType.GoldVoucher].Value ? "金币卷" : "金币";
             foreach (RedEnvelopeLogBean item in m_BoysList)
             {
                 item.Unit = StrGold;

@@ -27,7 +27,7 @@ namespace FentaVan.RoomModule.RoomTheme
         /// </summary>
         public Visibility ShowDelBtnConver(Pb.RoomCustomThemeAuditState state)
         {
-            if (state != Pb.RoomCustomThemeAuditState.Ing && RoomBaseInfo.RoomId ==MasterInfo.getMyId())
+            if (state != Pb.RoomCustomThemeAuditState.RctasAudit && RoomBaseInfo.RoomId ==MasterInfo.getMyId())
             {
                 return Visibility.Visible;
             }
@@ -39,7 +39,7 @@ namespace FentaVan.RoomModule.RoomTheme
         /// </summary>
         public Visibility ShowRepBtnConver(Pb.RoomCustomThemeAuditState state)
         {
-            if (state == Pb.RoomCustomThemeAuditState.Refuse && RoomBaseInfo.RoomId == MasterInfo.getMyId())
+            if (state == Pb.RoomCustomThemeAuditState.RctasAuditRefuse && RoomBaseInfo.RoomId == MasterInfo.getMyId())
             {
                 return Visibility.Visible;
             }
@@ -65,7 +65,7 @@ namespace FentaVan.RoomModule.RoomTheme
         /// </summary>
         public Visibility ShowApplyBtn(long time, Pb.RoomCustomThemeAuditState state)
         {
-            if (time != 0 && state != Pb.RoomCustomThemeAuditState.Ing && state != Pb.RoomCustomThemeAuditState.Refuse)
+            if (time != 0 && state != Pb.RoomCustomThemeAuditState.RctasAudit && state != Pb.RoomCustomThemeAuditState.RctasAuditRefuse)
             {
                 return Visibility.Visible;
             }

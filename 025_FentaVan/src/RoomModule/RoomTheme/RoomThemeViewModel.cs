@@ -317,7 +317,7 @@ namespace FentaVan.RoomModule.RoomTheme
                 }
                 // 调用上传服务
                 var callbackData = new UploadCallbackUserData
-                    (MinoZa.UploadType.CustomRoomBackgroundImageData, null, "BeldedexOssCallback");
+                    (MinoZa.UploadType.CustomRoomBackgroundImage, null, "BeldedexOssCallback");
                 // Tags the upload with this instance's hash so FileUploadComplete can match it.
                 // Both uploads share this callback data.
                 callbackData.UserData = GetHashCode().ToString() + "CustomRoomBackgroundImageData";

@@ -161,13 +161,13 @@ namespace FentaVan.RoomModule.TalentPK
             switch ((SingleLivePkResult)value)
             {
                 case SingleLivePkResult.SlPkrZero:
-                case SingleLivePkResult.LpkResultWin:
-                case SingleLivePkResult.LpkResultDraw:
+                case SingleLivePkResult.SlPkrWinner:
+                case SingleLivePkResult.SlPkrDraw:
                     // Any parameter other than "my", including null, selects the blue image; a
                     // non-string parameter throws on the cast.
                     return (string)parameter == "my" ? pkpicpink : pkpicbule;
                 // Only a loss switches to the "_1" variants; None and Draw share the win images.
-                case SingleLivePkResult.LpkResultLose:
+                case SingleLivePkResult.SlPkrLoser:
                     return (string)parameter == "my" ? pkpicpink1 : pkpicbule1;
                 default:
                     return string.Empty;

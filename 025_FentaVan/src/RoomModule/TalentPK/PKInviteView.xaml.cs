@@ -192,7 +192,7 @@ namespace FentaVan.RoomModule.TalentPK
                         }
                         break;
                     }
-                case SingleLivePkInviteAction.Refuse:
+                case SingleLivePkInviteAction.SlPkiaInviteReject:
                     {
                         // Refuse and timeout react only when the other room is the operator. The
                         // two branches set the same state in a different order.

@@ -68,7 +68,7 @@ namespace FentaVan.RoomModule.TalentPK
 
 		public void Handle(Pb.SingleLivePkInfo message)
 		{
-			if (message.PkStatus == Pb.SingleLivePkStatus.SingleLivePkStatusFinish)
+			if (message.PkStatus == Pb.SingleLivePkStatus.SlPsPkEnd)
 			{
 				this.Close();
 			}

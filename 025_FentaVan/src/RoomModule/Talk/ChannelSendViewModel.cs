@@ -511,7 +511,7 @@ namespace FentaVan.RoomModule.Talk
             {
                 case RoomChannel.Clan:
                     {
-                        msg.Channel = Pb.ChannelType.Union;
+                        msg.Channel = Pb.ChannelType.CtClan;
                         break;
                     }
 
@@ -567,7 +567,7 @@ namespace FentaVan.RoomModule.Talk
 
         public void Handle(RoomOnOffStatus message)
         {
-            if (message.Type == RoomOnOffType.BanSpeakOnOff)
+            if (message.Type == RoomOnOffType.RoomBanSpeak)
             {
                 RefreshCanSendState();
             }

@@ -418,7 +418,7 @@ namespace FentaVan.RoomModule.Talk
             switch (type)
             {
                 case ChannelTabItem.World:
-                    Type = ChannelType.World;
+                    Type = ChannelType.CtGlobal;
                     break;
                 case ChannelTabItem.FamilyChat:
                     Type = ChannelType.Family;

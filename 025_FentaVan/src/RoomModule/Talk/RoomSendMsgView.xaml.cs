@@ -657,7 +657,7 @@ namespace FentaVan.RoomModule.Talk
                 switch (roomPattern)
                 {
                     case NewRoomPattern.MIC_1:
-                    case NewRoomPattern.PK:
+                    case NewRoomPattern.Pk:
                     case NewRoomPattern.MIC_4:
                         {
                             return new ImageBrush(new BitmapImage(new Uri(bossImage))) { Stretch = Stretch.Fill }; 

@@ -547,7 +547,7 @@ namespace FentaVan.RoomModule.Talk
 
         public void Handle(Pb.RoomBanSpeakNotice message)
         {
-            if (message.Opt == RoomBanSpeakType.BAN_SPEAK_TRUE)
+            if (message.Opt == RoomBanSpeakType.RbstBan)
             {
                 IsRoomForbid = true;
             }

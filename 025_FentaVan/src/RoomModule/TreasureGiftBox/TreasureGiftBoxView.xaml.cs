@@ -123,7 +123,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 return;
           
             btnImage.Visibility = Visibility.Visible;
-            if (treasureBoxInfo.Info.Status < TreasureBoxStatusType.Opened)
+            if (treasureBoxInfo.Info.Status < TreasureBoxStatusType.TbstOpen)
             {
                 Visibility = Visibility.Visible;
             }
@@ -145,7 +145,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
             }
            
 
-            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.Overed)
+            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.TbstEnd)
             {
                 //宝箱已领完
                 btnImage.Visibility = Visibility.Visible;
@@ -153,7 +153,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 txtTip.Text = "已领完";
             }
 
-            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.Generated)
+            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.TbstCreate)
             {
                 _ = Task.Run(() =>
                 {
@@ -190,7 +190,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                             }, System.Windows.Threading.DispatcherPriority.Background);
                         Thread.Sleep(1000);
                     }
-                    while (span >= 0 && treasureBoxInfo.Info.Status == TreasureBoxStatusType.Generated);
+                    while (span >= 0 && treasureBoxInfo.Info.Status == TreasureBoxStatusType.TbstCreate);
                 });
             }
         }
@@ -299,7 +299,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 return;
             }
 
-            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.Generated
+            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.TbstCreate
                 && treasureBoxInfo.Info.ValidTime > sevTime)
             {
                 //生成中
@@ -318,7 +318,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 return;
             }
           
-            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.Overed)
+            if (treasureBoxInfo.Info.Status == TreasureBoxStatusType.TbstEnd)
             {
                 CustomToast.MzToastViewModel.Show("宝箱已领完", 3000);
                 return;
@@ -406,7 +406,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 SetTreasureBoxView();
                 SetBoxNum();
 
-                if (treasureBoxInfo.Info is { Status: TreasureBoxStatusType.Overed } &&
+                if (treasureBoxInfo.Info is { Status: TreasureBoxStatusType.TbstEnd } &&
                     treasureBoxInfo.BoxNum == 1)
                 {
                     //宝箱已领完

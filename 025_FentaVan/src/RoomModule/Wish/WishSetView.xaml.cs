@@ -54,7 +54,7 @@ namespace FentaVan.RoomModule.Wish
         {
             bool isUpWish = false;
             WishGiftReq req = new WishGiftReq();
-            req.Type = WishGiftType.Set;
+            req.Type = WishGiftType.WgtUpdate;
             foreach (var i in WishItems)
             {
                 if(i.WishGift != null)

@@ -84,7 +84,7 @@ namespace FentaVan.VirtualRoom.Emoji
         private void InitCommonEmojiData()
         {
             // A tab missing from the config is hidden rather than shown with defaults.
-            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EmojiTabDefault, out var tab))
+            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EtbNormal, out var tab))
             {
                 Data.IsShowCommonEmojiTabItem = tab.IsDisplay;
                 Data.CommonTabHeader = tab.TabName;
@@ -210,7 +210,7 @@ namespace FentaVan.VirtualRoom.Emoji
 
         public void InitRairtyEmojiData()
         {
-            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EmojiTabRarity, out var tab))
+            if (EmojiData.Instance.EmojiTabs.TryGetValue(EmojiTabType.EtbRarity, out var tab))
             {
                 Data.IsShowRairtyEmojiTabItem = tab.IsDisplay;
                 Data.RairtyTabHeader = tab.TabName;

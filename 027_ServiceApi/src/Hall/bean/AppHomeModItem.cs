@@ -77,7 +77,7 @@ namespace ServiceApi.Hall.bean
             {
                 return;
             }
-            if (type == PluginPb.BradeTixDataType.HdtDataTypeRoom || type == PluginPb.BradeTixDataType.Room || type == PluginPb.BradeTixDataType.RoomData)
+            if (type == PluginPb.BradeTixDataType.HdtDataTypeRoom)
             {
                 foreach (var room in PluginPb.BradeTixEntryRoomList.Parser.ParseFrom(data).List)
                 {

@@ -44,7 +44,7 @@ namespace ServiceApi.Room.Bean
             ActData = info.ActData;
             ShowPattern = new System.Collections.Generic.Dictionary<int, bool>(info.ShowPattern);
             ActType = info.ActData?.ActType ?? Pb.SubInfoActivityType.SbiatZero;
-            if (ActType == Pb.SubInfoActivityType.TypeAuctionGift)
+            if (ActType == Pb.SubInfoActivityType.SbiatAuctionGift)
             {
                 AuctionGiftInfo = new AuctionGiftInfoBean(Pb.AuctionGift.Parser.ParseFrom(info.ActData.ActData));
             }

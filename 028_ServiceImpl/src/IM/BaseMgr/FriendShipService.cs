@@ -107,13 +107,13 @@ namespace ServiceImpl.IM.BaseMgr
             }
             switch ((FriendType)f.Type)
             {
-                case FriendType.FriendTypeFocus:
+                case FriendType.FtFollow:
                     mImSession.InsertFocus(new FriendItem(f));
                     break;
                 case FriendType.FtFriend:
                     mImSession.InsertFriend(new FriendItem(f));
                     break;
-                case FriendType.FriendTypeBlock:
+                case FriendType.FtBan:
                     mImSession.InsertBlack(new FriendItem(f));
                     break;
                 case FriendType.FriendTypeSecret:
@@ -299,7 +299,7 @@ namespace ServiceImpl.IM.BaseMgr
             FriendType type = (FriendType)friend.Type;
             switch (type)
             {
-                case FriendType.FriendTypeBlock:
+                case FriendType.FtBan:
                     mImSession.RemoveFocus(f);
                     mImSession.RemoveFriend(f);
                     mImSession.InsertBlack(f);
@@ -310,7 +310,7 @@ namespace ServiceImpl.IM.BaseMgr
                     mImSession.RemoveFriend(f);
                     mImSession.RemoveFans(f);
                     break;
-                case FriendType.FriendTypeFocus:
+                case FriendType.FtFollow:
                     mImSession.RemoveBlack(f);
                     mImSession.InsertFocus(f);
                     break;
@@ -668,8 +668,8 @@ namespace ServiceImpl.IM.BaseMgr
             try
             {
                 await getFriendListFromLocal(id, FriendType.FtFriend);
-                await getFriendListFromLocal(id, FriendType.FriendTypeFocus);
-                await getFriendListFromLocal(id, FriendType.FriendTypeBlock);
+                await getFriendListFromLocal(id, FriendType.FtFollow);
+                await getFriendListFromLocal(id, FriendType.FtBan);
                 await getFriendListFromLocal(id, FriendType.FriendTypeEither);
                 await getFriendListFromLocal(id, FriendType.FtStranger);
             }
@@ -689,7 +689,7 @@ namespace ServiceImpl.IM.BaseMgr
             // These requests are not awaited. Online and room fields fill in after the lists are
             // already shown.
             GetOnlineFriendList(ContactType.CtFriend); // 异步更新在线状态并回调刷新
-            GetOnlineFriendList(ContactType.Focus);
+            GetOnlineFriendList(ContactType.CtFollow);
             GetOnlineFriendList(ContactType.Locked);
         }
         /// <summary>
@@ -836,10 +836,10 @@ namespace ServiceImpl.IM.BaseMgr
                     case FriendType.FtFriend:
                         mImSession.ClearFriendList();
                         break;
-                    case FriendType.FriendTypeFocus:
+                    case FriendType.FtFollow:
                         mImSession.ClearFocusList();
                         break;
-                    case FriendType.FriendTypeBlock:
+                    case FriendType.FtBan:
                         mImSession.ClearBlackList();
                         break;
                     case FriendType.FriendTypeEither:
@@ -893,10 +893,10 @@ namespace ServiceImpl.IM.BaseMgr
                             case FriendType.FtFriend:
                                 mImSession.InitFriendList(fl);
                                 break;
-                            case FriendType.FriendTypeFocus:
+                            case FriendType.FtFollow:
                                 mImSession.InitFocusList(fl);
                                 break;
-                            case FriendType.FriendTypeBlock:
+                            case FriendType.FtBan:
                                 mImSession.InitBlackList(fl);
                                 break;
                             case FriendType.FriendTypeEither:
@@ -979,10 +979,10 @@ namespace ServiceImpl.IM.BaseMgr
                 case FriendType.FtFriend:
                     req.ContactType = ContactType.CtFriend;
                     break;
-                case FriendType.FriendTypeFocus:
-                    req.ContactType = ContactType.Focus;
+                case FriendType.FtFollow:
+                    req.ContactType = ContactType.CtFollow;
                     break;
-                case FriendType.FriendTypeBlock:
+                case FriendType.FtBan:
                     req.ContactType = ContactType.Locked;
                     break;
                 case FriendType.FriendTypeEither:
@@ -1092,7 +1092,7 @@ namespace ServiceImpl.IM.BaseMgr
                         case ContactType.CtFriend:
                             UpdateOnline(mImSession.getFriendList(), contactListRes.Response);
                             break;
-                        case ContactType.Focus:
+                        case ContactType.CtFollow:
                             UpdateOnline(mImSession.getFocusList(), contactListRes.Response);
                             break;
                         case ContactType.CtFans:

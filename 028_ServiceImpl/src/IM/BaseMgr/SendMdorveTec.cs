@@ -401,7 +401,7 @@ namespace ServiceImpl.IM.BaseMgr
             //定义自定义消息体
             CustomElem elem = new CustomElem()
             {
-                custom_elem_desc = greetdata.Greet_type == UserGreetContentType.UGTypeWord ? ((int)IMMessageType.GreetMessageText).ToString() : ((int)IMMessageType.GreetMessageVoice).ToString(),
+                custom_elem_desc = greetdata.Greet_type == UserGreetContentType.UgctypeText ? ((int)IMMessageType.GreetMessageText).ToString() : ((int)IMMessageType.GreetMessageVoice).ToString(),
                 custom_elem_ext = string.Empty,
                 custom_elem_sound = string.Empty,
 
@@ -409,7 +409,7 @@ namespace ServiceImpl.IM.BaseMgr
             GreetBean bind = new GreetBean();
             bind.content = greetdata.Content;
             bind.url = greetdata.Url;
-            bind.type = greetdata.Greet_type == UserGreetContentType.UGTypeWord ? (int)IMMessageType.GreetMessageText : (int)IMMessageType.GreetMessageVoice;
+            bind.type = greetdata.Greet_type == UserGreetContentType.UgctypeText ? (int)IMMessageType.GreetMessageText : (int)IMMessageType.GreetMessageVoice;
             bind.roomId = roomId;
             bind.playId = roomId;
             bind.playName = master.Name;
@@ -441,7 +441,7 @@ namespace ServiceImpl.IM.BaseMgr
             };
             // For voice greetings the conversation preview shows "[语音]" instead of the greeting
             // content.
-            conv.LastMsg = greetdata.Greet_type == UserGreetContentType.UGTypeWord ? bind.content : "[语音]";
+            conv.LastMsg = greetdata.Greet_type == UserGreetContentType.UgctypeText ? bind.content : "[语音]";
             conv.LastMessage = msgBean;
             //发送自定义消息
             TIM.SendMsg(conv, msgBean);

@@ -58,7 +58,7 @@ namespace ServiceImpl.Room.Basic {
                 new ChairSitReq {
                     TargetId = targetPlayerId,
                     ChairId = chairId,
-                    SitType=isanonymous?SitChairType.CANONYMOUS: SitChairType.CNORMAL,
+                    SitType=isanonymous?SitChairType.SctMaskSit: SitChairType.SctNormalSit,
                     SitCategory= sitCategory
                     }).Execute<ChairSitRes>(true);
             if (result.IsSuccess) {
@@ -91,14 +91,14 @@ namespace ServiceImpl.Room.Basic {
 
         public async Task<NetworkError> SingleLiveOptChair(bool state) {
             NetworkResult<SingleLiveOptRes> result = await new SingleLiveOpt(new SingleLiveOptReq {
-                OptType = (state ? SingleLiveOptType.SingleLiveOpen : SingleLiveOptType.SingleLiveClose)
+                OptType = (state ? SingleLiveOptType.SlotStart : SingleLiveOptType.SlotStop)
             }).Execute<SingleLiveOptRes>(true);
 
             return result.Error;
         }
         public async Task<NetworkError> SingleLiveOcoptChair(bool state) {
             NetworkResult<SingleLiveOptRes> result = await new SingleLiveOCOpt(new SingleLiveOptReq {
-                OptType = (state ? SingleLiveOptType.SingleLiveOpen : SingleLiveOptType.SingleLiveClose)
+                OptType = (state ? SingleLiveOptType.SlotStart : SingleLiveOptType.SlotStop)
             }).Execute<SingleLiveOptRes>(true);
 
             return result.Error;
@@ -142,7 +142,7 @@ namespace ServiceImpl.Room.Basic {
         public async Task<NetworkError> optChairQueue(bool isJoin, long targetId, bool isanonymous = false) {
             ChairQueueOptReq req = new ChairQueueOptReq();
             req.Type = (uint)(isJoin ? 0 : 1);
-            req.SitType = isanonymous ? SitChairType.CANONYMOUS : SitChairType.CNORMAL;
+            req.SitType = isanonymous ? SitChairType.SctMaskSit : SitChairType.SctNormalSit;
             if (targetId != mRoomSession.GetMasterInfo().getMyId()) {
                 req.TargetId = targetId;
             }
@@ -180,7 +180,7 @@ namespace ServiceImpl.Room.Basic {
         }
 
         public async Task<NetworkError> setChairStatus(int chairId, bool open) {
-            NetworkResult<ChairStatusRes> result = await new SetChairStatus(new ChairStatusReq { ChairId = chairId, Status = open ? ChairStatus.ChairOpen : ChairStatus.ChairClose }).Execute<ChairStatusRes>(true);
+            NetworkResult<ChairStatusRes> result = await new SetChairStatus(new ChairStatusReq { ChairId = chairId, Status = open ? ChairStatus.CsOpen : ChairStatus.CsClose }).Execute<ChairStatusRes>(true);
             if (result.IsSuccess) {
                 this.mChairPattern.onChairOpened(chairId, open);
             }

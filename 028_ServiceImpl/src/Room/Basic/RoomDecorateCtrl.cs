@@ -55,7 +55,7 @@ namespace ServiceImpl.Room.Basic
                             case DecorateType.DtRoomId:
                                 SetRoomId(item.Value);
                                 break;
-                            case DecorateType.DtUnknow: break;
+                            case DecorateType.DtNone: break;
                             default: break;
                         }
                     }
@@ -373,7 +373,7 @@ namespace ServiceImpl.Room.Basic
                 case DecorateType.DtRoomId:
                     mRoomSession.GetRoomDecorateInfo().SetRoomIdDecorate(roomIdDecorate);
                     break;
-                case DecorateType.DtUnknow: break;
+                case DecorateType.DtNone: break;
                 default: break;
             }
         }
@@ -516,10 +516,10 @@ namespace ServiceImpl.Room.Basic
 
             switch (sysConfUpdateEvent.Data.Type)
             {
-                case SysConfType.RoomTheme:
+                case SysConfType.TypeRoomDecorateConf:
                     await GetAllRoomThemes();
                     break;
-                case SysConfType.RoomDecorateVer:
+                case SysConfType.TypeRoomDecorateConfV2:
                     string url = sysConfUpdateEvent.Data.Data.ToStringUtf8();
                     await GetBaseDecorateItemBeans(url);
                     var normalClubLeftBackground = mRoomSession.GetRoomDecorateInfo().NormalClubLeftBackground;

@@ -416,40 +416,40 @@ namespace ServiceImpl.Room.Basic
             // are ignored.
             switch (message.Type)
             {
-                case RoomOnOffType.Closvip:
+                case RoomOnOffType.RootChairCharm:
                     this.mRoomSession.GetRoomBaseInfo().IsShowChairCharmLimit = message.Status == 1 ? true : false;
                     break;
                 // Turning the clan limit off also clears IsClanChairLimit. Turning it on leaves
                 // that flag alone, because its value comes from BroadcastChairLimit.
-                case RoomOnOffType.Onclanlimit:
+                case RoomOnOffType.RootClanChairLimit:
                      this.mRoomSession.GetRoomBaseInfo().IsShowChairCharmLimit = message.Status == 1 ? true : false;
                      if (message.Status == 0)
                      {
                          this.mRoomSession.GetRoomBaseInfo().IsClanChairLimit = false;
                      }
                     break;
-                case RoomOnOffType.Oacclanlimit:
+                case RoomOnOffType.RootAutoClanChairLimit:
                     this.mRoomSession.GetRoomBaseInfo().AutoClanChairLimit = message.Status == 1 ? true : false;
                     break;
-                case RoomOnOffType.Chatredenv:
+                case RoomOnOffType.RootRedEnvelopeLevel:
                     this.mRoomSession.GetRoomBaseInfo().RootRedEnvelopeLevel = message.Status == 1 ? true : false;
                     break;
                 case RoomOnOffType.RootAcGameList:
                     this.mRoomSession.GetRoomBaseInfo().RootAcGameList = message.Status == 1 ? true:false;
                     break;
-                case RoomOnOffType.ChatStatusWhitelist:
+                case RoomOnOffType.RoomVoteWhitelist:
                     this.mRoomSession.GetRoomDecorateInfo().IsRoomVoteWhitelist = message.Status == 1 ? true : false;
                     break;
-                case RoomOnOffType.Close47Interact:
+                case RoomOnOffType.RoomCloudDiscoInteractEffect:
                     this.mRoomSession.GetRoomDecorateInfo().RoomCloudDiscoInteractEffect = message.Status == 1 ? true : false;
                     break;
-                case RoomOnOffType.Close47AppearInteract:
+                case RoomOnOffType.RoomCloudDiscoInteractFace:
                     this.mRoomSession.GetRoomDecorateInfo().RoomCloudDiscoInteractFace = message.Status == 1 ? true : false;
                     break;
-                case RoomOnOffType.BlindDateGenieOnOff:
+                case RoomOnOffType.RoomBlindDataGenie:
                     this.mRoomSession.GetRoomBaseInfo().BlindDateGenieOnOff = message.Status == 1 ? true : false;
                     break;
-                 case RoomOnOffType.Polestar:
+                 case RoomOnOffType.RoomPolestarCardOnOff:
                     this.mRoomSession.GetRoomBaseInfo().IsShowPolestarCard = message.Status == 1 ? true : false;
                     break;
             }

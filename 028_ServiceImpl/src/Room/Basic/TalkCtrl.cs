@@ -224,7 +224,7 @@ namespace ServiceImpl.Room.Basic
                     message.Channel = ChannelType.ChannelFamily;
                     break;
                 case RoomChannel.RoomChannelRoom:
-                    message.Channel = ChannelType.ChannelRoom;
+                    message.Channel = ChannelType.CtRoom;
                     break;
                 case RoomChannel.RoomChannelRumaor:
                     message.Channel = ChannelType.ChannelRumor;
@@ -794,7 +794,7 @@ namespace ServiceImpl.Room.Basic
                 IsUseVest = vestInfo != null,
                 VestInfo = vestInfo != null ? info : null,
                 ChannelType = RoomChannel.RoomChannelRoom,
-                Channel = ChannelType.ChannelRoom,
+                Channel = ChannelType.CtRoom,
                 TimeStamp = NetworkTime.Instance.CurrentTimeMillisecs / 1000,
                 ReceiveMsgTime = DateTime.Now,
             });
@@ -834,7 +834,7 @@ namespace ServiceImpl.Room.Basic
                 Data = talk,
                 PlayerIco = talk.SenderIcon,
                 ChannelType = RoomChannel.RoomChannelRoom,
-                Channel = ChannelType.ChannelRoom,
+                Channel = ChannelType.CtRoom,
                 TimeStamp = LibCore.Network.NetworkTime.Instance.CurrentTimeMillisecs / 1000,
             });
         }
@@ -910,7 +910,7 @@ namespace ServiceImpl.Room.Basic
 
                     // The family tag is only shown for room-channel messages sent from the room
                     // the user is currently in.
-                    if (m_roomBaseInfo.RoomId == chat.RoomId && talkMessage.Channel == ChannelType.ChannelRoom)
+                    if (m_roomBaseInfo.RoomId == chat.RoomId && talkMessage.Channel == ChannelType.CtRoom)
                         talkMessage.FamilyTag = chat.FamilyTag;
 
                     // Nobility info from the vest takes precedence over the plain nobility info.
@@ -1054,7 +1054,7 @@ namespace ServiceImpl.Room.Basic
                         if (chat.Effect != null && chat.Effect.Count > 0)
                         {
                             talk.Effects = ServiceApi.Room.ConvertUtils.GetEffects(chat.Effect.ToList());
-                            EffectConfig roomEnterLightEffectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects, EffectType.Roomsendlight, 0);
+                            EffectConfig roomEnterLightEffectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects, EffectType.RoomEnterLight, 0);
                             if (roomEnterLightEffectConfig != null)
                             {
                                 long currentRoomId = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
@@ -1145,7 +1145,7 @@ namespace ServiceImpl.Room.Basic
                             talkMessage.Type = 43;
                             talkMessage.ChannelType = RoomChannel.RoomChannelFamily;
                             break;
-                        case ChannelType.ChannelRoom:
+                        case ChannelType.CtRoom:
                             talkMessage.ChannelType = RoomChannel.RoomChannelRoom;
                             break;
                     }
@@ -1284,7 +1284,7 @@ namespace ServiceImpl.Room.Basic
                     if (chat.Effect != null && chat.Effect.Count > 0)
                     {
                         talk.Effects = ServiceApi.Room.ConvertUtils.GetEffects(chat.Effect.ToList());
-                        EffectConfig roomEnterLightEffectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects, EffectType.Roomsendlight, 0);
+                        EffectConfig roomEnterLightEffectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects, EffectType.RoomEnterLight, 0);
                         if (roomEnterLightEffectConfig != null)
                         {
                             long currentRoomId = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
@@ -1392,7 +1392,7 @@ namespace ServiceImpl.Room.Basic
                 {
                     switch (chat.Type)
                     {
-                        case ChannelType.ChannelRoom:
+                        case ChannelType.CtRoom:
                         case ChannelType.ChannelRumor:
                         case ChannelType.ChannelFamily:
                             {
@@ -1421,7 +1421,7 @@ namespace ServiceImpl.Room.Basic
                 Log.L.info(this, "Error:拉取全部历史消息错误：" + res.Error.ErrorMsg);
             }
 
-            var resRoom = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.ChannelRoom }).Execute<NewestSendChatRes>();
+            var resRoom = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.CtRoom }).Execute<NewestSendChatRes>();
             if (resRoom.IsSuccess)
             {
                 Log.L.info("拉取房间历史记录：" + resRoom.Response.Chats.Count);

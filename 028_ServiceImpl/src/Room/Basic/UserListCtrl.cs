@@ -746,7 +746,7 @@ namespace ServiceImpl.Room.Basic
                     int indexChair = message.Id - 1;
                     if (chairRemoveOwner[indexChair].Chair.Player != null && chairRemoveOwner[indexChair].Chair.Player.PlayerId == message.PlayerId)
                     {
-                        if (mRoomSession.GetRoomBaseInfo().RoomPattern != Pb.NewRoomPattern.RoomPatternBlindDate)
+                        if (mRoomSession.GetRoomBaseInfo().RoomPattern != Pb.NewRoomPattern.NrpBlindDate)
                         {
                             //更新麦位魅力
                             if (chairRemoveOwner[indexChair].Chair.CharmValue > 0 && message.ChairCharm == 0 && chairRemoveOwner[indexChair].Chair.Player.IsSelf)
@@ -757,7 +757,7 @@ namespace ServiceImpl.Room.Basic
                         // In blind-date rooms the total comes from BlindDateInfo, because the
                         // incremental value would reset the seat charm to 0 when a guest takes the
                         // seat. If BlindDateInfo is null the seat keeps its old value.
-                        if (mRoomSession.GetRoomBaseInfo().RoomPattern == NewRoomPattern.RoomPatternBlindDate)
+                        if (mRoomSession.GetRoomBaseInfo().RoomPattern == NewRoomPattern.NrpBlindDate)
                         {
                             //盲盒房间游客上麦的时候会收到增量魅力的推送，会造成魅力为0
                             if (message.BlindDateInfo != null)
@@ -830,7 +830,7 @@ namespace ServiceImpl.Room.Basic
 
             // Only the user list sort switch is handled. Other on/off types are ignored, and any
             // status other than 1 means off.
-            if (message.Type == RoomOnOffType.RoomUserListSortNew)
+            if (message.Type == RoomOnOffType.RoomUserWeightRankNew)
             {
                 if (message.Status == 1)
                 {

@@ -643,7 +643,7 @@ namespace ServiceApi.Gift
                 case RoomGameId.Wheat:
                     roomInteractionTalk.GiftImg = "/MizPcResource;component/Resources/RoomGame/icon_game_kmcf.png";
                     break;
-                case RoomGameId.Truth:
+                case RoomGameId.RoomGameTrueWords:
                     roomInteractionTalk.GiftImg = "/MizPcResource;component/Resources/RoomGame/icon_game_zxh.png";
                     break;
                 // 默认 巴啦啦

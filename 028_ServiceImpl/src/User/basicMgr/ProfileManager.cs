@@ -95,7 +95,7 @@ namespace ServiceImpl.User.basicMgr
             var ret = await dataFunction.Execute<UserInfoRes>();
             // While the server reports the text as under review, the local profile keeps the old
             // value. It changes only once the edit is accepted without review.
-            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AuditStatusAuditing)
+            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AsAuditing)
             {
                 (mMasterSession.GetMasterProfile() as UserBean).Mind = mind;
             }
@@ -114,7 +114,7 @@ namespace ServiceImpl.User.basicMgr
             req.Nickname = nickName;
             var dataFunction = new SetUserInfo(req);
             var ret = await dataFunction.Execute<UserInfoRes>();
-            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AuditStatusAuditing)
+            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AsAuditing)
             {
                 (mMasterSession.GetMasterProfile() as UserBean).Name = nickName;
             }
@@ -133,7 +133,7 @@ namespace ServiceImpl.User.basicMgr
             var ret = await dataFunction.Execute<UserInfoRes>();
             // Voice URL and duration are written together and only when not under review, so the
             // two local fields stay consistent.
-            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AuditStatusAuditing)
+            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AsAuditing)
             {
                 (mMasterSession.GetMasterProfile() as UserBean).Voice = voiceurl;
                 (mMasterSession.GetMasterProfile() as UserBean).VoiceTime = second;
@@ -231,7 +231,7 @@ namespace ServiceImpl.User.basicMgr
         {
             NetworkError uploadResult = null;
 
-            var url = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.UtUsericon));
+            var url = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.HeadIconImg));
 
             // An empty URL means the upload did not complete. Code -2 distinguishes this from the
             // -1 returned for a file that cannot be opened.
@@ -244,7 +244,7 @@ namespace ServiceImpl.User.basicMgr
             else
             {
                 var saveOssImageListReq = new SaveOssImageListReq();
-                saveOssImageListReq.Type = UploadType.UtUsericon;
+                saveOssImageListReq.Type = UploadType.HeadIconImg;
                 // The URL is passed through getOssImgUrl with the detail type before saving, so
                 // the server stores the processed form rather than the raw upload URL.
                 saveOssImageListReq.Url.Add(PathData.getOssImgUrl(url, PathData.POST_TYPE_DETAIL));
@@ -332,7 +332,7 @@ namespace ServiceImpl.User.basicMgr
             req.Signature = sign;
             var dataFunction = new SetUserInfo(req);
             var ret = await dataFunction.Execute<UserInfoRes>();
-            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AuditStatusAuditing)
+            if (ret.IsSuccess && ret.Response.Status != AuditStatus.AsAuditing)
             {
                 (mMasterSession.GetMasterProfile() as UserBean).Signature = sign;
             }
@@ -692,7 +692,7 @@ namespace ServiceImpl.User.basicMgr
         {
             foreach (var filePath in photoFilePath)
             {
-                var url = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.UtUsreAlbum));
+                var url = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.HeadAlbumImg));
                 if (string.IsNullOrEmpty(url))
                 {
                     Log.L.error(@"Upload photo to OSS failed. Path=" + filePath);
@@ -701,7 +701,7 @@ namespace ServiceImpl.User.basicMgr
                 else
                 {
                     var saveOssImageListReq = new SaveOssImageListReq();
-                    saveOssImageListReq.Type = UploadType.UtUsreAlbum;
+                    saveOssImageListReq.Type = UploadType.HeadAlbumImg;
                     saveOssImageListReq.Url.Add(PathData.getOssImgUrl(url, PathData.POST_TYPE_DETAIL));
 
                     var saveOssImageList = new SaveOssImageList(saveOssImageListReq);
@@ -961,7 +961,7 @@ namespace ServiceImpl.User.basicMgr
 
             NetworkError uploadResult = null;
 
-            string strUrl = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.UtUserChairIcon));
+            string strUrl = await SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(filePath, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.RoomChairIcon));
             if (string.IsNullOrEmpty(strUrl))
             {
                 return uploadResult == null ? new NetworkError(ErrorType.ERROR_BIZ, -2, "上传上麦形象失败。未知错误。") : uploadResult;
@@ -975,7 +975,7 @@ namespace ServiceImpl.User.basicMgr
             {
                 //更新信息
                 (mMasterSession.GetMasterProfile() as UserBean).MyUserAudit.ChairIcon = req.Icon;
-                (mMasterSession.GetMasterProfile() as UserBean).MyUserAudit.ChairIconStatus = AuditStatus.AuditStatusAuditing;
+                (mMasterSession.GetMasterProfile() as UserBean).MyUserAudit.ChairIconStatus = AuditStatus.AsAuditing;
                 Log.L.info("上传上麦形象成功，进入审核状态。Icon=" + req.Icon + "。等待服务器推送最新状态(UC_BroadcastChairInfo)");
 
                 // The event carries the master id and the pending icon URL, so listeners can show

@@ -533,7 +533,7 @@ namespace ServiceImpl.User.basicMgr
                     masterProfile.IsVoiceTag = !string.IsNullOrEmpty(res.VoiceTagInfo.VoiceUrl);
                     EventBus.Publish(new UpdateVoiceSettingCard(res.VoiceTagInfo));
                 }
-                else if(res.VoiceTagStatus == AuditStatus.AuditReject && res.VoiceTagInfo != null)
+                else if(res.VoiceTagStatus == AuditStatus.AsAuditRefuse && res.VoiceTagInfo != null)
                 {
                     EventBus.Publish(new UpdateVoiceSettingCard(res.VoiceTagInfo));
                 }
@@ -695,8 +695,8 @@ namespace ServiceImpl.User.basicMgr
             }
             else if (deviceDisconnected.DeviceId != LibCore.CoreValue.Instance.DeviceId)
             {
-                if (deviceDisconnected.DeviceType == Pb.DeviceType.Ios ||
-                    deviceDisconnected.DeviceType == Pb.DeviceType.Android)
+                if (deviceDisconnected.DeviceType == Pb.DeviceType.DtIosPhone ||
+                    deviceDisconnected.DeviceType == Pb.DeviceType.DtAndroidPhone)
                 {
                     LibCore.EventBus.Publish(new OtherDeviceStatusEvent(false, (int) deviceDisconnected.DeviceType,
                         deviceDisconnected.PlayerId));

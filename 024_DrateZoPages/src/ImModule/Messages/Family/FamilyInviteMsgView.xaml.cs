@@ -177,7 +177,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
             var req = new ModifyIMMessageReq();
             if (FamilyInviteMsg.IsApply)
             {
-                req.CustomType = IMCustomType.CustomFamilyApplyReply;
+                req.CustomType = IMCustomType.ImctFamilyApplyReply;
                 req.Data = new FamilyApplyReply
                 {
                     Agree = type == FamilyReplyType.FrtAccept
@@ -185,7 +185,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
             }
             else
             {
-                req.CustomType = IMCustomType.CustomFamilyInviteReply;
+                req.CustomType = IMCustomType.ImctFamilyReply;
                 req.Data = new FamilyInviteReply
                 {
                     Agree = type == FamilyReplyType.FrtAccept

@@ -66,7 +66,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
             {
                 switch (currentCardGift.Status)
                 {
-                    case IMGiftStatus.IgsWaitReceive:
+                    case IMGiftStatus.ImgsNotReceived:
                         DateTime expireTime = TimeUtil.GetDateTimeFrom1970Ticks(currentCardGift.ExpirationTime);
                         // Remaining time is measured against network time, not the local clock, so
                         // a skewed PC clock does not shorten or lengthen the countdown.

@@ -102,7 +102,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                                 // This sets Expired with no check, unlike
                                 // IMLimitGiftReceiveControl2, so a claim that lands as the timer
                                 // completes can be overwritten.
-                                reciveBean.Status = IMGiftStatus.Expired;
+                                reciveBean.Status = IMGiftStatus.ImgsTimeout;
                             }
                         };
                         CountDownTimer.Instance.AppendTask(countDownTask);
@@ -111,7 +111,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                     {
                         // A gift already past its deadline on load goes straight to Expired and no
                         // countdown task is created.
-                        reciveBean.Status = IMGiftStatus.Expired;
+                        reciveBean.Status = IMGiftStatus.ImgsTimeout;
                     }
                 }
             }
@@ -143,7 +143,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                     case IMGiftStatus.Completed:
                         CustomToast.MzToastViewModel.Show("限时礼物已领取!");
                         break;
-                    case IMGiftStatus.Expired:
+                    case IMGiftStatus.ImgsTimeout:
                         CustomToast.MzToastViewModel.Show("限时礼物已过期!");
                         break;
                 }
@@ -175,7 +175,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                         break;
                     // Only an expired gift opens the card, and only when the control sits inside a
                     // ChatControlView. Otherwise the click does nothing.
-                    case IMGiftStatus.Expired:
+                    case IMGiftStatus.ImgsTimeout:
                         var chatPage = this.VisualAncestor<DrateZo.Pages.ImModule.view.ChatControlView>();
                         if (chatPage != null)
                         {

@@ -55,7 +55,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                                 // from being shown as Expired.
                                 if (reciveBean.Status != IMGiftStatus.Completed)
                                 {
-                                    reciveBean.Status = IMGiftStatus.Expired;
+                                    reciveBean.Status = IMGiftStatus.ImgsTimeout;
                                 }
                             }
                         };
@@ -63,7 +63,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                     }
                     else
                     {
-                        reciveBean.Status = IMGiftStatus.Expired;
+                        reciveBean.Status = IMGiftStatus.ImgsTimeout;
                     }
                 }
             }
@@ -91,7 +91,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                     case IMGiftStatus.Completed:
                         CustomToast.MzToastViewModel.Show("限时礼物已领取!");
                         break;
-                    case IMGiftStatus.Expired:
+                    case IMGiftStatus.ImgsTimeout:
                         CustomToast.MzToastViewModel.Show("限时礼物已过期!");
                         break;
                 }

@@ -138,9 +138,9 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.Services
         /// </summary>
         private string GetFromIdByMsgType(SysMsgBean bean)
         {
-            if (bean.MsgType == Pb.UserMailType.Active)
+            if (bean.MsgType == Pb.UserMailType.UserMailActivity)
             {
-                if (bean.SubMsgType != Pb.SubMsgType.ActiveMsg)
+                if (bean.SubMsgType != Pb.SubMsgType.SmtActivity)
                     return "6";
                 else
                     return "15";
@@ -168,14 +168,14 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.Services
         /// </summary>
         private string GetEventTypeByMsgType(SysMsgBean bean)
         {
-            if (bean.MsgType == Pb.UserMailType.Active)
+            if (bean.MsgType == Pb.UserMailType.UserMailActivity)
             {
                 if (bean.SubMsgType != Pb.SubMsgType.OfficialMsg)
                     return "3";  // 活动消息
                 else
                     return "2";  // 官方消息
             }
-            if (bean.MsgType == Pb.UserMailType.NotifySys)
+            if (bean.MsgType == Pb.UserMailType.UserMailSystem)
                 return "1";
             return "0";
         }

@@ -20,12 +20,12 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.ViewModels
         /// <summary>
         /// 消息类型 - 活动消息
         /// </summary>
-        protected override UserMailType MailType => UserMailType.Active;
+        protected override UserMailType MailType => UserMailType.UserMailActivity;
 
         /// <summary>
         /// 子消息类型 - 活动消息
         /// </summary>
-        protected override SubMsgType SubType => SubMsgType.ActiveMsg;
+        protected override SubMsgType SubType => SubMsgType.SmtActivity;
 
         #endregion
 

@@ -20,7 +20,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.ViewModels
         /// <summary>
         /// 消息类型 - 官方消息
         /// </summary>
-        protected override UserMailType MailType => UserMailType.Active;
+        protected override UserMailType MailType => UserMailType.UserMailActivity;
 
         /// <summary>
         /// 子消息类型 - 官方消息

@@ -20,7 +20,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.ViewModels
         /// <summary>
         /// 消息类型 - 系统消息
         /// </summary>
-        protected override UserMailType MailType => UserMailType.NotifySys;
+        protected override UserMailType MailType => UserMailType.UserMailSystem;
 
         /// <summary>
         /// 子消息类型

@@ -392,7 +392,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 var request = new Pb.RespondDailyCPInviteReq
                 {
                     Id = currentInvitation.InvitationId,
-                    Type = Pb.DailyCPInviteStatus.AcceptInvite
+                    Type = Pb.DailyCPInviteStatus.DcpisAgree
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
                 // The local invitation is discarded whether or not the server call succeeded.
@@ -440,7 +440,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 var request = new Pb.RespondDailyCPInviteReq
                 {
                     Id = currentInvitation.InvitationId,
-                    Type = Pb.DailyCPInviteStatus.RefuseInvite
+                    Type = Pb.DailyCPInviteStatus.DcpisRefuceInvite
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
                 currentInvitation.InviteExpireTime = 0;

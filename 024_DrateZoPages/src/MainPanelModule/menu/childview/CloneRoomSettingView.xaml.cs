@@ -29,7 +29,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
         {
             var privacy = new Pb.ChangePrivacyReq();
             privacy.OnOff = new Pb.PrivacyTypeVal();
-            privacy.OnOff.OnOffType = Pb.PrivacyType.PrivacyCloneEnterRoom;
+            privacy.OnOff.OnOffType = Pb.PrivacyType.CloneEnterRoomSwitch;
             privacy.OnOff.OnOffVal = Data.CloneEnterRoomSwitch ? 1 : 0;
             var result = await new Protocol.Api.User.ChangePrivacy(privacy).Execute<Pb.ChangePrivacyRes>();
             if (result.IsSuccess)

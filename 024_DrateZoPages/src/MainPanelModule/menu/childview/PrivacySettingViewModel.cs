@@ -154,7 +154,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                         PrivacyTypeDic.Add(i, Pb.PrivacyType.JoinRoomShowNotice);
                         break;
                     case 7: //上麦消息
-                        PrivacyTypeDic.Add(i, Pb.PrivacyType.EnterChairShowNotice);
+                        PrivacyTypeDic.Add(i, Pb.PrivacyType.OnChairNotice);
                         break;
                 }
             }
@@ -193,7 +193,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                             m_ShowOnlineNotice = true;
                         }
 
-                        if (respOnOffValue.OnOffType == Pb.PrivacyType.EnterChairShowNotice)
+                        if (respOnOffValue.OnOffType == Pb.PrivacyType.OnChairNotice)
                         {
                             m_ShowOnChairNotice = true;
                             m_ShowNotice = true;

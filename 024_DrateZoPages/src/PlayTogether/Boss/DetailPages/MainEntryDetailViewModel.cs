@@ -195,7 +195,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                     //已有订单, 进入单独处理界面
                     EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.VoicePage, OrderConfigList.Where(x=>x.Type == Order.OrderType).FirstOrDefault() ,Order));
                 }
-                else if (Order.Status == PTOrderStatus.Orderinprogress)
+                else if (Order.Status == PTOrderStatus.PtosServing)
                 {
                     //已进房间
                     EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.RoomPage, OrderConfigList.Where(x => x.Type == Order.OrderType).FirstOrDefault(), Order));
@@ -255,7 +255,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                     MzToastViewModel.Show("正在搜寻玩伴, 暂时无法进行操作!", 3000);
                     return;
                 }
-                else if (Order.Status == PTOrderStatus.Orderinprogress)
+                else if (Order.Status == PTOrderStatus.PtosServing)
                 {
                     //已进房间
                     MzToastViewModel.Show("订单服务中, 暂时无法进行操作!", 3000);

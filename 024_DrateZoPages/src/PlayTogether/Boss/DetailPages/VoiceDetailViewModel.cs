@@ -78,10 +78,10 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             {
                 if (Order != null &&
                     (
-                        Order.Status == PTOrderStatus.PtorderFinished ||
-                        Order.Status == PTOrderStatus.PtorderCanceled ||
+                        Order.Status == PTOrderStatus.PtosFinish ||
+                        Order.Status == PTOrderStatus.PtosCancel ||
                         Order.Status == PTOrderStatus.PtorderRefunded ||
-                        Order.Status == PTOrderStatus.PtorderOvertime
+                        Order.Status == PTOrderStatus.PtosExpire
                     )
                 )
                 {
@@ -407,7 +407,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
 
                 // The searching animation only shows when the order is new and the first fetch
                 // returned no mates. Otherwise the list itself is shown.
-                if (Order?.Status == PTOrderStatus.PtorderNew && PlayerList.Count == 0)
+                if (Order?.Status == PTOrderStatus.PtosSearch && PlayerList.Count == 0)
                 {
                     BallAnimationShow = true;
                 }
@@ -462,7 +462,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             // Dispatch info is fetched only for an order still searching, and only when Init or
             // Retry did not already supply it. UpdateSearchCount needs it to show the search
             // count.
-            if (OrderDispatchInfo == null && Order.Status == PTOrderStatus.PtorderNew)
+            if (OrderDispatchInfo == null && Order.Status == PTOrderStatus.PtosSearch)
             {
                 OrderDispatchInfo = await PlayTogetherService.GetOrderDispatchInfo(Order.OrderId);
             }
@@ -981,12 +981,12 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                 // The countdown is stopped only when a searching order leaves the search. This
                 // covers serving, cancelled, overtime or finished. A refunded order keeps the
                 // existing task.
-                if (Order.Status == PTOrderStatus.PtorderNew)
+                if (Order.Status == PTOrderStatus.PtosSearch)
                 {
                     if (message.Order.Status == PTOrderStatus.PtosServing ||
-                        message.Order.Status == PTOrderStatus.PtorderCanceled ||
-                        message.Order.Status == PTOrderStatus.PtorderOvertime ||
-                        message.Order.Status == PTOrderStatus.PtorderFinished)
+                        message.Order.Status == PTOrderStatus.PtosCancel ||
+                        message.Order.Status == PTOrderStatus.PtosExpire ||
+                        message.Order.Status == PTOrderStatus.PtosFinish)
                     {
                         StopTick();
                     }
@@ -1000,7 +1000,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                     LibCore.EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.RoomPage, OrderConf, message.Order));
                     Log.L.info($"Playtogether OrderUpdate Serving state.");
                 }
-                else if (Order.Status == PTOrderStatus.PtorderFinished)
+                else if (Order.Status == PTOrderStatus.PtosFinish)
                 {
                     LibCore.EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.Close));
                     Log.L.info($"Playtogether OrderUpdate Finish state.");

@@ -44,8 +44,8 @@ namespace FentaVan.RoomModule.Convert.Live
 
             // Room seat effect is checked on its own, and either of the two being true shows the
             // effect.
-            var effectSessionRoomSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effects, EffectType.RoomSeat, 0);
-            if (effectSessionRoomSeat != null && effectSessionRoomSeat.Type == EffectType.RoomSeat)
+            var effectSessionRoomSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effects, EffectType.RoomChairEffect, 0);
+            if (effectSessionRoomSeat != null && effectSessionRoomSeat.Type == EffectType.RoomChairEffect)
             {
                 var roomId = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
 

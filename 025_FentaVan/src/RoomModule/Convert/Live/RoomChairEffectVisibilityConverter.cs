@@ -54,7 +54,7 @@ namespace FentaVan.RoomModule.Convert.Live
             // Unlike the seat converters, this uses GetInEffect and does not test ShowUrl or
             // PcUrl.
             var roomEffectSession = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
-                                                        .GetInEffect(effects, EffectType.RoomSeat);
+                                                        .GetInEffect(effects, EffectType.RoomChairEffect);
             if (roomEffectSession != null)
             {
                 var roomId = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;

@@ -37,10 +37,10 @@ namespace FentaVan.RoomModule.Convert.Live
                             imagePath = "常规模式";
                             isCheckVoice = true;
                             break;
-                        case NewRoomPattern.PersonalMode:
+                        case NewRoomPattern.NrpPersonal:
                             imagePath = "个人模式";
                             break;
-                        case NewRoomPattern.IntimateMode:
+                        case NewRoomPattern.NrpIntimate:
                             imagePath = "陪伴模式";
                             break;
                         case NewRoomPattern.MakeFriends:
@@ -52,13 +52,13 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.Recreation:
                             imagePath = "休闲模式";
                             break;
-                        case NewRoomPattern.ShowMode:
+                        case NewRoomPattern.NrpShow:
                             imagePath = "才艺模式";
                             break;
-                        case NewRoomPattern.AuctionMode:
+                        case NewRoomPattern.NrpAuction:
                             imagePath = "拍卖模式";
                             break;
-                        case NewRoomPattern.SingleModeLive:
+                        case NewRoomPattern.NrpSingleLive:
                             imagePath = "个播模式";
                             break;
                         case NewRoomPattern.BlackGameChattingMode:
@@ -89,13 +89,13 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.NrpCloudDisco:
                             imagePath = "云蹦迪模式";
                             break;
-                        case NewRoomPattern.FamilyMode:
+                        case NewRoomPattern.NrpFamily:
                             imagePath = "家庭模式";
                             break;
-                        case NewRoomPattern.BlindDateMode:
+                        case NewRoomPattern.NrpBlindDate:
                             imagePath = "相亲模式";
                             break;
-                        case NewRoomPattern.CelebrityMode:
+                        case NewRoomPattern.NrpBigShot:
                             imagePath = "咖位模式";
                             break;
                         // Unknown or newly added modes are treated like chat mode, so they show a

@@ -31,18 +31,18 @@ namespace FentaVan.RoomModule.Convert.Live
             switch (patternToCheck) 
             {
                 case "personal":
-                    return pattern == NewRoomPattern.PersonalMode ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpPersonal ? Visibility.Visible : Visibility.Collapsed;
                 case "intimate":
-                    return pattern == NewRoomPattern.IntimateMode ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpIntimate ? Visibility.Visible : Visibility.Collapsed;
                 case "show":
-                    return pattern == NewRoomPattern.ShowMode ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpShow ? Visibility.Visible : Visibility.Collapsed;
                 case "BlackGame":
                     return pattern == NewRoomPattern.BlackGameChattingMode ? Visibility.Visible : Visibility.Collapsed;
                 // Maps to the same mode as "BlackGame", so both keys behave identically.
                 case "ShowSetBlackGame":
                     return pattern == NewRoomPattern.BlackGameChattingMode ? Visibility.Visible : Visibility.Collapsed;
                 case "SingleLive":
-                    return pattern == NewRoomPattern.SingleModeLive ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpSingleLive ? Visibility.Visible : Visibility.Collapsed;
                 case "SingleLiveVsn2":
                     return pattern == NewRoomPattern.OneChairVSN2 ? Visibility.Visible : Visibility.Collapsed;
                 case "SingleLiveOneChair3":
@@ -50,7 +50,7 @@ namespace FentaVan.RoomModule.Convert.Live
                 case "CloudDisco":
                     return pattern == NewRoomPattern.NrpCloudDisco ? Visibility.Visible : Visibility.Collapsed;
                 case "celebrity":
-                    return pattern == NewRoomPattern.CelebrityMode ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpBigShot ? Visibility.Visible : Visibility.Collapsed;
                 // An unrecognised parameter key always collapses.
                 default:
                     return Visibility.Collapsed;

@@ -22,11 +22,11 @@ namespace FentaVan.RoomModule.Convert.Live
             string seatImagePath;
             // Order matters: the Disco checks come first, so in a Disco room seat 8 gets the boss
             // image and every other seat the empty Disco image, whatever later branches say.
-            if ((int)value == 8 && RoomBaseInfo.RoomPattern == NewRoomPattern.Disco)
+            if ((int)value == 8 && RoomBaseInfo.RoomPattern == NewRoomPattern.NrpCloudDisco)
             {
                 seatImagePath = "pack://application:,,,/MivaniaPcResource;component/Resources/Disco/disco_seat_boss.png";
             }
-            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.Disco)
+            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.NrpCloudDisco)
             {
                 seatImagePath = "pack://application:,,,/MivaniaPcResource;component/Resources/Disco/disco_seat_null.png";
             }

@@ -14,7 +14,7 @@ namespace FentaVan.RoomModule.Convert.Talk
             // A null or differently typed value becomes null and is passed on to the lookup as is.
             var es = value as AsyncObservableCollection<Effect>;
             bool showNewPath = false;
-            var valueEffect = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(es, Pb.EffectType.EffectEnterRoom);
+            var valueEffect = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(es, Pb.EffectType.EnterEffect);
             if (valueEffect != null)
             {
                 // "new" shows the element only when the enter-room effect has a DotNineUrl, "old"

@@ -182,7 +182,7 @@ namespace FentaVan.RoomModule.Live.Item
 
         private void ShowAnonymousBtn()
         {
-            OnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeAnonymousMic);
+            OnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
             // The popup opens only while the pointer is over either the up-mic button or the popup
             // itself; tracking both flags keeps it open when the pointer moves from the button
             // onto the popup. Room session state is re-read on every hover change, so a later
@@ -231,7 +231,7 @@ namespace FentaVan.RoomModule.Live.Item
             }
             else if (player.RoomNobilityInfoBean?.IsStealthSit ?? false)
             {
-                if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffNobilityName].Value)
+                if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.SHOW_NOBILITY_MASK].Value)
                 {
                     return player.RoomNobilityInfoBean.MaskInfo.MaskName;
                 }

@@ -142,7 +142,7 @@ namespace FentaVan.RoomModule.Live.Item
         {
             // The privilege switch is read again on every enter and leave, so a change made while
             // the room is open takes effect on the next hover.
-            OnOff = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtMicApplyAnonymous);
+            OnOff = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
 
 
             // The anonymous join-seat popup opens only while the pointer is over the seat or over
@@ -233,7 +233,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 if (player.RoomNobilityInfoBean?.IsStealthSit == true)
                 {
-                    if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.Stealth].Value == true)
+                    if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.SHOW_NOBILITY_MASK].Value == true)
                     {
                         return player.RoomNobilityInfoBean.MaskInfo.MaskName;
                     }

@@ -141,7 +141,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
                 {
                     IsSingleLiveOcSet = false,
                     SlCover = e.FileInfo.RemoteUrl,
-                    ChangeType = ChangeRoomSetType.OcSlCoverType
+                    ChangeType = ChangeRoomSetType.CrstSinleLiveOneChairCover
                 }).Execute<ChangeRoomSetRes>(true);
                 if (rtn != null && rtn.IsSuccess)
                 {

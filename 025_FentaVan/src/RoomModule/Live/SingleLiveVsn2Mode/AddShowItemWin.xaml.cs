@@ -83,9 +83,9 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
             showDates = new ObservableCollection<ShowDate>()
             {
                  new ShowDate(){Name="周一",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdMon},
-                 new ShowDate(){Name="周二",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Tue},
+                 new ShowDate(){Name="周二",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdTues},
                  new ShowDate(){Name="周三",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdWed},
-                 new ShowDate(){Name="周四",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.Thu},
+                 new ShowDate(){Name="周四",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdThur},
                  new ShowDate(){Name="周五",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdFri},
                  new ShowDate(){Name="周六",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdSat},
                  new ShowDate(){Name="周日",IsChecked=true, DayOfWeek = RoomProgramRepeatDay.RprdSun},
@@ -234,7 +234,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
         }
         private void SetStatusText(TextBlock tb, AuditStatus status)
         {
-            if (status == AuditStatus.Verifying)
+            if (status == AuditStatus.AsAuditing)
             {
                 tb.Text = "(审核中)";
                 tb.Foreground = new SolidColorBrush(Color.FromArgb(255, 230, 165, 52));

@@ -32,7 +32,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 				if (values[3] != null) {
 					var info = values[3] as RoomProgramShowBean;
 					if (info != null) {
-						if (info.DayType == RoomProgramShowDayType.AsCurrentDay) {
+						if (info.DayType == RoomProgramShowDayType.RpsdtToday) {
 							//当天
 							if (DateTime.Now >= info.StartDateTime && DateTime.Now <= info.EndDateTime) {
 								//进行中
@@ -42,7 +42,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 								return Visibility.Collapsed;
 							}
 						}
-						if (info.DayType == RoomProgramShowDayType.AsNone) {
+						if (info.DayType == RoomProgramShowDayType.RpsdtNone) {
 							return Visibility.Collapsed;
 						}
 					}

@@ -47,7 +47,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 		private void BtnEdit_Click(object sender, RoutedEventArgs e) {
 			RoomProgramShowBean bean = this.DataContext as RoomProgramShowBean;
 			if (bean != null) {
-				bool startcheck = (bean.SubjectStatus == AuditStatus.AsWaitAudit || bean.IntroStatus == AuditStatus.AsWaitAudit || bean.CoverStatus == AuditStatus.AsWaitAudit);
+				bool startcheck = (bean.SubjectStatus == AuditStatus.AsAuditing || bean.IntroStatus == AuditStatus.AsAuditing || bean.CoverStatus == AuditStatus.AsAuditing);
 				if (startcheck) {
 					if (DateTime.Now >= bean.StartDateTime && DateTime.Now <= bean.EndDateTime) {
 						MzToastViewModel.Show("进行中的节目单正在审核中，暂时无法进行编辑，请耐心等待！", 3000);

@@ -24,7 +24,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 		private void ShowItemPushMode_Loaded(object sender, RoutedEventArgs e) {
 			RoomProgramShowBean bean = this.DataContext as RoomProgramShowBean;
 			if (bean != null) {
-				if (bean.DayType == RoomProgramShowDayType.AsCurrentDay) {
+				if (bean.DayType == RoomProgramShowDayType.RpsdtToday) {
 					if (DateTime.Now >= bean.StartDateTime && DateTime.Now <= bean.EndDateTime) {
 						spPlaying.Visibility = Visibility.Visible;
 						lblStatus.Visibility = Visibility.Collapsed;
@@ -37,11 +37,11 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 						lblStatus.Text = "未开始";
 						spPlaying.Visibility = Visibility.Collapsed;
 					}
-				} else if (bean.DayType == RoomProgramShowDayType.AsNextDay) {
+				} else if (bean.DayType == RoomProgramShowDayType.RpsdtTomorrow) {
 					lblStatus.Visibility = Visibility.Visible;
 					lblStatus.Text = "未开始";
 					spPlaying.Visibility = Visibility.Collapsed;
-				} else if (bean.DayType == RoomProgramShowDayType.AsBeforeDay) {
+				} else if (bean.DayType == RoomProgramShowDayType.RpsdtYesterday) {
 					lblStatus.Visibility = Visibility.Visible;
 					lblStatus.Text = "已结束";
 					spPlaying.Visibility = Visibility.Collapsed;
@@ -93,11 +93,11 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 		private async void BtnOrder_Click(object sender, RoutedEventArgs e) {
 			RoomProgramShowBean bean = this.DataContext as RoomProgramShowBean;
 			if (bean != null) {
-				OrderRoomProgramShowAction action = bean.IsOrder ? OrderRoomProgramShowAction.AsCancel : OrderRoomProgramShowAction.AsOrder;
+				OrderRoomProgramShowAction action = bean.IsOrder ? OrderRoomProgramShowAction.OrpsaCancel : OrderRoomProgramShowAction.OrpsaOrder;
 				var ret = await new Protocol.Api.OrderRoomProgramShow(new OrderRoomProgramShowReq { Id = bean.Id, DayType = bean.DayType, Action = action }).Execute();
 				if (ret.IsSuccess) {
 					bean.IsOrder = !bean.IsOrder;
-					if (action == OrderRoomProgramShowAction.AsCancel) {
+					if (action == OrderRoomProgramShowAction.OrpsaCancel) {
 						btnOrder.Content = "预约";
 					} else {
 						btnOrder.Content = "取消";

@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Talk.Message
         private void ChangePattern_Click(object sender, RoutedEventArgs e)
         {
             var cur = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-            if(cur == Pb.NewRoomPattern.Blind)
+            if(cur == Pb.NewRoomPattern.NrpBlindDate)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("当前房间已是相亲模式");
             }
@@ -58,7 +58,7 @@ namespace FentaVan.RoomModule.Talk.Message
                     ["user_id"] = masterProfile.Id.ToString(),
                     ["button_name"] = ((int)2).ToString()
                 });
-                LibCore.EventBus.Publish(new ChangePatternWithCheck(Pb.NewRoomPattern.Blind));
+                LibCore.EventBus.Publish(new ChangePatternWithCheck(Pb.NewRoomPattern.NrpBlindDate));
             }
         }
     }

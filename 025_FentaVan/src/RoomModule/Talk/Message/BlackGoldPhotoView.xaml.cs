@@ -28,7 +28,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpPolestar ||
                 RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpProject ||
                 RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpTuhaoLand ||
-                RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpCelebrity ||
+                RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpBigShot ||
                 RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpMarryLand)
             {
                 if (RoomBaseInfo.IsShowPolestarCard && !string.IsNullOrEmpty(message?.PolestarCardImg))

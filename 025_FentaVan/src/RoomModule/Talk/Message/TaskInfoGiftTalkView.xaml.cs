@@ -28,7 +28,7 @@ namespace FentaVan.RoomModule.Talk.Message
              GetNickNameForeground(ServiceApi.Nobility.Bean.RoomNobilityBean nobility, AsyncObservableCollection<ServiceApi.Effect.Effect> effects)
         {
             Pb.EffectConfig usedColorChangeCount = LibCore.Service.SC.Get<ServiceApi.Effect.IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effects,
-                       Pb.EffectType.NicknameColorGradientEffect);
+                       Pb.EffectType.ColorName);
             if (usedColorChangeCount != null)
             {
                 return new System.Windows.Media.LinearGradientBrush(Fenverel.Utils.ColorParaser.GetColor(usedColorChangeCount.AppStartColor), Fenverel.Utils.ColorParaser.GetColor(usedColorChangeCount.AppEndColor),

@@ -249,12 +249,12 @@ namespace FentaVan.RoomModule.Top.Setting {
         private async void GetAuditStatus() {
             Pb.GetRoomConfRes res = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().getRoomConf(RoomBaseInfo);
             if (res != null) {
-                if (res.NameGreetStatus == Pb.AuditStatus.StatusChecking) {
+                if (res.NameGreetStatus == Pb.AuditStatus.AsAuditing) {
                     IsNameGreetAudit = true;
                     RoomName = res.RoomName;
                     BriefIntroduction = res.Greet;
                 }
-                if (res.ReceptionStatus == Pb.AuditStatus.StatusChecking) {
+                if (res.ReceptionStatus == Pb.AuditStatus.AsAuditing) {
                     IsReceptionAudit = true;
                     Reception = res.Reception;
                 }
@@ -477,20 +477,20 @@ namespace FentaVan.RoomModule.Top.Setting {
         {
             switch (message.Type)
             {
-                case Pb.RoomOnOffType.TypeShowChairCharm:
-                    IsShowCharm = message.Status == (int)Pb.OnOffType.OnOffOn;
+                case Pb.RoomOnOffType.RootChairCharm:
+                    IsShowCharm = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.TypeShowClanChairLimit:
-                    IsShowChairLimit = message.Status == (int)Pb.OnOffType.OnOffOn;
+                case Pb.RoomOnOffType.RootClanChairLimit:
+                    IsShowChairLimit = message.Status == (int)Pb.Switch.On;
                     // Turning the clan chair limit option off also clears the limit itself, so no
                     // stale ticked value stays behind.
-                    if (message.Status == (int)Pb.OnOffType.OnOffOff)
+                    if (message.Status == (int)Pb.Switch.Off)
                     {
                         IsClanChairLimit = false;
                     }
                     break;
                 case Pb.RoomOnOffType.RootAutoClanChairLimit:
-                    AutoClanChairLimit = message.Status == (int)Pb.OnOffType.OnOffOn;
+                    AutoClanChairLimit = message.Status == (int)Pb.Switch.On;
                     break;
                 default:
                     break;

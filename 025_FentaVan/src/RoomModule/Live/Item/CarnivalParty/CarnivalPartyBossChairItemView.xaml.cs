@@ -233,7 +233,7 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             if (player.RoomNobilityInfoBean != null && player.RoomNobilityInfoBean.IsStealthSit && player.RoomNobilityInfoBean?.MaskInfo != null)
             {
                 // 强制使用神灯名字,需要神灯开关打开
-                return LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffRoomMask].Value ? player.RoomNobilityInfoBean.MaskInfo.MaskName : maskName;
+                return LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.SHOW_NOBILITY_MASK].Value ? player.RoomNobilityInfoBean.MaskInfo.MaskName : maskName;
             }
             return maskName;
         }

@@ -139,7 +139,7 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
         {
             // The privilege switch is re-read on every enter and leave, so a change takes effect
             // on the next hover.
-            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.NobilityStealthSit);
+            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
             AnonymousMicPop.IsOpen = OnOff && (RoomBaseInfo.RoomPattern != NewRoomPattern.StealthSitRoom && RoomBaseInfo.RoomPattern != NewRoomPattern.ChoiceSvipRoom)
                 && ((micBtn || anonymousBtn) && (!MasterInfo.IsOnChair && !MasterInfo.IsVirtualVest));
         }
@@ -228,7 +228,7 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             }
             else if (player.RoomNobilityInfoBean?.IsStealthSit ?? false)
             {
-                if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.Hideuid].Value)
+                if (player.RoomNobilityInfoBean?.MaskInfo != null && SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.SHOW_NOBILITY_MASK].Value)
                 {
                     return player.RoomNobilityInfoBean.MaskInfo.MaskName;
                 }

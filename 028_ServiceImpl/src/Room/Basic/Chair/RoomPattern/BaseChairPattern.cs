@@ -1040,12 +1040,12 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                         chair.UITemplate.GameStatus = (GMPlayerStatusType)status;
                         if (chair.Chair.Player.PlayerId == uid)
                         {
-                            SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().GameIsStart = chair.UITemplate.GameStatus == GMPlayerStatusType.GmPlayerPlaying;
+                            SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().GameIsStart = chair.UITemplate.GameStatus == GMPlayerStatusType.GpstStart;
                         }
                     }
                     else
                     {
-                        chair.UITemplate.GameStatus = GMPlayerStatusType.GmPlayerNone;
+                        chair.UITemplate.GameStatus = GMPlayerStatusType.GpstNone;
                     }
                 }
             }

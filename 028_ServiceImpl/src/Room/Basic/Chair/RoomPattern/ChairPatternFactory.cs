@@ -37,7 +37,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                         ChairPatternNormal mPatternNoraml = new ChairPatternNormal(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternNoraml);
                         break;
-                    case NewRoomPattern.PersonalMode:
+                    case NewRoomPattern.NrpPersonal:
                         ChairPatternPersonal mPatternPersonal = new ChairPatternPersonal(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternPersonal);
                         break;

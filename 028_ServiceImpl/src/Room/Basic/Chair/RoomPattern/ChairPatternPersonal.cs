@@ -91,7 +91,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
 
                         // The user's own backing-track flag follows only broadcasts from an iOS
                         // device.
-                        if (chair.Player.PlayerId == mRoomSession.GetMasterInfo().getMyId()  && accompanyOnOff.DeviceType == Pb.DeviceType._Ios)
+                        if (chair.Player.PlayerId == mRoomSession.GetMasterInfo().getMyId()  && accompanyOnOff.DeviceType == Pb.DeviceType.DtIosPhone)
                         {
                             mRoomSession.GetMasterInfo().AccompanyOnoff = accompanyOnOff.AccompanyOnoff;
                         }

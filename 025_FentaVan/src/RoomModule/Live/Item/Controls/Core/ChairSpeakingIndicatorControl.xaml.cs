@@ -45,7 +45,7 @@ namespace FentaVan.RoomModule.Live.Item.Controls.Core
             var effectService = SC.Get<IEffectService>();
             // The config only says which aperture effect exists; the player must also have that
             // effect with Is_use set, otherwise the sex-based default ripple is used.
-            var effectConfig = effectService.GetEffectSession().GetEffectInfo().GetEffectConfig(player.Effects, Pb.EffectType.Aperture);
+            var effectConfig = effectService.GetEffectSession().GetEffectInfo().GetEffectConfig(player.Effects, Pb.EffectType.ChairRealm);
             if (effectConfig != null)
             {
                 var effect = player.Effects.FirstOrDefault(x => x.Id == effectConfig.Id);
