@@ -701,7 +701,7 @@ namespace TorviVan.Nobility
             NetworkError error = null;
             switch ((PrivilegeSetType)data.SetType)
             {
-                case PrivilegeSetType.ptPrivilegeSetOnOff://开关
+                case PrivilegeSetType.PstBool://开关
                     error = await SC.Get<INobilityService>().SetBoolPrivilege((int)data.Privilege.PrivilegeId, data.Status);
                     break;
                 case PrivilegeSetType.ptPrivilegeSetFriendFollow://好友追踪

@@ -500,8 +500,8 @@ namespace BackendServer
         {
             var call = PartyCall(req.DialImVoiceCallId, uid);
             var state = req.OptType == DialIMVoiceCallHangUpType.DivchutCancel && uid == call.Caller ? IMVoiceCallState.IvcsCancel
-                : req.OptType == DialIMVoiceCallHangUpType.DivchutRefuse && uid == call.Target ? IMVoiceCallState.Reject
-                : req.OptType == DialIMVoiceCallHangUpType.DivchutHangUp ? IMVoiceCallState.Finish : call.State;
+                : req.OptType == DialIMVoiceCallHangUpType.DivchutRefuse && uid == call.Target ? IMVoiceCallState.IvcsHangUp
+                : req.OptType == DialIMVoiceCallHangUpType.DivchutHangUp ? IMVoiceCallState.IvcsAllHangOn : call.State;
             if (state != call.State)
             {
                 call.State = state;

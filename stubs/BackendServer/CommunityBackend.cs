@@ -82,7 +82,6 @@ namespace BackendServer
             switch (req.OperType)
             {
                 case TrendsOperType.Comment:
-                case TrendsOperType.TrendsOperOnlyPublishComment:
                     res.CommentId = comments.Count == 0 ? 1 : comments.Max(c => c.Detail.CommentId) + 1;
                     var detail = new TrendsCommentDetail { TrendsId = trend.Id, CommentId = res.CommentId, Content = req.Comment, CommentTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds(), CommentPlayer = new CommunityPlayerInfo { Id = uid, NickName = "player" + uid } };
                     detail.MediaUrls.AddRange(req.CommentMediaUrls);
@@ -93,15 +92,12 @@ namespace BackendServer
                     trend.CommentNum -= comments.RemoveAll(c => c.Detail.CommentId == req.CommentId || c.Parent == req.CommentId);
                     break;
                 case TrendsOperType.Like:
-                case TrendsOperType.TrendsOperOnlyUpdateLike:
                     trend.LikeNum++;
                     break;
                 case TrendsOperType.Unlike:
-                case TrendsOperType.TrendsOperOnlyUpdateUnLike:
                     trend.LikeNum--;
                     break;
                 case TrendsOperType.DelTrends:
-                case TrendsOperType.TrendsOper_Delete:
                     mTrends.Remove(trend.Id);
                     break;
             }

@@ -86,7 +86,7 @@ namespace BackendServer
         {
             var songs = Songs(uid, req.Pattern);
             var res = new NeonOrderSongRes { Uuid = req.Uuid };
-            if (req.Type == NeonOrderSongType.Regular || req.Type == NeonOrderSongType.NostOrder)
+            if (req.Type == NeonOrderSongType.NostOrder)
             {
                 res.Uuid = Guid.NewGuid().ToString("N");
                 songs.Add(new NeonOrderSongInfo

@@ -42,7 +42,7 @@ namespace MizPC.Tests
             Assert.Contains((await trends.GetUserTrendList(10001, 0)).TrendList, t => t.ID == post.ID);
 
             // DynamicDetailViewModel: a comment on the post's shared trend, then the post's comments loaded.
-            var sent = await TrendsManager.Instanse.GetTrend(post).CommunityTrendsOperation(TrendsOperType.TrendsOperOnlyPublishComment, 0, "nice one");
+            var sent = await TrendsManager.Instanse.GetTrend(post).CommunityTrendsOperation(TrendsOperType.Comment, 0, "nice one");
             await trends.GetTrendComments(post.Comments);
             var comment = Assert.Single(post.Comments.Comments);
             Assert.Equal((sent.Response.CommentId, "nice one", 10001L), (comment.CommentID, comment.Content, comment.CommentPlayer.ID));

@@ -51,7 +51,7 @@ namespace MizPC.Tests
                 // IMVoiceCallViewModel.OnReject: the refusal ends the call, and both sides are told (the caller's call page closes on it).
                 var refused = await new DialIMVoiceCallHangUp(new DialIMVoiceCallHangUpReq { DialImVoiceCallId = ring.DialImVoiceCallId, OptType = DialIMVoiceCallHangUpType.DivchutRefuse }).Execute<DialIMVoiceCallHangUpRes>(true);
                 Assert.True(refused.IsSuccess);
-                Assert.NotNull(await Pushed(c => c.State == IMVoiceCallState.Reject && c.DialImVoiceCallId == ring.DialImVoiceCallId));
+                Assert.NotNull(await Pushed(c => c.State == IMVoiceCallState.IvcsHangUp && c.DialImVoiceCallId == ring.DialImVoiceCallId));
             }
             finally
             {

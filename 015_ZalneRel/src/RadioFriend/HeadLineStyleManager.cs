@@ -57,7 +57,7 @@ namespace ZalneRel.RadioFriend
                     // Luxury returns an .svga animation rather than a png, so consumers of this
                     // value must handle both formats.
                     return GetBaseUri() + "headline_grab_rank4.svga";
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     // Ramadan reads the limited config directly with no time-window check, unlike
                     // Rank5 and Rank6.
                     return GetLimitedHeadlineConf().RobButtonImage;
@@ -83,7 +83,7 @@ namespace ZalneRel.RadioFriend
                     return GetColor("#CCFFA8FD", 0.8);
                 case HeadLineStyle.HlsLuxury:
                     return GetColor("#E2BB9A", 1);
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     // The configured colour is forced fully opaque whatever alpha its string
                     // carries.
                     return GetColor(GetLimitedHeadlineConf().HeadLineContentColor, 1);
@@ -107,7 +107,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#FFA8FD", 0.8);
                 case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#E2BB9A", 0.8);
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     // The one-argument overload keeps the configured string's own alpha, while
                     // every other tier here gets 0.8.
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishThemeBackColor);
@@ -132,7 +132,7 @@ namespace ZalneRel.RadioFriend
                     return GetBaseUri() + "headline_frame_rank3.svga";
                 case HeadLineStyle.HlsLuxury:
                     return GetBaseUri() + "headline_frame_rank4.svga";
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetLimitedHeadlineConf().HeadBorderSvga;
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:
@@ -153,7 +153,7 @@ namespace ZalneRel.RadioFriend
                     return Brushes.Black;
                 case HeadLineStyle.HlsLuxury:
                     return Brushes.White;
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     // Keeps the configured alpha, whereas Rank5 and Rank6 below are forced opaque.
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishInputColor);
                 case HeadLineStyle.Rank5:
@@ -175,7 +175,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#1F1F1F", 1);
                 case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#FFE5AE", 1);
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishCaptionColor);
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:
@@ -196,7 +196,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#1F1F1F", 1);
                 case HeadLineStyle.HlsLuxury:
                     return Brushes.White;
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishThemeForeColor);
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:
@@ -222,7 +222,7 @@ namespace ZalneRel.RadioFriend
                     return GetSolidColorBrush("#A895FF", opacity);
                 case HeadLineStyle.HlsLuxury:
                     return GetSolidColorBrush("#9C6945", opacity);
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetSolidColorBrush(GetLimitedHeadlineConf().PublishThemeBackColor, opacity);
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:
@@ -245,7 +245,7 @@ namespace ZalneRel.RadioFriend
                     return GetBaseUri() + "headline_btn_pub3.png";
                 case HeadLineStyle.HlsLuxury:
                     return GetBaseUri() + "headline_btn_pub4.png";
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetLimitedHeadlineConf().PublishButtonBackImage;
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:
@@ -257,7 +257,7 @@ namespace ZalneRel.RadioFriend
 
         public static string GetSendBackgroundImage(HeadLineStyle headLineStyle)
         {
-            if (headLineStyle == HeadLineStyle.Ramadan)
+            if (headLineStyle == HeadLineStyle.HlsLimited)
             {
                 return SC.Get<IRadioFriendService>().getRadiofriendSession().LimitedHeadlineConf.PublishBackground;
             }
@@ -311,7 +311,7 @@ namespace ZalneRel.RadioFriend
                     return string.Format(formatString, 3);
                 case HeadLineStyle.HlsLuxury:
                     return string.Format(formatString, 4);
-                case HeadLineStyle.Ramadan:
+                case HeadLineStyle.HlsLimited:
                     return GetLimitedHeadlineConf().Background;
                 case HeadLineStyle.Rank5:
                 case HeadLineStyle.Rank6:

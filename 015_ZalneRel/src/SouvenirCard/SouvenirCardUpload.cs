@@ -38,7 +38,7 @@ namespace ZalneRel.SouvenirCard
                 Viewbox viewbox = null;
                 // Card types not matched below leave viewbox null, so nothing is rendered or
                 // uploaded.
-                if (souvenirCardPush.CardType == Pb.SouvenirCardType.SouvenirGift1) //黑金礼物
+                if (souvenirCardPush.CardType == Pb.SouvenirCardType.SctBlackGold) //黑金礼物
                 {
                     viewbox = await CreateBlackGoldCardControlAsync(Pb.GiftBroadcast.Parser.ParseFrom(souvenirCardPush.Data));
                 }

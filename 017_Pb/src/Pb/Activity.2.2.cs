@@ -288,8 +288,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("NOST_ORDER_AND_INVITE")] NostOrderAndInvite = 6,
     [pbr::OriginalName("Invite")] Invite = 7,
-    [pbr::OriginalName("Regular")] Regular = 9,
-    [pbr::OriginalName("Singing")] Singing = 10,
   }
 
   /// <summary>

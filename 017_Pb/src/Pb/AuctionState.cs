@@ -13,9 +13,6 @@ namespace Pb {
     [pbr::OriginalName("AS_SETTING")] AsSetting = 2,
     [pbr::OriginalName("AS_ON_START")] AsOnStart = 3,
     [pbr::OriginalName("After")] After = 4,
-    [pbr::OriginalName("Before")] Before = 5,
-    [pbr::OriginalName("Doing")] Doing = 6,
-    [pbr::OriginalName("Preparing")] Preparing = 7,
   }
 
   #endregion

@@ -26,12 +26,9 @@ public enum AuctionType {
   /// 礼物拍卖(暂时没有)
   /// </summary>
   [pbr::OriginalName("AT_GIFT")] AtGift = 2,
-  [pbr::OriginalName("AuctionTypeAdmin")] AuctionTypeAdmin = 3,
   [pbr::OriginalName("AuctionTypeRandom")] AuctionTypeRandom = 4,
   [pbr::OriginalName("Invalid")] Invalid = 5,
   [pbr::OriginalName("Private")] Private = 6,
-  [pbr::OriginalName("SaleGift")] SaleGift = 7,
-  [pbr::OriginalName("ServiceGift")] ServiceGift = 8,
 }
 
 #endregion

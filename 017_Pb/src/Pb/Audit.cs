@@ -66,8 +66,6 @@ public enum AuditChannelCode {
   [pbr::OriginalName("ACC_RoleCardVoice")] AccRoleCardVoice = 81,
   [pbr::OriginalName("ACC_RoleCardIntroduction")] AccRoleCardIntroduction = 82,
   [pbr::OriginalName("ACC_RoleCardSing")] AccRoleCardSing = 83,
-  [pbr::OriginalName("AcChannelPic")] AcChannelPic = 84,
-  [pbr::OriginalName("AcChannelVoice")] AcChannelVoice = 85,
 }
 
 /// <summary>

@@ -63,7 +63,6 @@ public enum AuthType {
   /// </summary>
   [pbr::OriginalName("AuthTypeDouYin")] DouYin = 11,
   [pbr::OriginalName("Anchor")] Anchor = 12,
-  [pbr::OriginalName("AuthDouYinAuth")] AuthDouYinAuth = 13,
   [pbr::OriginalName("AuthSingerAnchor")] AuthSingerAnchor = 14,
   [pbr::OriginalName("AuthYamiAnchor")] AuthYamiAnchor = 15,
   [pbr::OriginalName("AuthtypeVip")] AuthtypeVip = 16,

@@ -117,11 +117,6 @@ public enum BanType {
   /// 踢出房间
   /// </summary>
   [pbr::OriginalName("BT_BAN_KICK_OUT_SPECIFY_ROOM")] BtBanKickOutSpecifyRoom = 1006,
-  [pbr::OriginalName("BanTypeDev")] BanTypeDev = 1007,
-  [pbr::OriginalName("BanTypeOffLine")] BanTypeOffLine = 1008,
-  [pbr::OriginalName("BanTypeOutRoom")] BanTypeOutRoom = 1009,
-  [pbr::OriginalName("BanTypeRadio")] BanTypeRadio = 1010,
-  [pbr::OriginalName("BanTypeUid")] BanTypeUid = 1011,
 }
 
 #endregion

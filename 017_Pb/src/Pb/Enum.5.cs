@@ -92,7 +92,6 @@ namespace Pb {
     [pbr::OriginalName("RCOT_CHORUSING_REFUSE")] RcotChorusingRefuse = 7,
     [pbr::OriginalName("RCOT_CHORUSING_EXIT")] RcotChorusingExit = 8,
     [pbr::OriginalName("RCOT_CHORUS_JOIN")] RcotChorusJoin = 9,
-    [pbr::OriginalName("AGREE")] AGREE = 10,
     [pbr::OriginalName("CancelAndBan")] CancelAndBan = 11,
     [pbr::OriginalName("CancelOthersInvited")] CancelOthersInvited = 12,
     [pbr::OriginalName("ChorusingOp")] ChorusingOp = 13,

@@ -470,7 +470,6 @@ namespace Pb {
     ///停止
     /// </summary>
     [pbr::OriginalName("CS_STOP")] CsStop = 2,
-    [pbr::OriginalName("CouponOpened")] CouponOpened = 3,
   }
 
   /// <summary>
@@ -719,8 +718,6 @@ namespace Pb {
     ///已同意
     /// </summary>
     [pbr::OriginalName("DCPIS_AGREE")] DcpisAgree = 3,
-    [pbr::OriginalName("Init")] Init = 6,
-    [pbr::OriginalName("Sure")] Sure = 9,
   }
 
   /// <summary>

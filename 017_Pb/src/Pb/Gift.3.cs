@@ -379,8 +379,6 @@ public enum GiftBannerOpera {
   [pbr::OriginalName("GBA_None")] GbaNone = 0,
   [pbr::OriginalName("GBA_AddOrUpdate")] GbaAddOrUpdate = 1,
   [pbr::OriginalName("GBA_Del")] GbaDel = 2,
-  [pbr::OriginalName("BannerOperaStart")] BannerOperaStart = 3,
-  [pbr::OriginalName("BannerOperaStop")] BannerOperaStop = 4,
 }
 
 /// <summary>
@@ -584,9 +582,6 @@ public enum GiftCardVersion {
   ///默认大礼物
   /// </summary>
   [pbr::OriginalName("GCV_TWO")] GcvTwo = 2,
-  [pbr::OriginalName("CardVersion02")] CardVersion02 = 3,
-  [pbr::OriginalName("GiftCardVersionNew2")] GiftCardVersionNew2 = 4,
-  [pbr::OriginalName("GiftCvDefault")] GiftCvDefault = 7,
 }
 #endregion
 

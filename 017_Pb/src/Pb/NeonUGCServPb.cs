@@ -26,7 +26,6 @@ namespace Pb {
     [pbr::OriginalName("MOBATS_DELETE")] MobatsDelete = 5,
     [pbr::OriginalName("MOBATS_LEADER")] MobatsLeader = 6,
     [pbr::OriginalName("MOBATS_PUBLISH")] MobatsPublish = 7,
-    [pbr::OriginalName("Disband")] Disband = 9,
     [pbr::OriginalName("InTeam")] InTeam = 11,
     [pbr::OriginalName("MemberNumberChange")] MemberNumberChange = 13,
   }
@@ -272,8 +271,6 @@ namespace Pb {
     [pbr::OriginalName("NFT_MUSIC_WORK")] NftMusicWork = 14,
     [pbr::OriginalName("NFT_HOUR_RANK_EFFECT")] NftHourRankEffect = 15,
     [pbr::OriginalName("NFT_HOME_GAME")] NftHomeGame = 16,
-    [pbr::OriginalName("CommunityDynamic")] CommunityDynamic = 17,
-    [pbr::OriginalName("FollowTypeRoleCard")] FollowTypeRoleCard = 18,
     [pbr::OriginalName("NEW_FOLLOW_TYPE_PLAYTOGETHER")] NEW_FOLLOW_TYPE_PLAYTOGETHER = 19,
     [pbr::OriginalName("NewFollowAdmin")] NewFollowAdmin = 20,
     [pbr::OriginalName("No")] No = 21,

@@ -207,8 +207,6 @@ namespace Pb {
     [pbr::OriginalName("DPRT_NONE")] DprtNone = 0,
     [pbr::OriginalName("DPRT_ACCEPT")] DprtAccept = 1,
     [pbr::OriginalName("DPRT_REFUSE")] DprtRefuse = 2,
-    [pbr::OriginalName("DREAM_PLANET_NO_REPLY")] DREAM_PLANET_NO_REPLY = 3,
-    [pbr::OriginalName("DprtNoOperate")] DprtNoOperate = 4,
   }
 
   /// <summary>

@@ -968,7 +968,6 @@ namespace Pb {
     [pbr::OriginalName("PST_OtherPageSet")] PstOtherPageSet = 2,
     [pbr::OriginalName("PST_ProtectEnterRoom")] PstProtectEnterRoom = 3,
     [pbr::OriginalName("ptPrivilegeSetFriendFollow")] ptPrivilegeSetFriendFollow = 4,
-    [pbr::OriginalName("ptPrivilegeSetOnOff")] ptPrivilegeSetOnOff = 5,
   }
 
   #endregion

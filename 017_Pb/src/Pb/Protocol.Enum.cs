@@ -18,8 +18,6 @@ namespace Pb {
     [pbr::OriginalName("CHAT_MWT_TRAVEL")] ChatMwtTravel = 1,
     [pbr::OriginalName("CHAT_MWT_CP")] ChatMwtCp = 2,
     [pbr::OriginalName("CHAT_MWT_LOGIN")] ChatMwtLogin = 3,
-    [pbr::OriginalName("CpOrder")] CpOrder = 4,
-    [pbr::OriginalName("TravelCp")] TravelCp = 5,
   }
 
   /// <summary>
@@ -483,10 +481,8 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CLT_CHANGE")] CltChange = 17,
     [pbr::OriginalName("CTtLoginGAmssion")] CTtLoginGAmssion = 19,
-    [pbr::OriginalName("CTtLoginNormal")] CTtLoginNormal = 20,
     [pbr::OriginalName("CTtLoginPwdsecurity")] CTtLoginPwdsecurity = 21,
     [pbr::OriginalName("CTtLoginSinaweiBO")] CTtLoginSinaweiBO = 23,
-    [pbr::OriginalName("CTtLoginTmp")] CTtLoginTmp = 25,
   }
 
   /// <summary>

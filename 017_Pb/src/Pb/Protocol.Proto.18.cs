@@ -292,7 +292,6 @@ namespace Pb {
     [pbr::OriginalName("BDS_CHOICE")] BdsChoice = 3,
     /// <summary>结果</summary>
     [pbr::OriginalName("BDS_RESULT")] BdsResult = 4,
-    [pbr::OriginalName("BlindDateFinish")] BlindDateFinish = 5,
     [pbr::OriginalName("BlindDateProceed")] BlindDateProceed = 6,
     [pbr::OriginalName("BlindDateStart")] BlindDateStart = 7,
     [pbr::OriginalName("BlindDateWait")] BlindDateWait = 8,
@@ -376,13 +375,6 @@ namespace Pb {
     [pbr::OriginalName("BHIT_HOUSE_MEMBER_NUM")] BhitHouseMemberNum = 6,
     /// <summary>房间排行</summary>
     [pbr::OriginalName("BHIT_HOUSE_RANK")] BhitHouseRank = 7,
-    [pbr::OriginalName("BhitFamilyDesc")] BhitFamilyDesc = 8,
-    [pbr::OriginalName("BhitFamilyEnterPermission")] BhitFamilyEnterPermission = 9,
-    [pbr::OriginalName("BhitFamilyIcon")] BhitFamilyIcon = 10,
-    [pbr::OriginalName("BhitFamilyLevel")] BhitFamilyLevel = 11,
-    [pbr::OriginalName("BhitFamilyMemberNum")] BhitFamilyMemberNum = 12,
-    [pbr::OriginalName("BhitFamilyName")] BhitFamilyName = 13,
-    [pbr::OriginalName("BhitRank")] BhitRank = 14,
   }
 
   /// <summary>红包消息类型</summary>

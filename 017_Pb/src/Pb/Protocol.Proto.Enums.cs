@@ -31,8 +31,6 @@ namespace Pb {
     /// 申请列表的状态
     /// </summary>
     [pbr::OriginalName("TSOT_ASK")] TsotAsk = 6,
-    [pbr::OriginalName("TeacherStudentOptNo")] TeacherStudentOptNo = 7,
-    [pbr::OriginalName("TeacherStudentOptYes")] TeacherStudentOptYes = 8,
   }
 
   /// <summary>

@@ -63,7 +63,6 @@ namespace Pb {
         [pbr::OriginalName("CS_CLOSE")] CsClose = 1,
         [pbr::OriginalName("ChairSeat")] ChairSeat = 4,
         [pbr::OriginalName("FormalMember")] FormalMember = 5,
-        [pbr::OriginalName("Lock")] Lock = 6,
         [pbr::OriginalName("Malfunction")] Malfunction = 7,
         [pbr::OriginalName("ReserveMember")] ReserveMember = 8,
     }
@@ -158,7 +157,6 @@ namespace Pb {
         [pbr::OriginalName("ChannelFamily")] ChannelFamily = 5,
         [pbr::OriginalName("ChannelIm")] ChannelIm = 6,
         [pbr::OriginalName("ChannelRumor")] ChannelRumor = 8,
-        [pbr::OriginalName("Current")] Current = 9,
         [pbr::OriginalName("Family")] Family = 10,
         [pbr::OriginalName("Horn")] Horn = 11,
         [pbr::OriginalName("Radio")] Radio = 12,

@@ -36,7 +36,6 @@ namespace Pb {
     [pbr::OriginalName("ArrangeMarriage")] ArrangeMarriage = 5,
     [pbr::OriginalName("Customize")] Customize = 6,
     [pbr::OriginalName("Horizontal")] Horizontal = 7,
-    [pbr::OriginalName("SouvenirGift1")] SouvenirGift1 = 9,
     [pbr::OriginalName("SouvenirGift3")] SouvenirGift3 = 10,
     [pbr::OriginalName("Vertical")] Vertical = 12,
   }

@@ -66,7 +66,6 @@ namespace Pb {
     [pbr::OriginalName("SBIAT_AUCTION_GIFT")] SbiatAuctionGift = 11,
     [pbr::OriginalName("ActivityNyshow")] ActivityNyshow = 12,
     [pbr::OriginalName("AuctionGiftStamp")] AuctionGiftStamp = 13,
-    [pbr::OriginalName("BossFight")] BossFight = 14,
     [pbr::OriginalName("Countdown")] Countdown = 15,
     [pbr::OriginalName("RoomPK")] RoomPK = 16,
   }

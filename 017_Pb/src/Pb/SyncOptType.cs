@@ -29,9 +29,7 @@ namespace Pb {
     /// reorder existing numbers.
     /// </summary>
     [pbr::OriginalName("SOPT_IMPRESENTPUSH_IGNORED")] SoptImpresentpushIgnored = 5,
-    [pbr::OriginalName("Disband")] Disband = 7,
     [pbr::OriginalName("SyncPlayerOtPresentReject")] SyncPlayerOtPresentReject = 9,
-    [pbr::OriginalName("TeamDisband")] TeamDisband = 10,
   }
 
 }

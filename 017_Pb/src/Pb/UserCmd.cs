@@ -491,8 +491,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("VRCS_OPEN")] VrcsOpen = 0,
     [pbr::OriginalName("VRCS_CLOSE")] VrcsClose = 1,
-    [pbr::OriginalName("Locked")] Locked = 2,
-    [pbr::OriginalName("VrcsLock")] VrcsLock = 4,
   }
 
   #endregion

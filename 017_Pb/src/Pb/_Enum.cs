@@ -217,8 +217,6 @@ namespace Pb {
     [pbr::OriginalName("FAS_JOIN_SUCC")] FasJoinSucc = 4,
     [pbr::OriginalName("FamilyNotMember")] FamilyNotMember = 5,
     [pbr::OriginalName("FamilyStatusDisableToJoin")] FamilyStatusDisableToJoin = 6,
-    [pbr::OriginalName("FamilyStatusJoined")] FamilyStatusJoined = 7,
-    [pbr::OriginalName("FamilyStatusJoining")] FamilyStatusJoining = 8,
     [pbr::OriginalName("FamilyStatusToJoin")] FamilyStatusToJoin = 9,
     [pbr::OriginalName("FamilyStatusTodayLimited")] FamilyStatusTodayLimited = 10,
     [pbr::OriginalName("Silence")] Silence = 11,

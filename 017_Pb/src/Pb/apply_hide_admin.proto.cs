@@ -86,7 +86,6 @@ namespace Pb {
     [pbr::OriginalName("HighRole")] HighRole = 14,
     [pbr::OriginalName("PurpleDiamond")] PurpleDiamond = 15,
     [pbr::OriginalName("PurpleMillCoin")] PurpleMillCoin = 16,
-    [pbr::OriginalName("Ramadan")] Ramadan = 17,
     [pbr::OriginalName("Rank5")] Rank5 = 18,
     [pbr::OriginalName("Rank6")] Rank6 = 19,
     [pbr::OriginalName("SingleBlue")] SingleBlue = 20,
@@ -163,7 +162,6 @@ namespace Pb {
     [pbr::OriginalName("End")] End = 7,
     [pbr::OriginalName("IsEnding")] IsEnding = 8,
     [pbr::OriginalName("IsHide")] IsHide = 9,
-    [pbr::OriginalName("IsStart")] IsStart = 10,
   }
 
   /// <summary>头条PK分成PK类型</summary>

@@ -47,7 +47,6 @@ namespace Pb {
     [pbr::OriginalName("GCStatus_Pass")] GcstatusPass = 1,
     [pbr::OriginalName("GCStatus_Refuse")] GcstatusRefuse = 2,
     [pbr::OriginalName("GcsOpen")] GcsOpen = 5,
-    [pbr::OriginalName("GreetContentStatusGood")] GreetContentStatusGood = 6,
   }
 
   public enum GreetContentChecked {

@@ -35,7 +35,6 @@ namespace Pb {
     /// 30000渐变
     /// </summary>
     [pbr::OriginalName("GiftGradientThirtyThousand")] ThirtyThousand = 1,
-    [pbr::OriginalName("Banner30")] Banner30 = 2,
   }
 
   public enum GiftNewUserDay {

@@ -384,10 +384,6 @@ namespace Pb {
     [pbr::OriginalName("PTOIS_FULL_VOICE")] PtoisFullVoice = 2,
     [pbr::OriginalName("PTOIS_END")] PtoisEnd = 3,
     [pbr::OriginalName("PTOIS_Violation")] PtoisViolation = 4,
-    [pbr::OriginalName("PtEnd")] PtEnd = 5,
-    [pbr::OriginalName("PtFinished")] PtFinished = 6,
-    [pbr::OriginalName("PtInProgress")] PtInProgress = 7,
-    [pbr::OriginalName("PtRejected")] PtRejected = 8,
     [pbr::OriginalName("PtStatusFindingPartner")] PtStatusFindingPartner = 9,
     [pbr::OriginalName("PtStatusSysCheck")] PtStatusSysCheck = 10,
   }
@@ -516,10 +512,6 @@ namespace Pb {
     /// only as an unnamed number.
     /// </summary>
     [pbr::OriginalName("PTPT_HOUSE_VISITOR")] PtptHouseVisitor = 8,
-    [pbr::OriginalName("Manager")] Manager = 9,
-    [pbr::OriginalName("PlayerTypeAdmin")] PlayerTypeAdmin = 10,
-    [pbr::OriginalName("PlayerTypeFamilyVisitor")] PlayerTypeFamilyVisitor = 11,
-    [pbr::OriginalName("PtVisitor")] PtVisitor = 12,
   }
 
   /// <summary>
@@ -767,7 +759,6 @@ namespace Pb {
     [pbr::OriginalName("PKS_ZERO")] PksZero = 0,
     [pbr::OriginalName("PKS_SECKILL")] PksSeckill = 1,
     [pbr::OriginalName("PKS_TAUNT")] PksTaunt = 2,
-    [pbr::OriginalName("Skill001Win")] Skill001Win = 3,
   }
 
   /// <summary>

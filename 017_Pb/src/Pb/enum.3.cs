@@ -680,9 +680,7 @@ namespace Pb {
  ///我发出的红包记录
     /// </summary>
     [pbr::OriginalName("RELT_MY_SEND")] ReltMySend = 3,
-    [pbr::OriginalName("In")] In = 4,
     [pbr::OriginalName("Out")] Out = 5,
-    [pbr::OriginalName("UserMine")] UserMine = 6,
 }
 
 	/// <summary>
@@ -775,9 +773,7 @@ namespace Pb {
  ///结束，无奖励
     /// </summary>
     [pbr::OriginalName("RES_End")] ResEnd = 4,
-    [pbr::OriginalName("ActEnd")] ActEnd = 5,
     [pbr::OriginalName("ActInProgress")] ActInProgress = 6,
-    [pbr::OriginalName("ActReady")] ActReady = 7,
     [pbr::OriginalName("ActSoon")] ActSoon = 8,
 }
 

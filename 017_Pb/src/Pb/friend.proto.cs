@@ -52,7 +52,6 @@ namespace Pb {
     /// 数值倒叙
     /// </summary>
     [pbr::OriginalName("HLGMLS_VALUE_DESC")] HlgmlsValueDesc = 3,
-    [pbr::OriginalName("HighlightGiftMomentListSort_GIFT")] HighlightGiftMomentListSort_GIFT = 5,
   }
 
   /// <summary>礼物排行榜回溯周期</summary>

@@ -159,11 +159,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("IVCS_END")] IvcsEnd = 7,
     [pbr::OriginalName("Connected")] Connected = 8,
-    [pbr::OriginalName("Finish")] Finish = 9,
-    [pbr::OriginalName("ImVoiceCallStateConnected")] ImVoiceCallStateConnected = 10,
-    [pbr::OriginalName("ImVoiceCallStateFinish")] ImVoiceCallStateFinish = 11,
-    [pbr::OriginalName("Reject")] Reject = 13,
-    [pbr::OriginalName("Waiting")] Waiting = 14,
   }
 
   /// <summary>
@@ -714,7 +709,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("IMGT_AUTO_CHAT")] ImgtAutoChat = 3,
     [pbr::OriginalName("Goddess")] Goddess = 4,
-    [pbr::OriginalName("ImgiftNone")] ImgiftNone = 5,
   }
 
   /// <summary>

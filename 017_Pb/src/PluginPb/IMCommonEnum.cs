@@ -377,8 +377,6 @@ namespace PluginPb {
     /// <summary>查看置顶的群组</summary>
     /// </summary>
     [pbr::OriginalName("PGT_STORE")] PgtStore = 2,
-    [pbr::OriginalName("My")] My = 4,
-    [pbr::OriginalName("Mygroup")] Mygroup = 5,
     [pbr::OriginalName("View_love")] View_love = 6,
   }
 

@@ -935,10 +935,6 @@ namespace PluginPb {
     ///确认分享
     /// </summary>
     [pbr::OriginalName("TrendsOperType_IncrShareNum")] IncrShareNum = 10,
-    [pbr::OriginalName("TrendsOperOnlyPublishComment")] TrendsOperOnlyPublishComment = 12,
-    [pbr::OriginalName("TrendsOperOnlyUpdateLike")] TrendsOperOnlyUpdateLike = 13,
-    [pbr::OriginalName("TrendsOperOnlyUpdateUnLike")] TrendsOperOnlyUpdateUnLike = 14,
-    [pbr::OriginalName("TrendsOper_Delete")] TrendsOper_Delete = 15,
   }
 
   /// <summary>

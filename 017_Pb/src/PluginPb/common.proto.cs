@@ -32,9 +32,6 @@ namespace PluginPb {
     ///音频
     /// </summary>
     [pbr::OriginalName("MediaType_Audio")] Audio = 4,
-    [pbr::OriginalName("Img")] Img = 5,
-    [pbr::OriginalName("MediaImage")] MediaImage = 6,
-    [pbr::OriginalName("MtypePicture")] MtypePicture = 8,
   }
 
   #endregion

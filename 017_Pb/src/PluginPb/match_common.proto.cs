@@ -69,8 +69,6 @@ namespace PluginPb {
     /// 取消匹配中
     /// </summary>
     [pbr::OriginalName("MatchStatusCancel")] MatchStatusCancel = 2,
-    [pbr::OriginalName("MatchInit")] MatchInit = 3,
-    [pbr::OriginalName("MatchStatusStart")] MatchStatusStart = 4,
   }
 
   #endregion

@@ -97,8 +97,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GRST_None")] GrstNone = 0,
     [pbr::OriginalName("GRST_Wait")] GrstWait = 1,
     [pbr::OriginalName("GRST_Playing")] GrstPlaying = 2,
-    [pbr::OriginalName("GMroomStatusTypeNoGame")] GMroomStatusTypeNoGame = 3,
-    [pbr::OriginalName("GmGamePk")] GmGamePk = 4,
   }
 
   public enum GMSexType {

@@ -284,7 +284,6 @@ namespace UauthPb {
     [pbr::OriginalName("LT_BING_NEON")] LtBingNeon = 24,
     [pbr::OriginalName("LT_TIKTOK")] LtTiktok = 25,
     [pbr::OriginalName("LT_H5_MESSAGE")] LtH5Message = 26,
-    [pbr::OriginalName("NeonBinding")] NeonBinding = 27,
   }
 
   /// <summary>

@@ -44,13 +44,13 @@ namespace DrateZo.Pages.Family
             {
                 case FamilyStatus.FamilyStatusToJoin:
                     return "+申请加入";
-                case FamilyStatus.FamilyStatusJoining:
+                case FamilyStatus.FasApplied:
                     return "已申请";
                 case FamilyStatus.FamilyStatusDisableToJoin:
                     return "申请冷却中";
                 case FamilyStatus.FamilyStatusTodayLimited:
                     return "已达当天上限";
-                case FamilyStatus.FamilyStatusJoined:
+                case FamilyStatus.FasJoinSucc:
                     return "加入成功";
                 default:
                     return "+申请加入";
@@ -75,7 +75,7 @@ namespace DrateZo.Pages.Family
             var result = await function.Execute<Pb.FamilyApplyRes>();
             if (result.IsSuccess)
             {
-                data.ApplyStatus = FamilyStatus.FamilyStatusJoining;
+                data.ApplyStatus = FamilyStatus.FasApplied;
                 MzToastViewModel.Show("发送成功", this, 3000);
                 DongChaEventReporterService.ReportTeachEvent("cl_usr_recommend_apply", new System.Collections.Generic.Dictionary<string, object>()
                 {

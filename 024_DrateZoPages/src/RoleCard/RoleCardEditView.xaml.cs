@@ -392,7 +392,7 @@ namespace DrateZo.Pages.RoleCard
                 {
                     // All new urls are audited in one request; if it fails, none of the uploaded
                     // pictures are added.
-                    bool result = await ToAudit(fileCdnPath, Pb.AuditType.AtypeImage, Pb.AuditChannelCode.AcChannelPic);
+                    bool result = await ToAudit(fileCdnPath, Pb.AuditType.AtypeImage, Pb.AuditChannelCode.AccRoleCardCover);
                     if (result)
                     {
                         foreach (var v in tempFileInfo)
@@ -523,7 +523,7 @@ namespace DrateZo.Pages.RoleCard
         {
             if (!string.IsNullOrEmpty(url) && sec > 0)
             {
-                var pass = await ToAudit(new List<string>() { url }, Pb.AuditType.AtypeVoice, Pb.AuditChannelCode.AcChannelVoice);
+                var pass = await ToAudit(new List<string>() { url }, Pb.AuditType.AtypeVoice, Pb.AuditChannelCode.AccRoleCardVoice);
 
                 if (pass)
                 {

@@ -382,7 +382,7 @@ namespace DrateZo.Pages.UserModule
                         browser.SetWebStyle(ResizeMode.CanResize);
                     }
                 }
-                else if (type == Pb.AuthType.AuthDouYinAuth)
+                else if (type == Pb.AuthType.DouYin)
                 {
                     ShowDoYinUrl();
                 }

@@ -201,7 +201,7 @@ namespace FentaVan.CTO
                 foreach (var item in rsp.Response.Contents)
                 {
                     // Only items with good status are offered for import.
-                    if (item.Status == GreetContentStatus.GreetContentStatusGood)
+                    if (item.Status == GreetContentStatus.GcstatusPass)
                     {
                         CTOGreetContentBean bean = new CTOGreetContentBean();
                         bean.Data = new CTOGreetContent();
@@ -214,7 +214,7 @@ namespace FentaVan.CTO
                 }
                 foreach (var item in rsp.Response.VoiceContents)
                 {
-                    if (item.Status == GreetContentStatus.GreetContentStatusGood)
+                    if (item.Status == GreetContentStatus.GcstatusPass)
                     {
                         CTOGreetContentBean bean = new CTOGreetContentBean();
                         bean.Data = new CTOGreetContent();

@@ -35,7 +35,7 @@ namespace FentaVan.Chorus
                 RoomChorusOptType roomChorusOptType = RoomChorusOptType.RcotZero;
                 if (data.IsInvite)
                 {
-                    roomChorusOptType = RoomChorusOptType.AGREE;
+                    roomChorusOptType = RoomChorusOptType.RcotChorusPass;
                 }
                 else
                 {

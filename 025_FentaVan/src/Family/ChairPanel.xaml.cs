@@ -514,7 +514,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null)
             {
-                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsOpen : VirtualRoomChairStatus.VrcsLock;
+                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsOpen : VirtualRoomChairStatus.VrcsClose;
                 var result = await VirtualRoomService.VirtualRoomChairStatus(Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.ChairId, status);
                 if (!result.IsSuccess)
                 {
@@ -664,7 +664,7 @@ namespace FentaVan.Family
 
         public Visibility IsShowVisitor(PTPlayerType playerType)
         {
-            if (playerType == PTPlayerType.PtVisitor)
+            if (playerType == PTPlayerType.PtptHouseVisitor)
             {
                 return Visibility.Visible;
             }

@@ -1198,27 +1198,27 @@ namespace FentaVan.Family
                 Data.FamilyBaseInfo.UpdateTimestamp = message.Timestamp;
                 switch (message.Type)
                 {
-                    case BroadcastHouseInfoType.BhitFamilyName:
+                    case BroadcastHouseInfoType.BhitHouseName:
                         Data.FamilyBaseInfo.FamilyName = message.Info.FamilyName;
                         break;
-                    case BroadcastHouseInfoType.BhitFamilyIcon:
+                    case BroadcastHouseInfoType.BhitHouseIcon:
                         Data.FamilyBaseInfo.FamilyIcon = PathData.GetWebPicUrl(message.Info.FamilyIcon);
                         break;
-                    case BroadcastHouseInfoType.BhitFamilyDesc:
+                    case BroadcastHouseInfoType.BhitHouseDesc:
                         Data.FamilyBaseInfo.FamilyDesc = message.Info.FamilyDesc;
                         break;
-                    case BroadcastHouseInfoType.BhitFamilyLevel:
+                    case BroadcastHouseInfoType.BhitHouseLevel:
                         HouseLevelConfBean levelConfBean = new HouseLevelConfBean();
                         levelConfBean.SetData(message.Info.LevelConf);
                         Data.FamilyBaseInfo.LevelConf = levelConfBean;
                         break;
-                    case BroadcastHouseInfoType.BhitFamilyEnterPermission:
+                    case BroadcastHouseInfoType.BhitHouseEnterPerm:
                         Data.FamilyBaseInfo.EnterPermission = message.Info.EnterPermission;
                         break;
-                    case BroadcastHouseInfoType.BhitFamilyMemberNum:
+                    case BroadcastHouseInfoType.BhitHouseMemberNum:
                         Data.FamilyBaseInfo.MemberNum = message.Info.MemberNum;
                         break;
-                    case BroadcastHouseInfoType.BhitRank:
+                    case BroadcastHouseInfoType.BhitHouseRank:
                         Data.Rank = message.Rank = message.Rank;
                         break;
                 }
@@ -1317,8 +1317,8 @@ namespace FentaVan.Family
 
                 if (message.PlayerId == Data.MasterProfile.Id)
                 {
-                    Data.IsFamilyMember = message.PlayerType != PTPlayerType.PlayerTypeFamilyVisitor;
-                    Data.IsAdmin = message.PlayerType == PTPlayerType.PlayerTypeAdmin;
+                    Data.IsFamilyMember = message.PlayerType != PTPlayerType.PtptHouseVisitor;
+                    Data.IsAdmin = message.PlayerType == PTPlayerType.PtptHouseAdmin;
                     Data.MasterInfo.VirtualRoomAdminType = message.PlayerType;
 
                     // 更新头衔需要强制更新麦位，因此，通过该方式可以起到强制更新效果

@@ -170,7 +170,7 @@ namespace FentaVan.Family
                         // The GiftCardVersionNew2 card version uses its own PC scroll background.
                         // Every other version uses PcScrollBackgroundUrl.
                         Data.GiftAnimation.GiftExtraNoticeInfo.ScrollBackgroundUrl =
-                            PathData.GetWebPicUrl(GiftAnimation.TopLineConfig.CardVersion == Pb.GiftCardVersion.GiftCardVersionNew2 ? GiftAnimation.TopLineConfig.PcScrollBackgroundUrl2 : GiftAnimation.TopLineConfig.PcScrollBackgroundUrl);
+                            PathData.GetWebPicUrl(GiftAnimation.TopLineConfig.CardVersion == Pb.GiftCardVersion.GcvTwo ? GiftAnimation.TopLineConfig.PcScrollBackgroundUrl2 : GiftAnimation.TopLineConfig.PcScrollBackgroundUrl);
                         if (!string.IsNullOrEmpty(GiftAnimation.TopLineConfig.ScrollContentPlaceholderColor))
                         {
                             colorPlaceholder = GiftAnimation.TopLineConfig.ScrollContentPlaceholderColor;
@@ -298,7 +298,7 @@ namespace FentaVan.Family
                 
                     // Banner30 gradient gifts get their own bundled animation. All other gradients
                     // share the default one.
-                    if (GiftAnimation.Gradient == Pb.GiftGradient.Banner30)
+                    if (GiftAnimation.Gradient == Pb.GiftGradient.ThirtyThousand)
                     {
                         Data.SVGA1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MateAnimation\\GiftGlobalAnimThirty.svga");
                     }

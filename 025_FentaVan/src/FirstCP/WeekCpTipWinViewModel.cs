@@ -133,12 +133,12 @@ namespace FentaVan.FirstCP
             }
             EventBus.Subscribe(this);
             Data = data;
-            if (Data.WeekType == ChatMatchWeekType.CpOrder)
+            if (Data.WeekType == ChatMatchWeekType.ChatMwtCp)
             {
                 //cp
                 Icon = ServiceApi.Utils.PathData.getHeadImgUrl(Data.MatchCp.Sponsor.Icon);
             }
-            else if (Data.WeekType == ChatMatchWeekType.TravelCp)
+            else if (Data.WeekType == ChatMatchWeekType.ChatMwtTravel)
             {
                 //旅行
                 Icon = ServiceApi.Utils.PathData.getHeadImgUrl(Data.MatchTravel.Sponsor.Icon);
@@ -200,11 +200,11 @@ namespace FentaVan.FirstCP
             {
                 MzToastViewModel.Show($"抢到单子啦", 3000);
                 long userId = 0;
-                if (res.Response.WeekType == ChatMatchWeekType.CpOrder)
+                if (res.Response.WeekType == ChatMatchWeekType.ChatMwtCp)
                 {
                     userId = res.Response.MatchCp.Sponsor.Id;
                 }
-                else if (res.Response.WeekType == ChatMatchWeekType.TravelCp)
+                else if (res.Response.WeekType == ChatMatchWeekType.ChatMwtTravel)
                 {
                     userId = res.Response.MatchTravel.Sponsor.Id;
                 }
@@ -243,7 +243,7 @@ namespace FentaVan.FirstCP
         public void OnBtnNoTip()
         {
             string txt = "今日不在接收推送";
-            if(Data.WeekType == ChatMatchWeekType.CpOrder)
+            if(Data.WeekType == ChatMatchWeekType.ChatMwtCp)
             {
                 txt = "今日不再接收一周CP信息";
             }

@@ -253,7 +253,7 @@ namespace FentaVan.ImCall {
         ToId = RecvID,
         GiftEntry = (uint)_sendRoomGift.GiftId,
         GiftNum = (uint)GiftNum,
-        ImGiftType = IMGiftType.ImgiftNone,
+        ImGiftType = IMGiftType.ImgtZero,
         Source = SendGiftSource.SgsIm,
       };
       var result = await new IMPresent(req).Execute<GiftPresentRes>();

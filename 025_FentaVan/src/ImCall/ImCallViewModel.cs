@@ -429,7 +429,7 @@ namespace FentaVan.ImCall
                 {
                     req.OptType = DialIMVoiceCallHangUpType.DivchutCancel;
                 }
-                else if ((CallData?.State == IMVoiceCallState.IvcsTimeout) || (CallData?.State == IMVoiceCallState.Reject))
+                else if ((CallData?.State == IMVoiceCallState.IvcsTimeout) || (CallData?.State == IMVoiceCallState.IvcsHangUp))
                 {
                     return;
                 }
@@ -506,7 +506,7 @@ namespace FentaVan.ImCall
                     if (CallData.CallerId == Master.Id || (CallData.CallerId != Master.Id && CallData.DeviceType == DeviceType.HAdr))
                         AllHangOn();
                 }
-                else if (CallData.State == IMVoiceCallState.IvcsTimeout || CallData.State == IMVoiceCallState.Reject)
+                else if (CallData.State == IMVoiceCallState.IvcsTimeout || CallData.State == IMVoiceCallState.IvcsHangUp)
                 {
                     MzToastViewModel.Show("对方暂无法通话，请稍后再试!", this, 3000);
                     OnBtnClose();
@@ -516,7 +516,7 @@ namespace FentaVan.ImCall
                     if (CallData.CallerId == Master.Id || (CallData.CallerId != Master.Id && CallData.DeviceType == DeviceType.HAdr))
                         await CallHangOn(CallData);
                 }
-                else if (CallData.State == IMVoiceCallState.Finish)
+                else if (CallData.State == IMVoiceCallState.IvcsAllHangOn)
                 {
                     DongChaEventReporterService.ReportOperationEvent(message.DialImVoiceCallId, "Im通话窗口", $"收到通话结束:状态：{message.State},通话ID ：{message.DialImVoiceCallId},拨打用户{message.CallerId}");
                     ExitAudioRoom();

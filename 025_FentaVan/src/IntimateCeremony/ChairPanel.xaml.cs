@@ -529,7 +529,7 @@ namespace FentaVan.IntimateCeremony
         {
             if (((FrameworkElement)sender).DataContext is VirtualChairBean chair)
             {
-                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsOpen : VirtualRoomChairStatus.Locked;
+                VirtualRoomChairStatus status = chair.IsLock ? VirtualRoomChairStatus.VrcsOpen : VirtualRoomChairStatus.VrcsClose;
                 MethodCallResult<SetVirtualRoomChairStatusRes> result = await VirtualRoomService.VirtualRoomChairStatus(
                     Data.RoomInfo.Pattern, Data.RoomInfo.RoomId, chair.ChairId, status);
                 if (!result.IsSuccess)

@@ -68,7 +68,7 @@ namespace FentaVan.IntimateCeremony
                     chair = new VirtualChairBean { ChairId = item.Chair };
                     Chairs.Add(chair);
                 }
-                chair.IsLock = item.Status == VirtualRoomChairStatus.VrcsLock;
+                chair.IsLock = item.Status == VirtualRoomChairStatus.VrcsClose;
                 chair.IsSpeakProhibited = item.ChairBanSpeak;
                 chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice == DeviceType.DeviceTypeVroamAuto;
                 chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice != DeviceType.DeviceTypeVroamAuto;

@@ -490,20 +490,20 @@ namespace FentaVan.MobaGameControl
                     BeLeader(message);
                     SetMemberInfo(message.Team);
                     break;
-                case MobaTeamStatus.Disband:
+                case MobaTeamStatus.MobatsDelete:
                     //解散
                     if (message.Id == myTeamId)
                     {
                         means = new MzMessageBoxViewModel.Builder("你的车队已被删除")
                             .Title("解散提示").ButtomType(MessageBoxButton.OK).ConfirmAction(() =>
                             {
-                                var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.TeamDisband };
+                                var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.SoptMobaTeamDelete };
                                 SC.Get<IMobaGameService>().SyncPlayerOpt(opt);
                             }).build();
                         // Dialog keys are the sync type followed by the team id. Handle(SyncOpt)
                         // builds the same key to close a dialog that was already answered, so both
                         // formats must stay identical.
-                        key = $"{SyncOptType.TeamDisband}{message.Id}";
+                        key = $"{SyncOptType.SoptMobaTeamDelete}{message.Id}";
                         SeWindowtDictionary(key, means);
                         means.ShowWindow();
                     }
@@ -533,14 +533,14 @@ namespace FentaVan.MobaGameControl
                     SeWindowtDictionary(key, means);
                     means.ShowWindow();
                     break;
-                case MobaTeamStatus.MobatsLeave:
+                case MobaTeamStatus.MobatsClean:
                     means = new MzMessageBoxViewModel.Builder("你的车队已被解散")
                         .Title("下车提示").ButtomType(MessageBoxButton.OK).ConfirmAction(() =>
                         {
-                            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.Disband };
+                            var opt = new SyncOpt { Id = message.Id, Type = SyncOptType.SoptMobaTeamClean };
                             SC.Get<IMobaGameService>().SyncPlayerOpt(opt);
                         }).build();
-                    key = $"{SyncOptType.Disband}{message.Id}";
+                    key = $"{SyncOptType.SoptMobaTeamClean}{message.Id}";
                     SeWindowtDictionary(key, means);
                     means.ShowWindow();
                     break;

@@ -647,7 +647,7 @@ namespace FentaVan.PlayTogether
             {
                 // A Manager sees a different prompt from other players. Both prompts lead to the
                 // same exit.
-                if (Data.SelfChair.Player.PlayerType == PTPlayerType.Manager)
+                if (Data.SelfChair.Player.PlayerType == PTPlayerType.PtptHouseAdmin)
                 {
                     await ExitWithTip("退出房间将会结束此次互动，请提前与房主沟通。确定离开房间？");
                 }

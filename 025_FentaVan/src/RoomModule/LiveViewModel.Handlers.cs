@@ -247,7 +247,7 @@ namespace FentaVan.RoomModule
 
         public List<int> FindEmptyChairPositionList()
         {
-            return Chairs.Where(c => c.Chair != null && c.Chair.Player == null && c.Chair.Status != (int)ChairStatus.Lock && c.Chair.Status != (int)ChairStatus.Malfunction)
+            return Chairs.Where(c => c.Chair != null && c.Chair.Player == null && c.Chair.Status != (int)ChairStatus.CsClose && c.Chair.Status != (int)ChairStatus.Malfunction)
                 .Select(c => c.Chair.ChairId).ToList();
         }
 

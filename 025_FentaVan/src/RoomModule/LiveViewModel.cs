@@ -720,7 +720,7 @@ namespace FentaVan.RoomModule
             var respon = await new RoomGameInfo(new RoomGameInfoReq()).Execute<RoomGameInfoRes>(true);
             // The type and id stay "0" when the request fails, when there is no game, or when the
             // game is not fishing. The ranking URL is then built from those defaults.
-            if (respon.IsSuccess && respon.Response.RoomStatus != GMRoomStatusType.GMroomStatusTypeNoGame)
+            if (respon.IsSuccess && respon.Response.RoomStatus != GMRoomStatusType.GrstNone)
             {
                 if (respon.Response.Info.GameType == GMGameType.GmGameTypeFishing)
                 {

@@ -86,7 +86,7 @@ namespace FentaVan.RoomModule
                     var ActData = SubInfoCountDown.Parser.ParseFrom(newYearBean.ActData.ActData);
                     if (ActData != null)
                     {
-                        if (ActData.CurStatus == RedEnvelopeStatus.ActReady)
+                        if (ActData.CurStatus == RedEnvelopeStatus.ResBegin)
                         {
                             // RemainTime is turned into an end time from 1970-based ticks; the
                             // tick shows minutes and two-digit seconds, e.g. 3 min 7 s shows
@@ -109,7 +109,7 @@ namespace FentaVan.RoomModule
                         {
                             lblTime.Text = "计算中...";
                         }
-                        else if (ActData.CurStatus == RedEnvelopeStatus.ActEnd)
+                        else if (ActData.CurStatus == RedEnvelopeStatus.ResEnd)
                         {
                             // Any other status leaves the button as it was, unlike the pushed
                             // handler, which hides it for every other status.
@@ -154,7 +154,7 @@ namespace FentaVan.RoomModule
                     var ab = SubInfoCountDown.Parser.ParseFrom(message.ActData);
                     if (ab != null)
                     {
-                        if (ab.CurStatus == RedEnvelopeStatus.ActReady)
+                        if (ab.CurStatus == RedEnvelopeStatus.ResBegin)
                         {
                             CountDownTimer.Instance.AppendTask(new CountDownTask(id, LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(ab.RemainTime))
                             {

@@ -234,7 +234,7 @@ namespace FentaVan.RoomModule
 
             // 2. 检查是否在游戏进行中 (GM_GAME_PK)
             // Pb.GMRoomStatusType 枚举定义：GM_GAME_JOIN=1, GM_GAME_PK=2, GM_GAME_END=3
-            bool isGameInProgress = roomGameInfoRes.RoomStatus == TaldaTix.GMRoomStatusType.GmGamePk;
+            bool isGameInProgress = roomGameInfoRes.RoomStatus == TaldaTix.GMRoomStatusType.GrstPlaying;
 
             // 降龙游戏加载信息存在
             bool isLuckLoadComplete = roomGameInfoRes.LukLoadInfo != null;

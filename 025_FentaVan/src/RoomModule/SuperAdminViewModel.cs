@@ -85,22 +85,22 @@ namespace FentaVan.RoomModule
 
         public void BanRadio1()
         {
-            this.SendMsg(BanType.BanTypeRadio, 60);
+            this.SendMsg(BanType.BtBroadcastFriend, 60);
         }
 
         public void BanRadio2()
         {
-            this.SendMsg(BanType.BanTypeRadio, 1440);
+            this.SendMsg(BanType.BtBroadcastFriend, 1440);
         }
 
         public void BanRadio3()
         {
-            this.SendMsg(BanType.BanTypeRadio, m_KillTime);
+            this.SendMsg(BanType.BtBroadcastFriend, m_KillTime);
         }
 
         public void BanID()
         {
-            this.SendMsg(BanType.BanTypeUid, m_KillTime);
+            this.SendMsg(BanType.BtAccount, m_KillTime);
         }
 
         public void BanIP()
@@ -110,7 +110,7 @@ namespace FentaVan.RoomModule
 
         public void BanDEV()
         {
-            this.SendMsg(BanType.BanTypeDev, m_KillTime);
+            this.SendMsg(BanType.BtDevice, m_KillTime);
         }
 
         public void BanRoom()
@@ -130,12 +130,12 @@ namespace FentaVan.RoomModule
 
         public void OutRoom()
         {
-            this.SendMsg(BanType.BanTypeOutRoom, 1);
+            this.SendMsg(BanType.BtTickoutRoom, 1);
         }
 
         public void TakeLeave()
         {
-            this.SendMsg(BanType.BanTypeOffLine, 1);
+            this.SendMsg(BanType.BtForceLogout, 1);
         }
 
         /// <summary>

@@ -272,7 +272,7 @@ namespace FentaVan.RoomPatternModule
             req.Price = (int)m_Price;
             req.SellGiftId = m_SelGift.GiftId;
             req.SellGiftNum = m_Num;
-            req.Type = AuctionType.SaleGift;
+            req.Type = AuctionType.AtGift;
             Log.L.info($"设置礼物拍卖：{m_SelGift.GiftName},{m_SelGift.GiftId},数量：{m_Num}，价格：{m_Price}");
             NetworkError err = await SC.Get<IRoomPatternService>().SetRoomAuction(req);
             if (err != null)

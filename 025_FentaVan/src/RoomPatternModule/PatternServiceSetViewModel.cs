@@ -366,7 +366,7 @@ namespace FentaVan.RoomPatternModule
             req.GiftId = m_SelGiftID;
             req.IsCustom = !m_ShowTime || !m_ShowName;
             req.TimeLong = m_SelSevTime;
-            req.Type = AuctionType.ServiceGift;
+            req.Type = AuctionType.AtService;
             NetworkError error = await SC.Get<IRoomPatternService>().SetRoomAuction(req);
             if (error != null)
             {

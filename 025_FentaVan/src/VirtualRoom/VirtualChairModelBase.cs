@@ -41,7 +41,7 @@ namespace FentaVan.VirtualRoom
             ChairId = chair.Chair;
             OnlineState = chair.OnlineState;
             IsInRoom = chair.IsInRoom;
-            IsLock = chair.Status == VirtualRoomChairStatus.Locked || chair.Status == VirtualRoomChairStatus.VrcsLock;
+            IsLock = chair.Status == VirtualRoomChairStatus.VrcsClose;
             if (chair.Player != null && chair.Player.Id != 0)
             {
                 var player = new TPlayer();

@@ -152,7 +152,7 @@ namespace ServiceImpl.Community
 				// the loop, so a failure never loops forever.
 				while (index != -1)
 				{
-					CommunityPlayerGroupListRes communityPlayerGroupListRes = await GetGroups(CommunityPlayerGroupType.My, masterId, index);
+					CommunityPlayerGroupListRes communityPlayerGroupListRes = await GetGroups(CommunityPlayerGroupType.PgtJoin, masterId, index);
 					if (communityPlayerGroupListRes == null)
 					{
 						break;

@@ -223,10 +223,10 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> map = giftSession.GetGiftInfo().GetH5GiftBannerDic();
             switch (h5GiftBanner.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     map[key] = h5GiftBanner.Conf;
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     map.Remove(key);
                     break;
                 default: break;
@@ -1158,7 +1158,7 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> bannerMaps = giftSession.GetGiftInfo().GetGiftBannerDic();
             switch (conf.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     if (bannerMaps.ContainsKey(key))
                     {
                         bannerMaps[key] = conf.Conf;
@@ -1168,7 +1168,7 @@ namespace ServiceImpl.Gift
                         bannerMaps.Add(key, conf.Conf);
                     }
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     // Removing a key that is not present is a no-op.
                     bannerMaps.Remove(key);
                     break;
@@ -1185,7 +1185,7 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> weekMaps = giftSession.GetGiftInfo().GetWeekGiftBannerDic();
             switch (conf.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     if (weekMaps.ContainsKey(key))
                     {
                         weekMaps[key] = conf.Conf;
@@ -1195,7 +1195,7 @@ namespace ServiceImpl.Gift
                         weekMaps.Add(key, conf.Conf);
                     }
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     weekMaps.Remove(key);
                     break;
             }
@@ -1211,10 +1211,10 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> map = giftSession.GetGiftInfo().GetTitleBoxGiftBannerDic();
             switch (conf.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     map[key] = conf.Conf;
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     map.Remove(key);
                     break;
                 default: break;
@@ -1230,10 +1230,10 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> map = giftSession.GetGiftInfo().GetHeadlineTopGiftBannerDic();
             switch (conf.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     map[key] = conf.Conf;
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     map.Remove(key);
                     break;
                 default: break;
@@ -1250,10 +1250,10 @@ namespace ServiceImpl.Gift
             Dictionary<int, GiftBanner> map = giftSession.GetGiftInfo().GetActivityGiftBannerDic();
             switch (conf.Opera)
             {
-                case GiftBannerOpera.BannerOperaStart:
+                case GiftBannerOpera.GbaAddOrUpdate:
                     map[key] = conf.Conf;
                     break;
-                case GiftBannerOpera.BannerOperaStop:
+                case GiftBannerOpera.GbaDel:
                     map.Remove(key);
                     break;
                 default: break;

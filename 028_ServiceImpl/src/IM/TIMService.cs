@@ -1236,7 +1236,7 @@ namespace ServiceImpl.IM
 						ExpireTime = dreamPlanetTogetherInviteIMMsg.ExpireTime,
 						RouterUrl = dreamPlanetTogetherInviteIMMsg.RouterUrl,
 						TogetherId = dreamPlanetTogetherInviteIMMsg.TogetherId,
-						Reply = DreamPlanetReplyType.DREAM_PLANET_NO_REPLY,
+						Reply = DreamPlanetReplyType.DprtNone,
 						GiftId = dreamPlanetTogetherInviteIMMsg.GiftId,
 						IsReplyMsg = false
 					};

@@ -217,7 +217,7 @@ namespace ServiceImpl.RedEnvelope
 
             // The same request object is reused for received records; the two fetches run one
             // after the other, and a failure of the first does not skip the second.
-            req.Type = RedEnvelopeLogType.In;
+            req.Type = RedEnvelopeLogType.ReltReceive;
             response = await new Protocol.Api.RedEnvelopeLog(req).Execute<RedEnvelopeLogRes>();
             if (response.IsSuccess)
             {

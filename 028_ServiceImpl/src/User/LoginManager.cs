@@ -979,7 +979,7 @@ namespace ServiceImpl.User
         {
             return await new Protocol.Api.BindNeonAccountLogin(new UauthPb.BindNeonAccountLoginReq()
             {
-                LoginType = UauthPb.UauthLoginType.NeonBinding,
+                LoginType = UauthPb.UauthLoginType.LtBingNeon,
             }).Execute<UauthPb.CommonSignInRes>(true);
         }
 

@@ -672,7 +672,7 @@ namespace ServiceImpl.User
             pkEntity.WinTitle = info.WinTitle;
             pkEntity.WinContent = info.WinContent;
             //根据PK类型处理各种状态
-            if (info.PkStatus == HeadlinePkStatus.IsStart)
+            if (info.PkStatus == HeadlinePkStatus.HpsProgressing)
             {
                 pkEntity.IsWarning = false;
                 pkEntity.IsFinish = false;

@@ -1220,7 +1220,7 @@ namespace ServiceImpl.Game {
             }
             
             Log.L.info(TAG, string.Format("MatchUserGameStatus failed:{0}", rsp.Error));
-            return PluginPb.MatchStatusType.MatchInit;
+            return PluginPb.MatchStatusType.Default;
         }
     }
 }

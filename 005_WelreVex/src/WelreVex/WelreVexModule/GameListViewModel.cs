@@ -371,7 +371,7 @@ namespace WelreVex.WelreVexModule
 
             var gameId = m_gameInfo != null ? m_gameInfo.Game_id : 0;
             var status = await SC.Get<IGameServer>().MatchUserGameStatus((int)m_RoomBaseInfo.RoomId, gameId);
-            IsGameMatching = status == MatchStatusType.MatchStatusStart;
+            IsGameMatching = status == MatchStatusType.Ing;
             getMatchStatus = true;
         }
 
@@ -1843,7 +1843,7 @@ namespace WelreVex.WelreVexModule
                 return;
             }
 
-            IsGameMatching = message.MatchStatus == MatchStatusType.MatchStatusStart;
+            IsGameMatching = message.MatchStatus == MatchStatusType.Ing;
         }
 
         public void Handle(LiveEvent.OnSpeakerVolume message)

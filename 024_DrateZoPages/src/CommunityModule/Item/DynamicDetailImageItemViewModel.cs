@@ -200,7 +200,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     }
                     break;
                 case MediaType.Gif:
-                case MediaType.MtypePicture:
+                case MediaType.Png:
                     {
                         ZalneRel.CommonControl.OptPhotoViewModel optPhotoViewModel = null;
                         BigPicViewModel bigPicVM;

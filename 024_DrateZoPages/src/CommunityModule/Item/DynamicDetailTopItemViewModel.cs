@@ -82,7 +82,7 @@ namespace DrateZo.Pages.CommunityModule.Item
 
                 LibCore.EventBus.Publish(new EnterRoomEvent(userInfo.RoomId, userInfo.Id, userInfo.Name, false, false)
                 {
-                    m_NewType = NewFollowType.CommunityDynamic,
+                    m_NewType = NewFollowType.NftCommunity,
                     RoleCardFollowData = new RoleCardFollowData()
                     {
                         FollowId = userInfo.Id,
@@ -147,7 +147,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             if (trendBean == null || trendBean.Publisher == null)
                 return;
 
-            var op = await trend.CommunityTrendsOperation(TrendsOperType.TrendsOper_Delete, 0, "");
+            var op = await trend.CommunityTrendsOperation(TrendsOperType.DelTrends, 0, "");
 
             if (op.Response != null)
             {

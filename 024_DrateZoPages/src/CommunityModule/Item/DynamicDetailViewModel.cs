@@ -327,7 +327,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 }
                 MediaUrls.Add(item.Media);
             }
-            var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.TrendsOperOnlyPublishComment, 0, MyComment, MediaUrls);
+            var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.Comment, 0, MyComment, MediaUrls);
             if (ret.Response != null)
             {
                 CustomToast.MzToastViewModel.Show($"", 3000);
@@ -379,7 +379,7 @@ namespace DrateZo.Pages.CommunityModule.Item
 
             try
             {
-                var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.TrendsOperOnlyPublishComment, comment.CommentID, comment.MyReply);
+                var ret = await m_CommunityData.CommunityTrendsOperation(TrendsOperType.Comment, comment.CommentID, comment.MyReply);
                 if (ret.Response != null)
                 {
                     for (int i = 0; i < Comments.Count; i++)
@@ -476,7 +476,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 //埋点
                 ModuleMgr.Get<AppEventReporter>().UserAction(GetDataBuryInCommunity(community.IsGaveLike ? "Like" : "UnLike"));
                 CommunityTrend trend = new CommunityTrend(community);
-                var res = await trend.CommunityTrendsOperation(community.IsGaveLike ? TrendsOperType.TrendsOperOnlyUpdateLike : TrendsOperType.TrendsOperOnlyUpdateUnLike);
+                var res = await trend.CommunityTrendsOperation(community.IsGaveLike ? TrendsOperType.Like : TrendsOperType.Unlike);
                 if (res.Response != null)
                 {
                     isSuccessed = true;
@@ -806,7 +806,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                         && CanTrendGif))
                     {
                         param.canIssue = true;
-                        param.mediaType = img.RawFormat.Equals(ImageFormat.Gif) ? MediaType.Gif : MediaType.MediaImage;
+                        param.mediaType = img.RawFormat.Equals(ImageFormat.Gif) ? MediaType.Gif : MediaType.Png;
                         param.width = img.Width;
                         param.height = img.Height;
                     }

@@ -180,7 +180,7 @@ namespace DrateZo.Pages.CommunityModule.View
             {
                 LibCore.EventBus.Publish(new EnterRoomEvent(result.RoomId, result.Id, result.Name)
                 {
-                    m_NewType = NewFollowType.FollowTypeRoleCard,
+                    m_NewType = NewFollowType.NftRoleCard,
                     RoleCardFollowData = new RoleCardFollowData() { FollowId = result.Id, FollowName = result.Name }
                 });
             }

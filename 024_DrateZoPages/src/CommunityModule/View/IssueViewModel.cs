@@ -423,7 +423,7 @@ namespace DrateZo.Pages.CommunityModule.View
                     if (image.RawFormat.Equals(ImageFormat.Jpeg) || image.RawFormat.Equals(ImageFormat.Png) || image.RawFormat.Equals(ImageFormat.Bmp) || (image.RawFormat.Equals(ImageFormat.Gif)&&CanTrendGif))
                     {
                         info.canIssue = true;
-                        info.mediaType = image.RawFormat.Equals(ImageFormat.Gif) ? MediaType.Gif : MediaType.Img;
+                        info.mediaType = image.RawFormat.Equals(ImageFormat.Gif) ? MediaType.Gif : MediaType.Png;
                         info.width = image.Width;
                         info.height = image.Height;
                     }
@@ -577,7 +577,7 @@ namespace DrateZo.Pages.CommunityModule.View
 
             switch (type)
             {
-                case MediaType.Img:
+                case MediaType.Png:
                     // nothing to do
                     break;
                 case MediaType.Gif:

@@ -30,7 +30,7 @@ namespace DrateZo.Pages.ImModule.Conver
             var isSelf = parameter.ToString() == "self";
             
             // 根据通话状态返回不同的图标
-            if (data.State == IMVoiceCallState.Finish)
+            if (data.State == IMVoiceCallState.IvcsAllHangOn)
             {
                 if (!isSelf)
                     return IconPath + "icon_im_message_on2.png";

@@ -96,7 +96,7 @@ namespace DrateZo.Pages.ImModule.Messages
         }
         private async void BtnRefuse_Click(object sender, RoutedEventArgs e)
         {
-            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNoOperate)
+            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNone)
             {
                 Data.DreamPlanetData.IsProcessOrExpire = true;
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("啊叮~本约会邀请已失效", 3000);
@@ -128,7 +128,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
         private async void BtnAccept_Click(object sender, RoutedEventArgs e)
         {
-            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNoOperate)
+            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNone)
             {
                 Data.DreamPlanetData.IsProcessOrExpire = true;
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("啊叮~本约会邀请已失效", 3000);

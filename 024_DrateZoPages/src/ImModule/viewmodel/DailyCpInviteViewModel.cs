@@ -201,7 +201,7 @@ namespace DrateZo.Pages.ImModule.viewmodel
             var rsp = await new RespondDailyCPInvite(new RespondDailyCPInviteReq
             {
                 Id = inviter.Id,
-                Type = isAccept ? DailyCPInviteStatus.Sure : DailyCPInviteStatus.DcpisRefuceInvite,
+                Type = isAccept ? DailyCPInviteStatus.DcpisAgree : DailyCPInviteStatus.DcpisRefuceInvite,
                 Source = DailyCPSource.YRCPMIO
             }).Execute<RespondDailyCPInviteRes>();
 

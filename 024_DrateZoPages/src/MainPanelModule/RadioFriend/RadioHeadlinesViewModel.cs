@@ -193,7 +193,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 {
                     if (cfg.DiscountType != CouponDiscountType.BROADCAST_HEADLINE) continue;
                     if (cfg.JumpType != CouponJumpType.CjtHeadline) continue;
-                    if (cfg.Status != CouponStatus.CouponOpened) continue;
+                    if (cfg.Status != CouponStatus.CsNormal) continue;
 
                     foreach (var c in couponInfos.Where(x => x.CfgId == cfg.Id))
                     {

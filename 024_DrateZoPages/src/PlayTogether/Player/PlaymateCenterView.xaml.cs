@@ -107,7 +107,7 @@ namespace DrateZo.Pages.PlayTogether.Player
             {
                 return false;
             }
-            if (status == Pb.PTOrderItemStatus.PtInProgress)
+            if (status == Pb.PTOrderItemStatus.PtoisNormal)
             {
                 return true;
             }
@@ -125,13 +125,13 @@ namespace DrateZo.Pages.PlayTogether.Player
 
             switch (status)
             {
-                case Pb.PTOrderItemStatus.PtInProgress:
+                case Pb.PTOrderItemStatus.PtoisNormal:
                     return string.Empty;
-                case Pb.PTOrderItemStatus.PtEnd:
+                case Pb.PTOrderItemStatus.PtoisFullVoice:
                     return "玩伴已满";
-                case Pb.PTOrderItemStatus.PtFinished:
+                case Pb.PTOrderItemStatus.PtoisEnd:
                     return "已结束";
-                case Pb.PTOrderItemStatus.PtRejected:
+                case Pb.PTOrderItemStatus.PtoisViolation:
                     return "已违规";
                 default:
                     break;
@@ -187,7 +187,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                 return Visibility.Collapsed;
             }
 
-            if (status != Pb.PTOrderItemStatus.PtInProgress)
+            if (status != Pb.PTOrderItemStatus.PtoisNormal)
             {
                 return Visibility.Collapsed;
             }
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                             CompletedAction = (timeSpan) =>
                             {
                                 orderItem.EndTime = TimeSpan.Zero;
-                                orderItem.Status = Pb.PTOrderItemStatus.PtFinished;
+                                orderItem.Status = Pb.PTOrderItemStatus.PtoisEnd;
                             }
                         };
                         CountDownTimer.Instance.AppendTask(task);
@@ -308,7 +308,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                             CompletedAction = (timeSpan) =>
                             {
                                 orderItem.EndTime = TimeSpan.Zero;
-                                orderItem.Status = Pb.PTOrderItemStatus.PtFinished;
+                                orderItem.Status = Pb.PTOrderItemStatus.PtoisEnd;
                             }
                         };
                         CountDownTimer.Instance.AppendTask(task);
@@ -411,7 +411,7 @@ namespace DrateZo.Pages.PlayTogether.Player
             // A rejected order is removed from the list. If the recorder is open on it, the
             // recorder is closed first. After removal the name and status lookups below find
             // nothing for it.
-            if (message.Status == Pb.PTOrderItemStatus.PtRejected)
+            if (message.Status == Pb.PTOrderItemStatus.PtoisViolation)
             {
                 var item = Data.OrderItems.FirstOrDefault(d => d.OrderId == message.OrderId);
 
@@ -469,7 +469,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                 if (item != null)
                 {
                     item.Status = message.Status;
-                    if (message.Status != Pb.PTOrderItemStatus.PtInProgress)
+                    if (message.Status != Pb.PTOrderItemStatus.PtoisNormal)
                     {
                         CountDownTimer.Instance.RemoveTaskFromId(message.Id.ToString());
                         item.EndTime = TimeSpan.Zero;

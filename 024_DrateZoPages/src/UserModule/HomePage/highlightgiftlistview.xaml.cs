@@ -414,7 +414,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             if (b != null)
             {
                 SortType = b.ToString() == "True";
-                _sort = SortType ? Pb.HighlightGiftMomentListSort.HighlightGiftMomentListSort_GIFT : Pb.HighlightGiftMomentListSort.HlgmlsTimeDesc;
+                _sort = SortType ? Pb.HighlightGiftMomentListSort.HlgmlsValueDesc : Pb.HighlightGiftMomentListSort.HlgmlsTimeDesc;
                 SetData();
             }
         }

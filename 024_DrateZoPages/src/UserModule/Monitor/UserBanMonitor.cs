@@ -215,10 +215,10 @@ namespace DrateZo.Pages.UserModule.Monitor
                             way = "短信";
                             str = "请勿泄露短信验证码，以防账号被盗";
                             break;
-                        case ClientLoginType.CTtLoginNormal:
+                        case ClientLoginType.CltNative:
                             way = "账号密码";
                             break;
-                        case ClientLoginType.CTtLoginTmp:
+                        case ClientLoginType.CltGuest:
                             way = "切换账号";
                             str = "请注意你的账号保护，如不告诉其他人账号密码，短信验证码等~";
                             break;

@@ -116,7 +116,7 @@ namespace FentaVan.Chorus.Song
             // a user session with a loaded master profile is required before calling.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.Regular,
+                Type = NeonOrderSongType.NostOrder,
                 MusicBaseId = musicBaseId,
                 Pattern = pattern,
                 OpenId = SC.Get<ILiveService>().CreatPCAudioId(((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id).ToString(), //声网的唱歌id
@@ -234,7 +234,7 @@ namespace FentaVan.Chorus.Song
             // Unlike Cancel and MoveTop, this request sends no OpenId.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.Singing,
+                Type = NeonOrderSongType.NostStartSinging,
                 MusicBaseId = id,
                 Uuid = uuid,
                 Pattern = pattern,

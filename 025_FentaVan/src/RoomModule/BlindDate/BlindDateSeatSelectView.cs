@@ -92,7 +92,7 @@ namespace FentaVan.RoomModule.BlindDate
                         return;
                     }
                     Background = new ImageBrush() { ImageSource = GetBackgroundImage(SeatSelect.SelectedColorIndex) };
-                    ShowChildControl(SeatSelect.SelectedIndex, Status == BlindDateStatus.BlindDateFinish);
+                    ShowChildControl(SeatSelect.SelectedIndex, Status == BlindDateStatus.BdsResult);
                 }
                 else
                 {

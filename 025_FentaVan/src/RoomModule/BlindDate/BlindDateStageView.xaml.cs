@@ -72,7 +72,7 @@ namespace FentaVan.RoomModule.BlindDate
                 //开启计时
                 StartTimer();
             }
-            else if(Status == BlindDateStatus.BlindDateFinish)
+            else if(Status == BlindDateStatus.BdsResult)
             {
                 previousButton.Visibility = nextButton.Visibility = Visibility.Hidden;
                 resetButton.Visibility = Visibility.Visible;

@@ -30,7 +30,7 @@ namespace FentaVan.RoomModule.Convert
                 if (values[0] is AuctionState)
                 {
                     AuctionState state = (AuctionState)values[0];
-                    if (state == AuctionState.Before)
+                    if (state == AuctionState.AsNotStart)
                     {
                         // Before the auction starts only a placeholder is shown, whatever
                         // values[1] holds.

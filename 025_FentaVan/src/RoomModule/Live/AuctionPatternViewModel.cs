@@ -216,7 +216,7 @@ namespace FentaVan.RoomModule.Live
             {
                 // Only an admin-type auction target sets m_isService. A failed fetch leaves it
                 // false.
-                m_isService = m_AuctionBean.Target.Type == AuctionType.AuctionTypeAdmin;
+                m_isService = m_AuctionBean.Target.Type == AuctionType.AtService;
             }
 
             // The seats are sorted by ChairId: seat 1 is the host seat, seat 7 is the seller seat,
@@ -397,7 +397,7 @@ namespace FentaVan.RoomModule.Live
                 return;
             // Only admin and random auction types open a window. Any other type does nothing.
             // Target is not null-checked here.
-            if (m_AuctionBean.Target.Type == AuctionType.AuctionTypeAdmin)
+            if (m_AuctionBean.Target.Type == AuctionType.AtService)
             {
                 SC.Get<IMivaniaWindowManager>().Show<AuctionBiddingViewModel>(m_AuctionBean.Target);
             }
@@ -448,7 +448,7 @@ namespace FentaVan.RoomModule.Live
                     m_AuctionBean.Price = message.m_data.Price;
                     m_AuctionBean.Target.SetData(message.m_data.Target);
                     m_AuctionBean.StartUrl = message.m_data.Url;
-                    if (m_AuctionBean.State == AuctionState.Preparing && message.m_data.State == AuctionState.Doing)
+                    if (m_AuctionBean.State == AuctionState.AsSetting && message.m_data.State == AuctionState.AsOnStart)
                     {
                         playStart();
                     }
@@ -472,7 +472,7 @@ namespace FentaVan.RoomModule.Live
         public void onBtnEnd()
         {
             // Ending is offered only while an auction is running.
-            if (m_AuctionBean == null || m_AuctionBean.Target == null || m_AuctionBean.State != AuctionState.Doing)
+            if (m_AuctionBean == null || m_AuctionBean.Target == null || m_AuctionBean.State != AuctionState.AsOnStart)
                 return;
             new MzMessageBoxViewModel.Builder("是否结束拍卖？")
            .Title("拍卖")

@@ -96,7 +96,7 @@ namespace FentaVan.RoomModule.Live
 
             // Checked after the occupant test, so a locked seat that is occupied still opens the
             // card.
-            if (SingerChair.Chair.Status == (int)Pb.ChairStatus.Lock) return; // 麦位被锁定，无法上麦
+            if (SingerChair.Chair.Status == (int)Pb.ChairStatus.CsClose) return; // 麦位被锁定，无法上麦
 
             if (SingerChair != null)
                 UpperMicrophone(SingerChair);
@@ -115,7 +115,7 @@ namespace FentaVan.RoomModule.Live
                 return;
             }
 
-            if (BossChair.Chair.Status == (int)Pb.ChairStatus.Lock) return; // 麦位被锁定，无法上麦
+            if (BossChair.Chair.Status == (int)Pb.ChairStatus.CsClose) return; // 麦位被锁定，无法上麦
 
             if (BossChair != null)
                 UpperMicrophone(BossChair);

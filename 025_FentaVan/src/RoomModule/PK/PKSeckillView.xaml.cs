@@ -30,7 +30,7 @@ namespace FentaVan.RoomModule.PK
         {
             ServiceImpl.PK.PKService.RepPKHostProcess((int)PKHostProgressEnum.USE_ONE_STRIKE_SKILLS);  //举报记录
 
-            var error = await ServiceImpl.PK.PKService.UsePkSkill(Id, PkSkillType.Skill001Win);
+            var error = await ServiceImpl.PK.PKService.UsePkSkill(Id, PkSkillType.PksSeckill);
             if(error != null)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(error.ErrorMsg);

@@ -33,8 +33,8 @@ namespace FentaVan.RoomModule.RedEnvelope
         /// </summary>
         public async void Init()
         {
-            m_MyOutList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.UserMine);
-            m_InList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.In);
+            m_MyOutList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.ReltMySend);
+            m_InList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.ReltReceive);
             // Roman, Admin and SuperAdmin also get the Out list; for other roles m_ShowOutList
             // stays false and m_OutList is never requested.
             if (RoomBaseInfo.AdminType == RoomAdminType.Roman || RoomBaseInfo.AdminType == RoomAdminType.RatAdmin ||

@@ -523,7 +523,7 @@ namespace FentaVan.RoomModule.Talk
 
                 case RoomChannel.Room:
                     {
-                        msg.Channel = Pb.ChannelType.Current;
+                        msg.Channel = Pb.ChannelType.CtRoom;
 
                         break;
                     }

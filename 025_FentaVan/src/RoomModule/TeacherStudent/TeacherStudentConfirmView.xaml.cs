@@ -141,7 +141,7 @@ namespace FentaVan.RoomModule.TeacherStudent
             // close.
             if (data.Type == WindowType.FriendMessageWindow)
             {
-                var result = await LibCore.Service.SC.Get<ServiceApi.TeacherStudent.ITeacherStudentService>().TeacherStudentOptAsync(data.GiftId, Pb.TeacherStudentOptType.TeacherStudentOptNo, data.Id, data.RelationId);
+                var result = await LibCore.Service.SC.Get<ServiceApi.TeacherStudent.ITeacherStudentService>().TeacherStudentOptAsync(data.GiftId, Pb.TeacherStudentOptType.TsotRefuse, data.Id, data.RelationId);
                 if (result != null)
                 {
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show(result.ErrorMsg);
@@ -164,7 +164,7 @@ namespace FentaVan.RoomModule.TeacherStudent
             }
             else
             {
-                OptType = Pb.TeacherStudentOptType.TeacherStudentOptYes;
+                OptType = Pb.TeacherStudentOptType.TsotAccept;
             }
             var result = await LibCore.Service.SC.Get<ServiceApi.TeacherStudent.ITeacherStudentService>().TeacherStudentOptAsync(data.GiftId, OptType, data.Id, data.RelationId);
             // A non-null result is shown as an error toast; the window closes either way.

@@ -138,7 +138,7 @@ namespace ServiceApi.Room.Session
         /// </summary>
         public System.Collections.Generic.List<int> findEmptyChairPositionList()
         {
-            return mChairBeans.Where(c => c.Chair != null && c.Chair.Player == null && c.Chair.Status != (int)Pb.ChairStatus.Lock && c.Chair.Status != (int)Pb.ChairStatus.Malfunction)
+            return mChairBeans.Where(c => c.Chair != null && c.Chair.Player == null && c.Chair.Status != (int)Pb.ChairStatus.CsClose && c.Chair.Status != (int)Pb.ChairStatus.Malfunction)
                 .Select(c => c.ChairId).ToList();
         }
 

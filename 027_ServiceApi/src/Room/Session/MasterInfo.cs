@@ -58,7 +58,7 @@ namespace ServiceApi.Room.Session
 
         public bool IsVirtualRoomAdmin()
         {
-            return VirtualRoomAdminType == Pb.PTPlayerType.PlayerTypeAdmin;
+            return VirtualRoomAdminType == Pb.PTPlayerType.PtptHouseAdmin;
         }
         public int SelfRankIndex { get; set; }
         public long SingleLivePlayerId { get; set; }

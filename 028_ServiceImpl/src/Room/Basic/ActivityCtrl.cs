@@ -290,7 +290,7 @@ namespace ServiceImpl.Room.Basic {
                 // negative or it has no background image.
                 if (item.ActId >= 0 && 
                     !string.IsNullOrEmpty(item.PcBackgroundImg) ||
-                    (item.ActData != null && item.ActData.ActType == SubInfoActivityType.BossFight)
+                    (item.ActData != null && item.ActData.ActType == SubInfoActivityType.SbiatClanRoomBossBlood)
                 ) {
                     RoomSubInfoBean info = new RoomSubInfoBean();
                     info.SetData(item);
@@ -349,8 +349,8 @@ namespace ServiceImpl.Room.Basic {
             bool isVisibleChanged = false;
             foreach (var item in infoBeans) {
 
-                // 特殊处理, bossId==0时, 表示要关闭 SubInfoActivityType.BossFight 类型的栏位
-                if (bossId == 0 && item.ActType == SubInfoActivityType.BossFight) {
+                // 特殊处理, bossId==0时, 表示要关闭 SubInfoActivityType.SbiatClanRoomBossBlood 类型的栏位
+                if (bossId == 0 && item.ActType == SubInfoActivityType.SbiatClanRoomBossBlood) {
                     if (item.IsVisible) {
                         item.IsVisible = false;
                         isVisibleChanged = true;

@@ -104,7 +104,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
 
         public async void UpData(PluginPb.CommunityPlayerGroupType Grouptype, FenverelBarViewModel mod)//mod 仅用来页面跳转
         {
-            if (PluginPb.CommunityPlayerGroupType.Mygroup == Grouptype)
+            if (PluginPb.CommunityPlayerGroupType.PgtJoin == Grouptype)
             {
                 m_ShowCreateGroup = Visibility.Visible;
                 Title = "我的圈子";
@@ -123,7 +123,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
             m_mod = mod;
             m_GrouplList.Clear();
             ObservableCollection<GroupBean> MyList = new ObservableCollection<GroupBean>();
-            if (PluginPb.CommunityPlayerGroupType.Mygroup == Grouptype)
+            if (PluginPb.CommunityPlayerGroupType.PgtJoin == Grouptype)
             {
                 MyList = await SC.Get<IGroupService>().GetMyGroupList();
             }
@@ -247,7 +247,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
         public void Handle(EventCommunity.UpDataMyGroupEndEvent message)
         {
             //创建好群后刷新列表
-            if (m_Type == PluginPb.CommunityPlayerGroupType.Mygroup)
+            if (m_Type == PluginPb.CommunityPlayerGroupType.PgtJoin)
             {
                 UpData(m_Type, m_mod);
             }

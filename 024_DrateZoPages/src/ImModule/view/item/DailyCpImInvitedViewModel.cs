@@ -337,7 +337,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 {
                     invitations.Remove(removeItem);
                 }
-                if (message.Status == Pb.DailyCPInviteStatus.Init)
+                if (message.Status == Pb.DailyCPInviteStatus.DcpisDefault)
                 {
                     Invitation addItem = new Invitation
                     {
@@ -354,7 +354,7 @@ namespace DrateZo.Pages.ImModule.view.item
             }
             // Any status other than Init means the invitation has ended, so the open
             // conversation's panel is hidden and its entry dropped.
-            if (message.Status != Pb.DailyCPInviteStatus.Init)
+            if (message.Status != Pb.DailyCPInviteStatus.DcpisDefault)
             {
                 InvitedViewVisibility = Visibility.Collapsed;
                 // Remove(null) returns false when no entry matches, so a push for an unknown

@@ -19,7 +19,7 @@ namespace FentaVan.RoomModule.Convert.Live
             // values[0]: 解锁开关, values[1]: chairStatus
             bool unlockEnabled = (bool)values[0];
             Pb.ChairStatus status = (Pb.ChairStatus)values[1];
-            if (unlockEnabled && status == Pb.ChairStatus.Lock)
+            if (unlockEnabled && status == Pb.ChairStatus.CsClose)
             {
                 return Visibility.Visible;
             }
@@ -30,7 +30,7 @@ namespace FentaVan.RoomModule.Convert.Live
         {
             // The value must be a ChairStatus; Lock shows the element and every other status hides
             // it.
-            if ((Pb.ChairStatus)value == Pb.ChairStatus.Lock)
+            if ((Pb.ChairStatus)value == Pb.ChairStatus.CsClose)
             {
                 return Visibility.Visible;
             }
