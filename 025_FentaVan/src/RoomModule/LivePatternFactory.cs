@@ -24,7 +24,7 @@ namespace FentaVan.RoomModule
 
             switch (roomBaseInfo.RoomPattern)
             {
-                case Pb.NewRoomPattern.Normal:
+                case Pb.NewRoomPattern.NrpStandard:
                     // Within a pattern the order is custom-background gift, then song chorus, then
                     // domain background; the first one present wins.
                     if (roomBaseInfo.BgCustomGiftRoomInfo.IsShowBgCustomGift)
@@ -44,7 +44,7 @@ namespace FentaVan.RoomModule
                         return new DomainPatternViewModel();
                     }
                     return new Live.NormalPatternViewModel();
-                case Pb.NewRoomPattern.None:
+                case Pb.NewRoomPattern.NrpNoinit:
                 case Pb.NewRoomPattern.LoveParty:
                 case Pb.NewRoomPattern.Connect:
                     return new Live.NormalPatternViewModel();

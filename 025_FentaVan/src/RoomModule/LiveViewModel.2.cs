@@ -198,7 +198,7 @@ namespace FentaVan.RoomModule
 
 		public Visibility IsShowFamilyInvitation(NewRoomPattern roomPattern, bool isOwnerOrAdmin, long familyId)
 		{
-			if (roomPattern == NewRoomPattern.NormalPattern && isOwnerOrAdmin && familyId > 0L)
+			if (roomPattern == NewRoomPattern.NrpStandard && isOwnerOrAdmin && familyId > 0L)
 			{
 				return Visibility.Visible;
 			}
@@ -244,7 +244,7 @@ namespace FentaVan.RoomModule
 				this.IsShowFamilyJoin = false;
 				return;
 			}
-			if (this.RoomBaseInfo.RoomPattern != NewRoomPattern.NormalPattern)
+			if (this.RoomBaseInfo.RoomPattern != NewRoomPattern.NrpStandard)
 			{
 				this.IsShowFamilyJoin = false;
 				return;

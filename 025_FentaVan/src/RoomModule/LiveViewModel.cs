@@ -236,7 +236,7 @@ namespace FentaVan.RoomModule
 
                 if (roomClanTaskSwitch)
                 {
-                    if (pattern == Pb.NewRoomPattern.Default
+                    if (pattern == Pb.NewRoomPattern.NrpStandard
                         || pattern == Pb.NewRoomPattern.FireBattle
                         || pattern == Pb.NewRoomPattern.GangUpForLove
                         || pattern == Pb.NewRoomPattern.FightPickSeat
@@ -293,7 +293,7 @@ namespace FentaVan.RoomModule
             var isNewStar = master.NewStarInfo.IsStar;
             if (isTopTask && isNewStar)
             {
-                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Default
+                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpStandard
                        || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Festival
                        || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.AwesomeWar)
                 {

@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.Ranking
         public string GetRankBackground(Effect effect)
         {
             var roomsession = RoomBaseInfo;
-            if (roomsession.RoomPattern == NewRoomPattern.NormalRoomPattern ||
+            if (roomsession.RoomPattern == NewRoomPattern.NrpStandard ||
                 roomsession.RoomPattern == NewRoomPattern.PhoneRoomPattern ||
                 roomsession.RoomPattern == NewRoomPattern.GiftWallPattern ||
                 roomsession.RoomPattern == NewRoomPattern.VirtualVestPattern ||
@@ -78,7 +78,7 @@ namespace FentaVan.RoomModule.Ranking
         public string GetPolestarCardImg(Rank rank)
         {
             var roomsession = RoomBaseInfo;
-            if (roomsession.RoomPattern == NewRoomPattern.NormalRoomPattern ||
+            if (roomsession.RoomPattern == NewRoomPattern.NrpStandard ||
                 roomsession.RoomPattern == NewRoomPattern.PhoneRoomPattern ||
                 roomsession.RoomPattern == NewRoomPattern.GiftWallPattern ||
                 roomsession.RoomPattern == NewRoomPattern.VirtualVestPattern ||

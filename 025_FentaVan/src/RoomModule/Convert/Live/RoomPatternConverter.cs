@@ -33,7 +33,7 @@ namespace FentaVan.RoomModule.Convert.Live
                     bool isCheckVoice = false;
                     switch (pattern)
                     {
-                        case NewRoomPattern.ChattingMode:
+                        case NewRoomPattern.NrpStandard:
                             imagePath = "常规模式";
                             isCheckVoice = true;
                             break;

@@ -133,7 +133,7 @@ namespace FentaVan.RoomModule.Live.CarnivalParty
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (RoomBaseInfo.IsGenieOnOff)
                 {
-                    if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Normal || (roomBaseInfo.IsClan && RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Stadium))
+                    if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Stadium))
                     {
                         if (RoomBaseInfo.ThemeIconInfo.IsShowThemeIcon && chairBean.Chair.ThemeName != null)
                         {

@@ -221,7 +221,7 @@ namespace FentaVan.RoomModule.Live.Item
                 // Normal or one of the clan patterns in a clan room, the theme icon is shown and a
                 // theme name exists.
                 if (isGenieOnOff
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
+                    && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && isShowThemeIcon && themeName != null)
                 {
                     return themeName;
@@ -266,7 +266,7 @@ namespace FentaVan.RoomModule.Live.Item
                 // of them without the others makes the nickname styles disagree. The font rule
                 // alone does not need a nickname colour.
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
+                    && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -285,7 +285,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
+                    && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
                 {
@@ -305,7 +305,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
+                    && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -324,7 +324,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff && IsShowGenie
-                    && (pattern == NewRoomPattern.Normal || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
+                    && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub)))
                     && !string.IsNullOrEmpty(nicknameColor)
                     && hasDynamicNameEquity
                     && !isShowThemeIcon)
@@ -361,7 +361,7 @@ namespace FentaVan.RoomModule.Live.Item
             // A visible domain background hides the genie menu before any other rule is checked.
             if (isShowDomain)
                 return Visibility.Collapsed;
-            bool isModel = pattern == NewRoomPattern.Normal || (RoomBaseInfo.IsClan &&
+            bool isModel = pattern == NewRoomPattern.NrpStandard || (RoomBaseInfo.IsClan &&
                (pattern == NewRoomPattern.ClanPrettyGirl || pattern == NewRoomPattern.MikeClanSilent || pattern == NewRoomPattern.NrpNormalClub));
             // The menu is offered only to the local user who owns a genie that is not yet shown,
             // is not using a vest, and is not stealth-seated with nobility on.
@@ -567,7 +567,7 @@ namespace FentaVan.RoomModule.Live.Item
             // though club rules elsewhere include it.
             switch (pattern)
             {
-                case NewRoomPattern.Normal:
+                case NewRoomPattern.NrpStandard:
                 case NewRoomPattern.ClanPrettyGirl:
                 case NewRoomPattern.MikeClanSilent:
                 case NewRoomPattern.NrpNormalClub:

@@ -218,7 +218,7 @@ namespace FentaVan.RoomModule.Live.Item
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 if (isGenieOnOff)
                 {
-                    if (pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan))
+                    if (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan))
                     {
                         if (isShowThemeIcon && themeName != null)
                         {
@@ -271,7 +271,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 
-                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
+                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
                 {
                     //使用打字机效果判断  
                     if (!string.IsNullOrEmpty(nicknameColor) && hasDynamicNameEquity && !isShowThemeIcon)
@@ -290,7 +290,7 @@ namespace FentaVan.RoomModule.Live.Item
             {
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 
-                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
+                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
                 {
                     //优设
                     if (hasDynamicNameEquity && !isShowThemeIcon)
@@ -307,7 +307,7 @@ namespace FentaVan.RoomModule.Live.Item
             if (player != null && !isStealthSit)
             {
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
+                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
                 {
                     //优设
                     if (!string.IsNullOrEmpty(nicknameColor) && hasDynamicNameEquity && !isShowThemeIcon)
@@ -322,7 +322,7 @@ namespace FentaVan.RoomModule.Live.Item
             if (player != null && !isStealthSit)
             {
                 var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
+                if (isGenieOnOff && IsShowGenie && (pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan)))
                 {
 
                     //优设
@@ -451,7 +451,7 @@ namespace FentaVan.RoomModule.Live.Item
             }
 
             var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            bool patternOnOff = pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan);
+            bool patternOnOff = pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan);
             if (isGenieOnOff && patternOnOff)
             {
                 if ((IsShowMiracle && isPlayerShowMiracle) || IsShowGenie)
@@ -526,7 +526,7 @@ namespace FentaVan.RoomModule.Live.Item
         public Visibility GetGenieMenuVisibility(ScenePlayer player, bool isGenieOnOff, bool isShowGenie, bool isSelf, NewRoomPattern pattern, bool isHasGenie, bool isUseVest, bool nobilityOnOff, bool isStealthSit)
         {
             var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            bool patternOnOff = pattern == NewRoomPattern.Common || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan);
+            bool patternOnOff = pattern == NewRoomPattern.NrpStandard || (roomBaseInfo.IsClan && pattern == NewRoomPattern.Clan);
             if (player != null && isGenieOnOff && !isShowGenie && isSelf && patternOnOff && isHasGenie && !isUseVest && !(nobilityOnOff && isStealthSit))
                 return Visibility.Visible;
             return Visibility.Collapsed;

@@ -18,7 +18,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
             // cached normal layout.
             if (pattern <= NewRoomPattern.PkMode)
             {
-                pattern = NewRoomPattern.CommonMode;
+                pattern = NewRoomPattern.NrpStandard;
             }
 
             BaseChairPattern impl = null;
@@ -33,7 +33,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
             {
                 switch (pattern)
                 {
-                    case NewRoomPattern.CommonMode:
+                    case NewRoomPattern.NrpStandard:
                         ChairPatternNormal mPatternNoraml = new ChairPatternNormal(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternNoraml);
                         break;
