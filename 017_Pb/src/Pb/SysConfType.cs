@@ -39,12 +39,6 @@ namespace Pb {
     ///获取资产系统配置
     /// </summary>
     [pbr::OriginalName("TypeAssetsConf")] TypeAssetsConf = 4,
-    [pbr::OriginalName("Crack")] Crack = 8,
-    [pbr::OriginalName("FansConfUpdate")] FansConfUpdate = 9,
-    [pbr::OriginalName("NewYearConfUpdate")] NewYearConfUpdate = 11,
-    [pbr::OriginalName("PcRoomActivityBg")] PcRoomActivityBg = 14,
-    [pbr::OriginalName("RoomSettingIconType")] RoomSettingIconType = 16,
-    [pbr::OriginalName("SysHeadline")] SysHeadline = 22,
     /// <summary>
     ///儿童相关
     ///{
@@ -334,6 +328,9 @@ namespace Pb {
     ///H5飘条
     /// </summary>
     [pbr::OriginalName("TypeH5GiftBanner")] TypeH5GiftBanner = 73,
+    [pbr::OriginalName("FansConfUpdate")] FansConfUpdate = 74,
+    [pbr::OriginalName("NewYearConfUpdate")] NewYearConfUpdate = 75,
+    [pbr::OriginalName("RoomSettingIconType")] RoomSettingIconType = 76,
   }
 
 }

@@ -695,7 +695,7 @@ namespace ServiceImpl.Egg
 
             // Crack config changes reload the display texts. Store config changes re-query the
             // store data.
-            if (message.Data.Type == Pb.SysConfType.Crack)
+            if (message.Data.Type == Pb.SysConfType.TypeCrackWriting)
             {
                 InitCrackEggCopywritingCfg();
             }

@@ -142,7 +142,7 @@ namespace ServiceImpl.Gift
                         ReqRoomGift(true);
                         break;
                     }
-                case SysConfType.SysHeadline:
+                case SysConfType.TypePushHeadlineConf:
                     {
                         var res = PushHeadlineConf.Parser.ParseFrom(sysConfUpdateEvent.Data.Data);
                         // Loads the limited headline assets from the new URL before updating the

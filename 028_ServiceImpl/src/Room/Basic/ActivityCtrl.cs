@@ -263,7 +263,7 @@ namespace ServiceImpl.Room.Basic {
                 case SysConfType.RoomSettingIconType:
                     this.GetRoomSubInfoList(null, true);
                     break;
-                case SysConfType.PcRoomActivityBg:
+                case SysConfType.TypeActivityRoomList:
                     this.requestActivityRoom();
                     break;
             }
