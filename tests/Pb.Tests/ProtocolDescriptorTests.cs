@@ -58,6 +58,26 @@ namespace Pb.Tests
             Assert.Equal(SharedPositions.OrderBy(n => n), failures.OrderBy(n => n));
         }
 
+        // Enums built from a .proto that declares allow_alias: their two names for one number are meant.
+        static readonly string[] AliasingEnums =
+        {
+            "Pb.RoomVoice", "Pb.SendGiftSource", "Pb.SingleLiveOCPkMode", "Pb.SingleLiveOCPkResult", "Pb.SingleLiveOCPkSkillType",
+        };
+
+        [Fact]
+        public void NoEnumHoldsANumberUnderTwoNames()
+        {
+            // A value added under a number its enum already holds reads back as the other name (SysConfType's Crack
+            // was 8, TypeConfStores), so a config push for one reloads the other.
+            var doubled = ProtocolAssemblies.SelectMany(a => a.GetTypes()).Where(t => t.IsEnum && !AliasingEnums.Contains(t.FullName))
+                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static)
+                    .GroupBy(f => Convert.ToInt64(f.GetValue(null))).Where(g => g.Count() > 1)
+                    .Select(g => t.FullName + ": " + string.Join(", ", g.Select(f => f.Name))))
+                .ToList();
+
+            Assert.Empty(doubled);
+        }
+
         [Fact]
         public void MessageOfARebuiltHolderRoundTripsAndPrintsItsFields()
         {
