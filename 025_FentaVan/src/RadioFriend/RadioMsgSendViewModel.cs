@@ -279,7 +279,7 @@ namespace FentaVan.RadioFriend
         {
             if (string.IsNullOrEmpty(strMsg))
             {
-                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PersonalVoiceRoom
+                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpPersonal
                     || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.TeenagerPersonalVoiceRoom)
                 {
                     strMsg = "有人来陪我玩吗";

@@ -153,7 +153,7 @@ namespace FentaVan.RoomModule.TimerGift
         {
             if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfDating
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfFreedom
-                || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfGame
+                || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpGame
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfCp
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfAllTeacher)
             {
