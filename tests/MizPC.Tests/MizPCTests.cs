@@ -39,7 +39,7 @@ namespace MizPC.Tests
     public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
-        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift" };
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift", "index" };
         private readonly Process _backend;
         /// <summary>The stand-in's client link (requests passed through, a player's pushes streamed).</summary>
         public readonly int LinkPort;
@@ -179,6 +179,23 @@ namespace MizPC.Tests
             Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
         }
 
+        [Fact]
+        public async Task PanelsPlayerSearchFillsTheHallSessionsSearchList()
+        {
+            await _client.LogIn();
+            var hall = SC.Get<ServiceApi.Hall.IHallService>();
+
+            // MainPanelViewModel.SearchText's request: the backend finds the signed-in player by the number in its name.
+            await hall.GetSearchPlayers("10001");
+            var found = Assert.Single(hall.getRoomSession().getHallSearchList());
+            Assert.Equal((10001L, "player10001", 10001L, 2), (found.RoomID, found.Name, found.RoomID2, found.RoomType));
+            Assert.NotNull(_client.Bus.Last<ServiceApi.App.Event.EventApp.MZSearchPlayersEvent>());
+
+            // A search that finds no one leaves none of the last one's players in the list.
+            await hall.GetSearchPlayers("nobody");
+            Assert.Empty(hall.getRoomSession().getHallSearchList());
+        }
+
         private static string NewPeer() => new Random().Next(100000, int.MaxValue).ToString();
 
         [Fact]
@@ -250,7 +267,7 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public void ChildProcessesGetTheParentAndPortAndTheirExitIsReported()
+        public void ChildProcessesGetTheParentAndPortAndAreStartedAgainWhenTheyExit()
         {
             // mizroom and PrineNix as Bootstrapper.OnStart starts them: a script in their place writes its arguments.
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
@@ -267,7 +284,8 @@ namespace MizPC.Tests
             manager.StartSubProcess("PrineNix", 5123, string.Empty);
             manager.StartGuarderTimer();
 
-            Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count == 2; }, 10000));
+            // Each exit is reported and the guarder starts the child again, which exits again.
+            Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count(n => n == "mizroom") >= 2 && exited.Count(n => n == "PrineNix") >= 2; }, 10000));
             var ppid = Process.GetCurrentProcess().Id;
             Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", File.ReadAllText(Path.Combine(dir, "mizroom.exe.args")).Trim());
             Assert.Equal($"--ppid={ppid} --port=5123", File.ReadAllText(Path.Combine(dir, "PrineNix.exe.args")).Trim());

@@ -258,7 +258,7 @@ namespace ServiceApi.Gift
 
             roomMessage.Data = roomInteractionTalk;
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeHomeInteraction;
+            roomInteractionTalk.InterActionType = InterActionType.Chorus;
             // The notice goes to both the gift chat and the local chat, so it appears in both
             // lists.
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
@@ -363,7 +363,7 @@ namespace ServiceApi.Gift
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
             // The happy-sing type is set here. The older InteractionGiftBroadcast handler below
             // leaves InterActionType at its default.
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeHappySing;
+            roomInteractionTalk.InterActionType = InterActionType.Song;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
@@ -456,6 +456,40 @@ namespace ServiceApi.Gift
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
+        }
+
+        /// <summary>
+        /// 处理房间送礼推送: the gift's line in the room's gift tab and chat (gift name and image from the local gift
+        /// config, unset for a gift it lacks), its animation (GiftCommonEvent, which the room's GiftAnimationMgr
+        /// queues) when the config has the gift, and the push itself on the bus.
+        /// </summary>
+        private void HandleRoomGiftPush(GiftBroadcast giftBroadcast)
+        {
+            var gift = giftSession.GetGiftInfo().GetGift((int)giftBroadcast.GiftEntry);
+            var roomTalk = new Talk
+            {
+                Type = 1,
+                ContentPrefix = "送给",
+                SendId = giftBroadcast.Id,
+                Name = giftBroadcast.Name,
+                ToId = giftBroadcast.ReceiveId,
+                ReceiveId = giftBroadcast.ReceiveId,
+                ToName = giftBroadcast.ReceiveName,
+                GiftId = (int)giftBroadcast.GiftEntry,
+                GiftNum = (int)giftBroadcast.GiftNum,
+                GiftName = gift?.getName(),
+                GiftImg = gift?.mGiftIcon,
+                RoomId = giftBroadcast.RoomId,
+            };
+            var roomMessage = new TalkMessage { Type = 3, Id = giftBroadcast.ReceiveId, Content = giftBroadcast.ReceiveName, Data = roomTalk };
+            LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
+            LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
+            var giftAnimation = ServiceApi.Gift.Utils.GiftDataUtils.giftBroadcast2GiftAnimBean(giftBroadcast, gift);
+            if (giftAnimation != null)
+            {
+                EventBus.Publish(new GiftEvent.GiftCommonEvent(giftAnimation, giftBroadcast.OnlyShowMe));
+            }
+            EventBus.Publish(giftBroadcast);
         }
 
         /// <summary>
@@ -659,7 +693,7 @@ namespace ServiceApi.Gift
             roomMessage.Data = roomInteractionTalk;
             roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
             //游戏互动礼物
-            roomInteractionTalk.InterActionType = InterActionType.InterActionTypeGame;
+            roomInteractionTalk.InterActionType = InterActionType.Game;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
