@@ -82,7 +82,6 @@ namespace BackendServer
             switch (req.OperType)
             {
                 case TrendsOperType.Comment:
-                case TrendsOperType.TrendsOperOnlyPublishComment:
                     res.CommentId = comments.Count == 0 ? 1 : comments.Max(c => c.Detail.CommentId) + 1;
                     var detail = new TrendsCommentDetail { TrendsId = trend.Id, CommentId = res.CommentId, Content = req.Comment, CommentTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds(), CommentPlayer = new CommunityPlayerInfo { Id = uid, NickName = "player" + uid } };
                     detail.MediaUrls.AddRange(req.CommentMediaUrls);
@@ -90,19 +89,15 @@ namespace BackendServer
                     trend.CommentNum++;
                     break;
                 case TrendsOperType.DelComment:
-                case TrendsOperType.TrendsOperDeleteComment:
                     trend.CommentNum -= comments.RemoveAll(c => c.Detail.CommentId == req.CommentId || c.Parent == req.CommentId);
                     break;
                 case TrendsOperType.Like:
-                case TrendsOperType.TrendsOperOnlyUpdateLike:
                     trend.LikeNum++;
                     break;
                 case TrendsOperType.Unlike:
-                case TrendsOperType.TrendsOperOnlyUpdateUnLike:
                     trend.LikeNum--;
                     break;
                 case TrendsOperType.DelTrends:
-                case TrendsOperType.TrendsOper_Delete:
                     mTrends.Remove(trend.Id);
                     break;
             }
@@ -155,7 +150,7 @@ namespace BackendServer
         private CommunityLeaveGroupRes LeaveGroup(CommunityLeaveGroupReq req)
         {
             var members = Group(req.GroupId);
-            if (req.Opt == CommunityGroupLeaveOpt.GloDisband || req.Opt == CommunityGroupLeaveOpt.EKDissolvenGroup || req.Opt == CommunityGroupLeaveOpt.GlOpCloseGroup || req.Opt == CommunityGroupLeaveOpt.Dismiss)
+            if (req.Opt == CommunityGroupLeaveOpt.GloDisband)
             {
                 mGroups.Remove(req.GroupId);
             }

@@ -42,7 +42,7 @@ namespace MizPC.Tests
             Assert.Contains((await trends.GetUserTrendList(10001, 0)).TrendList, t => t.ID == post.ID);
 
             // DynamicDetailViewModel: a comment on the post's shared trend, then the post's comments loaded.
-            var sent = await TrendsManager.Instanse.GetTrend(post).CommunityTrendsOperation(TrendsOperType.TrendsOperOnlyPublishComment, 0, "nice one");
+            var sent = await TrendsManager.Instanse.GetTrend(post).CommunityTrendsOperation(TrendsOperType.Comment, 0, "nice one");
             await trends.GetTrendComments(post.Comments);
             var comment = Assert.Single(post.Comments.Comments);
             Assert.Equal((sent.Response.CommentId, "nice one", 10001L), (comment.CommentID, comment.Content, comment.CommentPlayer.ID));
@@ -57,11 +57,11 @@ namespace MizPC.Tests
             // FoundGroupWinViewModel founds the group; GroupInfoViewModel lists its members and lets one quit.
             var group = await trends.CommunityCreateOrUpdateGroup(new CommunityGroupInfoBean { Name = "group", Icon = "group.png", Introduction = "about" });
             Assert.Equal(new[] { 10001L }, (await trends.GetGroupPlayerList(group.GroupId, 0)).Item.Select(i => i.Info.PlayerId));
-            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.QuitSelf));
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloLeave));
             Assert.Empty((await trends.GetGroupPlayerList(group.GroupId, 0)).Item);
 
             // FoundGroupWinViewModel's close ends the group.
-            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GlOpCloseGroup));
+            Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloDisband));
             Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
         }
 

@@ -571,7 +571,6 @@ namespace Pb {
     [pbr::OriginalName("NobilityOpenType_RENEW")] NobilityOpenTypeRenew = 2,
     [pbr::OriginalName("NobilityOpenType_FIRST_NOOPT")] NobilityOpenTypeFirstNoopt = 3,
     [pbr::OriginalName("NobilityOpenType_EXPRIENCE_CARD")] NobilityOpenTypeExprienceCard = 4,
-    [pbr::OriginalName("PlayerNobilityRenew")] PlayerNobilityRenew = 5,
     [pbr::OriginalName("PnotBuy")] PnotBuy = 6,
     [pbr::OriginalName("PnotRemain")] PnotRemain = 7,
   }
@@ -841,7 +840,6 @@ namespace Pb {
     [pbr::OriginalName("RoomPublishEffectSwitch")] RoomPublishEffectSwitch = 38,
     [pbr::OriginalName("DayGiftConsumerLimit")] DayGiftConsumerLimit = 39,
     [pbr::OriginalName("DayGiftConsumerNotice")] DayGiftConsumerNotice = 40,
-    [pbr::OriginalName("EnterChairShowNotice")] EnterChairShowNotice = 41,
     [pbr::OriginalName("FlowerDataNorecord")] FlowerDataNorecord = 42,
     [pbr::OriginalName("HideGiftDiscount")] HideGiftDiscount = 44,
     [pbr::OriginalName("HideMakeFriendDiscount")] HideMakeFriendDiscount = 45,
@@ -849,8 +847,6 @@ namespace Pb {
     [pbr::OriginalName("IncognitoYellowCover")] IncognitoYellowCover = 47,
     [pbr::OriginalName("JoinRoomShowNotice")] JoinRoomShowNotice = 48,
     [pbr::OriginalName("Privacy40")] Privacy40 = 49,
-    [pbr::OriginalName("PrivacyBlockWelcomeAnimation")] PrivacyBlockWelcomeAnimation = 50,
-    [pbr::OriginalName("PrivacyCloneEnterRoom")] PrivacyCloneEnterRoom = 51,
     [pbr::OriginalName("PrivacyLuckyMoment")] PrivacyLuckyMoment = 52,
     [pbr::OriginalName("ProtectOnChair")] ProtectOnChair = 53,
     [pbr::OriginalName("ProtectOnline")] ProtectOnline = 54,
@@ -972,7 +968,6 @@ namespace Pb {
     [pbr::OriginalName("PST_OtherPageSet")] PstOtherPageSet = 2,
     [pbr::OriginalName("PST_ProtectEnterRoom")] PstProtectEnterRoom = 3,
     [pbr::OriginalName("ptPrivilegeSetFriendFollow")] ptPrivilegeSetFriendFollow = 4,
-    [pbr::OriginalName("ptPrivilegeSetOnOff")] ptPrivilegeSetOnOff = 5,
   }
 
   #endregion

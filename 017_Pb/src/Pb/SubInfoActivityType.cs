@@ -66,10 +66,8 @@ namespace Pb {
     [pbr::OriginalName("SBIAT_AUCTION_GIFT")] SbiatAuctionGift = 11,
     [pbr::OriginalName("ActivityNyshow")] ActivityNyshow = 12,
     [pbr::OriginalName("AuctionGiftStamp")] AuctionGiftStamp = 13,
-    [pbr::OriginalName("BossFight")] BossFight = 14,
     [pbr::OriginalName("Countdown")] Countdown = 15,
     [pbr::OriginalName("RoomPK")] RoomPK = 16,
-    [pbr::OriginalName("TypeAuctionGift")] TypeAuctionGift = 18,
   }
 
   #endregion

@@ -35,7 +35,6 @@ namespace Pb {
     /// 30000渐变
     /// </summary>
     [pbr::OriginalName("GiftGradientThirtyThousand")] ThirtyThousand = 1,
-    [pbr::OriginalName("Banner30")] Banner30 = 2,
   }
 
   public enum GiftNewUserDay {
@@ -187,8 +186,6 @@ namespace Pb {
     /// 贵族神启toast
     /// </summary>
     [pbr::OriginalName("GTT_NOBILITY_GOD")] GttNobilityGod = 3,
-    [pbr::OriginalName("DreamPlanetGiftToast")] DreamPlanetGiftToast = 4,
-    [pbr::OriginalName("NobilityGodGiftToast")] NobilityGodGiftToast = 5,
   }
 
   /// <summary>宝箱类型</summary>

@@ -219,7 +219,7 @@ namespace DrateZo.Pages.UserModule
             HightQVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(User.Flag, 35) ? Visibility.Visible : Visibility.Collapsed;
             SingerVisi = SC.Get<IUserService>().getUserSession().GetFlagInfo().getFlag(User.Flag, 36) ? Visibility.Visible : Visibility.Collapsed;
 
-            IsShowCarTask = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OtDyCardTaskRecord].Value;
+            IsShowCarTask = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CardTask].Value;
         }
 
         private async Task SortCardTaskListAsync()
@@ -382,7 +382,7 @@ namespace DrateZo.Pages.UserModule
                         browser.SetWebStyle(ResizeMode.CanResize);
                     }
                 }
-                else if (type == Pb.AuthType.AuthDouYinAuth)
+                else if (type == Pb.AuthType.DouYin)
                 {
                     ShowDoYinUrl();
                 }

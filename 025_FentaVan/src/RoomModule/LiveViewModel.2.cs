@@ -198,7 +198,7 @@ namespace FentaVan.RoomModule
 
 		public Visibility IsShowFamilyInvitation(NewRoomPattern roomPattern, bool isOwnerOrAdmin, long familyId)
 		{
-			if (roomPattern == NewRoomPattern.NormalPattern && isOwnerOrAdmin && familyId > 0L)
+			if (roomPattern == NewRoomPattern.NrpStandard && isOwnerOrAdmin && familyId > 0L)
 			{
 				return Visibility.Visible;
 			}
@@ -244,7 +244,7 @@ namespace FentaVan.RoomModule
 				this.IsShowFamilyJoin = false;
 				return;
 			}
-			if (this.RoomBaseInfo.RoomPattern != NewRoomPattern.NormalPattern)
+			if (this.RoomBaseInfo.RoomPattern != NewRoomPattern.NrpStandard)
 			{
 				this.IsShowFamilyJoin = false;
 				return;
@@ -656,7 +656,7 @@ namespace FentaVan.RoomModule
 				// pending true.
 				this.isShowMoba = message.IsShowMobaTeamInfo;
 			}
-			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.TimMobaPattern && message.IsShowMobaTeamInfo)
+			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpMobaTeam && message.IsShowMobaTeamInfo)
 			{
 				this.OnBtnSetBlackGame();
 			}

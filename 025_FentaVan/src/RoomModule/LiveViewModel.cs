@@ -236,7 +236,7 @@ namespace FentaVan.RoomModule
 
                 if (roomClanTaskSwitch)
                 {
-                    if (pattern == Pb.NewRoomPattern.Default
+                    if (pattern == Pb.NewRoomPattern.NrpStandard
                         || pattern == Pb.NewRoomPattern.FireBattle
                         || pattern == Pb.NewRoomPattern.GangUpForLove
                         || pattern == Pb.NewRoomPattern.FightPickSeat
@@ -293,7 +293,7 @@ namespace FentaVan.RoomModule
             var isNewStar = master.NewStarInfo.IsStar;
             if (isTopTask && isNewStar)
             {
-                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Default
+                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpStandard
                        || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Festival
                        || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.AwesomeWar)
                 {
@@ -720,7 +720,7 @@ namespace FentaVan.RoomModule
             var respon = await new RoomGameInfo(new RoomGameInfoReq()).Execute<RoomGameInfoRes>(true);
             // The type and id stay "0" when the request fails, when there is no game, or when the
             // game is not fishing. The ranking URL is then built from those defaults.
-            if (respon.IsSuccess && respon.Response.RoomStatus != GMRoomStatusType.GMroomStatusTypeNoGame)
+            if (respon.IsSuccess && respon.Response.RoomStatus != GMRoomStatusType.GrstNone)
             {
                 if (respon.Response.Info.GameType == GMGameType.GmGameTypeFishing)
                 {

@@ -695,13 +695,13 @@ namespace ServiceImpl.Egg
 
             // Crack config changes reload the display texts. Store config changes re-query the
             // store data.
-            if (message.Data.Type == Pb.SysConfType.Crack)
+            if (message.Data.Type == Pb.SysConfType.TypeCrackWriting)
             {
                 InitCrackEggCopywritingCfg();
             }
 
             //检查到水滴配置修改时，重新查询下storeData
-            if (message.Data.Type == Pb.SysConfType.Store)
+            if (message.Data.Type == Pb.SysConfType.TypeConfStores)
             {
                 SC.Get<IStoreService>().QueryStoreData();
             }

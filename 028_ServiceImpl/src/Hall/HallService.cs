@@ -61,7 +61,7 @@ namespace ServiceImpl.Hall
             }
             // Only navigation config changes rebuild the tabs. That rebuild passes IsLogin=false,
             // so HallListDataIsOKEvent is not published again.
-            if (sysConfUpdateEvent.Data.Type == SysConfType.ConfIndexNav)
+            if (sysConfUpdateEvent.Data.Type == SysConfType.TypePcindexNavConf)
             {
                 UpIndexNav();
             }
@@ -348,7 +348,7 @@ namespace ServiceImpl.Hall
                 }
                 // Payloads of any other data type add nothing, and maxIndex does not move, but
                 // paging continues.
-                if (info.DataType == PluginPb.BradeTixDataType.Room)
+                if (info.DataType == PluginPb.BradeTixDataType.HdtDataTypeRoom)
                 {
                     PluginPb.BradeTixEntryRoomList mList = PluginPb.BradeTixEntryRoomList.Parser.ParseFrom(info.DataByte);
                     if (mList != null)

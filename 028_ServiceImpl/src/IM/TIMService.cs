@@ -1236,7 +1236,7 @@ namespace ServiceImpl.IM
 						ExpireTime = dreamPlanetTogetherInviteIMMsg.ExpireTime,
 						RouterUrl = dreamPlanetTogetherInviteIMMsg.RouterUrl,
 						TogetherId = dreamPlanetTogetherInviteIMMsg.TogetherId,
-						Reply = DreamPlanetReplyType.DREAM_PLANET_NO_REPLY,
+						Reply = DreamPlanetReplyType.DprtNone,
 						GiftId = dreamPlanetTogetherInviteIMMsg.GiftId,
 						IsReplyMsg = false
 					};
@@ -1347,7 +1347,7 @@ namespace ServiceImpl.IM
 					{
 						break;
 					}
-					if (cTOMsgReply.CtoType == CTOTingType.CTO_TING_TYPE_NEWBIE)
+					if (cTOMsgReply.CtoType == CTOTingType.CtottMengXin)
 					{
 						messageBean.Content = "来自 [萌新大厅]";
 					}

@@ -96,7 +96,7 @@ namespace DrateZo.Pages.ImModule.Messages
         }
         private async void BtnRefuse_Click(object sender, RoutedEventArgs e)
         {
-            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNoOperate)
+            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNone)
             {
                 Data.DreamPlanetData.IsProcessOrExpire = true;
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("啊叮~本约会邀请已失效", 3000);
@@ -111,7 +111,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
             var req = new DreamPlanetTogetherInviteReplyReq()
             {
-                Reply = DreamPlanetReplyType.DprtReject,
+                Reply = DreamPlanetReplyType.DprtRefuse,
                 TogetherId = Data.DreamPlanetData.TogetherId
             };
             LibCore.Network.NetworkResult<DreamPlanetTogetherInviteReplyRes> reply = await new DreamPlanetTogetherInviteReply(req).Execute<DreamPlanetTogetherInviteReplyRes>(true);
@@ -121,14 +121,14 @@ namespace DrateZo.Pages.ImModule.Messages
                 return;
             }
 
-            Data.DreamPlanetData.Reply = DreamPlanetReplyType.DprtReject;
+            Data.DreamPlanetData.Reply = DreamPlanetReplyType.DprtRefuse;
             Data.DreamPlanetData.IsProcessOrExpire = true;
 
         }
 
         private async void BtnAccept_Click(object sender, RoutedEventArgs e)
         {
-            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNoOperate)
+            if (Data.DreamPlanetData.Reply != DreamPlanetReplyType.DprtNone)
             {
                 Data.DreamPlanetData.IsProcessOrExpire = true;
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("啊叮~本约会邀请已失效", 3000);

@@ -511,7 +511,7 @@ namespace FentaVan.RoomModule.Talk
             {
                 case RoomChannel.Family:
                     {
-                        msg.Channel = Pb.ChannelType.Union;
+                        msg.Channel = Pb.ChannelType.CtClan;
                         break;
                     }
 
@@ -523,7 +523,7 @@ namespace FentaVan.RoomModule.Talk
 
                 case RoomChannel.Room:
                     {
-                        msg.Channel = Pb.ChannelType.Current;
+                        msg.Channel = Pb.ChannelType.CtRoom;
 
                         break;
                     }
@@ -567,7 +567,7 @@ namespace FentaVan.RoomModule.Talk
 
         public void Handle(RoomOnOffStatus message)
         {
-            if (message.Type == RoomOnOffType.BanSpeakOnOff)
+            if (message.Type == RoomOnOffType.RoomBanSpeak)
             {
                 RefreshCanSendState();
             }

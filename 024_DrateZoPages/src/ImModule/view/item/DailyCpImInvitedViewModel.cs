@@ -337,7 +337,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 {
                     invitations.Remove(removeItem);
                 }
-                if (message.Status == Pb.DailyCPInviteStatus.Init)
+                if (message.Status == Pb.DailyCPInviteStatus.DcpisDefault)
                 {
                     Invitation addItem = new Invitation
                     {
@@ -354,7 +354,7 @@ namespace DrateZo.Pages.ImModule.view.item
             }
             // Any status other than Init means the invitation has ended, so the open
             // conversation's panel is hidden and its entry dropped.
-            if (message.Status != Pb.DailyCPInviteStatus.Init)
+            if (message.Status != Pb.DailyCPInviteStatus.DcpisDefault)
             {
                 InvitedViewVisibility = Visibility.Collapsed;
                 // Remove(null) returns false when no entry matches, so a push for an unknown
@@ -392,7 +392,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 var request = new Pb.RespondDailyCPInviteReq
                 {
                     Id = currentInvitation.InvitationId,
-                    Type = Pb.DailyCPInviteStatus.AcceptInvite
+                    Type = Pb.DailyCPInviteStatus.DcpisAgree
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
                 // The local invitation is discarded whether or not the server call succeeded.
@@ -440,7 +440,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 var request = new Pb.RespondDailyCPInviteReq
                 {
                     Id = currentInvitation.InvitationId,
-                    Type = Pb.DailyCPInviteStatus.RefuseInvite
+                    Type = Pb.DailyCPInviteStatus.DcpisRefuceInvite
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
                 currentInvitation.InviteExpireTime = 0;
