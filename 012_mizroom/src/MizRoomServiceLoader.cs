@@ -134,6 +134,23 @@ namespace mizroom
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.Egg.IEggModuleService),
                 "FentaVan", "FentaVan.EggModule.EggModuleService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Room.IRoomModuleService),
+                "FentaVan", "FentaVan.RoomModule.RoomModuleService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Room.IRoomDecorateService),
+                "ServiceImpl.Room.RoomDecorateService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.WindowManager.IMivaniaWindowManager),
+                "ServiceImpl.WindowManager.MivaniaWindowManager");
+            // The gift catalogue (GiftService) and the store (EggService) ask for these, as in the main client.
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Store.IStoreService),
+                "ServiceImpl.Store.StoreService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(Fenverel.GenericServiceRpc.IGenericService),
+                "Fenverel.GenericServiceRpc",
+                "Fenverel.GenericServiceRpc.GenericService");
         }
         private void initDataBeanSyncService()
         {

@@ -117,6 +117,10 @@ namespace MizPC.Tests
             Assert.Equal("ServiceImpl.App.CustomerService", Impl<ServiceApi.App.ICustomerService>());
             Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Impl<ServiceApi.WindowManager.IMivaniaWindowManager>());
+            Assert.Equal("ServiceImpl.IM.SysMessageService", Impl<ServiceApi.IM.BaseMgr.ISysMessageService>());
+            Assert.Equal("ServiceImpl.AcGame.AcGameService", Impl<ServiceApi.AcGame.IAcGameService>());
+            Assert.Equal("ServiceImpl.Room.RoomDecorateService", Impl<ServiceApi.Room.IRoomDecorateService>());
         }
 
         private static Task<ServiceApi.IM.IIMService> _signedInIm;

@@ -89,6 +89,21 @@ namespace WelreVex.Tests
             File.Delete(_games);
         }
 
+        /// <summary>
+        /// After the game process's own loader (WelreVex.GameServiceLoader) the game service can be made (its room
+        /// service gets the voice service) and the game list's window manager is there.
+        /// </summary>
+        [Fact]
+        public void GameServiceLoaderGivesTheGameListItsServices()
+        {
+            ServiceCenter.Instance.Init(false);
+            ((ICoreLoader)Activator.CreateInstance(System.Reflection.Assembly.Load("WelreVex").GetType("WelreVex.GameServiceLoader"), true)).RegisterService();
+
+            Assert.Equal("ServiceImpl.Game.GameServer", SC.Get<IGameServer>().GetType().FullName);
+            Assert.Equal("ServiceImpl.Live.LiveSvr", SC.Get<ServiceApi.Live.ILiveService>().GetType().FullName);
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().GetType().FullName);
+        }
+
         [Fact]
         public async Task GameListFromTheBackendFillsTheSession()
         {

@@ -4,7 +4,7 @@ namespace WelreVex
 {
     /// <summary>
     /// LibCore loader of the game process: the game module, and the game service, which this
-    /// assembly holds, with the user and room services it calls.
+    /// assembly holds, with the user, room, voice and window-manager services it calls.
     /// </summary>
     class GameServiceLoader : ICoreLoader
     {
@@ -25,6 +25,14 @@ namespace WelreVex
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.Room.IRoomService),
                 "ServiceImpl.Room.RoomService");
+            // RoomService's constructor gets the voice service, as in the main client.
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Live.ILiveService),
+                "ALBENOR.VoiceService.Client",
+                "ServiceImpl.Live.LiveSvr");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.WindowManager.IMivaniaWindowManager),
+                "ServiceImpl.WindowManager.MivaniaWindowManager");
         }
     }
 }

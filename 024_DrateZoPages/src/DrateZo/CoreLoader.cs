@@ -59,6 +59,10 @@ namespace DrateZo
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.DownHtml.IDownHtmlService), "ServiceImpl.DownHtml.DownHtmlService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.FirstCP.IFirstCPService), "ServiceImpl.FirstCP.FirstCPService");
             LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.App.ICustomerService), "ServiceImpl.App.CustomerService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.WindowManager.IMivaniaWindowManager), "ServiceImpl.WindowManager.MivaniaWindowManager");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.IM.BaseMgr.ISysMessageService), "ServiceImpl.IM.SysMessageService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.AcGame.IAcGameService), "ServiceImpl.AcGame.AcGameService");
+            LibCore.Service.ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Room.IRoomDecorateService), "ServiceImpl.Room.RoomDecorateService");
 
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.Live.ILiveService),

@@ -86,6 +86,15 @@ namespace FentaVan.RoomModule
         public async void Handle(EnterRoomEvent message)
         {
             if (message == null) return;
+            await Enter(message);
+        }
+
+        /// <summary>
+        /// Enters the room and shows its window (registered with the window manager under the room view model's
+        /// symbol); a failed entry's error is returned (RoomModuleService.EnterRoomAsync waits for it).
+        /// </summary>
+        public async System.Threading.Tasks.Task<NetworkError> Enter(EnterRoomEvent message)
+        {
             var ticket = new RoomTicket();
             ticket.setRoomId(message.RoomID);
             ticket.setPassword(message.RoomPassword ?? "");
@@ -100,7 +109,7 @@ namespace FentaVan.RoomModule
             if (error != null)
             {
                 Log.L.error(this, "EnterRoom {0} failed: {1}", message.RoomID, error.ErrorMsg);
-                return;
+                return error;
             }
             Execute.OnUIThread(() =>
             {
@@ -109,9 +118,15 @@ namespace FentaVan.RoomModule
                 _roomViewModel.RoomId = message.RoomID;
                 _roomViewModel.FollowId = message.FollowID;
                 _roomViewModel.FollowName = message.FollowName;
-                if (first) BaseMgr.WindowManager.ShowWindow(_roomViewModel);
+                if (first)
+                {
+                    BaseMgr.WindowManager.ShowWindow(_roomViewModel);
+                    var room = new WindowData(System.Windows.Window.GetWindow(_roomViewModel.View), _roomViewModel);
+                    SC.Get<IMivaniaWindowManager>().RegisterWindow(typeof(RoomViewModel).FullName, ref room);
+                }
                 EventBus.Publish(new ApiDataReadyEvent(message.RoomID));
             });
+            return null;
         }
 
         public async void Handle(EnterICVirtualRoomEvent message)
