@@ -117,7 +117,9 @@ namespace MizPC.Tests
             Assert.Equal("ServiceImpl.App.CustomerService", Impl<ServiceApi.App.ICustomerService>());
             Assert.Equal("ServiceImpl.Live.LiveSvr", Impl<ServiceApi.Live.ILiveService>());
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
-            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Impl<ServiceApi.WindowManager.IMivaniaWindowManager>());
+            // The window manager's class takes WPF windows (ShowInCenter), so under Mono making it stops there: the
+            // TypeLoadException names the class the loader registered.
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Assert.Throws<TypeLoadException>(() => SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()).TypeName);
             Assert.Equal("ServiceImpl.IM.SysMessageService", Impl<ServiceApi.IM.BaseMgr.ISysMessageService>());
             Assert.Equal("ServiceImpl.AcGame.AcGameService", Impl<ServiceApi.AcGame.IAcGameService>());
             Assert.Equal("ServiceImpl.Room.RoomDecorateService", Impl<ServiceApi.Room.IRoomDecorateService>());

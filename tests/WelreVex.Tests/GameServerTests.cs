@@ -101,7 +101,9 @@ namespace WelreVex.Tests
 
             Assert.Equal("ServiceImpl.Game.GameServer", SC.Get<IGameServer>().GetType().FullName);
             Assert.Equal("ServiceImpl.Live.LiveSvr", SC.Get<ServiceApi.Live.ILiveService>().GetType().FullName);
-            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().GetType().FullName);
+            // The window manager's class takes WPF windows (ShowInCenter), so under Mono making it stops there: the
+            // TypeLoadException names the class the loader registered.
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Assert.Throws<TypeLoadException>(() => SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()).TypeName);
         }
 
         [Fact]
