@@ -152,6 +152,13 @@ namespace MizRoom.Tests
             Assert.Equal("ServiceImpl.Genie.GenieService", Impl<ServiceApi.Genie.IGenieService>());
             Assert.Equal("ServiceImpl.Coupon.CouponService", Impl<ServiceApi.Coupon.ICouponService>());
             Assert.Equal("ServiceImpl.Bean.DataBeanSyncService", Impl<ServiceApi.Bean.IDataBeanSyncService>());
+            // The window manager's class takes WPF windows (ShowInCenter), so under Mono making it stops there: the
+            // TypeLoadException names the class the loader registered.
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Assert.Throws<TypeLoadException>(() => SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()).TypeName);
+            Assert.Equal("FentaVan.RoomModule.RoomModuleService", Impl<IRoomModuleService>());
+            Assert.Equal("ServiceImpl.Room.RoomDecorateService", Impl<IRoomDecorateService>());
+            Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
+            Assert.Equal("ServiceImpl.Store.StoreService", Impl<ServiceApi.Store.IStoreService>());
         }
 
         private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;

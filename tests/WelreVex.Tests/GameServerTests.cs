@@ -89,6 +89,23 @@ namespace WelreVex.Tests
             File.Delete(_games);
         }
 
+        /// <summary>
+        /// After the game process's own loader (WelreVex.GameServiceLoader) the game service can be made (its room
+        /// service gets the voice service) and the game list's window manager is there.
+        /// </summary>
+        [Fact]
+        public void GameServiceLoaderGivesTheGameListItsServices()
+        {
+            ServiceCenter.Instance.Init(false);
+            ((ICoreLoader)Activator.CreateInstance(System.Reflection.Assembly.Load("WelreVex").GetType("WelreVex.GameServiceLoader"), true)).RegisterService();
+
+            Assert.Equal("ServiceImpl.Game.GameServer", SC.Get<IGameServer>().GetType().FullName);
+            Assert.Equal("ServiceImpl.Live.LiveSvr", SC.Get<ServiceApi.Live.ILiveService>().GetType().FullName);
+            // The window manager's class takes WPF windows (ShowInCenter), so under Mono making it stops there: the
+            // TypeLoadException names the class the loader registered.
+            Assert.Equal("ServiceImpl.WindowManager.MivaniaWindowManager", Assert.Throws<TypeLoadException>(() => SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()).TypeName);
+        }
+
         [Fact]
         public async Task GameListFromTheBackendFillsTheSession()
         {
