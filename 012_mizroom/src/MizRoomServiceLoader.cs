@@ -116,6 +116,11 @@ namespace mizroom
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.RedEnvelope.IRedEnvelopeService),
                 "ServiceImpl.RedEnvelope.RedEnvelopeService");
+            // The room's game (RoomBaseMgr's game info and invitations) is the game process's service.
+            LibCore.Service.ServiceCenter.Instance.RegisterService(
+                typeof(ServiceApi.Game.IGameServer),
+                "WelreVex",
+                "ServiceImpl.Game.GameServer");
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.RoomPattern.IRoomPatternService),
                 "ServiceImpl.RoomPattern.RoomPatternService");

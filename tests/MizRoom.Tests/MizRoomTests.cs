@@ -159,6 +159,7 @@ namespace MizRoom.Tests
             Assert.Equal("ServiceImpl.Room.RoomDecorateService", Impl<IRoomDecorateService>());
             Assert.Equal("Fenverel.GenericServiceRpc.GenericService", Impl<Fenverel.GenericServiceRpc.IGenericService>());
             Assert.Equal("ServiceImpl.Store.StoreService", Impl<ServiceApi.Store.IStoreService>());
+            Assert.Equal("ServiceImpl.Game.GameServer", Impl<ServiceApi.Game.IGameServer>());
         }
 
         private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
