@@ -202,7 +202,7 @@ namespace mizroom
 			ConnectionManager.Instance.SetTransporterManager(mgrHttpGrpc);
 			Log.L.info("-----初始化完服务器");
 
-			// InitCore runs after the transporter manager is set, so services loaded by Core.Init
+			// InitCore runs after the transporter manager is set, so the services Core.Start loads
 			// can reach the connection.
 			InitCore();
 

@@ -21,25 +21,32 @@ namespace LibCore
             LogService.UseDefault(CoreValue.Instance.MizPCTempFilePath);
         }
 
+        private static ICoreLoader CoreLoader;
+
         /// <summary>
-        /// The service center comes first, because loaders start services while registering
-        /// modules. Defaults are applied before the run environment's settings, which override them.
+        /// Defaults are applied before the run environment's settings, which override them. The
+        /// loader runs in Start: its services and modules subscribe to the event bus, which the
+        /// programs set up only after Init.
         /// </summary>
         public static void Init(IConfigProvider configProvider, ICoreLoader coreLoader)
         {
             ConfigProvider = configProvider;
+            CoreLoader = coreLoader;
             ServiceCenter.Instance.Init(false);
             configProvider.InitDefault();
             configProvider.InitEnv(CoreValue.Instance.RunEnv);
-            coreLoader.RegisterService();
-            coreLoader.RegisterModule();
         }
 
         /// <summary>
-        /// Starts the registered modules in order.
+        /// Runs once the event bus is set up: subscribes the config provider (its constructor
+        /// subscribed before the bus existed), registers the loader's services and modules (they
+        /// subscribe as they are made), then starts the modules in order.
         /// </summary>
         public static void Start()
         {
+            if (ConfigProvider is Stylet.IHandle handle) EventBus.Subscribe(handle);
+            CoreLoader.RegisterService();
+            CoreLoader.RegisterModule();
             ModuleMgr.Init();
         }
 

@@ -71,6 +71,7 @@ namespace GenericService.Tests
             CoreValue.Instance.CoreSettings.SetIntValue("ConfigPort", 0);
 
             Core.Init(new Provider(), new Loader());
+            Core.Start();
             Service = SC.Get<IGenericService>();
             // The first try finds no port yet (the service is still starting); the link's timer connects again.
             Service.Connect().Wait();

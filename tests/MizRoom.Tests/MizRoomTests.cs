@@ -54,6 +54,7 @@ namespace MizRoom.Tests
         public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift" };
         public const int MAIN_PID = 70001;
         public readonly int BackendPort;
+        public readonly int LinkPort;
         public readonly Received Bus = new Received();
         public readonly MarsPassthrough.MarsPassthroughClient MainClient;
         public readonly IAsyncStreamReader<SvcPushedMessage> MainPushes;
@@ -61,16 +62,20 @@ namespace MizRoom.Tests
         private readonly Server _server;
         private readonly Channel _channel;
         private readonly EventBusMessageObserver _observer;
+        // Holds the push manager and the dispatcher, which the event bus keeps only weakly (the program's Bootstrapper
+        // holds its Startup).
+        private readonly object _startup;
 
         public RoomProcess()
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
-            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --servants=" + string.Join(",", Servants))
+            _backend = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port=0 --push-port=0 --servants=" + string.Join(",", Servants))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
             BackendPort = int.Parse(_backend.StandardOutput.ReadLine().Split(' ')[1]);
+            LinkPort = int.Parse(_backend.StandardOutput.ReadLine().Split(' ')[1]);
 
             // The main client's side: its passthrough server bound as Bootstrapper.StartGrpcServerWithRetry binds it,
             // and the main client listening there for the room's events.
@@ -105,6 +110,7 @@ namespace MizRoom.Tests
             EventBus.Setup(new EventAggregator());
             EventBus.Subscribe(Bus);
             startup.GetType().GetMethod("SetupEventBus").Invoke(startup, null);
+            _startup = startup;
             Core.Start();
         }
 
@@ -156,6 +162,17 @@ namespace MizRoom.Tests
 
         private static string Impl<T>() => SC.Get<T>()?.GetType().FullName;
 
+        /// <summary>
+        /// GenieService is started by MizRoomServiceLoader.RegisterModule, in the program's order before the bootstrapper
+        /// sets up the event bus; a genie push published after the start reaches it.
+        /// </summary>
+        [Fact]
+        public void ServiceTheLoaderStartedHearsTheBusAfterTheStart()
+        {
+            EventBus.Publish(new GenieRankConfChange { RankConfId = 7319 });
+            Assert.Equal(7319, SC.Get<ServiceApi.Genie.IGenieService>().GetGenieBaseInfo().CurrentRankConfId);
+        }
+
         [Fact]
         public async Task EventsCrossTheLinkToTheMainClientBothWays()
         {
@@ -194,20 +211,61 @@ namespace MizRoom.Tests
             // handlers throw here is kept by the context instead of ending the test process: the room window needs
             // WPF, and so do some room-service steps under Mono.
             SynchronizationContext.SetSynchronizationContext(pending);
-            EventBus.Publish(new LongLoginEnd(uid, "", false, new EnterRoomEvent { RoomID = 20001 }) { Token = token });
+            EventBus.Publish(new LongLoginEnd(uid, token, false, new EnterRoomEvent { RoomID = 20001 }));
             SynchronizationContext.SetSynchronizationContext(previous);
 
             var session = SC.Get<IRoomService>().GetRoomSession();
-            SpinWait.SpinUntil(() => session.GetChairsInfo().getChairBeans().Count > 0, 10000);
+            SpinWait.SpinUntil(() => session.isEnterRoom() && session.GetRoomBaseInfo().RoomId == 20001, 10000);
             Assert.Equal(20001, session.GetRoomBaseInfo().RoomId);
             Assert.Equal("player" + ACCOUNT, SC.Get<IUserService>().getUserSession().GetMasterProfile().Name);
             Assert.Equal(BackendServer.Backend.CHAIR_COUNT, session.GetChairsInfo().getChairBeans().Count);
         }
 
-        /// <summary>The main client's sign-in at the backend (uauth GetDevLogin, userstatus Login).</summary>
-        private async Task<(long, string)> SignIn()
+        /// <summary>
+        /// The main client's LeaveRoomEvent (UserBanMonitor's) in the room process: RoomModule leaves the room at the
+        /// backend, and another member of the room, reading its pushes over the stand-in's link, gets the leave push.
+        /// Closing the room window after it needs WPF.
+        /// </summary>
+        [Fact]
+        public async Task MainClientsLeaveRoomLeavesTheRoomAtTheBackend()
         {
-            var signIn = UauthPb.CommonSignInRes.Parser.ParseFrom(await Call("uauth.AuthExtObj", "GetDevLogin", new UauthPb.DevLoginReq { Name = ACCOUNT }, ""));
+            var (uid, token) = await SignIn();
+            var pending = new PendingWork();
+            var previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(pending);
+            EventBus.Publish(new LongLoginEnd(uid, token, false, new EnterRoomEvent { RoomID = 20005 }));
+            SynchronizationContext.SetSynchronizationContext(previous);
+            var session = SC.Get<IRoomService>().GetRoomSession();
+            Assert.True(SpinWait.SpinUntil(() => session.isEnterRoom() && session.GetRoomBaseInfo().RoomId == 20005, 10000));
+
+            var (other, otherToken) = await SignIn("10003");
+            await Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20005 }, otherToken);
+            var channel = new Channel("127.0.0.1", _room.LinkPort, ChannelCredentials.Insecure);
+            var link = new MarsPassthrough.MarsPassthroughClient(channel);
+            await link.SetLoginUserIdAsync(new LoginUserId { UserId = other.ToString() });
+            var pushes = link.RegistMsgPush(new RegistPushReq { ServiceNames = { "mars" } }).ResponseStream;
+            var left = Task.Run(async () =>
+            {
+                while (await pushes.MoveNext())
+                {
+                    var push = ServerPush.Parser.ParseFrom(MarsPushResult.Parser.ParseFrom(pushes.Current.MsgPayload).Msgpayload);
+                    if (push.CmdId == 2 /* CMD.BROADCAST_PLAYER_LEAVE */ && BroadcastPlayerLeave.Parser.ParseFrom(push.Body).PlayerId == uid) return;
+                }
+            });
+
+            SynchronizationContext.SetSynchronizationContext(pending);
+            EventBus.Publish(new LeaveRoomEvent("UserBanMonitor.BtRoom"));
+            SynchronizationContext.SetSynchronizationContext(previous);
+
+            Assert.Same(left, await Task.WhenAny(left, Task.Delay(10000)));
+            Assert.False(session.isEnterRoom());
+            await channel.ShutdownAsync();
+        }
+
+        /// <summary>A sign-in at the backend (uauth GetDevLogin, userstatus Login), the main client's by default.</summary>
+        private async Task<(long, string)> SignIn(string account = ACCOUNT)
+        {
+            var signIn = UauthPb.CommonSignInRes.Parser.ParseFrom(await Call("uauth.AuthExtObj", "GetDevLogin", new UauthPb.DevLoginReq { Name = account }, ""));
             await Call("userstatus.UserStatusExtObj", "Login", new LoginReq { Key = signIn.LoginToken }, signIn.LoginToken);
             return (signIn.UserId, signIn.LoginToken);
         }

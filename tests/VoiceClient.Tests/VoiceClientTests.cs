@@ -87,6 +87,7 @@ namespace VoiceClient.Tests
             Core.Init(new Provider(), new Loader());
             // The room process's bootstrapper hands the event bus its aggregator.
             EventBus.Setup(new EventAggregator());
+            Core.Start();
             EventBus.Subscribe(this);
             var logDir = Path.Combine(Path.GetTempPath(), "voiceclient-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(logDir);

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
 using System.Windows;
 using Fenverel.Utils;
 using LibCore;
@@ -39,6 +40,8 @@ namespace WelreVex
             CoreValue.Instance.m_SVCPort = port;
             var parentGuarder = new System.Threading.Timer(GuardParent, null, 0, 1000);
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
+            // A product name that contains SNAPSHOT marks a test build, as in mizroom's InitCore.
+            CoreValue.Instance.IsSnapshot = Assembly.GetExecutingAssembly().GetCustomAttribute<AssemblyProductAttribute>().Product.Contains("SNAPSHOT");
             Core.Init(new ZalneRel.ConfigProvider(), new GameServiceLoader());
 
             var application = new Application();

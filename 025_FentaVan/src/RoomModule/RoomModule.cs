@@ -22,6 +22,7 @@ using ZalneRel.WindowManager;
 using ZalneRel.RequestCache;
 using static ServiceApi.Room.RoomEvent;
 using static ServiceApi.InterProcess.InterProcessEvent;
+using static ServiceApi.Mars.MarsEvent;
 
 namespace FentaVan.RoomModule
 {
@@ -34,7 +35,8 @@ namespace FentaVan.RoomModule
     /// </summary>
     public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
-        IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>
+        IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>,
+        IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>
     {
         private RoomViewModel _roomViewModel;
 
@@ -104,14 +106,31 @@ namespace FentaVan.RoomModule
             }
             Execute.OnUIThread(() =>
             {
-                var first = _roomViewModel == null;
-                _roomViewModel ??= new RoomViewModel();
+                // A closed window's view model unsubscribed itself: a new one is made and shown.
+                var first = _roomViewModel?.IsActive != true;
+                if (first) _roomViewModel = new RoomViewModel();
                 _roomViewModel.RoomId = message.RoomID;
                 _roomViewModel.FollowId = message.FollowID;
                 _roomViewModel.FollowName = message.FollowName;
                 if (first) BaseMgr.WindowManager.ShowWindow(_roomViewModel);
                 EventBus.Publish(new ApiDataReadyEvent(message.RoomID));
             });
+        }
+
+        /// <summary>
+        /// Leaving the room (the main client's LeaveRoomEvent, a family room entered here, or the main client's
+        /// passthrough server's LeaveAllRoomEvent): the room is left at the backend, which leaves its voice channel
+        /// (RoomAudioCtrl.onLeaveRoom), and its window closes.
+        /// </summary>
+        public async void Handle(LeaveRoomEvent message)
+        {
+            await SC.Get<IRoomService>().GetRoomBaseMgr().LeaveRestoreRooms();
+            Execute.OnUIThread(() => _roomViewModel?.RequestClose());
+        }
+
+        public void Handle(LeaveAllRoomEvent message)
+        {
+            Handle(new LeaveRoomEvent());
         }
 
         public async void Handle(EnterICVirtualRoomEvent message)

@@ -29,7 +29,8 @@ using TRTCSdk;
 namespace ServiceImpl.Live
 {
     public class LiveSvr : AbsXService, ILiveService, ILiveManager, IHandle<LiveEvent.SelectMicDevEvent>,
-        IHandle<LiveEvent.SelectSpeakerDevEvent>, IHandle<LiveEvent.UpdateOsAudioProcessingModeEvent>, IHandle<RoomEvent.ChangeRoomMicVolume>, IHandle<ZenvalorTokenRes>, OnJoinCallback//订阅Event事件时用到，由内部实现，IEvent
+        IHandle<LiveEvent.SelectSpeakerDevEvent>, IHandle<LiveEvent.UpdateOsAudioProcessingModeEvent>, IHandle<RoomEvent.ChangeRoomMicVolume>,
+        IHandle<RoomEvent.ChangeRoomVoice>, IHandle<RoomEvent.ChangeRoomMicMute>, IHandle<ZenvalorTokenRes>, OnJoinCallback//订阅Event事件时用到，由内部实现，IEvent
     {
         private LiveManager mLiveManager = null;
         private LiveSession mLiveSession;
@@ -839,6 +840,22 @@ namespace ServiceImpl.Live
         public void Handle(RoomEvent.ChangeRoomMicVolume message)
         {
             setMicVolume(message.GetMicVolume());
+        }
+
+        /// <summary>
+        /// The room's voice (speaker) volume, lowered and put back by the quick-text player (CTOSetQuickTextView).
+        /// </summary>
+        public void Handle(RoomEvent.ChangeRoomVoice message)
+        {
+            setSpeakerVolume(message.GetVoiceVolume());
+        }
+
+        /// <summary>
+        /// Mutes or unmutes the room's outgoing voice; the mic's seat state stays as it is.
+        /// </summary>
+        public void Handle(RoomEvent.ChangeRoomMicMute message)
+        {
+            muteLocalAudioStream(message.bMute);
         }
 
         public void Handle(LiveEvent.SelectMicDevEvent message)

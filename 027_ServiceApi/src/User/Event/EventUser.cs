@@ -83,13 +83,12 @@ namespace ServiceApi.User.Event
             public LongLoginEnd(long p0, string p1, bool p2, ServiceApi.Room.RoomEvent.EnterRoomEvent p3)
             {
                 ID = p0;
-                m_data = p1;
+                Token = p1;
                 m_data3 = p2;
                 m_data4 = p3;
             }
 
             public long ID { get; set; }
-            public string m_data { get; set; }
             public bool m_data3 { get; set; }
             public ServiceApi.Room.RoomEvent.EnterRoomEvent m_data4 { get; set; }
         }
