@@ -26,15 +26,14 @@ namespace Fenverel.Utils
         {
             try
             {
-                assemblyName = assemblyName.ToLower();
                 string assemblyPath = string.Empty;
                 if (Environment.Is64BitProcess)
                 {
-                    assemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x64\\native", assemblyName);
+                    assemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes", "win-x64", "native", assemblyName);
                 }
                 else
                 {
-                    assemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x86\\native", assemblyName);
+                    assemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes", "win-x86", "native", assemblyName);
                 }
 
                 if (File.Exists(assemblyPath))
