@@ -192,6 +192,8 @@ namespace PrineNix
 				// The event bus needs the aggregator before VideoPlayService subscribes in Start,
 				// so this order must stay.
 				EventBus.Setup(eventAggregator);
+				// Subscribes what InitCore made before the bus existed (the config provider).
+				Core.Start();
 
 				RegisteventBus();
 				VideoPlayService.Start();
