@@ -292,10 +292,12 @@ namespace MizPC.Tests
 
             // Each exit is reported and the guarder starts the child again, which exits again.
             Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count(n => n == "mizroom") >= 2 && exited.Count(n => n == "PrineNix") >= 2; }, 10000));
-            var ppid = Process.GetCurrentProcess().Id;
-            Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", File.ReadAllText(Path.Combine(dir, "mizroom.exe.args")).Trim());
-            Assert.Equal($"--ppid={ppid} --port=5123", File.ReadAllText(Path.Combine(dir, "PrineNix.exe.args")).Trim());
             manager.Dispose();
+            // A child started again may still be writing its arguments: read until the write is whole.
+            var ppid = Process.GetCurrentProcess().Id;
+            string Args(string name) { SpinWait.SpinUntil(() => File.ReadAllText(Path.Combine(dir, name + ".exe.args")).EndsWith("\n"), 5000); return File.ReadAllText(Path.Combine(dir, name + ".exe.args")).Trim(); }
+            Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", Args("mizroom"));
+            Assert.Equal($"--ppid={ppid} --port=5123", Args("PrineNix"));
             Directory.Delete(dir, true);
         }
 
