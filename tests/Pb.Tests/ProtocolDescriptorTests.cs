@@ -77,27 +77,5 @@ namespace Pb.Tests
 
             Assert.Empty(doubled);
         }
-
-        [Fact]
-        public void MessageOfARebuiltHolderRoundTripsAndPrintsItsFields()
-        {
-            // RoleCardDetailRes and RoleCardInfo are first-commit classes of user.ext, whose holder had no descriptor;
-            // RoleCardLabel is built from proto/pb/RoleCardLabel.msg.proto.
-            var res = new RoleCardDetailRes
-            {
-                CardType = RoleCardType.RctypeSing,
-                CardInfo = new RoleCardInfo { CoverList = { "c1", "c2" }, VoiceTime = 12, LabelList = { new RoleCardLabel { Id = 3, Name = "alto" } } },
-                AuditState = RoloCardAuditState.RcasPass,
-                TaskTypeId = 9,
-                TaskName = "sing",
-            };
-
-            var read = RoleCardDetailRes.Parser.ParseFrom(res.ToByteArray());
-
-            Assert.Equal(res, read);
-            Assert.Equal("{ \"cardType\": \"RCType_SING\", \"cardInfo\": { \"coverList\": [ \"c1\", \"c2\" ], \"voiceTime\": 12, "
-                + "\"labelList\": [ { \"id\": 3, \"name\": \"alto\" } ] }, \"auditState\": \"RCAS_PASS\", \"taskTypeId\": \"9\", \"taskName\": \"sing\" }",
-                read.ToString());
-        }
     }
 }

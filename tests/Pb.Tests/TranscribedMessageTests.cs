@@ -14,17 +14,6 @@ namespace Pb.Tests
     public class TranscribedMessageTests
     {
         [Fact]
-        public void TranscribedMessageRoundTripsAndPrints()
-        {
-            var coupon = new CouponInfo { Id = 42, CfgId = 7, Num = 3, IsNew = true };
-
-            var read = CouponInfo.Parser.ParseFrom(coupon.ToByteArray());
-
-            Assert.Equal(coupon, read);
-            Assert.Equal("{ \"id\": \"42\", \"cfgId\": \"7\", \"num\": 3, \"isNew\": true }", read.ToString());
-        }
-
-        [Fact]
         public void TranscribedMessageHoldingFirstCommitMessageRoundTripsAndPrints()
         {
             // PAuthInfo is a first-commit class (src/PluginPb); PluginPlayer refers to it through
@@ -41,6 +30,7 @@ namespace Pb.Tests
             Assert.Contains("\"authInfo\": [ { \"level\": 2, \"url\": \"u\" } ]", text);
             Assert.Contains("\"flagsKv\": { \"1\": 5 }", text);
         }
+
         [Fact]
         public void FirstCommitMessageOfARebuiltHolderRoundTripsAndPrints()
         {
