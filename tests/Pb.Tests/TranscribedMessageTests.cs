@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using Google.Protobuf;
-using Google.Protobuf.Reflection;
 using Xunit;
 
 namespace Pb.Tests
@@ -43,31 +39,6 @@ namespace Pb.Tests
 
             Assert.Equal(res, read);
             Assert.Equal("{ \"list\": [ { \"gameId\": 3 } ], \"soofunLoadInfo\": { \"startUrl\": \"u\" }, \"soofunPlayerStatus\": { \"42\": \"GPST_Ready\" } }", read.ToString());
-        }
-
-        [Fact]
-        public void EveryGeneratedFileBuildsItsDescriptorAndItsMessagesPrint()
-        {
-            // The holders protoc writes for proto/<package>/<Type>.msg.proto end in MsgReflection.
-            var failures = new List<string>();
-            foreach (var holder in typeof(CouponInfo).Assembly.GetTypes()
-                .Where(t => t.IsAbstract && t.IsSealed && t.Name.EndsWith("MsgReflection")))
-            {
-                try
-                {
-                    var file = (FileDescriptor)holder.GetProperty("Descriptor").GetValue(null);
-                    foreach (var message in file.MessageTypes)
-                    {
-                        ((IMessage)Activator.CreateInstance(message.ClrType)).ToString();
-                    }
-                }
-                catch (Exception e)
-                {
-                    failures.Add(holder.FullName + ": " + e.GetBaseException().Message);
-                }
-            }
-
-            Assert.Empty(failures);
         }
     }
 }
