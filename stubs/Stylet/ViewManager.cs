@@ -19,6 +19,7 @@ namespace Stylet
             if (view is FrameworkElement element)
             {
                 element.DataContext = model;
+                Xaml.View.SetActionTarget(element, model);
             }
             (model as Screen)?.AttachView(view);
             return view;

@@ -12,7 +12,8 @@ using System.Windows.Markup;
 namespace Stylet.Xaml
 {
     /// <summary>
-    /// {s:Action Method} calls the public method Method of the element's DataContext: set on a
+    /// {s:Action Method} calls the public method Method of the element's View.ActionTarget (the view model of the view it
+    /// is in), else of its DataContext: set on a
     /// command property it gives a command (the method gets the CommandParameter when it takes
     /// one argument); set on an event it gives a handler (the method gets nothing, the event
     /// args, or the sender and the event args).
@@ -49,13 +50,13 @@ namespace Stylet.Xaml
             }
         }
 
-        /// <summary>Calls the method named name on the element's DataContext with the arguments it takes.</summary>
+        /// <summary>Calls the method named name on the element's action target with the arguments it takes.</summary>
         internal static void Invoke(DependencyObject element, string name, object sender, object argument, bool isEvent)
         {
-            object target = (element as FrameworkElement)?.DataContext ?? (element as FrameworkContentElement)?.DataContext;
+            object target = View.GetActionTarget(element) ?? (element as FrameworkElement)?.DataContext ?? (element as FrameworkContentElement)?.DataContext;
             if (target == null)
             {
-                throw new InvalidOperationException($"Action {name}: the element has no DataContext to call it on");
+                throw new InvalidOperationException($"Action {name}: the element has no action target or DataContext to call it on");
             }
             var method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.Name == name && m.GetParameters().Length <= (isEvent ? 2 : 1))

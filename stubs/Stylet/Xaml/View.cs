@@ -6,6 +6,8 @@ using System.Windows.Controls;
 namespace Stylet.Xaml
 {
     /// <summary>
+    /// View.ActionTarget is what {s:Action} calls: the view manager sets it to the view model on the view it binds, and
+    /// the elements inside that view, templates' included, inherit it.
     /// View.Model on a ContentControl (or another element's [ContentProperty], e.g. a Popup's Child) shows the model's view in it: the view is found by name,
     /// created, bound to the model, and given to the model when it is a Screen.
     /// </summary>
@@ -13,6 +15,19 @@ namespace Stylet.Xaml
     {
         public static readonly DependencyProperty ModelProperty = DependencyProperty.RegisterAttached(
             "Model", typeof(object), typeof(View), new PropertyMetadata(null, OnModelChanged));
+
+        public static readonly DependencyProperty ActionTargetProperty = DependencyProperty.RegisterAttached(
+            "ActionTarget", typeof(object), typeof(View), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits));
+
+        public static object GetActionTarget(DependencyObject obj)
+        {
+            return obj.GetValue(ActionTargetProperty);
+        }
+
+        public static void SetActionTarget(DependencyObject obj, object value)
+        {
+            obj.SetValue(ActionTargetProperty, value);
+        }
 
         public static void SetModel(DependencyObject obj, object value)
         {
