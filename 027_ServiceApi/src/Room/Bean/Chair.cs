@@ -11,7 +11,8 @@ namespace ServiceApi.Room.Bean
         public int Status { get; set; }
         public long OperatorId { get; set; }
         public int GoldLevel { get; set; }
-        public ScenePlayer Player { get; set; }
+        private ScenePlayer player;
+        public ScenePlayer Player { get => player; set { player = value; NotifyPropertyChanged(); } }
         public int ChairRealmPos { get; set; }
         public int CharmValue { get; set; }
         public long BlackChairReportId { get; set; }

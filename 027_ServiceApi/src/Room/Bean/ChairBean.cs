@@ -8,7 +8,11 @@ namespace ServiceApi.Room.Bean
     public class ChairBean : BaseBean
     {
         public int ChairId { get; set; }
-        public Chair Chair { get; set; }
+        private Chair chair;
+        /// <summary>
+        /// Replaced by ChairsInfo.updateChairInfo on each seat push; the seat views bind through it.
+        /// </summary>
+        public Chair Chair { get => chair; set { chair = value; NotifyPropertyChanged(); } }
         public ScenePlayer Player { get; set; }
 
         /// <summary>

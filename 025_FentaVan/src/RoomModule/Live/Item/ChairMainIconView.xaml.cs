@@ -4,11 +4,16 @@ using System.Windows.Controls;
 namespace FentaVan.RoomModule.Live.Item
 {
     /// <summary>
-    /// The seat's main icon; the chair item views share its scale, seat images and aperture through
-    /// AddOwner.
+    /// The seat's main icon: the seated player's picture (ChairMainIconView.xaml, the seat's ChairBean as
+    /// DataContext); the chair item views share its scale, seat images and aperture through AddOwner.
     /// </summary>
-    public class ChairMainIconView : UserControl
+    public partial class ChairMainIconView : UserControl
     {
+        public ChairMainIconView()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty MainIconScaleProperty = DependencyProperty.Register("MainIconScale",
             typeof(double), typeof(ChairMainIconView), new PropertyMetadata(1.0));
 
