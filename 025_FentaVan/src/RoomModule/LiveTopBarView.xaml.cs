@@ -58,6 +58,12 @@ namespace FentaVan.RoomModule
             }
         }
 
+        private void ChangeRoomPatternBtn_Click(object sender, RoutedEventArgs e)
+        {
+            // The room-mode menu (ModelSettingMenuView) under the button.
+            menuPopup.IsOpen = true;
+        }
+
         private void InteractionBtn_Click(object sender, RoutedEventArgs e)
         {
             //小游戏入口

@@ -55,6 +55,13 @@ namespace FentaVan.RoomModule
         {
             _liveViewModelConstructorStartTime = DateTime.Now;
             _topTaskEntryViewModel = new Lazy<TopTaskEntryViewModel>(() => new TopTaskEntryViewModel());
+            // A child, so that closing the room view model ends its event subscription.
+            _settingViewModel = new Lazy<ModelSettingMenuViewModel>(() =>
+            {
+                var menu = new ModelSettingMenuViewModel();
+                AddChild(menu);
+                return menu;
+            });
             _roomSession = SC.Get<IRoomService>().GetRoomSession();
             EventBus.Subscribe(this);
             _liveViewModelConstructorEndTime = DateTime.Now;
@@ -100,6 +107,12 @@ namespace FentaVan.RoomModule
         public ObservableCollection<NewStarInfoBean> NewStarTaskList { get; } = new ObservableCollection<NewStarInfoBean>();
 
         public TopTaskEntryViewModel TopTaskEntryViewModel => _topTaskEntryViewModel.Value;
+
+        /// <summary>
+        /// The room-mode menu (LiveTopBarView's menuPopup); made when the top bar first shows it, it then
+        /// handles SetRoomPatternEvent and ChangePatternWithCheck.
+        /// </summary>
+        public ModelSettingMenuViewModel ModelSettingMenuViewModel => _settingViewModel.Value;
 
         public UpperMicrophoneViewModel UpperMicrophoneViewModel
         {
