@@ -8,7 +8,7 @@ using System;
 
 namespace TorviVan.Nobility
 {
-    public class NobilityModule : IBaseModule, IHandle<ServiceApi.Nobility.NobilityEvent.OpenNobilityEvent>, IHandle<ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent>
+    public class NobilityModule : IBaseModule, IHandle<ServiceApi.Nobility.NobilityEvent.OpenNobilityEvent>, IHandle<ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent>, IHandle<ServiceApi.Room.RoomEvent.ShowNobilityViewEvent>
     {
         public NobilityModule()
         {
@@ -34,6 +34,19 @@ namespace TorviVan.Nobility
             if (message == null) return;
             OpenNobilityViewModel openNobilityViewModel = SC.Get<IMivaniaWindowManager>().Show<OpenNobilityViewModel>();
             openNobilityViewModel?.Init(message.GetShowType());
+        }
+        /// <summary>
+        /// 被RoomEvent.ShowNobilityViewEvent触发（房间礼物等级气泡）：打开贵族设置，要求时进入购买页
+        /// </summary>
+        public void Handle(ServiceApi.Room.RoomEvent.ShowNobilityViewEvent message)
+        {
+            if (message == null) return;
+            NobilitySettingViewModel nobilitySettingViewModel = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
+            nobilitySettingViewModel?.InitData(message.BuyNobilitySource);
+            if (message.IsShowNobilityShopTab)
+            {
+                nobilitySettingViewModel?.BuyNobility();
+            }
         }
         public void OnStart()
         {
