@@ -15,6 +15,17 @@ namespace FentaVan.RoomModule.Bottom
         }
 
         /// <summary>
+        /// The bottom bar's popup shows this view: its view model closes that popup after an entry and refreshes its
+        /// state (running its first load once) each time the popup opens.
+        /// </summary>
+        private void MoreApplicationView_Loaded(object sender, RoutedEventArgs e)
+        {
+            var viewModel = this.DataContext as MoreApplicationViewModel;
+            viewModel?.SetSortMicrophonePop((this.Parent as FrameworkElement)?.Parent as System.Windows.Controls.Primitives.Popup);
+            viewModel?.EnsureInitialized();
+        }
+
+        /// <summary>
         /// Shows the group singing entry only when the switch is on, the member is allowed by
         /// either the show flag or the whitelist, the room is a chat room or voice chat room, and
         /// the viewer is not the room owner.
