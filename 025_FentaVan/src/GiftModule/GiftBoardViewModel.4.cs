@@ -27,7 +27,7 @@ namespace FentaVan.GiftModule
 {
 	public partial class GiftBoardViewModel : SubViewModel, IHandle<OpenGiftBoardAction>, IHandle, IHandle<CloseGiftBoardAction>, IHandle<ZalneRel.UIEvent.RewordAction>, IHandle<SendFlowerAction>, IHandle<SendTimerGiftAction>, IHandle<GiftEvent.UpdateReceiverEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecApplyRspEvent>, IHandle<ServiceApi.Intimate.EventIntimate.RecDismissEvent>, IHandle<ServiceApi.Effect.EffectEvent.PlayerEffectEvent>, IHandle<OpenUpGiftBoardEvent>, IHandle<GiftEvent.UpdateProtectEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsConfigChangeEvent>, IHandle<ServiceApi.Effect.EffectEvent.EffectsEmptyEvent>, IRoutingPro, IHandle<PkInfo>, IHandle<SingleLivePkInfo>, IHandle<SingleLiveOCPkInfo>, IHandle<ServiceApi.Room.RoomEvent.RoomPatternChangeEvent>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>, IHandle<BarrageGameEntryPush>, IHandle<GiftEvent.RoomGiftBagNumChanged>, IHandle<TitalGiftBannerPush>, IHandle<WealthChange>, IHandle<ServiceApi.Nobility.NobilityEvent.AfterUpdateNobilityEvent>, IHandle<StarTrainGiftBannerPush>, IHandle<ServiceApi.Coupon.CouponEvent.OnCouponListChanged>, IHandle<BroadcastTimeLimitedDiscountGiftConf>, IHandle<GiftEvent.RefreshDiscountEvent>, IHandle<ServiceApi.App.Event.EventApp.ActivityDataEvent>
 	{
-		private async void btnSendGift()
+		public async void btnSendGift()
 		{
 			Log.L.info(this, "start send normal gift");
 			this.ReceiveIds.Clear();
