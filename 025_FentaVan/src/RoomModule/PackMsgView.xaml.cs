@@ -146,6 +146,12 @@ namespace FentaVan.RoomModule
             EventBus.Publish(new FentaVan.Event.Action.RoomAction.OpenGiftBoardAction());
         }
 
+        // The red envelope button goes the way a page's red envelope link goes (GiftBoardViewModel's "valdero.red_envelope").
+        private void BtnRedEnvelop_Click(object sender, RoutedEventArgs e)
+        {
+            EventBus.Publish(new RoutingEvent("valdero://www.valdero.com?dyaction=red_envelope"));
+        }
+
         //活动状态
         public void Handle(SubInfoActivity message)
         {

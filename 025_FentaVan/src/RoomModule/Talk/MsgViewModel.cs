@@ -45,7 +45,7 @@ using CustomToast = ZalneRel.Widget.CustomToast;
 
 namespace FentaVan.RoomModule.Talk
 {
-    public class MsgViewModel : SubViewModel, IHandle<EventIM.AfterAddSysMsgEvent>, IHandle<CleanPublicScreen>
+    public class MsgViewModel : SubViewModel, IHandle<EventIM.AfterAddSysMsgEvent>, IHandle<CleanPublicScreen>, IHandle<ShowCrackEggWindow>
     {
         private readonly List<TalkMessage> PageMessageBuffer = new List<TalkMessage>();
         private readonly List<TalkMessage> _waitingForAddMessages = new List<TalkMessage>();
@@ -801,6 +801,10 @@ namespace FentaVan.RoomModule.Talk
         {
             DoCleanPublicScreen();
         }
+
+        // The free-hammer notice's button asks for the egg window.
+        public void Handle(ShowCrackEggWindow msg) => ShowEggViewModel();
+
         private void DoCleanPublicScreen()
         {
             MsgItemsHost?.Clear();
