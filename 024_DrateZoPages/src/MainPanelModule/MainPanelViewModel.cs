@@ -1,8 +1,6 @@
 using System.Linq;
 using LibCore.Service;
 using LibCoreUtils.Utils;
-using Pb;
-using Protocol.Api.UserStatus;
 using ServiceApi.Hall;
 using ServiceApi.Hall.bean;
 using ServiceApi.User;
@@ -18,7 +16,7 @@ namespace DrateZo.Pages.MainPanelModule
     /// The main panel (MainPanelView), shown once login ends (UserLoginViewModel.NavHall): one
     /// instance for the process, its tabs' view models in TabItemViewList.
     /// </summary>
-    public class MainPanelViewModel : Screen
+    public class MainPanelViewModel : Screen, IHandle<HallEvent.HallListDataIsOKEvent>
     {
         /// <summary>
         /// Width of the app main view that the expanded style adds beside the panel.
@@ -36,6 +34,7 @@ namespace DrateZo.Pages.MainPanelModule
             {
                 TabItemViewList.Add(tab);
             }
+            LibCore.EventBus.Subscribe(this);
             LoadHallTab();
         }
 
@@ -55,16 +54,21 @@ namespace DrateZo.Pages.MainPanelModule
         public SysMenuViewModel SysMenu { get; } = new SysMenuViewModel();
 
         /// <summary>
-        /// The hall tab gets the first head tab of the navigation bar, the one HallService loads first.
+        /// The hall tab gets the first head tab of the navigation bar that HallService loads at login
+        /// (it publishes HallListDataIsOKEvent once the tab's expanded sections have their rooms).
         /// </summary>
-        private async void LoadHallTab()
+        private void LoadHallTab()
         {
-            var result = await new NavigationBarV2(new NavigationBarV2Req()).Execute<NavigationBarV2Res>();
-            var tab = result.IsSuccess ? result.Response.Tabs.FirstOrDefault(t => t.Position == NavPosition.PosHead) : null;
+            var tab = SC.Get<IHallService>().getRoomSession().getHallTabItem().FirstOrDefault();
             if (tab != null)
             {
                 ((TabPanelViewModel)HallTab).SetData(tab, this);
             }
+        }
+
+        public void Handle(HallEvent.HallListDataIsOKEvent message)
+        {
+            LoadHallTab();
         }
 
         private string _searchText;
@@ -88,6 +92,14 @@ namespace DrateZo.Pages.MainPanelModule
 
         /// <summary>The hall session's search list (MainSearchListView).</summary>
         public AsyncObservableCollection<HallRoomItem> SearchList => SC.Get<IHallService>().getRoomSession().getHallSearchList();
+
+        /// <summary>
+        /// A row of MainSearchListView: the player's page opens, as from a room of the hall tab.
+        /// </summary>
+        public void ShowVelveVik(HallRoomItem item)
+        {
+            ((TabPanelViewModel)HallTab).ShowVelveVik(item);
+        }
 
         /// <summary>
         /// MenuBtn: the system menu opens in menuPopup.

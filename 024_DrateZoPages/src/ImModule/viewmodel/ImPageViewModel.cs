@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using LibCore.Service;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
@@ -11,6 +12,11 @@ namespace DrateZo.Pages.ImModule.viewmodel
     /// </summary>
     public class ImPageViewModel : Screen
     {
+        /// <summary>
+        /// The conversations the IM service keeps (the page's conv list).
+        /// </summary>
+        public ObservableCollection<Conversation> ConvList => SC.Get<IIMService>().getIMSession().getConvMsgRecordList();
+
         /// <summary>
         /// Opens the chat window on conv; tag names where the opening came from.
         /// </summary>

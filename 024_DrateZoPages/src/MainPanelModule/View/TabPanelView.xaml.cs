@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace DrateZo.Pages.MainPanelModule.View
 {
@@ -24,6 +25,30 @@ namespace DrateZo.Pages.MainPanelModule.View
         private void treeview1_Loaded(object sender, RoutedEventArgs e)
         {
             ReportLoadTime();
+        }
+
+        /// <summary>
+        /// A section of the hall was expanded or collapsed: the view model keeps its Expand.
+        /// </summary>
+        private void Section_Expanded(object sender, RoutedEventArgs e)
+        {
+            (DataContext as TabPanelViewModel)?.TreeIsExpanded(sender, e);
+        }
+
+        private void Section_Collapsed(object sender, RoutedEventArgs e)
+        {
+            (DataContext as TabPanelViewModel)?.TreeNoExpanded(sender, e);
+        }
+
+        /// <summary>
+        /// A section's header (not one of its rooms) was double-clicked: the view model toggles it and loads its rooms.
+        /// </summary>
+        private void Section_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            if (ItemsControl.ContainerFromElement((ItemsControl)sender, e.OriginalSource as DependencyObject) == null)
+            {
+                (DataContext as TabPanelViewModel)?.HeaderClicked(sender, e);
+            }
         }
 
         /// <summary>

@@ -277,6 +277,29 @@ namespace DrateZo.Pages.MainPanelModule.View {
         }
 
         /// <summary>
+        /// 设置数据: the hall service's head tab. HallService builds it from the navigation entry
+        /// (its name, index, banner and broadcast-friends flags, its sections) and has loaded the rooms
+        /// of the sections it expanded, so the tab shows the service's sections themselves.
+        /// </summary>
+        public void SetData(HallTabItem tab, MainPanelViewModel win) {
+            this.MainView = win;
+            Data = new Pb.BarIndexEntry { Name = tab.TabName ?? "", Index = tab.Bar_index };
+            if (tab.Is_show_radio) {
+                Data.Mods.Add(new Pb.ModIndexEntry { DataSourceAttribute = "broadcast_friend" });
+            }
+            if (tab.Is_show_banner) {
+                Data.Mods.Add(new Pb.ModIndexEntry { DataSourceAttribute = "banner", Index = tab.Banner_index });
+            }
+            banerIndex = 0;
+            TreeList = tab.TreeList;
+            isInitBanner = false;
+            if (View != null) {
+                // The view is already on screen: its banner and broadcast-friends entry are built now.
+                OnViewLoaded();
+            }
+        }
+
+        /// <summary>
         /// 初始化List
         /// </summary>
         public void InitTreeList() {
