@@ -19,8 +19,18 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                 if (_selIndex == value) return;
                 _selIndex = value;
                 OnPropertyChanged("SelIndex");
+                OnPropertyChanged("PageIndex");
             }
         }
+
+        /// <summary>
+        /// The window's tab for SelIndex: the ranking (cefbrowser), week star (Weekbrowser) and find
+        /// (Findbrowser) web pages, else the gift broadcasts (RadioGift).
+        /// </summary>
+        public int PageIndex => SelIndex <= RadioIndex.Find ? (int)SelIndex : 3;
+
+        /// <summary>The gift broadcast panel (RadioGiftView) with its send box.</summary>
+        public RadioGiftViewModel RadioGift { get; } = new RadioGiftViewModel();
 
         public void setIndex(RadioIndex index)
         {
