@@ -5,6 +5,12 @@ namespace ServiceApi.Game.bean
     /// </summary>
     public class GamePlayerBean
     {
+        public long Uid { get; set; }
+        public string NickName { get; set; }
+        public string Avatar { get; set; }
+        public int Score { get; set; }
+        public string Role { get; set; }
+        public string Info { get; set; }
         public int Seat { get; set; }
     }
 }
