@@ -56,7 +56,6 @@ namespace FenverelPb {
     ///app升级更新
     ///</summary>
     [pbr::OriginalName("upgradeVersion")] UpgradeVersion = 1,
-    [pbr::OriginalName("PtypeUpgrade")] PtypeUpgrade = 2,
   }
 
   public enum ResUrlType {

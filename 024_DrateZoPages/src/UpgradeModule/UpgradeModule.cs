@@ -92,7 +92,7 @@ namespace DrateZo.Pages.UpgradeModule
 
         public async void Handle(FenverelPb.PushMessageRes message)
         {
-            if (message.Type == FenverelPb.MessagesTypes.PtypeUpgrade)
+            if (message.Type == FenverelPb.MessagesTypes.UpgradeVersion)
             {
                 // The periodic timer is paused during the delayed checks below. Otherwise a tick
                 // could show a second prompt while this handler is still waiting.
