@@ -1,5 +1,11 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Controls;
+using System.Windows.Documents;
 using System.Windows.Media;
+using LibCoreUtils.Mvvm;
 using LibCore.Service;
 using ServiceApi.IM;
 using ServiceApi.IM.bean;
@@ -19,6 +25,7 @@ namespace DrateZo.Pages.ImModule.view
     {
         public ChatControlViewModel(Conversation conv)
         {
+            conv.SendCommand = new RelayCommand<RichTextBox>(input => Send(conv, input));
             Convs.Add(conv);
             CurrentConv = conv;
         }
@@ -58,6 +65,7 @@ namespace DrateZo.Pages.ImModule.view
             }
             if (open == null)
             {
+                conv.SendCommand = new RelayCommand<RichTextBox>(input => Send(conv, input));
                 Convs.Add(conv);
                 open = conv;
             }
@@ -66,6 +74,43 @@ namespace DrateZo.Pages.ImModule.view
                 CurrentConv = open;
             }
             return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Chat2View's send (its button, Enter): the text typed in the input box goes to the IM service as a text
+        /// message, then each picture put in the box as an image message; the box is emptied. The sent messages
+        /// join the conversation's newMsgLst, which the view lists.
+        /// </summary>
+        private static void Send(Conversation conv, RichTextBox input)
+        {
+            var text = new StringBuilder();
+            var pictures = new List<string>();
+            foreach (var paragraph in input.Document.Blocks.OfType<Paragraph>())
+            {
+                foreach (var inline in paragraph.Inlines)
+                {
+                    if (inline is Run run)
+                    {
+                        text.Append(run.Text);
+                    }
+                    else if ((inline as InlineUIContainer)?.Child is Image image && image.DataContext is string path)
+                    {
+                        pictures.Add(path);
+                    }
+                }
+                text.AppendLine();
+            }
+            var sender = SC.Get<IIMService>().GetSendMdorveTec();
+            var line = text.ToString().TrimEnd();
+            if (line.Length > 0)
+            {
+                sender.SendTextMessage(conv, line);
+            }
+            foreach (var path in pictures)
+            {
+                sender.SendImageMessage(conv, path);
+            }
+            input.Document.Blocks.Clear();
         }
 
         /// <summary>The window came to the front: the current conversation is the one being read.</summary>

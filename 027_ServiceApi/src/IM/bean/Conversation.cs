@@ -69,7 +69,14 @@ namespace ServiceApi.IM.bean
         public string conv_type { get; set; }
         public int conv_unread_num { get; set; }
         public ServiceApi.IM.bean.FriendItem friendItem { get; set; }
-        public System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean> newMsgLst { get; set; } = new System.Collections.Generic.List<ServiceApi.IM.bean.MessageBean>();
+        /// <summary>
+        /// The conversation's messages as the chat view shows them, oldest first.
+        /// </summary>
+        public AsyncObservableCollection<ServiceApi.IM.bean.MessageBean> newMsgLst { get; set; } = new AsyncObservableCollection<ServiceApi.IM.bean.MessageBean>();
+        /// <summary>
+        /// Chat2View's send button: set by the chat window that shows the conversation, given the input box.
+        /// </summary>
+        public System.Windows.Input.ICommand SendCommand { get; set; }
         /// <summary>
         /// The conversation's messages, newest first.
         /// </summary>
