@@ -45,6 +45,7 @@ namespace WelreVex
             _pushManager.Regist<GameGetRoomBean>();
             _pushManager.Regist<EnterSubChannel>();
             _pushManager.Regist<SelfPlayingGameStatusEvent>();
+            _pushManager.Regist<FollowOperationInMiz>();
             // From them: the login, and what mizroom's Startup pushes to the game.
             _dispatcher = new EventBusMsgDispatcher();
             _dispatcher.Regist<LongLoginEnd>();

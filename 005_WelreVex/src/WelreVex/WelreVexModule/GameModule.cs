@@ -18,7 +18,7 @@ namespace WelreVex.WelreVexModule
     /// <summary>
     /// 游戏模块实现
     /// </summary>
-    public class GameModule : IBaseModule ,IHandle<EventUser.LongLoginEnd>, IHandle<ShowGameWinTopEvent>, IHandle<JoinGameEvent>, IHandle<GameShutdownEvent>, IHandle<PushGameNoticeEvent>
+    public class GameModule : IBaseModule ,IHandle<EventUser.LongLoginEnd>, IHandle<ShowGameWinTopEvent>, IHandle<JoinGameEvent>, IHandle<GameShutdownEvent>, IHandle<PushGameNoticeEvent>, IHandle<FollowOperation>
     {
         // 强制禁用 Windows 错误报告弹窗
         [Flags]
@@ -167,6 +167,14 @@ namespace WelreVex.WelreVexModule
             {
                 Log.L.warn(this, $"Invalid game notice type {message.m_type}");
             }
+        }
+
+        /// <summary>
+        /// A follow from a game's result: the main client follows the player (its IM module).
+        /// </summary>
+        public void Handle(FollowOperation message)
+        {
+            EventBus.Publish(new FollowOperationInMiz { Uid = message.m_data.Uid });
         }
     }
 }
