@@ -1,4 +1,4 @@
-// Stand-in for the client's backend server: the room's song queue (neonroom), votes and MOBA teams (room), each player's song list (index).
+// Stand-in for the client's backend server: the room's song queue (neonroom), votes, MOBA teams and duet choruses (room), each player's song list (index).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +18,8 @@ namespace BackendServer
         private readonly Dictionary<long, Vote> mVotes = new Dictionary<long, Vote>();
         private readonly Dictionary<long, List<TeamMemberInfo>> mTeams = new Dictionary<long, List<TeamMemberInfo>>();
         private readonly Dictionary<long, List<UploadSongInfo>> mSongLists = new Dictionary<long, List<UploadSongInfo>>();
+        // Per chorus id, the player who invited and the one invited.
+        private readonly Dictionary<string, (long Inviter, long Invited)> mChoruses = new Dictionary<string, (long, long)>();
         private int mLastVoteId;
         private long mLastSongId;
 
@@ -35,6 +37,8 @@ namespace BackendServer
             mCalls["index.MySongList"] = (req, uid, opt) => new MySongListRes { SongList = { SongList(uid).OrderBy(s => MySongListReq.Parser.ParseFrom(req).IsTopRecommend && !s.IsRecommend) } };
             mCalls["index.RemoveSong"] = (req, uid, opt) => { SongList(uid).RemoveAll(s => s.Id == RemoveSongReq.Parser.ParseFrom(req).Id); return new RemoveSongRes(); };
             mCalls["room.MobaTeamMemberOpt"] = (req, uid, opt) => TeamMemberOpt(MobaTeamMemberOptReq.Parser.ParseFrom(req), uid);
+            mCalls["room.SongChorusInvite"] = (req, uid, opt) => InviteChorus(SongChorusInviteReq.Parser.ParseFrom(req), uid);
+            mCalls["room.SongChorusAccept"] = (req, uid, opt) => AcceptChorus(SongChorusAcceptReq.Parser.ParseFrom(req), uid);
         }
 
         private List<UploadSongInfo> SongList(long uid)
@@ -207,6 +211,43 @@ namespace BackendServer
             }
             JoinTeam(RoomOf(uid), team, 0, TeamMemberType.TeamMtZero);
             return new MobaTeamMemberOptRes();
+        }
+
+        /// <summary>
+        /// A chorus invitation to a player of the caller's room, who gets it pushed with ten seconds to answer.
+        /// </summary>
+        private SongChorusInviteRes InviteChorus(SongChorusInviteReq req, long uid)
+        {
+            var chorusId = Guid.NewGuid().ToString("N");
+            mChoruses[chorusId] = (uid, req.PlayerId);
+            Broadcast(RoomOf(uid), 0, CMD.G_PUSH_CHORUS_INVITE_RESULT, new SongChorusInvitePush
+            {
+                ChorusId = chorusId,
+                InviteEndTime = DateTimeOffset.UtcNow.AddSeconds(10).ToUnixTimeMilliseconds(),
+                Player = new SongChorusInvitePush.Types.ChorusPlayer { Id = uid, Name = "player" + uid },
+            }, req.PlayerId);
+            return new SongChorusInviteRes { ChorusId = chorusId };
+        }
+
+        /// <summary>
+        /// The invited player accepts: the chorus (the inviter leading, the invited player accompanying) goes to the room.
+        /// </summary>
+        private SongChorusAcceptRes AcceptChorus(SongChorusAcceptReq req, long uid)
+        {
+            if (!mChoruses.TryGetValue(req.ChorusId, out var chorus) || chorus.Invited != uid)
+            {
+                throw new RefusedException(404, "no such chorus invitation");
+            }
+            Broadcast(RoomOf(uid), 0, CMD.G_PUSH_CHORUS_OPERATE_INFO, new SongChorusInfoPush
+            {
+                Info = new SongChorusInfo
+                {
+                    ChorusId = req.ChorusId,
+                    Player = new SimplePlayer { Id = chorus.Inviter, Name = "player" + chorus.Inviter },
+                    ToPlayer = new SimplePlayer { Id = uid, Name = "player" + uid },
+                },
+            });
+            return new SongChorusAcceptRes();
         }
 
         private void JoinTeam(long roomId, TeamMemberInfo team, long uid, TeamMemberType type)

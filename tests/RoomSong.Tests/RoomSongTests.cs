@@ -207,6 +207,24 @@ namespace RoomSong.Tests
             Assert.Equal(team.Id, _room.Bus.Last<TeamMemberInfo>().Id);
         }
 
+        [Fact]
+        public async Task ChorusTheInvitedPlayerAcceptsIsKeptOnTheRoomWithTheInvitingPlayerLeadingIt()
+        {
+            var guest = await EnterRoom(20054);
+            // The more panel's chorus invitation (SongChorusInviteView's invite) and the invited player's accept
+            // (ReceiveInviteView); the chorus push reaches the room service, whose chorus LivePatternFactory builds the
+            // chorus seat layout from.
+            var invite = await new Protocol.Api.SongChorusInvite(new SongChorusInviteReq { PlayerId = guest.Uid }).Execute<SongChorusInviteRes>();
+            Assert.True(invite.IsSuccess);
+            await guest.Call("room.RoomPatternExtObj", "SongChorusAccept", new SongChorusAcceptReq { ChorusId = invite.Response.ChorusId });
+
+            var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
+            Assert.True(await Wait(() => roomBaseInfo.SongChorusInfo != null));
+            Assert.Equal(UID, roomBaseInfo.SongChorusInfo.LeaderId);
+            Assert.Equal(guest.Uid, roomBaseInfo.SongChorusInfo.AccompanimentId);
+            Assert.Equal(ServiceApi.Room.Session.SongChorusUserType.Leader, roomBaseInfo.SongChorusInfo.CurrentUserType);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)

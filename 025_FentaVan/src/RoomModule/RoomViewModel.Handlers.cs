@@ -490,10 +490,11 @@ namespace FentaVan.RoomModule
             Log.L.info(this, "SongChorusAcceptPush");
         }
 
+        // The room service kept the chorus on RoomBaseInfo (RoomPush): the seat layout is built again, as the
+        // chorus's end push does.
         public void Handle(SongChorusInfoPush message)
         {
-            // The push carries no fields yet: RoomBaseInfo.SongChorusInfo cannot be filled from it.
-            Log.L.info(this, "SongChorusInfoPush");
+            LibCore.EventBus.Publish(new SongChorusEvent());
         }
 
         // The chorus voice SDK failed a call.

@@ -97,6 +97,11 @@ namespace ServiceImpl.Room
                 case SingleLiveOCPkEntryPush singleLiveOCPkEntry:
                     LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveOCPkEntryPush = singleLiveOCPkEntry;
                     goto default;
+                // The chorus the push names is kept on the room (the seat layout, the seats' icons and the voice read it)
+                // before the room window gets it.
+                case SongChorusInfoPush songChorusInfo when songChorusInfo.Info != null:
+                    SetSongChorusInfo(songChorusInfo.Info);
+                    goto default;
                 case BroadcastPublishVote publishVote:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.PublishVoteEvent(publishVote));
                     break;
@@ -108,6 +113,23 @@ namespace ServiceImpl.Room
                     EventBus.Publish(message);
                     break;
             }
+        }
+
+        /// <summary>
+        /// The chorus's leader is the player who invited, its accompaniment the invited one; the signed-in player's
+        /// part is the one they hold in it.
+        /// </summary>
+        void SetSongChorusInfo(Pb.SongChorusInfo info)
+        {
+            var roomBaseInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
+            roomBaseInfo.SongChorusInfo = new ServiceApi.Room.Session.SongChorusInfo
+            {
+                LeaderId = info.Player?.Id ?? 0,
+                AccompanimentId = info.ToPlayer?.Id ?? 0,
+                IsBoss = info.IsBoss,
+            };
+            long myId = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id;
+            roomBaseInfo.SongChorusInfo.CurrentUserType = roomBaseInfo.IdentityInChorus(myId);
         }
     }
 }
