@@ -12,7 +12,7 @@ namespace FentaVan.RoomModule.Live
 {
     /// <summary>
     /// Finds the lead and accompanying chorus singers among the seats, and looks again whenever a
-    /// seat move is broadcast; opens the room's song ordering page.
+    /// seat move is broadcast.
     /// </summary>
     public class SongChorusPatternViewModel : PatternBaseViewModel, IHandle<Pb.BroadcastChairMove>
     {
@@ -45,12 +45,6 @@ namespace FentaVan.RoomModule.Live
         public SongChorusPatternViewModel()
         {
             RefreshChairBean();
-        }
-
-        // The room's song ordering page (the chorus layout's "点歌" button).
-        public void OpenSongView()
-        {
-            ZalneRel.WindowManager.WindowManager.Show<FentaVan.Chorus.Song.SongViewModel>(1);
         }
 
         public void Handle(Pb.BroadcastChairMove message)
