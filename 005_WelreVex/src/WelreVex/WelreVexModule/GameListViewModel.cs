@@ -465,8 +465,7 @@ namespace WelreVex.WelreVexModule
                     CustomToast.MzToastViewModel.Show(error.ErrorMsg, 3000);
                 }
             }
-
-            if (data.GameType == GMGameType.GameYayaJoy)
+            else if (data.GameType == GMGameType.GameYayaJoy)
             {
                 NetworkError error = await SC.Get<IGameServer>().SetRoomGame(data.Game_id);
                 if (error != null)
