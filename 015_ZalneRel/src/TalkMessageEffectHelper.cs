@@ -26,7 +26,7 @@ namespace ZalneRel
         private static ServiceApi.Room.RoomChatBubbleInfo GetChatBubble(AsyncObservableCollection<ServiceApi.Effect.Effect> effects)
         {
             ServiceApi.Room.RoomChatBubbleInfo roomChatBubbleInfo = null;
-            EffectConfig effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effects, EffectType.EtChatFrame);
+            EffectConfig effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effects, EffectType.RoomChatBubble);
             if (effectConfig != null)
             {
                 roomChatBubbleInfo = new ServiceApi.Room.RoomChatBubbleInfo { IsShowBackgroundImage = true };

@@ -376,8 +376,8 @@ namespace TorviVan.Nobility
                 Headimage = PathData.getHeadImgUrl(Master.Icon);
                 // Both special gain types count as an experience card. A null NobilityInfo
                 // compares unequal to both, so it gives false here.
-                IsExperienceCard = Master.NobilityInfo?.GainType == PlayerNobilityGainType.Special ||
-                                   Master.NobilityInfo?.GainType == PlayerNobilityGainType.SpecialUpLvExp;
+                IsExperienceCard = Master.NobilityInfo?.GainType == PlayerNobilityGainType.PngtExperienceCardAdmin ||
+                                   Master.NobilityInfo?.GainType == PlayerNobilityGainType.PngtExperienceCardActivity;
                 // The renewal prices are shown only to members whose last opening was a renewal
                 // and who do not hold an experience card. A missing NobilityInfo always counts as
                 // a first opening.

@@ -636,14 +636,14 @@ namespace TorviVan.Nobility
 
                 if (nobility != null)
                 {
-                    // A rank is renewable only while it is still held (PnotRemain). Ranks gained
+                    // A rank is renewable only while it is still held (NobilityOpenTypeRenew). Ranks gained
                     // through a time-limited trial or a time-limited charge are always opened
                     // anew.
-                    if (nobility.PlayerNobilityOpenType == PlayerNobilityOpenType.PnotBuy)
+                    if (nobility.PlayerNobilityOpenType == PlayerNobilityOpenType.NobilityOpenTypeFirstOpen)
                     {
                         IsRenew = false;
                     }
-                    else if (nobility.PlayerNobilityOpenType == PlayerNobilityOpenType.PnotRemain)
+                    else if (nobility.PlayerNobilityOpenType == PlayerNobilityOpenType.NobilityOpenTypeRenew)
                     {
                         IsRenew = true;
                     }

@@ -128,7 +128,7 @@ namespace TorviVan.Nobility
         {
             // Without a target rank config this falls back to the user's current rank id.
             var nId = _nobilityConf != null ? _nobilityConf.NobilityId : master.NobilityInfo.NobilityId;
-            SC.Get<INobilityModuleService>().ShowOpenNobilityWin(nId, false, 0, 0, "", BuyNobilitySource.Source_Unknown);
+            SC.Get<INobilityModuleService>().ShowOpenNobilityWin(nId, false, 0, 0, "", BuyNobilitySource.BnsNone);
             // The prompt closes right after the purchase window is requested.
             onBtnClose();
         }

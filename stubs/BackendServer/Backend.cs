@@ -602,7 +602,7 @@ namespace BackendServer
                 var info = new PushIMVoiceCallInfo
                 {
                     DialImVoiceCallId = call.Id, TargetPlayer = new SimplePlayer { Id = other, Name = "player" + other }, VoiceInfo = new VoiceSdkToken(),
-                    DeviceType = DeviceType.PcMz, State = call.State, CallerId = call.Caller, PushTimestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                    DeviceType = DeviceType.DtWindowsPc, State = call.State, CallerId = call.Caller, PushTimestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
                 };
                 if (!mPushes.TryGetValue(to, out var pushes))
                 {

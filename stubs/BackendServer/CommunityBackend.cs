@@ -54,7 +54,7 @@ namespace BackendServer
         private GetBradeTixCtrlBtnRes TagTrends(CommunityTagDetailReq req)
         {
             var list = new CommunityTrendDataList { List = { TrendsAfter(req.Index).Where(t => t.Tags.Any(tag => tag.Id == req.TagId)) } };
-            return new GetBradeTixCtrlBtnRes { DataType = BradeTixDataType.EmPhdtTrends, DataByte = list.ToByteString(), MaxIndex = mTrends.Count };
+            return new GetBradeTixCtrlBtnRes { DataType = BradeTixDataType.HdtDateTypeCommunityTrend, DataByte = list.ToByteString(), MaxIndex = mTrends.Count };
         }
 
         private CommunityTrendsListRes PlayerTrends(CommunityTrendsListReq req)
@@ -181,7 +181,7 @@ namespace BackendServer
             {
                 throw new RefusedException(RET_NOT_FOUND, "no order " + req.OrderId);
             }
-            if (req.OptType == Pb.NewTogetherPlayOrderOptType.NewTogetherOrderOptCancel)
+            if (req.OptType == Pb.NewTogetherPlayOrderOptType.PtootNotQueue)
             {
                 mMatches.Remove(uid);
             }

@@ -86,9 +86,9 @@ namespace MizPC.Tests
 
             // BossMatch places the order with the chosen player (NewTogetherPlayOrderHelper.PayOrder's request: its state
             // machine holds a WPF-typed event, which Mono can't load); BossRank's cancel ends it.
-            var order = new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.CreateOrder, OrderId = match.Response.OrderId, TargetId = 20002, TaskTypeId = 3 };
+            var order = new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.PtootPay, OrderId = match.Response.OrderId, TargetId = 20002, TaskTypeId = 3 };
             Assert.True((await new NewTogetherPlayOrderOpt(order).Execute<NewTogetherPlayOrderOptRes>(true)).IsSuccess);
-            var cancel = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.NewTogetherOrderOptCancel, OrderId = match.Response.OrderId }).Execute<NewTogetherPlayOrderOptRes>(true);
+            var cancel = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.PtootNotQueue, OrderId = match.Response.OrderId }).Execute<NewTogetherPlayOrderOptRes>(true);
             Assert.True(cancel.IsSuccess);
             Assert.Null((await accepting()).MatchInfo);
         }

@@ -180,7 +180,7 @@ namespace MizPC.Tests
             await _client.LogIn();
 
             // HomePageViewModel.Init's query for the player whose page opens.
-            var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RST_PERSONAL);
+            var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RstSelfHome);
 
             Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
         }

@@ -112,7 +112,6 @@ namespace UpgradePb {
     ///请求手动升级
     /// </summary>
     [pbr::OriginalName("RT_Request_Manual_Update")] RtRequestManualUpdate = 21,
-    [pbr::OriginalName("Success")] Success = 22,
   }
 
   /// <summary>

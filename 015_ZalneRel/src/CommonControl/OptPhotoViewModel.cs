@@ -137,7 +137,7 @@ namespace ZalneRel.CommonControl
                     .getProfileManager()
                     .DeletePlayerPhoto(PhotoInfo.PhotoId,
                         PhotoInfo.OriginUrl,
-                        UploadType.Photo);
+                        UploadType.HeadAlbumImg);
             if (deleteUserPhoto)
             {
                 PhotoDeletedEvent?.Invoke(this, new PhotoDeletedEventArgs(PhotoInfo));

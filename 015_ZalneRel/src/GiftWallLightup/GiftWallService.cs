@@ -145,7 +145,7 @@ namespace ZalneRel.GiftWallLightup
             var res = await new PlayerInfoList(new PlayerInfoListReq
             {
                 Ids = { id },
-                Type = RequestSourceType.Host,
+                Type = RequestSourceType.RstGiftWall,
                 Desc = DescHelper.InitDescJson("MivaniaPC", nameof(GiftWallService), nameof(OpenGiftWallBoardAsync), "", "")
             }).Execute<PlayerInfoListRes>(true);
 

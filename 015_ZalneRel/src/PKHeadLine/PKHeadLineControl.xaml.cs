@@ -99,7 +99,7 @@ namespace ZalneRel.PKHeadLine
     private void PKHeadLineControl_Loaded(object sender, RoutedEventArgs e)
     {
       EventBus.Subscribe(this);
-      EventBus.Publish(new HomePageEvent.SubscribeChannel(ChannelPrefix.PkheadlineCurrInfo));
+      EventBus.Publish(new HomePageEvent.SubscribeChannel(ChannelPrefix.CpHeadlinePkInfo));
       // The bus subscription only delivers later updates, so any info that arrived earlier must be
       // applied here.
       if (PKHeadLineInfo.IsShowPkHeadLine)//已经有信息的，直接刷新头条为顺位显示
@@ -111,7 +111,7 @@ namespace ZalneRel.PKHeadLine
       EventBus.UnSubscribe(this);
       // Loaded and Unloaded can fire more than once, so the subscribe and unsubscribe here must
       // stay paired.
-      EventBus.Publish(new HomePageEvent.UnSubscribeChannel(ChannelPrefix.PkheadlineCurrInfo));
+      EventBus.Publish(new HomePageEvent.UnSubscribeChannel(ChannelPrefix.CpHeadlinePkInfo));
     }
     #endregion
 
@@ -373,7 +373,7 @@ namespace ZalneRel.PKHeadLine
 
     private void ProcessWinTalk(PKHeadLineInfo message)
     {
-      if (LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PkheadlineSwitchBroadcast].Value == false)//头条pk排名通知开关
+      if (LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.HeadlinePkNoticeOnOff].Value == false)//头条pk排名通知开关
         return;
       string winContent = message.WinContent;
       // Both placeholders must be present. The text is split into the pieces around them.

@@ -119,7 +119,7 @@ namespace ZalneRel.PKHeadLine
                 var tmp_list = new List<HeadlineCouponBean>();
                 foreach (var cfg in ts.Response.CfgList)
                 {
-                    if (cfg.DiscountType == CouponDiscountType.Headline
+                    if (cfg.DiscountType == CouponDiscountType.CdtDiyong
                         && cfg.JumpType == CouponJumpType.CjtHeadline
                         && cfg.Status == CouponStatus.CsNormal)
                     {

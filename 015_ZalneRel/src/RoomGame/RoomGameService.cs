@@ -175,9 +175,9 @@ namespace ZalneRel.RoomGame
 				case RoomGameId.RoomGameTimeBomb:
 					gameName = "定时炸弹";
 					break;
-				case RoomGameId.CheckRoom:
+				case RoomGameId.RoomGameOpenRoom:
 					gameName = "开门查房";
-					// Only this game reads behavior, so behavior must not be null for CheckRoom.
+					// Only this game reads behavior, so behavior must not be null for RoomGameOpenRoom.
 					buttonType = behavior.OpenDoor.ToString();
 					break;
 				case RoomGameId.RoomGameTrueWords:

@@ -242,7 +242,7 @@ namespace ZalneRel.SingleLiveV3
                 Greeting = Model.Greet,
                 AutoGameBf = Model.GameAutoBf,
                 IsSingleLiveOcSet = this.IsSingleLiveOcSet,
-                ChangeType = Pb.ChangeRoomSetType.SingleLiveSet
+                ChangeType = Pb.ChangeRoomSetType.CrstRoomInfo
             }).Execute<Pb.ChangeRoomImageRes>(true);
             if (!ccres.IsSuccess)
             {
@@ -318,7 +318,7 @@ namespace ZalneRel.SingleLiveV3
             {
                 PwdEnable = isOn,
                 IsSingleLiveOcSet = this.IsSingleLiveOcSet,
-                ChangeType = Pb.ChangeRoomSetType.SingleLiveSet
+                ChangeType = Pb.ChangeRoomSetType.CrstRoomInfo
             }).Execute<Pb.ChangeRoomImageRes>(true);
             if (!ccres.IsSuccess)
             {
@@ -338,7 +338,7 @@ namespace ZalneRel.SingleLiveV3
             {
                 AutoGameBf = isOn,
                 IsSingleLiveOcSet = this.IsSingleLiveOcSet,
-                ChangeType = Pb.ChangeRoomSetType.SingleLiveSet
+                ChangeType = Pb.ChangeRoomSetType.CrstRoomInfo
             }).Execute<Pb.ChangeRoomImageRes>(true);
             if (!ccres.IsSuccess)
             {

@@ -170,7 +170,7 @@ namespace ZalneRel.WebBinder
 
         public async System.Threading.Tasks.Task<string> subscribeUser(long uid, FriendOperSource source)
         {
-            return await modifyFriendShip(uid, OperType.Add, source);
+            return await modifyFriendShip(uid, OperType.Follow, source);
         }
 
         public async System.Threading.Tasks.Task<string> modifyFriendShip(long uid, OperType type, FriendOperSource source)
@@ -191,7 +191,7 @@ namespace ZalneRel.WebBinder
 
         public async System.Threading.Tasks.Task<string> unsubscribeUser(long uid, FriendOperSource source)
         {
-            return await modifyFriendShip(uid, OperType.Remove, source);
+            return await modifyFriendShip(uid, OperType.Unfollow, source);
         }
 
         public string openIMMessageWindow(long uid, string message)
@@ -374,7 +374,7 @@ namespace ZalneRel.WebBinder
         public string getYYGameInfo()
         {
             var roomInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            bool isMaster = roomInfo.AdminType == RoomAdminType.RoomManager || roomInfo.AdminType == RoomAdminType.RatOwner || roomInfo.AdminType == RoomAdminType.HighCreator;
+            bool isMaster = roomInfo.AdminType == RoomAdminType.RatAdmin || roomInfo.AdminType == RoomAdminType.RatOwner || roomInfo.AdminType == RoomAdminType.HighCreator;
             var result = LibCoreUtils.Utils.JsonUtils.Encode(new YYGameInfo()
             {
                 isMaster = isMaster

@@ -130,9 +130,6 @@ namespace BarrageGamePb {
     /// 游戏结束匹配
     /// </summary>
     [pbr::OriginalName("GMS_GAME_END_MATCH")] GmsGameEndMatch = 5,
-    [pbr::OriginalName("BgTalk")] BgTalk = 6,
-    [pbr::OriginalName("ClMatchpopToQueue")] ClMatchpopToQueue = 7,
-    [pbr::OriginalName("Match")] Match = 8,
   }
 
   /// <summary>
@@ -210,7 +207,6 @@ namespace BarrageGamePb {
     [pbr::OriginalName("GameStatus_Start")] Start = 1,
     [pbr::OriginalName("GameStatus_End")] End = 2,
     [pbr::OriginalName("GameStatus_Abort")] Abort = 3,
-    [pbr::OriginalName("Playing")] Playing = 4,
   }
 
   /// <summary>

@@ -300,10 +300,6 @@ namespace MinoZa {
     /// over this type need a default branch.
     /// </summary>
     [pbr::OriginalName("VoiceCardV2")] VoiceCardV2 = 78,
-    [pbr::OriginalName("UploadRoomMessage")] UploadRoomMessage = 80,
-    [pbr::OriginalName("UploadTypeFamilyicon")] UploadTypeFamilyicon = 81,
-    [pbr::OriginalName("UploadTypeSongList")] UploadTypeSongList = 82,
-    [pbr::OriginalName("UtPhotoPublic")] UtPhotoPublic = 83,
   }
 
   #endregion

@@ -287,7 +287,6 @@ namespace Pb {
     /// 点唱二合一版本 操作类型
     /// </summary>
     [pbr::OriginalName("NOST_ORDER_AND_INVITE")] NostOrderAndInvite = 6,
-    [pbr::OriginalName("Invite")] Invite = 7,
   }
 
   /// <summary>

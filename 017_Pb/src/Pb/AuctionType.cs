@@ -27,8 +27,6 @@ public enum AuctionType {
   /// </summary>
   [pbr::OriginalName("AT_GIFT")] AtGift = 2,
   [pbr::OriginalName("AuctionTypeRandom")] AuctionTypeRandom = 4,
-  [pbr::OriginalName("Invalid")] Invalid = 5,
-  [pbr::OriginalName("Private")] Private = 6,
 }
 
 #endregion

@@ -62,11 +62,7 @@ public enum AuthType {
   /// 11, 抖音
   /// </summary>
   [pbr::OriginalName("AuthTypeDouYin")] DouYin = 11,
-  [pbr::OriginalName("Anchor")] Anchor = 12,
-  [pbr::OriginalName("AuthSingerAnchor")] AuthSingerAnchor = 14,
   [pbr::OriginalName("AuthYamiAnchor")] AuthYamiAnchor = 15,
-  [pbr::OriginalName("AuthtypeVip")] AuthtypeVip = 16,
-  [pbr::OriginalName("Select")] Select = 17,
 }
 
 /// <summary>
@@ -89,7 +85,6 @@ public enum AuthLevelType {
   /// 3 中级
   /// </summary>
   [pbr::OriginalName("ALT_MiddleLevel")] AltMiddleLevel = 3,
-  [pbr::OriginalName("AuthLevelTypeVip2")] AuthLevelTypeVip2 = 4,
 }
 
 /// <summary>

@@ -17,8 +17,6 @@ public enum BiddingType {
   [pbr::OriginalName("BT_DEFAULT")] BtDefault = 0,
   [pbr::OriginalName("BT_ARTIFICIAL")] BtArtificial = 1,
   [pbr::OriginalName("BT_SYSTEM")] BtSystem = 2,
-  [pbr::OriginalName("BiddingTypeAuctionBottom")] BiddingTypeAuctionBottom = 3,
-  [pbr::OriginalName("Customcompete")] Customcompete = 4,
 }
 
 #endregion

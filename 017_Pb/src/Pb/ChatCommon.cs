@@ -41,7 +41,6 @@ namespace Pb {
         ///有址新人引导期
         /// </summary>
         [pbr::OriginalName("CTOMT_FROM_YouZhi")] CtomtFromYouZhi = 6,
-        [pbr::OriginalName("CtoTingResult")] CtoTingResult = 9,
         [pbr::OriginalName("NewAll")] NewAll = 10,
         [pbr::OriginalName("NewCouple")] NewCouple = 11,
         [pbr::OriginalName("NewDatingRob")] NewDatingRob = 12,
@@ -81,8 +80,6 @@ namespace Pb {
         ///有址新人
         /// </summary>
         [pbr::OriginalName("CTOTT_YouZhi")] CtottYouZhi = 2,
-        [pbr::OriginalName("CtoLuxury")] CtoLuxury = 4,
-        [pbr::OriginalName("CtoTingResult")] CtoTingResult = 5,
     }
 
     /// <summary>

@@ -213,8 +213,6 @@ namespace Pb {
     /// <summary>天数</summary>
     /// </summary>
     [pbr::OriginalName("XKORT_DAY")] XkortDay = 86400,
-    [pbr::OriginalName("Forever")] Forever = 86401,
-    [pbr::OriginalName("KickOutRoomByNoLimit")] KickOutRoomByNoLimit = 86405,
   }
 
   /// <summary>

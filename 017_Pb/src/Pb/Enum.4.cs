@@ -180,7 +180,6 @@ namespace Pb {
     ///三分钟速配桌游
     /// </summary>
     [pbr::OriginalName("ROOM_GAME_THREE_MINUTE_INTERACT")] RoomGameThreeMinuteInteract = 5,
-    [pbr::OriginalName("CheckRoom")] CheckRoom = 6,
     [pbr::OriginalName("Finger")] Finger = 8,
     [pbr::OriginalName("Fisher")] Fisher = 9,
     [pbr::OriginalName("Goodcq")] Goodcq = 11,

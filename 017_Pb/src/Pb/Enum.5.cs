@@ -42,8 +42,6 @@ namespace Pb {
     [pbr::OriginalName("OSP_CHORUS")] OspChorus = 1,
     [pbr::OriginalName("OSP_GRAB_SING")] OspGrabSing = 2,
     [pbr::OriginalName("OSP_RELAY_SINGING")] OspRelaySinging = 3,
-    [pbr::OriginalName("FriendsSing")] FriendsSing = 4,
-    [pbr::OriginalName("Normal")] Normal = 5,
   }
 
   /// <summary>
@@ -93,10 +91,6 @@ namespace Pb {
     [pbr::OriginalName("RCOT_CHORUSING_EXIT")] RcotChorusingExit = 8,
     [pbr::OriginalName("RCOT_CHORUS_JOIN")] RcotChorusJoin = 9,
     [pbr::OriginalName("CancelAndBan")] CancelAndBan = 11,
-    [pbr::OriginalName("CancelOthersInvited")] CancelOthersInvited = 12,
-    [pbr::OriginalName("ChorusingOp")] ChorusingOp = 13,
-    [pbr::OriginalName("JOIN_NOW")] JOIN_NOW = 14,
-    [pbr::OriginalName("OutChorusing")] OutChorusing = 15,
     [pbr::OriginalName("SocketByTimeout")] SocketByTimeout = 16,
   }
 

@@ -228,7 +228,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CT_FANS")] CtFans = 4,
     [pbr::OriginalName("CT_BAN")] CtBan = 5,
-    [pbr::OriginalName("Locked")] Locked = 7,
   }
 
   /// <summary>
@@ -284,15 +283,6 @@ namespace Pb {
     ///抵用卡
     /// </summary>
     [pbr::OriginalName("CDT_DIYONG")] CdtDiyong = 4,
-    [pbr::OriginalName("BROADCAST_HEADLINE")] BROADCAST_HEADLINE = 5,
-    [pbr::OriginalName("Cash")] Cash = 6,
-    [pbr::OriginalName("CouponDiscountTypeForMoney")] CouponDiscountTypeForMoney = 7,
-    [pbr::OriginalName("CouponDiscountTypeGratis")] CouponDiscountTypeGratis = 8,
-    [pbr::OriginalName("FreeGift")] FreeGift = 10,
-    [pbr::OriginalName("Full")] Full = 11,
-    [pbr::OriginalName("Gold")] Gold = 12,
-    [pbr::OriginalName("Headline")] Headline = 13,
-    [pbr::OriginalName("Reduce")] Reduce = 14,
   }
 
   /// <summary>
@@ -308,8 +298,6 @@ namespace Pb {
     ///坚果
     /// </summary>
     [pbr::OriginalName("CDU_FENG")] CduFeng = 2,
-    [pbr::OriginalName("Cent")] Cent = 3,
-    [pbr::OriginalName("CouponDiscountUnitFireCoin")] CouponDiscountUnitFireCoin = 4,
   }
 
   /// <summary>
@@ -400,8 +388,6 @@ namespace Pb {
     ///每日匹配
     /// </summary>
     [pbr::OriginalName("CJT_DAILY_MATCH_CP")] CjtDailyMatchCp = 15,
-    [pbr::OriginalName("GiftPanel")] GiftPanel = 17,
-    [pbr::OriginalName("JumpTypePowerSquareTask")] JumpTypePowerSquareTask = 18,
   }
 
   public enum CouponLimitType {
@@ -658,7 +644,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("DCFS_SUCCESS_FORMED")] DcfsSuccessFormed = 2,
     [pbr::OriginalName("DailyCpformStatusStart")] DailyCpformStatusStart = 3,
-    [pbr::OriginalName("DcpDone")] DcpDone = 4,
     [pbr::OriginalName("DcpNotStart")] DcpNotStart = 5,
     [pbr::OriginalName("SELF_BREAK_OFF_CP")] SELF_BREAK_OFF_CP = 6,
   }
@@ -687,7 +672,6 @@ namespace Pb {
     ///无入口
     /// </summary>
     [pbr::OriginalName("DCPIS_NO_ENTRANCE")] DcpisNoEntrance = 4,
-    [pbr::OriginalName("Cpdoing")] Cpdoing = 5,
     [pbr::OriginalName("DailyCpinfostatusCountdown")] DailyCpinfostatusCountdown = 6,
     [pbr::OriginalName("DailyCpinfostatusNormal")] DailyCpinfostatusNormal = 7,
     [pbr::OriginalName("DailyCpinfostatusOver")] DailyCpinfostatusOver = 8,
@@ -746,7 +730,6 @@ namespace Pb {
     [pbr::OriginalName("DCPS_MATCH_CP")] DcpsMatchCp = 4,
     [pbr::OriginalName("CpInviteCp")] CpInviteCp = 5,
     [pbr::OriginalName("MIO")] MIO = 6,
-    [pbr::OriginalName("PcIm")] PcIm = 7,
     [pbr::OriginalName("YRCPMIO")] YRCPMIO = 8,
   }
 
@@ -774,7 +757,6 @@ namespace Pb {
     ///公屏互动 8 次
     /// </summary>
     [pbr::OriginalName("CHAT_DCPTT_Calling")] ChatDcpttCalling = 4,
-    [pbr::OriginalName("DcpttChat")] DcpttChat = 5,
     [pbr::OriginalName("ONLINE_TIME")] ONLINE_TIME = 6,
   }
 
@@ -846,17 +828,14 @@ namespace Pb {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
-    [pbr::OriginalName("Cto")] Cto = 132,
     [pbr::OriginalName("DeviceIntimateRoom")] DeviceIntimateRoom = 133,
     [pbr::OriginalName("DeviceTypeVroamAuto")] DeviceTypeVroamAuto = 134,
     [pbr::OriginalName("HAdr")] HAdr = 135,
     [pbr::OriginalName("MobileApp")] MobileApp = 137,
     [pbr::OriginalName("Online")] Online = 138,
-    [pbr::OriginalName("PcMz")] PcMz = 140,
     [pbr::OriginalName("PlatformApp")] PlatformApp = 141,
     [pbr::OriginalName("SDKThunderbolt")] SDKThunderbolt = 142,
     [pbr::OriginalName("Web")] Web = 143,
-    [pbr::OriginalName("WinMini")] WinMini = 144,
   }
 
   #endregion

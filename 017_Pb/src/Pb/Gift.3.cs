@@ -17,8 +17,6 @@ public enum GameOverPunishOptType {
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_START")] Start = 1,
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_CANCEL")] Cancel = 2,
   [pbr::OriginalName("GAME_OVER_PUNISH_OPT_TYPE_OVER")] Over = 3,
-  [pbr::OriginalName("PushPunish")] PushPunish = 4,
-  [pbr::OriginalName("TaskCancel")] TaskCancel = 5,
 }
 
 /// <summary>

@@ -26,7 +26,6 @@ namespace Pb {
     [pbr::OriginalName("MOBATS_DELETE")] MobatsDelete = 5,
     [pbr::OriginalName("MOBATS_LEADER")] MobatsLeader = 6,
     [pbr::OriginalName("MOBATS_PUBLISH")] MobatsPublish = 7,
-    [pbr::OriginalName("InTeam")] InTeam = 11,
     [pbr::OriginalName("MemberNumberChange")] MemberNumberChange = 13,
   }
 
@@ -271,9 +270,7 @@ namespace Pb {
     [pbr::OriginalName("NFT_MUSIC_WORK")] NftMusicWork = 14,
     [pbr::OriginalName("NFT_HOUR_RANK_EFFECT")] NftHourRankEffect = 15,
     [pbr::OriginalName("NFT_HOME_GAME")] NftHomeGame = 16,
-    [pbr::OriginalName("NEW_FOLLOW_TYPE_PLAYTOGETHER")] NEW_FOLLOW_TYPE_PLAYTOGETHER = 19,
     [pbr::OriginalName("NewFollowAdmin")] NewFollowAdmin = 20,
-    [pbr::OriginalName("No")] No = 21,
     [pbr::OriginalName("Oxygenbar")] Oxygenbar = 22,
   }
 
@@ -395,8 +392,6 @@ namespace Pb {
     [pbr::OriginalName("Blessing")] Blessing = 107,
     [pbr::OriginalName("Caramel")] Caramel = 110,
     [pbr::OriginalName("Carnival")] Carnival = 111,
-    [pbr::OriginalName("CarnivalParty")] CarnivalParty = 112,
-    [pbr::OriginalName("ChargingSeatMode")] ChargingSeatMode = 114,
     [pbr::OriginalName("Chat")] Chat = 115,
     [pbr::OriginalName("Chatroom")] Chatroom = 116,
     [pbr::OriginalName("ChatroomVoice")] ChatroomVoice = 117,
@@ -414,7 +409,6 @@ namespace Pb {
     [pbr::OriginalName("Cupid")] Cupid = 133,
     [pbr::OriginalName("Cycle")] Cycle = 134,
     [pbr::OriginalName("CycleRecreation")] CycleRecreation = 135,
-    [pbr::OriginalName("DaRenDouSingle2")] DaRenDouSingle2 = 136,
     [pbr::OriginalName("DamanSwitch")] DamanSwitch = 137,
     [pbr::OriginalName("DateMode")] DateMode = 138,
     [pbr::OriginalName("DatingRoom")] DatingRoom = 139,
@@ -456,7 +450,6 @@ namespace Pb {
     [pbr::OriginalName("KtvWedding")] KtvWedding = 180,
     [pbr::OriginalName("LessM1")] LessM1 = 181,
     [pbr::OriginalName("LittleCirclePattern")] LittleCirclePattern = 182,
-    [pbr::OriginalName("LivingHall")] LivingHall = 183,
     [pbr::OriginalName("LoveParty")] LoveParty = 184,
     [pbr::OriginalName("LoveRoom")] LoveRoom = 185,
     [pbr::OriginalName("MIC_1")] MIC_1 = 186,
@@ -505,8 +498,6 @@ namespace Pb {
     [pbr::OriginalName("NrpPolestar")] NrpPolestar = 241,
     [pbr::OriginalName("NrpProject")] NrpProject = 242,
     [pbr::OriginalName("NrpTuhaoLand")] NrpTuhaoLand = 243,
-    [pbr::OriginalName("OneChairVSN2")] OneChairVSN2 = 244,
-    [pbr::OriginalName("OneChairVSN3")] OneChairVSN3 = 245,
     [pbr::OriginalName("OnlyAdmin")] OnlyAdmin = 246,
     [pbr::OriginalName("POP_STAR_CHART")] POP_STAR_CHART = 248,
     [pbr::OriginalName("Pattern92")] Pattern92 = 249,
@@ -515,7 +506,6 @@ namespace Pb {
     [pbr::OriginalName("PatternOfDating")] PatternOfDating = 252,
     [pbr::OriginalName("PatternOfFreedom")] PatternOfFreedom = 253,
     [pbr::OriginalName("PeacockRing")] PeacockRing = 255,
-    [pbr::OriginalName("PerformLive")] PerformLive = 256,
     [pbr::OriginalName("Phone")] Phone = 259,
     [pbr::OriginalName("PhoneRoomPattern")] PhoneRoomPattern = 260,
     [pbr::OriginalName("PirScene")] PirScene = 261,
@@ -544,8 +534,6 @@ namespace Pb {
     [pbr::OriginalName("RpBroadcast")] RpBroadcast = 285,
     [pbr::OriginalName("RpMatchPkSupported")] RpMatchPkSupported = 286,
     [pbr::OriginalName("RpPkSkillSupported")] RpPkSkillSupported = 287,
-    [pbr::OriginalName("Single")] Single = 289,
-    [pbr::OriginalName("Single2")] Single2 = 290,
     [pbr::OriginalName("SingleStarRoom")] SingleStarRoom = 293,
     [pbr::OriginalName("SingleVideoPattern")] SingleVideoPattern = 294,
     [pbr::OriginalName("Stadium")] Stadium = 295,
@@ -646,7 +634,6 @@ namespace Pb {
     [pbr::OriginalName("TPMCT_Zero")] TpmctZero = 0,
     [pbr::OriginalName("TPMCT_Introduce")] TpmctIntroduce = 1,
     [pbr::OriginalName("TPMCT_Label")] TpmctLabel = 2,
-    [pbr::OriginalName("TypeSkill")] TypeSkill = 4,
   }
 
   /// <summary>
@@ -684,11 +671,6 @@ namespace Pb {
     [pbr::OriginalName("PTOOT_NotWait")] PtootNotWait = 8,
     [pbr::OriginalName("PTOOT_ReQueue")] PtootReQueue = 9,
     [pbr::OriginalName("Agree")] Agree = 10,
-    [pbr::OriginalName("CreateOrder")] CreateOrder = 11,
-    [pbr::OriginalName("FirstPay")] FirstPay = 12,
-    [pbr::OriginalName("NTP_OPT_TYPE_SEND")] NTP_OPT_TYPE_SEND = 13,
-    [pbr::OriginalName("NewTogetherOrderOptCancel")] NewTogetherOrderOptCancel = 14,
-    [pbr::OriginalName("NewTogetherPlayOrderOptCreate")] NewTogetherPlayOrderOptCreate = 15,
     [pbr::OriginalName("NewTogetherPlayOrderOptHangUp")] NewTogetherPlayOrderOptHangUp = 16,
     [pbr::OriginalName("Refused")] Refused = 17,
   }

@@ -327,10 +327,6 @@ namespace Pb {
     /// 强制登出
     /// </summary>
     [pbr::OriginalName("NT_FORCE_LOGOUT")] NtForceLogout = 3,
-    [pbr::OriginalName("First")] First = 4,
-    [pbr::OriginalName("InformationPerfect")] InformationPerfect = 5,
-    [pbr::OriginalName("Push")] Push = 6,
-    [pbr::OriginalName("Remind")] Remind = 7,
   }
 
   #endregion

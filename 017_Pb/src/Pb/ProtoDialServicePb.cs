@@ -28,7 +28,6 @@ namespace Pb {
     [pbr::OriginalName("DIVCHUT_IGNORE")] DivchutIgnore = 2,
     [pbr::OriginalName("DIVCHUT_REFUSE")] DivchutRefuse = 3,
     [pbr::OriginalName("DIVCHUT_HANG_UP")] DivchutHangUp = 4,
-    [pbr::OriginalName("DialImVcHangupTypeCancelIgnore")] DialImVcHangupTypeCancelIgnore = 5,
   }
 
   /// <summary>

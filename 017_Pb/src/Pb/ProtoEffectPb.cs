@@ -80,9 +80,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("TailPeakTitleFriend")] TailPeakTitleFriend = 6,
     [pbr::OriginalName("TailAvatar")] TailAvatar = 7,
-    [pbr::OriginalName("EffectSubTypePeakStar")] EffectSubTypePeakStar = 8,
-    [pbr::OriginalName("EffectSubTypePeakKnight")] EffectSubTypePeakKnight = 9,
-    [pbr::OriginalName("TypeHushuo")] TypeHushuo = 10,
   }
 
   /// <summary>
@@ -301,16 +298,13 @@ namespace Pb {
     [pbr::OriginalName("EffectTypeDriverFans")] EffectTypeDriverFans = 46,
     [pbr::OriginalName("EffectTypeAreaBorder")] AreaBorder = 47,
     [pbr::OriginalName("ChatChannel")] ChatChannel = 49,
-    [pbr::OriginalName("EffectShowNickname")] EffectShowNickname = 51,
     [pbr::OriginalName("EffectWealthnessMask")] EffectWealthnessMask = 52,
-    [pbr::OriginalName("EtChatFrame")] EtChatFrame = 53,
     [pbr::OriginalName("EtMagicBagEffect")] EtMagicBagEffect = 54,
     [pbr::OriginalName("Fireworks")] Fireworks = 55,
     [pbr::OriginalName("KDynamicEntrance")] KDynamicEntrance = 56,
     [pbr::OriginalName("MiniMediaSelfBg")] MiniMediaSelfBg = 57,
     [pbr::OriginalName("NobleMedal")] NobleMedal = 59,
     [pbr::OriginalName("Seat")] Seat = 62,
-    [pbr::OriginalName("Seatwave")] Seatwave = 63,
     [pbr::OriginalName("Svga")] Svga = 64,
     [pbr::OriginalName("Tailightroom")] Tailightroom = 65,
     [pbr::OriginalName("TrailingLight")] TrailingLight = 66,
@@ -320,7 +314,6 @@ namespace Pb {
   public enum EffectUseSource {
     [pbr::OriginalName("SOURCE_ZERO")] SourceZero = 0,
     [pbr::OriginalName("SOURCE_CLOUDDISCO")] SourceClouddisco = 1,
-    [pbr::OriginalName("YellingResultUse")] YellingResultUse = 2,
   }
 
   /// <summary>
@@ -329,7 +322,6 @@ namespace Pb {
   public enum EffectUseType {
     [pbr::OriginalName("EUT_UNEQUIP")] EutUnequip = 0,
     [pbr::OriginalName("EUT_EQUIP")] EutEquip = 1,
-    [pbr::OriginalName("YellingResultUse")] YellingResultUse = 9,
   }
 
   /// <summary>

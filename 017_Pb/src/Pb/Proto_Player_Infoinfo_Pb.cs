@@ -555,8 +555,6 @@ namespace Pb {
     [pbr::OriginalName("PNGT_EXPERIENCE_CARD_ACTIVITY")] PngtExperienceCardActivity = 3,
     [pbr::OriginalName("PngLimiteTimeCharge")] PngLimiteTimeCharge = 4,
     [pbr::OriginalName("PngLimiteTimeTrial")] PngLimiteTimeTrial = 5,
-    [pbr::OriginalName("Special")] Special = 6,
-    [pbr::OriginalName("SpecialUpLvExp")] SpecialUpLvExp = 7,
   }
 
   /// <summary>
@@ -571,8 +569,6 @@ namespace Pb {
     [pbr::OriginalName("NobilityOpenType_RENEW")] NobilityOpenTypeRenew = 2,
     [pbr::OriginalName("NobilityOpenType_FIRST_NOOPT")] NobilityOpenTypeFirstNoopt = 3,
     [pbr::OriginalName("NobilityOpenType_EXPRIENCE_CARD")] NobilityOpenTypeExprienceCard = 4,
-    [pbr::OriginalName("PnotBuy")] PnotBuy = 6,
-    [pbr::OriginalName("PnotRemain")] PnotRemain = 7,
   }
 
   /// <summary>
@@ -840,7 +836,6 @@ namespace Pb {
     [pbr::OriginalName("RoomPublishEffectSwitch")] RoomPublishEffectSwitch = 38,
     [pbr::OriginalName("DayGiftConsumerLimit")] DayGiftConsumerLimit = 39,
     [pbr::OriginalName("DayGiftConsumerNotice")] DayGiftConsumerNotice = 40,
-    [pbr::OriginalName("FlowerDataNorecord")] FlowerDataNorecord = 42,
     [pbr::OriginalName("HideGiftDiscount")] HideGiftDiscount = 44,
     [pbr::OriginalName("HideMakeFriendDiscount")] HideMakeFriendDiscount = 45,
     [pbr::OriginalName("IncognitoPurpleCover")] IncognitoPurpleCover = 46,

@@ -363,9 +363,6 @@ namespace Pb {
     /// 找会员
     /// </summary>
     [pbr::OriginalName("CTT_GET_USER")] CttGetUser = 4,
-    [pbr::OriginalName("Search")] Search = 5,
-    [pbr::OriginalName("TaskQuery")] TaskQuery = 6,
-    [pbr::OriginalName("Update")] Update = 7,
   }
 
   /// <summary>
@@ -609,9 +606,7 @@ namespace Pb {
     [pbr::OriginalName("CdisTaskBtnBgStatusComplete")] CdisTaskBtnBgStatusComplete = 5,
     [pbr::OriginalName("CdisTaskBtnBgStatusJoined")] CdisTaskBtnBgStatusJoined = 6,
     [pbr::OriginalName("CdisTaskBtnBgStatusNone")] CdisTaskBtnBgStatusNone = 7,
-    [pbr::OriginalName("Not")] Not = 8,
     [pbr::OriginalName("Unlock")] Unlock = 9,
-    [pbr::OriginalName("Wear")] Wear = 10,
   }
 
   /// <summary>
@@ -714,7 +709,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CDS_Normal")] CdsNormal = 0,
     [pbr::OriginalName("CDS_Rock")] CdsRock = 1,
-    [pbr::OriginalName("Start")] Start = 2,
   }
 
   /// <summary>
@@ -845,10 +839,6 @@ namespace Pb {
     [pbr::OriginalName("CmnOper_None")] CmnOperNone = 0,
     [pbr::OriginalName("CmnOper_Add")] CmnOperAdd = 1,
     [pbr::OriginalName("CmnOper_Del")] CmnOperDel = 2,
-    [pbr::OriginalName("Off")] Off = 3,
-    [pbr::OriginalName("On")] On = 4,
-    [pbr::OriginalName("RankInvisible")] RankInvisible = 7,
-    [pbr::OriginalName("RankVisible")] RankVisible = 8,
   }
   #endregion
 

@@ -292,9 +292,6 @@ namespace Pb {
     [pbr::OriginalName("BDS_CHOICE")] BdsChoice = 3,
     /// <summary>结果</summary>
     [pbr::OriginalName("BDS_RESULT")] BdsResult = 4,
-    [pbr::OriginalName("BlindDateProceed")] BlindDateProceed = 6,
-    [pbr::OriginalName("BlindDateStart")] BlindDateStart = 7,
-    [pbr::OriginalName("BlindDateWait")] BlindDateWait = 8,
     [pbr::OriginalName("Vamp")] Vamp = 9,
   }
 
@@ -390,7 +387,6 @@ namespace Pb {
     [pbr::OriginalName("BreakRedEnvelopeEnd")] BreakRedEnvelopeEnd = 4,
     [pbr::OriginalName("BroadcastRedEnvelopeTypeStart")] BroadcastRedEnvelopeTypeStart = 5,
     [pbr::OriginalName("Expire")] Expire = 6,
-    [pbr::OriginalName("Issue")] Issue = 7,
     [pbr::OriginalName("PauseCountdown")] PauseCountdown = 8,
     [pbr::OriginalName("RedStatusTimeOut")] RedStatusTimeOut = 9,
   }
@@ -421,8 +417,6 @@ namespace Pb {
     [pbr::OriginalName("BTYPE_CONFIRM")] BtypeConfirm = 1,
     /// <summary>取消按钮</summary>
     [pbr::OriginalName("BTYPE_CANCEL")] BtypeCancel = 2,
-    [pbr::OriginalName("CertificationNoticeForExit")] CertificationNoticeForExit = 3,
-    [pbr::OriginalName("CertificationNoticeForGoToCertification")] CertificationNoticeForGoToCertification = 4,
   }
 
   /// <summary>支付类型</summary>
@@ -453,7 +447,6 @@ namespace Pb {
     [pbr::OriginalName("NobilityBubble")] NobilityBubble = 8,
     [pbr::OriginalName("Normal")] Normal = 9,
     [pbr::OriginalName("PcRooomMore")] PcRooomMore = 10,
-    [pbr::OriginalName("Source_Unknown")] Source_Unknown = 11,
   }
 
   /// <summary>购买贵族状态</summary>
@@ -685,7 +678,6 @@ namespace Pb {
     [pbr::OriginalName("CTOGCStatus_Pass")] CtogcstatusPass = 1,
     /// <summary>2-不合规 ／ 审核拒绝</summary>
     [pbr::OriginalName("CTOGCStatus_Refuse")] CtogcstatusRefuse = 2,
-    [pbr::OriginalName("CtogreetOn")] CtogreetOn = 3,
   }
 
   /// <summary>CTO打招呼 - 内容类型</summary>

@@ -55,7 +55,6 @@ namespace Pb {
     [pbr::OriginalName("TEAMOT_BROADCAST")] TeamotBroadcast = 3,
     [pbr::OriginalName("TEAMOT_MOBA_ROOM")] TeamotMobaRoom = 4,
     [pbr::OriginalName("Invite")] Invite = 6,
-    [pbr::OriginalName("InviteFriends")] InviteFriends = 7,
     [pbr::OriginalName("StartGame")] StartGame = 8,
   }
 
@@ -191,7 +190,6 @@ namespace Pb {
     /// <summary>TGRT_Gift_Times_Privilege     礼物次数累计权益</summary>
     [pbr::OriginalName("TGRT_Gift_Times_Privilege")] TgrtGiftTimesPrivilege = 5,
     [pbr::OriginalName("TimerGiftGarderixMoney")] TimerGiftGarderixMoney = 6,
-    [pbr::OriginalName("TimerGiftMaoDou")] TimerGiftMaoDou = 7,
     [pbr::OriginalName("TimerGiftMiCoin")] TimerGiftMiCoin = 8,
   }
 
@@ -334,8 +332,6 @@ namespace Pb {
     [pbr::OriginalName("TWAS_PLAY")] TwasPlay = 3,
     /// <summary>TWAS_OVER = 4; // 结束环节</summary>
     [pbr::OriginalName("TWAS_OVER")] TwasOver = 4,
-    [pbr::OriginalName("Answer")] Answer = 5,
-    [pbr::OriginalName("Start")] Start = 7,
   }
 
   public enum TrueWordsAdventureType {
@@ -432,9 +428,6 @@ namespace Pb {
     [pbr::OriginalName("TypeOf_Accompany_Center")] AccompanyCenter = 18,
     /// <summary>TypeOf_Props_Store  商城</summary>
     [pbr::OriginalName("TypeOf_Props_Store")] PropsStore = 19,
-    [pbr::OriginalName("Caifu")] Caifu = 20,
-    [pbr::OriginalName("Card")] Card = 21,
-    [pbr::OriginalName("LevelSpeedUp")] LevelSpeedUp = 25,
     [pbr::OriginalName("Promoter")] Promoter = 27,
   }
 
@@ -614,10 +607,7 @@ namespace Pb {
     /// <summary>VoiceCardV2        语音卡片v2
     /// 音频大卡片</summary>
     [pbr::OriginalName("VoiceCardV2")] VoiceCardV2 = 78,
-    [pbr::OriginalName("Photo")] Photo = 79,
-    [pbr::OriginalName("UploadMemoryCard")] UploadMemoryCard = 80,
     [pbr::OriginalName("UtPlayerZone")] UtPlayerZone = 81,
-    [pbr::OriginalName("UtVoiceRoom")] UtVoiceRoom = 84,
     [pbr::OriginalName("VideoRoomVoice")] VideoRoomVoice = 85,
   }
 
@@ -644,7 +634,6 @@ namespace Pb {
     [pbr::OriginalName("UBT_APP_TURN_BACK")] UbtAppTurnBack = 6,
     /// <summary>UBT_GME_VOICE_BACK = 7;        // GME语音后台</summary>
     [pbr::OriginalName("UBT_GME_VOICE_BACK")] UbtGmeVoiceBack = 7,
-    [pbr::OriginalName("Activate")] Activate = 8,
   }
 
   /// <summary>

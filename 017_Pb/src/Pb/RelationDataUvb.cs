@@ -278,19 +278,15 @@ namespace Pb {
     [pbr::OriginalName("AppTypeFriend")] AppTypeFriend = 16,
     [pbr::OriginalName("BY_JOIN_SOURCE")] BY_JOIN_SOURCE = 17,
     [pbr::OriginalName("GroupProfile")] GroupProfile = 18,
-    [pbr::OriginalName("Host")] Host = 19,
     [pbr::OriginalName("Load")] Load = 20,
-    [pbr::OriginalName("RST_PERSONAL")] RST_PERSONAL = 22,
     [pbr::OriginalName("RequestSourceFollowList")] RequestSourceFollowList = 23,
     [pbr::OriginalName("Roombox")] Roombox = 25,
     [pbr::OriginalName("RsHttp")] RsHttp = 26,
     [pbr::OriginalName("RstBase")] RstBase = 27,
     [pbr::OriginalName("RstHoverCard")] RstHoverCard = 28,
     [pbr::OriginalName("RstMatch")] RstMatch = 29,
-    [pbr::OriginalName("Smart")] Smart = 32,
     [pbr::OriginalName("SourceIdCard")] SourceIdCard = 33,
     [pbr::OriginalName("SourceRoomActivity")] SourceRoomActivity = 34,
-    [pbr::OriginalName("SrcInfo")] SrcInfo = 35,
   }
 
   public enum RewardType {
@@ -354,9 +350,7 @@ namespace Pb {
     /// 一起玩
     /// </summary>
     [pbr::OriginalName("RCAE_TOGETHER_PLAYER")] RcaeTogetherPlayer = 2,
-    [pbr::OriginalName("AUDIT_ENTRY_AUDITING")] AUDIT_ENTRY_AUDITING = 3,
     [pbr::OriginalName("RcaeCooperateIndex")] RcaeCooperateIndex = 4,
-    [pbr::OriginalName("RcaeOwnerCenter")] RcaeOwnerCenter = 5,
   }
 
   /// <summary>
@@ -371,7 +365,6 @@ namespace Pb {
     /// 一起玩
     /// </summary>
     [pbr::OriginalName("RCAS_TOGETHER_PLAYER")] RcasTogetherPlayer = 1,
-    [pbr::OriginalName("AUDIT_SOURCE_REAPPLY")] AUDIT_SOURCE_REAPPLY = 2,
     [pbr::OriginalName("RcasCacheCopy")] RcasCacheCopy = 3,
     [pbr::OriginalName("RcasCurrentUser")] RcasCurrentUser = 4,
   }
@@ -400,12 +393,7 @@ namespace Pb {
     [pbr::OriginalName("RCType_GAME")] RctypeGame = 3,
     [pbr::OriginalName("GULD")] GULD = 4,
     [pbr::OriginalName("LABEL")] LABEL = 5,
-    [pbr::OriginalName("Pension")] Pension = 6,
     [pbr::OriginalName("Recreation")] Recreation = 7,
-    [pbr::OriginalName("RoleCardTypeChat")] RoleCardTypeChat = 8,
-    [pbr::OriginalName("RoleCardTypeMusic")] RoleCardTypeMusic = 9,
-    [pbr::OriginalName("RoleCardTypeSport")] RoleCardTypeSport = 10,
-    [pbr::OriginalName("VOICE")] VOICE = 11,
   }
 
   /// <summary>
@@ -468,14 +456,11 @@ namespace Pb {
     [pbr::OriginalName("RatPrimaryAdmin")] RatPrimaryAdmin = 55,
     [pbr::OriginalName("RatSecondaryAdmin")] RatSecondaryAdmin = 56,
     [pbr::OriginalName("Roman")] Roman = 57,
-    [pbr::OriginalName("RoomAdminAdd")] RoomAdminAdd = 59,
     [pbr::OriginalName("RoomAdminChairman")] RoomAdminChairman = 60,
-    [pbr::OriginalName("RoomAdminRemove")] RoomAdminRemove = 61,
     [pbr::OriginalName("RoomAdminRobot")] RoomAdminRobot = 62,
     [pbr::OriginalName("RoomAdminTypeHost")] RoomAdminTypeHost = 66,
     [pbr::OriginalName("RoomAdminTypeSysOwner")] RoomAdminTypeSysOwner = 68,
     [pbr::OriginalName("RoomAdminTypeTeacher")] RoomAdminTypeTeacher = 69,
-    [pbr::OriginalName("RoomManager")] RoomManager = 70,
     [pbr::OriginalName("Secretary")] Secretary = 71,
     [pbr::OriginalName("SlaveOperate")] SlaveOperate = 72,
     [pbr::OriginalName("SuperKgAdmin")] SuperKgAdmin = 73,

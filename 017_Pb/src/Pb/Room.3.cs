@@ -40,8 +40,6 @@ namespace Pb {
         [pbr::OriginalName("CPRRT_NONE")] CprrtNone = 0,
         [pbr::OriginalName("CPRRT_EFFECT")] CprrtEffect = 1,
         [pbr::OriginalName("CPRRT_GIFT")] CprrtGift = 2,
-        [pbr::OriginalName("Equip")] Equip = 3,
-        [pbr::OriginalName("PartyShow")] PartyShow = 4,
     }
 
     /// <summary>
@@ -61,7 +59,6 @@ namespace Pb {
     public enum ChairStatus {
         [pbr::OriginalName("CS_OPEN")] CsOpen = 0,
         [pbr::OriginalName("CS_CLOSE")] CsClose = 1,
-        [pbr::OriginalName("ChairSeat")] ChairSeat = 4,
         [pbr::OriginalName("FormalMember")] FormalMember = 5,
         [pbr::OriginalName("Malfunction")] Malfunction = 7,
         [pbr::OriginalName("ReserveMember")] ReserveMember = 8,
@@ -92,7 +89,6 @@ namespace Pb {
         [pbr::OriginalName("CRST_SINLE_LIVE_ONE_CHAIR_BG_IMG")] CrstSinleLiveOneChairBgImg = 16,
         [pbr::OriginalName("CRST_SIT_CHAIR_ORDER_SONG")] CrstSitChairOrderSong = 17,
         [pbr::OriginalName("CRST_AUTO_INVITE_FAMILY_MEMBER")] CrstAutoInviteFamilyMember = 18,
-        [pbr::OriginalName("SingleLiveSet")] SingleLiveSet = 32,
     }
 
     /// <summary>
@@ -141,7 +137,6 @@ namespace Pb {
         [pbr::OriginalName("Is")] Is = 28,
         [pbr::OriginalName("IsfRoomCp")] IsfRoomCp = 29,
         [pbr::OriginalName("PPi")] PPi = 30,
-        [pbr::OriginalName("PkheadlineCurrInfo")] PkheadlineCurrInfo = 31,
         [pbr::OriginalName("PlayTogether")] PlayTogether = 32,
     }
 
@@ -154,10 +149,7 @@ namespace Pb {
         [pbr::OriginalName("CT_CLAN")] CtClan = 2,
         [pbr::OriginalName("CT_GLOBAL")] CtGlobal = 3,
         [pbr::OriginalName("CT_ALL_CHANNEL")] CtAllChannel = 4,
-        [pbr::OriginalName("ChannelFamily")] ChannelFamily = 5,
         [pbr::OriginalName("ChannelIm")] ChannelIm = 6,
-        [pbr::OriginalName("ChannelRumor")] ChannelRumor = 8,
-        [pbr::OriginalName("Family")] Family = 10,
         [pbr::OriginalName("Horn")] Horn = 11,
         [pbr::OriginalName("Radio")] Radio = 12,
     }

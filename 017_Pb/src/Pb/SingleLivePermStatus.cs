@@ -40,7 +40,6 @@ namespace Pb {
     /// 自动冻结
     /// </summary>
     [pbr::OriginalName("SL_AUTO_FREEZE")] SlAutoFreeze = 5,
-    [pbr::OriginalName("SlpsSpOn")] SlpsSpOn = 6,
   }
 
   #endregion

@@ -36,9 +36,7 @@ namespace Pb {
     /// 邀请超时
     /// </summary>
     [pbr::OriginalName("SL_PKIA_INVITE_TIMEOUT")] SlPkiaInviteTimeout = 4,
-    [pbr::OriginalName("Invite")] Invite = 5,
     [pbr::OriginalName("SingleLivePkInviteActionAccept")] SingleLivePkInviteActionAccept = 8,
-    [pbr::OriginalName("SingleLivePkInviteActionNew")] SingleLivePkInviteActionNew = 9,
   }
 
   #endregion

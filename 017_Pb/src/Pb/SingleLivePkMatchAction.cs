@@ -46,11 +46,8 @@ namespace Pb {
     [pbr::OriginalName("SL_PKMA_MATCH_CANCEL")] SlPkmaMatchCancel = 6,
     [pbr::OriginalName("ErrorCreate")] ErrorCreate = 7,
     [pbr::OriginalName("IndepenSendGift")] IndepenSendGift = 8,
-    [pbr::OriginalName("Matched")] Matched = 9,
-    [pbr::OriginalName("NoPlayers")] NoPlayers = 10,
     [pbr::OriginalName("SingleLivePkMatchPkFailed")] SingleLivePkMatchPkFailed = 11,
     [pbr::OriginalName("SingleLivePkMatchPkFinish")] SingleLivePkMatchPkFinish = 12,
-    [pbr::OriginalName("SingleLivePkMatchWillMatch")] SingleLivePkMatchWillMatch = 13,
   }
 
   #endregion

@@ -35,8 +35,6 @@ namespace Pb {
     [pbr::OriginalName("LiveTplDefault")] LiveTplDefault = 4,
     [pbr::OriginalName("Pk_Rank")] Pk_Rank = 5,
     [pbr::OriginalName("SingleLiveQuickTpl")] SingleLiveQuickTpl = 6,
-    [pbr::OriginalName("SingleLiveTplA")] SingleLiveTplA = 7,
-    [pbr::OriginalName("SingleLiveTplB")] SingleLiveTplB = 8,
     [pbr::OriginalName("SingleLiveTplTypeRedPacket")] SingleLiveTplTypeRedPacket = 9,
     [pbr::OriginalName("StltTplPattern")] StltTplPattern = 10,
     [pbr::OriginalName("Talent")] Talent = 11,

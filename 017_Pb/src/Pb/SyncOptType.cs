@@ -29,7 +29,6 @@ namespace Pb {
     /// reorder existing numbers.
     /// </summary>
     [pbr::OriginalName("SOPT_IMPRESENTPUSH_IGNORED")] SoptImpresentpushIgnored = 5,
-    [pbr::OriginalName("SyncPlayerOtPresentReject")] SyncPlayerOtPresentReject = 9,
   }
 
 }

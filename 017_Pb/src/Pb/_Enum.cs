@@ -70,8 +70,6 @@ namespace Pb {
     [pbr::OriginalName("ERO_WAY_MUSIC_WORK_ROOM_ENTER")] EroWayMusicWorkRoomEnter = 42,
     [pbr::OriginalName("ERO_WAY_HOUR_RANK_EFFECT_ENTER")] EroWayHourRankEffectEnter = 43,
     [pbr::OriginalName("ERO_WAY_HOME_GAME_ENTER")] EroWayHomeGameEnter = 44,
-    [pbr::OriginalName("MobaWayEnter")] MobaWayEnter = 46,
-    [pbr::OriginalName("MusicWorks")] MusicWorks = 47,
   }
 
   /// <summary>
@@ -86,7 +84,6 @@ namespace Pb {
     [pbr::OriginalName("EVRW_ROOM_GIFT_BROADCAST")] EvrwRoomGiftBroadcast = 5,
     [pbr::OriginalName("EnterFromPersonalCenter")] EnterFromPersonalCenter = 6,
     [pbr::OriginalName("EvrwMsg")] EvrwMsg = 8,
-    [pbr::OriginalName("KUnknown")] KUnknown = 10,
     [pbr::OriginalName("Other")] Other = 11,
     [pbr::OriginalName("ShareOrOther")] ShareOrOther = 12,
   }
@@ -216,9 +213,6 @@ namespace Pb {
     [pbr::OriginalName("FAS_APPLY_MAX")] FasApplyMax = 3,
     [pbr::OriginalName("FAS_JOIN_SUCC")] FasJoinSucc = 4,
     [pbr::OriginalName("FamilyNotMember")] FamilyNotMember = 5,
-    [pbr::OriginalName("FamilyStatusDisableToJoin")] FamilyStatusDisableToJoin = 6,
-    [pbr::OriginalName("FamilyStatusToJoin")] FamilyStatusToJoin = 9,
-    [pbr::OriginalName("FamilyStatusTodayLimited")] FamilyStatusTodayLimited = 10,
     [pbr::OriginalName("Silence")] Silence = 11,
   }
 
@@ -411,7 +405,6 @@ namespace Pb {
     [pbr::OriginalName("FOS_COMMUNITY")] FosCommunity = 1,
     [pbr::OriginalName("FOS_OTHER")] FosOther = 2,
     [pbr::OriginalName("FOS_IM")] FosIm = 3,
-    [pbr::OriginalName("AtUserClick")] AtUserClick = 4,
     [pbr::OriginalName("ContributionDaily")] ContributionDaily = 5,
     [pbr::OriginalName("EmOperFromUserInfo")] EmOperFromUserInfo = 6,
     [pbr::OriginalName("FRIEND_OPER_SOURCE_NOBILITY")] FRIEND_OPER_SOURCE_NOBILITY = 7,
@@ -464,7 +457,6 @@ namespace Pb {
     [pbr::OriginalName("FT_MYSELF")] FtMyself = 4,
     [pbr::OriginalName("FT_FANS")] FtFans = 5,
     [pbr::OriginalName("FriendTypeDeleted")] FriendTypeDeleted = 8,
-    [pbr::OriginalName("FriendTypeEither")] FriendTypeEither = 9,
     [pbr::OriginalName("FriendTypeSecret")] FriendTypeSecret = 11,
     [pbr::OriginalName("ListnenerFriend")] ListnenerFriend = 12,
     [pbr::OriginalName("conceal")] conceal = 13,

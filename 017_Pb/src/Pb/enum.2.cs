@@ -28,7 +28,6 @@ namespace Pb {
     /// 在线
     /// </summary>
     [pbr::OriginalName("OST_ONLINE")] OstOnline = 100,
-    [pbr::OriginalName("OnlineStateForeground")] OnlineStateForeground = 101,
     [pbr::OriginalName("OnlineStateRoom")] OnlineStateRoom = 102,
   }
 
@@ -76,13 +75,7 @@ namespace Pb {
     /// and formatting match this exact spelling, so changing its case changes the accepted text.
     /// </summary>
     [pbr::OriginalName("Move")] Move = 5,
-    [pbr::OriginalName("Add")] Add = 6,
-    [pbr::OriginalName("Delete")] Delete = 7,
-    [pbr::OriginalName("OperTypeAdd")] OperTypeAdd = 12,
-    [pbr::OriginalName("OperTypeDel")] OperTypeDel = 13,
     [pbr::OriginalName("Remark")] Remark = 15,
-    [pbr::OriginalName("Remove")] Remove = 16,
-    [pbr::OriginalName("ReqFriend")] ReqFriend = 17,
   }
 
   /// <summary>
@@ -444,7 +437,6 @@ namespace Pb {
     [pbr::OriginalName("OosNotter")] OosNotter = 12,
     [pbr::OriginalName("OosRefunding")] OosRefunding = 13,
     [pbr::OriginalName("Orderbeingattended")] Orderbeingattended = 15,
-    [pbr::OriginalName("Orderwaitinvitation")] Orderwaitinvitation = 17,
     [pbr::OriginalName("Pay")] Pay = 18,
     [pbr::OriginalName("PtorderRefunded")] PtorderRefunded = 23,
     [pbr::OriginalName("Refund")] Refund = 25,
@@ -473,7 +465,6 @@ namespace Pb {
     [pbr::OriginalName("PTOT_GAME")] PtotGame = 3,
     [pbr::OriginalName("PtOrderGod")] PtOrderGod = 4,
     [pbr::OriginalName("PtOrderVoice")] PtOrderVoice = 5,
-    [pbr::OriginalName("PtTypeSongBoard")] PtTypeSongBoard = 10,
   }
 
   /// <summary>
@@ -534,7 +525,6 @@ namespace Pb {
     /// 驳回
     /// </summary>
     [pbr::OriginalName("PTVS_REJECT")] PtvsReject = 3,
-    [pbr::OriginalName("PtVoiceChecked")] PtVoiceChecked = 4,
   }
 
   /// <summary>
@@ -618,7 +608,6 @@ namespace Pb {
     [pbr::OriginalName("PENDANT_DEFAULT")] PendantDefault = 0,
     [pbr::OriginalName("PENDANT_STATIC")] PendantStatic = 1,
     [pbr::OriginalName("PENDANT_MOVE")] PendantMove = 2,
-    [pbr::OriginalName("On")] On = 3,
   }
 
   /// <summary>
@@ -676,7 +665,6 @@ namespace Pb {
     [pbr::OriginalName("Enter")] Enter = 5,
     [pbr::OriginalName("IaAccepted")] IaAccepted = 6,
     [pbr::OriginalName("IaInvalidPatternChanged")] IaInvalidPatternChanged = 7,
-    [pbr::OriginalName("IaRejectOnece")] IaRejectOnece = 8,
   }
 
   /// <summary>
@@ -704,7 +692,6 @@ namespace Pb {
     [pbr::OriginalName("PKMA_MATCH_CANCEL")] PkmaMatchCancel = 6,
     [pbr::OriginalName("MMaMatching")] MMaMatching = 7,
     [pbr::OriginalName("MMaPkStart")] MMaPkStart = 8,
-    [pbr::OriginalName("MMaUserAccept")] MMaUserAccept = 9,
   }
 
   /// <summary>

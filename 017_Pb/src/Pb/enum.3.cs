@@ -155,7 +155,6 @@ namespace Pb {
  ///以此ID为头开始定义点赞
     /// </summary>
     [pbr::OriginalName("PT_Extra_AddHot")] PtExtraAddHot = 6001,
-    [pbr::OriginalName("BroadcastNotBroadcastEnter")] BroadcastNotBroadcastEnter = 6002,
     [pbr::OriginalName("BuyAnonymous")] BuyAnonymous = 6003,
     [pbr::OriginalName("PrHideMe")] PrHideMe = 6009,
     [pbr::OriginalName("PrivilegeFollowRoomDisplay")] PrivilegeFollowRoomDisplay = 6011,
@@ -711,7 +710,6 @@ namespace Pb {
     /// number 5 lines up with RerrtGiftTimesPrivilege.
     /// </summary>
     [pbr::OriginalName("RERRT_GIFT_TIMES_PRIVILEGE")] RerrtGiftTimesPrivilege = 5,
-    [pbr::OriginalName("RedEnvelopeRainBeetleDream")] RedEnvelopeRainBeetleDream = 6,
     [pbr::OriginalName("RedEnvelopeRainGarderixMoney")] RedEnvelopeRainGarderixMoney = 7,
     [pbr::OriginalName("RedEnvelopeRainGold")] RedEnvelopeRainGold = 8,
     [pbr::OriginalName("RedEnvelopeRainMiCoin")] RedEnvelopeRainMiCoin = 9,

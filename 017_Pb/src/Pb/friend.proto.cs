@@ -70,7 +70,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("HLGSR_THREE_DAY")] HlgsrThreeDay = 3,
     [pbr::OriginalName("HLGSR_ALL")] HlgsrAll = 4,
-    [pbr::OriginalName("HighlightGiftShowRange_ACHING")] HighlightGiftShowRange_ACHING = 5,
   }
 
   public enum HonourHeavenClassicType {

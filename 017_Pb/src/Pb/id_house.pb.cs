@@ -464,8 +464,6 @@ namespace Pb {
     [pbr::OriginalName("IAT_CONFESSION")] IatConfession = 5,
     [pbr::OriginalName("IAT_INTERACTION")] IatInteraction = 6,
     [pbr::OriginalName("IAT_COQUETRY")] IatCoquetry = 7,
-    [pbr::OriginalName("InteractionTypeSoloSingSongChorus")] InteractionTypeSoloSingSongChorus = 8,
-    [pbr::OriginalName("InteractionTypeSoloSingSongShow")] InteractionTypeSoloSingSongShow = 9,
   }
 
   /// <summary>
@@ -683,9 +681,6 @@ namespace Pb {
     [pbr::OriginalName("IMGS_RECEIVED")] ImgsReceived = 2,
     [pbr::OriginalName("IMGS_TIMEOUT")] ImgsTimeout = 3,
     [pbr::OriginalName("IMGS_NOT_TIMEOUT")] ImgsNotTimeout = 4,
-    [pbr::OriginalName("Completed")] Completed = 5,
-    [pbr::OriginalName("IgsRefunded")] IgsRefunded = 8,
-    [pbr::OriginalName("Sending")] Sending = 10,
   }
 
   /// <summary>

@@ -482,7 +482,6 @@ namespace Pb {
   public enum LogoutType {
     [pbr::OriginalName("LT_None")] LtNone = 0,
     [pbr::OriginalName("LT_DeleteAccount")] LtDeleteAccount = 1,
-    [pbr::OriginalName("ActiveLogout")] ActiveLogout = 2,
     [pbr::OriginalName("LOSE_CONNECT")] LOSE_CONNECT = 3,
     [pbr::OriginalName("LTMultiplePlaces")] LTMultiplePlaces = 4,
     [pbr::OriginalName("Quit")] Quit = 5,

@@ -212,7 +212,6 @@ namespace PluginPb {
     /// <summary> 全部拒绝 </summary>
     /// </summary>
     [pbr::OriginalName("CGO_AllReject")] CgoAllReject = 3,
-    [pbr::OriginalName("Clear")] Clear = 4,
   }
 
   /// <summary>
@@ -377,7 +376,6 @@ namespace PluginPb {
     /// <summary>查看置顶的群组</summary>
     /// </summary>
     [pbr::OriginalName("PGT_STORE")] PgtStore = 2,
-    [pbr::OriginalName("View_love")] View_love = 6,
   }
 
   /// <summary>

@@ -764,8 +764,6 @@ namespace PluginPb {
     ///选择群组
     /// </summary>
     [pbr::OriginalName("PublicGroupType_Select")] PublicGroupTypeSelect = 2,
-    [pbr::OriginalName("Official")] Official = 3,
-    [pbr::OriginalName("Other")] Other = 4,
   }
 
   /// <summary>

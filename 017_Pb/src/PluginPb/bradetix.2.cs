@@ -675,14 +675,12 @@ namespace PluginPb {
     /// enum need a default branch.
     /// </summary>
     [pbr::OriginalName("ORGON_HMS_StyleRoom2P")] OrgonHmsStyleRoom2P = 4001,
-    [pbr::OriginalName("Banner")] Banner = 4002,
     [pbr::OriginalName("BannerHorizontal")] BannerHorizontal = 4003,
     [pbr::OriginalName("BannerHorizontalNew")] BannerHorizontalNew = 4004,
     [pbr::OriginalName("Bf1P")] Bf1P = 4005,
     [pbr::OriginalName("LocCp")] LocCp = 4007,
     [pbr::OriginalName("LocMyself")] LocMyself = 4008,
     [pbr::OriginalName("LocSingle")] LocSingle = 4009,
-    [pbr::OriginalName("NewRoomBig2PList")] NewRoomBig2PList = 4012,
     [pbr::OriginalName("Pk2p")] Pk2p = 4013,
     [pbr::OriginalName("PkRoomListSlide")] PkRoomListSlide = 4014,
     [pbr::OriginalName("Promotion2p")] Promotion2p = 4015,
@@ -789,7 +787,6 @@ namespace PluginPb {
     [pbr::OriginalName("MoreListButton")] MoreListButton = 15,
     [pbr::OriginalName("MoreLive")] MoreLive = 16,
     [pbr::OriginalName("MorePackage")] MorePackage = 17,
-    [pbr::OriginalName("RefreshMorePage")] RefreshMorePage = 21,
     [pbr::OriginalName("ShowMore")] ShowMore = 22,
     [pbr::OriginalName("ShowMoreCommunity")] ShowMoreCommunity = 23,
   }

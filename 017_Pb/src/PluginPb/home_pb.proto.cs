@@ -152,7 +152,6 @@ namespace PluginPb {
     /// 最近玩过的歌单banner卡片
     /// </summary>
     [pbr::OriginalName("HDT_DataTypeMusicLibrary")] HdtDataTypeMusicLibrary = 33,
-    [pbr::OriginalName("EmPhdtTrends")] EmPhdtTrends = 34,
   }
 
   /// <summary>

@@ -47,7 +47,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GameCocosGame")] GameCocosGame = 4,
     [pbr::OriginalName("GameYayaJoy")] GameYayaJoy = 5,
     [pbr::OriginalName("GmGameTypeFishing")] GmGameTypeFishing = 6,
-    [pbr::OriginalName("LuckGame")] LuckGame = 7,
     [pbr::OriginalName("MeridianGame")] MeridianGame = 8,
     [pbr::OriginalName("SooFun")] SooFun = 9,
   }

@@ -124,7 +124,7 @@ namespace DrateZo.Pages.Family
                 return;
             }
             var req = new Pb.CreateHouseReq();
-            var iconUploadRes = await LibCore.Service.SC.Get<IFileUploadService>().UploadAsync(Data.Icon, UploadType.UploadTypeFamilyicon, false);
+            var iconUploadRes = await LibCore.Service.SC.Get<IFileUploadService>().UploadAsync(Data.Icon, UploadType.HouseIcon, false);
             req.Icon = iconUploadRes.CallbackUserData.RemoteFileUrl;
 
             req.Name = Data.Name;

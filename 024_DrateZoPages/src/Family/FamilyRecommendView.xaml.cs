@@ -42,13 +42,13 @@ namespace DrateZo.Pages.Family
         {
             switch (data)
             {
-                case FamilyStatus.FamilyStatusToJoin:
+                case FamilyStatus.FasNormal:
                     return "+申请加入";
                 case FamilyStatus.FasApplied:
                     return "已申请";
-                case FamilyStatus.FamilyStatusDisableToJoin:
+                case FamilyStatus.FasApplyCd:
                     return "申请冷却中";
-                case FamilyStatus.FamilyStatusTodayLimited:
+                case FamilyStatus.FasApplyMax:
                     return "已达当天上限";
                 case FamilyStatus.FasJoinSucc:
                     return "加入成功";
@@ -60,7 +60,7 @@ namespace DrateZo.Pages.Family
         {
             switch (status)
             {
-                case FamilyStatus.FamilyStatusToJoin:
+                case FamilyStatus.FasNormal:
                     return true;
                 default:
                     return false;

@@ -475,7 +475,7 @@ namespace DrateZo.Pages.ImModule
             Log.L.info(this, $"ModifyFriendShipEvent opttype={message.OperType}");
             switch (message.OperType)
             {
-                case OperType.Add:
+                case OperType.Follow:
                     if (message.Friender.Type == 2)
                     {
                         string Toast1 = "值得纪念的时刻，您和" + message.Friender.Name + "成为好友";
@@ -488,7 +488,7 @@ namespace DrateZo.Pages.ImModule
                     }
 
                     break;
-                case OperType.Delete:
+                case OperType.Unfollow:
                     MzToastViewModel.Show("", 3000);
                     break;
                 case OperType.Block:

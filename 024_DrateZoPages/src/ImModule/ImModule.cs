@@ -279,7 +279,7 @@ namespace DrateZo.Pages.ImModule
                                  {
                                      // The unfollow request runs only after the user confirms;
                                      // cancelling sends nothing and publishes no result.
-                                     var error = await LibCore.Service.SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(message.Uid, Pb.OperType.OperTypeDel, Pb.FriendOperSource.FosOther);
+                                     var error = await LibCore.Service.SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(message.Uid, Pb.OperType.Unfollow, Pb.FriendOperSource.FosOther);
                                      // A null error means success, and only then is the new follow
                                      // state published.
                                      if (error == null)
@@ -297,7 +297,7 @@ namespace DrateZo.Pages.ImModule
             else
             {
                 ModuleMgr.Get<ZalneRel.AppEventReporter>().UserAction("selfDynamic0101", null, "Follow");
-                var error = await LibCore.Service.SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(message.Uid, Pb.OperType.OperTypeAdd, Pb.FriendOperSource.FosOther);
+                var error = await LibCore.Service.SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(message.Uid, Pb.OperType.Follow, Pb.FriendOperSource.FosOther);
                 if (error == null)
                 {
                     EventBus.Publish(new FollowOperationInMizRes(message.Uid, true));

@@ -429,7 +429,7 @@ namespace DrateZo.Pages.MainPanelModule {
                     _bKey = true;
                     _lKey = message.Data.Time;
                     break;
-                case (int) UserBehaviorsType.Activate :
+                case (int) UserBehaviorsType.UbtPcCutBackReception :
                     _bActive = true;
                     _lActive = message.Data.Time;
                     break;
@@ -464,7 +464,7 @@ namespace DrateZo.Pages.MainPanelModule {
 
             if (_bActive)
             {
-                SendUserOperationToSev(UserBehaviorsType.Activate);
+                SendUserOperationToSev(UserBehaviorsType.UbtPcCutBackReception);
                 _bActive = false;
             }
         }
@@ -612,7 +612,7 @@ namespace DrateZo.Pages.MainPanelModule {
 				case UserBehaviorsType.UbtPcOperationKeyboard:
 					req.Timestamp = _lKey;
 					break;
-				case UserBehaviorsType.Activate:
+				case UserBehaviorsType.UbtPcCutBackReception:
 					req.Timestamp = _lActive;
 					break;
 			}

@@ -223,7 +223,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 payPrice = NewPlayTogetherCouponService.GetPayPrice(couponBean, gift.Price);
             }
 
-            if (couponBean == null || (couponBean.DiscountType != CouponDiscountType.FreeGift && (couponBean.DiscountType != CouponDiscountType.Cash || payPrice != 0)))
+            if (couponBean == null || (couponBean.DiscountType != CouponDiscountType.CdtTiyan && (couponBean.DiscountType != CouponDiscountType.CdtDikou || payPrice != 0)))
             {
                 return Visibility.Collapsed;
             }

@@ -674,7 +674,7 @@ namespace DrateZo.Pages.NewPlayTogether
             if (player.GiftPrice > 0)
             {
                 var req = new NewTogetherPlayOrderOptReq();
-                req.OptType = NewTogetherPlayOrderOptType.CreateOrder;
+                req.OptType = NewTogetherPlayOrderOptType.PtootPay;
                 req.GiftId = Data.GiftId;
                 req.TargetId = player.Id;
                 req.TaskTypeId = Data.TaskTypeId;

@@ -201,7 +201,7 @@ namespace DrateZo.Pages.NewPlayTogether
             }, true);
 
             var req = new NewTogetherPlayOrderOptReq();
-            req.OptType = NewTogetherPlayOrderOptType.FirstPay;
+            req.OptType = NewTogetherPlayOrderOptType.PtootPay;
             req.GiftId = this.Data.BossMatchModel.GiftId;
             req.TargetId = this.Data.MatchPlayer.Id;
             req.TaskTypeId = this.Data.BossMatchModel.TaskTypeId;

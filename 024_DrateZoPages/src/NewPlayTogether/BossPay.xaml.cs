@@ -179,7 +179,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 // an empty collection at least, so XAML bound through NullToCollapsedConverter
                 // hides the label area but not the song area.
                 model.LabelList = null;
-                if (cardType == RoleCardType.VOICE)
+                if (cardType == RoleCardType.RctypeSing)
                 {
                     model.SingAndLabelTitle = "TA擅长的歌";
                     if (result?.Response?.CardInfo?.SingList?.Count > 0)
@@ -212,7 +212,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 // Reads Response.Player without a null check, unlike the lines around it. The
                 // song-list button appears only for voice cards whose owner has a playlist, and
                 // never in preview.
-                model.SingListButtonVisibility = cardType == RoleCardType.VOICE && result.Response.Player.HavePlaylist && !model.IsPreview
+                model.SingListButtonVisibility = cardType == RoleCardType.RctypeSing && result.Response.Player.HavePlaylist && !model.IsPreview
                     ? Visibility.Visible
                     : Visibility.Collapsed;
                 // A missing response or a negative count both show as 0.
@@ -332,7 +332,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 var req = new NewTogetherPlayOrderOptReq
                 {
-                    OptType = Pb.NewTogetherPlayOrderOptType.NTP_OPT_TYPE_SEND,
+                    OptType = Pb.NewTogetherPlayOrderOptType.PtootPay,
                     GiftId = Data.GiftId,
                     TargetId = Data.PlayerId,
                     TaskTypeId = Data.TaskTypeId,
@@ -398,7 +398,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     if (userInfo.RoomId > 0)
                     {
                         var masterProfile = SC.Get<IUserService>().getUserSession().GetMasterProfile();
-                        EventBus.Publish(new EnterRoomEvent(userInfo.RoomId,masterProfile.Id,masterProfile.Name){EnterRoomWay = EnterRoomWay.EroWayRoleCard, m_NewType = NewFollowType.NEW_FOLLOW_TYPE_PLAYTOGETHER,RoleCardFollowData = new RoleCardFollowData(){FollowId=Data.PlayerId,FollowName = Data.Name}});
+                        EventBus.Publish(new EnterRoomEvent(userInfo.RoomId,masterProfile.Id,masterProfile.Name){EnterRoomWay = EnterRoomWay.EroWayRoleCard, m_NewType = NewFollowType.NftNtp,RoleCardFollowData = new RoleCardFollowData(){FollowId=Data.PlayerId,FollowName = Data.Name}});
                     }
                     else
                     {
@@ -549,8 +549,8 @@ namespace DrateZo.Pages.NewPlayTogether
                 {
                     CardType = cardType,
                     AuditInfo = roleCardInfo,
-                    AuditSource = RoleCardAuditSource.AUDIT_SOURCE_REAPPLY,
-                    AuditEntry = RoleCardAuditEntry.AUDIT_ENTRY_AUDITING
+                    AuditSource = RoleCardAuditSource.RcasTogetherPlayer,
+                    AuditEntry = RoleCardAuditEntry.RcaeTogetherPlayer
                 };
                 var res = await new RoleCardAudit(req).Execute<RoleCardAuditRes>();
                 if (!res.IsSuccess)

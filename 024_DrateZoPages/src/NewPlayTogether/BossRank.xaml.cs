@@ -104,7 +104,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 var ret = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq()
                 {
-                    OptType = NewTogetherPlayOrderOptType.NewTogetherOrderOptCancel,
+                    OptType = NewTogetherPlayOrderOptType.PtootNotQueue,
                     OrderId = Data.OrderId
                 }).Execute<NewTogetherPlayOrderOptRes>(true);
                 if (!ret.IsSuccess)

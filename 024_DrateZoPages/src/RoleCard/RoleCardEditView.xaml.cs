@@ -369,7 +369,7 @@ namespace DrateZo.Pages.RoleCard
                     if (!isExit && Data.CoverList.Count + fileCdnPath.Count <= Data.MaxCoverCount)
                     {
                         FileUploadCompletedData data = await LibCore.Service.SC.Get<IFileUploadService>().UploadAsync(path,
-                            MinoZa.UploadType.UtPhotoPublic);
+                            MinoZa.UploadType.RoleCardCover);
                         if (!string.IsNullOrEmpty(data?.Error))
                         {
                             Log.L.error("上传封面失败：" + data.Error);
@@ -580,7 +580,7 @@ namespace DrateZo.Pages.RoleCard
                 }
             }
 
-            var url = WebPageConst.GetRoleCardSongListUrl((int)Pb.RoleCardType.Pension, HttpUtility.UrlEncode(songs));
+            var url = WebPageConst.GetRoleCardSongListUrl((int)Pb.RoleCardType.RctypeSing, HttpUtility.UrlEncode(songs));
             ShowH5Broswer(url);
         }
 
@@ -635,7 +635,7 @@ namespace DrateZo.Pages.RoleCard
             // UpdateEmptyStatus must run first, since it refreshes IsEmptyBaseCard.
             if (Data.IsEmptyBaseCard)
             {
-                if(Data.CardType == Pb.RoleCardType.Pension)
+                if(Data.CardType == Pb.RoleCardType.RctypeSing)
                 {
                     return Data.UpdateFlag == (
                         RoleCardModelBean.ModifyType.UpdateIntroduction | 
@@ -683,7 +683,7 @@ namespace DrateZo.Pages.RoleCard
         public void UpdateEmptyStatus()
         {
             Data.IsEmptyBaseCard = false;
-            if (Data.CardType == Pb.RoleCardType.Pension)
+            if (Data.CardType == Pb.RoleCardType.RctypeSing)
             {
                 if (Data.CoverList?.Count <= 1)
                 {
@@ -744,7 +744,7 @@ namespace DrateZo.Pages.RoleCard
                 }
                 else
                 {
-                    request.AuditEntry = Pb.RoleCardAuditEntry.RcaeOwnerCenter;
+                    request.AuditEntry = Pb.RoleCardAuditEntry.RcaeMyPage;
                 }
 
                 var result = await new Protocol.Api.User.RoleCardAudit(request).Execute<Pb.RoleCardAuditRes>();

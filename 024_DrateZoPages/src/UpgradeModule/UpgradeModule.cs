@@ -341,7 +341,7 @@ namespace DrateZo.Pages.UpgradeModule
             {
                 DeviceId = CoreValue.Instance.DeviceId,
                 PolicyId = upgradingFile.upgrade_id,
-                ReportType = UpgradePb.ReportType.Success,
+                ReportType = UpgradePb.ReportType.RtActivation,
             }).Execute<UpgradePb.ReportPolicyRes>();
 
             if (ret.IsSuccess)
@@ -452,7 +452,7 @@ namespace DrateZo.Pages.UpgradeModule
                         {
                             DeviceId = CoreValue.Instance.DeviceId,
                             PolicyId = policyId,
-                            ReportType = UpgradePb.ReportType.Success,
+                            ReportType = UpgradePb.ReportType.RtActivation,
                         }).Execute<UpgradePb.ReportPolicyRes>();
                         if (ret.IsSuccess)
                         {

@@ -372,7 +372,7 @@ namespace DrateZo.Pages.UserModule
             {
                 var type = _authInfo.AuthType;
 
-                if (type == Pb.AuthType.AuthYamiAnchor || type == Pb.AuthType.AuthSingerAnchor)
+                if (type == Pb.AuthType.AuthYamiAnchor || type == Pb.AuthType.Singer)
                 {
                     var url = ZalneRel.WebPageConst.AnchorLevelPage();
                     var browser = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(new object[] { url, BrowserBindingMultiUrlType.BrowserBindToolbar }) ;

@@ -169,7 +169,7 @@ namespace DrateZo.Pages.UserModule
             {
                 foreach (var item in result.Response.OnOffList)
                 {
-                    if (item.OnOffType == Pb.PrivacyType.FlowerDataNorecord)
+                    if (item.OnOffType == Pb.PrivacyType.RoomRankNotFlower)
                     {
                         NotFlower = item.OnOffVal == 1;
                     }
@@ -207,7 +207,7 @@ namespace DrateZo.Pages.UserModule
         public async void OnPreferencesClick()
         {
             Log.L.Info($"点击设置过滤榜单鲜花数据开关{NotFlower}");
-            if(!await SetGiftConsumerNotice(Pb.PrivacyType.FlowerDataNorecord, NotFlower))
+            if(!await SetGiftConsumerNotice(Pb.PrivacyType.RoomRankNotFlower, NotFlower))
             {
                 NotFlower = !NotFlower;
             }

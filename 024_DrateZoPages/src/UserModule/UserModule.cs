@@ -248,13 +248,13 @@ namespace DrateZo.Pages.UserModule
         {
             switch (ntcType)
             {
-                case Pb.NoticeType.First:
+                case Pb.NoticeType.NtToast:
                     MzToastViewModel.Show(noticeMsg, 3000);
                     break;
-                case Pb.NoticeType.Remind:
+                case Pb.NoticeType.NtCertify:
                     SC.Get<IMivaniaWindowManager>().Show<RealNameTipViewModel>();
                     break;
-                case Pb.NoticeType.Push:
+                case Pb.NoticeType.NtForceLogout:
                     SC.Get<IUserService>().getLoginManager().Logout();
                     SwitchAccount();
                     break;

@@ -258,7 +258,7 @@ namespace FentaVan.BarrageGame
 
         public void Handle(BarrageGameInfoEvent message)
         {
-            if (message.Data.Status == GameStatus.Playing)
+            if (message.Data.Status == GameStatus.Start)
             {
                 StopTime();
                 RequestClose();

@@ -134,7 +134,7 @@ namespace FentaVan.BarrageGame
                 {"record", "4" },
                 {"user_id",MasterProfile.Id.ToString() },
         }, true);
-            ReStartGameMatch(gameId, GameMatchSource.ClMatchpopToQueue);
+            ReStartGameMatch(gameId, GameMatchSource.GmsTimeoutRematch);
         }
         public async void ReStartGameMatch(long gameId, GameMatchSource gameMatchSource)
         {
@@ -233,7 +233,7 @@ namespace FentaVan.BarrageGame
 
         public void Handle(BarrageGameInfoEvent message)
         {
-            if (message.Data.Status == GameStatus.Playing)
+            if (message.Data.Status == GameStatus.Start)
             {
                 StopTime();
                 RequestClose();

@@ -215,8 +215,8 @@ namespace FentaVan.BarrageGame
             DongChaEventReporterService .ReportFenverelEvent("cl_danmu_game_popup_click", dataDict, true);
 
             if (IsHostChairAndPresenter()) {
-                // The rematch reuses the finished game's id and match type, with source Match.
-                var nErr = await BarrageGameService.GameMatchAsync(barrageGameInfoEvent.Data.GameId, barrageGameInfoEvent.Data.MatchType, GameMatchSource.Match);
+                // The rematch reuses the finished game's id and match type, with source GmsGameEndMatch.
+                var nErr = await BarrageGameService.GameMatchAsync(barrageGameInfoEvent.Data.GameId, barrageGameInfoEvent.Data.MatchType, GameMatchSource.GmsGameEndMatch);
                 if (nErr != null) {
                     // 匹配失败
                     MzToastViewModel.Show(nErr.ErrorMsg, 3000);

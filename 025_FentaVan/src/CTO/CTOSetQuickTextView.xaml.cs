@@ -258,7 +258,7 @@ namespace FentaVan.CTO
                 }
                 foreach (CTOGreetContent content in res.Response.VoiceContents)
                 {
-                    ServiceApi.CTO.CTOGreetContentBean bean = new ServiceApi.CTO.CTOGreetContentBean() { Data = content, IsSel = content.MarkAt > 0, ShowSelBtn = content.Status == CTOGreetContentStatus.CtogreetOn, ShowTop = false, Status = (int)content.Status, ShowText = content.Content, ShowDel = true };
+                    ServiceApi.CTO.CTOGreetContentBean bean = new ServiceApi.CTO.CTOGreetContentBean() { Data = content, IsSel = content.MarkAt > 0, ShowSelBtn = content.Status == CTOGreetContentStatus.CtogcstatusPass, ShowTop = false, Status = (int)content.Status, ShowText = content.Content, ShowDel = true };
                     VoiceList.Add(bean);
                     if (content.MarkAt > 0)
                     {
@@ -663,7 +663,7 @@ namespace FentaVan.CTO
                 }
                 DeleteTempFile(VoiceWavLocalFilePath);
                 VoiceWavLocalFilePath = outAACFilePahtName;
-                var voiceModel = await SC.Get<IFileUploadService>().UploadAsync(VoiceWavLocalFilePath, MinoZa.UploadType.UploadRoomMessage, false,-1);
+                var voiceModel = await SC.Get<IFileUploadService>().UploadAsync(VoiceWavLocalFilePath, MinoZa.UploadType.CtogreetVoice, false,-1);
                 if(!string.IsNullOrEmpty(voiceModel.CallbackUserData.RemoteFileUrl))
                 {
                     await AddVoice(voiceModel.CallbackUserData.RemoteFileUrl, ShowCurrentRecordTime);

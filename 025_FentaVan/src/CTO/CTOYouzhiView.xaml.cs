@@ -80,7 +80,7 @@ namespace FentaVan.CTO
         {
             var response = await new Protocol.Api.User.CTOTingData(new CTOTingDataReq()
             {
-                CtoType = CTOTingType.CtoTingResult,
+                CtoType = CTOTingType.CtottYouZhi,
                 IsFlush = isFlush,
             }).Execute<CTOTingDataRes>();
             if (response.IsSuccess)
@@ -154,7 +154,7 @@ namespace FentaVan.CTO
         {
             var response = await new Protocol.Api.User.CTOMsgList(new CTOMsgListReq()
             {
-                MsgType = CTOMsgType.CtoTingResult
+                MsgType = CTOMsgType.CtomtFromYouZhi
             }).Execute<CTOMsgListRes>();
             if (response.IsSuccess)
             {
@@ -239,7 +239,7 @@ namespace FentaVan.CTO
                     {
                         var response = await new Protocol.Api.User.CTOCheckIfCanChat(new CTOCheckIfCanChatReq
                         {
-                            CtoType = CTOTingType.CtoTingResult,
+                            CtoType = CTOTingType.CtottYouZhi,
                             PlayerId = data.Id
                         }).Execute<CTOCheckIfCanChatRes>();
 
@@ -247,7 +247,7 @@ namespace FentaVan.CTO
                         {
                             //打开IM面板
                             Data.IsShowImPanle = true;
-                            CtoImView.InitPlayer(data, CTOTingType.CtoTingResult);
+                            CtoImView.InitPlayer(data, CTOTingType.CtottYouZhi);
 
                             DongChaEventReporterService.ReportFenverelEvent("cl_usr_private_button_click", new
                                 Dictionary<String, Object>()
@@ -349,7 +349,7 @@ namespace FentaVan.CTO
         {
             // Unlock broadcasts for other hall types are ignored; for this one the list, cards and
             // feed are all reloaded.
-            if (message.CtoType == CTOTingType.CtoTingResult)
+            if (message.CtoType == CTOTingType.CtottYouZhi)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Refresh();
@@ -364,7 +364,7 @@ namespace FentaVan.CTO
             // device filter below.
             Data.RefNumber = message.RemainFlushTimes;
             // Updates whose OptDevice is Web are not applied to the player list.
-            if (message.CtoType == CTOTingType.CtoTingResult && message.OptDevice != DeviceType.Web)
+            if (message.CtoType == CTOTingType.CtottYouZhi && message.OptDevice != DeviceType.Web)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Data.CanFlush = message.CanFlush;

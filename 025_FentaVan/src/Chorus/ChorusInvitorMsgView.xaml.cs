@@ -30,7 +30,7 @@ namespace FentaVan.Chorus
             var data = this.DataContext as ChorusTalkMessage;
             if (data != null)
             {
-                // IsInvite picks the operation: AGREE answers an invitation and JOIN_NOW joins a
+                // IsInvite picks the operation: AGREE answers an invitation and RcotChorusingJoin joins a
                 // chorus already open.
                 RoomChorusOptType roomChorusOptType = RoomChorusOptType.RcotZero;
                 if (data.IsInvite)
@@ -39,11 +39,11 @@ namespace FentaVan.Chorus
                 }
                 else
                 {
-                    roomChorusOptType = RoomChorusOptType.JOIN_NOW;
+                    roomChorusOptType = RoomChorusOptType.RcotChorusingJoin;
                 }
                 LibCore.Network.NetworkResult<NeonSingingSongRes> result = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq
                 {
-                    Pattern = OrderSongPattern.FriendsSing,
+                    Pattern = OrderSongPattern.OspChorus,
                     RoomChorusOptType = roomChorusOptType,
                     ChorusOpenId = data.ChorusOpenId,
                     InvitePlayerId = data.InvitePlayerId,

@@ -47,7 +47,7 @@ namespace FentaVan.Conver {
         public string GetPeakTitleFriendText(Effect effect, EffectConfig effectConfig) {
             // Text appears only for this subtype once the intimacy level reaches seven; every
             // other case yields an empty string.
-            if (effect.EffectIntimate != null && effectConfig.EffectSubType == Pb.EffectSubType.TypeHushuo && effect.EffectIntimate.IntimateLevel >= 7) {
+            if (effect.EffectIntimate != null && effectConfig.EffectSubType == Pb.EffectSubType.TailPeakTitleFriend && effect.EffectIntimate.IntimateLevel >= 7) {
                 var name = effect.EffectIntimate.IntimateName;
                 // At most the first two characters of the name are kept, then the level: a name of
                 // four characters at level 8 shows its first two followed by "8级". A null name

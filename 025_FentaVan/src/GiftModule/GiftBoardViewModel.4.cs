@@ -216,7 +216,7 @@ namespace FentaVan.GiftModule
 						PriceGold = (long)this.SendRoomGift.GiftPrice,
 						DiscountGold = (long)this.SendRoomGift.GiftCouponInfo.Discount,
 						BuyGold = (long)this.SendRoomGift.GiftCouponInfo.DiscountPrice,
-						JumpType = CouponJumpType.GiftPanel
+						JumpType = CouponJumpType.CjtGift
 					};
 				}
 				result = await SC.Get<IGiftService>().SendGift(this.ReceiveIds[0], (uint)this.SendRoomGift.GiftId, (uint)this.GiftNum, pwd, "", SendGiftSource.Giver, titleId, packGiftId, couponUsedData, useDiscount);

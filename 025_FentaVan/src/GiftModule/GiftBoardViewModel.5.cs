@@ -594,7 +594,7 @@ namespace FentaVan.GiftModule
             }
             long price = SendRoomGift.GiftPrice * GiftNum;
             ObservableCollection<CouponInfoBean> coupons = await SC.Get<ICouponService>().GetCouponBeans();
-            CurrentCouponInfo = coupons?.Where(c => c.JumpType == CouponJumpType.GiftPanel && c.FullMoney <= price)
+            CurrentCouponInfo = coupons?.Where(c => c.JumpType == CouponJumpType.CjtGift && c.FullMoney <= price)
                 .OrderByDescending(c => c.DiscountGold).FirstOrDefault();
         }
 

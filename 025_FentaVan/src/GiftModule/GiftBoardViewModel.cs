@@ -129,7 +129,7 @@ namespace FentaVan.GiftModule
                     {
                         //是否有空位上麦
                         System.Collections.ObjectModel.ObservableCollection<ChairBean> ChairOnly = Service.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairBeansOnly();
-                        if (ChairOnly.Any(t => t.Chair.Player == null && t.Chair.Status == (int)ChairStatus.ChairSeat))
+                        if (ChairOnly.Any(t => t.Chair.Player == null && t.Chair.Status == (int)ChairStatus.CsOpen))
                         {
                             String msg = "赠送礼物需要上麦，确定上麦吗?", YES = "上麦";
                             new MzMessageBoxViewModel.Builder(msg).ButtomType(MessageBoxButton.OKCancel).ImageType(MessageBoxImage.None).Title("提示")

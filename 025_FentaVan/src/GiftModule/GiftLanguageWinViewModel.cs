@@ -52,7 +52,7 @@ namespace FentaVan.GiftModule
                     PriceGold = roomGift.GiftPrice,
                     DiscountGold = roomGift.GiftCouponInfo.Discount,
                     BuyGold = roomGift.GiftCouponInfo.DiscountPrice,
-                    JumpType = CouponJumpType.GiftPanel
+                    JumpType = CouponJumpType.CjtGift
                 }
                 : null;
             SenderName = senderName;

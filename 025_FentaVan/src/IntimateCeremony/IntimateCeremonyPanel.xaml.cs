@@ -156,7 +156,7 @@ namespace FentaVan.IntimateCeremony
             Console.WriteLine($"红包时长{Data.RedEnvelopeIconTime.TotalSeconds}");
             switch (message.Type)
             {
-                case BroadcastRedEnvelopeType.Issue:
+                case BroadcastRedEnvelopeType.BretSend:
                     SetRedEnvelopeAnimation();
                     break;
                 case BroadcastRedEnvelopeType.Expire:

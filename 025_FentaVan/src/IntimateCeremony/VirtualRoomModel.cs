@@ -81,7 +81,7 @@ namespace FentaVan.IntimateCeremony
                         Icon = item.Player.Icon,
                         Sex = item.Player.Sex,
                         PlayerType = item.PlayerType,
-                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OnlineStateForeground,
+                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OstOnline,
                     };
                     if (chair.IsSelf())
                     {

@@ -480,7 +480,7 @@ namespace FentaVan.MobaGameControl
             var key = string.Empty;
             switch (message.Status)
             {
-                case MobaTeamStatus.InTeam:
+                case MobaTeamStatus.MobatsJoin:
                     //加入
                     MzToastViewModel.Show($"你已成功加入{message.Team.TeamInfo.Number}车队",3*1000);
                     SetMemberInfo(message.Team);
@@ -634,7 +634,7 @@ namespace FentaVan.MobaGameControl
                 EventBus.Publish(new EnterRoomEvent(message.TeamLeaderId)
                 {
                     RoomPassword = message.Password,
-                    EnterRoomWay = EnterRoomWay.MobaWayEnter,
+                    EnterRoomWay = EnterRoomWay.EroWayMobaTeamDeparture,
                     MobaMotorcadeId = message.TeamId,
                 });
             }

@@ -159,7 +159,7 @@ namespace FentaVan.PlayTogether
                         Icon = item.Player.Icon,
                         Sex = item.Player.Sex,
                         PlayerType = item.PlayerType,
-                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OnlineStateForeground,
+                        IsOnline = item.OnlineState == OnlineStateType.OnlineStateRoom || item.OnlineState == OnlineStateType.OstOnline,
                     };
                 }
                 else

@@ -561,7 +561,7 @@ namespace FentaVan.PlayTogether
                 {
                     // A player counts as online only while in the room or in the foreground. Every
                     // other state marks them offline.
-                    currentPlayer.Player.IsOnline = message.OnlineState == OnlineStateType.OnlineStateRoom || message.OnlineState == OnlineStateType.OnlineStateForeground;
+                    currentPlayer.Player.IsOnline = message.OnlineState == OnlineStateType.OnlineStateRoom || message.OnlineState == OnlineStateType.OstOnline;
                 }
             }
         }

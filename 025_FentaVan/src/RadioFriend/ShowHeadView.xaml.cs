@@ -185,7 +185,7 @@ namespace FentaVan.RadioFriend
                         AsyncObservableCollection<Effect> EffectList = values[1] as AsyncObservableCollection<Effect>;
                         if (EffectList != null)
                         {
-                            var showNickNameEffect = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(EffectList, EffectType.EffectShowNickname);
+                            var showNickNameEffect = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(EffectList, EffectType.ColorName);
                             if (showNickNameEffect != null)
                             {
                                 return new LinearGradientBrush(ColorParaser.GetColor(showNickNameEffect.AppStartColor), ColorParaser.GetColor(showNickNameEffect.AppEndColor), new Point(0, 0), new Point(1, 0));

@@ -59,7 +59,7 @@ namespace FentaVan.RedRain
                         // "10days".
                         item.Num = $"{present.Num}{present.Unit}";
                         break;
-                    case RedEnvelopeRainAwardType.RedEnvelopeRainBeetleDream:
+                    case RedEnvelopeRainAwardType.RerrtGiftTimesPrivilege:
                         item.Num = $"赠送次数x{present.Num}";
                         break;
                 }

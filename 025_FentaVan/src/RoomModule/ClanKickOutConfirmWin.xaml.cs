@@ -86,7 +86,7 @@ namespace FentaVan.RoomModule
             string itemtext = string.Empty;
             switch (item.UnitTime)
             {
-                case Pb.TelremexKickOutRoomType.Forever: //不限
+                case Pb.TelremexKickOutRoomType.XkortNone: //不限
                     itemtext = "不限";
                     break;
                 case Pb.TelremexKickOutRoomType.XkortSecond: //秒

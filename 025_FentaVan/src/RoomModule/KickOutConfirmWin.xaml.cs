@@ -55,7 +55,7 @@ namespace FentaVan.RoomModule
             var str = string.Empty;
             switch (item.UnitTime)
             {
-                case Pb.TelremexKickOutRoomType.KickOutRoomByNoLimit:
+                case Pb.TelremexKickOutRoomType.XkortNone:
                     str = "不限";
                     break;
                 case Pb.TelremexKickOutRoomType.XkortSecond:

@@ -15,9 +15,9 @@ namespace FentaVan.RoomModule
         /// </summary>
         public static PatternBaseViewModel Create(RoomBaseInfo roomBaseInfo, bool isShowMoba, Action onShowMoba)
         {
-            // An active carnival party overrides every pattern except CarnivalParty itself, which
+            // An active carnival party overrides every pattern except the blind-date room, which
             // has its own layout below.
-            if (roomBaseInfo.CarnivalPartyInfo.IsShowCarnivalParty && roomBaseInfo.RoomPattern != Pb.NewRoomPattern.CarnivalParty)
+            if (roomBaseInfo.CarnivalPartyInfo.IsShowCarnivalParty && roomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpBlindDate)
             {
                 return new CarnivalPartyPatternViewModel();
             }
@@ -60,7 +60,7 @@ namespace FentaVan.RoomModule
                     return new IntimatePatternViewModel();
                 case Pb.NewRoomPattern.NrpMate:
                     return new MatePatternViewModel();
-                case Pb.NewRoomPattern.PerformLive:
+                case Pb.NewRoomPattern.NrpShow:
                     if (roomBaseInfo.BgCustomGiftRoomInfo.IsShowBgCustomGift)
                     {
                         return new BgCustomPatternViewModel();
@@ -105,10 +105,10 @@ namespace FentaVan.RoomModule
                     return new NormalClubPatternViewModel();
                 case Pb.NewRoomPattern.NrpCloudDisco:
                     return new DiscoPatternViewModel();
-                case Pb.NewRoomPattern.LivingHall:
+                case Pb.NewRoomPattern.NrpFamily:
                     return new FamilyPatternViewModel();
-                case Pb.NewRoomPattern.CarnivalParty:
-                    // The CarnivalParty pattern maps to the blind-date layout, not the carnival
+                case Pb.NewRoomPattern.NrpBlindDate:
+                    // The blind-date pattern has the blind-date layout, not the carnival
                     // overlay.
                     return new BlindDateViewModel();
                 case Pb.NewRoomPattern.NrpBigShot:

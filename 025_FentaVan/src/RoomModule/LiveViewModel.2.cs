@@ -703,7 +703,7 @@ namespace FentaVan.RoomModule
 			this.TopTaskEntryViewModel.Players.Clear();
 			NetworkResult<ClanTaskRes> networkResult = await new ClanTaskOpt(new ClanTaskReq
 			{
-				Type = ClanTaskType.Search
+				Type = ClanTaskType.CttGetUser
 			}).Execute<ClanTaskRes>(true);
 			NetworkResult<ClanTaskRes> response = networkResult;
 			if (response.IsSuccess)

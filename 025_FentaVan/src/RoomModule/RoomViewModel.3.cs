@@ -493,7 +493,7 @@ namespace FentaVan.RoomModule
             // The latest info is stored even when the state is not Start, so the background switch
             // later falls back to the default disco background.
             _cloudDiscoInfo = message;
-            if (_cloudDiscoInfo.State == CloudDiscoState.Start)
+            if (_cloudDiscoInfo.State == CloudDiscoState.CdsRock)
             {
                 // 进入saas派对云蹦迪
                 SetDiscoRockSvga(message);
@@ -506,7 +506,7 @@ namespace FentaVan.RoomModule
             if (message.Info != null)
             {
                 _cloudDiscoInfo = message.Info;
-                if (_cloudDiscoInfo.State == CloudDiscoState.Start)
+                if (_cloudDiscoInfo.State == CloudDiscoState.CdsRock)
                 {
                     // 进入saas派对云蹦迪
                     SetDiscoRockSvga(message.Info);
@@ -570,7 +570,7 @@ namespace FentaVan.RoomModule
         {
             if (_cloudDiscoInfo != null)
             {
-                if (_cloudDiscoInfo.State == CloudDiscoState.Start)
+                if (_cloudDiscoInfo.State == CloudDiscoState.CdsRock)
                 {
                     if (View is RoomView view)
                     {

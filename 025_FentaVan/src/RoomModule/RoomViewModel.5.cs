@@ -230,7 +230,7 @@ namespace FentaVan.RoomModule
             var roomBaseInfo = RoomBaseInfo;
 
             // 1. 检查是否为降龙游戏
-            bool isSoltaLin = roomBaseInfo?.GameInfo?.GameType == TaldaTix.GMGameType.LuckGame;
+            bool isSoltaLin = roomBaseInfo?.GameInfo?.GameType == TaldaTix.GMGameType.GmgtSoltaLin;
 
             // 2. 检查是否在游戏进行中 (GM_GAME_PK)
             // Pb.GMRoomStatusType 枚举定义：GM_GAME_JOIN=1, GM_GAME_PK=2, GM_GAME_END=3
@@ -239,7 +239,7 @@ namespace FentaVan.RoomModule
             // 降龙游戏加载信息存在
             bool isLuckLoadComplete = roomGameInfoRes.LukLoadInfo != null;
 
-            // All three conditions are required: a LuckGame room, the PK status, and load info
+            // All three conditions are required: a GmgtSoltaLin room, the PK status, and load info
             // present. A missing LukLoadInfo returns here, so the code below may dereference it
             // without checks.
             if (!isSoltaLin || !isGameInProgress || !isLuckLoadComplete)

@@ -246,7 +246,7 @@ namespace FentaVan.RoomPatternModule
             var error =
                 await
                     SC.Get<IRoomPatternService>()
-                        .SendAuctionPrice(m_setPrice, BiddingType.Customcompete, m_SessionBean.InitAuction.Target.Auction_id);
+                        .SendAuctionPrice(m_setPrice, BiddingType.BtArtificial, m_SessionBean.InitAuction.Target.Auction_id);
             if (error != null)
             {
                 MzToastViewModel.Show("竞价失败：" + error.ErrorMsg, 3000);

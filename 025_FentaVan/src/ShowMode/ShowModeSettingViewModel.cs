@@ -178,13 +178,13 @@ namespace FentaVan.ShowMode
         public void SingleModeSelectedChanged(object sender, EventArgs e)
         {
             Canvas canvas = sender as Canvas;
-            if (canvas.Name == "CanvasSingleMode" && RoomBaseInfo.SingleLiveTplType != SingleLiveTplType.SingleLiveTplA)
+            if (canvas.Name == "CanvasSingleMode" && RoomBaseInfo.SingleLiveTplType != SingleLiveTplType.SlttSingle)
             {
-                ChangeModeAsync(SingleLiveTplType.SingleLiveTplA);
+                ChangeModeAsync(SingleLiveTplType.SlttSingle);
             }
-            else if (canvas.Name == "CanvasDoubleMode" && RoomBaseInfo.SingleLiveTplType != SingleLiveTplType.SingleLiveTplB)
+            else if (canvas.Name == "CanvasDoubleMode" && RoomBaseInfo.SingleLiveTplType != SingleLiveTplType.SlttDouble)
             {
-                ChangeModeAsync(SingleLiveTplType.SingleLiveTplB);
+                ChangeModeAsync(SingleLiveTplType.SlttDouble);
             }
         }
 
@@ -209,12 +209,12 @@ namespace FentaVan.ShowMode
             var RsInfoRes = await SC.Get<IRoomService>().GetRoomBaseMgr().getSettingCtrl().getRoomConf(RoomBaseInfo);
             if (RsInfoRes != null)
             {
-                if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SingleLiveTplA || RoomBaseInfo.SingleLiveTp == ShowSingleLiveTplType.SslttSingle)
+                if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SlttSingle || RoomBaseInfo.SingleLiveTp == ShowSingleLiveTplType.SslttSingle)
                 {
                     SingleModeChecks[0] = true;
                     SingleModeChecks[1] = false;
                 }
-                else if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SingleLiveTplB)
+                else if (RsInfoRes.SingleLiveTpl == SingleLiveTplType.SlttDouble)
                 {
                     SingleModeChecks[0] = false;
                     SingleModeChecks[1] = true;

@@ -65,7 +65,7 @@ namespace FentaVan.SongList
             // at its default of 1.
             foreach (AuthInfo authInfo in m_MasterPro.AuthInfos)
             {
-                if (authInfo.AuthType==AuthType.Anchor)
+                if (authInfo.AuthType==AuthType.Singer)
                 {
                     m_Singerlevel = authInfo.Level;
                 }

@@ -313,7 +313,7 @@ namespace FentaVan.SongList
         {
             foreach (var item in masterInfo.AuthInfos)
             {
-                if (item.AuthType == AuthType.AuthtypeVip)
+                if (item.AuthType == AuthType.Singer)
                 {
                     m_auth = item.Level;
                 }
@@ -438,7 +438,7 @@ namespace FentaVan.SongList
                 m_FontColor_1 = "#FFF3D2A1";
                 m_FontColor_2 = "#7dF3D2A1";
             }
-            else if (n == (int)AuthLevelType.AuthLevelTypeVip2)
+            else if (n == (int)AuthLevelType.AltExcellent)
             {
                 m_Bg_1 = PathData.StartUpDirectory + @"Resources/RoomModule/SongList/Black_bg_1.png";
                 m_Bg_2 = PathData.StartUpDirectory + @"Resources/RoomModule/SongList/Black_bg_2.png";
@@ -485,7 +485,7 @@ namespace FentaVan.SongList
                 {           
                     m_WinEnabled = false;
                     CustomToast.MzToastViewModel.Show("", 2000);
-                    string remoteUrl = await SC.Get<IFileUploadService>().Upload(path, new UploadCallbackUserData(MinoZa.UploadType.UploadTypeSongList));
+                    string remoteUrl = await SC.Get<IFileUploadService>().Upload(path, new UploadCallbackUserData(MinoZa.UploadType.HeadAlbumImg));
                     if (string.IsNullOrEmpty(remoteUrl))
                     {
                         CustomToast.MzToastViewModel.Show("上传到相册失败，请手动上传！",View, 3000);

@@ -28,7 +28,7 @@ namespace FentaVan.SongList
             ObservableCollection<UploadSongInfoBean> list = SC.Get<ISongListService>().GetMySongList();
             foreach (AuthInfo item in SC.Get<IUserService>().getUserSession().GetMasterProfile().AuthInfos)
             {
-                if (item.AuthType == AuthType.AuthtypeVip && item.Level< (int)AuthLevelType.AuthLevelTypeVip2 && SongLevel_- list.Count < req.SongList.Count)
+                if (item.AuthType == AuthType.Singer && item.Level< (int)AuthLevelType.AltExcellent && SongLevel_- list.Count < req.SongList.Count)
                 {
                     CustomToast.MzToastViewModel.Show(string.Format("上传失败，你最多还能上传{0}首歌", (SongLevel_ - list.Count)), 3000);
                     return false;

@@ -34,7 +34,7 @@ namespace FentaVan.TimerGift
                 item.IsLast = present.IsLast;
                 item.Icon = PathData.GetWebPicUrl(present.Url);
                 item.Name = present.RewardName;
-                item.IsDream = present.RewardType == TimerGiftRewardType.TimerGiftMaoDou;
+                item.IsDream = present.RewardType == TimerGiftRewardType.TgrtDreamPlanetSeed;
                 // Only these two currency types show the unit text.
                 item.IsShowUnit = present.RewardType == TimerGiftRewardType.TimerGiftGarderixMoney || present.RewardType == TimerGiftRewardType.TimerGiftMiCoin;
                 // Number and unit are joined without a space, e.g. 100 and "coins" give
@@ -45,7 +45,7 @@ namespace FentaVan.TimerGift
 
             // True when any reward is of this type, while each row's own IsDream covers just that
             // row.
-            IsDream = message.List.Any(t => t.RewardType == TimerGiftRewardType.TimerGiftMaoDou);
+            IsDream = message.List.Any(t => t.RewardType == TimerGiftRewardType.TgrtDreamPlanetSeed);
         }
 
         public ObservableCollection<TimerGiftRainItem> ItemSource

@@ -594,7 +594,7 @@ namespace FentaVan.VirtualRoom
         public async Task RestoreState()
         {
             // Needs no entered room and changes no state here. A room to restore is announced
-            // through EventBus as a reconnect with way KUnknown.
+            // through EventBus as a reconnect with way EvrwNone.
             var req = new VirtualRoomRestoreStateReq();
 
             var res = await new VirtualRoomRestoreState(req).Execute<VirtualRoomRestoreStateRes>();
@@ -603,7 +603,7 @@ namespace FentaVan.VirtualRoom
             // dropped without any result.
             if (res.IsSuccess && !string.IsNullOrEmpty(res.Response.RoomId))
             {
-                EventBus.Publish(new EnterVirtualRoomEvent(res.Response.RoomId, res.Response.Pattern, true, EnterVirtualRoomWay.KUnknown));
+                EventBus.Publish(new EnterVirtualRoomEvent(res.Response.RoomId, res.Response.Pattern, true, EnterVirtualRoomWay.EvrwNone));
             }
         }
         /// <summary>

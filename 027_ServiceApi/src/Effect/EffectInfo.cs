@@ -302,7 +302,7 @@ namespace ServiceApi.Effect
 						EffectConfig e = GetEffectConfig(c.Id);
 						if (e != null)
 						{
-							if (e.EffectSubType == EffectSubType.EffectSubTypePeakStar || e.EffectSubType == EffectSubType.EffectSubTypePeakKnight)
+							if (e.EffectSubType == EffectSubType.TailPeakTitle || e.EffectSubType == EffectSubType.TailPeakTitleFriend)
 							{
 								configList.Add(new EffectAndConfig(c, e));
 							}

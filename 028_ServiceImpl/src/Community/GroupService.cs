@@ -26,14 +26,14 @@ namespace ServiceImpl.Community
 		}
 
 		/// <summary>
-		/// Opt Clear with PlayerId 0 applies to the whole group's pending applications rather than
+		/// Opt CgoAllReject with PlayerId 0 applies to the whole group's pending applications rather than
 		/// to one player. Null means success.
 		/// </summary>
 		public async Task<NetworkError> ClearApplyForInfoList(long groupID)
 		{
 			NetworkResult<CommunityVerifyJoinRes> networkResult = await new CommunityVerifyJoin(new CommunityVerifyJoinReq
 			{
-				Opt = CommunityGroupOpt.Clear,
+				Opt = CommunityGroupOpt.CgoAllReject,
 				GroupId = groupID,
 				PlayerId = 0L
 			}).Execute<CommunityVerifyJoinRes>(true);

@@ -274,7 +274,7 @@ namespace ServiceImpl.Community
                 return;
             }
             // Only trend payloads are decoded; any other data type leaves ListTemp empty.
-            if (type == BradeTixDataType.EmPhdtTrends)
+            if (type == BradeTixDataType.HdtDateTypeCommunityTrend)
             {
                 CommunityTrendDataList trendDataList = CommunityTrendDataList.Parser.ParseFrom(data);
                 if (trendDataList != null)

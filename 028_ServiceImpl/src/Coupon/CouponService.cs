@@ -203,14 +203,14 @@ namespace ServiceImpl.Coupon
             //礼物免费，按优惠券的使用实际无法使用优惠券
             if (price == 0)
                 return 0;
-            // A Full coupon covers the whole price.
-            if (coupon.DiscountType == CouponDiscountType.Full)
+            // A CdtTiyan coupon covers the whole price.
+            if (coupon.DiscountType == CouponDiscountType.CdtTiyan)
                 return 0;
-            else if (coupon.DiscountType == CouponDiscountType.Reduce)
+            else if (coupon.DiscountType == CouponDiscountType.CdtDikou)
             {
                 // Amounts on a non-cent coupon are scaled by 100 to match the price; for example
                 // FullMoney 10 and SubMoney 3 against a price of 1500 give 1500 - 300 = 1200.
-                if (coupon.CouponUnit != CouponDiscountUnit.Cent) // 判断平台单位
+                if (coupon.CouponUnit != CouponDiscountUnit.CduFeng) // 判断平台单位
                 {
                     // FullMoney -1 means no minimum spend.
                     if (coupon.FullMoney == -1 || price >= coupon.FullMoney * 100)
@@ -224,7 +224,7 @@ namespace ServiceImpl.Coupon
                 }
                 else
                 {
-                    // Cent coupons are compared without scaling; for example FullMoney 1000 and
+                    // CduFeng coupons are compared without scaling; for example FullMoney 1000 and
                     // SubMoney 300 against 1200 give 900.
                     if (coupon.FullMoney == -1 || price >= coupon.FullMoney)
                     {
@@ -236,9 +236,9 @@ namespace ServiceImpl.Coupon
                     }
                 }
             }
-            else if (coupon.DiscountType == CouponDiscountType.Gold)
+            else if (coupon.DiscountType == CouponDiscountType.CdtDiyong)
             {
-                // Gold coupons take off DiscountGold directly with no unit scaling; for example 50
+                // CdtDiyong coupons take off DiscountGold directly with no unit scaling; for example 50
                 // off 30 gives 0.
                 long payPrice = price - coupon.DiscountGold;
                 if (payPrice < 0)

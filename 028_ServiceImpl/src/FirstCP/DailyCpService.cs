@@ -99,15 +99,15 @@ namespace ServiceImpl.FirstCP
             DailyCPTaskType taskType = new DailyCPTaskType();
             var result = FreeGiftIds.TryGetValue(giftId, out taskType);
             // Both checks are required: on a miss the out value is the enum default, which could
-            // equal DcpttChat.
-            return taskType == DailyCPTaskType.DcpttChat && result;
+            // equal ChatDcpttFlower.
+            return taskType == DailyCPTaskType.ChatDcpttFlower && result;
         }
 
         public bool IsBossPayChatDcpttFlowerGift(long giftId)
         {
             DailyCPTaskType taskType = new DailyCPTaskType();
             var result = PayGiftIds.TryGetValue(giftId, out taskType);
-            return taskType == DailyCPTaskType.DcpttChat && result;
+            return taskType == DailyCPTaskType.ChatDcpttFlower && result;
         }
 
         public bool IsBossNotBindCpChatDcpttFlowerGift(long giftId)
@@ -124,7 +124,7 @@ namespace ServiceImpl.FirstCP
                 isGift = true;
             }
             // Also requires that the user has no active CP match.
-            return isGift && taskType == DailyCPTaskType.DcpttChat && CpPlayerIds.Count == 0;
+            return isGift && taskType == DailyCPTaskType.ChatDcpttFlower && CpPlayerIds.Count == 0;
         }
 
         public bool IsPlayerCpChatDcpttFlowerGift(long giftId)
@@ -139,7 +139,7 @@ namespace ServiceImpl.FirstCP
             {
                 isGift = true;
             }
-            return isGift && taskType == DailyCPTaskType.DcpttChat;
+            return isGift && taskType == DailyCPTaskType.ChatDcpttFlower;
         }
         
         public bool IsCpGift(long giftId)

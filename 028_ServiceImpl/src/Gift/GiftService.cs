@@ -1335,7 +1335,7 @@ namespace ServiceImpl.Gift
             SyncPlayerOptReq req = new SyncPlayerOptReq();
             req.Opt = new SyncOpt();
             req.Opt.Id = id;
-            req.Opt.Type = SyncOptType.SyncPlayerOtPresentReject;
+            req.Opt.Type = SyncOptType.SoptImpresentpushIgnored;
             return await new Protocol.Api.UserStatus.SyncPlayerOpt(req).Execute<SyncPlayerOptRes>();
         }
 

@@ -1075,9 +1075,9 @@ namespace ServiceImpl.Room
         /// <param name="msg"></param>
         void SetSingleLivePerm(GetSLPermissionRes msg)
         {
-            // The room is allowed to push its stream only when the status is exactly SlpsSpOn.
+            // The room is allowed to push its stream only when the status is exactly SlPass.
             // Every other status value turns it off.
-            LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleStatus =  msg.Status == SingleLivePermStatus.SlpsSpOn;
+            LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleStatus =  msg.Status == SingleLivePermStatus.SlPass;
         }
         #endregion
 

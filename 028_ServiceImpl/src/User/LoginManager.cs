@@ -845,7 +845,7 @@ namespace ServiceImpl.User
                 foreach (var info in result.Response.List)
                 {
                     if (info.DeviceType == Pb.DeviceType.DtWindowsPc ||
-                        info.DeviceType == Pb.DeviceType.WinMini)
+                        info.DeviceType == Pb.DeviceType.DtWindowsAssistant)
                     {
                         res = (int)info.DeviceType;
                     }

@@ -599,9 +599,9 @@ namespace ServiceImpl.User
                 return;
             }
 
-            // Indexes OnOffList by key, so a list without PkGrand throws here rather than
+            // Indexes OnOffList by key, so a list without HeadlinePkOnOff throws here rather than
             // defaulting.
-            pkEntity.IsOnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PkGrand].Value;
+            pkEntity.IsOnOff = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.HeadlinePkOnOff].Value;
 
             // Restarts the headline display clock on every accepted message.
             headInfo.RadioHeadTiemd = NetworkTime.Instance.CurrentTimeMillisecs;
@@ -611,7 +611,7 @@ namespace ServiceImpl.User
             pkEntity.PkId = info.PkId;
             // Computed before PkStatus is overwritten below, so it is true only on the transition
             // into End; a second End push leaves it false.
-            pkEntity.IsPkHeadLineSettlement = (pkEntity.PkStatus != HeadlinePkStatus.End && info.PkStatus == HeadlinePkStatus.End);
+            pkEntity.IsPkHeadLineSettlement = (pkEntity.PkStatus != HeadlinePkStatus.HpsSettlement && info.PkStatus == HeadlinePkStatus.HpsSettlement);
 
             //红方数据处理
             pkEntity.RedPlayerId = info.SendPkPlayer.Id;
@@ -684,7 +684,7 @@ namespace ServiceImpl.User
                 pkEntity.IsFinish = false;
                 pkEntity.IsHasData = true;
             }
-            else if (info.PkStatus == HeadlinePkStatus.End)
+            else if (info.PkStatus == HeadlinePkStatus.HpsSettlement)
             {
                 pkEntity.IsWarning = false;
                 pkEntity.IsFinish = true;
@@ -696,7 +696,7 @@ namespace ServiceImpl.User
                 pkEntity.IsFinish = true;
                 pkEntity.IsHasData = false;
             }
-            else if (info.PkStatus == HeadlinePkStatus.Close)
+            else if (info.PkStatus == HeadlinePkStatus.HpsCancel)
             {
                 pkEntity.IsWarning = false;
                 pkEntity.IsFinish = true;

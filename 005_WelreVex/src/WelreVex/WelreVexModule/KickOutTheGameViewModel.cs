@@ -86,7 +86,7 @@ namespace WelreVex.WelreVexModule
         {
             // 通过ID获取用户信息
             UserBean userBean = await LibCore.Service.SC.Get<IUserService>().getProfileManager()
-                .QueryUserInfo(m_id, SrcInfo, true);
+                .QueryUserInfo(m_id, RstGame, true);
 
             // 保存获取到的数据
             if (userBean != null)

@@ -148,7 +148,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     if (at != null && run.Text == "@" + at.Name)
                     {
                         EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent
-                            (at.Id, null, "", true, false, true, true, Pb.VirtualRoomPattern.VrpDefault, Pb.FriendOperSource.AtUserClick, true));
+                            (at.Id, null, "", true, false, true, true, Pb.VirtualRoomPattern.VrpDefault, Pb.FriendOperSource.FosCommunity, true));
                     }
                 }
             }

@@ -249,7 +249,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             _commentCounter = new TimeCounter() { Interval = TimeSpan.FromMilliseconds(1000) };
             _commentCounter.Tick += PublishCommentCallback;
             if (data.TrendBean.VoteData != null && SC.Get<IAppService>().GetAppSession()
-                    .GetAppInfo().OnOffList[OnOffType.OnOffClientVisibleVote].Value)
+                    .GetAppInfo().OnOffList[OnOffType.TrendVoteView].Value)
             {
                 CommunityTrendVote = data.TrendBean.VoteData;
             }

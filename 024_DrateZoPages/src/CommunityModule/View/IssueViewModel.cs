@@ -847,7 +847,7 @@ namespace DrateZo.Pages.CommunityModule.View
             }
 
             var groups = req.Groups;
-            req.GroupType = groups.Count > 0 ? PublishGroupType.Other : PublishGroupType.Official;
+            req.GroupType = groups.Count > 0 ? PublishGroupType.PublicGroupTypeSelect : PublishGroupType.PublicGroupTypePublic;
 
             if (_selectedIntimateId != 0 && !string.IsNullOrEmpty(_selectedIntimateName))
             {

@@ -270,9 +270,9 @@ namespace DrateZo.Pages.ImModule.IMVoice
                     return ;
                 }
 
-                // A push for any device type other than PcMz means the call belongs to another
+                // A push for any device type other than DtWindowsPc means the call belongs to another
                 // device, so this pop-up closes.
-                if (message.DeviceType != DeviceType.PcMz)
+                if (message.DeviceType != DeviceType.DtWindowsPc)
                 {
                     L.info($"收到IM语音通话推送非本类型设备不接通,关闭弹窗: {VoiceCallId}");
                     RequestClose();

@@ -24,7 +24,7 @@ namespace DrateZo.Pages.ImModule.Messages
                 {
                     if (custom.bindData is Pb.CTOMsgReply ctoReply)
                     {
-                        txtReply.Text = ctoReply.CtoType == Pb.CTOTingType.CtoLuxury ? "来自 [优质大厅]" : "来自 [萌新大厅]";
+                        txtReply.Text = ctoReply.CtoType == Pb.CTOTingType.CtottYouZhi ? "来自 [优质大厅]" : "来自 [萌新大厅]";
                     }
                 }
             }

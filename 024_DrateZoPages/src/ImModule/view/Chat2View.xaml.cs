@@ -734,7 +734,7 @@ namespace DrateZo.Pages.ImModule.view
             };
             DongChaEventReporterService.ReportFenverelEvent(eventName, items, true);
 
-            String WeekCpUrl = WebPageConst.GetDailyCpUrl(conversation.friendItem.DailyCp.ID, ((int)DailyCPSource.PcIm).ToString());
+            String WeekCpUrl = WebPageConst.GetDailyCpUrl(conversation.friendItem.DailyCp.ID, ((int)DailyCPSource.DcpsIm).ToString());
 
             LibCore.EventBus.Publish(new ShowWebBrowserEvent()
             {
@@ -755,7 +755,7 @@ namespace DrateZo.Pages.ImModule.view
         public string DailyCpIconConvert(DailyCPInfoStatus status, DailyCPFormedStatus formedStatus)
         {
             var imagePath = "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/DailyCp/";
-            if (status == DailyCPInfoStatus.Cpdoing)
+            if (status == DailyCPInfoStatus.DcpisInCp)
             {
                 return imagePath + @"im_btn_cp_doing.png";
             }
@@ -766,7 +766,7 @@ namespace DrateZo.Pages.ImModule.view
                     case DailyCPFormedStatus.DcpNotStart:
                         return imagePath + @"im_btn_cp.png";
 
-                    case DailyCPFormedStatus.DcpDone:
+                    case DailyCPFormedStatus.DcfsSuccessFormed:
                         return imagePath + @"im_btn_cp_complete.png";
 
                     default:

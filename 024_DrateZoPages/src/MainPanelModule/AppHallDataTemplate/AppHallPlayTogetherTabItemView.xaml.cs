@@ -202,7 +202,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         }
                         await NewTogetherPlayOrderHelper.PayOrder(new NewTogetherPlayOrderOptReq()
                             {
-                                OptType = NewTogetherPlayOrderOptType.NewTogetherPlayOrderOptCreate,
+                                OptType = NewTogetherPlayOrderOptType.PtootPay,
                                 GiftId = (long)play.GiftId,
                                 TargetId = play.Players[0].Id,
                                 TaskTypeId = Data.TaskTypeId,
@@ -262,7 +262,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         {
             // A missing or non-RoleCardType card type falls back to the chat icon. An unknown sex
             // uses the girl variant.
-            var cardType = RoleCardType.RoleCardTypeChat;
+            var cardType = RoleCardType.RctypeInteraction;
             if (cardTypeObj is RoleCardType typeObj)
             {
                 cardType = typeObj;
@@ -272,7 +272,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
 
             string icon = pbSex==SexType.Male ? "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_boy.png" : "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_girl.png";
 
-            if (cardType == RoleCardType.RoleCardTypeChat)
+            if (cardType == RoleCardType.RctypeInteraction)
             {
                 if (pbSex == SexType.Male)
                 {
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     return "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_chat_girl.png";
                 }
             }
-            else if (cardType == RoleCardType.RoleCardTypeMusic)
+            else if (cardType == RoleCardType.RctypeSing)
             {
                 if (pbSex == SexType.Male)
                 {
@@ -294,7 +294,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     return "/MizPcResourceV1;component/ResourcesV1/NewPlayTogether/icon_music_girl.png";
                 }
             }
-            else if (cardType == RoleCardType.RoleCardTypeSport)
+            else if (cardType == RoleCardType.RctypeGame)
             {
                 if (pbSex == SexType.Male)
                 {

@@ -191,7 +191,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
                 foreach (var cfg in r2.Response.CfgList)
                 {
-                    if (cfg.DiscountType != CouponDiscountType.BROADCAST_HEADLINE) continue;
+                    if (cfg.DiscountType != CouponDiscountType.CdtDiyong) continue;
                     if (cfg.JumpType != CouponJumpType.CjtHeadline) continue;
                     if (cfg.Status != CouponStatus.CsNormal) continue;
 

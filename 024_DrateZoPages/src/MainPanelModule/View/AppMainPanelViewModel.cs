@@ -513,7 +513,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                    .ImageType(MessageBoxImage.Warning)
                    .ConfirmAction(() =>
                    {
-                       SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Delete, FriendOperSource.SourceHomePage);
+                       SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Unfollow, FriendOperSource.SourceHomePage);
                        item.IsFoucs = false;
                    })
                    .build().ShowWindow();
@@ -521,7 +521,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 else
                 {
                     //关注
-                    await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Add, FriendOperSource.SourceHomePage);
+                    await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.SourceHomePage);
                     item.IsFoucs = true;
                 }
             }
@@ -539,7 +539,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 {
                     foreach (var item in mod.RoomItems)
                     {
-                        await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Add, FriendOperSource.SourceHomePage);
+                        await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.SourceHomePage);
                         item.IsFoucs = true;
                     }
                 }
@@ -572,7 +572,6 @@ namespace DrateZo.Pages.MainPanelModule.View
                             Log.L.info("点击APP首页跳转子面：" + mod.Title);
                         }
                         break;
-                    case BradeTixMoreRule.RefreshMorePage:
                     case BradeTixMoreRule.HmrRuleRefre:
                     case BradeTixMoreRule.ShowMoreCommunity:
                     {

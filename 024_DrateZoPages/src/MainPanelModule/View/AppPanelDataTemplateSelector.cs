@@ -39,7 +39,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                         case BradeTixModStyle.HmsStyleMyCollection://我的收藏
                             return  application.FindResource("HmsStyleMyCollection") as DataTemplate;
 
-                        case BradeTixModStyle.Banner:
+                        case BradeTixModStyle.HmsStyleBanner001:
                             return  application.FindResource("HmsStyleBanner001") as DataTemplate;
 
                         case BradeTixModStyle.HmsStyleBfscroll://滚动banner
@@ -75,7 +75,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                         case BradeTixModStyle.PkRoomListSlide:
                             return  application.FindResource("RoomListSlideView") as DataTemplate;
 
-                        case BradeTixModStyle.NewRoomBig2PList:
+                        case BradeTixModStyle.HmsStyleNewRoomBig2P:
                             return  application.FindResource("NewRoomBig2PList") as DataTemplate;
 
                         // Unknown styles reuse the Zero template rather than returning null, so a

@@ -90,7 +90,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 }
             }
             // Runs even on failure, so the animation flag follows whatever data is already held.
-            m_ShowSvga = PendantData.State == PendantState.On;
+            m_ShowSvga = PendantData.State == PendantState.PendantMove;
 
             // Cleared only after the await completes; an exception before here would leave later
             // loads blocked.

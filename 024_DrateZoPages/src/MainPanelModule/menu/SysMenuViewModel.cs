@@ -564,7 +564,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 					EventBus.Publish(new RoutingEvent(url));
 				}
 			}
-			else if (type == TypeOf.LevelSpeedUp)
+			else if (type == TypeOf.MyGrade)
 			{
 				ShowRank();
 			}
@@ -572,7 +572,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				OnBtnApplyClan();
 			}
-			else if (type == TypeOf.Caifu)
+			else if (type == TypeOf.CreditScore)
 			{
 				OnBtnCredit();
 			}
@@ -588,7 +588,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			{
 				OpenPlaymateCenter();
 			}
-			else if (type == TypeOf.Card)
+			else if (type == TypeOf.RoleCard)
 			{
 				OpenRoleCard();
 			}

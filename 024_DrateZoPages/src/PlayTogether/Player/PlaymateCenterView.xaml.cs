@@ -147,7 +147,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                 {
                     case Pb.PTOrderType.PtotChat:
                         return GetBitmapImage("lable_play_chat.png");
-                    case Pb.PTOrderType.PtTypeSongBoard:
+                    case Pb.PTOrderType.PtotSing:
                         return GetBitmapImage("lable_play_song.png");
                     case Pb.PTOrderType.PtotGame:
                         return GetBitmapImage("lable_play_game.png");
@@ -167,7 +167,7 @@ namespace DrateZo.Pages.PlayTogether.Player
                 {
                     case Pb.PTOrderType.PtotChat:
                         return GetBitmapImage("icon_chat_half_clip.png");
-                    case Pb.PTOrderType.PtTypeSongBoard:
+                    case Pb.PTOrderType.PtotSing:
                         return GetBitmapImage("icon_music_half_clip.png");
                     case Pb.PTOrderType.PtotGame:
                         return GetBitmapImage("icon_game_half_clip.png");

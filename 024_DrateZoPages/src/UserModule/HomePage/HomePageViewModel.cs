@@ -284,7 +284,7 @@ namespace DrateZo.Pages.UserModule.HomePage {
             string descJson = DescHelper.InitDescJson("MizPC", "HomePageViewModel", "Init");
             // Every later step reads _Player, so the profile must be loaded before any child view
             // model is built.
-            _Player = await LibCore.Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RST_PERSONAL, desc: descJson);
+            _Player = await LibCore.Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RstSelfHome, desc: descJson);
             // For a deleted account the window is closed first and only the notice dialog stays;
             // nothing else is loaded.
             if (_Player.Is_delete) {

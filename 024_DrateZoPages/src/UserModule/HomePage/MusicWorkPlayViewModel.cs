@@ -447,7 +447,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(Player.RoomId)
                 {
-                    EnterRoomWay = Pb.EnterRoomWay.MusicWorks,
+                    EnterRoomWay = Pb.EnterRoomWay.EroWayMusicWorkRoomEnter,
                     MusicId = PlayMusicData.WorkId
                 });
             }                

@@ -732,21 +732,21 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         /// <summary>
         /// The notice is shown only when the current user is not certificated and both the
-        /// CERTIFICATIONFOREDITINFO and ISSHOWORNOT switches are on. Certification is then checked
+        /// CertifyUpdateUserInfo and ISSHOWORNOT switches are on. Certification is then checked
         /// again from the server, and editing is allowed only if that check now succeeds.
         /// </summary>
         public static async Task<bool> CheckUserCertificationForEditInfo()
         {
             if (!((UserBean)(SC.Get<IUserService>().getUserSession().GetMasterProfile())).IsCertificated
-                && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CERTIFICATIONFOREDITINFO].Value
+                && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CertifyUpdateUserInfo].Value
                 && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.ISSHOWORNOT].Value)
             {
 
                 UserModule.ShowCertificationNotice(
                     new Google.Protobuf.Collections.RepeatedField<Pb.ButtonType>() {
-                            Pb.ButtonType.CertificationNoticeForGoToCertification,
-                            Pb.ButtonType.CertificationNoticeForExit,
-                        }, "需要完成实名认证", ntcType: Pb.NoticeType.InformationPerfect);
+                            Pb.ButtonType.BtypeConfirm,
+                            Pb.ButtonType.BtypeCancel,
+                        }, "需要完成实名认证", ntcType: Pb.NoticeType.NtCertify);
                 return await OnCertificationCompleted(null, null);
             }
             return true;

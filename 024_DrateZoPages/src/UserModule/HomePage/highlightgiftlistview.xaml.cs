@@ -152,7 +152,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     return "最近一个月";
                 case Pb.HighlightGiftShowRange.HlgsrThreeDay:
                     return "最近三天";
-                case Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING:
+                case Pb.HighlightGiftShowRange.HlgsrAll:
                     return "全部";
                 default:
                     break;
@@ -190,8 +190,8 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 new HighLightSetDataBean()
                 {
-                    Type = Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING,
-                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING)
+                    Type = Pb.HighlightGiftShowRange.HlgsrAll,
+                    ShowText=GetGiftShowRange(Pb.HighlightGiftShowRange.HlgsrAll)
                 },
                 new HighLightSetDataBean()
                 {
@@ -245,7 +245,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     item.IsSel = item.Type == data.Response.Range;
                 }
 
-                if (data.Response.NextIndex == -1 && Master.Id != _id && _selType != Pb.HighlightGiftShowRange.HighlightGiftShowRange_ACHING)
+                if (data.Response.NextIndex == -1 && Master.Id != _id && _selType != Pb.HighlightGiftShowRange.HlgsrAll)
                 { 
                     HighLightGiftDataBean end = new HighLightGiftDataBean();
                     end.ItemType = HighLightItemType.End;

@@ -179,7 +179,7 @@ namespace DrateZo.Pages.UserModule.Monitor
 
         public void Handle(BroadcastRelogin message)
         {
-            var exitsOn = Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.TcAllowOtherPlace].Value;
+            var exitsOn = Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.MultiClientOnline].Value;
             if (message.DeviceId != CoreValue.Instance.DeviceId)
             {
                 // In effect, a login elsewhere ends this session if it is Web, if multi-place

@@ -697,7 +697,7 @@ namespace DrateZo.Pages.UserModule.Setting
         #region 打招呼开关更新
         public void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.VoiceHello && message.IsEnable == false && m_SelIndex == 2) //语音
+            if (message.OnOffType == OnOffType.VoiceGreeting && message.IsEnable == false && m_SelIndex == 2) //语音
             {
                 //自动选中文本
                 m_SelIndex = 0;

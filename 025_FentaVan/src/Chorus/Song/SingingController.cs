@@ -297,7 +297,7 @@ namespace FentaVan.Chorus.Song
             model.Uuid = songInfo.Uuid;
             // Pattern is a private static property set once to Chorus, so the Chorus branch is the
             // one that runs.
-            if (Pattern == OrderSongPattern.Normal)
+            if (Pattern == OrderSongPattern.OspNeonFree)
             {
                 model.SingerName = "原唱：" + model.SingerName + " | " + songInfo.Player.NickName;
             }

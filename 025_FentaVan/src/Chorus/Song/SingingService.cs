@@ -141,7 +141,7 @@ namespace FentaVan.Chorus.Song
             // mode.
             var req = new NeonOrderSongReq
             {
-                Type = NeonOrderSongType.Invite,
+                Type = NeonOrderSongType.NostOrderAndInvite,
                 MusicBaseId = musicBaseId,
                 Pattern = Pb.OrderSongPattern.OspChorus,
                 InvitePlayerId = invitePlayerId,

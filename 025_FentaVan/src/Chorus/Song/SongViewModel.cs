@@ -263,7 +263,7 @@ namespace FentaVan.Chorus.Song
         /// </summary>
         public async Task<NetworkError> CancelChorus(SongItemModel song)
         {
-            var optType= RoomChorusOptType.CancelOthersInvited;
+            var optType= RoomChorusOptType.RcotChorusCancel;
             if (this.singingController.SingUUId == song.Uuid)
             {
                 optType=RoomChorusOptType.CancelAndBan;

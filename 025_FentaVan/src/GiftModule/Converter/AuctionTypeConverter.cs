@@ -9,7 +9,7 @@ namespace FentaVan.GiftModule.Converter
             if (value == null || value == System.Windows.DependencyProperty.UnsetValue)
                 return "";
 
-            // Non-bean values and the Invalid type give "".
+            // Non-bean values and the AtDefault type give "".
             var bean = value as ServiceApi.RoomPattern.Bean.AuctionTargetBean;
 
             if (bean == null)
@@ -17,7 +17,7 @@ namespace FentaVan.GiftModule.Converter
 
             Pb.AuctionType type = bean.Type;
 
-            if (type == Pb.AuctionType.Invalid)
+            if (type == Pb.AuctionType.AtDefault)
                 return "";
             
             ServiceApi.Gift.Bean.Gift gift = null;

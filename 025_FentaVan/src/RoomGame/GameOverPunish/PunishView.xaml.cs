@@ -47,11 +47,11 @@ namespace FentaVan.RoomGame.GameOverPunish
             CountDownTimer.Instance.RemoveTaskFromId(message.GameKey);
             switch (message.GameOverPublishOptType)
             {
-                case Pb.GameOverPunishOptType.PushPunish:
+                case Pb.GameOverPunishOptType.Start:
                     Visibility = Visibility.Visible;
                     SetPunish(message);
                     break;
-                case Pb.GameOverPunishOptType.TaskCancel:
+                case Pb.GameOverPunishOptType.Cancel:
                     Visibility = Visibility.Collapsed;
                     break;
                 default:

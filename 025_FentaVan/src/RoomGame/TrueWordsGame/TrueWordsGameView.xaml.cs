@@ -192,7 +192,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
             {
                 // Start hides every flash overlay and restores the unselected icons left over from
                 // the previous round's pick.
-                case Pb.TrueWordsAdventureStatus.Start:
+                case Pb.TrueWordsAdventureStatus.TwasReady:
                     {
                         ResetRandom();
                         Data.Tips = "Tip：点击下方开始按钮抽取玩法";
@@ -212,7 +212,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                     }
                     break;
 
-                case Pb.TrueWordsAdventureStatus.Answer:
+                case Pb.TrueWordsAdventureStatus.TwasPlay:
                     Data.StateText = "回答中";
                     break;
             }
@@ -358,7 +358,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
                     {
                         // A skip result is acted on only in Answer. In any other status the method
                         // returns early and GameName keeps its previous value.
-                        if (Data.GameStatus != Pb.TrueWordsAdventureStatus.Answer)
+                        if (Data.GameStatus != Pb.TrueWordsAdventureStatus.TwasPlay)
                         {
                             return;
                         }
@@ -516,7 +516,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The parameter is not read. The text comes from Data.OperateCountdown and GameStatus.
             // Any status other than Start shows the random label.
-            if (Data.GameStatus != Pb.TrueWordsAdventureStatus.Start)
+            if (Data.GameStatus != Pb.TrueWordsAdventureStatus.TwasReady)
             {
                 return $"随机中 {Data.OperateCountdown}s";
             }
@@ -530,7 +530,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The button shows only in Start and Random, while GetOperateBorderVisibility shows
             // the border only in Answer.
-            if (status == Pb.TrueWordsAdventureStatus.Start || status == Pb.TrueWordsAdventureStatus.TwasRand)
+            if (status == Pb.TrueWordsAdventureStatus.TwasReady || status == Pb.TrueWordsAdventureStatus.TwasRand)
             {
                 return Visibility.Visible;
             }
@@ -542,7 +542,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public Visibility GetOperateBorderVisibility(Pb.TrueWordsAdventureStatus status)
         {
-            if (status == Pb.TrueWordsAdventureStatus.Answer)
+            if (status == Pb.TrueWordsAdventureStatus.TwasPlay)
             {
                 return Visibility.Visible;
             }
@@ -554,7 +554,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public string GetOperateButtonIcon(Pb.TrueWordsAdventureStatus status)
         {
-            if (status != Pb.TrueWordsAdventureStatus.Start)
+            if (status != Pb.TrueWordsAdventureStatus.TwasReady)
             {
                 return "/MizPcResource;component/Resources/RoomGame/TrueWordsGame/icon_btn2.png";
             }
@@ -568,7 +568,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The button is visible only when the status is not Answer and the type is not skip.
             // For example, a skip result in Random hides it.
-            if (status != Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
+            if (status != Pb.TrueWordsAdventureStatus.TwasPlay && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Visible;
             }
@@ -582,7 +582,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // The answer text shows only in Answer with a type other than skip. That is the exact
             // opposite of GetGameStatusCollapsed.
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords == Pb.TrueWordsAdventureType.TwatSkip)
+            if (status != Pb.TrueWordsAdventureStatus.TwasPlay || trueWords == Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }
@@ -594,7 +594,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public Visibility GetGameStatusCollapsed(Pb.TrueWordsAdventureStatus status, Pb.TrueWordsAdventureType trueWords)
         {
-            if (status == Pb.TrueWordsAdventureStatus.Answer && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
+            if (status == Pb.TrueWordsAdventureStatus.TwasPlay && trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }
@@ -607,7 +607,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         private async void BtnOperate_Click(object sender, RoutedEventArgs e)
         {
             // Only Start allows a pick. Clicks in Random or Answer are ignored.
-            if (this.Data.GameStatus != Pb.TrueWordsAdventureStatus.Start)
+            if (this.Data.GameStatus != Pb.TrueWordsAdventureStatus.TwasReady)
             {
                 return;
             }
@@ -634,11 +634,11 @@ namespace FentaVan.RoomGame.TrueWordsGame
             // back to the same text.
             switch (status)
             {
-                case Pb.TrueWordsAdventureStatus.Start:
+                case Pb.TrueWordsAdventureStatus.TwasReady:
                 case Pb.TrueWordsAdventureStatus.TwasRand:
                     return "开始本轮事件";
 
-                case Pb.TrueWordsAdventureStatus.Answer:
+                case Pb.TrueWordsAdventureStatus.TwasPlay:
                     {
                         switch (trueWords)
                         {
@@ -666,7 +666,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         {
             // This method and GetOperatePlayerTwatypeCollapsed are exact opposites. The "got skip"
             // element shows only in Answer with a skip type.
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
+            if (status != Pb.TrueWordsAdventureStatus.TwasPlay || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Visible;
             }
@@ -679,7 +679,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
         /// </summary>
         public Visibility GetOperatePlayerTwatypeCollapsed(Pb.TrueWordsAdventureStatus status, Pb.TrueWordsAdventureType trueWords)
         {
-            if (status != Pb.TrueWordsAdventureStatus.Answer || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
+            if (status != Pb.TrueWordsAdventureStatus.TwasPlay || trueWords != Pb.TrueWordsAdventureType.TwatSkip)
             {
                 return Visibility.Collapsed;
             }

@@ -26,7 +26,7 @@ namespace FentaVan.RoomModule.BlindDate
                 DependencyPropertyChanged));
 
         public static readonly DependencyProperty StatusProperty = DependencyProperty.Register(
-            "Status", typeof(BlindDateStatus), typeof(BlindDateSeatSelectView), new PropertyMetadata(BlindDateStatus.BlindDateWait,
+            "Status", typeof(BlindDateStatus), typeof(BlindDateSeatSelectView), new PropertyMetadata(BlindDateStatus.BdsPreparation,
                 DependencyPropertyChanged));
 
         public static readonly DependencyProperty SeatSelectProperty = DependencyProperty.Register(
@@ -77,7 +77,7 @@ namespace FentaVan.RoomModule.BlindDate
         private void UpdateView()
         {
             canSelect = false;
-            if(Status == BlindDateStatus.BlindDateWait || Status == BlindDateStatus.BlindDateStart)
+            if(Status == BlindDateStatus.BdsPreparation || Status == BlindDateStatus.BdsCommunication)
             {
                 ClearContent();
                 return;
@@ -97,7 +97,7 @@ namespace FentaVan.RoomModule.BlindDate
                 else
                 {
                     ClearContent();
-                    if (Status == BlindDateStatus.BlindDateProceed)
+                    if (Status == BlindDateStatus.BdsChoice)
                     {
                         const string imagePath = "pack://application:,,,/MivaniaPcResource;component/Resources/BlindDate/Select/date_icon_seat_proceed.png";
                         Background = new ImageBrush() { ImageSource = new BitmapImage(new Uri(imagePath, UriKind.RelativeOrAbsolute)) };
@@ -109,7 +109,7 @@ namespace FentaVan.RoomModule.BlindDate
                 if(SelfChairIndex > 0)
                 {
                     ClearContent();
-                    if(Status == BlindDateStatus.BlindDateProceed)
+                    if(Status == BlindDateStatus.BdsChoice)
                     {
                         string imagePath = "pack://application:,,,/MivaniaPcResource;component/Resources/BlindDate/Select/";
                         if(SeatSelect?.BeSelectedIndexs?.Contains(SelfChairIndex) == true)
@@ -127,7 +127,7 @@ namespace FentaVan.RoomModule.BlindDate
                 else
                 {
                     ClearContent();
-                    if(Status == BlindDateStatus.BlindDateProceed)
+                    if(Status == BlindDateStatus.BdsChoice)
                     {
                         const string imagePath = "pack://application:,,,/MivaniaPcResource;component/Resources/BlindDate/Select/date_icon_seat_proceed.png";
                         Background = new ImageBrush() { ImageSource = new BitmapImage(new Uri(imagePath, UriKind.RelativeOrAbsolute)) };

@@ -23,7 +23,7 @@ namespace FentaVan.RoomModule.BlindDate
             "StageEndTime", typeof(long), typeof(BlindDateStageView), new PropertyMetadata((long)0));
 
         public static readonly DependencyProperty StatusProperty = DependencyProperty.Register(
-            "Status", typeof(BlindDateStatus), typeof(BlindDateStageView), new PropertyMetadata(BlindDateStatus.BlindDateWait, StatusChanged));
+            "Status", typeof(BlindDateStatus), typeof(BlindDateStageView), new PropertyMetadata(BlindDateStatus.BdsPreparation, StatusChanged));
 
         public static readonly DependencyProperty LeftTimeTextProperty = DependencyProperty.Register("LeftTimeText", typeof(string), typeof(BlindDateStageView), new PropertyMetadata(null));
 
@@ -51,20 +51,20 @@ namespace FentaVan.RoomModule.BlindDate
         private void UpdateView()
         {
             StopTimer();
-            if(Status == BlindDateStatus.BlindDateWait)
+            if(Status == BlindDateStatus.BdsPreparation)
             {
                 previousButton.Visibility = nextButton.Visibility = Visibility.Hidden;
                 nextButton.Visibility = Visibility.Visible;
                 resetButton.Visibility = Visibility.Hidden;
                 stageList.SelectedIndex = 0;
             }
-            else if(Status == BlindDateStatus.BlindDateStart)
+            else if(Status == BlindDateStatus.BdsCommunication)
             {
                 resetButton.Visibility = Visibility.Hidden;
                 previousButton.Visibility = nextButton.Visibility = Visibility.Visible;
                 stageList.SelectedIndex = 1;
             }
-            else if(Status == BlindDateStatus.BlindDateProceed)
+            else if(Status == BlindDateStatus.BdsChoice)
             {
                 resetButton.Visibility = Visibility.Hidden;
                 previousButton.Visibility = nextButton.Visibility = Visibility.Visible;
@@ -108,7 +108,7 @@ namespace FentaVan.RoomModule.BlindDate
                 long second = leftTime % 60;
                 LeftTimeText = string.Format("{0}:{1}", minute, second.ToString().PadLeft(2, '0'));
                 //阶段开始超过3秒后，让玩家不能回退
-                if(Status == BlindDateStatus.BlindDateProceed 
+                if(Status == BlindDateStatus.BdsChoice 
                     && previousButton.Visibility == Visibility.Visible
                     && currentTime - StageStartTime >= 3)
                 {

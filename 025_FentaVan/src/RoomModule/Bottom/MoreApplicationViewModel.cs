@@ -742,7 +742,7 @@ namespace FentaVan.RoomModule.Bottom
         {
             IsShowGreeting = false;
             bool isClanSignMember = true;//默认为true
-            bool globalCanUseThisRoomSwitch = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OtRoomGreeting].Value;
+            bool globalCanUseThisRoomSwitch = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.PcRoomGreetingPersonal].Value;
 
             if (player != null)
             {
@@ -759,7 +759,7 @@ namespace FentaVan.RoomModule.Bottom
         private void RefreshGreetingFromCachedProfile()
         {
             IsShowGreeting = false;
-            var globalCanUseThisRoomSwitch = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OtRoomGreeting].Value;
+            var globalCanUseThisRoomSwitch = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.PcRoomGreetingPersonal].Value;
             if (!this.m_roomThemeInfo.PcRoomGreetingOnOff || !globalCanUseThisRoomSwitch)
             {
                 return;

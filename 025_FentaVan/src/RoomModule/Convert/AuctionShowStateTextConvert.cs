@@ -53,9 +53,9 @@ namespace FentaVan.RoomModule.Convert
                                     return gift.Name + " x " + beanInit.Target.Sell_gift_num;
                                 }
                             }
-                            else if (beanInit.Target.Type == Pb.AuctionType.Private)
+                            else if (beanInit.Target.Type == Pb.AuctionType.AtService)
                             {
-                                // Private auctions show the content followed by its duration,
+                                // Service auctions show the content followed by its duration,
                                 // separated by a space.
                                 return beanInit.Target.Content + " " + beanInit.Target.Time_long;
                             }

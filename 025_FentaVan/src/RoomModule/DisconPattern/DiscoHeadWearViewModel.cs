@@ -144,7 +144,7 @@ namespace FentaVan.RoomModule.DisconPattern
                             break;
                     }
                 }
-                else if (data.DiscoInteractStatus == CloudDiscoInteractStatus.Not)
+                else if (data.DiscoInteractStatus == CloudDiscoInteractStatus.CloudDiscoInteractNotUseStatus)
                 {
                     // The card's state is not changed here; it changes when the
                     // PushCloudDiscoUseHead push arrives in Handle.
@@ -165,7 +165,7 @@ namespace FentaVan.RoomModule.DisconPattern
                         MzToastViewModel.Show(result.Error.ToString(), 3000);
                     }
                 }
-                else if (data.DiscoInteractStatus == CloudDiscoInteractStatus.Wear)
+                else if (data.DiscoInteractStatus == CloudDiscoInteractStatus.CloudDiscoInteractUseStatus)
                 {
                     var result = await new SetCloudDiscoUseInteract(new CloudDiscoUseInteractReq()
                     {
@@ -216,9 +216,9 @@ namespace FentaVan.RoomModule.DisconPattern
             {
                 // Only one card may be worn: the first other card still marked worn is moved back
                 // to not worn.
-                CloudDiscoInteractInfoBean unWearHead = ListCloudDiscoInteractInfo.FirstOrDefault(x => x.DiscoInteractStatus == CloudDiscoInteractStatus.Wear && x.DiscoInteractId != message.InteractId);//wear  =》 not
+                CloudDiscoInteractInfoBean unWearHead = ListCloudDiscoInteractInfo.FirstOrDefault(x => x.DiscoInteractStatus == CloudDiscoInteractStatus.CloudDiscoInteractUseStatus && x.DiscoInteractId != message.InteractId);//wear  =》 not
                 if (unWearHead != null)
-                    unWearHead.DiscoInteractStatus = CloudDiscoInteractStatus.Not;
+                    unWearHead.DiscoInteractStatus = CloudDiscoInteractStatus.CloudDiscoInteractNotUseStatus;
 
                 // Matching needs both interact id and task id; a push that arrives before the list
                 // has loaded finds nothing and changes no card.
@@ -227,10 +227,10 @@ namespace FentaVan.RoomModule.DisconPattern
                 {
                     //unlock or not   =》 wear
                     if (message.UseType == CloudDiscoInteractUseType.CloudDiscoInteractUseType)
-                        wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.Wear;
+                        wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.CloudDiscoInteractUseStatus;
                     //wear  =》 not
                     else if (message.UseType == CloudDiscoInteractUseType.CloudDiscoInteractNotUseType)
-                        wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.Not;
+                        wearHead.DiscoInteractStatus = CloudDiscoInteractStatus.CloudDiscoInteractNotUseStatus;
                 }
             }
         }

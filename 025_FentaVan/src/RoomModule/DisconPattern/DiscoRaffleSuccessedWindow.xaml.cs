@@ -63,10 +63,10 @@ namespace FentaVan.RoomModule.DisconPattern
         {
             var result = await new UseEffect(new UseEffectReq()
             {
-                UseType = EffectUseType.YellingResultUse,
+                UseType = EffectUseType.EutEquip,
                 RoomId = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId,
                 Id = (int)_effectId,
-                UseSource = EffectUseSource.YellingResultUse
+                UseSource = EffectUseSource.SourceClouddisco
             }).Execute<UseEffectRes>(true);
 
             if (result.IsSuccess)
@@ -104,7 +104,7 @@ namespace FentaVan.RoomModule.DisconPattern
         public void Handle(BcPlayerEffect message)
         {
             var profile = (UserBean)LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
-            if (message.UseSource == EffectUseSource.YellingResultUse && 
+            if (message.UseSource == EffectUseSource.SourceClouddisco && 
                 message.PlayerId == profile.Id)
             {
                 Close();

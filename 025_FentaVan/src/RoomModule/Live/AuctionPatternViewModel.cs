@@ -376,7 +376,7 @@ namespace FentaVan.RoomModule.Live
             
             // A bottom-type bid is sent with a price of 0. A null NetworkError means the request
             // succeeded.
-            NetworkError ns = await SC.Get<IRoomPatternService>().SendAuctionPrice(0, BiddingType.BiddingTypeAuctionBottom, m_AuctionBean.Target.Auction_id);
+            NetworkError ns = await SC.Get<IRoomPatternService>().SendAuctionPrice(0, BiddingType.BtSystem, m_AuctionBean.Target.Auction_id);
             if (ns != null)
             {
                 CustomToast.MzToastViewModel.Show("竞价失败：" + ns.ErrorMsg, 3000);

@@ -4,7 +4,7 @@ using ZalneRel.Widget.CustomMessageBox;
 namespace FentaVan.RoomModule.Live
 {
     /// <summary>
-    /// The blind-date seat layout (the carnival-party pattern).
+    /// The blind-date seat layout.
     /// </summary>
     public class BlindDateViewModel : PatternBaseViewModel
     {

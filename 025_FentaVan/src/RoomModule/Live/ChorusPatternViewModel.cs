@@ -344,7 +344,7 @@ namespace FentaVan.RoomModule.Live
             NetworkResult<NeonSingingSongRes> networkResult = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq()
             {
                 Pattern = OrderSongPattern.OspNeonFree,
-                RoomChorusOptType = RoomChorusOptType.ChorusingOp,
+                RoomChorusOptType = RoomChorusOptType.RcotChorusingJoin,
                 ChorusOpenId = OpendId,
                 InvitePlayerId = master.Id,
                 OrderSongUuid = ChorusInfo.OrderSongUuid,
@@ -418,7 +418,7 @@ namespace FentaVan.RoomModule.Live
                             var networkResult = await new NeonRoomChorusOpt(new NeonRoomChorusOptReq()
                             {
                                 Pattern = OrderSongPattern.OspNeonFree,
-                                RoomChorusOptType = RoomChorusOptType.OutChorusing,
+                                RoomChorusOptType = RoomChorusOptType.RcotChorusingExit,
                                 ChorusOpenId = OpendId,
                                 InvitePlayerId = master.Id,
                                 OrderSongUuid = ChorusInfo.OrderSongUuid
@@ -1028,13 +1028,13 @@ namespace FentaVan.RoomModule.Live
                 case RoomChorusOptType.RcotChorusInvite:
                     ChorusInvite(message);
                     break;
-                case RoomChorusOptType.ChorusingOp:
+                case RoomChorusOptType.RcotChorusingJoin:
                     ChorusingJoin(message);
                     break;
                 case RoomChorusOptType.RcotChorusingPass:
                     ChorusingPass(message);
                     break;
-                case RoomChorusOptType.OutChorusing:
+                case RoomChorusOptType.RcotChorusingExit:
                     await ExitJoin();
                     break;
                 case RoomChorusOptType.SocketByTimeout:

@@ -125,7 +125,7 @@ namespace FentaVan.RoomModule.PK
             PkPlayer player = null;
             switch (message.PkMatchAction)
             {
-                case PkMatchAction.MMaUserAccept:
+                case PkMatchAction.PkmaMatchStart:
                     if (message.Players != null)
                     {
                         if (message.Players.Count == 1)

@@ -119,7 +119,7 @@ namespace FentaVan.RoomModule.PK
         {
             switch (message.PkInviteAction)
             {
-                case PkInviteAction.IaRejectOnece:
+                case PkInviteAction.PkiaInviteReject:
                     CloseView();
                     if (message.OperatorId != SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId)
                     {

@@ -90,7 +90,7 @@ namespace FentaVan.RoomModule.Ranking
                     }
                 }
             }
-            var answer = await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { Master.RoomId }, Master.IsRankingHidd ? CommonOperType.Off : CommonOperType.On);
+            var answer = await SC.Get<INobilityService>().SetRoomRankHidd(new List<long> { Master.RoomId }, Master.IsRankingHidd ? CommonOperType.CmnOperDel : CommonOperType.CmnOperAdd);
             if (answer != null)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(answer.ErrorMsg);

@@ -197,7 +197,7 @@ namespace FentaVan.RoomModule.Ranking
                     }
                 }
             }
-            var error = await SC.Get<ServiceApi.Nobility.INobilityService>().SetRoomRankHidd(new System.Collections.Generic.List<long> { Master.RoomId }, Master.IsRankingHidd ? CommonOperType.RankInvisible : CommonOperType.RankVisible);
+            var error = await SC.Get<ServiceApi.Nobility.INobilityService>().SetRoomRankHidd(new System.Collections.Generic.List<long> { Master.RoomId }, Master.IsRankingHidd ? CommonOperType.CmnOperDel : CommonOperType.CmnOperAdd);
             if(error != null)
             {
                 CustomToast.MzToastViewModel.Show(error.ErrorMsg, 3000);

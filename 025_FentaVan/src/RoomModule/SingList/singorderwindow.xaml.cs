@@ -48,10 +48,10 @@ namespace FentaVan.RoomModule.SingList
             {
                 switch (c.IaType)
                 {
-                    case Pb.InteractionType.InteractionTypeSoloSingSongShow:
+                    case Pb.InteractionType.IatChooseSong:
                         iatChooseSongId = c.Id;
                         break;
-                    case Pb.InteractionType.InteractionTypeSoloSingSongChorus:
+                    case Pb.InteractionType.IatChorus:
                         iaChorusId = c.Id;
                         break;
                 }
@@ -116,7 +116,7 @@ namespace FentaVan.RoomModule.SingList
         {
             foreach (var item in player.AuthInfo)
             {
-                if (item.AuthType == Pb.AuthType.Select)
+                if (item.AuthType == Pb.AuthType.Singer)
                 {
                     return item.Level > 2;
                 }

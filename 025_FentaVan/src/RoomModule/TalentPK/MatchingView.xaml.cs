@@ -29,7 +29,7 @@ namespace FentaVan.RoomModule.TalentPK
     public partial class MatchingView : Window, IHandle<SingleLivePkInfo>,IHandle<SingleLivePkMatchInfo>
     {
         /// <summary>
-        /// Kept in a field and replaced each time a NoPlayers action arrives.
+        /// Kept in a field and replaced each time a SlPkmaMatchTimeout action arrives.
         /// </summary>
         ZalneRel.Widget.CustomMessageBox.MzMessageBoxViewModel timeOutMessageBox;
         public MatchingView()
@@ -134,7 +134,7 @@ namespace FentaVan.RoomModule.TalentPK
 
             switch (message.PkMatchAction)
             {
-                case SingleLivePkMatchAction.NoPlayers:
+                case SingleLivePkMatchAction.SlPkmaMatchTimeout:
                     {
                         timeOutMessageBox = new ZalneRel.Widget.CustomMessageBox.MzMessageBoxViewModel.Builder("当前队列人数较少，你可继续等待或发起邀请")
                         .Title("系统提示")
@@ -162,7 +162,7 @@ namespace FentaVan.RoomModule.TalentPK
                         timeOutMessageBox.ShowDialog();  
                     }
                     break;
-                case SingleLivePkMatchAction.Matched:
+                case SingleLivePkMatchAction.SlPkmaMatchSuccess:
 
                     // The receive view is shown before this window closes, and it is owned by the
                     // room window rather than this one.

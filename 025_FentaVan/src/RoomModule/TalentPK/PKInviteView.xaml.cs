@@ -178,7 +178,7 @@ namespace FentaVan.RoomModule.TalentPK
         {
             switch (message.PkInviteAction)
             {
-                case SingleLivePkInviteAction.Invite:
+                case SingleLivePkInviteAction.SlPkiaInvited:
                     {
                         break;
                     }

@@ -105,7 +105,7 @@ namespace FentaVan.RoomModule.TalentPK
 			Pb.SingleLivePkPlayer playerInfo = null;
 			switch (message.PkMatchAction)
 			{
-				case Pb.SingleLivePkMatchAction.SingleLivePkMatchWillMatch:
+				case Pb.SingleLivePkMatchAction.SlPkmaMatchStart:
 					{
 						if (message.Players != null)
 						{

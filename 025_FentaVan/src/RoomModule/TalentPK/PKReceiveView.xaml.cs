@@ -136,7 +136,7 @@ namespace FentaVan.RoomModule.TalentPK
 		{
 			switch (message.PkInviteAction)
 			{
-				case Pb.SingleLivePkInviteAction.SingleLivePkInviteActionNew:
+				case Pb.SingleLivePkInviteAction.SlPkiaInvited:
 					break;
 				case Pb.SingleLivePkInviteAction.SlPkiaInviteReject:
 					CloseView();

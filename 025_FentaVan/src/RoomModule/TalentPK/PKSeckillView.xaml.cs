@@ -24,7 +24,7 @@ namespace FentaVan.RoomModule.TalentPK
 		private async void Button_Click(object sender, RoutedEventArgs e)
 		{
 			TalentPKService.RepPKHostProcess(4);
-			LibCore.Network.NetworkError rt = await TalentPKService.UsePkSkill(Id, Pb.SingleLivePkSkillType.SingleLivePkSkillTypeRebound, 0);
+			LibCore.Network.NetworkError rt = await TalentPKService.UsePkSkill(Id, Pb.SingleLivePkSkillType.SlPksSeckill, 0);
 
 			if (rt != null)
 			{

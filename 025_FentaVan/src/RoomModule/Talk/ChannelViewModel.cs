@@ -421,7 +421,7 @@ namespace FentaVan.RoomModule.Talk
                     Type = ChannelType.CtGlobal;
                     break;
                 case ChannelTabItem.Family:
-                    Type = ChannelType.Family;
+                    Type = ChannelType.CtClan;
                     break;
                 case ChannelTabItem.Room:
                     Type = ChannelType.CtRoom;
@@ -834,7 +834,7 @@ namespace FentaVan.RoomModule.Talk
             {
                 MzToastViewModel.Show(StringResources.Key_Listener_Already_In_Room); return;
             }
-            SC.Get<IRoomModuleService>().EnterRoom(userBean.RoomId, "", EnterRoomWay.EroWayZero, NewFollowType.No);//不同类型有特殊用处，暂时用方式未知
+            SC.Get<IRoomModuleService>().EnterRoom(userBean.RoomId, "", EnterRoomWay.EroWayZero, NewFollowType.NftDefault);//不同类型有特殊用处，暂时用方式未知
 
 
         }

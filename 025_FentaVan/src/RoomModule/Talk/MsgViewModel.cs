@@ -849,7 +849,7 @@ namespace FentaVan.RoomModule.Talk
 
 
             NetworkError error = await BarrageGameService.GameMatchAsync(talkMessage.Data.ToId, 0,
-                                                                   BarrageGamePb.GameMatchSource.BgTalk);
+                                                                   BarrageGamePb.GameMatchSource.GmsPublicScreen);
             if (error == null)
             {
                 SC.Get<IMivaniaWindowManager>().Show<BarrageGameMatchViewModel>().StartGameMatch();

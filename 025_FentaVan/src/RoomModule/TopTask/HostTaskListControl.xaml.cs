@@ -65,7 +65,7 @@ namespace FentaVan.RoomModule.TopTask
                 return;
             }
 
-            var req = new ClanTaskReq() {DonePlayerId = viewMdoel.PlayerId, Type = ClanTaskType.Update };
+            var req = new ClanTaskReq() {DonePlayerId = viewMdoel.PlayerId, Type = ClanTaskType.CttTaskDone };
 
 
             var result = await new ClanTaskOpt(req).Execute<ClanTaskRes>(true);

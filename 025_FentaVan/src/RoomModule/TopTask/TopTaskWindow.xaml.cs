@@ -126,7 +126,7 @@ namespace FentaVan.RoomModule.TopTask
         /// </summary>
         private async System.Threading.Tasks.Task<Pb.ClanTaskRes> QueryTopTasks()
         {
-            var response = await new ClanTaskOpt(new Pb.ClanTaskReq {Type = Pb.ClanTaskType.TaskQuery}).Execute<Pb.ClanTaskRes>(true);
+            var response = await new ClanTaskOpt(new Pb.ClanTaskReq {Type = Pb.ClanTaskType.CttGet}).Execute<Pb.ClanTaskRes>(true);
             if (response.IsSuccess)
             {
                 return response.Response;

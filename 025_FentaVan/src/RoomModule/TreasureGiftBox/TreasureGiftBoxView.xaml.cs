@@ -327,7 +327,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
             NetworkResult<OpenTreasureBoxRes> result;
 
             //抢口令的
-            if (treasureBoxInfo.Info.BoxType == (int)GiftTreasureBoxType.QuickVoiceGuess)
+            if (treasureBoxInfo.Info.BoxType == (int)GiftTreasureBoxType.GtbtWords)
             {
                 TreasureBoxRobModel mode = new TreasureBoxRobModel();
                 mode.Password = treasureBoxInfo.Info.OpenWords;

@@ -85,7 +85,7 @@ namespace ServiceApi.Hall.bean
                     Index = room.Index;
                 }
             }
-            else if (type == PluginPb.BradeTixDataType.EmPhdtTrends)
+            else if (type == PluginPb.BradeTixDataType.HdtDateTypeCommunityTrend)
             {
                 foreach (var trend in PluginPb.CommunityTrendDataList.Parser.ParseFrom(data).List)
                 {

@@ -120,7 +120,7 @@ namespace ServiceImpl.IM.BaseMgr
                     break;
                 case FriendType.FriendTypeDeleted:
                     break;
-                case FriendType.FriendTypeEither:
+                case FriendType.FtFans:
                     break;
             }
 
@@ -323,7 +323,7 @@ namespace ServiceImpl.IM.BaseMgr
                     break;
                 case FriendType.FriendTypeDeleted:
                     break;
-                case FriendType.FriendTypeEither:
+                case FriendType.FtFans:
                     mImSession.RemoveFocus(f);
                     mImSession.RemoveFriend(f);
                     mImSession.RemoveFans(f);
@@ -670,7 +670,7 @@ namespace ServiceImpl.IM.BaseMgr
                 await getFriendListFromLocal(id, FriendType.FtFriend);
                 await getFriendListFromLocal(id, FriendType.FtFollow);
                 await getFriendListFromLocal(id, FriendType.FtBan);
-                await getFriendListFromLocal(id, FriendType.FriendTypeEither);
+                await getFriendListFromLocal(id, FriendType.FtFans);
                 await getFriendListFromLocal(id, FriendType.FtStranger);
             }
             catch (Exception e)
@@ -690,7 +690,7 @@ namespace ServiceImpl.IM.BaseMgr
             // already shown.
             GetOnlineFriendList(ContactType.CtFriend); // 异步更新在线状态并回调刷新
             GetOnlineFriendList(ContactType.CtFollow);
-            GetOnlineFriendList(ContactType.Locked);
+            GetOnlineFriendList(ContactType.CtBan);
         }
         /// <summary>
         /// Opens or creates the user's database, decides between a full and an incremental pull,
@@ -842,7 +842,7 @@ namespace ServiceImpl.IM.BaseMgr
                     case FriendType.FtBan:
                         mImSession.ClearBlackList();
                         break;
-                    case FriendType.FriendTypeEither:
+                    case FriendType.FtFans:
                         mImSession.ClearFansList();
                         break;
                     case FriendType.FtStranger:
@@ -899,7 +899,7 @@ namespace ServiceImpl.IM.BaseMgr
                             case FriendType.FtBan:
                                 mImSession.InitBlackList(fl);
                                 break;
-                            case FriendType.FriendTypeEither:
+                            case FriendType.FtFans:
                                 mImSession.InitFansList(fl);
                                 break;
                             case FriendType.FtStranger:
@@ -983,9 +983,9 @@ namespace ServiceImpl.IM.BaseMgr
                     req.ContactType = ContactType.CtFollow;
                     break;
                 case FriendType.FtBan:
-                    req.ContactType = ContactType.Locked;
+                    req.ContactType = ContactType.CtBan;
                     break;
-                case FriendType.FriendTypeEither:
+                case FriendType.FtFans:
                     req.ContactType = ContactType.CtFans;
                     break;
             }

@@ -221,13 +221,13 @@ namespace ServiceImpl.Room.Basic
             switch (channelType)
             {
                 case RoomChannel.Family:
-                    message.Channel = ChannelType.ChannelFamily;
+                    message.Channel = ChannelType.CtClan;
                     break;
                 case RoomChannel.Room:
                     message.Channel = ChannelType.CtRoom;
                     break;
                 case RoomChannel.Rumos:
-                    message.Channel = ChannelType.ChannelRumor;
+                    message.Channel = ChannelType.CtAnonymous;
                     break;
                 case RoomChannel.RoomChannelRadio:
                     message.Channel = ChannelType.ChannelIm;
@@ -1121,7 +1121,7 @@ namespace ServiceImpl.Room.Basic
 
                     switch (chat.Chat.Channel)
                     {
-                        case ChannelType.ChannelRumor:
+                        case ChannelType.CtAnonymous:
                             // Rumor messages are shown as room messages with the nickname to super
                             // admins. Other users see the room-message type only when the message
                             // is exposed.
@@ -1141,7 +1141,7 @@ namespace ServiceImpl.Room.Basic
                             talkMessage.ChannelType = RoomChannel.Rumos;
                             talkMessage.ShowIsMe = mRoomSession.GetMasterInfo().getMyId() == talkMessage.Id;
                             break;
-                        case ChannelType.ChannelFamily:
+                        case ChannelType.CtClan:
                             talkMessage.Type = 43;
                             talkMessage.ChannelType = RoomChannel.Family;
                             break;
@@ -1393,8 +1393,8 @@ namespace ServiceImpl.Room.Basic
                     switch (chat.Type)
                     {
                         case ChannelType.CtRoom:
-                        case ChannelType.ChannelRumor:
-                        case ChannelType.ChannelFamily:
+                        case ChannelType.CtAnonymous:
+                        case ChannelType.CtClan:
                             {
                                 TalkMessage temp = InitTalkMessage(chat.Chat, true);
                                 AddAllChat(temp);
@@ -1435,7 +1435,7 @@ namespace ServiceImpl.Room.Basic
             }
 
 
-            var resRumor = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.ChannelRumor }).Execute<NewestSendChatRes>();
+            var resRumor = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.CtAnonymous }).Execute<NewestSendChatRes>();
             if (resRumor.IsSuccess)
             {
                 Log.L.info("拉取传闻历史记录：" + resRumor.Response.Chats.Count);
@@ -1447,7 +1447,7 @@ namespace ServiceImpl.Room.Basic
                 }
             }
 
-            var resFamily = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.ChannelFamily }).Execute<NewestSendChatRes>();
+            var resFamily = await new GetNewestSendChat(new NewestSendChatReq { Channel = ChannelType.CtClan }).Execute<NewestSendChatRes>();
             if (resFamily.IsSuccess)
             {
                 Log.L.info("拉取家族历史记录：" + resFamily.Response.Chats.Count);

@@ -326,7 +326,7 @@ namespace ServiceImpl.Room.Basic
                 }
 
                 // 隐身特权开启或者老公播关闭的时候不要播放公屏和全屏动画
-                if (!SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.BroadcastNotBroadcastEnter))
+                if (!SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PtPrivilegeMaskEnter))
                 {
                     // 进入房间，播放贵族入场动画
                     PlayNobilityAnimation(player);

@@ -833,7 +833,7 @@ namespace ServiceImpl.User.basicMgr
         public async Task<NetworkError> UploadVoiveToOss(VoiceTagInfo tagInfo)
         {
             var saveOssImageListReq = new SaveOssImageListReq();
-            saveOssImageListReq.Type = UploadType.UtVoiceRoom;
+            saveOssImageListReq.Type = UploadType.VoiceTag;
             // Voice tags, style and duration travel in the same save request as the URL. Unlike
             // the image paths, the URL is added as given, without getOssImgUrl.
             saveOssImageListReq.CharTags.AddRange(tagInfo.CharTags);

@@ -688,7 +688,7 @@ namespace ServiceImpl.User.basicMgr
         {
             //被挤下线
             if (deviceDisconnected.DeviceId == LibCore.CoreValue.Instance.DeviceId &&
-                deviceDisconnected.DeviceType == Pb.DeviceType.Cto &&
+                deviceDisconnected.DeviceType == Pb.DeviceType.DtWindowsPc &&
                 deviceDisconnected.DisconnectedType == Pb.DisconnectedType.DeviceOtherLogin)
             {
                 LibCore.EventBus.Publish(new LongLoginPush(14, ""));

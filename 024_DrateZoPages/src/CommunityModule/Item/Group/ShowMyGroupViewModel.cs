@@ -109,7 +109,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
                 m_ShowCreateGroup = Visibility.Visible;
                 Title = "我的圈子";
             }
-            else if (PluginPb.CommunityPlayerGroupType.View_love == Grouptype)
+            else if (PluginPb.CommunityPlayerGroupType.PgtStore == Grouptype)
             {
                 Title = "我收藏的圈子";
                 m_ShowCreateGroup = Visibility.Collapsed;
@@ -127,7 +127,7 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
             {
                 MyList = await SC.Get<IGroupService>().GetMyGroupList();
             }
-            else if (PluginPb.CommunityPlayerGroupType.View_love == Grouptype)
+            else if (PluginPb.CommunityPlayerGroupType.PgtStore == Grouptype)
             {
                 long playerID = ((ServiceApi.User.Bean.UserBean)SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile()).Id;
 

@@ -103,7 +103,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                                     TbContent.Text = $"对方未领取，{gift?.Price}金币已退回";
                                     // Setting Refunded on the bean means a reload of this card
                                     // takes the refunded branch instead of restarting a countdown.
-                                    currentCardGift.Status = IMGiftStatus.IgsRefunded;
+                                    currentCardGift.Status = IMGiftStatus.ImgsTimeout;
                                 }
                             };
 
@@ -113,13 +113,13 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                         {
                             // An already expired gift is marked refunded but this pass sets no
                             // text; the refunded text appears only on the next load.
-                            currentCardGift.Status = IMGiftStatus.IgsRefunded;
+                            currentCardGift.Status = IMGiftStatus.ImgsTimeout;
                         }
                         break;
                     case IMGiftStatus.ImgsReceived:
                         TbContent.Text = "对方已领取礼物，并表示了感谢";
                         break;
-                    case IMGiftStatus.IgsRefunded:
+                    case IMGiftStatus.ImgsTimeout:
                         {
                             // 已退回礼物
                             // 根据GiftId取金币

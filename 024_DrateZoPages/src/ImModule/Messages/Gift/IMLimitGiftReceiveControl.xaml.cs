@@ -76,7 +76,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
         {
             if (DataContext is ReceiveIMGiftBean reciveBean)
             {
-                if (reciveBean.Status == IMGiftStatus.Sending)
+                if (reciveBean.Status == IMGiftStatus.ImgsNotReceived)
                 {
                     // ExpirationTime is read as time since 1970 and compared with NetworkTime
                     // rather than the local clock, so a skewed PC clock does not move the
@@ -123,7 +123,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
             {
                 switch (reciveBean.Status)
                 {
-                    case IMGiftStatus.Sending:
+                    case IMGiftStatus.ImgsNotReceived:
                         // Status stays Sending while the await runs, so a second click in that
                         // time sends another claim request.
                         var result = await SC.Get<IGiftService>().ReceiveTimeLimitGiftAsync(reciveBean.ImPresentId);
@@ -131,7 +131,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                         {
                             // The status is set before the countdown is removed, so a completion
                             // firing in between finds Completed already set.
-                            reciveBean.Status = IMGiftStatus.Completed;
+                            reciveBean.Status = IMGiftStatus.ImgsReceived;
                             CountDownTimer.Instance.RemoveTaskFromId(reciveBean.ImPresentId);
                         }
                         else
@@ -140,7 +140,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                         }
 
                         break;
-                    case IMGiftStatus.Completed:
+                    case IMGiftStatus.ImgsReceived:
                         CustomToast.MzToastViewModel.Show("限时礼物已领取!");
                         break;
                     case IMGiftStatus.ImgsTimeout:
@@ -160,11 +160,11 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
             {
                 switch (reciveBean.Status)
                 {
-                    case IMGiftStatus.Sending:
+                    case IMGiftStatus.ImgsNotReceived:
                         var result = await SC.Get<IGiftService>().ReceiveTimeLimitGiftAsync(reciveBean.ImPresentId);
                         if (result.IsSuccess)
                         {
-                            reciveBean.Status = IMGiftStatus.Completed;
+                            reciveBean.Status = IMGiftStatus.ImgsReceived;
                             CountDownTimer.Instance.RemoveTaskFromId(reciveBean.ImPresentId);
                         }
                         else

@@ -33,7 +33,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
         {
             if (DataContext is ReceiveIMGiftBean reciveBean)
             {
-                if (reciveBean.Status == IMGiftStatus.Sending)
+                if (reciveBean.Status == IMGiftStatus.ImgsNotReceived)
                 {
                     var expiredTime = TimeUtil.GetDateTimeFrom1970Ticks(reciveBean.ExpirationTime);
                     var restTime = expiredTime - NetworkTime.Instance.CurrentTime;
@@ -53,7 +53,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                             {
                                 // The guard keeps a gift that was claimed as the countdown ended
                                 // from being shown as Expired.
-                                if (reciveBean.Status != IMGiftStatus.Completed)
+                                if (reciveBean.Status != IMGiftStatus.ImgsReceived)
                                 {
                                     reciveBean.Status = IMGiftStatus.ImgsTimeout;
                                 }
@@ -75,11 +75,11 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
             {
                 switch (reciveBean.Status)
                 {
-                    case IMGiftStatus.Sending:
+                    case IMGiftStatus.ImgsNotReceived:
                         var result = await SC.Get<IGiftService>().ReceiveTimeLimitGiftAsync(reciveBean.ImPresentId);
                         if (result.IsSuccess)
                         {
-                            reciveBean.Status = IMGiftStatus.Completed;
+                            reciveBean.Status = IMGiftStatus.ImgsReceived;
                             CountDownTimer.Instance.RemoveTaskFromId(reciveBean.ImPresentId);
                         }
                         else
@@ -88,7 +88,7 @@ namespace DrateZo.Pages.ImModule.Messages.Gift
                         }
 
                         break;
-                    case IMGiftStatus.Completed:
+                    case IMGiftStatus.ImgsReceived:
                         CustomToast.MzToastViewModel.Show("限时礼物已领取!");
                         break;
                     case IMGiftStatus.ImgsTimeout:

@@ -158,7 +158,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             {
                 OrderConfig = message.OrderConfig;
                 // Only coupons that fit this order's base gold are loaded.
-                var lists = await PlayTogetherService.LoadCouponListAsync(OrderConfig.BaseGold, CouponJumpType.JumpTypePowerSquareTask);
+                var lists = await PlayTogetherService.LoadCouponListAsync(OrderConfig.BaseGold, CouponJumpType.CjtPlayTogether);
                 if (lists?.Count > 0)
                 {
                     // Picks the coupon with the largest discount. With base 100 and discount 30,

@@ -190,7 +190,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             // config of that type was returned.
             if (Order != null)
             {
-                if (Order.Status == PTOrderStatus.Orderwaitinvitation || Order.Status == PTOrderStatus.Orderbeingattended)
+                if (Order.Status == PTOrderStatus.PtosSearch || Order.Status == PTOrderStatus.Orderbeingattended)
                 {
                     //已有订单, 进入单独处理界面
                     EventBus.Publish(new PlayTogetherPageUpdate(PlayTogetherPage.VoicePage, OrderConfigList.Where(x=>x.Type == Order.OrderType).FirstOrDefault() ,Order));
@@ -250,7 +250,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             if (Order != null)
             {
                 
-                if (Order.Status == PTOrderStatus.Orderwaitinvitation )
+                if (Order.Status == PTOrderStatus.PtosSearch )
                 {
                     MzToastViewModel.Show("正在搜寻玩伴, 暂时无法进行操作!", 3000);
                     return;

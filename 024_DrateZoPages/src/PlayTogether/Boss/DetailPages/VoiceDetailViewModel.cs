@@ -719,9 +719,9 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
                 }
                 else
                 {
-                    // A clip in the PtVoiceChecked state is refused with a toast. It is not marked
+                    // A clip in the PtvsReject state is refused with a toast. It is not marked
                     // played and no play event is reported.
-                    if (model.VoiceStatus == PTVoiceStatus.PtVoiceChecked)
+                    if (model.VoiceStatus == PTVoiceStatus.PtvsReject)
                     {
                         MzToastViewModel.Show("该语音违规无法收听!", 3000);
                         return;

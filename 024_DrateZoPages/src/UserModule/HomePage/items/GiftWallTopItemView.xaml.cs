@@ -58,7 +58,7 @@ namespace DrateZo.Pages.UserModule.HomePage.items
         /// </summary>
         public async void MoreBtnCmd()
         {
-            UserBean userBean = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(_playerId, RequestSourceType.Smart, true);
+            UserBean userBean = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(_playerId, RequestSourceType.RstGiftWall, true);
             SC.Get<IMivaniaWindowManager>().Show<MainPanelModule.RadioFriend.MyRadioGiftViewModel>(_playerId , userBean.Name);
         }
 

@@ -20,7 +20,7 @@ namespace FentaVan.RoomModule.Convert.Live
             var b = value as ScenePlayer;
             if (b == null) return string.Empty;
             var effectService = SC.Get<ServiceApi.Effect.IEffectService>();
-            var effectConfig= effectService.GetEffectSession().GetEffectInfo().GetEffectConfig(b.Effects, EffectType.Seatwave, 0);
+            var effectConfig= effectService.GetEffectSession().GetEffectInfo().GetEffectConfig(b.Effects, EffectType.ChairRealm, 0);
             if (effectConfig != null) 
             {
                 // The config only counts when the player owns that same effect id and has it

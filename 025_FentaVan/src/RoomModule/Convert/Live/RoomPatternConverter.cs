@@ -80,10 +80,10 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.CycleRecreation:
                             imagePath = "小圈休闲模式";
                             break;
-                        case NewRoomPattern.OneChairVSN2:
+                        case NewRoomPattern.NrpSingleLiveVsn2:
                             imagePath = "个人陪伴模式";
                             break;
-                        case NewRoomPattern.OneChairVSN3:
+                        case NewRoomPattern.NrpSingleLiveOneChair3:
                             imagePath = "达人模式";
                             break;
                         case NewRoomPattern.NrpCloudDisco:

@@ -44,9 +44,9 @@ namespace FentaVan.RoomModule.Convert.Live
                 case "SingleLive":
                     return pattern == NewRoomPattern.NrpSingleLive ? Visibility.Visible : Visibility.Collapsed;
                 case "SingleLiveVsn2":
-                    return pattern == NewRoomPattern.OneChairVSN2 ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpSingleLiveVsn2 ? Visibility.Visible : Visibility.Collapsed;
                 case "SingleLiveOneChair3":
-                    return pattern == NewRoomPattern.OneChairVSN3 ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == NewRoomPattern.NrpSingleLiveOneChair3 ? Visibility.Visible : Visibility.Collapsed;
                 case "CloudDisco":
                     return pattern == NewRoomPattern.NrpCloudDisco ? Visibility.Visible : Visibility.Collapsed;
                 case "celebrity":

@@ -20,8 +20,8 @@ namespace FentaVan.RoomModule.Convert.Live
         {
             RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
             MasterInfo masterInfo = SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
-            // The setting tab exists only in OneChairVSN2 rooms.
-            if (roomBaseInfo.RoomPattern == NewRoomPattern.OneChairVSN2)
+            // The setting tab exists only in NrpSingleLiveVsn2 rooms.
+            if (roomBaseInfo.RoomPattern == NewRoomPattern.NrpSingleLiveVsn2)
             {
                 // These three admin types see the tab without an owner or admin check.
                 if (roomBaseInfo.AdminType == RoomAdminType.SlaveOperate||

@@ -175,15 +175,15 @@ namespace FentaVan.RoomModule.Live.CarnivalParty
             if (!IsEmptyReward)
             {
                 RewardIcon = pbData.Reward.RewardIcon;
-                // Only Equip and PartyShow build a reward string. Any other type leaves
+                // Only CprrtEffect and CprrtGift build a reward string. Any other type leaves
                 // RewardString unset while RewardIcon is still shown.
-                if (pbData.Reward.RewardType == Pb.CarnivalPartyRankRewardType.Equip)
+                if (pbData.Reward.RewardType == Pb.CarnivalPartyRankRewardType.CprrtEffect)
                 {
-                    // Equip rewards show their validity in days, and PartyShow rewards show a
+                    // Effect rewards show their validity in days, and gift rewards show a
                     // count.
                     RewardString = $"{pbData.Reward.RewardName} {pbData.Reward.RewardValidity}天";
                 }
-                else if (pbData.Reward.RewardType == Pb.CarnivalPartyRankRewardType.PartyShow)
+                else if (pbData.Reward.RewardType == Pb.CarnivalPartyRankRewardType.CprrtGift)
                 {                    
                     RewardString = $"{pbData.Reward.RewardName} {pbData.Reward.RewardNum}个";
                 }

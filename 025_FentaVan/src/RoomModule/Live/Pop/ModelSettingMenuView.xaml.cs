@@ -157,7 +157,7 @@ namespace FentaVan.RoomModule.Live.Pop
                 }
             }
 
-            if (RoomBaseInfo.RoomPattern == NewRoomPattern.Single)
+            if (RoomBaseInfo.RoomPattern == NewRoomPattern.NrpSingleLive)
             {
                 if (SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().IsOnSingleLive)
                 {
@@ -177,7 +177,7 @@ namespace FentaVan.RoomModule.Live.Pop
                     return;
                 }
             }
-            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.Single2)
+            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.NrpSingleLiveVsn2)
             {
                 foreach (var chairBean in SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairBeansOnly())
                 {
@@ -204,7 +204,7 @@ namespace FentaVan.RoomModule.Live.Pop
                     }
                 }
             }
-            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.DaRenDouSingle2)
+            else if (RoomBaseInfo.RoomPattern == NewRoomPattern.NrpSingleLiveOneChair3)
             {
                 foreach (var chairBean in SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairBeansOnly())
                 {

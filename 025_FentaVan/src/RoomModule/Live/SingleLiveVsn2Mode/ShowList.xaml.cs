@@ -140,7 +140,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
             {
                 var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(
                                             RoomBaseInfo.RoomId,
-                                            OperType.Delete,
+                                            OperType.Unfollow,
                                            FriendOperSource.RoomOperAttention
                                             );
                 if (result == null)
@@ -161,7 +161,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
             {
                 var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(
                                           RoomBaseInfo.RoomId,
-                                          OperType.ReqFriend, 
+                                          OperType.Follow, 
                                           FriendOperSource.RoomOperAttention
                                         );
                 if (result == null)

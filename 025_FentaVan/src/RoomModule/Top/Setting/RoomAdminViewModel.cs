@@ -87,7 +87,7 @@ namespace FentaVan.RoomModule.Top.Setting {
                 }
             }
 
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().SetRoomAdmin(user.Id, RoomAdminType.RoomAdminAdd);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().SetRoomAdmin(user.Id, RoomAdminType.RatAdmin);
             if (err != null) {
                 ErrorDialogManager.GetInstance().ShowCommonErrorDialog(err.ErrorMsg);
             }
@@ -100,7 +100,7 @@ namespace FentaVan.RoomModule.Top.Setting {
         public async void DeleteAdmin(object sender) {
             ScenePlayer admin = (ScenePlayer)sender;
             Log.L.info(this, "DeleteAdmin: {0}", admin.PlayerId);
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().SetRoomAdmin(admin.PlayerId, RoomAdminType.RoomAdminRemove);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomBaseMgr().getSettingCtrl().SetRoomAdmin(admin.PlayerId, RoomAdminType.RatNormal);
             if (err != null) {
                 ErrorDialogManager.GetInstance().ShowCommonErrorDialog(err.ErrorMsg);
             }

@@ -45,7 +45,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                         ChairPatternDate mPatternDate = new ChairPatternDate(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternDate);
                         break;
-                    case NewRoomPattern.ChargingSeatMode:
+                    case NewRoomPattern.NrpSendOrder:
                         ChairPatternSendOrder mPatternChargingSeat = new ChairPatternSendOrder(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternChargingSeat);
                         break;
