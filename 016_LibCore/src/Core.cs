@@ -14,11 +14,13 @@ namespace LibCore
 
         /// <summary>
         /// Points the log at the temp file folder, which InitTempFilePath may have just changed.
+        /// Its line is written after the switch: UseDefault drops the loggers but keeps their keys,
+        /// so a key first used before it would keep no logger and its later lines would be skipped.
         /// </summary>
         public static void InitLog()
         {
-            Log.L.info("Core.InitLog " + CoreValue.Instance.MizPCTempFilePath);
             LogService.UseDefault(CoreValue.Instance.MizPCTempFilePath);
+            Log.L.info("Core.InitLog " + CoreValue.Instance.MizPCTempFilePath);
         }
 
         private static ICoreLoader CoreLoader;
