@@ -327,6 +327,11 @@ namespace DrateZo.Pages.CommunityModule.Item
                 }
                 DongChaEventReporterService.ReportFenverelEvent("cl_usr_moduleshow_gc", new Dictionary<string, object> { { "navigation_id", curNavItem.Nav_id.ToString() }, { "tag_id", curNavItem.Sub_nav_id.ToString() }, { "module_id", model.Mod_id.ToString() } }, true);
             }
+            // 最新 holds the post editor: PublishTrendEvent selects this tab and then fills it (SetTrendDataEvent).
+            if (curNavItem.Name == "最新")
+            {
+                lists.Insert(0, new DrateZo.Pages.CommunityModule.View.IssueViewModel());
+            }
             navData.m_ListItems = new ObservableCollection<ICommunityItemModel>(lists);
 
             m_isRefresh = false;

@@ -36,9 +36,8 @@ namespace DrateZo.Pages.CommunityModule.Item
                 return;
             }
 
-            // The checked bean is not passed on; the window opens only after the publisher check
-            // passes.
-            SC.Get<IMivaniaWindowManager>().Show<DynamicDetailWinViewModel>();
+            // The window opens only after the publisher check passes, on the post the bean is.
+            SC.Get<IMivaniaWindowManager>().Show<DynamicDetailWinViewModel>()?.InitData(TrendsManager.Instanse.GetTrend(communityTrendBean));
         }
         
         /// <summary>
