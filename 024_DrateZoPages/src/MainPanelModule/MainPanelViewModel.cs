@@ -125,5 +125,13 @@ namespace DrateZo.Pages.MainPanelModule
         {
             (View as MainPanelView)?.SetHoverWindowPosition();
         }
+
+        /// <summary>
+        /// MasterHead (the player's head): the player's own home page.
+        /// </summary>
+        public void ShowMyHomePage()
+        {
+            UserModule.UserModule.ShowHomePage(master.Id);
+        }
     }
 }
