@@ -279,7 +279,7 @@ namespace MizPC.Tests
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             foreach (var name in new[] { "mizroom", "PrineNix" })
             {
-                File.WriteAllText(Path.Combine(dir, name + ".exe"), "#!/bin/sh\necho \"$@\" > \"$0.args\"\n");
+                File.WriteAllText(Path.Combine(dir, name + ".exe"), "#!/bin/sh\necho \"$@\" > \"$0.$$\" && mv \"$0.$$\" \"$0.args\"\n");
                 Process.Start("chmod", "+x " + Path.Combine(dir, name + ".exe")).WaitForExit();
             }
             var manager = new SubProcessManager { ExeDirectory = dir };
@@ -293,9 +293,9 @@ namespace MizPC.Tests
             // Each exit is reported and the guarder starts the child again, which exits again.
             Assert.True(SpinWait.SpinUntil(() => { lock (exited) return exited.Count(n => n == "mizroom") >= 2 && exited.Count(n => n == "PrineNix") >= 2; }, 10000));
             manager.Dispose();
-            // A child started again may still be writing its arguments: read until the write is whole.
+            // Each child writes its arguments whole (to its own file, then renamed), so a child Dispose kills mid-write leaves the last whole one.
             var ppid = Process.GetCurrentProcess().Id;
-            string Args(string name) { SpinWait.SpinUntil(() => File.ReadAllText(Path.Combine(dir, name + ".exe.args")).EndsWith("\n"), 5000); return File.ReadAllText(Path.Combine(dir, name + ".exe.args")).Trim(); }
+            string Args(string name) => File.ReadAllText(Path.Combine(dir, name + ".exe.args")).Trim();
             Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", Args("mizroom"));
             Assert.Equal($"--ppid={ppid} --port=5123", Args("PrineNix"));
             Directory.Delete(dir, true);
