@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using LibCore.Network;
+using LibCore.Service;
+using Pb;
+using ServiceApi.IM;
+using ServiceApi.IM.BaseMgr;
+using ServiceApi.IM.Event;
+using Xunit;
+
+namespace MizPC.Tests
+{
+    [Collection(nameof(MainClient))]
+    public class SysMsgTests
+    {
+        private readonly MainClient _client;
+
+        public SysMsgTests(MainClient client)
+        {
+            _client = client;
+        }
+
+        [Fact]
+        public async Task SystemMailPushIsListedInTheSessionUnlessTheKeptFilterDropsIt()
+        {
+            // ImModule.OnStart starts the IM service, then the system-message service, which observes the mail push.
+            var session = SC.Get<IIMService>().getIMSession();
+            var sysMessages = SC.Get<ISysMessageService>();
+            sysMessages.SetSystemMessageFilter(mail => mail.NoticeType != "hidden");
+            try
+            {
+                Push(new MailMsg { Id = 9001, Msg = "dropped", MsgType = UserMailType.UserMailSystem, NoticeType = "hidden" });
+                Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.OfficialMsg, RouterUrl = "mizpc://web?id=9002" });
+
+                // The pushes are handled in order, so once the second is listed the first has been dropped.
+                var list = session.getSysMsgList();
+                Assert.True(await Wait(() => list.Any(m => m.Id == 9002)));
+                var listed = list.Single(m => m.Id == 9002);
+                Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.OfficialMsg), (listed.Msg, listed.Routerurl, listed.SubMsgType));
+                Assert.DoesNotContain(list, m => m.Id == 9001);
+                Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
+            }
+            finally
+            {
+                sysMessages.SetSystemMessageFilter(null);
+            }
+        }
+
+        /// <summary>The mail push as the link hands a push to the push manager.</summary>
+        private static void Push(MailMsg mail)
+        {
+            MarsPushMgr.OnPush((int)SystemCmdId.SystemMail, new ServerPush { CmdId = (int)SystemCmdId.SystemMail, Body = mail.ToByteString() }.ToByteArray());
+        }
+
+        private static async Task<bool> Wait(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            return condition();
+        }
+    }
+}
