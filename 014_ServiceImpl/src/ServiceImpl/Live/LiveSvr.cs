@@ -121,14 +121,7 @@ namespace ServiceImpl.Live
                 }
                 DongChaEventReporterService.ReportOperationEvent(ReportRoomId.VOICE_PROCESS_ERR, "语音进程", $"启动语音进程失败error：{error}");
                 Log.L.info(LiveConstant.TAG, $"创建语音进程失败errCode:{error}");
-                new MzMessageBoxViewModel.Builder(sErrMsg, false)
-                   .Title("错误")
-                   .ButtomType(MessageBoxButton.OK)
-                   .ConfirmAction(() =>
-                   {
-                       Log.L.info("启动语音进程失败,点击确定");
-                       EventBus.Publish(new ServiceApi.User.Event.EventUser.ExitApp());
-                   }).build().ShowDialog();
+                ShowVoiceProcessError(sErrMsg);
                 CrashProxy.onExit = true;
                 return;
             }
@@ -152,6 +145,22 @@ namespace ServiceImpl.Live
                 mLiveManager = mLiveMgrSelector.GetCurrentLiveManager();
                 IsRunning = true;
             }
+        }
+
+        /// <summary>
+        /// The dialog lives outside onStart: the async method then names no WPF type and loads where WPF is absent
+        /// (Mono), as the voice process starts there too.
+        /// </summary>
+        private static void ShowVoiceProcessError(string sErrMsg)
+        {
+            new MzMessageBoxViewModel.Builder(sErrMsg, false)
+               .Title("错误")
+               .ButtomType(MessageBoxButton.OK)
+               .ConfirmAction(() =>
+               {
+                   Log.L.info("启动语音进程失败,点击确定");
+                   EventBus.Publish(new ServiceApi.User.Event.EventUser.ExitApp());
+               }).build().ShowDialog();
         }
 
         private async Task SetZenvalorIMToken()
@@ -511,6 +520,10 @@ namespace ServiceImpl.Live
         {
             mLiveManager?.leaveChannel();
             mLiveSession.reset();
+            // Out of the channel, the current room type's settings no longer name it, as after ExitRoom
+            // (RoomSession.IsInVoiceRoom reads them); the next SwitchRoom names the channel it joins.
+            CurrentSettings.RoomId = string.Empty;
+            CurrentSettings.IsInVoiceRoom = false;
         }
         #endregion
 

@@ -417,6 +417,15 @@ namespace ServiceImpl.Live
             VoiceRpcClient.Instance.GMEAudioRPC?.EnableLoopBack(new Voice.EnableLoopBackReq() { Enable = enabled });
         }
 
+        /// <summary>
+        /// GME's send switch is also the mic's (disableMic): unmuting sends again only while the mic is on.
+        /// </summary>
+        public override void muteLocalAudioStream(bool muted)
+        {
+            base.muteLocalAudioStream(muted);
+            VoiceRpcClient.Instance.GMEAudioRPC?.EnableAudioSend(new Voice.EnableAudioSendReq { Enable = !muted && isEnableMic() });
+        }
+
         public override void muteAllRemoteAudioStreams(bool muted)
         {
             Log.L.info(LiveConstant.TAG, $"muteAllRemoteAudioStreams muted: {muted}");

@@ -403,6 +403,13 @@ namespace ServiceImpl.Live.Audio {
 			base.enableInEarMonitoring(enabled);
 		}
 
+		public override void muteLocalAudioStream(bool muted) {
+			base.muteLocalAudioStream(muted);
+			VoiceRpcClient.Instance.AudioSdkRPC?.muteLocalAudioStream(new AudioSdk.BoolReq {
+				B = muted
+			});
+		}
+
 		public override void muteAllRemoteAudioStreams(bool muted) {
 			base.muteAllRemoteAudioStreams(muted);
 			VoiceRpcClient.Instance.AudioSdkRPC?.muteAllRemoteAudioStreams(new AudioSdk.BoolReq {

@@ -414,6 +414,12 @@ namespace ServiceImpl.Live.Audio
 
         #region 远端语音相关
 
+        public override void muteLocalAudioStream(bool muted)
+        {
+            base.muteLocalAudioStream(muted);
+            VoiceRpcClient.Instance.TrtcSDkRPC?.muteLocalAudioStream(new BoolReq() { B = muted });
+        }
+
         public override void muteAllRemoteAudioStreams(bool muted)
         {
             Log.L.infoWithStackDepth($"muteAllRemoteAudioStreams muted={muted}");

@@ -140,6 +140,15 @@ namespace ALBENOR.VoiceService.Client.tencent
             VoiceRpcClient.Instance.GMEContextRPCV3?.EnableMic(new Gmev3.EnableMicReq { Enable = false });
         }
 
+        /// <summary>
+        /// The engine's mic switch (as disableMic): unmuting turns it on again only while the mic is on.
+        /// </summary>
+        public override void muteLocalAudioStream(bool muted)
+        {
+            base.muteLocalAudioStream(muted);
+            VoiceRpcClient.Instance.GMEContextRPCV3?.EnableMic(new Gmev3.EnableMicReq { Enable = !muted && isEnableMic() });
+        }
+
         public override void setSpeakerVolume(int volume)
         {
             base.setSpeakerVolume(volume);
