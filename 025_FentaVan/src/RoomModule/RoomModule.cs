@@ -36,9 +36,12 @@ namespace FentaVan.RoomModule
     public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
         IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>,
-        IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>
+        IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>, IHandle<JoinRoomSuccessEvent>
     {
         private RoomViewModel _roomViewModel;
+        // The last leave: an entry waits for it, so a leave published just before (RoomModuleService.LeaveRoom with
+        // a room to enter next) closes the old window before the entry shows one.
+        private System.Threading.Tasks.Task _leaving = System.Threading.Tasks.Task.CompletedTask;
 
         public RoomModule()
         {
@@ -97,6 +100,7 @@ namespace FentaVan.RoomModule
         /// </summary>
         public async System.Threading.Tasks.Task<NetworkError> Enter(EnterRoomEvent message)
         {
+            await _leaving;
             var ticket = new RoomTicket();
             ticket.setRoomId(message.RoomID);
             ticket.setPassword(message.RoomPassword ?? "");
@@ -124,8 +128,11 @@ namespace FentaVan.RoomModule
                 if (first)
                 {
                     BaseMgr.WindowManager.ShowWindow(_roomViewModel);
-                    var room = new WindowData(System.Windows.Window.GetWindow(_roomViewModel.View), _roomViewModel);
+                    var window = System.Windows.Window.GetWindow(_roomViewModel.View);
+                    var room = new WindowData(window, _roomViewModel);
                     SC.Get<IMivaniaWindowManager>().RegisterWindow(typeof(RoomViewModel).FullName, ref room);
+                    window.Closing += OnRoomWindowClosing;
+                    window.Closed += (sender, e) => SC.Get<IMivaniaWindowManager>().RemoveWindow(typeof(RoomViewModel).FullName);
                 }
                 EventBus.Publish(new ApiDataReadyEvent(message.RoomID));
             });
@@ -133,14 +140,43 @@ namespace FentaVan.RoomModule
         }
 
         /// <summary>
-        /// Leaving the room (the main client's LeaveRoomEvent, a family room entered here, or the main client's
-        /// passthrough server's LeaveAllRoomEvent): the room is left at the backend, which leaves its voice channel
-        /// (RoomAudioCtrl.onLeaveRoom), and its window closes.
+        /// Closing the room window (its title bar's close button) is the room's exit (RoomNavBarViewModel.ExitRoom,
+        /// with RoomViewModel's checks and prompts): the window stays open until the room has been left, whose
+        /// LeaveRoomEvent closes it.
+        /// </summary>
+        private void OnRoomWindowClosing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!SC.Get<IRoomService>().GetRoomSession().isEnterRoom())
+                return;
+            e.Cancel = true;
+            // After the close was refused: the exit's prompts are dialogs, and leaving closes this window.
+            var navBar = _roomViewModel?.RoomNavBarViewModel;
+            Execute.PostToUIThread(() => navBar?.ExitRoom());
+        }
+
+        /// <summary>
+        /// Leaving the room (the main client's LeaveRoomEvent, the room window's exit, a family room entered here, or
+        /// the main client's passthrough server's LeaveAllRoomEvent): the room is left at the backend, which leaves its
+        /// voice channel (RoomAudioCtrl.onLeaveRoom), its window closes and the main client is told (LeaveRoomSuccess).
         /// </summary>
         public async void Handle(LeaveRoomEvent message)
         {
+            await (_leaving = Leave());
+        }
+
+        private async System.Threading.Tasks.Task Leave()
+        {
             await SC.Get<IRoomService>().GetRoomBaseMgr().LeaveRestoreRooms();
-            Execute.OnUIThread(() => _roomViewModel?.RequestClose());
+            await Execute.OnUIThreadAsync(() => _roomViewModel?.RequestClose());
+            EventBus.Publish(new LeaveRoomSuccess());
+        }
+
+        /// <summary>
+        /// The room entered at the backend (RoomBaseMgr.EnterRoom): the main client is told.
+        /// </summary>
+        public void Handle(JoinRoomSuccessEvent message)
+        {
+            EventBus.Publish(new EnterRoomSuccessToMivaniaPcEvent(message.RoomID, message.Id2, message.Name));
         }
 
         public void Handle(LeaveAllRoomEvent message)
