@@ -136,7 +136,10 @@ namespace FentaVan.RoomModule
         // The emoji button opens the emoji board, which closes its popup once an emoji is sent.
         private void BtnEmojiBoard_Click(object sender, RoutedEventArgs e)
         {
-            (DataContext as PackMsgViewModel)?.EmojiViewModel.SetEmojiPopup(EmojiBoardPop);
+            var emoji = (DataContext as PackMsgViewModel)?.EmojiViewModel;
+            emoji?.SetEmojiPopup(EmojiBoardPop);
+            // The board loads the emoji config (and whether the seated player's skill tab shows) as it opens.
+            _ = emoji?.Init();
             EmojiBoardPop.IsOpen = true;
         }
 
