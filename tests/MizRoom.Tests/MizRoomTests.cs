@@ -198,7 +198,7 @@ namespace MizRoom.Tests
         /// <summary>
         /// The IM call the player took in the main client's pop-up reaches the room process with the call's data
         /// (id, voice token, state) that the call window's StartCall enters the voice room with. What follows needs
-        /// WPF under Mono: the call window, and LiveSvr.onStart, whose body names the WPF message box.
+        /// WPF under Mono: the call window.
         /// </summary>
         [Fact]
         public async Task AnsweredImCallReachesTheRoomProcessWithTheCallsData()
@@ -266,8 +266,28 @@ namespace MizRoom.Tests
             SynchronizationContext.SetSynchronizationContext(previous);
 
             Assert.Same(left, await Task.WhenAny(left, Task.Delay(10000)));
-            Assert.False(session.isEnterRoom());
+            // The stand-in pushes the leave before it answers the request.
+            Assert.True(SpinWait.SpinUntil(() => !session.isEnterRoom(), 5000));
             await channel.ShutdownAsync();
+        }
+
+        /// <summary>
+        /// The main client's ChangeRoomMicMute in the room process: LiveSvr, which RoomModule started with its voice
+        /// process, stops the engine's sending there.
+        /// </summary>
+        [Fact]
+        public async Task MainClientsMicMuteReachesTheVoiceProcess()
+        {
+            var live = SC.Get<ServiceApi.Live.ILiveService>();
+            Assert.True(SpinWait.SpinUntil(() => live.IsRunning, 10000));
+            // The channel switches that the other tests' entries and leaves started end first.
+            await Task.Delay(1000);
+            live.enableMic();
+            Func<bool> sending = () => Fenverel.VoiceRpcClient.VoiceRpcClient.Instance.GMEAudioRPC.IsAudioSendEnabled(new Voice.IsAudioSendEnabledReq()).Res;
+            Assert.True(sending());
+
+            await _room.PushFromMain(new ChangeRoomMicMute { bMute = true });
+            Assert.True(SpinWait.SpinUntil(() => !sending(), 5000));
         }
 
         /// <summary>A sign-in at the backend (uauth GetDevLogin, userstatus Login), the main client's by default.</summary>

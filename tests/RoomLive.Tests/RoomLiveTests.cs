@@ -94,6 +94,18 @@ namespace RoomLive.Tests
             Assert.Equal("20013", SC.Get<ServiceApi.Live.ILiveService>().CurrentSettings.RoomId);
         }
 
+        [Fact]
+        public async Task RoomLeftIsNoLongerTheSessionsVoiceRoom()
+        {
+            var room = await EnterRoom(20014);
+            Assert.True(await Wait(() => room.GetRoomSession().IsInVoiceRoom()));
+
+            // RoomModule's leave: RoomAudioCtrl.onLeaveRoom leaves the room's channel (LiveSvr.leaveChannel).
+            await room.GetRoomBaseMgr().LeaveRestoreRooms();
+
+            Assert.False(room.GetRoomSession().IsInVoiceRoom());
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
