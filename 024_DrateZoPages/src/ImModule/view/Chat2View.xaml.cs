@@ -61,6 +61,15 @@ namespace DrateZo.Pages.ImModule.view
             popQuickInput.Opened += PopQuickInput_Opened;
             Loaded += Chat2View_Loaded;
             Unloaded += Chat2View_Unloaded;
+            // The CP invite panels follow the conversation shown: the tab's view is reused for each conversation.
+            DataContextChanged += (s, e) =>
+            {
+                if (e.NewValue is Conversation conv)
+                {
+                    (weekCpInviteView.DataContext as OneWeekCpImInvitedViewModel)?.Handle(conv);
+                    (dailyCpInviteView.DataContext as DailyCpImInvitedViewModel)?.Handle(conv);
+                }
+            };
         }
 
         private void PopQuickInput_Opened(object sender, EventArgs e)
@@ -675,6 +684,21 @@ namespace DrateZo.Pages.ImModule.view
             {
                 _dataContext.IsHostUnloading = false;
             }
+            (weekCpInviteView.DataContext as OneWeekCpImInvitedViewModel)?.ReleaseResources();
+            (dailyCpInviteView.DataContext as DailyCpImInvitedViewModel)?.ReleaseResources();
+        }
+
+        /// <summary>
+        /// The week CP button opens the invite window with the conversation friend's week CP.
+        /// </summary>
+        private void BtnShowWeekCp_Click(object sender, RoutedEventArgs e)
+        {
+            var weekCp = (DataContext as Conversation)?.friendItem?.WeekCp;
+            if (weekCp == null)
+                return;
+            var vm = new DrateZo.Pages.WeekCP.WeekCPInviteWinViewModel();
+            vm.SetData(weekCp);
+            ZalneRel.BaseMgr.WindowManager.ShowWindow(vm);
         }
 
         private void BtnShowWeekCp_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
@@ -773,6 +797,29 @@ namespace DrateZo.Pages.ImModule.view
                         return "";
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// The CP buttons' icon: the CP's status and formed status handed, with the view, to its WeekCPIconConvert or
+    /// DailyCpIconConvert. As a Visibility, a button without an icon (the friend holds no such CP) is collapsed.
+    /// </summary>
+    public class CpIconConverter : System.Windows.Data.IMultiValueConverter
+    {
+        public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            var view = values[2] as Chat2View;
+            string icon = view == null ? null
+                : values[0] is WeekCPInfoStatus ws && values[1] is WeekCPFormedStatus wf ? view.WeekCPIconConvert(ws, wf)
+                : values[0] is DailyCPInfoStatus ds && values[1] is DailyCPFormedStatus df ? view.DailyCpIconConvert(ds, df) : null;
+            if (targetType == typeof(Visibility))
+                return string.IsNullOrEmpty(icon) ? Visibility.Collapsed : Visibility.Visible;
+            return string.IsNullOrEmpty(icon) ? null : icon;
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)
+        {
+            throw new NotSupportedException();
         }
     }
 }
