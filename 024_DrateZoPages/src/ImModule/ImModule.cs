@@ -37,6 +37,7 @@ namespace DrateZo.Pages.ImModule
                                 , IHandle<RemoveIMNotifyEvent>
                                 , IHandle<Pb.PushIMVoiceCallInfo>
                                 , IHandle<EventIM.SendUserEvent>
+                                , IHandle<ServiceApi.InterProcess.InterProcessEvent.ShowDailyCpInviteWinEvent>
     {
         public void OnStart()
         {
@@ -342,6 +343,16 @@ namespace DrateZo.Pages.ImModule
             // Tray alert keys are the PrivateMessage name followed by the id, and this must match
             // the key used when the alert was added.
             NotifyIconManager.Instance.RemoveEventHandler(NotifyType.IM.ToString() + message.GetId());
+        }
+
+        private viewmodel.DailyCpInviteViewModel dailyCpInvite;
+
+        /// <summary>
+        /// The daily CP invitation list window; one model, so a second request brings its open window forward.
+        /// </summary>
+        public void Handle(ServiceApi.InterProcess.InterProcessEvent.ShowDailyCpInviteWinEvent message)
+        {
+            (dailyCpInvite ??= new viewmodel.DailyCpInviteViewModel()).OpenInvitationList();
         }
 
         public void Handle(Pb.PushIMVoiceCallInfo message)
