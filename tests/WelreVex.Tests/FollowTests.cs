@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Grpc.Core;
 using LibCore;
 using LibCore.Network;
+using LibCore.Network.Mars;
 using Marspassthrough;
 using ServiceApi.Game.bean;
 using Stylet;
@@ -58,6 +59,9 @@ namespace WelreVex.Tests
             var main = new MainProcess();
             var server = new Server { Services = { MarsPassthrough.BindService(main) }, Ports = { new ServerPort("127.0.0.1", 0, ServerCredentials.Insecure) } };
             server.Start();
+            // The process keeps one link to the main client (MarsPassthroughTransporter's shared client), which an
+            // earlier test may have joined to its own backend: it is made afresh, as in a newly started game process.
+            typeof(MarsPassthroughTransporter).GetProperty("GrpcClient").GetSetMethod(true).Invoke(null, new object[] { new MarsPassthroughClient() });
             var transporter = new TransporterMgrHttpGrpcClient(server.Ports.Single().BoundPort, System.Diagnostics.Process.GetCurrentProcess().Id);
             var pushManager = new EventBusMsgPushManager(transporter.MarsPassthroughTransporter);
             try
