@@ -65,9 +65,9 @@ namespace FentaVan.RoomModule.Live
         }
 
         /// <summary>
-        /// A seated player's card opens; an empty seat is asked for.
+        /// A seated player's card opens; an empty seat is asked for. A layout with its own seat rule overrides it.
         /// </summary>
-        public void UpperMicrophone(ChairBean chairBean)
+        public virtual void UpperMicrophone(ChairBean chairBean)
         {
             if (chairBean?.Chair == null)
             {

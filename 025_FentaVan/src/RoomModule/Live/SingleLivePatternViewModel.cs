@@ -243,6 +243,14 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
         if (bean != null) UpperMicAnonymousCheck(bean.Chair.ChairId);
     }
 
+    /// <summary>
+    /// The seat's click (NormalChairItemView) takes this layout's rule.
+    /// </summary>
+    public override void UpperMicrophone(ChairBean chairBean)
+    {
+        UpperMicrophoneSingleLivePattern(chairBean);
+    }
+
     public void ShowAppDownPage()
     {
         SC.Get<IMivaniaWindowManager>().Show<AppDownloadViewModel>();
