@@ -644,7 +644,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("DCFS_SUCCESS_FORMED")] DcfsSuccessFormed = 2,
     [pbr::OriginalName("DailyCpformStatusStart")] DailyCpformStatusStart = 3,
-    [pbr::OriginalName("DcpNotStart")] DcpNotStart = 5,
     [pbr::OriginalName("SELF_BREAK_OFF_CP")] SELF_BREAK_OFF_CP = 6,
   }
 

@@ -126,21 +126,15 @@ namespace Pb {
     [OriginalName("VIRTUAL_ROOM_TOGETHER_PLAY")] VirtualRoomTogetherPlay = 3,
     [OriginalName("BlackGoldRoomPattern")] BlackGoldRoomPattern = 4,
     [OriginalName("CHAT")] CHAT = 5,
-    [OriginalName("DEFAULT_CARD")] DEFAULT_CARD = 6,
     [OriginalName("EmHeadKick")] EmHeadKick = 7,
     [OriginalName("Forum")] Forum = 8,
     [OriginalName("Host")] Host = 9,
     [OriginalName("KIcSquareBroadcast")] KIcSquareBroadcast = 10,
     [OriginalName("LivePlaza")] LivePlaza = 11,
-    [OriginalName("NOR")] NOR = 12,
-    [OriginalName("NormalRoomMode")] NormalRoomMode = 13,
-    [OriginalName("NormalRoomPattern")] NormalRoomPattern = 14,
     [OriginalName("NormalVroom")] NormalVroom = 15,
     [OriginalName("NotVirtualRoom")] NotVirtualRoom = 16,
-    [OriginalName("NullVirtualRoom")] NullVirtualRoom = 17,
     [OriginalName("PatternVirtual")] PatternVirtual = 18,
     [OriginalName("RoomMutual")] RoomMutual = 19,
-    [OriginalName("RoomPatternNormal")] RoomPatternNormal = 20,
     [OriginalName("RoomShare")] RoomShare = 21,
     [OriginalName("ShowPosition")] ShowPosition = 22,
     [OriginalName("Together")] Together = 23,
@@ -149,8 +143,6 @@ namespace Pb {
     [OriginalName("VirPkTalent")] VirPkTalent = 26,
     [OriginalName("VirtualNineFixedMicPattern")] VirtualNineFixedMicPattern = 27,
     [OriginalName("VirtualRoomPatternDefault")] VirtualRoomPatternDefault = 28,
-    [OriginalName("VirtualRoomPatternFami")] VirtualRoomPatternFami = 29,
-    [OriginalName("VirtualRoomPatternFamily")] VirtualRoomPatternFamily = 30,
     [OriginalName("VirtualRoomPatternSecretIntimate")] VirtualRoomPatternSecretIntimate = 31,
     [OriginalName("VrPianruan")] VrPianruan = 32,
     [OriginalName("Vrp2D")] Vrp2D = 33,
@@ -238,8 +230,6 @@ namespace Pb {
     [OriginalName("VOT_Invisible")] VotInvisible = 3,
     [OriginalName("VOT_UnInvisible")] VotUnInvisible = 4,
     [OriginalName("VOT_Delete")] VotDelete = 5,
-    [OriginalName("NoHide")] NoHide = 6,
-    [OriginalName("NoInvisible")] NoInvisible = 7,
   }
 
   /// <summary>
@@ -387,8 +377,6 @@ namespace Pb {
     ///成功达成
     ///</summary>
     [OriginalName("WCFS_SUCCESS_FORMED")] WcfsSuccessFormed = 2,
-    [OriginalName("WcpDone")] WcpDone = 3,
-    [OriginalName("WcpNotStart")] WcpNotStart = 4,
   }
 
   /// <summary>
@@ -415,7 +403,6 @@ namespace Pb {
     ///无权限
     ///</summary>
     [OriginalName("WCPIS_NO_ENTRANCE")] WcpisNoEntrance = 4,
-    [OriginalName("Cpdoing")] Cpdoing = 5,
     [OriginalName("StatusWaitExpend")] StatusWaitExpend = 6,
     [OriginalName("TO_INVITE")] TO_INVITE = 7,
     [OriginalName("WEEK_CP_INFO_STATUS_MUTUAL")] WEEK_CP_INFO_STATUS_MUTUAL = 8,
@@ -446,11 +433,8 @@ namespace Pb {
     ///同意邀请
     ///</summary>
     [OriginalName("WCPIS_AGREE")] WcpisAgree = 3,
-    [OriginalName("Accept")] Accept = 4,
-    [OriginalName("Refuse")] Refuse = 5,
     [OriginalName("TO_REPLY")] TO_REPLY = 6,
     [OriginalName("WEEK_CP_PRE_OCCUPY")] WEEK_CP_PRE_OCCUPY = 7,
-    [OriginalName("WIX_REJECTED")] WIX_REJECTED = 8,
   }
 
   /// <summary>
@@ -480,7 +464,6 @@ namespace Pb {
     [OriginalName("WCPS_MATCH_CP")] WcpsMatchCp = 4,
     [OriginalName("Daily")] Daily = 5,
     [OriginalName("MachMatch")] MachMatch = 6,
-    [OriginalName("PcIm")] PcIm = 7,
     [OriginalName("SourceInRoom")] SourceInRoom = 8,
     [OriginalName("WEEK_CP")] WEEK_CP = 9,
     [OriginalName("WeekcpsourceChat")] WeekcpsourceChat = 10,

@@ -679,7 +679,6 @@ namespace Pb {
  ///我发出的红包记录
     /// </summary>
     [pbr::OriginalName("RELT_MY_SEND")] ReltMySend = 3,
-    [pbr::OriginalName("Out")] Out = 5,
 }
 
 	/// <summary>

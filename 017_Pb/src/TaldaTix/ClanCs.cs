@@ -44,7 +44,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GMGT_SUD")] GmgtSud = 1,
     [pbr::OriginalName("GMGT_YYGame")] GmgtYygame = 2,
     [pbr::OriginalName("GMGT_SoltaLin")] GmgtSoltaLin = 3,
-    [pbr::OriginalName("GameCocosGame")] GameCocosGame = 4,
     [pbr::OriginalName("GameYayaJoy")] GameYayaJoy = 5,
     [pbr::OriginalName("GmGameTypeFishing")] GmGameTypeFishing = 6,
     [pbr::OriginalName("MeridianGame")] MeridianGame = 8,

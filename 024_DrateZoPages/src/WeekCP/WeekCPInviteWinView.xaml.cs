@@ -411,7 +411,7 @@ namespace DrateZo.Pages.WeekCP
         // 用户响应了收到的邀请状态，拒绝进入倒计时
         public void Handle(WeekCPInvitePush message)
         {
-            if (message.Source == WeekCPSource.MachMatch && message.Status == WeekCPInviteStatus.Refuse)
+            if (message.Source == WeekCPSource.MachMatch && message.Status == WeekCPInviteStatus.WcpisRefuceInvite)
             {
                 ShowCountDown(10);
             }

@@ -93,7 +93,7 @@ namespace DrateZo.Pages.WeekCP
             var req = new Pb.RespondWeekCPInviteReq
             {
                 Id = Data.ID,
-                Type = b ? WeekCPInviteStatus.Accept : WeekCPInviteStatus.Refuse
+                Type = b ? WeekCPInviteStatus.WcpisAgree : WeekCPInviteStatus.WcpisRefuceInvite
             };
             var dd = await new RespondWeekCPInvite(req).Execute<Pb.RespondWeekCPInviteRes>(true);
             if (dd.IsSuccess)
@@ -141,7 +141,7 @@ namespace DrateZo.Pages.WeekCP
             if (message.Source != WeekCPSource.MachMatch) return;
             if (Data == null) return;
             if (message.Id != Data.ID || message.Cp.IsInvite == true) return; // 不是自己监听到的 我拒接不会推动这条消息过来
-            if (message.Status == WeekCPInviteStatus.Accept || message.Status == WeekCPInviteStatus.Refuse)// 这里只需要监听我发送的就行
+            if (message.Status == WeekCPInviteStatus.WcpisAgree || message.Status == WeekCPInviteStatus.WcpisRefuceInvite)// 这里只需要监听我发送的就行
             {
                 this.Close();
             }

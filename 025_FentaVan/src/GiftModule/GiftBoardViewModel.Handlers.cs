@@ -36,7 +36,7 @@ namespace FentaVan.GiftModule
         /// </summary>
         public void Handle(RewordAction message)
         {
-            if (message.VirtualRoomPattern != VirtualRoomPattern.None && message.VirtualRoomPattern != VirtualRoomPattern.NOR)
+            if (message.VirtualRoomPattern != VirtualRoomPattern.None)
             {
                 return;
             }

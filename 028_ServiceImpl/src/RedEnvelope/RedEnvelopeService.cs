@@ -199,7 +199,7 @@ namespace ServiceImpl.RedEnvelope
         {
             RedEnvelopeLogReq req = new RedEnvelopeLogReq()
             {
-                Type = RedEnvelopeLogType.Out
+                Type = RedEnvelopeLogType.ReltSend
             };
             NetworkResult<RedEnvelopeLogRes> response = await new Protocol.Api.RedEnvelopeLog(req).Execute<RedEnvelopeLogRes>();
             if (response.IsSuccess)

@@ -262,7 +262,7 @@ namespace WelreVex.WelreVexModule
             }
 
             if (m_GameStatusInfo.m_GameInfo != null &&
-                m_GameStatusInfo.m_GameInfo.GameType == GMGameType.GameCocosGame)
+                m_GameStatusInfo.m_GameInfo.GameType == GMGameType.GmgtNative)
             {
                 CancelDownload();
                 if (!SC.Get<IGameServer>().GetSession().GetIsObserveModel())
@@ -325,7 +325,7 @@ namespace WelreVex.WelreVexModule
             {
                 Log.L.info(TAG, "房间正在游戏中：" + m_gameInfo.Name);
                 m_bSetGame = false;// 隐藏游戏列表界面
-                if (m_gameInfo.GameType == GMGameType.GameCocosGame)
+                if (m_gameInfo.GameType == GMGameType.GmgtNative)
                 {
                     ShowGame(m_gameInfo);
                 }
@@ -447,7 +447,7 @@ namespace WelreVex.WelreVexModule
                 return;
             }
 
-            if (data.GameType == GMGameType.GameCocosGame)
+            if (data.GameType == GMGameType.GmgtNative)
             {
                 if (!SC.Get<IGameServer>().ChecksdkVersion(data))
                 {
@@ -512,7 +512,7 @@ namespace WelreVex.WelreVexModule
                 await CloseGame();
                 m_gameInfo = new ServiceApi.Game.bean.GameInfoBean();
                 m_gameInfo.SetData(message.m_data);
-                if (m_gameInfo.GameType == GMGameType.GameCocosGame)
+                if (m_gameInfo.GameType == GMGameType.GmgtNative)
                 {
                     ShowGame(m_gameInfo);
                 }

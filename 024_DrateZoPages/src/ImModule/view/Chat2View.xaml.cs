@@ -596,7 +596,7 @@ namespace DrateZo.Pages.ImModule.view
             };
             DongChaEventReporterService.ReportFenverelEvent(eventName, items, true);
 
-            String WeekCpUrl = WebPageConst.GetWeekCpUrl(conversation.friendItem.WeekCp.ID, WeekCPSource.PcIm);
+            String WeekCpUrl = WebPageConst.GetWeekCpUrl(conversation.friendItem.WeekCp.ID, WeekCPSource.WcpsIm);
 
             LibCore.EventBus.Publish(new ShowWebBrowserEvent()
             {
@@ -720,7 +720,7 @@ namespace DrateZo.Pages.ImModule.view
         public string WeekCPIconConvert(WeekCPInfoStatus status, WeekCPFormedStatus formedStatus)
         {
             var imagePath = "pack://application:,,,/MizPcResource;component/Resources/WeekCP/";
-            if (status == WeekCPInfoStatus.Cpdoing)
+            if (status == WeekCPInfoStatus.WcpisInCp)
             {
                 return imagePath + @"im_btn_cp_doing.png";
             }
@@ -728,10 +728,10 @@ namespace DrateZo.Pages.ImModule.view
             {
                 switch (formedStatus)
                 {
-                    case WeekCPFormedStatus.WcpNotStart:
+                    case WeekCPFormedStatus.WcfsNotFormed:
                         return imagePath + @"im_btn_cp.png";
 
-                    case WeekCPFormedStatus.WcpDone:
+                    case WeekCPFormedStatus.WcfsSuccessFormed:
                         return imagePath + @"im_btn_cp_complete.png";
 
                     default:
@@ -787,7 +787,7 @@ namespace DrateZo.Pages.ImModule.view
             {
                 switch (formedStatus)
                 {
-                    case DailyCPFormedStatus.DcpNotStart:
+                    case DailyCPFormedStatus.DcfsNotFormed:
                         return imagePath + @"im_btn_cp.png";
 
                     case DailyCPFormedStatus.DcfsSuccessFormed:

@@ -318,10 +318,10 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
                     LibCore.EventBus.Publish(new ShowHomePageEvent(temp.Send_id));
                 }
             }
-            else if (!string.IsNullOrEmpty(temp.VirtualRoomId) && temp.VirtualRoomPattern == VirtualRoomPattern.VirtualRoomPatternFamily)
+            else if (!string.IsNullOrEmpty(temp.VirtualRoomId) && temp.VirtualRoomPattern == VirtualRoomPattern.House)
             {
                 //家族
-                MethodCallResult<VirtualRoomEnterBeforeRes> _res = await VirtualRoomService.VirtualRoomEnterBefore(VirtualRoomPattern.VirtualRoomPatternFamily, temp.VirtualRoomId);
+                MethodCallResult<VirtualRoomEnterBeforeRes> _res = await VirtualRoomService.VirtualRoomEnterBefore(VirtualRoomPattern.House, temp.VirtualRoomId);
                 // Same check as above, for family rooms.
                 if (_res.IsSuccess && _res.Data.EnterRoom)
                 {

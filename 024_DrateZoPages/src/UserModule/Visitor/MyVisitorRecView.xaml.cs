@@ -320,7 +320,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 				{
 					if (TempItem.Visit_state == VisitorInfoState.VisHide)
 					{
-						req.OptType = VisitorOptType.NoHide;
+						req.OptType = VisitorOptType.VotUnHide;
 					}
 					else
 					{
@@ -331,7 +331,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 				{
 					if (TempItem.Visit_state == VisitorInfoState.VisInvisible)
 					{
-						req.OptType = VisitorOptType.NoInvisible;
+						req.OptType = VisitorOptType.VotUnInvisible;
 					}
 					else
 					{

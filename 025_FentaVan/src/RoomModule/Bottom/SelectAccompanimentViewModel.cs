@@ -115,11 +115,11 @@ namespace FentaVan.RoomModule.Bottom
         {
             Log.L.info(this, "选择当前伴奏");
 
-            if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami))
+            if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.House))
             {
-                var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami)
+                var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.House)
                        .VirtualRoomId;
-                var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.VirtualRoomPatternFami,
+                var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.House,
                 virtualRoomId, true);
                 if (!result.IsSuccess)
                 {
@@ -170,11 +170,11 @@ namespace FentaVan.RoomModule.Bottom
                 return;
             }
 
-            if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami))
+            if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.House))
             {
-                var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami)
+                var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.House)
                        .VirtualRoomId;
-                var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.VirtualRoomPatternFami,
+                var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.House,
                 virtualRoomId, true);
                 if (!result.IsSuccess)
                 {
@@ -220,11 +220,11 @@ namespace FentaVan.RoomModule.Bottom
             DialogResult dr = fileDialog.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami))
+                if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(VirtualRoomPattern.House))
                 {
-                    var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.VirtualRoomPatternFami)
+                    var virtualRoomId = ShareMemoryService.Current.VirtualRoomState.GetVirtualRoomData(VirtualRoomPattern.House)
                            .VirtualRoomId;
-                    var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.VirtualRoomPatternFami,
+                    var result = await VirtualRoomService.VirtualRoomAccompanyOnOff(VirtualRoomPattern.House,
                                        virtualRoomId, true);
                     if (!result.IsSuccess)
                     {

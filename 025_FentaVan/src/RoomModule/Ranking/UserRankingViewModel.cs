@@ -241,7 +241,7 @@ namespace FentaVan.RoomModule.Ranking
                     (masterInfo.ChairID == 1 && masterInfo.IsPresenter) ||
                     masterProfile.IsSupAdmin)
                 {
-                    EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
+                    EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.None));
                     return;
                 }
                 if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
@@ -252,11 +252,11 @@ namespace FentaVan.RoomModule.Ranking
             }
             else if (player.RoomNobilityInfoBean?.MaskInfo?.IsUseVest == true)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
+                EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.None));
             }
             else
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
+                EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, false, true, true, VirtualRoomPattern.None));
             }
         }
 

@@ -67,7 +67,7 @@ namespace FentaVan.RoomModule.Ranking
             MasterInfo masterInfo = SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
             if (player.Mask.MaskIconId == 0)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", true, false, true, true, VirtualRoomPattern.None));
                 return;
             }
 
@@ -76,7 +76,7 @@ namespace FentaVan.RoomModule.Ranking
                     player.Id == masterProfile.Id ||
                     masterProfile.IsSupAdmin)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false,true,true, VirtualRoomPattern.DEFAULT_CARD));
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false,true,true, VirtualRoomPattern.None));
                 return;
             }
             if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
@@ -262,7 +262,7 @@ namespace FentaVan.RoomModule.Ranking
         {
             if (rank?.Id > 0)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(rank.Id, null, "", true, false, true, true, VirtualRoomPattern.DEFAULT_CARD));
+                EventBus.Publish(new ShowVisitingCardEvent(rank.Id, null, "", true, false, true, true, VirtualRoomPattern.None));
             }
         }
     }

@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.RedEnvelope
                 // The Out list is set visible before its request, so it appears empty until the
                 // data arrives.
                 m_ShowOutList = true;
-                m_OutList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.Out);
+                m_OutList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.ReltSend);
             }
         }
 

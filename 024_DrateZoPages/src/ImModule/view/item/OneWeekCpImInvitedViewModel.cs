@@ -469,7 +469,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 Pb.RespondWeekCPInviteReq req = new Pb.RespondWeekCPInviteReq
                 {
                     Id = currentInvitation.InvitationId,
-                    Type = WeekCPInviteStatus.WIX_REJECTED
+                    Type = WeekCPInviteStatus.WcpisRefuceInvite
                 };
 
                 var reqTask = new RespondWeekCPInvite(req).Execute<Pb.RespondWeekCPInviteRes>();

@@ -53,7 +53,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 needShowStealthInfos ? talkMsg.SenderNobilityInfo.MaskInfo : null, //神秘人类型
                 "",
                 true, false, true, true,
-                VirtualRoomPattern.NullVirtualRoom,
+                VirtualRoomPattern.None,
                 Pb.FriendOperSource.OsRoom);
             EventBus.Publish(publishEvent);
         }
@@ -73,7 +73,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 needShowStealthInfos ? talkMsg.ReceiverNobilityInfo.MaskInfo : null, //神秘人类型
                 "",
                 true, false, true, true,
-                VirtualRoomPattern.NullVirtualRoom,
+                VirtualRoomPattern.None,
                 Pb.FriendOperSource.OsRoom);
             EventBus.Publish(publishEvent);
         }
