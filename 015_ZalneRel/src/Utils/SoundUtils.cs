@@ -11,8 +11,6 @@ namespace ZalneRel.Utils
     {
         PLAY,
         STOP,
-        PlayStop,
-        Recording,
         VBS_NORMAL,
         VBS_ING,
         VBS_RECORDED,

@@ -364,10 +364,10 @@ namespace DrateZo.Pages.UserModule.Setting
         {
             switch (RecordBaseModel.VoiceBtnStatu)
             {
-                case VoiceBtnStatus.Recording:
+                case VoiceBtnStatus.VBS_ING:
                     RecordBaseModel.ImmediaStop();
                     break;
-                case VoiceBtnStatus.PlayStop:
+                case VoiceBtnStatus.VBS_PLAYERD:
                     RecordBaseModel.StopPlaying();
                     break;
             }
