@@ -174,7 +174,7 @@ namespace ServiceImpl.Tests
             Assert.Null(await room.GetRoomBaseMgr().getTalkCtrl().SendNormalChat("hello room", RoomChannel.Room));
 
             var talk = room.GetRoomSession().GetTalkInfo();
-            Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room")));
+            Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room" && m.Type == ServiceApi.Room.MsgType.TalkMsg)));
         }
 
         [Fact]
