@@ -53,9 +53,13 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CT_Intimate")] CtIntimate = 1,
     [pbr::OriginalName("ChatMale")] ChatMale = 2,
-    [pbr::OriginalName("ChatTypeEnterRoom")] ChatTypeEnterRoom = 3,
-    [pbr::OriginalName("ChatTypeFollow")] ChatTypeFollow = 4,
-    [pbr::OriginalName("ChatTypeFollowEnter")] ChatTypeFollowEnter = 5,
+    /// <summary>
+    /// The enter and follow lines' kinds as the room chat numbers them (027 RoomTalkType: ENTER_ROOM_EFFECT, FOLLOW,
+    /// FOLLOW_ENTER_ROOM); UserListCtrl gives them as the line's type.
+    /// </summary>
+    [pbr::OriginalName("ChatTypeEnterRoom")] ChatTypeEnterRoom = 15,
+    [pbr::OriginalName("ChatTypeFollow")] ChatTypeFollow = 11,
+    [pbr::OriginalName("ChatTypeFollowEnter")] ChatTypeFollowEnter = 21,
     [pbr::OriginalName("ChatTypeRoomFriends")] ChatTypeRoomFriends = 6,
     [pbr::OriginalName("ChatTypeRoomLevelup")] ChatTypeRoomLevelup = 7,
     [pbr::OriginalName("ChatTypeTeacherEffect")] ChatTypeTeacherEffect = 8,
