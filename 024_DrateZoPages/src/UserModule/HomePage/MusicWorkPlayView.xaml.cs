@@ -75,6 +75,12 @@ namespace DrateZo.Pages.UserModule.HomePage
             Model?.OnPositionChanged(Player.Position.TotalSeconds);
         }
 
+        /// <summary>Seeks where the user let go of the position slider.</summary>
+        private void PositionSlider_DragCompleted(object sender, System.Windows.Controls.Primitives.DragCompletedEventArgs e)
+        {
+            Model?.SeekToPosition(PositionSlider.Value);
+        }
+
         private void Player_MediaOpened(object sender, RoutedEventArgs e)
         {
             double duration = Player.NaturalDuration.HasTimeSpan ? Player.NaturalDuration.TimeSpan.TotalSeconds : 0;
