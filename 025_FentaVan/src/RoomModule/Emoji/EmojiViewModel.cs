@@ -215,6 +215,7 @@ namespace FentaVan.RoomModule.Emoji
 
             await EmojiData.Instance.LoadConfig();
             CopyEmojiBeansWithoutDragonBall();
+            await UpdateIntimateEmojiData();
             InitHistoryEmojiData();
             InitRairtyEmojiData();
         }
