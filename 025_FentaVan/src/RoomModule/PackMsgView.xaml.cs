@@ -143,6 +143,16 @@ namespace FentaVan.RoomModule
             EmojiBoardPop.IsOpen = true;
         }
 
+        // The activity center button opens the activity list; the click stops the center's bubble background, and the list's
+        // showing is reported.
+        private void ActivityCenterButton_Click(object sender, RoutedEventArgs e)
+        {
+            var center = (DataContext as PackMsgViewModel)?.ActivityCenterViewModel;
+            center?.SetIsClicked();
+            center?.RepActivity();
+            ActivityPop.IsOpen = true;
+        }
+
         // The gift button opens the room's gift board (GiftBoardViewModel handles the action).
         private void BtnGiftBoard_Click(object sender, RoutedEventArgs e)
         {
