@@ -170,6 +170,7 @@ namespace FentaVan.ShowMode
                 }
                 (ShowProgramSettingViewModel as ShowProgramSettingViewModel).InitData();
             }
+            ShowProgramSettingViewModel.Parent = this;
 
             SetModeCheckAsync();
         }
