@@ -84,7 +84,12 @@ public class ServiceMgr {
     /// through doCallLifeCycle instead.
     /// </summary>
     public async System.Threading.Tasks.Task onLogin() {
-        List<IXService> services = mRunningServices.Values.ToList();
+        // Taken under plock: a service another thread loads meanwhile is added under it, and a copy
+        // made while it is added throws, so no service would get onLogin.
+        List<IXService> services;
+        lock (plock) {
+            services = mRunningServices.Values.ToList();
+        }
         await Fenverel.Utils.Thread.TaskService.BackGroundUiTask(() => {
 
             foreach (var service in services) {
