@@ -136,9 +136,9 @@ namespace MizPC.Tests
             var im = SC.Get<ServiceApi.IM.IIMService>();
             // LoginManager's background load ends by handing the login to the services; IM then signs in to its SDK
             // and, once signed in, pulls the conversation list from it afresh.
-            Assert.True(await Wait(() => im.GetSendMdorveTec() != null, 600));
+            Assert.True(await Wait(() => im.GetSendMdorveTec() != null, 300));
             var before = await im.GetTIMService().GetConversation("10009");
-            Assert.True(await Wait(() => !im.getIMSession().getConvMsgRecordList().Contains(before), 600));
+            Assert.True(await Wait(() => !im.getIMSession().getConvMsgRecordList().Contains(before), 300));
             return im;
         }
 
