@@ -8,6 +8,7 @@ namespace ServiceApi.Room.Bean
         public bool IsChairShake { get; set; }
         public bool IsRoomShake { get; set; }
         public bool IsSitChairOrderSong { get; set; }
+        public string SlBgImg { get; set; }
         private Pb.NewRoomPattern newRoomPattern;
         private string roomName;
         private string roomPsw;

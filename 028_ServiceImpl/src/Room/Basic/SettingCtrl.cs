@@ -118,6 +118,9 @@ namespace ServiceImpl.Room.Basic
                 case ChangeRoomSetType.CrstSitChairOrderSong:
                     req.IsSitChairOrderSong = settingBean.IsSitChairOrderSong;
                     break;
+                case ChangeRoomSetType.CrstSinleLiveOneChairBgImg:
+                    req.SlBgImg = settingBean.SlBgImg;
+                    break;
             }
             // Only the error is returned; the response body is ignored, and the local room state
             // is not updated here.
