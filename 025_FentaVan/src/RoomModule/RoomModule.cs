@@ -36,7 +36,8 @@ namespace FentaVan.RoomModule
     public class RoomModule : IBaseModule, IHandle<EnterRoomEvent>, IHandle<EventUser.LongLoginEnd>,
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
         IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>,
-        IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>, IHandle<JoinRoomSuccessEvent>
+        IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>, IHandle<JoinRoomSuccessEvent>,
+        IHandle<ShowReportWindow>
     {
         private RoomViewModel _roomViewModel;
         // The last leave: an entry waits for it, so a leave published just before (RoomModuleService.LeaveRoom with
@@ -273,6 +274,14 @@ namespace FentaVan.RoomModule
         public void Handle(ShowMylocalMusicEvent message)
         {
             Execute.OnUIThread(() => SC.Get<IMivaniaWindowManager>().Show<MyLocalMusicViewModel>());
+        }
+
+        /// <summary>
+        /// The main client's community report buttons (ShowReportWindow): the report window for the player it names.
+        /// </summary>
+        public void Handle(ShowReportWindow message)
+        {
+            Execute.OnUIThread(() => SC.Get<IMivaniaWindowManager>().Show<ReportViewModel>().SetId(message.ID, message.Mask));
         }
 
         private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)
