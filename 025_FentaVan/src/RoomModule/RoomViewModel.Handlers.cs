@@ -42,7 +42,8 @@ namespace FentaVan.RoomModule
     /// <summary>
     /// The handlers of the room's events that no other piece of RoomViewModel holds.
     /// </summary>
-    public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>
+    public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>,
+        IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>
     {
         #region 悬浮球：按住鼠标发言
 
@@ -543,6 +544,21 @@ namespace FentaVan.RoomModule
         {
             var startVm = SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.LuckyDraw.LuckyDrawStartViewModel>() as FentaVan.LuckyDraw.LuckyDrawStartViewModel;
             startVm?.SetData(message.GetSignUpCount(), message.GetEndTime());
+        }
+
+        // A boss asks to play (push 339): the pop-up at the room window's corner queues the request, the newest first.
+        public void Handle(PushApplyPlayGame message)
+        {
+            SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<BossWantPlayGame.BossWantPlayGamePopViewModel>().Enqueue(message);
+        }
+
+        // A daily CP order to grab: its tip window, one per match; the push that finishes the match closes that
+        // window (DailyCpTipWinViewModel's own handler) and opens none.
+        public void Handle(BroadcastMatchDailyPlayerPush message)
+        {
+            if (message.MatchStatus == ChatMatchDailyStatus.Finish)
+                return;
+            SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().ShowWithSymbolParam<FentaVan.FirstCP.DailyCpTipWinViewModel>(message.MatchId, message);
         }
     }
 }
