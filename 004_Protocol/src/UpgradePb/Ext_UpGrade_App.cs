@@ -21,7 +21,6 @@ namespace UpgradePb
     [pbr::OriginalName("APP_ID_BANTANG")] Bantang = 33,
     [pbr::OriginalName("APP_ID_CAIJI_MAJIA")] CaijiMajia = 200,
     [pbr::OriginalName("APP_ID_Neon")] Neon = 55,
-    [pbr::OriginalName("Miz")] Miz = 201,
   }
 
   /// <summary>

@@ -152,7 +152,7 @@ namespace DrateZo.Pages.UpgradeModule
                 Log.L.info($"Upgrade: FilterPass BroadcastPolicy device type not match. devtype={policy.DeviceType}");
                 return true;
             }
-            if (policy.AppId != UpgradePb.AppId.Miz)
+            if (policy.AppId != UpgradePb.AppId.Valdero)
             {
                 Log.L.info($"Upgrade: FilterPass BroadcastPolicy AppId not match. appid={policy.AppId}");
                 return true;
