@@ -342,7 +342,7 @@ namespace TorviVan.Nobility
 		public void WarningCmd()
         {
 			string url = ZalneRel.WebPageConst.PayWarning;
-			var viewmodel = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(url, BrowserBindingMultiUrlType.Simple);
+			var viewmodel = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(url, BrowserBindingMultiUrlType.NORMAL);
 			if (viewmodel != null)
 			{
 				viewmodel.Address = url;
@@ -405,7 +405,7 @@ namespace TorviVan.Nobility
 							return;
 						}
 						var strurl = ZalneRel.WebPageConst.largeAmountOpen + $"?player={Master.Id}&nobilityId={SelectNobilityConf.NobilityId}&nobilityPrice={amount}#/largeAmountOpen";
-						ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(strurl, BrowserBindingMultiUrlType.Simple);
+						ZalneRel.WindowManager.WindowManager.Show<ZalneRel.Browser.BrowserViewModel>(strurl, BrowserBindingMultiUrlType.NORMAL);
 					}
 				}
 			}

@@ -14,13 +14,8 @@ namespace ZalneRel.Browser
         LIVE_WEB = 5,
         BARRAGE_GAME = 6,
         PHONE_WEB = 7,
-        Simple = 8,
         ActionSheet = 9,
         BrowserBindToolbar = 10,
-        PROFIT = 11,
         RePlaceUrl = 12,
-        MemberCenter = 13,
-        XiaoShop = 14,
-        BarCode = 15
     }
 }

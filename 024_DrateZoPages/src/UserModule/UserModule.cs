@@ -1015,7 +1015,7 @@ namespace DrateZo.Pages.UserModule
 
         public void ShowWallet(string url)
         {
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.MyWallet(), BrowserBindingMultiUrlType.PROFIT);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.MyWallet(), BrowserBindingMultiUrlType.CHARGE_MYWALLET);
             if (navigator != null)
             {
                 navigator.Address = url;

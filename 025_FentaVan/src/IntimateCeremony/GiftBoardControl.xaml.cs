@@ -157,9 +157,9 @@ namespace FentaVan.IntimateCeremony
         {
             LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowWebBrowserEvent
             {
-                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.MemberCenter.ToString(),
+                SymbolParam = ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                 Url = ZalneRel.WebPageConst.Charge,
-                BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)(int)ZalneRel.Browser.BrowserBindingMultiUrlType.MemberCenter
+                BindingType = (ServiceApi.InterProcess.InterProcessEvent.BindingType)(int)ZalneRel.Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET
             });
         }
 

@@ -230,7 +230,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             }
             else
             {
-                WindowManager.Show<BrowserViewModel>(WebPageConst.GetFriendBackground(id), BrowserBindingMultiUrlType.Simple);
+                WindowManager.Show<BrowserViewModel>(WebPageConst.GetFriendBackground(id), BrowserBindingMultiUrlType.NORMAL);
             }
             CloseWindowCommand();
         }

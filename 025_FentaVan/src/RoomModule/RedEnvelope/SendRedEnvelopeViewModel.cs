@@ -457,9 +457,9 @@ namespace FentaVan.RoomModule.RedEnvelope
                             {
                                 EventBus.Publish(new ShowWebBrowserEvent()
                                 {
-                                    SymbolParam = BrowserBindingMultiUrlType.XiaoShop.ToString(),
+                                    SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                                     Url = ZalneRel.WebPageConst.Charge,
-                                    BindingType = (BindingType)(int)BrowserBindingMultiUrlType.XiaoShop,
+                                    BindingType = (BindingType)(int)BrowserBindingMultiUrlType.CHARGE_MYWALLET,
                                 });
                             })
                             .build()
@@ -543,9 +543,9 @@ namespace FentaVan.RoomModule.RedEnvelope
                         {
                             EventBus.Publish(new ShowWebBrowserEvent()
                             {
-                                SymbolParam = BrowserBindingMultiUrlType.XiaoShop.ToString(),
+                                SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                                 Url = ZalneRel.WebPageConst.Charge,
-                                BindingType = (BindingType)(int)BrowserBindingMultiUrlType.XiaoShop,
+                                BindingType = (BindingType)(int)BrowserBindingMultiUrlType.CHARGE_MYWALLET,
                             });
                         })
                         .build()

@@ -120,9 +120,9 @@ namespace FentaVan.RoomModule.Talk.Controls
                     {
                         EventBus.Publish(new ShowWebBrowserEvent()
                         {
-                            SymbolParam = BrowserBindingMultiUrlType.BarCode.ToString(),
+                            SymbolParam = BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                             Url = WebPageConst.Charge,
-                            BindingType = (BindingType)(int)BrowserBindingMultiUrlType.BarCode
+                            BindingType = (BindingType)(int)BrowserBindingMultiUrlType.CHARGE_MYWALLET
                         });
                     })
                     .build()
