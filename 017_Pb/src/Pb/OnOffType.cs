@@ -2211,7 +2211,6 @@ namespace Pb {
       [pbr::OriginalName("CP_INVITE_TOGETHER")] CP_INVITE_TOGETHER = 793,
       [pbr::OriginalName("DYNMMGETBG")] DYNMMGETBG = 795,
       [pbr::OriginalName("DuchessSkillSwitch")] DuchessSkillSwitch = 796,
-      [pbr::OriginalName("Feature3V3")] Feature3V3 = 797,
       [pbr::OriginalName("GiftwallOpenwithdatacard")] GiftwallOpenwithdatacard = 798,
       [pbr::OriginalName("GoldVoucher")] GoldVoucher = 800,
       [pbr::OriginalName("HEADLINE_JUMP")] HEADLINE_JUMP = 801,
@@ -2219,7 +2218,6 @@ namespace Pb {
       [pbr::OriginalName("ISHOWVISITNUM")] ISHOWVISITNUM = 805,
       [pbr::OriginalName("ISSHOWORNOT")] ISSHOWORNOT = 806,
       [pbr::OriginalName("IdentState")] IdentState = 807,
-      [pbr::OriginalName("IntimateProhibitRightGift")] IntimateProhibitRightGift = 808,
       [pbr::OriginalName("KF_Danmaku_Intercept")] KF_Danmaku_Intercept = 809,
       [pbr::OriginalName("LinkWebAsyncReq")] LinkWebAsyncReq = 810,
       [pbr::OriginalName("LocalSetting")] LocalSetting = 811,
@@ -2254,7 +2252,6 @@ namespace Pb {
       [pbr::OriginalName("SinglesDayActivity1111")] SinglesDayActivity1111 = 867,
       [pbr::OriginalName("ThisSideBlurryStatus")] ThisSideBlurryStatus = 870,
       [pbr::OriginalName("UserIconFrame")] UserIconFrame = 871,
-      [pbr::OriginalName("UserVerify")] UserVerify = 872,
     }
 
 }

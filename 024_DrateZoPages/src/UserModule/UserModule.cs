@@ -1088,7 +1088,7 @@ namespace DrateZo.Pages.UserModule
                     MzToastViewModel.Show("当前账号在其他手机或pc上登入，已被踢出聊天室", 3000);
                 }
             }
-            if (message.OnOffType == Pb.OnOffType.Feature3V3)
+            if (message.OnOffType == Pb.OnOffType.HeadlinePkOnOff)
             {
                 SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().PKHeadLineInfo.IsOnOff = message.IsEnable;
             }

@@ -64,7 +64,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         {
             get
             {
-                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.IntimateProhibitRightGift];
+                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.NewIntimateAuthOnOff];
             }
         }
 

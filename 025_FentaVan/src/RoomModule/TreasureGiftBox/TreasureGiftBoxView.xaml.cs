@@ -238,7 +238,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
                 return false;
             var appSwitch = SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList;
             //是否开启实名认证开关
-            if (appSwitch[OnOffType.UserVerify].Value)
+            if (appSwitch[OnOffType.RealIdentity].Value)
             {
                 //如果没有实名认证
                 if (!usinfor.IsCertificated)
