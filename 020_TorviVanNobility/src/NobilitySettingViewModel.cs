@@ -874,7 +874,7 @@ namespace TorviVan.Nobility
         /// <param name="type"></param>
         public void ChangeStyleCallback(NobilityType type)
         {
-            if (type == NobilityType.Mystery)
+            if (type == NobilityType.NtNobilityGod)
             {
                 MainGridBackground = $"pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/Nobility/title_frame_bg2.png";
             }

@@ -617,7 +617,7 @@ namespace TorviVan.Nobility
 
         private void SetNormalNobilityStyle()
         {
-            StyleChangedEvent?.Invoke(NobilityType.NtGovernmental);
+            StyleChangedEvent?.Invoke(NobilityType.NtNobility);
         }
 
         /// <summary>
@@ -637,7 +637,7 @@ namespace TorviVan.Nobility
                 if (nobility != null)
                 {
                     // A rank is renewable only while it is still held (NobilityOpenTypeRenew). Ranks gained
-                    // through a time-limited trial or a time-limited charge are always opened
+                    // through either kind of experience card (admin or activity) are always opened
                     // anew.
                     if (nobility.PlayerNobilityOpenType == PlayerNobilityOpenType.NobilityOpenTypeFirstOpen)
                     {
@@ -648,7 +648,7 @@ namespace TorviVan.Nobility
                         IsRenew = true;
                     }
 
-                    if (nobility.GainType == PlayerNobilityGainType.PngLimiteTimeTrial || nobility.GainType == PlayerNobilityGainType.PngLimiteTimeCharge)
+                    if (nobility.GainType == PlayerNobilityGainType.PngtExperienceCardAdmin || nobility.GainType == PlayerNobilityGainType.PngtExperienceCardActivity)
                     {
                         IsRenew = false;
                     }

@@ -34,7 +34,7 @@ namespace ZalneRel.Controls
             ChangePrivacyReq changePrivacyReq = new ChangePrivacyReq();
             changePrivacyReq.OnOff = new PrivacyTypeVal();
             // 设置每日消费限额的开关：40
-            changePrivacyReq.OnOff.OnOffType = PrivacyType.Privacy40;
+            changePrivacyReq.OnOff.OnOffType = PrivacyType.DayGiftConsumerLimit;
             // Always sends the off value; this button never turns the limit on.
             changePrivacyReq.OnOff.OnOffVal = 0;// 0是关，1是开
             NetworkResult<ChangePrivacyRes> result = await new ChangePrivacy(changePrivacyReq).Execute<ChangePrivacyRes>(true);

@@ -24,9 +24,9 @@ namespace ZalneRel.Vest
                 return true;
             }
 
-            // ChatMask counts only while the user sits in stealth; RoomNobilityInfo and its
+            // Nobility counts only while the user sits in stealth; RoomNobilityInfo and its
             // MaskInfo are dereferenced without null checks here.
-            if (playerVest.Type == Pb.PlayerVestInfoType.ChatMask
+            if (playerVest.Type == Pb.PlayerVestInfoType.PvitNobility
                 && playerVest.RoomNobilityInfo.IsStealthSit && playerVest.RoomNobilityInfo.MaskInfo.MaskIcon != null)
             {
                 name = playerVest.RoomNobilityInfo.MaskInfo.MaskName;
@@ -75,9 +75,9 @@ namespace ZalneRel.Vest
             }
             switch (playerVestInfo.Type)
             {
-                case Pb.PlayerVestInfoType.ChatMask:
+                case Pb.PlayerVestInfoType.PvitNobility:
                     var maskInfoNobility = playerVestInfo.RoomNobilityInfo?.MaskInfo;
-                    // Unlike IsUserVest, a ChatMask without an icon still yields a VestInfo with a
+                    // Unlike IsUserVest, a Nobility mask without an icon still yields a VestInfo with a
                     // null Icon.
                     if (maskInfoNobility != null && playerVestInfo.RoomNobilityInfo.IsStealthSit)
                     {

@@ -80,7 +80,6 @@ namespace BarrageGamePb {
     /// 甜甜圈
     /// </summary>
     [pbr::OriginalName("GRT_DONUT")] GrtDonut = 1,
-    [pbr::OriginalName("Result")] Result = 2,
   }
 
   /// <summary>

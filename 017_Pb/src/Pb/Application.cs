@@ -35,8 +35,6 @@ namespace Pb {
     /// Declared last but numbered 34, between the low and the 100+ ranges.
     /// </summary>
     [pbr::OriginalName("APP_YUANQI")] AppYuanqi = 34,
-    [pbr::OriginalName("App")] App = 104,
-    [pbr::OriginalName("Hongbao")] Hongbao = 105,
   }
 
   #endregion

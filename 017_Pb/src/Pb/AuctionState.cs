@@ -12,7 +12,6 @@ namespace Pb {
     [pbr::OriginalName("AS_NOT_START")] AsNotStart = 1,
     [pbr::OriginalName("AS_SETTING")] AsSetting = 2,
     [pbr::OriginalName("AS_ON_START")] AsOnStart = 3,
-    [pbr::OriginalName("After")] After = 4,
   }
 
   #endregion

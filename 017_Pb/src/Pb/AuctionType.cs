@@ -26,7 +26,6 @@ public enum AuctionType {
   /// 礼物拍卖(暂时没有)
   /// </summary>
   [pbr::OriginalName("AT_GIFT")] AtGift = 2,
-  [pbr::OriginalName("AuctionTypeRandom")] AuctionTypeRandom = 4,
 }
 
 #endregion

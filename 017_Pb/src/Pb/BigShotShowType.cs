@@ -17,8 +17,6 @@ public enum BigShotShowType {
   [pbr::OriginalName("BSST_NONE")] BsstNone = 0,
   [pbr::OriginalName("BSST_BIG_SHOT")] BsstBigShot = 1,
   [pbr::OriginalName("BSST_SINGER")] BsstSinger = 2,
-  [pbr::OriginalName("Add")] Add = 3,
-  [pbr::OriginalName("Change")] Change = 4,
 }
 
 #endregion

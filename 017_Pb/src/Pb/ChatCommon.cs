@@ -42,9 +42,7 @@ namespace Pb {
         /// </summary>
         [pbr::OriginalName("CTOMT_FROM_YouZhi")] CtomtFromYouZhi = 6,
         [pbr::OriginalName("NewAll")] NewAll = 10,
-        [pbr::OriginalName("NewCouple")] NewCouple = 11,
         [pbr::OriginalName("NewDatingRob")] NewDatingRob = 12,
-        [pbr::OriginalName("NewIntimateRob")] NewIntimateRob = 13,
         [pbr::OriginalName("NewSupreme")] NewSupreme = 14,
     }
 

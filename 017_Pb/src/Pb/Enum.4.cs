@@ -180,11 +180,8 @@ namespace Pb {
     ///三分钟速配桌游
     /// </summary>
     [pbr::OriginalName("ROOM_GAME_THREE_MINUTE_INTERACT")] RoomGameThreeMinuteInteract = 5,
-    [pbr::OriginalName("Finger")] Finger = 8,
     [pbr::OriginalName("Fisher")] Fisher = 9,
-    [pbr::OriginalName("Goodcq")] Goodcq = 11,
     [pbr::OriginalName("PluckFlowers")] PluckFlowers = 13,
-    [pbr::OriginalName("Wheat")] Wheat = 17,
   }
 
   /// <summary>
@@ -590,9 +587,7 @@ namespace Pb {
     ///到也送礼幸运时刻开关
     /// </summary>
     [pbr::OriginalName("ROOM_GIFT_LUCKY_MOMENT_ON_OFF")] RoomGiftLuckyMomentOnOff = 108,
-    [pbr::OriginalName("RoomOnOffPaopao")] RoomOnOffPaopao = 125,
     [pbr::OriginalName("RoomOnOffShowLinkMicSwitch")] RoomOnOffShowLinkMicSwitch = 126,
-    [pbr::OriginalName("RoomOnOffTheme")] RoomOnOffTheme = 127,
     [pbr::OriginalName("RoomTextChat")] RoomTextChat = 129,
   }
 

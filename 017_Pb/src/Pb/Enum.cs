@@ -775,8 +775,6 @@ namespace Pb {
     [pbr::OriginalName("AllTarget")] AllTarget = 7,
     [pbr::OriginalName("EffectCommonType")] EffectCommonType = 8,
     [pbr::OriginalName("EffectComplexType")] EffectComplexType = 9,
-    [pbr::OriginalName("EffectDressTab")] EffectDressTab = 10,
-    [pbr::OriginalName("EffectGiftTab")] EffectGiftTab = 11,
     [pbr::OriginalName("GiftIntimateType")] GiftIntimateType = 12,
     [pbr::OriginalName("GiftWallType")] GiftWallType = 13,
   }
@@ -789,7 +787,6 @@ namespace Pb {
     [pbr::OriginalName("DT_ROOM_ID")] DtRoomId = 4,
     [pbr::OriginalName("DT_ROOM_HOME_BG")] DtRoomHomeBg = 5,
     [pbr::OriginalName("DT_ROOM_WELCOME_BANNER")] DtRoomWelcomeBanner = 6,
-    [pbr::OriginalName("Theme")] Theme = 8,
   }
 
   /// <summary>
@@ -828,11 +825,8 @@ namespace Pb {
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
     [pbr::OriginalName("DeviceIntimateRoom")] DeviceIntimateRoom = 133,
-    [pbr::OriginalName("DeviceTypeVroamAuto")] DeviceTypeVroamAuto = 134,
     [pbr::OriginalName("HAdr")] HAdr = 135,
-    [pbr::OriginalName("MobileApp")] MobileApp = 137,
     [pbr::OriginalName("Online")] Online = 138,
-    [pbr::OriginalName("PlatformApp")] PlatformApp = 141,
     [pbr::OriginalName("SDKThunderbolt")] SDKThunderbolt = 142,
     [pbr::OriginalName("Web")] Web = 143,
   }

@@ -145,7 +145,6 @@ public enum GenieItemType {
   [pbr::OriginalName("GAT_BODY")] GatBody = 5,
   [pbr::OriginalName("GAT_SKILL")] GatSkill = 6,
   [pbr::OriginalName("GAT_PROP")] GatProp = 7,
-  [pbr::OriginalName("ColorCard")] ColorCard = 10,
   [pbr::OriginalName("GameCardTabType")] GameCardTabType = 11,
 }
 

@@ -271,7 +271,6 @@ namespace Pb {
     [pbr::OriginalName("NFT_HOUR_RANK_EFFECT")] NftHourRankEffect = 15,
     [pbr::OriginalName("NFT_HOME_GAME")] NftHomeGame = 16,
     [pbr::OriginalName("NewFollowAdmin")] NewFollowAdmin = 20,
-    [pbr::OriginalName("Oxygenbar")] Oxygenbar = 22,
   }
 
   public enum NewHourRankListType {
@@ -455,7 +454,6 @@ namespace Pb {
     [pbr::OriginalName("MIC_1")] MIC_1 = 186,
     [pbr::OriginalName("MIC_4")] MIC_4 = 187,
     [pbr::OriginalName("Make2Same")] Make2Same = 188,
-    [pbr::OriginalName("MakeFriends")] MakeFriends = 189,
     [pbr::OriginalName("MaleAnunnakiClanPattern")] MaleAnunnakiClanPattern = 190,
     [pbr::OriginalName("MikeClanSilent")] MikeClanSilent = 192,
     [pbr::OriginalName("Mode82")] Mode82 = 193,
@@ -484,7 +482,6 @@ namespace Pb {
     [pbr::OriginalName("NewRoomPattern_ECom")] NewRoomPattern_ECom = 219,
     [pbr::OriginalName("NewRoomThreeMember")] NewRoomThreeMember = 220,
     [pbr::OriginalName("NewRoomTvSport")] NewRoomTvSport = 221,
-    [pbr::OriginalName("NewRoomVoiceDiscoTheque")] NewRoomVoiceDiscoTheque = 222,
     [pbr::OriginalName("NightCity")] NightCity = 223,
     [pbr::OriginalName("NightGame")] NightGame = 224,
     [pbr::OriginalName("NineTenRoom")] NineTenRoom = 225,
@@ -549,7 +546,6 @@ namespace Pb {
     [pbr::OriginalName("TimGroupPattern")] TimGroupPattern = 305,
     [pbr::OriginalName("TreasureBox")] TreasureBox = 307,
     [pbr::OriginalName("Triad")] Triad = 308,
-    [pbr::OriginalName("TripleCrownBattlePattern")] TripleCrownBattlePattern = 309,
     [pbr::OriginalName("True")] True = 310,
     [pbr::OriginalName("Undersea")] Undersea = 311,
     [pbr::OriginalName("VirtualForeignKey")] VirtualForeignKey = 312,
@@ -672,7 +668,6 @@ namespace Pb {
     [pbr::OriginalName("PTOOT_ReQueue")] PtootReQueue = 9,
     [pbr::OriginalName("Agree")] Agree = 10,
     [pbr::OriginalName("NewTogetherPlayOrderOptHangUp")] NewTogetherPlayOrderOptHangUp = 16,
-    [pbr::OriginalName("Refused")] Refused = 17,
   }
 
   /// <summary>

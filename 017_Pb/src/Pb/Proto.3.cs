@@ -194,9 +194,7 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("NT_Nobility")] NtNobility = 1,
     [pbr::OriginalName("NT_NobilityGod")] NtNobilityGod = 2,
-    [pbr::OriginalName("Mystery")] Mystery = 3,
     [pbr::OriginalName("NewWorthBuyable")] NewWorthBuyable = 4,
-    [pbr::OriginalName("NtGovernmental")] NtGovernmental = 6,
   }
 
   /// <summary>

@@ -553,8 +553,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("PNGT_EXPERIENCE_CARD_ADMIN")] PngtExperienceCardAdmin = 2,
     [pbr::OriginalName("PNGT_EXPERIENCE_CARD_ACTIVITY")] PngtExperienceCardActivity = 3,
-    [pbr::OriginalName("PngLimiteTimeCharge")] PngLimiteTimeCharge = 4,
-    [pbr::OriginalName("PngLimiteTimeTrial")] PngLimiteTimeTrial = 5,
   }
 
   /// <summary>
@@ -666,9 +664,6 @@ namespace Pb {
     [pbr::OriginalName("PVIT_Chat_Nobility")] PvitChatNobility = 2,
     [pbr::OriginalName("PVIT_Mask")] PvitMask = 3,
     [pbr::OriginalName("PVIT_VestCard")] PvitVestCard = 4,
-    [pbr::OriginalName("ChatMask")] ChatMask = 5,
-    [pbr::OriginalName("PlayerVestInfoTypeInfluencerLabel")] PlayerVestInfoTypeInfluencerLabel = 6,
-    [pbr::OriginalName("PlayerVestInfoTypeRoomNobility")] PlayerVestInfoTypeRoomNobility = 7,
   }
 
   /// <summary>
@@ -841,7 +836,6 @@ namespace Pb {
     [pbr::OriginalName("IncognitoPurpleCover")] IncognitoPurpleCover = 46,
     [pbr::OriginalName("IncognitoYellowCover")] IncognitoYellowCover = 47,
     [pbr::OriginalName("JoinRoomShowNotice")] JoinRoomShowNotice = 48,
-    [pbr::OriginalName("Privacy40")] Privacy40 = 49,
     [pbr::OriginalName("PrivacyLuckyMoment")] PrivacyLuckyMoment = 52,
     [pbr::OriginalName("ProtectOnChair")] ProtectOnChair = 53,
     [pbr::OriginalName("ProtectOnline")] ProtectOnline = 54,

@@ -52,7 +52,6 @@ namespace Pb {
     /// 亲密
     /// </summary>
     [pbr::OriginalName("CT_Intimate")] CtIntimate = 1,
-    [pbr::OriginalName("ChatMale")] ChatMale = 2,
     /// <summary>
     /// The enter and follow lines' kinds as the room chat numbers them (027 RoomTalkType: ENTER_ROOM_EFFECT, FOLLOW,
     /// FOLLOW_ENTER_ROOM); UserListCtrl gives them as the line's type.
@@ -482,7 +481,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("CLT_CHANGE")] CltChange = 17,
     [pbr::OriginalName("CTtLoginGAmssion")] CTtLoginGAmssion = 19,
-    [pbr::OriginalName("CTtLoginPwdsecurity")] CTtLoginPwdsecurity = 21,
     [pbr::OriginalName("CTtLoginSinaweiBO")] CTtLoginSinaweiBO = 23,
   }
 
@@ -610,7 +608,6 @@ namespace Pb {
     [pbr::OriginalName("CdisTaskBtnBgStatusComplete")] CdisTaskBtnBgStatusComplete = 5,
     [pbr::OriginalName("CdisTaskBtnBgStatusJoined")] CdisTaskBtnBgStatusJoined = 6,
     [pbr::OriginalName("CdisTaskBtnBgStatusNone")] CdisTaskBtnBgStatusNone = 7,
-    [pbr::OriginalName("Unlock")] Unlock = 9,
   }
 
   /// <summary>
@@ -690,9 +687,7 @@ namespace Pb {
     /// 碟小姐
     /// </summary>
     [pbr::OriginalName("CDST_Dancer")] CdstDancer = 2,
-    [pbr::OriginalName("Decorate")] Decorate = 3,
     [pbr::OriginalName("NotedSceneType")] NotedSceneType = 4,
-    [pbr::OriginalName("PcSceneType")] PcSceneType = 5,
   }
 
   /// <summary>

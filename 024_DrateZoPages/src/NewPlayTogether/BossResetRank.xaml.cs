@@ -80,7 +80,7 @@ namespace DrateZo.Pages.NewPlayTogether
                  true);
             var req = new Pb.NewTogetherPlayOrderOptReq
             {
-                OptType = Pb.NewTogetherPlayOrderOptType.Refused,
+                OptType = Pb.NewTogetherPlayOrderOptType.PtootNotQueue,
                 OrderId = Data.OrderId
             };
 

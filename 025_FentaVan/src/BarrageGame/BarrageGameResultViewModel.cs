@@ -94,13 +94,13 @@ namespace FentaVan.BarrageGame
         MasterProfile MasterProfile => SC.Get<IUserService>().getUserSession().GetMasterProfile();
         ServiceApi.BarrageGame.BarrageGameInfoEvent barrageGameInfoEvent;
         /// <summary>
-        /// Only a Result-type event fills the popup; for any other type all player properties stay
+        /// Only a GrtDonut-type event fills the popup; for any other type all player properties stay
         /// null and the popup does not close itself.
         /// </summary>
         public BarrageGameResultViewModel(ServiceApi.BarrageGame.BarrageGameInfoEvent barrageGameInfoEvent)
         {
             this.barrageGameInfoEvent = barrageGameInfoEvent;
-            if (barrageGameInfoEvent.Data.ResultType == GameResultType.Result)
+            if (barrageGameInfoEvent.Data.ResultType == GameResultType.GrtDonut)
             {
                 InitData();
             }

@@ -131,13 +131,13 @@ namespace FentaVan.CTO
 
                 switch (item.MsgType)
                 {
-                    case CTOMsgType.NewIntimateRob:
+                    case CTOMsgType.CtomtChatCp:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 已抢单 {item.PlayerInfo.Name.GetFirstUnicodeCharacter()}***</font> <font color=\"#FFFFDE79\">心动8分钟</font> <font color=\"#FFFFFFFF\">服务</font>";
                         break;
                     case CTOMsgType.NewDatingRob:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 已抢单 {item.PlayerInfo.Name.GetFirstUnicodeCharacter()}***</font> <font color=\"#FFFFDE79\">约会</font> <font color=\"#FFFFFFFF\">服务</font>";
                         break;
-                    case CTOMsgType.NewCouple:
+                    case CTOMsgType.CtomtDailyCp:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 与 {item.PlayerInfo.Name.GetFirstUnicodeCharacter()}*** 已结成 </font> <font color=\"#FFFFDE79\">一日CP</font>";
                         break;
                     case CTOMsgType.NewSupreme:

@@ -492,7 +492,7 @@ namespace FentaVan.Family
         public void Handle(BroadcastVirtualRoomSelfLeaveRoom message)
         {
             if (!IsSelfRoomMessage(message.RoomId, message.Pattern)) return;
-            if (message.DeviceType != DeviceType.DeviceTypeVroamAuto)
+            if (message.DeviceType != DeviceType.DtWindowsPc)
             {
                 MzToastViewModel.Show("CommonResource.FindResourceByKey<string>(\"IcKTVModule.IcRoomModule.IcMainWindow.LanguageKey26\")", 3000);
                 RoomLeave();
@@ -846,7 +846,7 @@ namespace FentaVan.Family
         {
             if (chair == null) return;
 
-            if (deviceType != DeviceType.DeviceTypeVroamAuto)
+            if (deviceType != DeviceType.DtWindowsPc)
             {
                 chair.IsPhoneMicEnabled = chairSpeakOnoff;
                 chair.IsMicEnabled = false;

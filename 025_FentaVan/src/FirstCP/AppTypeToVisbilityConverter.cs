@@ -14,16 +14,16 @@ namespace FentaVan.FirstCP
         {
             Pb.Application app = (Pb.Application)value;
 
-            // Only App shows the "AppFenverel" element and only Hongbao shows "AppFish". Every other
+            // Only AppFenverel shows the "AppFenverel" element and only AppFish shows "AppFish". Every other
             // pairing collapses. The cast throws if value is not a Pb.Application.
-            if (app == Pb.Application.App)
+            if (app == Pb.Application.AppFenverel)
             {
                 if ((string)parameter == "AppFenverel")
                 {
                     return Visibility.Visible;
                 }
             }
-            else if (app == Pb.Application.Hongbao)
+            else if (app == Pb.Application.AppFish)
             {
                 if ((string)parameter == "AppFish")
                 {

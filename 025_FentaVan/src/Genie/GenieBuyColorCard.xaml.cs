@@ -112,7 +112,7 @@ namespace FentaVan.Genie
         }
         internal void SetData(GenieShopItemModel shopItem)
         {
-            var findGenieConf = GenieBaseInfo.Genies.Where(t => t.Value.AttireType == Pb.GenieItemType.ColorCard).FirstOrDefault(f => f.Value.PropConf.GiftId == shopItem.GiftId);
+            var findGenieConf = GenieBaseInfo.Genies.Where(t => t.Value.AttireType == Pb.GenieItemType.GatProp).FirstOrDefault(f => f.Value.PropConf.GiftId == shopItem.GiftId);
             if (!findGenieConf.Equals(default(KeyValuePair<long, Pb.GenieConf>)))
             {
                 if (findGenieConf.Value.PropConf.PropType == Pb.GeniePropType.GptColorCard)

@@ -258,7 +258,7 @@ namespace FentaVan.GiftModule
 				GiftTabIndex = i;
 				switch (GiftTabClassifys[i].DataTarget)
 				{
-				case DataResourceTarget.EffectGiftTab:
+				case DataResourceTarget.DrtGift:
 				{
 					if (GiftTabClassifys[i].RoomGifts.Count() > 0)
 					{
@@ -280,7 +280,7 @@ namespace FentaVan.GiftModule
 					IsShowEffectTab = false;
 					break;
 				}
-				case DataResourceTarget.EffectDressTab:
+				case DataResourceTarget.DrtEffect:
 					IsShowEffectTab = true;
 					IsShowBuyGiftPop = false;
 					if (SelectEffect == null && GiftTabClassifys[GiftTabIndex].EffectList.Count() > 0)
@@ -416,7 +416,7 @@ namespace FentaVan.GiftModule
 				case DataResourceTarget.GiftWallType:
 				case DataResourceTarget.GiftIntimateType:
 					break;
-				case DataResourceTarget.EffectGiftTab:
+				case DataResourceTarget.DrtGift:
 				case DataResourceTarget.EffectComplexType:
 				case DataResourceTarget.EffectCommonType:
 					IsShowEffectAllTab = true;
@@ -431,7 +431,7 @@ namespace FentaVan.GiftModule
 						}
 					}
 					break;
-				case DataResourceTarget.EffectDressTab:
+				case DataResourceTarget.DrtEffect:
 					if (GiftTabClassifys[GiftTabIndex].EffectList.Count > 0)
 					{
 						IsShowEffectAllTab = true;
@@ -504,7 +504,7 @@ namespace FentaVan.GiftModule
 			bool flag = false;
 			foreach (GiftTabClassify giftTabClassify in GiftTabClassifys)
 			{
-				if (giftTabClassify.DataTarget != DataResourceTarget.EffectDressTab)
+				if (giftTabClassify.DataTarget != DataResourceTarget.DrtEffect)
 				{
 					continue;
 				}

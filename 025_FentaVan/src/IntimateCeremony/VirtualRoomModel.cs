@@ -70,8 +70,8 @@ namespace FentaVan.IntimateCeremony
                 }
                 chair.IsLock = item.Status == VirtualRoomChairStatus.VrcsClose;
                 chair.IsSpeakProhibited = item.ChairBanSpeak;
-                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice == DeviceType.DeviceTypeVroamAuto;
-                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice != DeviceType.DeviceTypeVroamAuto;
+                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice == DeviceType.DtWindowsPc;
+                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpeakDevice != DeviceType.DtWindowsPc;
                 if (item.Player != null && item.Player.Id != 0)
                 {
                     chair.Player = new VirtualPlayerBean

@@ -148,8 +148,8 @@ namespace FentaVan.PlayTogether
                 }
                 chair.ChairId = item.Chair;
                 chair.IsSpeakProhibited = item.ChairBanSpeak;
-                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpearkDevice == DeviceType.PlatformApp;
-                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpearkDevice != DeviceType.PlatformApp;
+                chair.IsMicEnabled = item.ChairSpeakOnoff && item.ChairSpearkDevice == DeviceType.DtWindowsPc;
+                chair.IsPhoneMicEnabled = item.ChairSpeakOnoff && item.ChairSpearkDevice != DeviceType.DtWindowsPc;
                 if (item.Player != null && item.Player.Id != 0)
                 {
                     chair.Player = new VirtualPlayerBean

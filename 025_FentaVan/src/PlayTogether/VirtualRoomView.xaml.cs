@@ -533,10 +533,10 @@ namespace FentaVan.PlayTogether
         {
             if (chair == null) return;
 
-            // Only one of the two mic flags can be true. A device other than PlatformApp sets the
-            // phone flag, and PlatformApp sets the desktop flag. Only the desktop flag drives the
+            // Only one of the two mic flags can be true. A device other than DtWindowsPc sets the
+            // phone flag, and DtWindowsPc sets the desktop flag. Only the desktop flag drives the
             // local microphone.
-            if (deviceType != DeviceType.PlatformApp)
+            if (deviceType != DeviceType.DtWindowsPc)
             {
                 chair.IsPhoneMicEnabled = chairSpeakOnoff;
                 chair.IsMicEnabled = false;

@@ -80,9 +80,9 @@ namespace FentaVan.RoomModule
 			{
 				foreach (BigShotShowItem item in broadcastData.List)
 				{
-					// Add marks the headliner and Change marks a performer; any other OptType is
+					// BigShot marks the headliner and Singer marks a performer; any other OptType is
 					// ignored.
-					if (item.OptType == BigShotShowType.Add)
+					if (item.OptType == BigShotShowType.BsstBigShot)
 					{
 						long bigShotId = item.PlayerId;
 						// Ids of zero or below are skipped; a player not seated on any chair only
@@ -101,7 +101,7 @@ namespace FentaVan.RoomModule
 							}
 						}
 					}
-					else if (item.OptType == BigShotShowType.Change)
+					else if (item.OptType == BigShotShowType.BsstSinger)
 					{
 						long newId = item.PlayerId;
 						if (newId > 0L)
@@ -119,13 +119,13 @@ namespace FentaVan.RoomModule
 						}
 					}
 				}
-				// Only the triple-crown pattern recomputes the dual-performer flag and may switch
+				// Only the big-shot pattern recomputes the dual-performer flag and may switch
 				// layout; other patterns keep their current layout regardless of the broadcast.
-				if (this.RoomBaseInfo != null && this.RoomBaseInfo.RoomPattern == NewRoomPattern.TripleCrownBattlePattern)
+				if (this.RoomBaseInfo != null && this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpBigShot)
 				{
-					// More than one Change item means two performer seats, e.g. two Change entries
+					// More than one Singer item means two performer seats, e.g. two Singer entries
 					// set IsDualPerformerChairs true, one or zero sets it false.
-					int changeCount = broadcastData.List.Where((BigShotShowItem p) => p.OptType == BigShotShowType.Change).Count<BigShotShowItem>();
+					int changeCount = broadcastData.List.Where((BigShotShowItem p) => p.OptType == BigShotShowType.BsstSinger).Count<BigShotShowItem>();
 					this.RoomBaseInfo.IsDualPerformerChairs = (changeCount > 1);
 					// The domain layout needs a background config, domain data with a nonzero
 					// effect id, and a single performer; any missing piece or a second performer
@@ -524,7 +524,7 @@ namespace FentaVan.RoomModule
 			this._isActivityIconPositionCustomized = false;
 			this._activityIconLayoutState = this.GetActivityIconLayoutState();
 			this.ActivityIconCustomTop = new double?(48.0);
-			// The dual-performer triple-crown layout puts the icon at left 240, all others at 340;
+			// The dual-performer big-shot layout puts the icon at left 240, all others at 340;
 			// top is always 48.
 			this.ActivityIconCustomLeft = new double?((double)(this.IsBigShotDualPerformerLayout() ? 240 : 340));
 		}
@@ -539,7 +539,7 @@ namespace FentaVan.RoomModule
 		private bool IsBigShotDualPerformerLayout()
 		{
 			RoomBaseInfo roomBaseInfo = this.RoomBaseInfo;
-			return roomBaseInfo != null && roomBaseInfo.RoomPattern == NewRoomPattern.TripleCrownBattlePattern && this.RoomBaseInfo.IsDualPerformerChairs;
+			return roomBaseInfo != null && roomBaseInfo.RoomPattern == NewRoomPattern.NrpBigShot && this.RoomBaseInfo.IsDualPerformerChairs;
 		}
 
 		public void ShowUpperMicrophonePop()

@@ -718,14 +718,14 @@ namespace FentaVan.RoomModule
                 return;
             }
 
-            // Noted scenes restore the default background; PC scenes play the decoration's
+            // Noted scenes restore the default background; room scenes play the decoration's
             // background video. Other scene types are ignored.
             switch (message.SceneType)
             {
                 case Pb.CloudDiscoSceneType.NotedSceneType:
                     StopGiftAnimation();
                     break;
-                case Pb.CloudDiscoSceneType.PcSceneType:
+                case Pb.CloudDiscoSceneType.CdstRoom:
                     // Throws if the decoration id has no bean or DecorateInfo is null.
                     var url = PathData.GetWebPicUrl(LibCore.Service.SC.Get<IRoomDecorateService>().GetBaseDecorateItemBeanById(message.DecorateInfo.DecorateId).BgVideoUrl);
                     roomView.BgHost.SourceUri = url;

@@ -108,7 +108,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     });
                     LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(cacheUser.RoomId, cacheUser.Id, cacheUser.Name, false, false)
                     {
-                        m_NewType = NewFollowType.Oxygenbar,
+                        m_NewType = NewFollowType.NftCommunity,
                         RoleCardFollowData = new ServiceApi.Room.RoomEvent.RoleCardFollowData()
                         {
                             FollowId = cacheUser.Id,

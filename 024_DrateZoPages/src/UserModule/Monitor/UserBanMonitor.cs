@@ -222,7 +222,7 @@ namespace DrateZo.Pages.UserModule.Monitor
                             way = "切换账号";
                             str = "请注意你的账号保护，如不告诉其他人账号密码，短信验证码等~";
                             break;
-                        case ClientLoginType.CTtLoginPwdsecurity:
+                        case ClientLoginType.CltPhonePassword:
                             way = "手机密码登录";
                             str = "请勿泄露短信验证码，以防账号被盗";
                             break;
@@ -252,11 +252,11 @@ namespace DrateZo.Pages.UserModule.Monitor
                                 }).build().ShowDialog();
                 }
             }
-            // Runs even after the logout branch above. With multi-place login on, a mobile or
+            // Runs even after the logout branch above. With multi-place login on, an iOS or
             // Android login reports the current room.
             if (message.DeviceId != CoreValue.Instance.DeviceId && exitsOn)
             {
-                if (message.DeviceType == DeviceType.MobileApp || message.DeviceType == DeviceType.DtAndroidPhone)
+                if (message.DeviceType == DeviceType.DtIosPhone || message.DeviceType == DeviceType.DtAndroidPhone)
                 {
                     long rid = Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().RoomId;
                     EventBus.Publish(new OtherDeviceStatusEvent(true, (int)message.DeviceType, rid));

@@ -522,10 +522,10 @@ namespace FentaVan.RoomModule.Bottom
         {
             switch (message.Type)
             {
-                case Pb.RoomOnOffType.RoomOnOffPaopao:
+                case Pb.RoomOnOffType.RootRedEnvelope:
                     m_roomBaseInfo.IsShowPaoPao = message.Status == (int)Pb.Switch.On;
                     break;
-                case Pb.RoomOnOffType.RoomOnOffTheme:
+                case Pb.RoomOnOffType.RootRoomDecorate:
                     m_roomThemeInfo.RoomThemeOnOff = message.Status == (int)Pb.Switch.On;
                     break;
                 case Pb.RoomOnOffType.RoomBanSpeak:

@@ -36,7 +36,7 @@ namespace FentaVan.RoomModule.Convert
                         // values[1] holds.
                         return "正在设置拍卖内容..";
                     }
-                    else if (state == AuctionState.After)
+                    else if (state == AuctionState.AsOnStart)
                     {
                         if (values[1] is InitAuctionBean)
                         {

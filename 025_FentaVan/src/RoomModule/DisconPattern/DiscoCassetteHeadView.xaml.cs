@@ -53,13 +53,13 @@ namespace FentaVan.RoomModule.DisconPattern
                 {
                     PlayAnim(message.DancerInfo.EndTime);
                 }
-                else if (message.SceneType == Pb.CloudDiscoSceneType.Decorate)
+                else if (message.SceneType == Pb.CloudDiscoSceneType.CdstRoom)
                 {
                     PlayAnim(message.DecorateInfo.EndTime);
                 }
-                // Any scene type other than Decorate reads DancerInfo here, so this line needs
+                // Any scene type other than CdstRoom reads DancerInfo here, so this line needs
                 // that field filled for such messages.
-                long sceneEndTime = message.SceneType == Pb.CloudDiscoSceneType.Decorate ? message.DecorateInfo.EndTime : message.DancerInfo.EndTime;
+                long sceneEndTime = message.SceneType == Pb.CloudDiscoSceneType.CdstRoom ? message.DecorateInfo.EndTime : message.DancerInfo.EndTime;
                 DateTime stopTime = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(sceneEndTime);
                 Log.L.info($"卡座id:{seat.Rank},卡座光圈：id:{message.GiftFromPid},结束时间：{stopTime.ToString()}");
             }

@@ -126,9 +126,9 @@ namespace FentaVan.RoomModule.DisconPattern
                 // Values sent as statu_id: 0 locked, 1 worn, 2 removed, 3 unlocked task clicked; a
                 // failed request still reports 0.
                 var statuId = 0; //cl_usr_clickframetask的statu_id值; 0 -- 未解锁, 1 -- 穿戴态, 2 -- 脱落态, 3 -- 解锁态(点击任务操作的)
-                // An Unlock card starts its task rather than wearing: gift tasks open the gift
-                // panel, chat tasks focus the chat box and close this window.
-                if (data.DiscoInteractStatus == CloudDiscoInteractStatus.Unlock)
+                // A card whose task is not complete starts it rather than being worn: gift tasks
+                // open the gift panel, chat tasks focus the chat box and close this window.
+                if (data.DiscoInteractStatus == CloudDiscoInteractStatus.CloudDiscoInteractNotCompleteStatus)
                 {
                     statuId = 3;
                     switch (data.TaskType)

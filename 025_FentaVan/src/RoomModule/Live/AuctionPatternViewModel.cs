@@ -395,13 +395,13 @@ namespace FentaVan.RoomModule.Live
         {
             if (m_AuctionBean == null)
                 return;
-            // Only admin and random auction types open a window. Any other type does nothing.
+            // Only service and gift auction types open a window. Any other type does nothing.
             // Target is not null-checked here.
             if (m_AuctionBean.Target.Type == AuctionType.AtService)
             {
                 SC.Get<IMivaniaWindowManager>().Show<AuctionBiddingViewModel>(m_AuctionBean.Target);
             }
-            else if (m_AuctionBean.Target.Type == AuctionType.AuctionTypeRandom)
+            else if (m_AuctionBean.Target.Type == AuctionType.AtGift)
             {
                 SC.Get<IMivaniaWindowManager>().Show<GiftAuctionBiddingViewModel>();
             }          

@@ -233,7 +233,7 @@ namespace ServiceApi.Gift.Session
                         tab.RoomGifts.Add(roomGift);
                     }
                 }
-                if (classify.DataTarget == DataResourceTarget.EffectDressTab)
+                if (classify.DataTarget == DataResourceTarget.DrtEffect)
                 {
                     giftBoardEffects.ForEach(tab.EffectList.Add);
                 }

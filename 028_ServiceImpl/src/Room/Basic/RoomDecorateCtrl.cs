@@ -46,7 +46,7 @@ namespace ServiceImpl.Room.Basic
                         var type = (DecorateType)item.Key;
                         switch (type)
                         {
-                            case DecorateType.Theme:
+                            case DecorateType.DtRoomBackdrop:
                                 SetRoomBackground(item.Value);
                                 // forceReset is false here; the club side background is still
                                 // cleared inside the callee when the room does not support it.
@@ -126,7 +126,7 @@ namespace ServiceImpl.Room.Basic
                     return null;
                 AllDecorateConf function = new AllDecorateConf(new AllDecorateConfReq()
                 {
-                    DecorateType = Pb.DecorateType.Theme
+                    DecorateType = Pb.DecorateType.DtRoomBackdrop
                 });
                 NetworkResult<AllDecorateConfRes> result = await function.Execute<AllDecorateConfRes>(true);
                 if (result.IsSuccess)
@@ -303,7 +303,7 @@ namespace ServiceImpl.Room.Basic
             {
                 AllDecorateConf function = new AllDecorateConf(new AllDecorateConfReq()
                 {
-                    DecorateType = Pb.DecorateType.Theme
+                    DecorateType = Pb.DecorateType.DtRoomBackdrop
                 });
                 NetworkResult<AllDecorateConfRes> result = await function.Execute<AllDecorateConfRes>(true);
                 if (result.IsSuccess)
@@ -349,7 +349,7 @@ namespace ServiceImpl.Room.Basic
             var roomIdDecorate = GetBaseDecorateItemBeanById(message.DecorateId);
             switch (message.DecorateType)
             {
-                case DecorateType.Theme:
+                case DecorateType.DtRoomBackdrop:
                     var decorateItemBean = roomIdDecorate;
                     // When the decorate is not in the local catalogue, the image URL from the
                     // broadcast is used instead and the chair image is left empty.

@@ -967,7 +967,7 @@ namespace ServiceImpl.Room.Basic
                                         EventBus.Publish(new EmojiShowEvent(0, chat.PlayerId, talk.EmojiId));
                                         return null;
                                     }
-                                    if (m_roomBaseInfo.RoomPattern == NewRoomPattern.NewRoomVoiceDiscoTheque)
+                                    if (m_roomBaseInfo.RoomPattern == NewRoomPattern.NrpCloudDisco)
                                     {
                                         if (m_roomBaseInfo.CloudDiscoBoothData.FindSeat(chat.PlayerId) != null)
                                         {
@@ -986,8 +986,8 @@ namespace ServiceImpl.Room.Basic
                             case (int)TalkType.TalkTypeFriendEmoji:
                                 {
                                     // Intimate-friend details and tail lights are only filled for
-                                    // ChatMale messages.
-                                    if (talkMessage.ChatType == ChatType.ChatMale)
+                                    // CtIntimate messages.
+                                    if (talkMessage.ChatType == ChatType.CtIntimate)
                                     {
                                         EventBus.Publish(new EmojiShowEvent(5, chat.PlayerId, talk.EmojiId, chat.IntimateEmojiInfo.ToPlayer.Id));
                                         talkMessage.IntimateEmojiInfo = chat.IntimateEmojiInfo;
@@ -1190,7 +1190,7 @@ namespace ServiceImpl.Room.Basic
 
             if (mRoomSession.GetChairsInfo().findPlayerOnChairs(chat.PlayerId) != null) // 有坐麦的情况
                 EventBus.Publish(new ChairBubbleEvent(chat.PlayerId, chat.Chat.Content));
-            else if (pattern == NewRoomPattern.NewRoomVoiceDiscoTheque)
+            else if (pattern == NewRoomPattern.NrpCloudDisco)
             {
                 if (m_roomBaseInfo.CloudDiscoBoothData.FindSeat(chat.PlayerId) != null)
                     EventBus.Publish(new DiscoCassetteBubbleEvent(chat.PlayerId, chat.Chat.Content));

@@ -668,13 +668,13 @@ namespace ServiceApi.Gift
             ///GameId //游戏id 【谁是卧底 = 1，指尖传单=2，开麦抢答=3，真心话=4 这是游戏图标】（枚举RoomGameId）
             switch (interactionGift.GameId)
             {
-                case RoomGameId.Goodcq:
+                case RoomGameId.RoomGameBiggerThan:
                     roomInteractionTalk.GiftImg = "/MizPcResource;component/Resources/RoomGame/icon_game_bsd.png";
                     break;
-                case RoomGameId.Finger:
+                case RoomGameId.RoomGameTimeBomb:
                     roomInteractionTalk.GiftImg = "/MizPcResource;component/Resources/RoomGame/icon_game_zd.png";
                     break;
-                case RoomGameId.Wheat:
+                case RoomGameId.RoomGameOpenRoom:
                     roomInteractionTalk.GiftImg = "/MizPcResource;component/Resources/RoomGame/icon_game_kmcf.png";
                     break;
                 case RoomGameId.RoomGameTrueWords:

@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.NrpIntimate:
                             imagePath = "陪伴模式";
                             break;
-                        case NewRoomPattern.MakeFriends:
+                        case NewRoomPattern.NrpMate:
                             imagePath = "交友模式";
                             break;
                         case NewRoomPattern.NrpSendOrder:

@@ -159,7 +159,7 @@ namespace FentaVan.RoomModule.Talk.Message
             PlayerData playerData = GetPlayerData(simplePlayer, playerVestInfo);
             ServiceApi.Nobility.Bean.MaskInfoBean maskInfoBean = null;
             // The mask source is taken in priority order: explicit vest info first, then room
-            // nobility (only when sitting in stealth), then chat nobility, then influencer label.
+            // nobility (only when sitting in stealth), then chat nobility, then mask.
             // If none matches, an empty MaskInfoBean is still passed.
             if (playerData.PlayerVest != null)
             {
@@ -168,7 +168,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.VestInfo?.VestInfo);
                 }
-                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PlayerVestInfoTypeRoomNobility && playerData.PlayerVest.RoomNobilityInfo.IsStealthSit)
+                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PvitNobility && playerData.PlayerVest.RoomNobilityInfo.IsStealthSit)
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.RoomNobilityInfo?.MaskInfo);
                 }
@@ -176,7 +176,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.ChatNobilityInfo?.MaskInfo);
                 }
-                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PlayerVestInfoTypeInfluencerLabel)
+                else if (playerData.PlayerVest.Type == Pb.PlayerVestInfoType.PvitMask)
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.MaskInfo);
                 }
