@@ -1015,7 +1015,7 @@ namespace DrateZo.Pages.UserModule
 
         public void ShowWallet(string url)
         {
-            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.MyWallet(), BrowserBindingMultiUrlType.PROFIT);
+            var navigator = ZalneRel.WindowManager.WindowManager.Show<BrowserViewModel>(WebPageConst.MyWallet(), BrowserBindingMultiUrlType.CHARGE_MYWALLET);
             if (navigator != null)
             {
                 navigator.Address = url;
@@ -1088,7 +1088,7 @@ namespace DrateZo.Pages.UserModule
                     MzToastViewModel.Show("当前账号在其他手机或pc上登入，已被踢出聊天室", 3000);
                 }
             }
-            if (message.OnOffType == Pb.OnOffType.Feature3V3)
+            if (message.OnOffType == Pb.OnOffType.HeadlinePkOnOff)
             {
                 SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().PKHeadLineInfo.IsOnOff = message.IsEnable;
             }
