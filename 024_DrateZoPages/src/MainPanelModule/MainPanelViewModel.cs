@@ -119,6 +119,14 @@ namespace DrateZo.Pages.MainPanelModule
             get { return SC.Get<IUserService>().getUserSession().GetMasterProfile(); }
         }
 
+        /// <summary>
+        /// The logged-in player's head picture (MasterHead's image; the default photo when the player has none).
+        /// </summary>
+        public string MasterHeadImage
+        {
+            get { return ServiceApi.Utils.PathData.getHeadImgUrl(master.Icon, 1, master.Sex); }
+        }
+
         /// <summary>The view models of the panel's tabs.</summary>
         public BindableCollection<Screen> TabItemViewList { get; } = new BindableCollection<Screen>();
 
