@@ -232,10 +232,6 @@ namespace Pb {
     /// should exclude it.
     /// </summary>
     [pbr::OriginalName("All")] All = 3000,
-    [pbr::OriginalName("ItEternal")] ItEternal = 3001,
-    [pbr::OriginalName("ItForever")] ItForever = 3002,
-    [pbr::OriginalName("ItLongterm")] ItLongterm = 3003,
-    [pbr::OriginalName("ItThreelives")] ItThreelives = 3004,
   }
 
   /// <summary>新邀约--歌曲演唱</summary>
