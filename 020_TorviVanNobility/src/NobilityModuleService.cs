@@ -68,7 +68,7 @@ namespace TorviVan.Nobility
         /// <summary>
         /// 打开开通贵族winodw
         /// </summary>
-        public void ShowOpenNobilityWin(int nobilityId,bool isUpgrade,long recommendId=0, long roomId = 0,string roomname="", BuyNobilitySource buyNobilitySource = BuyNobilitySource.Normal)
+        public void ShowOpenNobilityWin(int nobilityId,bool isUpgrade,long recommendId=0, long roomId = 0,string roomname="", BuyNobilitySource buyNobilitySource = BuyNobilitySource.BnsNone)
         {
             BuyNobilityType type = isUpgrade ? BuyNobilityType.BntUpgrade : BuyNobilityType.BntOpen;
 

@@ -32,13 +32,13 @@ namespace MizPC.Tests
             try
             {
                 Push(new MailMsg { Id = 9001, Msg = "dropped", MsgType = UserMailType.UserMailSystem, NoticeType = "hidden" });
-                Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.OfficialMsg, RouterUrl = "mizpc://web?id=9002" });
+                Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.SmtSelf, RouterUrl = "mizpc://web?id=9002" });
 
                 // The pushes are handled in order, so once the second is listed the first has been dropped.
                 var list = session.getSysMsgList();
                 Assert.True(await Wait(() => list.Any(m => m.Id == 9002)));
                 var listed = list.Single(m => m.Id == 9002);
-                Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.OfficialMsg), (listed.Msg, listed.Routerurl, listed.SubMsgType));
+                Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.SmtSelf), (listed.Msg, listed.Routerurl, listed.SubMsgType));
                 Assert.DoesNotContain(list, m => m.Id == 9001);
                 Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
             }

@@ -693,11 +693,11 @@ namespace ZalneRel.IntimateCeremony
             // leaves nothing to restore.
             if (ret.IsSuccess && !string.IsNullOrEmpty(ret.Response.RoomId))
             {
-                // A restore is always sent as a reconnect (true) with the ShareOrOther entry way.
+                // A restore is always sent as a reconnect (true) with no entry way (EvrwNone).
                 // The server's reported Pattern is passed through, so the restored room keeps its
                 // own pattern.
                 EventBus.Publish(new EnterVirtualRoomEvent(ret.Response.RoomId,
-                     ret.Response.Pattern, true, EnterVirtualRoomWay.ShareOrOther));
+                     ret.Response.Pattern, true, EnterVirtualRoomWay.EvrwNone));
             }
         }
 

@@ -42,7 +42,7 @@ namespace ZalneRel.SouvenirCard
                 {
                     viewbox = await CreateBlackGoldCardControlAsync(Pb.GiftBroadcast.Parser.ParseFrom(souvenirCardPush.Data));
                 }
-                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.SouvenirGift3) //定制礼物
+                else if (souvenirCardPush.CardType == Pb.SouvenirCardType.Customize) //定制礼物
                 {
                     viewbox = await CreateCustomGiftCardControlAsync(Pb.GiftBroadcast.Parser.ParseFrom(souvenirCardPush.Data));
                 }

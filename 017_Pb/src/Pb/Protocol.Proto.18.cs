@@ -384,11 +384,7 @@ namespace Pb {
     [pbr::OriginalName("BRET_ENTER")] BretEnter = 2,
     /// <summary>红包关闭</summary>
     [pbr::OriginalName("BRET_CLOSE")] BretClose = 3,
-    [pbr::OriginalName("BreakRedEnvelopeEnd")] BreakRedEnvelopeEnd = 4,
-    [pbr::OriginalName("BroadcastRedEnvelopeTypeStart")] BroadcastRedEnvelopeTypeStart = 5,
-    [pbr::OriginalName("Expire")] Expire = 6,
     [pbr::OriginalName("PauseCountdown")] PauseCountdown = 8,
-    [pbr::OriginalName("RedStatusTimeOut")] RedStatusTimeOut = 9,
   }
 
   /// <summary>建楼积分类型</summary>
@@ -445,7 +441,6 @@ namespace Pb {
     [pbr::OriginalName("BuyNobilityFromNobilitySetting")] BuyNobilityFromNobilitySetting = 6,
     [pbr::OriginalName("FrontPage")] FrontPage = 7,
     [pbr::OriginalName("NobilityBubble")] NobilityBubble = 8,
-    [pbr::OriginalName("Normal")] Normal = 9,
     [pbr::OriginalName("PcRooomMore")] PcRooomMore = 10,
   }
 
@@ -528,7 +523,6 @@ namespace Pb {
     [pbr::OriginalName("CHAT_CPCPST_TOPIC")] ChatCpcpstTopic = 3,
     /// <summary>互动</summary>
     [pbr::OriginalName("CHAT_CPCPST_INTERACTION")] ChatCpcpstInteraction = 4,
-    [pbr::OriginalName("MsgNotifyCall")] MsgNotifyCall = 7,
   }
 
   /// <summary>CP聊天 - 公屏内容接受者类型</summary>

@@ -54,7 +54,6 @@ namespace Pb {
     [pbr::OriginalName("TEAMOT_PUBLISH")] TeamotPublish = 2,
     [pbr::OriginalName("TEAMOT_BROADCAST")] TeamotBroadcast = 3,
     [pbr::OriginalName("TEAMOT_MOBA_ROOM")] TeamotMobaRoom = 4,
-    [pbr::OriginalName("Invite")] Invite = 6,
     [pbr::OriginalName("StartGame")] StartGame = 8,
   }
 
@@ -607,7 +606,6 @@ namespace Pb {
     /// <summary>VoiceCardV2        语音卡片v2
     /// 音频大卡片</summary>
     [pbr::OriginalName("VoiceCardV2")] VoiceCardV2 = 78,
-    [pbr::OriginalName("UtPlayerZone")] UtPlayerZone = 81,
     [pbr::OriginalName("VideoRoomVoice")] VideoRoomVoice = 85,
   }
 

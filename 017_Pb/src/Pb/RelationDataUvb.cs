@@ -209,11 +209,6 @@ namespace Pb {
     /// 推送触发访问
     /// </summary>
     [pbr::OriginalName("RFT_PUSH")] RftPush = 1,
-    [pbr::OriginalName("FromClient")] FromClient = 2,
-    [pbr::OriginalName("FromSettingsTool")] FromSettingsTool = 3,
-    [pbr::OriginalName("ManagerEdit")] ManagerEdit = 4,
-    [pbr::OriginalName("ReqFromSdk")] ReqFromSdk = 6,
-    [pbr::OriginalName("Undefined")] Undefined = 7,
   }
 
   public enum RequestSourceType {
@@ -276,17 +271,13 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("RST_RoomPlayerFeedback")] RstRoomPlayerFeedback = 15,
     [pbr::OriginalName("AppTypeFriend")] AppTypeFriend = 16,
-    [pbr::OriginalName("BY_JOIN_SOURCE")] BY_JOIN_SOURCE = 17,
     [pbr::OriginalName("GroupProfile")] GroupProfile = 18,
-    [pbr::OriginalName("Load")] Load = 20,
     [pbr::OriginalName("RequestSourceFollowList")] RequestSourceFollowList = 23,
     [pbr::OriginalName("Roombox")] Roombox = 25,
     [pbr::OriginalName("RsHttp")] RsHttp = 26,
     [pbr::OriginalName("RstBase")] RstBase = 27,
     [pbr::OriginalName("RstHoverCard")] RstHoverCard = 28,
-    [pbr::OriginalName("RstMatch")] RstMatch = 29,
     [pbr::OriginalName("SourceIdCard")] SourceIdCard = 33,
-    [pbr::OriginalName("SourceRoomActivity")] SourceRoomActivity = 34,
   }
 
   public enum RewardType {
@@ -365,8 +356,6 @@ namespace Pb {
     /// 一起玩
     /// </summary>
     [pbr::OriginalName("RCAS_TOGETHER_PLAYER")] RcasTogetherPlayer = 1,
-    [pbr::OriginalName("RcasCacheCopy")] RcasCacheCopy = 3,
-    [pbr::OriginalName("RcasCurrentUser")] RcasCurrentUser = 4,
   }
 
   /// <summary>
@@ -442,20 +431,13 @@ namespace Pb {
     [pbr::OriginalName("RAT_SUPER_ADMIN")] RatSuperAdmin = 40,
     [pbr::OriginalName("RAT_BLACK")] RatBlack = -5,
     [pbr::OriginalName("RAT_TEMP_ADMIN")] RatTempAdmin = 21,
-    [pbr::OriginalName("Addroomadmin")] Addroomadmin = 41,
-    [pbr::OriginalName("AdminTypeOrganAdmin")] AdminTypeOrganAdmin = 42,
-    [pbr::OriginalName("AdminTypeOrganRoomOwner")] AdminTypeOrganRoomOwner = 43,
     [pbr::OriginalName("AdminTypeRobot")] AdminTypeRobot = 44,
     [pbr::OriginalName("BackendManagement")] BackendManagement = 45,
-    [pbr::OriginalName("Becomeroomadmin")] Becomeroomadmin = 46,
-    [pbr::OriginalName("Bindroomcreate")] Bindroomcreate = 47,
-    [pbr::OriginalName("CrownAdmin")] CrownAdmin = 49,
     [pbr::OriginalName("HighCreator")] HighCreator = 50,
     [pbr::OriginalName("RAT_SUPER_GODLIKE_ADMIN")] RAT_SUPER_GODLIKE_ADMIN = 51,
     [pbr::OriginalName("RaWangZu")] RaWangZu = 54,
     [pbr::OriginalName("RatPrimaryAdmin")] RatPrimaryAdmin = 55,
     [pbr::OriginalName("RatSecondaryAdmin")] RatSecondaryAdmin = 56,
-    [pbr::OriginalName("Roman")] Roman = 57,
     [pbr::OriginalName("RoomAdminChairman")] RoomAdminChairman = 60,
     [pbr::OriginalName("RoomAdminRobot")] RoomAdminRobot = 62,
     [pbr::OriginalName("RoomAdminTypeHost")] RoomAdminTypeHost = 66,
@@ -463,8 +445,6 @@ namespace Pb {
     [pbr::OriginalName("RoomAdminTypeTeacher")] RoomAdminTypeTeacher = 69,
     [pbr::OriginalName("Secretary")] Secretary = 71,
     [pbr::OriginalName("SlaveOperate")] SlaveOperate = 72,
-    [pbr::OriginalName("SuperKgAdmin")] SuperKgAdmin = 73,
-    [pbr::OriginalName("VipAdmin")] VipAdmin = 74,
     [pbr::OriginalName("WATCH_ADMIN")] WATCH_ADMIN = 75,
   }
 

@@ -30,7 +30,6 @@ namespace Pb {
         [pbr::OriginalName("CPP_TIME_END")] CppTimeEnd = 4,
         [pbr::OriginalName("CPP_AHEAD_END")] CppAheadEnd = 5,
         [pbr::OriginalName("KEnd")] KEnd = 6,
-        [pbr::OriginalName("Processexpire")] Processexpire = 7,
     }
 
     /// <summary>
@@ -59,9 +58,7 @@ namespace Pb {
     public enum ChairStatus {
         [pbr::OriginalName("CS_OPEN")] CsOpen = 0,
         [pbr::OriginalName("CS_CLOSE")] CsClose = 1,
-        [pbr::OriginalName("FormalMember")] FormalMember = 5,
         [pbr::OriginalName("Malfunction")] Malfunction = 7,
-        [pbr::OriginalName("ReserveMember")] ReserveMember = 8,
     }
 
     /// <summary>
@@ -149,9 +146,6 @@ namespace Pb {
         [pbr::OriginalName("CT_CLAN")] CtClan = 2,
         [pbr::OriginalName("CT_GLOBAL")] CtGlobal = 3,
         [pbr::OriginalName("CT_ALL_CHANNEL")] CtAllChannel = 4,
-        [pbr::OriginalName("ChannelIm")] ChannelIm = 6,
-        [pbr::OriginalName("Horn")] Horn = 11,
-        [pbr::OriginalName("Radio")] Radio = 12,
     }
 
     #endregion

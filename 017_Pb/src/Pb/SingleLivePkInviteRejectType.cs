@@ -30,7 +30,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SL_PKIRT_TODAY_FORBID")] SlPkirtTodayForbid = 3,
     [pbr::OriginalName("SingleLivePkInviteRejectTyeBan")] SingleLivePkInviteRejectTyeBan = 4,
-    [pbr::OriginalName("SingleLivePkInviteRejectTyeNormal")] SingleLivePkInviteRejectTyeNormal = 5,
   }
 
   #endregion

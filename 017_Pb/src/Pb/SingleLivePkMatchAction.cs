@@ -46,7 +46,6 @@ namespace Pb {
     [pbr::OriginalName("SL_PKMA_MATCH_CANCEL")] SlPkmaMatchCancel = 6,
     [pbr::OriginalName("ErrorCreate")] ErrorCreate = 7,
     [pbr::OriginalName("IndepenSendGift")] IndepenSendGift = 8,
-    [pbr::OriginalName("SingleLivePkMatchPkFailed")] SingleLivePkMatchPkFailed = 11,
     [pbr::OriginalName("SingleLivePkMatchPkFinish")] SingleLivePkMatchPkFinish = 12,
   }
 

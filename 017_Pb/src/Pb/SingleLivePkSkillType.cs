@@ -28,8 +28,6 @@ namespace Pb {
     /// 嘲讽
     /// </summary>
     [pbr::OriginalName("SL_PKS_TAUNT")] SlPksTaunt = 2,
-    [pbr::OriginalName("SkillJackBomb")] SkillJackBomb = 4,
-    [pbr::OriginalName("SkillShurikenBomb")] SkillShurikenBomb = 5,
   }
 
   #endregion

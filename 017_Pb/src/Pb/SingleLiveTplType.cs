@@ -33,11 +33,9 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SLTT_CHORUS")] SlttChorus = 3,
     [pbr::OriginalName("LiveTplDefault")] LiveTplDefault = 4,
-    [pbr::OriginalName("Pk_Rank")] Pk_Rank = 5,
     [pbr::OriginalName("SingleLiveQuickTpl")] SingleLiveQuickTpl = 6,
     [pbr::OriginalName("SingleLiveTplTypeRedPacket")] SingleLiveTplTypeRedPacket = 9,
     [pbr::OriginalName("StltTplPattern")] StltTplPattern = 10,
-    [pbr::OriginalName("Talent")] Talent = 11,
   }
 
   #endregion

@@ -33,10 +33,8 @@ namespace Pb {
     /// 命名歌曲卡
     /// </summary>
     [pbr::OriginalName("SCT_NamingSong")] SctNamingSong = 4,
-    [pbr::OriginalName("ArrangeMarriage")] ArrangeMarriage = 5,
     [pbr::OriginalName("Customize")] Customize = 6,
     [pbr::OriginalName("Horizontal")] Horizontal = 7,
-    [pbr::OriginalName("SouvenirGift3")] SouvenirGift3 = 10,
     [pbr::OriginalName("Vertical")] Vertical = 12,
   }
 

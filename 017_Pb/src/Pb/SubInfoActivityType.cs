@@ -65,8 +65,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SBIAT_AUCTION_GIFT")] SbiatAuctionGift = 11,
     [pbr::OriginalName("ActivityNyshow")] ActivityNyshow = 12,
-    [pbr::OriginalName("AuctionGiftStamp")] AuctionGiftStamp = 13,
-    [pbr::OriginalName("Countdown")] Countdown = 15,
     [pbr::OriginalName("RoomPK")] RoomPK = 16,
   }
 

@@ -24,7 +24,6 @@ namespace Pb {
     /// 活动
     /// </summary>
     [pbr::OriginalName("SMT_ACTIVITY")] SmtActivity = 1,
-    [pbr::OriginalName("OfficialMsg")] OfficialMsg = 3,
   }
 
   #endregion

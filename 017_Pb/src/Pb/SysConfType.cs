@@ -328,9 +328,6 @@ namespace Pb {
     ///H5飘条
     /// </summary>
     [pbr::OriginalName("TypeH5GiftBanner")] TypeH5GiftBanner = 73,
-    [pbr::OriginalName("FansConfUpdate")] FansConfUpdate = 74,
-    [pbr::OriginalName("NewYearConfUpdate")] NewYearConfUpdate = 75,
-    [pbr::OriginalName("RoomSettingIconType")] RoomSettingIconType = 76,
   }
 
 }

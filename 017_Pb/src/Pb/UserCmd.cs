@@ -355,7 +355,6 @@ namespace Pb {
     [pbr::OriginalName("URCR_Order")] UrcrOrder = 1,
     /// <summary>申请</summary>
     [pbr::OriginalName("URCR_Apply")] UrcrApply = 2,
-    [pbr::OriginalName("USER_ROLE_CARD_PLAYER")] USER_ROLE_CARD_PLAYER = 3,
   }
 
   /// <summary>

@@ -85,7 +85,6 @@ namespace Pb {
     [pbr::OriginalName("EnterFromPersonalCenter")] EnterFromPersonalCenter = 6,
     [pbr::OriginalName("EvrwMsg")] EvrwMsg = 8,
     [pbr::OriginalName("Other")] Other = 11,
-    [pbr::OriginalName("ShareOrOther")] ShareOrOther = 12,
   }
 
   /// <summary>
@@ -95,7 +94,6 @@ namespace Pb {
   public enum EnvelopeType {
     [pbr::OriginalName("ET_BUBBLE")] EtBubble = 0,
     [pbr::OriginalName("ET_INTIMATE_CEREMONY")] EtIntimateCeremony = 1,
-    [pbr::OriginalName("UnprotectedRedEnvelope")] UnprotectedRedEnvelope = 3,
   }
 
   /// <summary>
@@ -212,8 +210,6 @@ namespace Pb {
     [pbr::OriginalName("FAS_APPLY_CD")] FasApplyCd = 2,
     [pbr::OriginalName("FAS_APPLY_MAX")] FasApplyMax = 3,
     [pbr::OriginalName("FAS_JOIN_SUCC")] FasJoinSucc = 4,
-    [pbr::OriginalName("FamilyNotMember")] FamilyNotMember = 5,
-    [pbr::OriginalName("Silence")] Silence = 11,
   }
 
   /// <summary>
@@ -224,7 +220,6 @@ namespace Pb {
     [pbr::OriginalName("FirstClassifyOpen_None")] None = 0,
     [pbr::OriginalName("FirstClassifyOpen_All")] All = 1,
     [pbr::OriginalName("FirstClassifyOpen_Reward")] Reward = 2,
-    [pbr::OriginalName("FclDisable")] FclDisable = 3,
     [pbr::OriginalName("FclPartial")] FclPartial = 4,
     [pbr::OriginalName("FclSingleLive")] FclSingleLive = 5,
   }
@@ -233,7 +228,6 @@ namespace Pb {
     [pbr::OriginalName("FirstClassifyType_None")] None = 0,
     [pbr::OriginalName("FirstClassifyType_Gift")] Gift = 1,
     [pbr::OriginalName("FirstClassifyType_Interact")] Interact = 2,
-    [pbr::OriginalName("FctFunnys")] FctFunnys = 3,
   }
 
   public enum FirstPayCPEndType {
@@ -409,7 +403,6 @@ namespace Pb {
     [pbr::OriginalName("EmOperFromUserInfo")] EmOperFromUserInfo = 6,
     [pbr::OriginalName("FRIEND_OPER_SOURCE_NOBILITY")] FRIEND_OPER_SOURCE_NOBILITY = 7,
     [pbr::OriginalName("FSOURCE_CARD")] FSOURCE_CARD = 9,
-    [pbr::OriginalName("FenverelBar")] FenverelBar = 10,
     [pbr::OriginalName("FriendOperSourceChatLine")] FriendOperSourceChatLine = 11,
     [pbr::OriginalName("FriendOperSourceFamily")] FriendOperSourceFamily = 12,
     [pbr::OriginalName("FriendOperSourceGift")] FriendOperSourceGift = 13,
@@ -436,7 +429,6 @@ namespace Pb {
     [pbr::OriginalName("SourceHomePage")] SourceHomePage = 34,
     [pbr::OriginalName("Source_VisitorHis")] Source_VisitorHis = 35,
     [pbr::OriginalName("UserInfoPageSource")] UserInfoPageSource = 36,
-    [pbr::OriginalName("VIRTUAL_ROOM")] VIRTUAL_ROOM = 37,
     [pbr::OriginalName("VideoChat")] VideoChat = 38,
     [pbr::OriginalName("VirtualRoomChatList")] VirtualRoomChatList = 39,
   }
@@ -458,7 +450,6 @@ namespace Pb {
     [pbr::OriginalName("FT_FANS")] FtFans = 5,
     [pbr::OriginalName("FriendTypeDeleted")] FriendTypeDeleted = 8,
     [pbr::OriginalName("FriendTypeSecret")] FriendTypeSecret = 11,
-    [pbr::OriginalName("ListnenerFriend")] ListnenerFriend = 12,
     [pbr::OriginalName("conceal")] conceal = 13,
   }
 

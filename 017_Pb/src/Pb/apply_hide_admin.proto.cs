@@ -158,8 +158,6 @@ namespace Pb {
     /// 结算失败（细化结算中的状态）
     /// </summary>
     [pbr::OriginalName("HPS_Stop")] HpsStop = 5,
-    [pbr::OriginalName("IsEnding")] IsEnding = 8,
-    [pbr::OriginalName("IsHide")] IsHide = 9,
   }
 
   /// <summary>头条PK分成PK类型</summary>

@@ -195,7 +195,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("GTBT_Normal")] GtbtNormal = 0,
     [pbr::OriginalName("GTBT_Words")] GtbtWords = 1,
-    [pbr::OriginalName("TypeRandAward")] TypeRandAward = 3,
   }
   #endregion
 

@@ -165,7 +165,6 @@ namespace Pb {
     /// 完成演唱
     /// </summary>
     [pbr::OriginalName("OST_COMPLETE")] OstComplete = 5,
-    [pbr::OriginalName("Stop")] Stop = 7,
   }
 
   /// <summary>
@@ -377,8 +376,6 @@ namespace Pb {
     [pbr::OriginalName("PTOIS_FULL_VOICE")] PtoisFullVoice = 2,
     [pbr::OriginalName("PTOIS_END")] PtoisEnd = 3,
     [pbr::OriginalName("PTOIS_Violation")] PtoisViolation = 4,
-    [pbr::OriginalName("PtStatusFindingPartner")] PtStatusFindingPartner = 9,
-    [pbr::OriginalName("PtStatusSysCheck")] PtStatusSysCheck = 10,
   }
 
   /// <summary>
@@ -432,8 +429,6 @@ namespace Pb {
     /// 订单结束
     /// </summary>
     [pbr::OriginalName("PTOS_FINISH")] PtosFinish = 6,
-    [pbr::OriginalName("OosFailed")] OosFailed = 10,
-    [pbr::OriginalName("OosNotRecv")] OosNotRecv = 11,
     [pbr::OriginalName("OosNotter")] OosNotter = 12,
     [pbr::OriginalName("OosRefunding")] OosRefunding = 13,
     [pbr::OriginalName("Orderbeingattended")] Orderbeingattended = 15,

@@ -770,7 +770,6 @@ namespace Pb {
  ///结束，无奖励
     /// </summary>
     [pbr::OriginalName("RES_End")] ResEnd = 4,
-    [pbr::OriginalName("ActInProgress")] ActInProgress = 6,
     [pbr::OriginalName("ActSoon")] ActSoon = 8,
 }
 

@@ -34,8 +34,6 @@ namespace Pb {
     /// UR
     /// </summary>
     [pbr::OriginalName("HLGL_UR")] HlglUr = 5,
-    [pbr::OriginalName("Rou")] Rou = 6,
-    [pbr::OriginalName("Ssr_Plus")] Ssr_Plus = 7,
   }
 
   public enum HighlightGiftMomentListSort {

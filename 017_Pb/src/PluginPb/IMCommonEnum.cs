@@ -514,7 +514,6 @@ namespace PluginPb {
     /// <summary> 赠礼动态</summary>
     /// </summary>
     [pbr::OriginalName("CTST_CONFESS_GIFT")] CtstConfessGift = 1,
-    [pbr::OriginalName("Exchangestyle")] Exchangestyle = 2,
   }
 
   /// <summary>
@@ -752,8 +751,6 @@ namespace PluginPb {
     /// <summary>综合搜索</summary>
     /// </summary>
     [pbr::OriginalName("HT_CompositeSearch")] HtCompositeSearch = 7,
-    [pbr::OriginalName("PC")] PC = 8,
-    [pbr::OriginalName("Plaza")] Plaza = 9,
   }
 
   /// <summary>

@@ -125,11 +125,8 @@ namespace PluginPb {
     ///房间欢迎横幅
     /// </summary>
     [pbr::OriginalName("PDT_ROOM_WELCOME_BANNER")] PdtRoomWelcomeBanner = 6,
-    [pbr::OriginalName("Avatar")] Avatar = 7,
-    [pbr::OriginalName("Badge")] Badge = 8,
     [pbr::OriginalName("SubareaCentre")] SubareaCentre = 9,
     [pbr::OriginalName("SubareaLeftUp")] SubareaLeftUp = 10,
-    [pbr::OriginalName("SubareaWelcomelayer")] SubareaWelcomelayer = 11,
   }
 
   /// <summary>
@@ -997,7 +994,6 @@ namespace PluginPb {
     ///座位玩家信息变化
     /// </summary>
     [pbr::OriginalName("BRADETIX_UPHEROT_CHAIR_PLAYER_INFO")] BradetixUpherotChairPlayerInfo = 2,
-    [pbr::OriginalName("AnchorIcon")] AnchorIcon = 3,
   }
 
   public enum UserSongType {

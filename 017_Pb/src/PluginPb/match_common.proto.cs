@@ -50,7 +50,6 @@ namespace PluginPb {
     /// 接龙匹配
     /// </summary>
     [pbr::OriginalName("MatchDirectTypeLink")] Link = 8,
-    [pbr::OriginalName("GameData")] GameData = 9,
   }
 
   /// <summary>

@@ -44,7 +44,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GMGT_SUD")] GmgtSud = 1,
     [pbr::OriginalName("GMGT_YYGame")] GmgtYygame = 2,
     [pbr::OriginalName("GMGT_SoltaLin")] GmgtSoltaLin = 3,
-    [pbr::OriginalName("GameYayaJoy")] GameYayaJoy = 5,
     [pbr::OriginalName("GmGameTypeFishing")] GmGameTypeFishing = 6,
     [pbr::OriginalName("MeridianGame")] MeridianGame = 8,
     [pbr::OriginalName("SooFun")] SooFun = 9,
@@ -55,7 +54,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GPST_UnReady")] GpstUnReady = 1,
     [pbr::OriginalName("GPST_Ready")] GpstReady = 2,
     [pbr::OriginalName("GPST_Start")] GpstStart = 3,
-    [pbr::OriginalName("GmPlayerOffline")] GmPlayerOffline = 6,
   }
 
   public enum GMRoomCmdId {

@@ -141,7 +141,7 @@ namespace DrateZo.Pages.NewPlayTogether
             DataContext = model;
             var req = new UserRoleCardReq()
             {
-                RequestType = UserRoleCardRequestType.USER_ROLE_CARD_PLAYER,
+                RequestType = UserRoleCardRequestType.UrcrOrder,
                 PlayerId = model.PlayerId,
                 CartType = cardType,
                 TaskTypeId = taskTypeId

@@ -736,7 +736,7 @@ namespace DrateZo.Pages.RoleCard
                 request.AuditInfo = pbModel;
                 // Player submit audits the current user's card; otherwise the cached copy is
                 // audited.
-                request.AuditSource = Data.IsPlayerSubmit ? Pb.RoleCardAuditSource.RcasCurrentUser : Pb.RoleCardAuditSource.RcasCacheCopy;
+                request.AuditSource = Data.IsPlayerSubmit ? Pb.RoleCardAuditSource.RcasTogetherPlayer : Pb.RoleCardAuditSource.RcasRoleCard;
 
                 if (Data.EntranceType == RoleCardEntranceType.RCET_CONFIG)
                 {

@@ -1179,7 +1179,7 @@ namespace FentaVan.Family
                     Data.IsShowJoinBtn = true;
                     return;
                 }
-                if(message.Status == FamilyStatus.Silence)
+                if(message.Status == FamilyStatus.FasApplyCd)
                 {
                     if (message.CdTime < TimeUtil.GetCurrentTimeUnix())
                     {

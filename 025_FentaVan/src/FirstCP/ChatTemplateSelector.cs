@@ -42,7 +42,7 @@ namespace FentaVan.FirstCP
                                 }
                                 break;
                             }
-                        case CPChatPublicScreenMsgType.MsgNotifyCall:
+                        case CPChatPublicScreenMsgType.ChatCpcpstTips:
                             {
                                 return element.FindResource("TipTemplate") as DataTemplate;
                             }

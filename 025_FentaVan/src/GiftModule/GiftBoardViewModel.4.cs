@@ -86,7 +86,7 @@ namespace FentaVan.GiftModule
 				if (extraData != null)
 				{
 					GiftTreasureBoxExtraCfg cfg = GiftTreasureBoxExtraCfg.Parser.ParseFrom(extraData);
-					if (cfg.BoxType == GiftTreasureBoxType.TypeRandAward)
+					if (cfg.BoxType == GiftTreasureBoxType.GtbtWords)
 					{
 						SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().GiftIsOpen = true;
 						TreasureBoxPasswordModel model = new TreasureBoxPasswordModel();

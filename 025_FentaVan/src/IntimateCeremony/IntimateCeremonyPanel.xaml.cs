@@ -144,7 +144,7 @@ namespace FentaVan.IntimateCeremony
         }
         public void Handle(BroadcastRedEnvelopeStatus message)
         {
-            if (ICInfo == null || message.RedEnvelope.EnvelopeType != EnvelopeType.UnprotectedRedEnvelope)
+            if (ICInfo == null || message.RedEnvelope.EnvelopeType != EnvelopeType.EtIntimateCeremony)
             {
                 return;
             }
@@ -159,7 +159,7 @@ namespace FentaVan.IntimateCeremony
                 case BroadcastRedEnvelopeType.BretSend:
                     SetRedEnvelopeAnimation();
                     break;
-                case BroadcastRedEnvelopeType.Expire:
+                case BroadcastRedEnvelopeType.BretClose:
                     {
                         Data.IsPlayRedEnvelopeAnimation = false;
                         Data.IsShowRedEnvelopeIcon = false;

@@ -63,7 +63,7 @@ namespace FentaVan.MobaGameControl
                         return;
 
                     isInvitation = true;
-                    var err = await LibCore.Service.SC.Get<IMobaGameService>().MobaTeamOpt("", Pb.TeamOptType.Invite);
+                    var err = await LibCore.Service.SC.Get<IMobaGameService>().MobaTeamOpt("", Pb.TeamOptType.TeamotBroadcast);
                     if (err != null)
                     {
                         ZalneRel.Widget.CustomToast.MzToastViewModel.Show(err.ErrorMsg, 3000);

@@ -35,7 +35,7 @@ namespace FentaVan.RoomModule
         /// </summary>
         public Visibility IsShowNormalActivityIcon(ServiceApi.Room.Bean.RoomSubInfoBean selData)
         {
-            if (selData != null && selData.ActType == SubInfoActivityType.AuctionGiftStamp)
+            if (selData != null && selData.ActType == SubInfoActivityType.SbiatAuctionGift)
             {
 
                 if (selData?.AuctionGiftInfo != null)

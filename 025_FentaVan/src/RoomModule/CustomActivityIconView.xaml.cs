@@ -233,7 +233,7 @@ namespace FentaVan.RoomModule
         {
             int clipHeight = 35;
             Rect allRect = new Rect(0, 0, 53, clipHeight);
-            if (process == CarnivalPartyProcess.CppIng || process == CarnivalPartyProcess.Processexpire)
+            if (process == CarnivalPartyProcess.CppIng || process == CarnivalPartyProcess.CppTimeEnd)
             {
                 if (processNum >= 100)
                     return new Rect();

@@ -252,7 +252,7 @@ namespace FentaVan.RoomModule
 			FamilyInfoBean mFamilyInfo = this.master.FamilyInfos.FirstOrDefault((FamilyInfoBean x) => x.FamilyBaseInfo.FamilyId == this.RoomBaseInfo.FamilyId);
 			// A missing family record counts the same as not being a member and shows the join
 			// prompt.
-			if (mFamilyInfo == null || mFamilyInfo.Status == FamilyStatus.FamilyNotMember)
+			if (mFamilyInfo == null || mFamilyInfo.Status == FamilyStatus.FasNormal)
 			{
 				this.IsShowFamilyJoin = true;
 				return;

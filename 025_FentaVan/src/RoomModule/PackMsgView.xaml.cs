@@ -105,7 +105,7 @@ namespace FentaVan.RoomModule
                                 }
                             });
                         }
-                        else if (ActData.CurStatus == RedEnvelopeStatus.ActInProgress || ActData.CurStatus == RedEnvelopeStatus.ActSoon)
+                        else if (ActData.CurStatus == RedEnvelopeStatus.ResAward || ActData.CurStatus == RedEnvelopeStatus.ActSoon)
                         {
                             lblTime.Text = "计算中...";
                         }
@@ -172,8 +172,8 @@ namespace FentaVan.RoomModule
             // such pushes are dropped, not queued.
             if (!_isBusinessReady)
                 return;
-            // Only countdown-type pushes affect this button; other activity types are ignored.
-            if (message != null && message.ActType == SubInfoActivityType.Countdown)
+            // Only red-envelope pushes affect this button; other activity types are ignored.
+            if (message != null && message.ActType == SubInfoActivityType.SbiatRedEnvelope)
             {
                 try
                 {
@@ -194,7 +194,7 @@ namespace FentaVan.RoomModule
                                 }
                             });
                         }
-                        else if (ab.CurStatus == RedEnvelopeStatus.ActInProgress || ab.CurStatus == RedEnvelopeStatus.ActSoon)
+                        else if (ab.CurStatus == RedEnvelopeStatus.ResAward || ab.CurStatus == RedEnvelopeStatus.ActSoon)
                         {
                             // Dispatcher.Invoke is used because the push may arrive off the UI
                             // thread; it blocks the caller until the label is set.

@@ -150,11 +150,11 @@ namespace ServiceImpl.Effect
                 QueryEffectConfig();
             }
 
-            if (Pb.SysConfType.NewYearConfUpdate == sysConfUpdateEvent.Data.Type)
+            if (Pb.SysConfType.TypeCountDown == sysConfUpdateEvent.Data.Type)
             {
                 SetNewYearConfig();
             }
-            if (Pb.SysConfType.FansConfUpdate == sysConfUpdateEvent.Data.Type)
+            if (Pb.SysConfType.TypeIntimateFansLevConf == sysConfUpdateEvent.Data.Type)
             {
                 QueryFansEffectConfig();
             }

@@ -598,12 +598,12 @@ namespace ServiceImpl.Gift
             }
             else
             {
-                // For an SDK request, the response is applied directly, and only on success. On
+                // For a normal request, the response is applied directly, and only on success. On
                 // failure the current room gifts stay as they are.
                 var req = await new GetRoomGift(new GiftRoomGiftReq
                 {
                     RoomId = roomId,
-                    ReqFromType = ReqFromType.ReqFromSdk
+                    ReqFromType = ReqFromType.RftNormal
                 }).Execute<GiftRoomGiftRes>();
 
                 if (req.IsSuccess)

@@ -34,15 +34,15 @@ namespace ServiceImpl.Hall
 
 
         /// <summary>
-        /// On success it returns null, otherwise the network error. Plaza results go to the app nav
+        /// On success it returns null, otherwise the network error. HtIndex results go to the app nav
         /// list, and any other type goes to the community list.
         /// </summary>
-        public async Task<NetworkError> GetAppNavList(PluginPb.HomeType NavType = HomeType.Plaza)
+        public async Task<NetworkError> GetAppNavList(PluginPb.HomeType NavType = HomeType.HtIndex)
         {
             var result = await new Protocol.Api.UserStatus.HomeNav(new PluginPb.GetBradeTixNavReq() { PageId = 0, Type = NavType }).Execute<GetBradeTixNavRes>();
             if (result.IsSuccess)
             {
-                if (NavType == HomeType.Plaza)
+                if (NavType == HomeType.HtIndex)
                 {
                     m_AppNavSession.GetAppNavList().setData(result.Response);
                     AppHomeNavItem item = new AppHomeNavItem();

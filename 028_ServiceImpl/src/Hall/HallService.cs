@@ -456,17 +456,17 @@ namespace ServiceImpl.Hall
                             }
                             switch (i.DecorateType)
                             {
-                                case PluginPb.BradetixDecorateType.Badge://标签
+                                case PluginPb.BradetixDecorateType.PdtRoomSign://标签
                                     {
                                         itemList[roomIndex].Sign_image = PathData.GetWebPicUrl(DecorateImageUrl); 
                                         break;
                                     }
-                                case PluginPb.BradetixDecorateType.Avatar://边框
+                                case PluginPb.BradetixDecorateType.PdtRoomFrame://边框
                                     {
                                         itemList[roomIndex].BackFrame_image = PathData.GetWebPicUrl(DecorateImageUrl); 
                                         break;
                                     }
-                                case PluginPb.BradetixDecorateType.SubareaWelcomelayer:
+                                case PluginPb.BradetixDecorateType.PdtRoomWelcomeBanner:
                                     {
                                         // The welcome layer always uses StretchableUrl, whatever
                                         // image URL was chosen above.

@@ -213,13 +213,13 @@ namespace ServiceImpl.PK
 
         public static bool IsTalentPKEnabled()
         {
-            // Requires, in order: an entry push on the room, the Pk_Rank template, the SingleLive
+            // Requires, in order: an entry push on the room, the SlttSingle template, the SingleLive
             // pattern, and the user as owner in chair 1.
             if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLivePkEntryPush == null)
             {
                 return false;
             }
-            if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveTplType != SingleLiveTplType.Pk_Rank)
+            if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveTplType != SingleLiveTplType.SlttSingle)
             {
                 return false;
             }

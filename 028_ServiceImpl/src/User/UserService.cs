@@ -678,7 +678,7 @@ namespace ServiceImpl.User
                 pkEntity.IsFinish = false;
                 pkEntity.IsHasData = true;
             }
-            else if (info.PkStatus == HeadlinePkStatus.IsEnding)
+            else if (info.PkStatus == HeadlinePkStatus.HpsEarlyEnd)
             {
                 pkEntity.IsWarning = true;
                 pkEntity.IsFinish = false;
@@ -690,7 +690,7 @@ namespace ServiceImpl.User
                 pkEntity.IsFinish = true;
                 pkEntity.IsHasData = true;
             }
-            else if (info.PkStatus == HeadlinePkStatus.IsHide)
+            else if (info.PkStatus == HeadlinePkStatus.HpsStop)
             {
                 pkEntity.IsWarning = false;
                 pkEntity.IsFinish = true;

@@ -323,9 +323,9 @@ namespace ServiceImpl.Game
                             break;
                         }
 
-                        // Only GameData match messages are forwarded; other match types are
+                        // Only Game match messages are forwarded; other match types are
                         // dropped.
-                        if (pushMessage.MatchType == MatchDirectType.GameData)
+                        if (pushMessage.MatchType == MatchDirectType.Game)
                         {
                             // ParseFrom throws on malformed bytes rather than returning null.
                             var gameData = MatchDirectTypeGameData.Parser.ParseFrom(pushMessage.DataByte);

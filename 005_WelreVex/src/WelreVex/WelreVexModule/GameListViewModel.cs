@@ -239,7 +239,7 @@ namespace WelreVex.WelreVexModule
             m_Timer.Stop();
             StopStartGameTimer();
             await CloseGame();
-            master.MyGameStatus = GMPlayerStatusType.GmPlayerOffline;
+            master.MyGameStatus = GMPlayerStatusType.GpstNone;
             EventBus.Publish(new ServiceApi.Game.GameEvent.IsShowGameWin(false));
             m_showView = Visibility.Collapsed;
             EventBus.Publish(new ServiceApi.Game.GameEvent.GameShutdownEvent());
@@ -329,7 +329,7 @@ namespace WelreVex.WelreVexModule
                 {
                     ShowGame(m_gameInfo);
                 }
-                else if (m_gameInfo.GameType == GMGameType.GameYayaJoy)
+                else if (m_gameInfo.GameType == GMGameType.GmgtYygame)
                 {
                     await ShowH5Game(m_gameInfo);
                     H5GameAddress = m_gameInfo.Resource_url;
@@ -465,7 +465,7 @@ namespace WelreVex.WelreVexModule
                     CustomToast.MzToastViewModel.Show(error.ErrorMsg, 3000);
                 }
             }
-            else if (data.GameType == GMGameType.GameYayaJoy)
+            else if (data.GameType == GMGameType.GmgtYygame)
             {
                 NetworkError error = await SC.Get<IGameServer>().SetRoomGame(data.Game_id);
                 if (error != null)
@@ -516,7 +516,7 @@ namespace WelreVex.WelreVexModule
                 {
                     ShowGame(m_gameInfo);
                 }
-                else if (m_gameInfo.GameType == GMGameType.GameYayaJoy)
+                else if (m_gameInfo.GameType == GMGameType.GmgtYygame)
                 {
                     await ShowH5Game(m_gameInfo);
                 }
@@ -1540,7 +1540,7 @@ namespace WelreVex.WelreVexModule
                 .ConfirmAction(async () =>
                 {
                     Log.L.info(TAG, "游戏中，结束游戏");
-                    if (m_gameInfo.GameType == GMGameType.GameYayaJoy)
+                    if (m_gameInfo.GameType == GMGameType.GmgtYygame)
                     {
                         var response =
                             await ((YYEndGame) new YYEndGame(new YYEndGameReq())).Execute<YYEndGameRes>(true);

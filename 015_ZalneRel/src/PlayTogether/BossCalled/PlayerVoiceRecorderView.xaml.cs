@@ -96,7 +96,7 @@ namespace ZalneRel.PlayTogether.BossCalled
 				return;
 			}
 
-			if (Data.CurrentOrderItem != null && Data.CurrentOrderItem.Status != PTOrderItemStatus.PtStatusFindingPartner)
+			if (Data.CurrentOrderItem != null && Data.CurrentOrderItem.Status != PTOrderItemStatus.PtoisNormal)
 			{
 				MzToastViewModel.Show("该订单寻找玩伴已结束", 3000);
 				return;

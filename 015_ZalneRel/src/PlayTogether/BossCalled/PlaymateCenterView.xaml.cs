@@ -151,12 +151,12 @@ namespace ZalneRel.PlayTogether.BossCalled
             // state leaves the window open.
             if (message.Order.OrderId == this.Data.CurrentOrderItem.OrderId)
             {
-                if (message.Order.Status != PTOrderItemStatus.PtStatusFindingPartner)
+                if (message.Order.Status != PTOrderItemStatus.PtoisNormal)
                 {
                     this.Data.CurrentOrderItem.Status = message.Order.Status;
                     // Zero hides the countdown, shows the record tip and makes IsAlarm false.
                     this.Data.CurrentOrderItem.EndTime = TimeSpan.Zero;
-                    if (message.Order.Status == PTOrderItemStatus.PtStatusSysCheck)
+                    if (message.Order.Status == PTOrderItemStatus.PtoisViolation)
                     {
                         MzToastViewModel.Show("该一起玩任务单存在违规内容, 暂不支持试音");
                     }

@@ -120,7 +120,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 {
                     // Uses the publisher id rather than the cached user's id, so the card still
                     // targets the clicked author.
-                    EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(departId, null, "", true, false, true, true, 0, FriendOperSource.FenverelBar, false));
+                    EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(departId, null, "", true, false, true, true, 0, FriendOperSource.FosCommunity, false));
                 }
             }
         }

@@ -95,9 +95,9 @@ namespace DrateZo.Pages.CommunityModule.Item
                 }
             }
 
-            // Only styles of type Exchangestyle with a matching id apply; with no match both
+            // Only styles of type CtstConfessGift with a matching id apply; with no match both
             // backgrounds stay null, so the view never starts the video.
-            var style = StyleConf.FirstOrDefault(t => t.StyleId == communityTrend.TrendBean.CommunityTrendGiftConfessModel.StyleId && t.ConfType == CommunityTrendsStyleType.Exchangestyle);
+            var style = StyleConf.FirstOrDefault(t => t.StyleId == communityTrend.TrendBean.CommunityTrendGiftConfessModel.StyleId && t.ConfType == CommunityTrendsStyleType.CtstConfessGift);
             if (style != null)
             {
                 BgUrl = ServiceApi.Utils.PathData.GetWebPicUrl(style.PcBgUrl);
@@ -261,8 +261,7 @@ namespace DrateZo.Pages.CommunityModule.Item
 
         public void OnShowCard(long id)
         {
-            // The last flag differs from the author-click path in the view, which passes false and
-            // the FenverelBar source.
+            // The last flag differs from the author-click path in the view, which passes false.
             EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true, 0, FriendOperSource.FosCommunity, true));
         }
     }

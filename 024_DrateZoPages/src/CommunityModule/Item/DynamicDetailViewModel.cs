@@ -603,7 +603,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 return;
             }
             EventBus.Publish(new ShowVisitingCardEvent(comment.CommentPlayer.ID, null, "", friendOperSource: FriendOperSource
-                .VIRTUAL_ROOM));
+                .FosCommunity));
         }
 
         public void ShowVisitingCard(object sender)
@@ -616,7 +616,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             long uid = 0;
             long.TryParse(sender.ToString(), out uid);
 
-            EventBus.Publish(new ShowVisitingCardEvent(uid,null,"",friendOperSource: FriendOperSource.VIRTUAL_ROOM));
+            EventBus.Publish(new ShowVisitingCardEvent(uid,null,"",friendOperSource: FriendOperSource.FosCommunity));
         }
 
         private async Task UpdateTrendDetail()

@@ -703,7 +703,7 @@ namespace DrateZo.Pages.MainPanelModule.View
 
         public async void Handle(ServiceApi.Hall.HallEvent.HallListDataIsOKEvent message)
         {
-            var items = await SC.Get<IAppHallService>().GetAppNavList(HomeType.PC);
+            var items = await SC.Get<IAppHallService>().GetAppNavList(HomeType.HtIndex);
             if (items != null)
             {
                 MzToastViewModel.Show("服务器连接超时，请稍后再试...");
@@ -941,7 +941,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                         case UpdateBradeTixEntryRoomOptimizeType.BradetixUpherotRoomName:
                             item.Name = room.Name;
                             break;
-                        case UpdateBradeTixEntryRoomOptimizeType.AnchorIcon:
+                        case UpdateBradeTixEntryRoomOptimizeType.BradetixUpherotChairPlayerInfo:
                             item.Boss_Icon = string.Empty;
                             foreach (var a in room.ChairPlayerList)
                             {

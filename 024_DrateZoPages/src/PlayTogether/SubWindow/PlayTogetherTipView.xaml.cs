@@ -34,8 +34,8 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
     }
 
     /// <summary>
-    /// Floating tip for a play-together order. It stays visible while the order is OosNotRecv or
-    /// OosFailed and shows a countdown and a new-partner count; other statuses hide it.
+    /// Floating tip for a play-together order. It stays visible while the order is PtosSearch or
+    /// PtosExpire and shows a countdown and a new-partner count; other statuses hide it.
     /// </summary>
     public class PlayTogetherTipViewModel : SubViewModel,
         Stylet.IHandle<PTOrderUpdate>,
@@ -156,7 +156,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                 {
                     if (this.Order.Status == PTOrderStatus.OosRefunding ||
                         this.Order.Status == PTOrderStatus.OosNotter ||
-                        this.Order.Status == PTOrderStatus.OosFailed ||
+                        this.Order.Status == PTOrderStatus.PtosExpire ||
                         this.Order.Status == PTOrderStatus.PtosCancel)
                     {
                         return true;
@@ -216,8 +216,8 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                     Order = res.Order;
                     DispatchInfo = res.DispatchInfo;
 
-                    if (res.Order.Status == PTOrderStatus.OosNotRecv ||
-                       res.Order.Status == PTOrderStatus.OosFailed)
+                    if (res.Order.Status == PTOrderStatus.PtosSearch ||
+                       res.Order.Status == PTOrderStatus.PtosExpire)
                     {
                         // Only the statuses that keep the tip visible need the order config, which
                         // OpenPlayTogetherPage passes on.
@@ -236,11 +236,11 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
 
             if (Order != null)
             {
-                if (Order.Status == PTOrderStatus.OosNotRecv ||
-                    Order.Status == PTOrderStatus.OosFailed)
+                if (Order.Status == PTOrderStatus.PtosSearch ||
+                    Order.Status == PTOrderStatus.PtosExpire)
                 {
                     // Only a waiting order counts down; a failed one is shown without a timer.
-                    if (Order.Status == PTOrderStatus.OosNotRecv)
+                    if (Order.Status == PTOrderStatus.PtosSearch)
                     {
                         StartTick(Order.InviteEndTime);
                     }
@@ -328,7 +328,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                     // instance, and IsStop and Order would not be raised.
                     var order = this.Order;
                     Order = null;
-                    order.Status = PTOrderStatus.OosFailed;
+                    order.Status = PTOrderStatus.PtosExpire;
                     Order = order;
                     LeftTime = "00:00";
                 }

@@ -23,11 +23,10 @@ namespace DrateZo.Pages.UserModule.Conver
                 switch (value)
                 {
                     case Pb.HighlightGiftLevel.HlglZero: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_n.png";
-                    case Pb.HighlightGiftLevel.Rou: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_r.png";
+                    case Pb.HighlightGiftLevel.HlglR: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_r.png";
                     case Pb.HighlightGiftLevel.HlglSr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_sr.png";
                     case Pb.HighlightGiftLevel.HlglSsr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_ssr.png";
-                    // Ssr_Plus maps to the "ur" images, not an "ssr_plus" file name.
-                    case Pb.HighlightGiftLevel.Ssr_Plus: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_ur.png";
+                    case Pb.HighlightGiftLevel.HlglUr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_ur.png";
                 }
             }
 
@@ -36,10 +35,10 @@ namespace DrateZo.Pages.UserModule.Conver
                 switch (value)
                 {
                     case Pb.HighlightGiftLevel.HlglZero: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_n.png";
-                    case Pb.HighlightGiftLevel.Rou: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_r.png";
+                    case Pb.HighlightGiftLevel.HlglR: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_r.png";
                     case Pb.HighlightGiftLevel.HlglSr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_sr.png";
                     case Pb.HighlightGiftLevel.HlglSsr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_ssr.png";
-                    case Pb.HighlightGiftLevel.Ssr_Plus: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_ur.png";
+                    case Pb.HighlightGiftLevel.HlglUr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_ur.png";
                 }
             }
 

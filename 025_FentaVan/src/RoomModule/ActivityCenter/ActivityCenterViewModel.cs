@@ -79,7 +79,7 @@ namespace FentaVan.RoomModule.ActivityCenter
             Log.L.info($"[进房优化] ActivityCenterViewModel开始业务初始化: source={source}, roomId={roomId}");
 
             // 业务数据请求
-            UpdateActivities(ReqFromType.Undefined);
+            UpdateActivities(ReqFromType.RftNormal);
         }
 
         public void RepActivity()
@@ -114,7 +114,7 @@ namespace FentaVan.RoomModule.ActivityCenter
             };
 
             interactiveRes = null;
-            if (reqFromType == ReqFromType.Undefined)
+            if (reqFromType == ReqFromType.RftNormal)
             {
                 //请求活动列表并刷新显示
                 NetworkResult<ListActSubInfoRes> networkResult = await new ListActSubInfo(req).Execute<ListActSubInfoRes>(true);
@@ -132,7 +132,7 @@ namespace FentaVan.RoomModule.ActivityCenter
                 interactiveRes = networkResult.Response;
                 UpdateInteractiveResult();
             }
-            else if (reqFromType == ReqFromType.ManagerEdit)
+            else if (reqFromType == ReqFromType.RftPush)
             {
                 //管理员在后台修改并保存一次活动
                 await new ListActSubInfo(req).Execute<ListActSubInfoRes>(true);

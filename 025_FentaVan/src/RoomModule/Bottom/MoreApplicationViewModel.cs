@@ -444,7 +444,7 @@ namespace FentaVan.RoomModule.Bottom
         {
             m_roomBaseInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
             m_roomThemeInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomDecorateInfo();
-            CanForbid = m_roomThemeInfo.RoomBanSpeakOnOff && m_roomBaseInfo.AdminType >= Pb.RoomAdminType.AdminTypeOrganAdmin;
+            CanForbid = m_roomThemeInfo.RoomBanSpeakOnOff && m_roomBaseInfo.AdminType >= Pb.RoomAdminType.RatAdmin;
             UpdateVoteVisibility();
             SetBackgroundAndCoverOnOff();
             SetAuctionRecord();
@@ -484,7 +484,7 @@ namespace FentaVan.RoomModule.Bottom
         public void ShowBubble()
         {
             ClosePop();
-            if (MasterInfo.AdminType == Pb.RoomAdminType.AdminTypeOrganAdmin || MasterInfo.AdminType == Pb.RoomAdminType.AdminTypeOrganRoomOwner)
+            if (MasterInfo.AdminType == Pb.RoomAdminType.RatAdmin || MasterInfo.AdminType == Pb.RoomAdminType.RatOwner)
             {
                 SendRedEnvelopeViewModel svm = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<SendRedEnvelopeViewModel>();
                 svm?.InitData();
@@ -662,7 +662,7 @@ namespace FentaVan.RoomModule.Bottom
         {
             m_roomBaseInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
             m_roomThemeInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomDecorateInfo();
-            CanForbid = (m_roomThemeInfo?.RoomBanSpeakOnOff ?? false) && m_roomBaseInfo != null && m_roomBaseInfo.AdminType >= Pb.RoomAdminType.AdminTypeOrganAdmin;
+            CanForbid = (m_roomThemeInfo?.RoomBanSpeakOnOff ?? false) && m_roomBaseInfo != null && m_roomBaseInfo.AdminType >= Pb.RoomAdminType.RatAdmin;
             IsRoomForbid = m_roomBaseInfo?.IsPublicScreenForbidden ?? false;
         }
 
@@ -873,7 +873,7 @@ namespace FentaVan.RoomModule.Bottom
             this.ClosePop();
             if (await LibCore.Service.SC.Get<ServiceApi.Room.IRoomVoteServer>().GetTheVote() == null)
             {
-                if (MasterInfo.AdminType == Pb.RoomAdminType.AdminTypeOrganAdmin || MasterInfo.AdminType == Pb.RoomAdminType.AdminTypeOrganRoomOwner)
+                if (MasterInfo.AdminType == Pb.RoomAdminType.RatAdmin || MasterInfo.AdminType == Pb.RoomAdminType.RatOwner)
                 {
                     LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<FentaVan.VoteModule.StartVoteViewModel>().InitData();
                 }

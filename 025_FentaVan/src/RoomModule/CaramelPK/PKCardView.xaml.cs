@@ -31,7 +31,7 @@ namespace FentaVan.RoomModule.CaramelPK
         private async void Init(long playerId)
         {
             var exp = ZalneRel.Utils.DescHelper.InitDescJson("Room", "PKCardView", "Init");
-            UserData = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, Pb.RequestSourceType.SourceRoomActivity, false, exp, false);
+            UserData = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, Pb.RequestSourceType.RstPk, false, exp, false);
             DataContext = UserData;
             UserData.Icon = PathData.getHeadImgUrl(UserData.Icon, 0, default(Pb.SexType));
         }

@@ -87,9 +87,9 @@ namespace FentaVan.RoomModule.RedEnvelope
             m_data = Service.SC.Get<IRedEnvelopeService>().GetRedSession().GetRedEnvelopeData().Envelope_info;
             // Only the sender and the three listed admin types can see the list button.
             if (m_data.Send_player.Player_id == MasterInfo.getMyId() ||
-                MasterInfo.AdminType == RoomAdminType.CrownAdmin ||
-                MasterInfo.AdminType == RoomAdminType.VipAdmin ||
-                MasterInfo.AdminType == RoomAdminType.SuperKgAdmin)
+                MasterInfo.AdminType == RoomAdminType.RatOwner ||
+                MasterInfo.AdminType == RoomAdminType.RatAdmin ||
+                MasterInfo.AdminType == RoomAdminType.RatSuperAdmin)
             {
                 m_showLookPaoPao = Visibility.Visible;
             }
@@ -188,7 +188,7 @@ namespace FentaVan.RoomModule.RedEnvelope
         public void Handle(BroadcastRedEnvelopeStatus message)
         {
             // Other broadcast types leave the window open.
-            if (message.Type == BroadcastRedEnvelopeType.BreakRedEnvelopeEnd)
+            if (message.Type == BroadcastRedEnvelopeType.BretClose)
             {
                 OnBtnClose();
             }

@@ -32,10 +32,10 @@ namespace FentaVan.RoomModule.RedEnvelope
             m_BoysList = SC.Get<IRedEnvelopeService>().GetRedSession().GetLuckyBoysList();
             m_data = SC.Get<IRedEnvelopeService>().GetRedSession().GetRedEnvelopeData();
 
-            // The close-packet button shows for the packet's sender and for Roman, Admin or
+            // The close-packet button shows for the packet's sender and for Owner, Admin or
             // SuperAdmin. Hidden, unlike Collapsed, keeps its layout space for everyone else.
             if (MasterInfo.getMyId() == m_data.Envelope_info.Send_player.Player_id ||
-                MasterInfo.AdminType == RoomAdminType.Roman || MasterInfo.AdminType == RoomAdminType.RatAdmin ||
+                MasterInfo.AdminType == RoomAdminType.RatOwner || MasterInfo.AdminType == RoomAdminType.RatAdmin ||
                 MasterInfo.AdminType == RoomAdminType.RatSuperAdmin)
             {
                 m_showClosePaoPao = Visibility.Visible;
@@ -161,8 +161,8 @@ namespace FentaVan.RoomModule.RedEnvelope
 
         public void Handle(BroadcastRedEnvelopeStatus message)
         {
-            // Only the timeout status closes the window; other broadcast types are ignored.
-            if (message.Type == BroadcastRedEnvelopeType.RedStatusTimeOut)
+            // Only the close status closes the window; other broadcast types are ignored.
+            if (message.Type == BroadcastRedEnvelopeType.BretClose)
             {
                 OnBtnClose();
             }

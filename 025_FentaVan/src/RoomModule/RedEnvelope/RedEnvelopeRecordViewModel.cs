@@ -35,9 +35,9 @@ namespace FentaVan.RoomModule.RedEnvelope
         {
             m_MyOutList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.ReltMySend);
             m_InList = await SC.Get<IRedEnvelopeService>().getRedRecord(RedEnvelopeLogType.ReltReceive);
-            // Roman, Admin and SuperAdmin also get the Out list; for other roles m_ShowOutList
+            // Owner, Admin and SuperAdmin also get the Out list; for other roles m_ShowOutList
             // stays false and m_OutList is never requested.
-            if (RoomBaseInfo.AdminType == RoomAdminType.Roman || RoomBaseInfo.AdminType == RoomAdminType.RatAdmin ||
+            if (RoomBaseInfo.AdminType == RoomAdminType.RatOwner || RoomBaseInfo.AdminType == RoomAdminType.RatAdmin ||
                 RoomBaseInfo.AdminType == RoomAdminType.RatSuperAdmin)
             {
                 // The Out list is set visible before its request, so it appears empty until the

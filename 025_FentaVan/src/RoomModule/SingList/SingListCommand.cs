@@ -77,7 +77,7 @@ namespace FentaVan.RoomModule.SingList
                 if (parameter is long)
                 {
                     var id = (long)parameter;
-                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.Stop);
+                    var result = await Service.SC.Get<IGiftService>().OptSingList(id, Pb.OptSingType.OstComplete);
                     if (result.IsSuccess == false)
                     {
                         MzToastViewModel.Show("操作失败", 3000);

@@ -104,9 +104,8 @@ namespace FentaVan.RoomModule.SingList
                 {
                     switch (message.AdminType)
                     {
-                        case Pb.RoomAdminType.Addroomadmin:
-                        case Pb.RoomAdminType.Becomeroomadmin:
-                        case Pb.RoomAdminType.Bindroomcreate:
+                        case Pb.RoomAdminType.RatAdmin:
+                        case Pb.RoomAdminType.RatOwner:
                             singListInfo.CurrentSession.IsAdministrator = true;
                             break;
                         default:

@@ -111,7 +111,7 @@ namespace FentaVan.RoomModule.TalentPK
             var descJson = DescHelper.InitDescJson("Room", "PKCardView", "Init", "", "");
             // Init is async void, so an exception from the query is not returned to the
             // constructor, and UserData stays null until the query completes.
-            UserData = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RstMatch, false, descJson, false);
+            UserData = await SC.Get<IUserService>().getProfileManager().QueryUserInfo(playerId, RequestSourceType.RstPk, false, descJson, false);
             // DataContext is set before Icon is replaced, so the Icon binding relies on UserBean
             // raising change notification to show the rewritten URL.
             this.DataContext = UserData;

@@ -27,14 +27,14 @@ namespace FentaVan.RoomModule.TalentPK
                 // Only these two skill types open a window; every other skill type is ignored.
                 switch (skillBean.Skill)
                 {
-                    case Pb.SingleLivePkSkillType.SkillShurikenBomb:
+                    case Pb.SingleLivePkSkillType.SlPksSeckill:
                         {
                             Log.L.info("点击技能3");
                             // The host event is reported before the window is built, so it is
                             // counted even if building the window fails.
                             ServiceImpl.PK.TalentPKService.RepPKHostProcess((int)ServiceApi.PKPattern.bean.TalentPkHostEvent.剑仙_使用过秒杀技能);
 
-                            // SeckillData is read without a null check, so a shuriken bean must
+                            // SeckillData is read without a null check, so a seckill bean must
                             // carry it.
                             PKSeckillView view = new PKSeckillView()
                             {
@@ -47,7 +47,7 @@ namespace FentaVan.RoomModule.TalentPK
                             view.Show();
                         }
                         break;
-                    case Pb.SingleLivePkSkillType.SkillJackBomb:
+                    case Pb.SingleLivePkSkillType.SlPksTaunt:
                         {
                             Log.L.info("点击技能4");
                             ServiceImpl.PK.TalentPKService.RepPKHostProcess((int)ServiceApi.PKPattern.bean.TalentPkHostEvent.剑仙_使用过嘲讽技能);

@@ -91,7 +91,7 @@ namespace FentaVan.RoomModule.TalentPK
 
         private bool CheckPkEnabled()
         {
-            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveTplType != SingleLiveTplType.Talent)
+            if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().SingleLiveTplType != SingleLiveTplType.SlttSingle)
             {
                 MzToastViewModel.Show("请切换到单播模式", 3000);
                 return false;

@@ -131,7 +131,7 @@ namespace FentaVan.RoomModule.TalentPK
 						}
 					}
 					break;
-				case Pb.SingleLivePkMatchAction.SingleLivePkMatchPkFailed:
+				case Pb.SingleLivePkMatchAction.SlPkmaMatchStartFail:
 					{
 						if (message.Players == null || message.Players.Count == 0)
 						{

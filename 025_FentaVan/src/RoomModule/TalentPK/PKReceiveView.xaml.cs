@@ -69,7 +69,7 @@ namespace FentaVan.RoomModule.TalentPK
 				ZalneRel.Widget.CustomToast.MzToastViewModel.Show("操作错误", 3000);
 				return;
 			}
-			var rt = await TalentPKService.PkInviteReject(bean.InviteId, (chkNoAccept.IsChecked == true) ? Pb.SingleLivePkInviteRejectType.SingleLivePkInviteRejectTyeBan : Pb.SingleLivePkInviteRejectType.SingleLivePkInviteRejectTyeNormal);
+			var rt = await TalentPKService.PkInviteReject(bean.InviteId, (chkNoAccept.IsChecked == true) ? Pb.SingleLivePkInviteRejectType.SingleLivePkInviteRejectTyeBan : Pb.SingleLivePkInviteRejectType.SlPkirtOncePerson);
 
 			if (!rt.IsSuccess)
 			{

@@ -517,7 +517,7 @@ namespace FentaVan.RoomModule.Talk
 
                 case RoomChannel.Rumos:
                     {
-                        msg.Channel = Pb.ChannelType.Horn;
+                        msg.Channel = Pb.ChannelType.CtAnonymous;
                         break;
                     }
 

@@ -430,7 +430,7 @@ namespace FentaVan.RoomModule.Talk
                     Type = ChannelType.CtAnonymous;
                     break;
                 default:
-                    Type = ChannelType.Radio;
+                    Type = ChannelType.CtAllChannel;
                     break;
             }
 

@@ -212,7 +212,7 @@ namespace FentaVan.RoomModule.TimerGift
         /// </summary>
         public void Handle(BroadcastRedEnvelopeStatus message)
         {
-            if (message.Type == BroadcastRedEnvelopeType.BroadcastRedEnvelopeTypeStart)
+            if (message.Type == BroadcastRedEnvelopeType.BretSend)
             {
                 //关闭
                 SvgaUrl = string.Empty;

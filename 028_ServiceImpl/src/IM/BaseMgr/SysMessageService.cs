@@ -41,7 +41,7 @@ namespace ServiceImpl.IM
 
         /// <summary>
         /// A pushed mail the filter keeps (false drops it, as TalkInfo's FilterMessage does) goes to the list its
-        /// mail type names, the official news being activity mail of the OfficialMsg sub type, and is announced
+        /// mail type names, the official news being activity mail of the SmtSelf sub type, and is announced
         /// with AfterAddSysMsgEvent. A mail of no mailbox (UserMail_None) is left out.
         /// </summary>
         public void OnPush(int cmdID, IMessage message, IDictionary<string, string> opt)
@@ -65,7 +65,7 @@ namespace ServiceImpl.IM
                     Session.getSysMsgList().Add(bean);
                     break;
                 case UserMailType.UserMailActivity:
-                    (bean.SubMsgType == SubMsgType.OfficialMsg ? Session.GetOfficialNews() : Session.getActivityMsgList()).Add(bean);
+                    (bean.SubMsgType == SubMsgType.SmtSelf ? Session.GetOfficialNews() : Session.getActivityMsgList()).Add(bean);
                     break;
                 default:
                     return;

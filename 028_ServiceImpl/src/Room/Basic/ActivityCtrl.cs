@@ -201,10 +201,10 @@ namespace ServiceImpl.Room.Basic {
             try {
                 if (!SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().IsEnterRoom) return;
                 if (isAsyncRequest) {
-                    await new ListSubInfo(new ListSubInfoReq() { ReqFromType = ReqFromType.FromSettingsTool }).Execute<ListSubInfoRes>(true);
+                    await new ListSubInfo(new ListSubInfoReq() { ReqFromType = ReqFromType.RftPush }).Execute<ListSubInfoRes>(true);
                     return;
                 }
-                var rsp = await new ListSubInfo(new ListSubInfoReq() { ReqFromType = ReqFromType.FromClient }).Execute<ListSubInfoRes>(true);
+                var rsp = await new ListSubInfo(new ListSubInfoReq() { ReqFromType = ReqFromType.RftNormal }).Execute<ListSubInfoRes>(true);
                 if (rsp.IsSuccess) {
                     await UpdateRoomSubInfoList(rsp.Response, idlist);
                 }
@@ -260,7 +260,7 @@ namespace ServiceImpl.Room.Basic {
         public void Handle(EventApp.SysConfUpdateEvent sysConfUpdateEvent) {
             if (null == sysConfUpdateEvent || null == sysConfUpdateEvent.Data) return;
             switch (sysConfUpdateEvent.Data.Type) {
-                case SysConfType.RoomSettingIconType:
+                case SysConfType.TypeConfSubConf:
                     this.GetRoomSubInfoList(null, true);
                     break;
                 case SysConfType.TypeActivityRoomList:

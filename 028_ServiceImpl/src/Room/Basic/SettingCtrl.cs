@@ -376,12 +376,12 @@ namespace ServiceImpl.Room.Basic
             var classifyList = await SC.Get<IGiftService>().GetFirstClassifyList();
             if (classifyList != null)
             {
-                var classify = classifyList.List.FirstOrDefault(c => c.Type == FirstClassifyType.FctFunnys);
+                var classify = classifyList.List.FirstOrDefault(c => c.Type == FirstClassifyType.Interact);
                 if (classify != null)
                 {
                     switch (classify.Open)
                     {
-                        case FirstClassifyOpen.FclDisable:
+                        case FirstClassifyOpen.None:
                             return false;
                         // Partial: open only when the room's current pattern is in the category's
                         // pattern list.

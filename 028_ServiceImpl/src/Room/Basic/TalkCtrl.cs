@@ -230,7 +230,7 @@ namespace ServiceImpl.Room.Basic
                     message.Channel = ChannelType.CtAnonymous;
                     break;
                 case RoomChannel.RoomChannelRadio:
-                    message.Channel = ChannelType.ChannelIm;
+                    message.Channel = ChannelType.CtGlobal;
                     break;
                 default:
                     break;
@@ -1400,12 +1400,12 @@ namespace ServiceImpl.Room.Basic
                                 AddAllChat(temp);
                                 break;
                             }
-                        case ChannelType.ChannelIm:
+                        case ChannelType.CtGlobal:
                             {
                                 // Radio channel entries are converted from friend broadcasts and
                                 // shown as type 43 on the radio channel.
                                 TalkMessage temp = RadioFriendToMessage(chat.Global);
-                                temp.Channel = ChannelType.ChannelIm;
+                                temp.Channel = ChannelType.CtGlobal;
                                 temp.ChannelType = RoomChannel.RoomChannelRadio;
                                 temp.Type = 43;
                                 AddAllChat(temp);
@@ -1545,7 +1545,7 @@ namespace ServiceImpl.Room.Basic
             if (chat.InfoType == 0)
             {
                 var s = RadioFriendToMessage(chat);
-                s.Channel = ChannelType.ChannelIm;
+                s.Channel = ChannelType.CtGlobal;
                 s.ChannelType = RoomChannel.RoomChannelRadio;
                 s.Type = 43;
                 AddAllChat(s);
@@ -1620,7 +1620,7 @@ namespace ServiceImpl.Room.Basic
 
             talk.RoomId = chat.Gift.RoomId;
             talk.RoomId2 = chat.Gift.RoomId2;
-            msg.Channel = ChannelType.ChannelIm;
+            msg.Channel = ChannelType.CtGlobal;
             msg.ChannelType = RoomChannel.RoomChannelMsg;
             msg.Type = 3;
             if (chat.Gift.SendVestInfo != null)

@@ -886,7 +886,7 @@ namespace ServiceImpl.User.basicMgr
         {
             var dataFunction = new TypeImageList(new TypeImageListReq()
             {
-                PlayerId = id ,Type = UploadType.UtPlayerZone
+                PlayerId = id ,Type = UploadType.ZoneCover
             });
          
             var ret = await dataFunction.Execute<TypeImageListRes>();

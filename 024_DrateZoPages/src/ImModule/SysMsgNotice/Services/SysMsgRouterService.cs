@@ -170,7 +170,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.Services
         {
             if (bean.MsgType == Pb.UserMailType.UserMailActivity)
             {
-                if (bean.SubMsgType != Pb.SubMsgType.OfficialMsg)
+                if (bean.SubMsgType != Pb.SubMsgType.SmtSelf)
                     return "3";  // 活动消息
                 else
                     return "2";  // 官方消息

@@ -25,7 +25,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.ViewModels
         /// <summary>
         /// 子消息类型 - 官方消息
         /// </summary>
-        protected override SubMsgType SubType => SubMsgType.OfficialMsg;
+        protected override SubMsgType SubType => SubMsgType.SmtSelf;
 
         #endregion
 

@@ -186,7 +186,7 @@ namespace DrateZo.Pages.ImModule.view.item
             {
                 var request = new Pb.PlayerInfoListReq
                 {
-                    Type = Pb.RequestSourceType.Load
+                    Type = Pb.RequestSourceType.RstIm
                 };
                 request.Ids.Add(currentConvId);
                 request.Desc = DescHelper.InitDescJson("IM", "DailyCpImInvitedViewModel", "Handle", "", "");
@@ -251,7 +251,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 {
                     return;
                 }
-                UserBean.SaveToCache(friendInfo, Pb.RequestSourceType.Load);
+                UserBean.SaveToCache(friendInfo, Pb.RequestSourceType.RstIm);
                 AddInvitation(friendInfo);
             }
             InitView();

@@ -198,7 +198,7 @@ namespace DrateZo.Pages.ImModule.view.item
             {
                 Pb.PlayerInfoListReq req = new Pb.PlayerInfoListReq
                 {
-                    Type = Pb.RequestSourceType.BY_JOIN_SOURCE
+                    Type = Pb.RequestSourceType.RstIm
                 };
                 req.Ids.Add(currentConvId);
                 req.Desc = DescHelper.InitDescJson("IM", "OneWeekCpImInvitedViewModel", "Handle");
@@ -267,7 +267,7 @@ namespace DrateZo.Pages.ImModule.view.item
                 {
                     return;
                 }
-                UserBean.SaveToCache(friendInfo, RequestSourceType.BY_JOIN_SOURCE);
+                UserBean.SaveToCache(friendInfo, RequestSourceType.RstIm);
                 AddInvitation(friendInfo);
             }
 

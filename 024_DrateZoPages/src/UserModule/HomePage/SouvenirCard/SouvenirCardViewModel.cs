@@ -309,7 +309,7 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
             case SouvenirCardType.Vertical:
                 TabImage3 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_guange1.png";
                 break;
-            case SouvenirCardType.ArrangeMarriage:
+            case SouvenirCardType.SctBlindDate:
                 TabImage4 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_xiangqin1.png";
                 break;
             case SouvenirCardType.Customize:

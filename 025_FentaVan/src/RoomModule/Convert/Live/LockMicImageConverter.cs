@@ -19,12 +19,12 @@ namespace FentaVan.RoomModule.Convert.Live
             string ret;
             switch (ch)
             {
-                case ChairStatus.FormalMember:
-                    // Formal members and every unlisted status share the open sofa icon.
+                case ChairStatus.CsOpen:
+                    // An open seat and every unlisted status share the open sofa icon.
                     ret = "pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Live/mzpc_room_seat_icon_sofa.png";
                     break;
-                case ChairStatus.ReserveMember:
-                    // Only a reserve-member seat shows the lock icon.
+                case ChairStatus.CsClose:
+                    // Only a closed seat shows the lock icon.
                     ret = "pack://application:,,,/MivaniaPcResource;component/Resources/RoomModule/Live/LockMic.png";
                     break;
                 default:

@@ -74,7 +74,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                             var info = result.Response?.IdType.Where(c => c.FriendId == RoomOwnerInfo.Id).FirstOrDefault();
                             if (info != null)
                             {
-                                if (info.Type == FriendType.FtFriend || info.Type == FriendType.ListnenerFriend || info.Type == FriendType.conceal)
+                                if (info.Type == FriendType.FtFriend || info.Type == FriendType.FtFollow || info.Type == FriendType.conceal)
                                 {
                                     btnLike.Background = new SolidColorBrush(Color.FromArgb((byte)(255 * 0.1), 0xFF, 0xFF, 0xFF));
                                     btnLike.Content = "取消";
