@@ -65,7 +65,7 @@ using Vector = System.Windows.Vector;
 
 namespace DrateZo.Pages.UserModule
 {
-    public class UserModule : IBaseModule, IHandle<BindingPhone>, IHandle<Restart>, IHandle<ExitApp>, IHandle<EvtShowGiftRankWindow>, IHandle<ShowWalletEvent>, IHandle<QueryMasterInfoEvent>, IHandle<EnterRoomCallBackEvent>, IHandle<StopWebSoundEvent>, IRoutingPro, IHandle<OnOffUpdateEvent>, IHandle<OnOffAllUpdate>, IHandle<ModifyAliasEventDone>, IHandle<QueryUserinfoResult>, IHandle<OffLogRestart>, IHandle<CertificationEvent>, IHandle<Pb.ActivitySuperParvenuPush>, IHandle<Pb.ActivitySuperParvenuFinallyAwardPush>, IHandle<Pb.BroadcastNewTogetherPlayOpenOrderDialog>
+    public class UserModule : IBaseModule, IHandle<BindingPhone>, IHandle<Restart>, IHandle<ExitApp>, IHandle<EvtShowGiftRankWindow>, IHandle<ShowWalletEvent>, IHandle<QueryMasterInfoEvent>, IHandle<EnterRoomCallBackEvent>, IHandle<StopWebSoundEvent>, IRoutingPro, IHandle<OnOffUpdateEvent>, IHandle<OnOffAllUpdate>, IHandle<ModifyAliasEventDone>, IHandle<QueryUserinfoResult>, IHandle<OffLogRestart>, IHandle<CertificationEvent>, IHandle<Pb.ActivitySuperParvenuPush>, IHandle<Pb.ActivitySuperParvenuFinallyAwardPush>, IHandle<Pb.BroadcastNewTogetherPlayOpenOrderDialog>, IHandle<Pb.SongListNoticeBroadcast>, IHandle<Pb.IntimateMonthlyThingPush>
     {
         private enum CertificationNoticeShowType
         {
@@ -1164,6 +1164,16 @@ namespace DrateZo.Pages.UserModule
                     .SetData(new OpenOrderAlertsModel(message));
                 Log.L.info("收到提醒开启约会服务推送-弹窗口");
             }
+        }
+
+        public void Handle(Pb.SongListNoticeBroadcast message)
+        {
+            SC.Get<IMivaniaWindowManager>().Show<SingNotifyViewModel>(message);
+        }
+
+        public void Handle(Pb.IntimateMonthlyThingPush message)
+        {
+            SC.Get<IMivaniaWindowManager>().Show<IntimateMonthlyThingCompletedViewModel>(message);
         }
     }
 }
