@@ -213,16 +213,10 @@ namespace DrateZo.Pages.ImModule.view.item
                     }
                 case 106:
                     //回到房间
-                    return new FamilyGoToRoomMsgView()
-                    {
-                        DataContext = customElem.bindData
-                    };
+                    return new FamilyGoToRoomMsgView();
                 case 68:
                     //神灯转赠
-                    return new TransferGenieMsgView()
-                    {
-                        DataContext = customElem.bindData
-                    };
+                    return new TransferGenieMsgView();
                 // Types 75 to 80 are the daily-partner messages. As with 33, the task-failed view
                 // (79) takes no argument.
                 case 80:

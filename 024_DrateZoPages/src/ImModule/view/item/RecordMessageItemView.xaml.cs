@@ -22,13 +22,21 @@ namespace DrateZo.Pages.ImModule.view.item
         {
             var recordBean = DataContext as ServiceApi.IM.bean.MessageBean;
             L.debug(this, $" sender = {recordBean.Name}" );
+            // Loaded fires again each time the row is loaded anew: its view is built only the first time.
+            if (_Content.Children.Count > 0)
+            {
+                return;
+            }
             var view = MessageItemSelector.GetMsgView(recordBean.Message);
 
             if(view != null)
             {
-                // Loaded can fire more than once, for example after the control is unloaded and
-                // added again, and each time another view is added.
                 _Content.Children.Add(view);
+            }
+            else
+            {
+                // A message kind the selector has no view for shows its preview text.
+                _Content.Children.Add(new TextBlock { Text = recordBean.Content, TextWrapping = TextWrapping.Wrap });
             }
         }
     }
