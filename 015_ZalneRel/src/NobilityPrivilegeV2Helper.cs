@@ -39,7 +39,7 @@ namespace ZalneRel
             }
             if (roomIdV2 > 0)
             {
-                if (SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PrivilegeFollowRoomDisplay, master.NobilityInfo.NobilityId) && !string.IsNullOrEmpty(roomNameV2))
+                if (SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeFriendTrack, master.NobilityInfo.NobilityId) && !string.IsNullOrEmpty(roomNameV2))
                 {
                     return "TA正在 <font color=\"#8973FF\">" + roomNameV2 + "</font> 房间";
                 }

@@ -656,7 +656,7 @@ namespace TorviVan.Nobility
         /// </summary>
         public void SetMask(PrivilegeBean data)
         {
-            if (data != null && data.Privilege.PrivilegeId == (int)PrivilegeType.ptPrivilegeMask)
+            if (data != null && data.Privilege.PrivilegeId == (int)PrivilegeType.PtMask)
             {
                 SC.Get<IMivaniaWindowManager>().Show<SetMaskViewModel>();
             }
@@ -746,16 +746,16 @@ namespace TorviVan.Nobility
 
             switch ((PrivilegeType)data.Privilege.PrivilegeId)
             {
-                case PrivilegeType.ptPrivilegeMask://马甲设置
+                case PrivilegeType.PtMask://马甲设置
                     SC.Get<IMivaniaWindowManager>().Show<SetMaskViewModel>();
                     break;
                 case PrivilegeType.ptPrivilegeSetPrivate://隐私设置
                     EventBus.Publish(new InterProcessEvent.ShowPrivacySettingWinEvent());
                     break;
-                case PrivilegeType.ptPrivilegeNamelessHideTopListEntry://匿名设置
+                case PrivilegeType.PtPrivilegeMaskRank://匿名设置
                     ShowRankAnonymous();
                     break;
-                case PrivilegeType.ptPrivilegeDriver:
+                case PrivilegeType.PtRoomShowSitChar:
                     ShowDriverView();
                     break;
                 default:

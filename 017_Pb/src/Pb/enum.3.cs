@@ -155,14 +155,6 @@ namespace Pb {
  ///以此ID为头开始定义点赞
     /// </summary>
     [pbr::OriginalName("PT_Extra_AddHot")] PtExtraAddHot = 6001,
-    [pbr::OriginalName("BuyAnonymous")] BuyAnonymous = 6003,
-    [pbr::OriginalName("PrHideMe")] PrHideMe = 6009,
-    [pbr::OriginalName("PrivilegeFollowRoomDisplay")] PrivilegeFollowRoomDisplay = 6011,
-    [pbr::OriginalName("PrivilegeTypeAnonymousMic")] PrivilegeTypeAnonymousMic = 6012,
-    [pbr::OriginalName("PtMobileUnblockInMedalDefence")] PtMobileUnblockInMedalDefence = 6015,
-    [pbr::OriginalName("ptPrivilegeDriver")] ptPrivilegeDriver = 6019,
-    [pbr::OriginalName("ptPrivilegeMask")] ptPrivilegeMask = 6020,
-    [pbr::OriginalName("ptPrivilegeNamelessHideTopListEntry")] ptPrivilegeNamelessHideTopListEntry = 6021,
     [pbr::OriginalName("ptPrivilegeSetPrivate")] ptPrivilegeSetPrivate = 6022,
 }
 

@@ -46,7 +46,7 @@ namespace FentaVan.RoomModule.Bottom
         {
             // The session and nobility lookups run on every call, even when onOff is false.
             var master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
-            var isShow = SC.Get<INobilityService>().GetPrivilegeStatu(Pb.PrivilegeType.PrHideMe ,master.NobilityInfo.NobilityId);
+            var isShow = SC.Get<INobilityService>().GetPrivilegeStatu(Pb.PrivilegeType.PtPrivilegeForbidGiftAnimation ,master.NobilityInfo.NobilityId);
 
             if (onOff && isShow)
             {

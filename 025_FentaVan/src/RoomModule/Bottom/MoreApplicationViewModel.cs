@@ -1102,14 +1102,14 @@ namespace FentaVan.RoomModule.Bottom
         {
             ClosePop();
             var profile = SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
-            if (!SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeStatu(Pb.PrivilegeType.PtMobileUnblockInMedalDefence, profile.NobilityInfo.NobilityId))
+            if (!SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeStatu(Pb.PrivilegeType.PtPrivilegeForbidGiftAnimation, profile.NobilityInfo.NobilityId))
             {
                 MzToastViewModel.Show("", 3000);
                 return;
             }
             var nobilitySetting = SC.Get<IMivaniaWindowManager>().Show<NobilitySettingViewModel>();
             nobilitySetting?.InitData(Pb.BuyNobilitySource.PcRooomMore);
-            nobilitySetting.ViewInto(Pb.PrivilegeType.PtMobileUnblockInMedalDefence);
+            nobilitySetting.ViewInto(Pb.PrivilegeType.PtPrivilegeForbidGiftAnimation);
         }
 
 

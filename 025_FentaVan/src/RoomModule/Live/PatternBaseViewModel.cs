@@ -87,7 +87,7 @@ namespace FentaVan.RoomModule.Live
         /// </summary>
         public async void UpperMicAnonymousCheck(long chairId)
         {
-            var isAnonymous = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.BuyAnonymous)
+            var isAnonymous = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar)
                 && RoomBaseInfo.RoomPattern != NewRoomPattern.SupperSing
                 && !MasterInfo.IsVirtualVest;
             NetworkError error = await SC.Get<IRoomService>().GetRoomBaseMgr().getChairCtrl().sitChair(master.Id, (int)chairId, isAnonymous);

@@ -52,7 +52,7 @@ namespace FentaVan.RoomModule.TalentPK
         }
         private void ShowAnonymousBtn()
         {
-            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PtPrivilegeMaskSitChar);
         }
     }
 }

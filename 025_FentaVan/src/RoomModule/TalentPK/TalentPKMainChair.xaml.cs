@@ -67,7 +67,7 @@ namespace FentaVan.RoomModule.TalentPK
         }
         private void ShowAnonymousBtn()
         {
-            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PtPrivilegeMaskSitChar);
             AnonymousMicPop.IsOpen = OnOff && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.Pk && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.TalentPk && (micBtn || anonymousBtn) && !MasterInfo.IsOnChair && !MasterInfo.IsVirtualVest;
         }
         /// <summary>

@@ -182,7 +182,7 @@ namespace FentaVan.RoomModule.Live.Item
 
         private void ShowAnonymousBtn()
         {
-            OnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
             // The popup opens only while the pointer is over either the up-mic button or the popup
             // itself; tracking both flags keeps it open when the pointer moves from the button
             // onto the popup. Room session state is re-read on every hover change, so a later

@@ -123,7 +123,7 @@ namespace FentaVan.RoomModule.Live.Item
         {
             // The privilege switch is queried again on each hover change, so a toggle takes effect
             // at the next enter or leave.
-            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
             AnonymousMicPop.IsOpen = OnOff
                 && RoomBaseInfo.RoomPattern != NewRoomPattern.Undersea
                 && RoomBaseInfo.RoomPattern != NewRoomPattern.NightCity

@@ -80,7 +80,7 @@ namespace FentaVan.RoomModule.Live.Item
         {
             // The privilege is read again on each hover change, so a switch toggle takes effect on
             // the next enter or leave.
-            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
             AnonymousMicPop.IsOpen = OnOff
                 && RoomBaseInfo.RoomPattern != NewRoomPattern.Undersea
                 && RoomBaseInfo.RoomPattern != NewRoomPattern.NightCity

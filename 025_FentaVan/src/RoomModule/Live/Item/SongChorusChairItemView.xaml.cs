@@ -142,7 +142,7 @@ namespace FentaVan.RoomModule.Live.Item
         {
             // The privilege switch is read again on every enter and leave, so a change made while
             // the room is open takes effect on the next hover.
-            OnOff = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
 
 
             // The anonymous join-seat popup opens only while the pointer is over the seat or over

@@ -421,7 +421,7 @@ namespace FentaVan.RoomModule.Live.Pop
 
         public void UpdateIsAnonymous()
         {
-            AnonymousOnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.BuyAnonymous);
+            AnonymousOnOff = SC.Get<INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
             IsShowAnonymousBtn = AnonymousOnOff && SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern != NewRoomPattern.SupperSing
                 && !SC.Get<IRoomService>().GetRoomSession().GetMasterInfo().IsVirtualVest;
         }

@@ -150,7 +150,7 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
 
         private void ShowAnonymousBtn()
         {
-            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
 
             // Opens only when the anonymous-mic privilege is on, the room pattern is not 80 or 82,
             // the pointer is over the seat grid or the popup button, and the current user is

@@ -139,7 +139,7 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
         {
             // The privilege switch is re-read on every enter and leave, so a change takes effect
             // on the next hover.
-            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PrivilegeTypeAnonymousMic);
+            OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
             AnonymousMicPop.IsOpen = OnOff && (RoomBaseInfo.RoomPattern != NewRoomPattern.StealthSitRoom && RoomBaseInfo.RoomPattern != NewRoomPattern.ChoiceSvipRoom)
                 && ((micBtn || anonymousBtn) && (!MasterInfo.IsOnChair && !MasterInfo.IsVirtualVest));
         }
