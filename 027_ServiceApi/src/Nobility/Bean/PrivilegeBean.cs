@@ -1,9 +1,10 @@
 namespace ServiceApi.Nobility.Bean
 {
     /// <summary>
-    /// One nobility privilege and whether the player has it switched on.
+    /// One nobility privilege and whether the player has it switched on; Status raises its change
+    /// for the bound settings row.
     /// </summary>
-    public class PrivilegeBean
+    public class PrivilegeBean : ServiceApi.Bean.BaseBean
     {
         public PrivilegeBean()
         {
@@ -23,7 +24,17 @@ namespace ServiceApi.Nobility.Bean
         public bool ShowArrow { get; set; }
         public Pb.PrivilegeSetType SetType { get; set; }
         public Google.Protobuf.ByteString ExtraData { get; set; }
-        public bool Status { get; set; }
+        private bool _status;
+        public bool Status
+        {
+            get { return _status; }
+            set
+            {
+                if (_status == value) return;
+                _status = value;
+                NotifyPropertyChanged("Status");
+            }
+        }
         public Pb.PrivilegeSetDataType DataType { get; set; }
     }
 }
