@@ -1,10 +1,12 @@
+using System.Linq;
 using ServiceApi.Game.bean;
 using Stylet;
 
 namespace WelreVex.WelreVexModule
 {
     /// <summary>
-    /// The window of a finished game's result: it hosts the result view that fits the sides the
+    /// The window of a finished game's result: it hosts the result view of the game (Doudizhu's
+    /// players with role and score, Werewolf's sides by seat), else the one that fits the sides the
     /// result holds (one winner list, one player against one, or two teams).
     /// </summary>
     public class ShowGameResultViewModel : Screen
@@ -13,7 +15,15 @@ namespace WelreVex.WelreVexModule
 
         public ShowGameResultViewModel(GameResultBean data)
         {
-            if (data.Data.BadList.Count == 0)
+            if (data.GameKey == "Doudizhu")
+            {
+                Content = new GameResultDoudizhuViewModel(data, data.Data.GoodList.Concat(data.Data.BadList).ToList());
+            }
+            else if (data.GameKey == "Werewolf")
+            {
+                Content = new GameResultWerewolfViewModel(data);
+            }
+            else if (data.Data.BadList.Count == 0)
             {
                 Content = new GameResultOneWinnerViewModel(data);
             }

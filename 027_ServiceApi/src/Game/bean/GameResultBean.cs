@@ -4,11 +4,14 @@ using Newtonsoft.Json;
 namespace ServiceApi.Game.bean
 {
     /// <summary>
-    /// A finished game's result as the game sends it (JSON): the winning side ("good" or "bad"), the players of
-    /// each side and the sides' names.
+    /// A finished game's result as the game sends it (JSON): the game, the winning side ("good" or "bad"), the
+    /// players of each side and the sides' names.
     /// </summary>
     public class GameResultBean
     {
+        [JsonProperty("game_key")]
+        public string GameKey { get; set; }
+
         public string Winner { get; set; }
 
         public GameResultData Data { get; set; } = new GameResultData();
