@@ -507,7 +507,6 @@ namespace Pb {
     [pbr::OriginalName("PhoneRoomPattern")] PhoneRoomPattern = 260,
     [pbr::OriginalName("PirScene")] PirScene = 261,
     [pbr::OriginalName("Pk")] Pk = 262,
-    [pbr::OriginalName("PkMode")] PkMode = 263,
     [pbr::OriginalName("ProgramPattern")] ProgramPattern = 264,
     [pbr::OriginalName("Recreation")] Recreation = 265,
     [pbr::OriginalName("RingPk")] RingPk = 266,

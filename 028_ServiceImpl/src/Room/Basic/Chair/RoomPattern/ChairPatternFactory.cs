@@ -14,9 +14,9 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         public static BaseChairPattern getRoomPatternImpl(RoomSession roomSession, ChairCtrl chairCtrl)
         {
             NewRoomPattern pattern = roomSession.GetRoomBaseInfo().RoomPattern;
-            // Every mode at or below PkMode is folded into CommonMode, so those modes share one
-            // cached normal layout.
-            if (pattern <= NewRoomPattern.PkMode)
+            // NrpGame and NrpStandard (the modes below NrpPersonal) are folded into NrpStandard, so
+            // those modes share one cached normal layout.
+            if (pattern <= NewRoomPattern.NrpStandard)
             {
                 pattern = NewRoomPattern.NrpStandard;
             }
