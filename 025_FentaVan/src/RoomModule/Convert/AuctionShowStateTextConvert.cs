@@ -30,9 +30,9 @@ namespace FentaVan.RoomModule.Convert
                 if (values[0] is AuctionState)
                 {
                     AuctionState state = (AuctionState)values[0];
-                    if (state == AuctionState.AsNotStart)
+                    if (state == AuctionState.AsSetting)
                     {
-                        // Before the auction starts only a placeholder is shown, whatever
+                        // While the content is being set only a placeholder is shown, whatever
                         // values[1] holds.
                         return "正在设置拍卖内容..";
                     }
