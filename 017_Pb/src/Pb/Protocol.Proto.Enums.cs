@@ -606,7 +606,7 @@ namespace Pb {
     /// <summary>VoiceCardV2        语音卡片v2
     /// 音频大卡片</summary>
     [pbr::OriginalName("VoiceCardV2")] VoiceCardV2 = 78,
-    [pbr::OriginalName("VideoRoomVoice")] VideoRoomVoice = 85,
+    [pbr::OriginalName("VideoRoomVoice")] VideoRoomVoice = 56,
   }
 
   /// <summary>
