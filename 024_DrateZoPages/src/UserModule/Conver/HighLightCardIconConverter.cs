@@ -22,7 +22,7 @@ namespace DrateZo.Pages.UserModule.Conver
                 // case and falls through.
                 switch (value)
                 {
-                    case Pb.HighlightGiftLevel.HlglZero: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_n.png";
+                    case Pb.HighlightGiftLevel.HlglN: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_n.png";
                     case Pb.HighlightGiftLevel.HlglR: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_r.png";
                     case Pb.HighlightGiftLevel.HlglSr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_sr.png";
                     case Pb.HighlightGiftLevel.HlglSsr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_title_ssr.png";
@@ -34,7 +34,7 @@ namespace DrateZo.Pages.UserModule.Conver
             {
                 switch (value)
                 {
-                    case Pb.HighlightGiftLevel.HlglZero: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_n.png";
+                    case Pb.HighlightGiftLevel.HlglN: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_n.png";
                     case Pb.HighlightGiftLevel.HlglR: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_r.png";
                     case Pb.HighlightGiftLevel.HlglSr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_sr.png";
                     case Pb.HighlightGiftLevel.HlglSsr: return "pack://application:,,,/MizPcResource;component/Resources/HighLight/gifth_icon_gift_ssr.png";
