@@ -165,7 +165,7 @@ namespace ServiceImpl.IM
                             var greetBean = JsonUtils.DecodeObj<GreetBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = greetBean;
                             return customElem;
-                        case CustomElemType.Community:
+                        case CustomElemType.Community_SHARE:
                             var communityInviteBean = JsonUtils.DecodeObj<CommunityInviteBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = communityInviteBean;
                             return customElem;
@@ -209,13 +209,13 @@ namespace ServiceImpl.IM
                             var ccc3 = new ReceiveTimeLimitGiftResultBean(v3);
                             customElem.bindData = ccc3;
                             return customElem;
-                        case CustomElemType.ReplyTimeLimitGift:
+                        case CustomElemType.IM_Gift_Thks:
                             var cc2 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var v2 = GetTimeLimitGift.Parser.ParseFrom(Convert.FromBase64String(cc2.content));
                             var ccc2 = new ReplyTimeLimitGiftBean(v2);
                             customElem.bindData = ccc2;
                             return customElem;
-                        case CustomElemType.SvgaMsg:
+                        case CustomElemType.SvgaEmoji:
                             var svgabean = JsonUtils.DecodeObj<SvgaMsgBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = svgabean;
                             return customElem;
@@ -308,7 +308,7 @@ namespace ServiceImpl.IM
                             var familyInviteReplyBean = FamilyInviteReplyMsg.Parser.ParseFrom(Convert.FromBase64String(familyInviteReplynContent.content));
                             customElem.bindData = familyInviteReplyBean;
                             return customElem;
-                        case CustomElemType.MajiaRoomTips:
+                        case CustomElemType.IMCT_FAMILY_INVITE_V2:
                             var houseInviteEnterRoomIMContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             var houseInviteEnterRoomIMBean = HouseInviteEnterRoomIMMsg.Parser.ParseFrom(Convert.FromBase64String(houseInviteEnterRoomIMContent.content));
                             customElem.bindData = houseInviteEnterRoomIMBean;
@@ -472,7 +472,7 @@ namespace ServiceImpl.IM
                             return customElem;
                         // Order data is plain JSON decoded straight into OrderDetailInfo, with no
                         // wrapper.
-                        case CustomElemType.Order://带跳转的订单消息
+                        case CustomElemType.kDYIMCustomMsgTypeTips://带跳转的订单消息
                             var orderDetailInfo = JsonUtils.DecodeObj<OrderDetailInfo>(customElem.custom_elem_data.ToString());
                             customElem.bindData = orderDetailInfo;
                             return customElem;

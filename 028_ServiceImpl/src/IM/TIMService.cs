@@ -324,7 +324,7 @@ namespace ServiceImpl.IM
 				messageBean.Content = "[收益风险提示]";
 				if (messageBean.Message.message_elem_array[0] is CustomElem customElem2)
 				{
-					customElem2.custom_elem_desc = ((int)CustomElemType.TIP_RISK).ToString();
+					customElem2.custom_elem_desc = ((int)CustomElemType.IM_Gift_Risk).ToString();
 					messageBean.MSgTypeDesc = customElem2.custom_elem_desc;
 					AddNewMsgToConversation(conv, messageBean);
 				}
@@ -387,7 +387,7 @@ namespace ServiceImpl.IM
 		{
 			CustomElem customElem = msgBean.Message.message_elem_array[0] as CustomElem;
 			CustomElem customElem2 = new CustomElem();
-			customElem2.custom_elem_desc = ((int)CustomElemType.FAMILY_VIRTUAL_ROOM_BTN).ToString();
+			customElem2.custom_elem_desc = ((int)CustomElemType.IM_Go_To_Family_Room).ToString();
 			customElem2.bindData = customElem?.bindData;
 			Message message = new Message();
 			message.message_elem_array.Add(customElem2);
@@ -440,7 +440,7 @@ namespace ServiceImpl.IM
 		{
 			CustomElem customElem = new CustomElem
 			{
-				custom_elem_desc = ((int)CustomElemType.REPORT_TIP).ToString(),
+				custom_elem_desc = ((int)CustomElemType.Risk_Report_Msg).ToString(),
 				custom_elem_ext = "感觉被骚扰了？点击举报",
 				custom_elem_sound = string.Empty
 			};
@@ -882,7 +882,7 @@ namespace ServiceImpl.IM
 										}
 										break;
 									}
-								case CustomElemType.THANKS_FOR_GIFT:
+								case CustomElemType.IM_Gift_Thks:
 								{
 									UserBean masterProfile = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
 									ReplyTimeLimitGiftBean replyTimeLimitGiftBean = customElem2.bindData as ReplyTimeLimitGiftBean;
@@ -1464,7 +1464,7 @@ namespace ServiceImpl.IM
 
 		private bool CheckIsRiskMessage(MessageBean message_for_record)
 		{
-			if (message_for_record != null && message_for_record.Message != null && message_for_record.Message.message_elem_array != null && message_for_record.Message.message_elem_array.Count > 0 && message_for_record.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == ((int)CustomElemType.TIP_RISK).ToString())
+			if (message_for_record != null && message_for_record.Message != null && message_for_record.Message.message_elem_array != null && message_for_record.Message.message_elem_array.Count > 0 && message_for_record.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == ((int)CustomElemType.IM_Gift_Risk).ToString())
 			{
 				return true;
 			}
