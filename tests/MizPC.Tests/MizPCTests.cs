@@ -223,6 +223,24 @@ namespace MizPC.Tests
             Assert.Equal(greeting.Content, ((read as ServiceApi.IM.bean.ImElem.CustomElem)?.bindData as ServiceApi.IM.bean.ImElem.CustomData.GreetBean)?.content);
         }
 
+        [Fact]
+        public async Task FollowNoticeIsReadBackAsItsTextNotAsUnsupported()
+        {
+            var im = await SignedInIm();
+
+            // IMModuleService's SendFollowImEvent handler: the follow notice to the followed player.
+            var notice = "follow " + Guid.NewGuid().ToString("N");
+            var peer = NewPeer();
+            im.GetSendMdorveTec().SendFollowMessage(await im.GetTIMService().GetConversation(peer), notice);
+            Assert.True(await ListedWithLastMessage(im, peer, notice));
+
+            // The receiving client's read, as for the greeting: the notice's bean, which MessageItemSelector's row shows.
+            var sent = im.getIMSession().getConvMsgRecordList().First(c => c.conv_id == peer).conv_last_msg.message_elem_array.Last();
+            var read = typeof(ServiceImpl.IM.IMMessageElementParser).Assembly.GetType("ServiceImpl.IM.IMCustomElementParser").GetMethod("Parse")
+                .Invoke(null, new object[] { ServiceImpl.IM.IMMessageElementParser.Parse(JsonUtils.Encode(sent)) });
+            Assert.Equal(notice, ((read as ServiceApi.IM.bean.ImElem.CustomElem)?.bindData as ServiceApi.IM.bean.ImElem.CustomData.CustomCommonBean)?.content);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)
         {
             for (int i = 0; i < tenths && !condition(); i++)

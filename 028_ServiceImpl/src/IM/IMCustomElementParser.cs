@@ -171,6 +171,7 @@ namespace ServiceImpl.IM
                             return customElem;
                         // Gift decodes into the generic CustomCommonBean wrapper itself; unlike
                         // the cases below, its content is not unpacked further.
+                        case CustomElemType.Follow_Msg:
                         case CustomElemType.Gift:
                             var giftBean = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = giftBean;
