@@ -83,7 +83,7 @@ namespace DrateZo.Pages.ImModule.view.item
                     return itemSayHello2MsgView;
                 case 8:
                     //分享群消息
-                    GroupShareMsg2View itemtGroupShareMsgView = new GroupShareMsg2View();
+                    GroupShareMsg2View itemtGroupShareMsgView = new GroupShareMsg2View() { DataContext = customElem.bindData };
                     return itemtGroupShareMsgView;
                 case 9:
                     //通话通知消息 IMiOS
@@ -197,19 +197,18 @@ namespace DrateZo.Pages.ImModule.view.item
                 // message.
                 case 67:
                     //家族邀请消息
+                    var houseInvite = new HouseInviteEnterRoomIMMsgBean(customElem.bindData as Pb.HouseInviteEnterRoomIMMsg);
                     if (msg.message_is_from_self)
                     {
-                        return new FamilyInviteSenderView()
-                        {
-                            DataContext = customElem.bindData
-                        };
+                        var inviteSenderView = new FamilyInviteSenderView();
+                        inviteSenderView.SetData(houseInvite);
+                        return inviteSenderView;
                     }
                     else
                     {
-                        return new FamilyInviteReceiverView()
-                        {
-                            DataContext = customElem.bindData
-                        };
+                        var inviteReceiverView = new FamilyInviteReceiverView();
+                        inviteReceiverView.SetData(houseInvite);
+                        return inviteReceiverView;
                     }
                 case 106:
                     //回到房间
