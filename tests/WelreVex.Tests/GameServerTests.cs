@@ -46,29 +46,29 @@ namespace WelreVex.Tests
         public void SaveNetUrlToFile(bool isSaveShortHost, bool isSaveLongHost, bool isSaveCdn) { }
     }
 
+    [Collection(nameof(MainProcess))]
     public class GameServerTests : IDisposable
     {
         private readonly Process _server;
         private readonly string _games = Path.GetTempFileName();
 
         /// <summary>
-        /// Starts the backend stand-in serving the game manager with the game list written here, and connects to
-        /// it the way the game process does (its link to the main client, TransporterMgrHttpGrpcClient); the game
-        /// manager is pointed at it through the local debug settings of a test build.
+        /// Starts the backend stand-in serving the game manager with the game list written here; the game manager is
+        /// pointed at it through the local debug settings of a test build. The game process's transporter
+        /// (TransporterMgrHttpGrpcClient) keeps its link to the main client's side.
         /// </summary>
-        public GameServerTests()
+        public GameServerTests(MainProcess main)
         {
             File.WriteAllText(_games, "[{\"gameId\":3,\"name\":\"draw\",\"gameKey\":\"draw_key\",\"pcSdkVersionMin\":\"1.0.0\"},"
                 + "{\"gameId\":5,\"name\":\"undercover\",\"gameKey\":\"spy_key\"}]");
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
             var mono = Type.GetType("Mono.Runtime") != null;
-            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=manager --games=\"" + _games + "\"")
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --servants=manager --games=\"" + _games + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
             var port = _server.StandardOutput.ReadLine().Split(' ')[1];
-            var linkPort = int.Parse(_server.StandardOutput.ReadLine().Split(' ')[1]);
 
             CoreValue.Instance.IsSnapshot = true;
             LocalDebugManager.IsEnableLocalDebug = true;
@@ -79,7 +79,7 @@ namespace WelreVex.Tests
             };
             Core.Init(new Provider(), new GameProcessLoader());
             Core.Start();
-            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, Process.GetCurrentProcess().Id));
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(main.Port, Process.GetCurrentProcess().Id));
         }
 
         public void Dispose()

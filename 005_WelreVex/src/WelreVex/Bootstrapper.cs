@@ -2,11 +2,8 @@ using System.Windows;
 using LibCore;
 using Stylet;
 using StyletIoC;
-using ServiceApi.Game;
-using ServiceApi.Game.GameDLLEvent;
 using ZalneRel;
 using ZalneRel.Transporter;
-using static ServiceApi.Game.GameEvent;
 using static ServiceApi.User.Event.EventUser;
 
 namespace WelreVex
@@ -35,25 +32,8 @@ namespace WelreVex
             // Events to and from the other processes go through the main client.
             _observer = new EventBusMessageObserver();
             _pushManager = new EventBusMsgPushManager((LibCore.Network.ConnectionManager.Instance.TransporterManager as TransporterMgrHttpGrpcClient)?.MarsPassthroughTransporter);
-            // To the main client and the room process: the mirror of what mizroom's Startup
-            // receives from the game.
-            _pushManager.Regist<QueryMasterInfoEvent>();
-            _pushManager.Regist<SetChairSpeakOnOffEvent>();
-            _pushManager.Regist<QuerryCanSpeakInGameResEvent>();
-            _pushManager.Regist<IsShowGameWin>();
-            _pushManager.Regist<ShowVisitingCard>();
-            _pushManager.Regist<GameGetRoomBean>();
-            _pushManager.Regist<EnterSubChannel>();
-            _pushManager.Regist<SelfPlayingGameStatusEvent>();
-            _pushManager.Regist<FollowOperationInMiz>();
-            // From them: the login, and what mizroom's Startup pushes to the game.
             _dispatcher = new EventBusMsgDispatcher();
-            _dispatcher.Regist<LongLoginEnd>();
-            _dispatcher.Regist<ShowGameWinTopEvent>();
-            _dispatcher.Regist<CloseGameWinEvent>();
-            _dispatcher.Regist<JoinGameEvent>();
-            _dispatcher.Regist<QuerryCanSpeakInGameReqEvent>();
-            _dispatcher.Regist<GameSendRoomBean>();
+            GameServiceLoader.RegistInterProcessEvents(_pushManager, _dispatcher);
             _dispatcher.Subscribe("InterProcess");
             _pushManager.Subscribe(null);
             Core.Start();

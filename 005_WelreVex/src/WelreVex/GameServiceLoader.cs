@@ -1,4 +1,9 @@
 using LibCore;
+using ServiceApi.Game;
+using ServiceApi.Game.GameDLLEvent;
+using ZalneRel.Transporter;
+using static ServiceApi.Game.GameEvent;
+using static ServiceApi.User.Event.EventUser;
 
 namespace WelreVex
 {
@@ -33,6 +38,32 @@ namespace WelreVex
             LibCore.Service.ServiceCenter.Instance.RegisterService(
                 typeof(ServiceApi.WindowManager.IMivaniaWindowManager),
                 "ServiceImpl.WindowManager.MivaniaWindowManager");
+        }
+
+        /// <summary>
+        /// The game's events to and from the other processes, which go through the main client
+        /// (Bootstrapper.Configure).
+        /// </summary>
+        internal static void RegistInterProcessEvents(EventBusMsgPushManager pushManager, EventBusMsgDispatcher dispatcher)
+        {
+            // To the main client and the room process: the mirror of what mizroom's Startup
+            // receives from the game.
+            pushManager.Regist<QueryMasterInfoEvent>();
+            pushManager.Regist<SetChairSpeakOnOffEvent>();
+            pushManager.Regist<QuerryCanSpeakInGameResEvent>();
+            pushManager.Regist<IsShowGameWin>();
+            pushManager.Regist<ShowVisitingCard>();
+            pushManager.Regist<GameGetRoomBean>();
+            pushManager.Regist<EnterSubChannel>();
+            pushManager.Regist<SelfPlayingGameStatusEvent>();
+            pushManager.Regist<FollowOperationInMiz>();
+            // From them: the login, and what mizroom's Startup pushes to the game.
+            dispatcher.Regist<LongLoginEnd>();
+            dispatcher.Regist<ShowGameWinTopEvent>();
+            dispatcher.Regist<CloseGameWinEvent>();
+            dispatcher.Regist<JoinGameEvent>();
+            dispatcher.Regist<QuerryCanSpeakInGameReqEvent>();
+            dispatcher.Regist<GameSendRoomBean>();
         }
     }
 }
