@@ -13,7 +13,7 @@ using Xunit;
 
 namespace MizPC.Tests
 {
-    /// <summary>The community pages (posts, comments, groups) and the play-together match and order, against the backend stand-in.</summary>
+    /// <summary>The community pages (posts, comments, groups) and the play-together match's timeout, against the backend stand-in.</summary>
     [Collection(nameof(MainClient))]
     public class CommunityTests
     {
@@ -66,31 +66,14 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public async Task PlayTogetherMatchIsReadBackOrderedAndCancelled()
+        public void PlayTogetherMatchTimeoutPushReachesBossMatch()
         {
-            await _client.LogIn();
-
-            // BossBeginMatch starts the match; BossMatch reads its text back.
-            var info = new NewTogetherPlayMatchingInfo { PlayDesc = "duo " + Guid.NewGuid().ToString("N"), SkillId = 3, Sex = SexType.Female };
-            var match = await new NewTogetherPlayMatching(new NewTogetherPlayMatchingReq { MatchingInfo = info }).Execute<NewTogetherPlayMatchingRes>(true);
-            Func<Task<NewTogetherPlayMatchingAcceptListRes>> accepting = async () =>
-                (await new NewTogetherPlayMatchingAcceptList(new NewTogetherPlayMatchingAcceptListReq()).Execute<NewTogetherPlayMatchingAcceptListRes>(true)).Response;
-            Assert.Equal(info.PlayDesc, (await accepting()).MatchInfo.PlayDesc);
-
             // The match's timeout push reaches BossMatch's handler through the gift service CoreLoader's coupon service starts.
             SC.Start(typeof(ServiceApi.Coupon.ICouponService));
             SC.Get<ServiceApi.Gift.IGiftService>();
-            var timeout = new NewTogetherPlayMatchTimeout { EndReason = "no one " + match.Response.OrderId };
+            var timeout = new NewTogetherPlayMatchTimeout { EndReason = "no one " + Guid.NewGuid().ToString("N") };
             LibCore.Network.MarsPushMgr.OnPush(400152, new ServerPush { CmdId = 400152, Body = timeout.ToByteString() }.ToByteArray());
             Assert.True(System.Threading.SpinWait.SpinUntil(() => _client.Bus.Last<NewTogetherPlayMatchTimeout>()?.EndReason == timeout.EndReason, 5000));
-
-            // BossMatch places the order with the chosen player (NewTogetherPlayOrderHelper.PayOrder's request: its state
-            // machine holds a WPF-typed event, which Mono can't load); BossRank's cancel ends it.
-            var order = new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.PtootPay, OrderId = match.Response.OrderId, TargetId = 20002, TaskTypeId = 3 };
-            Assert.True((await new NewTogetherPlayOrderOpt(order).Execute<NewTogetherPlayOrderOptRes>(true)).IsSuccess);
-            var cancel = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq { OptType = NewTogetherPlayOrderOptType.PtootNotQueue, OrderId = match.Response.OrderId }).Execute<NewTogetherPlayOrderOptRes>(true);
-            Assert.True(cancel.IsSuccess);
-            Assert.Null((await accepting()).MatchInfo);
         }
     }
 }

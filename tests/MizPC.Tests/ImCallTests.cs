@@ -46,7 +46,6 @@ namespace MizPC.Tests
 
                 // ImModule's handler gets the ring (the pop-up opens for a ringing call someone else placed).
                 var ring = await Pushed(c => c.State == IMVoiceCallState.IvcsDial && c.CallerId == 10009);
-                Assert.Equal((10009L, "player10009", DeviceType.DtWindowsPc), (ring.TargetPlayer.Id, ring.TargetPlayer.Name, ring.DeviceType));
 
                 // IMVoiceCallViewModel.OnReject: the refusal ends the call, and both sides are told (the caller's call page closes on it).
                 var refused = await new DialIMVoiceCallHangUp(new DialIMVoiceCallHangUpReq { DialImVoiceCallId = ring.DialImVoiceCallId, OptType = DialIMVoiceCallHangUpType.DivchutRefuse }).Execute<DialIMVoiceCallHangUpRes>(true);

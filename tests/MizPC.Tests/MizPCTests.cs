@@ -175,14 +175,17 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public async Task HomePageLoadsThePlayersProfileFromTheBackend()
+        public async Task ProfileQueryMakesTheBackendsPlayerTheCachedBean()
         {
             await _client.LogIn();
+            var profiles = SC.Get<ServiceApi.User.IUserService>().getProfileManager();
 
-            // HomePageViewModel.Init's query for the player whose page opens.
-            var player = await SC.Get<ServiceApi.User.IUserService>().getProfileManager().QueryUserInfo(20007, Pb.RequestSourceType.RstSelfHome);
+            // ProfileManager.QueryUserInfo, which the pages ask for a player's profile (HomePageViewModel.Init's page holds
+            // WPF types, which Mono can't load): the backend's player becomes the bean, kept for the query's source.
+            var player = await profiles.QueryUserInfo(20007, Pb.RequestSourceType.RstSelfHome);
 
             Assert.Equal((20007L, "player20007"), (player.Id, player.Name));
+            Assert.Same(player, await profiles.QueryUserInfo(20007, Pb.RequestSourceType.RstSelfHome, fromCache: true));
         }
 
         [Fact]

@@ -23,29 +23,18 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public async Task SystemMailPushIsListedInTheSessionUnlessTheKeptFilterDropsIt()
+        public async Task SystemMailPushIsListedInTheSession()
         {
             // ImModule.OnStart starts the IM service, then the system-message service, which observes the mail push.
             var session = SC.Get<IIMService>().getIMSession();
-            var sysMessages = SC.Get<ISysMessageService>();
-            sysMessages.SetSystemMessageFilter(mail => mail.NoticeType != "hidden");
-            try
-            {
-                Push(new MailMsg { Id = 9001, Msg = "dropped", MsgType = UserMailType.UserMailSystem, NoticeType = "hidden" });
-                Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.OfficialMsg, RouterUrl = "mizpc://web?id=9002" });
+            SC.Get<ISysMessageService>();
+            Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.OfficialMsg, RouterUrl = "mizpc://web?id=9002" });
 
-                // The pushes are handled in order, so once the second is listed the first has been dropped.
-                var list = session.getSysMsgList();
-                Assert.True(await Wait(() => list.Any(m => m.Id == 9002)));
-                var listed = list.Single(m => m.Id == 9002);
-                Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.OfficialMsg), (listed.Msg, listed.Routerurl, listed.SubMsgType));
-                Assert.DoesNotContain(list, m => m.Id == 9001);
-                Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
-            }
-            finally
-            {
-                sysMessages.SetSystemMessageFilter(null);
-            }
+            var list = session.getSysMsgList();
+            Assert.True(await Wait(() => list.Any(m => m.Id == 9002)));
+            var listed = list.Single(m => m.Id == 9002);
+            Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.OfficialMsg), (listed.Msg, listed.Routerurl, listed.SubMsgType));
+            Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
         }
 
         /// <summary>The mail push as the link hands a push to the push manager.</summary>

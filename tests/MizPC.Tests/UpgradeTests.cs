@@ -1,43 +1,48 @@
 using System;
-using System.Reflection;
 using System.Threading.Tasks;
-using System.Timers;
 using DrateZo;
 using FenverelPb;
 using Google.Protobuf;
 using LibCore;
+using ServiceApi.User.Event;
+using Stylet;
 using Xunit;
 
 namespace MizPC.Tests
 {
-    [Collection(nameof(MainClient))]
+    /// <summary>Apart from the signed-in client's collection: the upgrade branch's first check waits a minute and a half.</summary>
     public class UpgradeTests
     {
+        private readonly Received _bus = new Received();
+
         /// <summary>The main client's start sets up the bus the push is handed to.</summary>
-        public UpgradeTests(MainClient client)
+        public UpgradeTests()
         {
+            EventBus.Setup(new EventAggregator());
+            EventBus.Subscribe(_bus);
         }
 
         /// <summary>
         /// The generic service's push before it installs a downloaded upgrade (006 AppUpgradeService.InstallPake), as
-        /// 026's link hands each push to the bus, reaches UpgradeModule's upgrade branch. That branch first pauses the
-        /// periodic check's timer for the delayed checks that follow (its prompt waits minutes after them), so the
-        /// timer is started here as an earlier push would have left it, and seen paused.
+        /// 026's link hands each push to the bus, reaches UpgradeModule's upgrade branch: its first delayed check (a
+        /// minute and a half later) finds the installed version newer than the running one (none is installed beside
+        /// the tests, which the check counts as newer) and announces it as IsNewUpgrade, which the menu's upgrade mark
+        /// shows before the prompt.
         /// </summary>
         [Fact]
-        public void GenericServicesUpgradePushReachesTheUpgradeModule()
+        public async Task GenericServicesUpgradePushAnnouncesTheNewUpgrade()
         {
             // CoreLoader.RegisterModule's module (internal to MizPC).
-            var type = typeof(SubProcessManager).Assembly.GetType("DrateZo.Pages.UpgradeModule.UpgradeModule");
-            var module = Activator.CreateInstance(type, true);
-            var timer = (Timer)type.GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(module);
-            timer.Interval = TimeSpan.FromMinutes(180).TotalMilliseconds;
-            timer.Start();
+            var module = Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.Pages.UpgradeModule.UpgradeModule"), true);
 
-            // Off the test's context, as 026's listening thread publishes it: the branch's later steps run on after the test.
+            // Off the test's context, as 026's listening thread publishes it.
             Task.Run(() => EventBus.Publish(new PushMessageRes { Type = MessagesTypes.UpgradeVersion, Content = new PushVersion { TargetVersion = "9.0.0" }.ToByteString() })).Wait();
 
-            Assert.False(timer.Enabled);
+            for (int i = 0; i < 120 && _bus.Last<EventUser.IsNewUpgrade>() == null; i++)
+            {
+                await Task.Delay(1000);
+            }
+            Assert.NotNull(_bus.Last<EventUser.IsNewUpgrade>());
             GC.KeepAlive(module);
         }
     }

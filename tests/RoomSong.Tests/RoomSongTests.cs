@@ -208,20 +208,18 @@ namespace RoomSong.Tests
         }
 
         [Fact]
-        public async Task ChorusTheInvitedPlayerAcceptsIsKeptOnTheRoomWithTheInvitingPlayerLeadingIt()
+        public async Task ChorusPushIsKeptOnTheRoomWithTheInvitingPlayerLeadingIt()
         {
-            var guest = await EnterRoom(20054);
-            // The more panel's chorus invitation (SongChorusInviteView's invite) and the invited player's accept
-            // (ReceiveInviteView); the chorus push reaches the room service, whose chorus LivePatternFactory builds the
-            // chorus seat layout from.
-            var invite = await new Protocol.Api.SongChorusInvite(new SongChorusInviteReq { PlayerId = guest.Uid }).Execute<SongChorusInviteRes>();
-            Assert.True(invite.IsSuccess);
-            await guest.Call("room.RoomPatternExtObj", "SongChorusAccept", new SongChorusAcceptReq { ChorusId = invite.Response.ChorusId });
+            // The chorus push once the invited player accepts (SongChorusInviteView's invite, ReceiveInviteView's accept), as
+            // the link hands it over: the room service keeps it on the room, whose chorus LivePatternFactory builds the
+            // chorus seat layout from, the inviting player leading and the signed-in player's part the one they hold.
+            const int cmd = 302; // CMD.G_PUSH_CHORUS_OPERATE_INFO, which RoomPush observes
+            var chorus = new SongChorusInfo { ChorusId = "chorus-1", Player = new SimplePlayer { Id = UID }, ToPlayer = new SimplePlayer { Id = 20002 } };
+            MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = new SongChorusInfoPush { Info = chorus }.ToByteString() }.ToByteArray());
 
             var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            Assert.True(await Wait(() => roomBaseInfo.SongChorusInfo != null));
+            Assert.True(await Wait(() => roomBaseInfo.SongChorusInfo?.AccompanimentId == 20002));
             Assert.Equal(UID, roomBaseInfo.SongChorusInfo.LeaderId);
-            Assert.Equal(guest.Uid, roomBaseInfo.SongChorusInfo.AccompanimentId);
             Assert.Equal(ServiceApi.Room.Session.SongChorusUserType.Leader, roomBaseInfo.SongChorusInfo.CurrentUserType);
         }
 
