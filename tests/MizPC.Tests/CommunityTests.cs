@@ -6,8 +6,6 @@ using DrateZo.Pages.CommunityModule;
 using LibCore.Service;
 using Pb;
 using PluginPb;
-using Protocol.Api.User;
-using Protocol.Api.UserStatus;
 using ServiceApi.Community;
 using Xunit;
 
