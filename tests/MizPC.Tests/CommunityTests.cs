@@ -64,9 +64,9 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public void PlayTogetherMatchTimeoutPushReachesBossMatch()
+        public void PlayTogetherMatchTimeoutPushReachesTheBus()
         {
-            // The match's timeout push reaches BossMatch's handler through the gift service CoreLoader's coupon service starts.
+            // The match's timeout push (the one BossMatch handles) is decoded onto the bus by the gift service CoreLoader's coupon service starts.
             SC.Start(typeof(ServiceApi.Coupon.ICouponService));
             SC.Get<ServiceApi.Gift.IGiftService>();
             var timeout = new NewTogetherPlayMatchTimeout { EndReason = "no one " + Guid.NewGuid().ToString("N") };
