@@ -53,11 +53,14 @@ namespace ServiceImpl.Egg
         public void OnPush(int cmdID, Google.Protobuf.IMessage message, System.Collections.Generic.IDictionary<string, string> opt)
         {
             LibCore.EventBus.Publish(message);
-            // The room's crack-egg chat lines (025's EggModuleService) take the record, hour and luck pushes as egg events.
+            // The room's crack-egg chat lines (025's EggModuleService) take the record, shift notice, hour and luck pushes as egg events.
             switch (message)
             {
                 case TasteRecord record:
                     LibCore.EventBus.Publish(new ServiceApi.Egg.EggEvent.EggRecordEvent(record));
+                    break;
+                case TasteShiftNotice _:
+                    LibCore.EventBus.Publish(new ServiceApi.Egg.EggEvent.EggShiftNoticeEvent());
                     break;
                 case TasteHour hour:
                     LibCore.EventBus.Publish(new ServiceApi.Egg.EggEvent.EggHourEvent(hour));
