@@ -26,6 +26,9 @@ namespace ServiceImpl.Community
 
             //作品审核失败
             MarsPushMgr.AddObserver((int)CommunityPushCmdId.AppCommentVideoCheckFail, this);
+
+            //我的动态圈列表更新
+            MarsPushMgr.AddObserver((int)CommunityCmdId.IcPlayerGroupList, this);
         }
 
         /// <summary>
@@ -40,6 +43,9 @@ namespace ServiceImpl.Community
             //作品审核未通过
             MarsPushMgr.RegisterMessageDecoder((int)CommunityPushCmdId.AppCommentVideoCheckFail,
                 typeof(TrendsCheckNoPass));
+
+            //我的动态圈列表更新
+            MarsPushMgr.RegisterMessageDecoder((int)CommunityCmdId.IcPlayerGroupList, typeof(PlayerGroupListResPush));
         }
 
         /// <summary>
@@ -88,6 +94,12 @@ namespace ServiceImpl.Community
                         Log.L.error("Community: Invalid CommunityPlayerMsgRedPoint msg");
                     }
                 break;
+                case (int)CommunityCmdId.IcPlayerGroupList:
+                    if (message is PlayerGroupListResPush groupList)
+                    {
+                        EventBus.Publish(new DrateZo.Pages.CommunityModule.EventCommunity.AddGroupPush(groupList));
+                    }
+                    break;
             }
 
         }

@@ -22,6 +22,7 @@ namespace ServiceImpl.Hall
             // same observer twice.
             MarsPushMgr.RegisterMessageDecoder(203007, typeof(Pb.PendantConfig));
             MarsPushMgr.AddObserver(203007, this);
+            MarsPushMgr.RegisterMessageDecoder(701062, typeof(NewUpdateBradeTixEntryRoomOptimize));
             MarsPushMgr.AddObserver(701062, this);
 
 

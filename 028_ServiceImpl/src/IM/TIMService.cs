@@ -263,6 +263,7 @@ namespace ServiceImpl.IM
 							{
 								AddGoToFamilyVirtualRoomMessage(conv2, msgBean);
 							}
+							EventBus.Publish(new RevMessageEvent { Conv = conv2 });
 						}
 					}
 				}

@@ -285,6 +285,7 @@ namespace ServiceImpl.Room
 
             MarsPushMgr.RegisterMessageDecoder(CMD.CP_WEEKLY_CP_INVITE_RES, typeof(WeekCPInvitePush)); // 周cp邀请推送
             MarsPushMgr.RegisterMessageDecoder(CMD.CP_WEEKLY_CP_TASK_RES, typeof(BroadcastWeeklyCPTask)); // 周cp任务推送
+            MarsPushMgr.RegisterMessageDecoder((int)ChatCmdId.CcWeekCpTaskChange, typeof(WeekCpTaskChange)); // 周cp任务变更推送
 
             MarsPushMgr.RegisterMessageDecoder(CMD.G_ACTIVITY_CP_MATCH_WEEK_MSG, typeof(BroadcastVoteInfo)); //cp8设置问题推送
             MarsPushMgr.RegisterMessageDecoder(CMD.G_ACTIVITY_BOX_GIFT, typeof(BoxGiftSendCount));
@@ -492,6 +493,7 @@ namespace ServiceImpl.Room
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_RES, typeof(BroadcastDailyCPTask));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_RECOMMEND_RES, typeof(BroadcastMatchDailyPlayerPush));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_FAIL, typeof(DailyCpTaskFail));
+            MarsPushMgr.RegisterMessageDecoder((int)ChatCmdId.CcDailyCpTaskChange, typeof(DailyCpTaskChange));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_CONFIG_RES, typeof(DailyCpTaskConfig));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_VERIFY_BLACK, typeof(BroadcastCPBlackChairVerify));
 
@@ -771,6 +773,7 @@ namespace ServiceImpl.Room
 
             MarsPushMgr.AddObserver((int)CMD.CP_WEEKLY_CP_INVITE_RES, this);
             MarsPushMgr.AddObserver((int)CMD.CP_WEEKLY_CP_TASK_RES, this);
+            MarsPushMgr.AddObserver((int)ChatCmdId.CcWeekCpTaskChange, this);
 
             MarsPushMgr.AddObserver(CMD.G_ACTIVITY_CP_MATCH_WEEK_MSG, this);
             MarsPushMgr.AddObserver((int)CMD.G_ACTIVITY_GUILD_INFO_UPDATE, this);
@@ -978,6 +981,7 @@ namespace ServiceImpl.Room
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_RES, this);
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_RECOMMEND_RES, this);
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_FAIL, this);
+            MarsPushMgr.AddObserver((int)ChatCmdId.CcDailyCpTaskChange, this);
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_TASK_CONFIG_RES, this);
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.DAILY_CP_DAILY_CP_VERIFY_BLACK, this);
             

@@ -134,7 +134,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
     /// Process-wide tray icon owner. It keeps the pending notification queue, with the newest
     /// first, and the icon dictionary that drives flashing.
     /// </summary>
-    public class NotifyIconManager : IHandle<ExitAppEvent>, IHandle<ServiceApi.User.Event.EventUser.UserInfoLoadCompleteEvent>
+    public class NotifyIconManager : IHandle<ExitAppEvent>, IHandle<ServiceApi.User.Event.EventUser.UserInfoLoadCompleteEvent>, IHandle<ActivationMainWin>
     {
 		#region 成员变量
 		#region 获得变量
@@ -321,6 +321,14 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
 				TagWindow.Activate();
 				EventBus.Publish(new ShowMainPanelEvent());
 			}
+		}
+
+		/// <summary>
+		/// A chat about to open (ImModule, EventProxyModule) raises the main window first, as the tray menu's main-panel entry does.
+		/// </summary>
+		public void Handle(ActivationMainWin message)
+		{
+			menu1_Click(this, EventArgs.Empty);
 		}
 
 		private void notifyIcon_MouseClick(object sender, MouseEventArgs e)

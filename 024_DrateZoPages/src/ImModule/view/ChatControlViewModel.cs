@@ -113,10 +113,11 @@ namespace DrateZo.Pages.ImModule.view
             input.Document.Blocks.Clear();
         }
 
-        /// <summary>The window came to the front: the current conversation is the one being read.</summary>
+        /// <summary>The window came to the front: the current conversation is the one being read (IMModuleService reports it read).</summary>
         public void ChatViewActivated()
         {
             SelectChanged();
+            LibCore.EventBus.Publish(new ServiceApi.IM.Event.EventIM.IMChatWindowActivedEvent { Conv = CurrentConv });
         }
 
         /// <summary>The selected tab changed: only the current conversation is talking.</summary>

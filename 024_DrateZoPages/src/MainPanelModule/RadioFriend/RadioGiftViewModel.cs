@@ -21,7 +21,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
     /// View model for the gift broadcast panel: it holds the live gift list, the top gift and the
     /// colours and images that change when the panel is shown inside a room.
     /// </summary>
-    public class RadioGiftViewModel : SingleViewModel
+    public class RadioGiftViewModel : SingleViewModel, Stylet.IHandle<RadioGiftPushEvent>
     {
         /// <summary>
         /// Collapsed by default; only setIsRoom(true) makes the room-only parts visible.
@@ -215,10 +215,16 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
         {
             mRadioMsgSendViewModel = new RadioMsgSendViewModel();
             mRadioGiftList = new ObservableCollection<RadioGiftItem>();
-            // Taken once at construction, so later changes to the session's champion show only if
-            // something assigns ChampionGift again.
+            // Taken at construction and again on each world-gift push (RadioGiftPushEvent).
             ChampionGift = LibCore.Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioGiftChampion();
             ListMargin = "0,0,0,0";
+            EventBus.Subscribe(this);
+        }
+
+        /// <summary>The world-gift push has updated the session's board: its champion is shown.</summary>
+        public void Handle(RadioGiftPushEvent message)
+        {
+            ChampionGift = LibCore.Service.SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioGiftChampion();
         }
 
         /// <summary>

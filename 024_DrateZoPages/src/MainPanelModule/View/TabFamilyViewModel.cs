@@ -20,7 +20,7 @@ namespace DrateZo.Pages.MainPanelModule.View
     /// <summary>
     /// Family tab: loads the user's family list and offers recommend and create actions.
     /// </summary>
-    internal class TabFamilyViewModel : Screen
+    internal class TabFamilyViewModel : Screen, IHandle<ServiceApi.IM.Event.EventIM.FamilyListRefreshEvent>
     {
         private FamilyListModel _familyListModel;
         private FamilyListModel _familyListModelForBinding;
@@ -72,6 +72,13 @@ namespace DrateZo.Pages.MainPanelModule.View
             // Master profile is captured once here, so later profile changes are not picked up by
             // this instance.
             master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
+            EventBus.Subscribe(this);
+        }
+
+        /// <summary>A family created (FamilyCreateView) reloads the list.</summary>
+        public void Handle(ServiceApi.IM.Event.EventIM.FamilyListRefreshEvent message)
+        {
+            InitFamilyRelList();
         }
 
         public async void InitFamilyRelList()

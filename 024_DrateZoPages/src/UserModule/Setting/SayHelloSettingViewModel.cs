@@ -37,7 +37,8 @@ namespace DrateZo.Pages.UserModule.Setting
     class SayHelloSettingViewModel : Screen,
         IHandle<GreetContentListChangeEvent>,
         IHandle<EditGreetContentEvent>,
-        IHandle<OnOffUpdateEvent>
+        IHandle<OnOffUpdateEvent>,
+        IHandle<SayHelloEvent.SelectGreetContentEvent>
     {
         /// <summary>
         /// 打招呼的页面
@@ -358,6 +359,15 @@ namespace DrateZo.Pages.UserModule.Setting
 
                 UpSayHelloList();
             }
+        }
+
+        /// <summary>
+        /// An own greeting's radio (QuickWordListItemView) makes it the default greeting, as onRadioClick does.
+        /// </summary>
+        public async void Handle(SayHelloEvent.SelectGreetContentEvent message)
+        {
+            await SC.Get<IIMService>().GetSayHelloService().SetDefaultContent(message.m_data.Id, message.m_data.User_set_type);
+            UpSayHelloList();
         }
 
         public async void onBtnDel(SayHelloDataBean data)

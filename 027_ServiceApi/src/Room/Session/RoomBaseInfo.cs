@@ -90,7 +90,7 @@ namespace ServiceApi.Room.Session
         public string NetIMToken { get; set; }
         public string Notice { get; set; }
         public Pb.PkEntryPush PKEntry { get; set; }
-        public ServiceApi.Room.PKHeadLineInfo PKHeadLineInfo { get; set; }
+        public ServiceApi.Room.PKHeadLineInfo PKHeadLineInfo { get; set; } = new ServiceApi.Room.PKHeadLineInfo();
         public string Password { get; set; }
         public bool PcRoomFansRecall { get; set; }
         public bool PwdEnable { get; set; }

@@ -87,6 +87,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.RegisterMessageDecoder(400154, typeof(NewTogetherPlayAboutToEnd));
             MarsPushMgr.RegisterMessageDecoder(400155, typeof(ChorusInteractionGiftBroadcast));
             MarsPushMgr.RegisterMessageDecoder(400156, typeof(CarnivalPartyGiftBroadcast));
+            MarsPushMgr.RegisterMessageDecoder(400157, typeof(BroadcastNewTogetherPlayOpenOrderDialog));
             MarsPushMgr.RegisterMessageDecoder(400165, typeof(BroadcastGiftSpecialInteraction));
         }
 
@@ -139,6 +140,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.AddObserver(400156, this);
             MarsPushMgr.AddObserver(400152, this); // the play-together match timeout, which BossMatch handles
             MarsPushMgr.AddObserver(400150, this); // the hall's play-together index data, which AppHallDataCacheManager handles
+            MarsPushMgr.AddObserver(400157, this); // the play-together open-order reminder, which UserModule handles
 
             MarsPushMgr.AddObserver(400165, this);
         }
@@ -187,6 +189,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.DelObserver(400156, this);
             MarsPushMgr.DelObserver(400152, this);
             MarsPushMgr.DelObserver(400150, this);
+            MarsPushMgr.DelObserver(400157, this);
 
             MarsPushMgr.DelObserver(400165, this);
         }

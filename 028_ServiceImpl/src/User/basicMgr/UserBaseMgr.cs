@@ -94,6 +94,10 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500062, typeof(ThirdPartyAgreementEntranceUpdate));//第三方应用授权开通结果
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500060, typeof(SettleTaxDialog));//税证识别提示弹窗
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder((int)ChatCmdId.CcPushImVoiceCallInfo, typeof(PushIMVoiceCallInfo));//IM语音通话推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(501001, typeof(Pb.BroadcastRelogin)); //顶号推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(501008, typeof(Pb.RemoteLogin)); //远程登录推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500004, typeof(Pb.BroadcastUpdatePlayerName)); //改名推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500010, typeof(Pb.BraodUpdateIcon)); //换头像推送
         }
         
         /// <summary>
@@ -114,6 +118,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.AddObserver(500008, this);
             LibCore.Network.MarsPushMgr.AddObserver(500035, this);
             LibCore.Network.MarsPushMgr.AddObserver(501001, this);
+            LibCore.Network.MarsPushMgr.AddObserver(501008, this); //远程登录推送
             LibCore.Network.MarsPushMgr.AddObserver(501002, this);
             LibCore.Network.MarsPushMgr.AddObserver(501003, this);
             LibCore.Network.MarsPushMgr.AddObserver(300101, this);
@@ -179,6 +184,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500004, this);
             LibCore.Network.MarsPushMgr.DelObserver(500008, this);
             LibCore.Network.MarsPushMgr.DelObserver(501001, this);
+            LibCore.Network.MarsPushMgr.DelObserver(501008, this);
             LibCore.Network.MarsPushMgr.DelObserver(501002, this);
             LibCore.Network.MarsPushMgr.DelObserver(501003, this);
             LibCore.Network.MarsPushMgr.DelObserver(300101, this);
@@ -376,9 +382,12 @@ namespace ServiceImpl.User.basicMgr
                     break;
                 case 100267: //头条PK推送
                     LibCore.EventBus.Publish((Pb.HeadlinePkInfo) message);
+                    LibCore.EventBus.Publish(new ServiceApi.HomePage.Event.HomePageEvent.HeadLinePkStartEvent { Message = (Pb.HeadlinePkInfo) message });
+                    SC.Get<ServiceApi.User.IUserService>().SetPkHeadLineInfo((Pb.HeadlinePkInfo) message);
                     break;
                 case 100268: //头条PK推送
                     LibCore.EventBus.Publish((Pb.HeadlinePkInfo) message);
+                    SC.Get<ServiceApi.User.IUserService>().SetPkHeadLineInfo((Pb.HeadlinePkInfo) message);
                     break;
                 case 100270: //头条PK推送开始结束
                     LibCore.EventBus.Publish((Pb.HeadlinePkEndNotice) message);
@@ -432,6 +441,18 @@ namespace ServiceImpl.User.basicMgr
                     break;
                 case (int)ChatCmdId.CcPushImVoiceCallInfo: //IM语音通话推送
                     LibCore.EventBus.Publish((PushIMVoiceCallInfo)message);
+                    break;
+                case 501001: //顶号推送
+                    LibCore.EventBus.Publish((BroadcastRelogin)message);
+                    break;
+                case 501008: //远程登录推送
+                    LibCore.EventBus.Publish((RemoteLogin)message);
+                    break;
+                case 500004: //改名推送
+                    LibCore.EventBus.Publish((BroadcastUpdatePlayerName)message);
+                    break;
+                case 500010: //换头像推送
+                    LibCore.EventBus.Publish((BraodUpdateIcon)message);
                     break;
             }
         }

@@ -107,6 +107,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                 }
                 else
                 {
+                    EventBus.Publish(new ServiceApi.User.Event.EventUser.MasterPasswordChange { Password = Password });
                     new MzMessageBoxViewModel.Builder("修改成功，请重新登录！")
                  .Title("提示")
                  .ButtomType(MessageBoxButton.OK)
