@@ -227,6 +227,27 @@ namespace MizPC.Tests
         }
 
         [Fact]
+        public async Task VoiceGreetingReadFromTheImSdkGetsItsVoice()
+        {
+            var im = await SignedInIm();
+
+            // SayHelloViewModel.Send with a recorded greeting: the message sent carries only the greeting element.
+            var greeting = new SayHelloDataBean { Content = "voice", Url = "greet" + Guid.NewGuid().ToString("N") + ".aac", Voice_time = "3", Greet_type = Pb.UserGreetContentType.UgctypeVoice };
+            var peer = NewPeer();
+            var conv = await im.GetTIMService().GetConversation(peer);
+            im.GetSendMdorveTec().SendGreetMessage(conv, greeting);
+            Assert.True(await ListedWithLastMessage(im, peer, greeting.Url));
+
+            // A client's read of the greeting from its conversation record (TIMService.paramsMessage on the SDK's JSON, as for
+            // a received one; the live receive also notes the greeting with SayHelloService, whose session holds WPF types).
+            var sent = JsonUtils.DecodeObj<ServiceApi.IM.bean.ImElem.Message>(JsonUtils.Encode(im.getIMSession().getConvMsgRecordList().First(c => c.conv_id == peer).conv_last_msg));
+            var read = (MessageBean)im.GetTIMService().GetType().GetMethod("paramsMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(im.GetTIMService(), new object[] { conv, sent, Pb.MessageAnalysisiType.MessageInMsgRecord });
+            var voice = Assert.Single(read.Message.message_elem_array.OfType<ServiceApi.IM.bean.ImElem.VoiceElem>());
+            Assert.Equal((greeting.Url, 3, true), (voice.sound_elem_file_path, voice.sound_elem_file_time, read.Message.IsSayHelloVoice));
+        }
+
+        [Fact]
         public async Task FollowNoticeIsReadBackAsItsTextNotAsUnsupported()
         {
             var im = await SignedInIm();
@@ -288,7 +309,7 @@ namespace MizPC.Tests
             Assert.Equal(("MaskDateTextMessage", "m1", "hi", true), (text.GetType().Name, field(text, "Id"), field(text, "Message"), field(text, "IsSendSuccess")));
 
             var svga = JsonUtils.Encode(new { content = "smile", svgaFaceId = "7", url = "u.svga" });
-            var desc = ((int)ServiceApi.IM.bean.ImElem.CustomElemType.JsonMsg).ToString();
+            var desc = ((int)ServiceApi.IM.bean.ImElem.CustomElemType.SvgaEmoji).ToString();
             var emoji = read(new { message_msg_id = "m2", message_elem_array = new[] { new { elem_type = 3, custom_elem_desc = desc, custom_elem_data = svga } } });
             Assert.Equal(("MaskDateSvgaEmojiMessage", "[smile]", "7", "u.svga"), (emoji.GetType().Name, field(emoji, "Message"), field(emoji, "SvgaFaceId"), field(emoji, "Url")));
         }

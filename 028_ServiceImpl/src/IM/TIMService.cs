@@ -897,7 +897,7 @@ namespace ServiceImpl.IM
 									replyTimeLimitGiftBean.ReceiverId = masterProfile.Id;
 									break;
 								}
-								case CustomElemType.SAYHELLO:
+								case CustomElemType.ENTER_ROOM_GREET_VOICE:
 								{
 									VoiceElem voiceElem = new VoiceElem
 									{
@@ -920,7 +920,7 @@ namespace ServiceImpl.IM
 									}
 									break;
 								}
-								case CustomElemType.WEEK_CP_TASK_COMPLETE:
+								case CustomElemType.IM_OneWeekCp_TaskComplete:
 								{
 									if (conv.friendItem != null && conv.friendItem.WeekCp != null)
 									{
@@ -947,8 +947,8 @@ namespace ServiceImpl.IM
 									}
 									break;
 								}
-								case CustomElemType.FAMILY_INVITE_MSG:
-								case CustomElemType.FAMILY_ANSWER_MSG:
+								case CustomElemType.IMCT_FAMILY_APPLY_REPLY:
+								case CustomElemType.IMCT_FAMILY_REPLY:
 								{
 									long num = 0L;
 									FamilyInviteReplyMsg familyInviteReplyMsg = customElem2.bindData as FamilyInviteReplyMsg;
@@ -972,13 +972,13 @@ namespace ServiceImpl.IM
 											if (customElem5 != null && customElem5.bindData is FamilyInviteMsgBean familyInviteMsgBean && num == familyInviteMsgBean.FamilyId)
 											{
 												// An answer completes an invite that is not an
-												// application; an invite message completes an
+												// application; the answer to an application completes an
 												// application for the same family.
-												if (result2 == CustomElemType.FAMILY_ANSWER_MSG && !familyInviteMsgBean.IsApply)
+												if (result2 == CustomElemType.IMCT_FAMILY_REPLY && !familyInviteMsgBean.IsApply)
 												{
 													familyInviteMsgBean.IsDone = true;
 												}
-												else if (result2 == CustomElemType.FAMILY_INVITE_MSG && familyInviteMsgBean.IsApply)
+												else if (result2 == CustomElemType.IMCT_FAMILY_APPLY_REPLY && familyInviteMsgBean.IsApply)
 												{
 													familyInviteMsgBean.IsDone = true;
 												}

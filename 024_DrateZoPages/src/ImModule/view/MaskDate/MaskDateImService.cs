@@ -154,7 +154,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                             IsRead = true
                         };
                     }
-                    if (customElem.custom_elem_desc == ((int)CustomElemType.JsonMsg).ToString())
+                    if (customElem.custom_elem_desc == ((int)CustomElemType.SvgaEmoji).ToString())
                     {
                         return ParseSvgaEmojiMessage(customElem.custom_elem_data, imMessage.message_msg_id, imMessage.message_server_time, imMessage.message_is_read);
                     }
