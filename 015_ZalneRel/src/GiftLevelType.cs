@@ -9,12 +9,6 @@ namespace ZalneRel
         EqualNormalGift,
         EqualNewYearCountdown,
         EqualBlackGold,
-        EqualYearLevel,
-        Default,
-        Top,
-        Common,
-        None,
-        Low,
-        Normal
+        EqualYearLevel
     }
 }

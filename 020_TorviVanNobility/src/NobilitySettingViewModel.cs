@@ -749,7 +749,7 @@ namespace TorviVan.Nobility
                 case PrivilegeType.PtMask://马甲设置
                     SC.Get<IMivaniaWindowManager>().Show<SetMaskViewModel>();
                     break;
-                case PrivilegeType.ptPrivilegeSetPrivate://隐私设置
+                case PrivilegeType.PtPrivilegeMaskOnline://隐私设置
                     EventBus.Publish(new InterProcessEvent.ShowPrivacySettingWinEvent());
                     break;
                 case PrivilegeType.PtPrivilegeMaskRank://匿名设置

@@ -68,7 +68,7 @@ namespace ZalneRel.BlindDate
             Dictionary<string, object> dict = new Dictionary<string, object>
                 {
                     { "user_id", userId.ToString() },
-                    { "source",source == CardDisplaySource.BurstCard?"2": source == CardDisplaySource.RoomMessage ? "1" : "" },
+                    { "source",source == CardDisplaySource.PrivateMessage?"2": source == CardDisplaySource.RoomMessage ? "1" : "" },
                     { "card_type", "2" }
                 };
             // The event is named by a literal string and must match what the analytics side

@@ -204,7 +204,7 @@ namespace ZalneRel.CommonControl
             // string. card_type is always "1".
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_savebuttonAction_K", new Dictionary<string, object>() {
                 { "user_id", current_userId.ToString() },
-                { "source", (source == SouvenirCard.CardDisplaySource.TalkMessage ? "2" : (source == SouvenirCard.CardDisplaySource.RoomMessage ?"1":""))},
+                { "source", (source == SouvenirCard.CardDisplaySource.PrivateMessage ? "2" : (source == SouvenirCard.CardDisplaySource.RoomMessage ?"1":""))},
                 { "card_type", "1" }
             }, true);
         }

@@ -13,18 +13,7 @@ namespace ZalneRel.CommonControl
         VelveVik,
         Dynamic,
         RoleCard,
-        // The big-picture windows (BigPicViewModel) the pages open, one per place a picture is shown from.
-        RoomView,
-        NormalBigPic,
-        OtherPhoto,
-        VisitorInfo,
-        ViewLocalPic,
-        UserPhoto,
-        PUBLIC_BASE,
-        NONE,
-        ImageMsg,
-        INPUT,
-        Avatar,
-        MORE_ACTIVITY
+        // A picture of the room view: BigPicViewModel shows it alone, with no album to page.
+        RoomView
     }
 }

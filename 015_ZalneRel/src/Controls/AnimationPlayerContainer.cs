@@ -62,8 +62,8 @@ namespace ZalneRel.Controls
             {
                 // The new player is set up before the others are disabled, so Child is swapped
                 // straight from one player to the next.
-                case MediaType.ShareMemoryVideo:
-                case MediaType.ShareMemoryVap:
+                case MediaType.Mp4:
+                case MediaType.Vap:
                     await ShareMemoryPlayerEnable(mediaType, source);
                     SvgaPlayerDisable();
                     WebViewDisable();

@@ -20,7 +20,7 @@ namespace ZalneRel.Controls
     {
         /// <summary>
         /// Maps a file path or URL to the player kind by extension alone, ignoring case; for
-        /// example "Gift/Rose.MP4" gives ShareMemoryVideo.
+        /// example "Gift/Rose.MP4" gives Mp4.
         /// </summary>
         public static MediaType GetMediaType(string url)
         {
@@ -34,9 +34,9 @@ namespace ZalneRel.Controls
             switch (tmpLower)
             {
                 case ".vap":
-                    return MediaType.ShareMemoryVap;
+                    return MediaType.Vap;
                 case ".mp4":
-                    return MediaType.ShareMemoryVideo;
+                    return MediaType.Mp4;
                 // Still images are handled by the SVGA player too, so they fall under Svga.
                 case ".png":
                 case ".jpg":

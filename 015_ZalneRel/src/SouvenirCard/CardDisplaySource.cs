@@ -6,13 +6,6 @@ namespace ZalneRel.SouvenirCard
     public enum CardDisplaySource
     {
         PrivateMessage,
-        RoomMessage,
-        TalkMessage,
-        BurstCard,
-        FromTalk,
-        MessageBox,
-        Personal,
-        Room,
-        故事厅
+        RoomMessage
     }
 }

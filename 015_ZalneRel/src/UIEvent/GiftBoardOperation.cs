@@ -7,11 +7,5 @@ namespace ZalneRel.UIEvent
     {
         GiftBoard,
         GiftWall,
-        CollectGram,
-        Display,
-        GiftBoardOpPresent,
-        Open,
-        Send,
-        Send_Gift,
     }
 }

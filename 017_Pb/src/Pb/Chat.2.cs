@@ -100,7 +100,6 @@ namespace Pb {
         [pbr::OriginalName("CMDS_SUCCESS")] CmdsSuccess = 5,
         [pbr::OriginalName("CMDS_BE_ROBBED")] CmdsBeRobbed = 6,
         [pbr::OriginalName("CMDS_FAIL")] CmdsFail = 7,
-        [pbr::OriginalName("Finish")] Finish = 8,
     }
 
     /// <summary>

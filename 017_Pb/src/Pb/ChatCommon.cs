@@ -43,7 +43,6 @@ namespace Pb {
         [pbr::OriginalName("CTOMT_FROM_YouZhi")] CtomtFromYouZhi = 6,
         [pbr::OriginalName("NewAll")] NewAll = 10,
         [pbr::OriginalName("NewDatingRob")] NewDatingRob = 12,
-        [pbr::OriginalName("NewSupreme")] NewSupreme = 14,
     }
 
     /// <summary>

@@ -456,7 +456,6 @@ namespace Pb {
     [pbr::OriginalName("Make2Same")] Make2Same = 188,
     [pbr::OriginalName("MaleAnunnakiClanPattern")] MaleAnunnakiClanPattern = 190,
     [pbr::OriginalName("MikeClanSilent")] MikeClanSilent = 192,
-    [pbr::OriginalName("Mode82")] Mode82 = 193,
     [pbr::OriginalName("Music")] Music = 195,
     [pbr::OriginalName("MusicPattern")] MusicPattern = 196,
     [pbr::OriginalName("NEW_PATTERN_CARNIVAL_PARTY")] NEW_PATTERN_CARNIVAL_PARTY = 197,

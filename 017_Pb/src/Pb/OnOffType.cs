@@ -2223,7 +2223,6 @@ namespace Pb {
       [pbr::OriginalName("LocalSetting")] LocalSetting = 811,
       [pbr::OriginalName("NewStarTask")] NewStarTask = 812,
       [pbr::OriginalName("NobilityGold")] NobilityGold = 813,
-      [pbr::OriginalName("ONOFF_POPUP_ASK_BUY")] ONOFF_POPUP_ASK_BUY = 815,
       [pbr::OriginalName("ONOFF_TYPE_MODIFY_USER_PUB_NOT_PIC")] ONOFF_TYPE_MODIFY_USER_PUB_NOT_PIC = 817,
       [pbr::OriginalName("OOT_SHOW_MESSAGE_VALUE")] OOT_SHOW_MESSAGE_VALUE = 819,
       [pbr::OriginalName("OOT_WEEK_RANK")] OOT_WEEK_RANK = 820,
@@ -2250,7 +2249,6 @@ namespace Pb {
       [pbr::OriginalName("SevenWeek")] SevenWeek = 865,
       [pbr::OriginalName("ShowClanSign")] ShowClanSign = 866,
       [pbr::OriginalName("SinglesDayActivity1111")] SinglesDayActivity1111 = 867,
-      [pbr::OriginalName("ThisSideBlurryStatus")] ThisSideBlurryStatus = 870,
       [pbr::OriginalName("UserIconFrame")] UserIconFrame = 871,
     }
 

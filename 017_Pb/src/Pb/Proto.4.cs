@@ -162,7 +162,6 @@ namespace Pb {
   public enum DisconnectedType {
     [pbr::OriginalName("DIST_None")] DistNone = 0,
     [pbr::OriginalName("DIST_UserDisconnected")] DistUserDisconnected = 1,
-    [pbr::OriginalName("DeviceOtherLogin")] DeviceOtherLogin = 2,
   }
 
   /// <summary>

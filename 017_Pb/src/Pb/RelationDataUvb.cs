@@ -380,8 +380,6 @@ namespace Pb {
     [pbr::OriginalName("RCType_SING")] RctypeSing = 1,
     [pbr::OriginalName("RCType_INTERACTION")] RctypeInteraction = 2,
     [pbr::OriginalName("RCType_GAME")] RctypeGame = 3,
-    [pbr::OriginalName("GULD")] GULD = 4,
-    [pbr::OriginalName("LABEL")] LABEL = 5,
     [pbr::OriginalName("Recreation")] Recreation = 7,
   }
 

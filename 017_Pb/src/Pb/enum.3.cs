@@ -155,7 +155,6 @@ namespace Pb {
  ///以此ID为头开始定义点赞
     /// </summary>
     [pbr::OriginalName("PT_Extra_AddHot")] PtExtraAddHot = 6001,
-    [pbr::OriginalName("ptPrivilegeSetPrivate")] ptPrivilegeSetPrivate = 6022,
 }
 
 	/// <summary>

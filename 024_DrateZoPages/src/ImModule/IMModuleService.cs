@@ -200,7 +200,7 @@ namespace DrateZo.Pages.ImModule
         public MessageBean CreateRiskFrozenMessage(Conversation conv)
         {
             MessageBean item = ImModule.CreatIMSystemTipMsg(string.Empty, conv, "");
-            (item.Message.message_elem_array[0] as CustomElem).custom_elem_desc = ((int)CustomMsgType.RiskFroozenMsg).ToString();
+            (item.Message.message_elem_array[0] as CustomElem).custom_elem_desc = ((int)CustomElemType.IM_Risk_Frozen).ToString();
             return item;
         }
 
@@ -225,7 +225,7 @@ namespace DrateZo.Pages.ImModule
                     CustomElem elemex = item.Message.message_elem_array[0] as CustomElem;
                     if (elemex != null)
                     {
-                        if (elemex.custom_elem_desc == ((int)CustomMsgType.RiskFroozenMsg).ToString())
+                        if (elemex.custom_elem_desc == ((int)CustomElemType.IM_Risk_Frozen).ToString())
                         {
                             return true;
                         }

@@ -635,10 +635,10 @@ namespace DrateZo.Pages.MainPanelModule {
 		
         public void Handle(BroadcastMaskDateMatchPush message)
         {
-			// A tip is shown only for a start push when the blur switch is on. Every other push
+			// A tip is shown only for a start push when the mask-date switch is on. Every other push
 			// removes the tip.
 			if (message.Status == ChatMaskDateStatus.ChatMdsStart && SC.Get<IAppService>().GetAppSession().GetAppInfo()
-				    .OnOffList[OnOffType.ThisSideBlurryStatus].Value)
+				    .OnOffList[OnOffType.MaskDate].Value)
 			{
 				int ts;
 				//服务端时间

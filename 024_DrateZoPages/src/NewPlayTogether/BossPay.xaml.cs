@@ -190,7 +190,7 @@ namespace DrateZo.Pages.NewPlayTogether
                         }
                     }
                 }
-                else if (cardType == RoleCardType.LABEL)
+                else if (cardType == RoleCardType.RctypeGame)
                 {
                     model.SingAndLabelTitle = "TA会玩";
                     if (result?.Response?.CardInfo?.LabelList?.Count > 0)
@@ -198,7 +198,7 @@ namespace DrateZo.Pages.NewPlayTogether
                         model.LabelList = result.Response.CardInfo.LabelList.ToList();
                     }
                 }
-                else if (cardType == RoleCardType.GULD)
+                else if (cardType == RoleCardType.RctypeInteraction)
                 {
                     model.SingAndLabelTitle = "TA会陪你玩";
                     if (result?.Response?.CardInfo?.LabelList?.Count > 0)
@@ -308,7 +308,7 @@ namespace DrateZo.Pages.NewPlayTogether
             var btn = (System.Windows.Controls.Button)sender;
             btn.IsEnabled = false;
             //如果使用优惠卷
-            if (Data.PayPrice == 0 && Data.IsShowCoupon && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.ONOFF_POPUP_ASK_BUY].Value)
+            if (Data.PayPrice == 0 && Data.IsShowCoupon && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NtpEnterSecondConfirm].Value)
             {
                 var ret = WindowManager.ShowDialog<EnterRoomConfirm>(Data.NtpConfirmDuration, Data.PlayerId);
                 // Only an explicit false cancels. A null result from the dialog carries on with

@@ -285,11 +285,11 @@ namespace DrateZo.Pages.RoleCard
         private void ReviewPicture(PictureInfo info)
         {
             var bigPictureViewModel = LibCore.Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>()
-                    .ShowWithSymbolParam<BigPicViewModel>(symbol_param: PicType.NONE,
-                        args: new object[] { PicType.NONE });
+                    .ShowWithSymbolParam<BigPicViewModel>(symbol_param: PicType.RoleCard,
+                        args: new object[] { PicType.RoleCard });
             if (bigPictureViewModel != null)
             {
-                bigPictureViewModel.mPictype = PicType.MORE_ACTIVITY;
+                bigPictureViewModel.mPictype = PicType.RoleCard;
                 bigPictureViewModel.SetBigPicUrl(info.FilePath);
             }
         }
@@ -297,9 +297,9 @@ namespace DrateZo.Pages.RoleCard
         public async void AddPictureCommand(PictureInfo info)
         {
             // A null or already uploaded picture opens the big-picture preview; only the add slot,
-            // which is not a LocalPath entry, opens the file picker. Note a null info reaches
+            // which is not a Source entry, opens the file picker. Note a null info reaches
             // ReviewPicture.
-            if(info == null || info.Type == PictureType.LocalPath)
+            if(info == null || info.Type == PictureType.Source)
             {
                 ReviewPicture(info);
                 return;
@@ -313,7 +313,7 @@ namespace DrateZo.Pages.RoleCard
 
             // CoverList keeps one trailing add slot, hence the -1. Example: 3 uploaded covers plus
             // the slot, max 6, choosing 4 gives 3-1+4=6, which passes.
-            if ((Data.CoverList.Where( x => !string.IsNullOrEmpty(x.FilePath) && x.Type == PictureType.LocalPath ).Count() -1 + paths.Length) > Data.MaxCoverCount)
+            if ((Data.CoverList.Where( x => !string.IsNullOrEmpty(x.FilePath) && x.Type == PictureType.Source ).Count() -1 + paths.Length) > Data.MaxCoverCount)
             {
                 MzToastViewModel.Show(string.Format("最多只能选{0}张", Data.MaxCoverCount), this, 3000);
                 return;
@@ -380,7 +380,7 @@ namespace DrateZo.Pages.RoleCard
                             PictureInfo temInfo = new PictureInfo()
                             {
                                 FilePath = path,
-                                Type = PictureType.LocalPath,
+                                Type = PictureType.Source,
                                 FileRemotePath = data.FileInfo.RemoteUrl,
                             };
                             tempFileInfo.Add(temInfo);
@@ -421,9 +421,9 @@ namespace DrateZo.Pages.RoleCard
 
         public void DeleteCoverCommand(PictureInfo info)
         {
-            // Only uploaded pictures can be removed; the add slot is not LocalPath and is ignored.
+            // Only uploaded pictures can be removed; the add slot is not Source and is ignored.
             int index = Data.CoverList.IndexOf(info);
-            if (info.Type == PictureType.LocalPath && index != -1)
+            if (info.Type == PictureType.Source && index != -1)
             {
                 Data.CoverList.Remove(info);
                 // Entries shifted into the visible range, including the add slot, are shown again.

@@ -236,7 +236,7 @@ namespace DrateZo.Pages.UserModule
 
         public static void ShowBigPicture(string bigPicIcon)
         {
-            BigPicViewModel bigPicViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Avatar, PicType.Avatar);
+            BigPicViewModel bigPicViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VelveVik, PicType.VelveVik);
             if (bigPicViewModel != null)
             {
                 bigPicViewModel.SetBigPicUrl(bigPicIcon);
@@ -986,7 +986,7 @@ namespace DrateZo.Pages.UserModule
                 RightUserSex = (Pb.SexType)toSex,
                 DateTimeText = TimeUtil.GetDateTimeFrom1970Ticks(dateTime).ToString("yyyy.MM.dd")
             };
-            ZalneRel.WindowManager.WindowManager.Show<BurstCardImageWindow>().SetData(card, CardDisplaySource.MessageBox);
+            ZalneRel.WindowManager.WindowManager.Show<BurstCardImageWindow>().SetData(card, CardDisplaySource.PrivateMessage);
         }
 
         public void Handle(EvtShowGiftRankWindow message)

@@ -140,7 +140,7 @@ namespace FentaVan.CTO
                     case CTOMsgType.CtomtDailyCp:
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 与 {item.PlayerInfo.Name.GetFirstUnicodeCharacter()}*** 已结成 </font> <font color=\"#FFFFDE79\">一日CP</font>";
                         break;
-                    case CTOMsgType.NewSupreme:
+                    case CTOMsgType.CtomtHotSales:
                         msg.IsHot = true;
                         msg.MsgContent = $"<font color=\"#FFFFFFFF\">{item.ModelInfo.Name.GetFirstUnicodeCharacter()}*** 今日连续爆单×{item.Val}</font> <font color=\"#FFDE79\">🎉🎉</font>";
                         break;

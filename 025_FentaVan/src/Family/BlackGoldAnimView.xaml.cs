@@ -81,7 +81,7 @@ namespace FentaVan.Family
             {
                 return;
             }
-            var gift = GiftQueue.Dequeue(GiftLevelType.Normal);
+            var gift = GiftQueue.Dequeue(GiftLevelType.EqualNormalGift);
             if (null != gift)
             {
                 _giftAnimation = gift;
@@ -334,7 +334,7 @@ namespace FentaVan.Family
         {
             // New gifts go to the Normal level, the same level ProcessQueue dequeues from;
             // playback starts at once only if nothing is playing.
-            GiftQueue.Enqueue(message.GiftAnimation, GiftLevelType.Normal);
+            GiftQueue.Enqueue(message.GiftAnimation, GiftLevelType.EqualNormalGift);
             ProcessQueue();
         }
     }

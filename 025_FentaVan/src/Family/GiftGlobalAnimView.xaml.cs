@@ -80,9 +80,9 @@ namespace FentaVan.Family
             if (isPlaying || GiftQueue.Count == 0)
                 return;
 
-            // Every item is enqueued and dequeued at GiftLevelType.Low, so the queue acts as a
+            // Every item is enqueued and dequeued at GiftLevelType.EqualNormalGift, so the queue acts as a
             // single FIFO lane here.
-            var GiftAnimation = GiftQueue.Dequeue(GiftLevelType.Low);
+            var GiftAnimation = GiftQueue.Dequeue(GiftLevelType.EqualNormalGift);
             if (GiftAnimation != null)
             {
                 Log.L.info(this, "Play Global Gift {0}", GiftAnimation.GiftName);
@@ -778,7 +778,7 @@ namespace FentaVan.Family
         /// </summary>
         public void Handle(VirtualRoomPlayGlobalAnimEvent message)
         {
-            GiftQueue.Enqueue(message.GiftAnimation, GiftLevelType.Low);
+            GiftQueue.Enqueue(message.GiftAnimation, GiftLevelType.EqualNormalGift);
             this.ProcessQueue();
         }
     }

@@ -208,7 +208,7 @@ namespace FentaVan.FirstCP
         /// <param name="message"></param>
         public void Handle(BroadcastMatchDailyPlayerPush message)
         {
-            if (Data != null && message.MatchId == Data.MatchId && message.MatchStatus == ChatMatchDailyStatus.Finish)
+            if (Data != null && message.MatchId == Data.MatchId && message.MatchStatus >= ChatMatchDailyStatus.CmdsCancel)
             {
                 RequestClose();
             }

@@ -127,9 +127,9 @@ namespace FentaVan.GiftModule
                 var playerid = System.Web.HttpUtility.ParseQueryString(message).Get("playerid");
                 var playername = System.Web.HttpUtility.ParseQueryString(message).Get("playername");
                 var giftid = System.Web.HttpUtility.ParseQueryString(message).Get("giftid");
-                // When "operation" is absent or not an integer, the board opens in Display mode.
-                // Any operation other than Display or CollectGram publishes nothing.
-                GiftBoardOperation gboperation = GiftBoardOperation.Display;
+                // When "operation" is absent or not an integer, the gift board opens (0); 1 opens the
+                // gift wall with its collected counts. Any other operation publishes nothing.
+                GiftBoardOperation gboperation = GiftBoardOperation.GiftBoard;
                 if (int.TryParse(System.Web.HttpUtility.ParseQueryString(message).Get("operation"), out int operation))
                     gboperation = (GiftBoardOperation)operation;
                 int collectedCount = 0;
@@ -179,11 +179,11 @@ namespace FentaVan.GiftModule
                 }
                 switch (gboperation)
                 {
-                    case GiftBoardOperation.Display:
+                    case GiftBoardOperation.GiftBoard:
                         LibCore.EventBus.Publish(new RewordAction(playerID, nobilityName, nobilityAvatar, isMask, giftID));
                         break;
-                    case GiftBoardOperation.CollectGram:
-                        LibCore.EventBus.Publish(new RewordAction(playerID, nobilityName, nobilityAvatar, isMask, giftID, GiftBoardOperation.CollectGram, collectedCount, uncollectedCount, rule));
+                    case GiftBoardOperation.GiftWall:
+                        LibCore.EventBus.Publish(new RewordAction(playerID, nobilityName, nobilityAvatar, isMask, giftID, GiftBoardOperation.GiftWall, collectedCount, uncollectedCount, rule));
                         break;
                     default:
                         break;

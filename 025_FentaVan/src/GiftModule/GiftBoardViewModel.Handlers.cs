@@ -48,7 +48,7 @@ namespace FentaVan.GiftModule
                     receiver.IsSelected = receiver.PlayerId == message.Id;
                 }
             }
-            if (message.Operation == GiftBoardOperation.GiftWall || message.Operation == GiftBoardOperation.CollectGram)
+            if (message.Operation == GiftBoardOperation.GiftWall)
             {
                 GiftWallModel = new GiftWallModel(message.Id, message.Name, message.Icon, message.CollectedCount, message.UncollectedCount, message.Rule, message.WeekRule);
                 GiftWallModel.InitDataAsync();

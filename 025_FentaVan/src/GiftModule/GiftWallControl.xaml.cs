@@ -181,7 +181,7 @@ namespace FentaVan.GiftModule
                 // does not set GiftIsOpen here.
                 LibCore.EventBus.Publish(new ZalneRel.UIEvent.RewordAction(vm.GiftWallModel.PlayerId,
                     vm.GiftWallModel.PlayerName,
-                    vm.GiftWallModel.PlayerIcon, false, 0, GiftBoardOperation.Send, 0L, 0L));
+                    vm.GiftWallModel.PlayerIcon, false, 0, GiftBoardOperation.GiftBoard, 0L, 0L));
             }
             DongChaEventReporterService.ReportFenverelEvent("cl_weeklygiftwall_send_click", new Dictionary<string, object>
             {

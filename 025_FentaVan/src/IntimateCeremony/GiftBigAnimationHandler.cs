@@ -68,9 +68,9 @@ namespace FentaVan.IntimateCeremony
 
                 long animationTime = gift.getDuration();
                 if (animationTime == 0) return;
-                EventBus.Publish(new GiftPlayEvent(GiftLevelType.None, animationPath, animationTime, 0, -1, "", "", "","","",null,"","") { From = _giftPlaySource });
+                EventBus.Publish(new GiftPlayEvent(GiftLevelType.EqualNormalGift, animationPath, animationTime, 0, -1, "", "", "","","",null,"","") { From = _giftPlaySource });
                 await Task.Delay(TimeSpan.FromMilliseconds(animationTime+100));
-                EventBus.Publish(new GiftPlayEvent(GiftLevelType.None, string.Empty, 0, 0, -1, "", "", "", "", "", null, "", "") { From = _giftPlaySource });
+                EventBus.Publish(new GiftPlayEvent(GiftLevelType.EqualNormalGift, string.Empty, 0, 0, -1, "", "", "", "", "", null, "", "") { From = _giftPlaySource });
 
             }
             finally
@@ -105,7 +105,7 @@ namespace FentaVan.IntimateCeremony
         {
             _giftQueue.Clear();
 
-            EventBus.Publish(new GiftPlayEvent(GiftLevelType.None, string.Empty, 0, 0, -1, "", "", "", "", "", null, "", "") { From = _giftPlaySource });
+            EventBus.Publish(new GiftPlayEvent(GiftLevelType.EqualNormalGift, string.Empty, 0, 0, -1, "", "", "", "", "", null, "", "") { From = _giftPlaySource });
         }
 
         private void _animationHost_LocationChanged(object sender, EventArgs e)

@@ -23,7 +23,7 @@ namespace FentaVan.MobaGameControl
 
             InitializeComponent();
             orignType = type;
-            if (type == MobaWindowType.OnInvite)
+            if (type == MobaWindowType.MobaRoom)
             {
                 _isAdmin = false;
             }
@@ -72,7 +72,7 @@ namespace FentaVan.MobaGameControl
             cbGame.ItemsSource = orderAllList;
             cbGame.SelectedIndex = 0;
             btnSubmit.Content = "创建车队";
-            if (orignType== MobaWindowType.OnInvite)
+            if (orignType== MobaWindowType.MobaRoom)
             {
                 var info = await LibCore.Service.SC.Get<IMobaGameService>().GetMobaTeamRoomInfo();
                 if (info != null && info.GameId!=0 &&  info.Settings!=null && info.Settings.Count > 0)
@@ -135,7 +135,7 @@ namespace FentaVan.MobaGameControl
             }
 
             NetworkError error = null;
-            if (this.orignType== MobaWindowType.OnInvite)
+            if (this.orignType== MobaWindowType.MobaRoom)
             {
                 error = await LibCore.Service.SC.Get<IMobaGameService>().UpdateMobaTeamRoomInfo(info);
             }
@@ -145,7 +145,7 @@ namespace FentaVan.MobaGameControl
             }
             if (error == null)
             {
-                if (!string.IsNullOrEmpty(teamId) || this.orignType == MobaWindowType.OnInvite)
+                if (!string.IsNullOrEmpty(teamId) || this.orignType == MobaWindowType.MobaRoom)
                 {
                     if (!_isOneClose)
                     {
@@ -173,7 +173,7 @@ namespace FentaVan.MobaGameControl
                 return;
             }
 
-            if (this.orignType == MobaWindowType.OnInvite)
+            if (this.orignType == MobaWindowType.MobaRoom)
             {
                 DongChaEventReporterService
                     .ReportFenverelEvent("cl_room_usr_khCancelGangUpSet", null, true);       

@@ -12,7 +12,5 @@ namespace FentaVan.MobaGameControl
         MobaRoom,
     
         MobaTeamRoom,
-
-        OnInvite,
     }
 }

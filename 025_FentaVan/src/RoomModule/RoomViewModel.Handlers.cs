@@ -552,11 +552,11 @@ namespace FentaVan.RoomModule
             SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<BossWantPlayGame.BossWantPlayGamePopViewModel>().Enqueue(message);
         }
 
-        // A daily CP order to grab: its tip window, one per match; the push that finishes the match closes that
-        // window (DailyCpTipWinViewModel's own handler) and opens none.
+        // A daily CP order to grab: its tip window, one per match; the push that ends the match (CmdsCancel to
+        // CmdsFail) closes that window (DailyCpTipWinViewModel's own handler) and opens none.
         public void Handle(BroadcastMatchDailyPlayerPush message)
         {
-            if (message.MatchStatus == ChatMatchDailyStatus.Finish)
+            if (message.MatchStatus >= ChatMatchDailyStatus.CmdsCancel)
                 return;
             SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().ShowWithSymbolParam<FentaVan.FirstCP.DailyCpTipWinViewModel>(message.MatchId, message);
         }

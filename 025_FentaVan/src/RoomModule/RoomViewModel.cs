@@ -860,7 +860,7 @@ namespace FentaVan.RoomModule
             this.GiftBlackGoldBigAnimationViewModel = (GiftBlackGoldBigAnimationViewModel)this.giftAnimationMgr.GetViewModelByType(GiftViewType.BlackGold);
             this.mateAnimationMgr = new DeputyAnimationMgr();
             this.mateAnimationMgr.RegisterEventBus();
-            this.MateAnimationViewModel = (DeputyAnimationViewModel)this.mateAnimationMgr.GetViewModelByType(ServiceApi.Room.Bean.AnimationType.Personal);
+            this.MateAnimationViewModel = (DeputyAnimationViewModel)this.mateAnimationMgr.GetViewModelByType(ServiceApi.Room.Bean.AnimationType.Mate);
             // The seats' emoji (EmojiShowEvent, dice and dragon-ball results the room's chat publishes).
             this.EmojiMonitor = new Emoji.EmojiMonitor();
             RoomNavBarViewModel navBarVm = new RoomNavBarViewModel();

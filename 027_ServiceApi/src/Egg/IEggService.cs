@@ -26,7 +26,6 @@ namespace ServiceApi.Egg
         EggChanging = 2,    // 蛋变母蛋中
         SuperEgg    = 3,    // 母蛋(砸出秒数蛋后恢复成母蛋,禁止点击)
         None        = 4,    // 非砸蛋状态(可以点击),对应服务器 0 
-        Open,
     }
 
     /// <summary>

@@ -36,7 +36,6 @@ namespace ServiceApi.InterProcess
 		RadioFriend = 3,
 		Jump = 4,
 		GiftRadio = 5,
-        HOME,
 	}
 
 	public enum SettingType
@@ -55,8 +54,7 @@ namespace ServiceApi.InterProcess
         ChangePasswordPage,
         ChangePhonePage,
         FaceSettingPage,
-        Setting,
-        SyncTimeSettingPage,
+        SyncTimeSettingPage = 12,
         CpMessage,
 	}
 }

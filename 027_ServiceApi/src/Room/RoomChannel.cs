@@ -55,6 +55,5 @@ namespace ServiceApi.Room
         LINEUP,
         OpenRoom,
         RoomChannelMsg,
-        RoomChannelRadio,
 	}
 }

@@ -1796,9 +1796,6 @@ namespace ServiceApi.Room
             Svga,
             Html,
             MateSvga,
-            Media,
-            ShareMemoryVap,
-            ShareMemoryVideo,
         }
         public enum PlayerType
         {
@@ -1817,7 +1814,7 @@ namespace ServiceApi.Room
             /// <summary>
             /// 视频播放器1.0 适用于播放视频
             /// </summary>
-                VideoV1,
+            VideoV1,
             Default,
             GiftPlayer,
             Vap,
@@ -1830,7 +1827,7 @@ namespace ServiceApi.Room
             Play,
             Pause,
             Stop,
-                Dispose,
+            Dispose,
         }
 
         public class VideoPlayRequest

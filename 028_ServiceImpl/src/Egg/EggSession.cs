@@ -63,7 +63,7 @@ namespace ServiceImpl.Egg
 
         private void Reset()
         {
-            Status = EggStatus.Open;
+            Status = EggStatus.None;
             EggImg = null;
             // Default span before the server time arrives.
             SpanTime = 2;

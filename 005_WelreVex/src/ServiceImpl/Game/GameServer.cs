@@ -678,7 +678,7 @@ namespace ServiceImpl.Game {
             {
 
                 MzToastViewModel.Show("", 3000);
-                return LoadGameStatus.UpdateFailed;
+                return LoadGameStatus.GET_REMOTE_JSON_FAILE;
             }
 
             string dowmload_path = FileUtils.GetMzTempImageDir("update.json");
@@ -688,7 +688,7 @@ namespace ServiceImpl.Game {
                 downloader.DownloadFileCompleted += OnUpdateJsonDownloader;
                 downloader.DownloadFileAsync(new Uri(url), dowmload_path);
             }
-            return LoadGameStatus.Updating;
+            return LoadGameStatus.UPDATE_RESOURCE;
         }
 
         private void OnUpdateJsonDownloader(Object state, DownloadFileCompletedArgs eventArgs)
@@ -762,14 +762,14 @@ namespace ServiceImpl.Game {
             {
 
                 MzToastViewModel.Show(string.Format("Err:{0} Msg:{1}", errorCode, errorMsg), 3000);
-                m_StatusInfo.Status = LoadGameStatus.Failed;
+                m_StatusInfo.Status = LoadGameStatus.PREPARE_FAILED;
                 m_StatusInfo.Content = errorMsg;
                 SC.Get<IGameServer>().FinishUpdateGame();
                 return;
             }
             else if (!isNeedUpdate || list == null || list.Length < 1)
             {
-                m_StatusInfo.Status = LoadGameStatus.UpdateFinish;
+                m_StatusInfo.Status = LoadGameStatus.UPDATE_SUCESS;
                 EventBus.Publish(new ServiceApi.Game.GameEvent.UpdateGameFinish(gameInfo, GameResourceUpdateDic[gameInfo.Game_key].NewUpdateJsonPath));
                 SC.Get<IGameServer>().FinishUpdateGame();
                 return;
@@ -950,7 +950,7 @@ namespace ServiceImpl.Game {
                             EventBus.Publish(new ServiceApi.Game.GameEvent.DownLoadGameByOtherProcessFinish(gameInfo));
                         });
                         isSyncMsg = true;
-                        m_StatusInfo.Status = LoadGameStatus.WaitingOtherProcessUpdate;
+                        m_StatusInfo.Status = LoadGameStatus.AWAIT_OTHER_PROCESS_DOWNLOAD;
                     }
                     else
                     {
@@ -977,14 +977,14 @@ namespace ServiceImpl.Game {
             {
 
                 MzToastViewModel.Show("", 3000);
-                m_StatusInfo.Status = LoadGameStatus.Failed;
+                m_StatusInfo.Status = LoadGameStatus.PREPARE_FAILED;
                 return m_StatusInfo;
             }
             string game_directory = PathData.GetGameDirectory(gameInfo.Game_key);
             // 如果没有游戏文件
             if (!Directory.Exists(game_directory))
             {
-                m_StatusInfo.Status = LoadGameStatus.Downloading;
+                m_StatusInfo.Status = LoadGameStatus.DOWNLOAD_COMPLETE_PACKAGE;
                 m_StatusInfo.m_Down = DownloadGameZip(gameInfo.Resource_url + "/" + gameInfo.Game_version + ".zip", game_directory + "\\" + gameInfo.Game_version + ".zip", gameInfo);
                 return m_StatusInfo;
             }
@@ -996,7 +996,7 @@ namespace ServiceImpl.Game {
                 }
                 else
                 {
-                    m_StatusInfo.Status = LoadGameStatus.Updating;
+                    m_StatusInfo.Status = LoadGameStatus.UPDATE_RESOURCE;
                     return m_StatusInfo;
                 }
             }
@@ -1011,11 +1011,11 @@ namespace ServiceImpl.Game {
             m_StatusInfo.m_StartFiles = PathData.GetGameStartRes(gameInfo.Game_key);
             if (m_StatusInfo.m_StartFiles == null)
             {
-                m_StatusInfo.Status = LoadGameStatus.ResourceNotFound;
+                m_StatusInfo.Status = LoadGameStatus.NOT_FIND_KEY_FILE;
                 m_StatusInfo.Content = "未找到休闲资源，请重试";
                 return m_StatusInfo;
             }
-            m_StatusInfo.Status = LoadGameStatus.ReadyStartGame;
+            m_StatusInfo.Status = LoadGameStatus.UPDATE_SUCESS;
             m_StatusInfo.m_GamePath = PathData.GetGameDirectory(gameInfo.Game_key);
             return m_StatusInfo;
         }

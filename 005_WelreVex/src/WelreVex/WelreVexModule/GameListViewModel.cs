@@ -925,25 +925,25 @@ namespace WelreVex.WelreVexModule
                 Log.L.info(TAG, "加载游戏：" + bean.Name);
                 isShowingH5Game = false;
                 m_GameStatusInfo = SC.Get<IGameServer>().LoadGameAsync(bean);
-                if (m_GameStatusInfo.Status == LoadGameStatus.StatusExist)
+                if (m_GameStatusInfo.Status == LoadGameStatus.UPDATE_SUCESS)
                 {
                     GameEngine.SetGameResPath(m_GameStatusInfo.m_GamePath);
                     GameEngine.LoadGame(m_GameStatusInfo.m_GameInfo.Game_id, m_GameStatusInfo.m_StartFiles);
                     Log.L.info(TAG, "加载游戏，等待加载成功：" + bean.Name);
-                    m_GameStatusInfo.Status = LoadGameStatus.StatusWaitLoaded;//为了重置
+                    m_GameStatusInfo.Status = LoadGameStatus.AWAIT_ON_LOADGAME;//为了重置
                 }
-                else if (m_GameStatusInfo.Status == LoadGameStatus.StatusNoExist)
+                else if (m_GameStatusInfo.Status == LoadGameStatus.DOWNLOAD_COMPLETE_PACKAGE)
                 {
                     Log.L.info(TAG, "下载游戏：" + bean.Name);
                     m_bSetGame = false;
                     ShowDownVal();
                 }
-                else if (m_GameStatusInfo.Status == LoadGameStatus.StatusUpdate)
+                else if (m_GameStatusInfo.Status == LoadGameStatus.UPDATE_RESOURCE)
                 {
                     Log.L.info(TAG, "更新游戏：" + bean.Name);
                     m_bSetGame = false;
                 }
-                else if (m_GameStatusInfo.Status == LoadGameStatus.StatusCannotUse)
+                else if (m_GameStatusInfo.Status == LoadGameStatus.PREPARE_FAILED)
                 {
                     Log.L.info(TAG, "SDK版本比较旧：" + bean.Name);
                     UpGameTipViewModel tip =
@@ -958,7 +958,7 @@ namespace WelreVex.WelreVexModule
                         RequestClose();
                     }
                 }
-                else if (m_GameStatusInfo.Status == LoadGameStatus.StatusIncomplete)
+                else if (m_GameStatusInfo.Status == LoadGameStatus.NOT_FIND_KEY_FILE)
                 {
                     string DestPath = ServiceApi.Utils.PathData.GetGameDirectory(m_GameStatusInfo.m_GameInfo.Game_key);
                     if (string.IsNullOrEmpty(DestPath))
@@ -977,7 +977,7 @@ namespace WelreVex.WelreVexModule
                     }
                     continue;
                 }
-                else if (m_GameStatusInfo.Status == LoadGameStatus.StatusUpdating)
+                else if (m_GameStatusInfo.Status == LoadGameStatus.AWAIT_OTHER_PROCESS_DOWNLOAD)
                 {
                     m_bSetGame = false;
                     m_LoadStr = "另一游戏窗口正在下载中，下载完成后会自动启动游戏";
@@ -1128,12 +1128,12 @@ namespace WelreVex.WelreVexModule
         /// </summary>
         public void onBtnReSetGame()
         {
-            if (m_GameStatusInfo.Status == LoadGameStatus.StatusUpdate)
+            if (m_GameStatusInfo.Status == LoadGameStatus.UPDATE_RESOURCE)
             {
                 SC.Get<IGameServer>().AbandonUpdate(m_GameStatusInfo.m_GameInfo.Game_key);
                 UpData();
             }
-            else if (m_GameStatusInfo.Status == LoadGameStatus.StatusNoExist)
+            else if (m_GameStatusInfo.Status == LoadGameStatus.DOWNLOAD_COMPLETE_PACKAGE)
             {
                 if (m_GameStatusInfo.m_Down != null)
                 {
@@ -1142,8 +1142,8 @@ namespace WelreVex.WelreVexModule
                 }
                 UpData();
             }
-            else if (m_GameStatusInfo.Status == LoadGameStatus.StatusWaitLoaded
-              || m_GameStatusInfo.Status == LoadGameStatus.StatusCannotUse)
+            else if (m_GameStatusInfo.Status == LoadGameStatus.AWAIT_ON_LOADGAME
+              || m_GameStatusInfo.Status == LoadGameStatus.PREPARE_FAILED)
             {
                 GameEngine.UnloadGame(m_GameStatusInfo.m_GameInfo.Game_id);
                 string DestPath = ServiceApi.Utils.PathData.GetGameDirectory(m_GameStatusInfo.m_GameInfo.Game_key);
@@ -1237,7 +1237,7 @@ namespace WelreVex.WelreVexModule
 
             var status_info = new ServiceApi.Game.bean.LoadGameStatusInfo();
             status_info.m_GameInfo = gameInfo;
-            status_info.Status = LoadGameStatus.StatusExist;
+            status_info.Status = LoadGameStatus.UPDATE_SUCESS;
             m_GameStatusInfo = status_info; // don't remove this because of LoadGame page loaded event
             if (m_GameStatusInfo != null)
             {

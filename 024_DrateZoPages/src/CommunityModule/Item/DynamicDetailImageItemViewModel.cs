@@ -204,7 +204,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                     {
                         ZalneRel.CommonControl.OptPhotoViewModel optPhotoViewModel = null;
                         BigPicViewModel bigPicVM;
-                        bigPicVM = LibCore.Service.SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VisitorInfo, PicType.VisitorInfo);
+                        bigPicVM = LibCore.Service.SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Dynamic, PicType.Dynamic);
                         if (bigPicVM != null)
                         {
                             optPhotoViewModel = new ZalneRel.CommonControl.OptPhotoViewModel();

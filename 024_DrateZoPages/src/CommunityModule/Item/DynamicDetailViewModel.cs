@@ -1013,7 +1013,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 return;
             }
 
-            var bigImgViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.PUBLIC_BASE, PicType.PUBLIC_BASE);
+            var bigImgViewModel = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Dynamic, PicType.Dynamic);
             if (bigImgViewModel != null)
             {
                 bigImgViewModel.BottomUserControl = new OptPhotoViewModel()

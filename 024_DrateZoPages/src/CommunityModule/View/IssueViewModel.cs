@@ -898,7 +898,7 @@ namespace DrateZo.Pages.CommunityModule.View
             else
             {
                 var wm = Service.SC.Get<IMivaniaWindowManager>();
-                var bigPicViewModel = wm.ShowWithSymbolParam<BigPicViewModel>(PicType.UserPhoto, PicType.UserPhoto);
+                var bigPicViewModel = wm.ShowWithSymbolParam<BigPicViewModel>(PicType.Dynamic, PicType.Dynamic);
 
                 if (bigPicViewModel != null)
                 {

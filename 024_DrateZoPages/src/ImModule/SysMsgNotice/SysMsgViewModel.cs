@@ -204,7 +204,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice
         /// </summary>
         public void SysDeleteItem(object bean)
         {
-            if (bean is SysMsgBean b && b.Msg_type != sysMsgType.Reward)
+            if (bean is SysMsgBean b && b.Msg_type != sysMsgType.GetGiftReward)
             {
                 _sysMessageService.deleteSysMailMsg(b);
             }
@@ -298,7 +298,7 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice
 
             if (res.IsSuccess)
             {
-                bean.Msg_type = sysMsgType.Promot;
+                bean.Msg_type = sysMsgType.GetGift;
                 Log.L.info(this, $"领取赠品: {bean.Msg}:{bean.Reward_flag}");
             }
             else

@@ -365,7 +365,7 @@ namespace DrateZo.Pages.ImModule.view
                 {
                     return;
                 }
-                BigPicViewModel vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.ImageMsg, new object[] { PicType.ImageMsg });
+                BigPicViewModel vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.Chat, new object[] { PicType.Chat });
                 vm?.SetBigPicUrl(clickImg.DataContext.ToString());
             }
             e.Handled = true;

@@ -257,7 +257,7 @@ namespace DrateZo.Pages.MainPanelModule.View {
             Log.L.info(this, $"点击主面板广播交友：");
             var vm = SC.Get<IMivaniaWindowManager>().Show<RadioFriend.RadioFriendViewModel>();
             if (vm != null) {
-                vm.setIndex(RadioIndex.HOME);
+                vm.setIndex(RadioIndex.RadioFriend);
             }
         }
 

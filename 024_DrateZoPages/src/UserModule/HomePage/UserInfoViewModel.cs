@@ -710,7 +710,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                 return;
             }
             var vm = SC.Get<IMivaniaWindowManager>().Show<SettingViewModel>();
-            vm?.SwitchSetting(SettingType.Setting);
+            vm?.SwitchSetting(SettingType.PersonalInfoSettingEnum);
         }
 
         /// <summary>
@@ -866,7 +866,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             }
 
 
-            var vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.ViewLocalPic, PicType.ViewLocalPic);
+            var vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VelveVik, PicType.VelveVik);
             if (vm != null)
             {
                 var optPhotoView = new OptPhotoViewModel();

@@ -241,7 +241,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
             // Brings the big-picture window to the front. This also runs after an upload click,
             // where it only activates whatever window holds that symbol.
-            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
+            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.VelveVik);
             SC.Get<IMivaniaWindowManager>().ActiveWindow(symbol);
         }
 
@@ -340,7 +340,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             // After a delete the album is reloaded and the viewer for this photo is closed.
             this.refreshUserPhotoList(this._playerId);
 
-            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.OtherPhoto);
+            string symbol = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.VelveVik);
             BigPicViewModel viewModel = SC.Get<IMivaniaWindowManager>().GetViewModel(symbol) as BigPicViewModel;
             if (viewModel != null)
             {
@@ -350,7 +350,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         private void showPhoto(MeWoPhotoBean photoInfo)
         {
-            var bigPicWindow = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.OtherPhoto, PicType.OtherPhoto);
+            var bigPicWindow = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.VelveVik, PicType.VelveVik);
             if (bigPicWindow != null)
             {
                 // One OptPhotoViewModel is reused for every photo, so the delete handler is

@@ -125,9 +125,9 @@ namespace FentaVan.GiftModule.Animation {
 			}
 
 			// The save event is reported even if saving failed or the dialog was cancelled. The
-			// source is "2" for Room, "1" for Personal, and empty otherwise.
+			// source is "2" for RoomMessage, "1" for PrivateMessage, and empty otherwise.
 			myUid = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id;
-			DongChaEventReporterService.ReportFenverelEvent("cl_usr_savebuttonAction_K", new System.Collections.Generic.Dictionary<string, object> { { "user_id", myUid.ToString() }, { "source", source == CardDisplaySource.Room ? "2" : (source == CardDisplaySource.Personal ? "1" : "") }, { "card_type", "3" }, }, true);
+			DongChaEventReporterService.ReportFenverelEvent("cl_usr_savebuttonAction_K", new System.Collections.Generic.Dictionary<string, object> { { "user_id", myUid.ToString() }, { "source", source == CardDisplaySource.RoomMessage ? "2" : (source == CardDisplaySource.PrivateMessage ? "1" : "") }, { "card_type", "3" }, }, true);
 		}
 
 		RenderTargetBitmap RenderVisaulToBitmap(Visual vsual, int width, int height) {

@@ -98,10 +98,10 @@ namespace FentaVan.GiftModule.Animation
             var element = ConsumerQueue.Dequeue();
             var item = element.GiftAnimation;
 
-            // Only the Default level is read; items queued at other levels never play here and
+            // Only the EqualNormalGift level is read; items queued at other levels never play here and
             // still count toward Count.
-            var animation = GiftQueue.Dequeue(GiftLevelType.Default);
-            // When Default is empty Dequeue returns null, the slot has already been taken and is
+            var animation = GiftQueue.Dequeue(GiftLevelType.EqualNormalGift);
+            // When that level is empty Dequeue returns null, the slot has already been taken and is
             // not put back, so playback stops.
             if (animation is GiftAnimation)
             {

@@ -17,7 +17,7 @@ using ServiceApi.Room.Session;
 namespace FentaVan.GiftModule.Animation
 {
     /// <summary>
-    /// Shows one entrance banner at a time, taken from the Top level of its own queue.
+    /// Shows one entrance banner at a time, taken from the top level (EqualYearLevel) of its own queue.
     /// </summary>
     public class NobilityAnimationViewModel : SubViewModel, IGiftBaseViewModel
     {
@@ -270,9 +270,9 @@ namespace FentaVan.GiftModule.Animation
             }
             SortedGiftAnimation item = ConsumerQueue.Dequeue();
             GiftAnimation animation = item.GiftAnimation;
-            // Only the Top level is read; a null result keeps the slot out of ConsumerQueue, and
+            // Only the top level is read; a null result keeps the slot out of ConsumerQueue, and
             // no code path here puts it back.
-            var item1 = GiftQueue.Dequeue(GiftLevelType.Top);
+            var item1 = GiftQueue.Dequeue(GiftLevelType.EqualYearLevel);
             if (item1 is GiftAnimation)
             {
                 animation.InRoomEffect = (item1 as GiftAnimation).InRoomEffect;

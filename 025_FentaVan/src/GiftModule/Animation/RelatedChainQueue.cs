@@ -192,17 +192,17 @@ namespace FentaVan.GiftModule.Animation
         private long _lTickCount;
         private long _lLostItemCount;
         private long _lTallItemCount;
-        public void EnqueueFirst(T item, GiftLevelType queueProperty = GiftLevelType.Default)
+        public void EnqueueFirst(T item, GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
-            // Out-of-range levels are clamped: above the max goes to Top, negative goes to
-            // Default.
+            // Out-of-range levels are clamped: above the max goes to the top level, EqualYearLevel,
+            // negative goes to EqualNormalGift.
             if ((int)queueProperty > GiftPrepertyConst.MAX_PREPERTY_VALUE)
             {
-                queueProperty = GiftLevelType.Top;
+                queueProperty = GiftLevelType.EqualYearLevel;
             }
             else if (queueProperty < 0)
             {
-                queueProperty = GiftLevelType.Default;
+                queueProperty = GiftLevelType.EqualNormalGift;
             }
             // Null items are ignored here, unlike Enqueue, so forwarding an empty dequeue adds
             // nothing.
@@ -224,15 +224,15 @@ namespace FentaVan.GiftModule.Animation
                 NotifyEnqueueWithPropertyEvent(queueProperty, item);
             }
         }
-        public bool Enqueue(T item, GiftLevelType queueProperty = GiftLevelType.Default)
+        public bool Enqueue(T item, GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
             if ((int)queueProperty > GiftPrepertyConst.MAX_PREPERTY_VALUE)
             {
-                queueProperty = GiftLevelType.Top;
+                queueProperty = GiftLevelType.EqualYearLevel;
             }
             else if (queueProperty < 0)
             {
-                queueProperty = GiftLevelType.Default;
+                queueProperty = GiftLevelType.EqualNormalGift;
             }
             // Returns false only when the filter rejects; a null item is added.
             if (!CanEnqueue(item, queueProperty)) { return false; }
@@ -256,18 +256,18 @@ namespace FentaVan.GiftModule.Animation
 
         public bool isWait { get; set; }
 
-        private bool CanEnqueue(T item, GiftLevelType queueProperty = GiftLevelType.Default)
+        private bool CanEnqueue(T item, GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
             return EnequeueFilterWithProperty == null || EnequeueFilterWithProperty(queueProperty, item);
         }
 
-        public LinkedList<T> GetLinkedList(GiftLevelType queueProperty = GiftLevelType.Default)
+        public LinkedList<T> GetLinkedList(GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
             if (!PropertyQueue.ContainsKey(queueProperty)) { return null; }
             return PropertyQueue[queueProperty];
         }
 
-        public void LinkedListAddAfter(LinkedListNode<T> target, LinkedListNode<T> source, GiftLevelType queueProperty = GiftLevelType.Default)
+        public void LinkedListAddAfter(LinkedListNode<T> target, LinkedListNode<T> source, GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
             // AddAfter(source, target) puts target after source, with no lock-free key check and
             // no cap check.
@@ -281,7 +281,7 @@ namespace FentaVan.GiftModule.Animation
         /// <summary>
         /// Puts an item first without clamping, filtering or cap trimming.
         /// </summary>
-        public void LinkedListInsertHead(T target, GiftLevelType queueProperty = GiftLevelType.Default)
+        public void LinkedListInsertHead(T target, GiftLevelType queueProperty = GiftLevelType.EqualNormalGift)
         {
             lock (PropertyQueue)
             {

@@ -22,7 +22,7 @@ namespace FentaVan.GiftModule.GiftPlay
     public partial class VirtualGiftPlayView : UserControl, Stylet.IHandle<GiftPlayEvent>
     {
         /// <summary>
-        /// The list order gives each level its index into PlayerContainer.Children; only Common is
+        /// The list order gives each level its index into PlayerContainer.Children; only EqualNormalGift is
         /// listed, so every level maps to child 0.
         /// </summary>
         private List<GiftLevelType> _giftLevelTypes = new List<GiftLevelType>();
@@ -33,7 +33,7 @@ namespace FentaVan.GiftModule.GiftPlay
         }
         private void Initialize()
         {
-            _giftLevelTypes.Add(GiftLevelType.Common);
+            _giftLevelTypes.Add(GiftLevelType.EqualNormalGift);
             Loaded += GiftPlayView_Loaded;
             Unloaded += GiftPlayView_Unloaded;
         }
@@ -92,7 +92,7 @@ namespace FentaVan.GiftModule.GiftPlay
            
             switch (mediaType)
             {
-                case ServiceApi.Room.RoomEvent.MediaType.Media:
+                case ServiceApi.Room.RoomEvent.MediaType.Mp4:
                     // Source is cleared in each branch so that setting the path below counts as a
                     // change and playback starts again.
                     player.Source = null;

@@ -197,7 +197,7 @@ namespace FentaVan.RoomModule.DisconPattern
         public void OpenGiftBoard()
         {
             // Publishes a request to open the gift panel in the normal room pattern.
-            LibCore.EventBus.Publish(new RewordAction(0, string.Empty, string.Empty, false, 0, GiftBoardOperation.Open, 0L, 0L, null, null, VirtualRoomPattern.None));
+            LibCore.EventBus.Publish(new RewordAction(0, string.Empty, string.Empty, false, 0, GiftBoardOperation.GiftBoard, 0L, 0L, null, null, VirtualRoomPattern.None));
         }
 
         /// <summary>

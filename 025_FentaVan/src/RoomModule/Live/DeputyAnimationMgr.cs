@@ -18,7 +18,7 @@ namespace FentaVan.RoomModule.Live
         /// and would fail on a null queue.
         /// </summary>
         public DeputyAnimationMgr() {
-            deputyAnimationViewHolder.Add(AnimationType.Personal, new DeputyAnimationViewModel());
+            deputyAnimationViewHolder.Add(AnimationType.Mate, new DeputyAnimationViewModel());
             foreach (var item in deputyAnimationViewHolder)
                 item.Value.AnimateQueue = new RelatedChainQueue<DeputyAnimationData>(100);
             foreach (var item in deputyAnimationViewHolder)
@@ -27,7 +27,7 @@ namespace FentaVan.RoomModule.Live
 
         IDictionary<AnimationType, IDeputyAnimationBaseViewModel> deputyAnimationViewHolder = new Dictionary<AnimationType, IDeputyAnimationBaseViewModel>();
         /// <summary>
-        /// Only AnimationType.Personal is registered; any other type throws KeyNotFoundException.
+        /// Only AnimationType.Mate is registered; any other type throws KeyNotFoundException.
         /// </summary>
         public IDeputyAnimationBaseViewModel GetViewModelByType(AnimationType viewType) { return deputyAnimationViewHolder[viewType]; }
 
@@ -43,9 +43,9 @@ namespace FentaVan.RoomModule.Live
         /// <param name="Animation"></param>
         private void PlayMateAnimation(DeputyAnimationData Animation)
         {
-            // Every match animation goes in at Common level, the same level ProcessQueue dequeues
+            // Every match animation goes in at the EqualNormalGift level, the same level ProcessQueue dequeues
             // from.
-            deputyAnimationViewHolder[AnimationType.Personal].AnimateQueue.Enqueue(Animation, ZalneRel.GiftLevelType.Common);
+            deputyAnimationViewHolder[AnimationType.Mate].AnimateQueue.Enqueue(Animation, ZalneRel.GiftLevelType.EqualNormalGift);
         }
 
         public void Handle(PlayMateAnimationEvent message) {PlayMateAnimation(message.GetMatchAnimationData());}

@@ -68,13 +68,13 @@ namespace FentaVan.RoomModule.Live
             // Without this guard, each enqueue would start a second animation over the one
             // playing.
             if (currentAnimateTask != null && currentAnimateTask.IsCompleted == false) return;
-            var animation = AnimateQueue.Dequeue(GiftLevelType.Common);
+            var animation = AnimateQueue.Dequeue(GiftLevelType.EqualNormalGift);
             if (animation != null)
             {
                 IsShowAnim = true;
                 Log.L.info(this, "Play Deputy Animation {0}", animation);
                 AnimatePath = animation.AnimationPath;
-                if (animation.Type == AnimationType.Personal)
+                if (animation.Type == AnimationType.Mate)
                     EventBus.Publish(new ShowMateCardEvent(animation.UserData as Pb.MateRoomMatch));
                 // AnimationTime is read as milliseconds; for example, 3000 shows the animation for
                 // 3 seconds.

@@ -415,7 +415,7 @@ namespace FentaVan.RoomModule.Ranking
             list.Clear();
             if(rankRes.RoomRankList==null)
                 return;
-            Rank[] ranks = ConvertUtils.GetRanks(rankRes.RoomRankList.ToArray(), RankType.GUARDANTE_THIS, true);
+            Rank[] ranks = ConvertUtils.GetRanks(rankRes.RoomRankList.ToArray(), RankType.SINGLE_LIVE_RANKING_TOTAL, true);
             foreach (var rank in ranks)
             {
                 list.Add(rank);

@@ -48,7 +48,7 @@ namespace FentaVan.RoomModule.Ranking
             {
                 RankThisList.Clear();
                 if (answer.RoomRankList == null) return;
-                foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.RANK_TYPE_ROOM))
+                foreach (var item in ConvertUtils.GetRanks(answer.RoomRankList.ToArray(), RankType.SINGLE_LIVE_RANKING_THIS))
                 {
                     RankThisList.Add(item);
                 }

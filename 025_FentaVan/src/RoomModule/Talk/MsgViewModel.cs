@@ -461,8 +461,8 @@ namespace FentaVan.RoomModule.Talk
         public void ShowBigPicture(string bigPicIcon)
         {
             BigPicViewModel bigPicViewModel =
-                SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.NormalBigPic,
-                                                                                 PicType.NormalBigPic);
+                SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.RoomPublicScreen,
+                                                                                 PicType.RoomPublicScreen);
             if (bigPicViewModel != null)
             {
                 if (bigPicViewModel.BottomUserControl is OptPhotoViewModel optPhotoViewModel)
@@ -476,8 +476,8 @@ namespace FentaVan.RoomModule.Talk
         public void ShoMatePicture(string bigPicIcon)
         {
             BigPicViewModel bigPicViewModel =
-                SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.NormalBigPic,
-                                                                                 PicType.NormalBigPic);
+                SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.RoomPublicScreen,
+                                                                                 PicType.RoomPublicScreen);
             if (bigPicViewModel != null)
             {
                 bigPicViewModel.SetBigPicUrl(bigPicIcon);
@@ -496,7 +496,7 @@ namespace FentaVan.RoomModule.Talk
         {
             EventBus.UnSubscribe(this);
 
-            string balanceKey = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.NormalBigPic);
+            string balanceKey = SC.Get<IMivaniaWindowManager>().GetWindowSymbolManager().GetWindowSymbol<BigPicViewModel>(PicType.RoomPublicScreen);
             BigPicViewModel bigPicVM = SC.Get<IMivaniaWindowManager>().GetViewModel(balanceKey) as BigPicViewModel;
             if (bigPicVM != null)
                 bigPicVM.RequestClose();
@@ -513,7 +513,7 @@ namespace FentaVan.RoomModule.Talk
 
         public void ShowBlackGoldCard(TalkMessage talkMessage)
         {
-            SC.Get<IMivaniaWindowManager>().Show<BlackGoldCardViewModel>()?.InitData(talkMessage, CardDisplaySource.故事厅);
+            SC.Get<IMivaniaWindowManager>().Show<BlackGoldCardViewModel>()?.InitData(talkMessage, CardDisplaySource.RoomMessage);
         }
 
         public void ShowTopLineCard(TalkMessage talkMessage)
@@ -614,7 +614,7 @@ namespace FentaVan.RoomModule.Talk
             {
                 if (talkMessage.Data.GiftExtraNoticeInfo.IsCard)
                 {
-                    SC.Get<IMivaniaWindowManager>().Show<CustomGiftCardViewModel>()?.SetData(talkMessage, CardDisplaySource.故事厅);
+                    SC.Get<IMivaniaWindowManager>().Show<CustomGiftCardViewModel>()?.SetData(talkMessage, CardDisplaySource.RoomMessage);
                 }
                 else
                 {

@@ -305,7 +305,7 @@ namespace FentaVan.RoomModule.Talk
                 {
                     return;
                 }
-                var vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.INPUT, new object[] { PicType.INPUT });
+                var vm = SC.Get<IMivaniaWindowManager>().ShowWithSymbolParam<BigPicViewModel>(PicType.RoomPublicScreen, new object[] { PicType.RoomPublicScreen });
                 vm?.SetBigPicUrl(imageControl.DataContext.ToString());
             }
             e.Handled = true;

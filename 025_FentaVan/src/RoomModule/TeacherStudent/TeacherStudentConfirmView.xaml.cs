@@ -33,7 +33,7 @@ namespace FentaVan.RoomModule.TeacherStudent
         {
             this.data = eventData;
             // 根据枚举，传入不同的参数，展示UI不一样
-            if (data.Type == WindowType.Friend)
+            if (data.Type == WindowType.Request)
             {
                 vm.SelfHeadIcon = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, (int)Pb.QualityType.QualitySmall);
                 vm.OtherHeadIcon = ServiceApi.Utils.PathData.getHeadImgUrl(data.Icon, (int)Pb.QualityType.QualitySmall);
@@ -48,13 +48,13 @@ namespace FentaVan.RoomModule.TeacherStudent
                 vm.SelfHeadIcon = ServiceApi.Utils.PathData.getHeadImgUrl(data.Icon, (int)Pb.QualityType.QualitySmall);
                 vm.OtherHeadIcon = ServiceApi.Utils.PathData.getHeadImgUrl(Master.Icon, (int)Pb.QualityType.QualitySmall);
             }
-            if (data.Type == WindowType.MasterUpdate)
+            if (data.Type == WindowType.Accept)
             {
                 SelfHead.Margin = new Thickness(80, 49, 0, 0);
                 OtherHead.Margin = new Thickness(0, 49, 80, 0);
             }
 
-            if (data.Type == WindowType.FriendMessageWindow)
+            if (data.Type == WindowType.Reply)
             {
                 vm.ConfirmText = "接受";
                 vm.CancelText = "拒绝";
@@ -65,9 +65,9 @@ namespace FentaVan.RoomModule.TeacherStudent
                 vm.CancelText = "取消";
             }
 
-            // Relies on WindowType order; only types declared after FriendMessageWindow show the
+            // Relies on WindowType order; only types declared after Reply show the
             // confirm button.
-            if (data.Type > WindowType.FriendMessageWindow)
+            if (data.Type > WindowType.Reply)
             {
                 vm.BtnConfirmVisiable = true;
             }
@@ -88,14 +88,14 @@ namespace FentaVan.RoomModule.TeacherStudent
             string img = string.Empty;
             switch (type)
             {
-                case WindowType.Friend:
-                case WindowType.FriendMessageWindow:
+                case WindowType.Request:
+                case WindowType.Reply:
                     img = "Resources/RoomModule/TeacherStudent/mentorship_top_apply_bg.png";
                     break;
-                case WindowType.MasterUpdate:
+                case WindowType.Accept:
                     img = "Resources/RoomModule/TeacherStudent/mentorship_upgrade_bg.png";
                     break;
-                case WindowType.TeacherStudentGradute:
+                case WindowType.Over:
                     img = "Resources/RoomModule/TeacherStudent/mentorship_graduation_bg.png";
                     break;
                 default:
@@ -137,9 +137,9 @@ namespace FentaVan.RoomModule.TeacherStudent
         /// <param name="e"></param>
         private async void Button_Cancel_Click(object sender, RoutedEventArgs e)
         {// 拒绝
-            // Only the FriendMessageWindow type sends a decline to the server; other types just
+            // Only the Reply type sends a decline to the server; other types just
             // close.
-            if (data.Type == WindowType.FriendMessageWindow)
+            if (data.Type == WindowType.Reply)
             {
                 var result = await LibCore.Service.SC.Get<ServiceApi.TeacherStudent.ITeacherStudentService>().TeacherStudentOptAsync(data.GiftId, Pb.TeacherStudentOptType.TsotRefuse, data.Id, data.RelationId);
                 if (result != null)
@@ -156,9 +156,9 @@ namespace FentaVan.RoomModule.TeacherStudent
         private async void Button_Confirm_Click(object sender, RoutedEventArgs e)
         {// 同意
             Pb.TeacherStudentOptType OptType;
-            // The Friend type forwards the operation carried by the event; other types always
+            // The Request type forwards the operation carried by the event; other types always
             // accept.
-            if (data.Type == WindowType.Friend)
+            if (data.Type == WindowType.Request)
             {
                 OptType = data.Opt;
             }

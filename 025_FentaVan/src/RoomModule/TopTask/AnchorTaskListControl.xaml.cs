@@ -59,7 +59,7 @@ namespace FentaVan.RoomModule.TopTask
         {
             TopTaskService.ReportButtonClickAsync((int)CsMemberTaskType.GetTaskGift, LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id, (int)CsMemberTaskDisplaySource.DisplaySourceRoom);
             var presentGitfId = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().PunishmentGiftId;
-            LibCore.EventBus.Publish(new RewordAction(0, string.Empty, string.Empty, false, (int)presentGitfId, GiftBoardOperation.GiftBoardOpPresent));
+            LibCore.EventBus.Publish(new RewordAction(0, string.Empty, string.Empty, false, (int)presentGitfId, GiftBoardOperation.GiftBoard));
         }
 
         private void BtnShare_Click(object sender, RoutedEventArgs e)

@@ -25,7 +25,7 @@ namespace FentaVan.RoomModule.Wish
                 {
                     var info = SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
                     EventBus.Publish(new RewordAction(info.RoomId, info.OwnerPlayer?.PlayerName, info.OwnerPlayer?.Icon,
-                        false, bean.WishGift.GiftId, GiftBoardOperation.Send_Gift, 0, 0, null, null, VirtualRoomPattern.None));
+                        false, bean.WishGift.GiftId, GiftBoardOperation.GiftBoard, 0, 0, null, null, VirtualRoomPattern.None));
 
                     //心愿礼物积分上报#房主在此入口, 点击"赠送心愿礼物"(赠送心愿列表单个礼物触发)
                     WishService.WishReportClickButton((int)WishClickType.TypeGiftList);

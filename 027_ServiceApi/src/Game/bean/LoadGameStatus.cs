@@ -44,20 +44,5 @@ namespace ServiceApi.Game.bean
         /// </summary>
         AWAIT_ON_LOADGAME = 8,
         Loading = 9, // 获取并解析游戏配置
-        Downloading,
-        Failed,
-        ReadyStartGame,
-        ResourceNotFound,
-        StatusCannotUse,
-        StatusExist,
-        StatusIncomplete,
-        StatusNoExist,
-        StatusUpdate,
-        StatusUpdating,
-        StatusWaitLoaded,
-        UpdateFailed,
-        UpdateFinish,
-        Updating,
-        WaitingOtherProcessUpdate,
     }
 }

@@ -20,9 +20,5 @@ namespace ServiceApi.IM.Event
         Reply = 1,
         Accept = 2,
         Over = 3,
-        Friend,
-        FriendMessageWindow,
-        MasterUpdate,
-        TeacherStudentGradute,
     }
 }

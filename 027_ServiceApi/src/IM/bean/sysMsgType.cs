@@ -11,7 +11,5 @@ namespace ServiceApi.IM.bean
 		GetGift = 1,
 		GetGiftReward = 2,
 
-        Promot,
-        Reward,
     }
 }

@@ -6,8 +6,7 @@ namespace ServiceApi.Room.Bean
     public enum AnimationType
     {
         Mate = 1,//缘分匹配动画
-        Personal,
-        Shandie,
+        Shandie = 3,
         Banner,
         Marquee,
         BaoGuoGift,

@@ -11,7 +11,5 @@ namespace ServiceApi.Room.Bean
         SINGLE_LIVE_RANKING_THIS,//这一场打赏榜
         SINGLE_LIVE_RANKING_TOTAL,//总打赏榜
         SINGLE_LIVE_RANKING_HOST,//主播榜
-        RANK_TYPE_ROOM,
-        GUARDANTE_THIS,
     }
 }

@@ -17,8 +17,7 @@ namespace ServiceApi.User.Bean
         /// <summary>
         /// 源文件
         /// </summary>
-        Source,
+        Source
 
-        LocalPath,
     }
 }

@@ -99,7 +99,7 @@ namespace ServiceApi.User.Bean
             CoverList.Clear();
             foreach (var url in covers)
             {
-                CoverList.Add(new PictureInfo { FilePath = url, FileRemotePath = url, Type = PictureType.LocalPath });
+                CoverList.Add(new PictureInfo { FilePath = url, FileRemotePath = url, Type = PictureType.Source });
             }
             CoverList.Add(new PictureInfo { Type = PictureType.Add });
             for (var i = MaxCoverCount; i < CoverList.Count; ++i)
@@ -133,7 +133,7 @@ namespace ServiceApi.User.Bean
                 TaskTypeId = TaskTypeId,
                 TaskName = TaskName ?? "",
             };
-            info.CoverList.Add(CoverList.Where(x => x.Type == PictureType.LocalPath && !string.IsNullOrEmpty(x.FileRemotePath))
+            info.CoverList.Add(CoverList.Where(x => x.Type == PictureType.Source && !string.IsNullOrEmpty(x.FileRemotePath))
                 .Select(x => x.FileRemotePath));
             info.SingList.Add(SingList);
             info.LabelList.Add(LabelList.Select(x => new Pb.RoleCardLabel { Id = x.Id }));

@@ -229,7 +229,7 @@ namespace ServiceImpl.Room.Basic
                 case RoomChannel.Rumos:
                     message.Channel = ChannelType.CtAnonymous;
                     break;
-                case RoomChannel.RoomChannelRadio:
+                case RoomChannel.World:
                     message.Channel = ChannelType.CtGlobal;
                     break;
                 default:
@@ -1406,7 +1406,7 @@ namespace ServiceImpl.Room.Basic
                                 // shown as type 43 on the radio channel.
                                 TalkMessage temp = RadioFriendToMessage(chat.Global);
                                 temp.Channel = ChannelType.CtGlobal;
-                                temp.ChannelType = RoomChannel.RoomChannelRadio;
+                                temp.ChannelType = RoomChannel.World;
                                 temp.Type = 43;
                                 AddAllChat(temp);
                                 break;
@@ -1546,7 +1546,7 @@ namespace ServiceImpl.Room.Basic
             {
                 var s = RadioFriendToMessage(chat);
                 s.Channel = ChannelType.CtGlobal;
-                s.ChannelType = RoomChannel.RoomChannelRadio;
+                s.ChannelType = RoomChannel.World;
                 s.Type = 43;
                 AddAllChat(s);
             }

@@ -689,7 +689,7 @@ namespace ServiceImpl.User.basicMgr
             //被挤下线
             if (deviceDisconnected.DeviceId == LibCore.CoreValue.Instance.DeviceId &&
                 deviceDisconnected.DeviceType == Pb.DeviceType.DtWindowsPc &&
-                deviceDisconnected.DisconnectedType == Pb.DisconnectedType.DeviceOtherLogin)
+                deviceDisconnected.DisconnectedType == Pb.DisconnectedType.DistUserDisconnected)
             {
                 LibCore.EventBus.Publish(new LongLoginPush(14, ""));
             }

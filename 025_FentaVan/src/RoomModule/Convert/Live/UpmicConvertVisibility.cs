@@ -29,7 +29,7 @@ namespace FentaVan.RoomModule.Convert.Live
         {
             // Read from the room service on every conversion, so the binding only changes when it
             // is re-evaluated.
-            if (RoomBaseInfo.RoomPattern!=NewRoomPattern.Mode82)
+            if (RoomBaseInfo.RoomPattern!=NewRoomPattern.NrpAuction)
             {
                 // Hidden rather than Collapsed keeps the control's space in the layout.
                 return Visibility.Hidden;

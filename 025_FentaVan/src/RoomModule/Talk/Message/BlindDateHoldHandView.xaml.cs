@@ -236,7 +236,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 burstCardModel.RightUserIcon = await ImageUtils.ToLocalPath(ServiceApi.Utils.PathData.getHeadImgUrl(rightUserPic, 1, 0));
 
                 var window = ZalneRel.WindowManager.WindowManager.Show<ZalneRel.BlindDate.BurstCardImageWindow>();
-                window.SetData(burstCardModel, ZalneRel.SouvenirCard.CardDisplaySource.FromTalk);
+                window.SetData(burstCardModel, ZalneRel.SouvenirCard.CardDisplaySource.RoomMessage);
             }
 
         }
