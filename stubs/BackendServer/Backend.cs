@@ -89,6 +89,7 @@ namespace BackendServer
             AddRoomSongVoteTeamCalls();
             AddCommunityCalls();
             AddSearchCalls();
+            AddRoleCardCalls();
         }
 
         /// <summary>

@@ -189,6 +189,23 @@ namespace MizPC.Tests
         }
 
         [Fact]
+        public async Task RoleCardSentForReviewIsTheCardTheEditorOpensNext()
+        {
+            await _client.LogIn();
+            // EventProxyModule's ShowEditRoleCardEvent fetch (RoleCardModelBean, which the editor fills from it, holds
+            // WPF types): no card yet, then RoleCardEditView.CommitCommand's request sends the edited one for review.
+            var detail = new Pb.RoleCardDetailReq { CartType = Pb.RoleCardType.Recreation };
+            var first = await new Protocol.Api.User.RoleCardDetail(detail).Execute<Pb.RoleCardDetailRes>();
+            Assert.Null(first.Response.AuditCardInfo);
+            var card = new Pb.RoleCardInfo { CoverList = { "cover.png" }, VoiceUrl = "voice.aac", VoiceTime = 8, LabelList = { new Pb.RoleCardLabel { Id = 3 } }, Introduction = "about me" };
+            var audit = new Pb.RoleCardAuditReq { CardType = Pb.RoleCardType.Recreation, AuditInfo = card, AuditSource = Pb.RoleCardAuditSource.RcasRoleCard, AuditEntry = Pb.RoleCardAuditEntry.RcaeMyPage };
+            Assert.True((await new Protocol.Api.User.RoleCardAudit(audit).Execute<Pb.RoleCardAuditRes>()).IsSuccess);
+
+            var next = (await new Protocol.Api.User.RoleCardDetail(detail).Execute<Pb.RoleCardDetailRes>()).Response;
+            Assert.Equal((Pb.RoleCardType.Recreation, "about me", "cover.png", 3), (next.CardType, next.AuditCardInfo.Introduction, next.AuditCardInfo.CoverList.Single(), next.AuditCardInfo.LabelList.Single().Id));
+        }
+
+        [Fact]
         public async Task PanelsPlayerSearchFillsTheHallSessionsSearchList()
         {
             await _client.LogIn();

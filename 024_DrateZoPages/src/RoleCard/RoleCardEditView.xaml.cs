@@ -76,6 +76,9 @@ namespace DrateZo.Pages.RoleCard
             data.UpdateFlag = 0;
             DataContext = data;
             _oldIsPlayerSubmit = data.IsPlayerSubmit;
+            // The commit button follows UpdateBtnCommitEnable whenever an edit changes UpdateFlag.
+            data.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(data.UpdateFlag)) BtnCommit.IsEnabled = UpdateBtnCommitEnable((int)data.UpdateFlag); };
+            BtnCommit.IsEnabled = UpdateBtnCommitEnable((int)data.UpdateFlag);
         }
 
         #region H5

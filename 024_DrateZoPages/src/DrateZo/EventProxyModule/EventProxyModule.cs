@@ -30,7 +30,7 @@ namespace DrateZo.EventProxyModule
     /// Routes app-wide show-window events to their windows, and receives "valdero.noticegift" pushes
     /// from RoutingPro; it only acts between OnStart and OnStop.
     /// </summary>
-    class EventProxyModule : IBaseModule, IHandle<ShowHomePageEvent>, IHandle<ShowChatWindowEvent>, IHandle<ShowSettingViewEvent>, IHandle<ShowSysMsgWinEvent>, IHandle<ShowRadioFriendViewEvent>, IHandle<ShowMyRadioGiftWinEvent>, IHandle<ShowSendRadioWinEvent>, IHandle<ShowPrivacySettingWinEvent>, IHandle<ShowWebBrowserEvent>, IHandle<ShowBuyRoomThemeEvent>, IHandle<H5CallBackEvent>, IHandle<ShowHonourMedalEvent>, IHandle<ShowWarningTips>, IRoutingPro
+    class EventProxyModule : IBaseModule, IHandle<ShowHomePageEvent>, IHandle<ShowChatWindowEvent>, IHandle<ShowSettingViewEvent>, IHandle<ShowSysMsgWinEvent>, IHandle<ShowRadioFriendViewEvent>, IHandle<ShowMyRadioGiftWinEvent>, IHandle<ShowSendRadioWinEvent>, IHandle<ShowPrivacySettingWinEvent>, IHandle<ShowWebBrowserEvent>, IHandle<ShowBuyRoomThemeEvent>, IHandle<H5CallBackEvent>, IHandle<ShowHonourMedalEvent>, IHandle<ShowWarningTips>, IHandle<ShowRoleCardEvent>, IHandle<ShowEditRoleCardEvent>, IRoutingPro
     {
         public void OnStart()
         {
@@ -221,6 +221,33 @@ namespace DrateZo.EventProxyModule
                     honourMedalWall.InitData(playeruser);
                 }
             }
+        }
+
+        //打开角色卡名片页面，页面里的编辑经路由 valdero.to_edit_role_card 打开编辑窗口
+        public void Handle(ShowRoleCardEvent message)
+        {
+            var url = ZalneRel.WebPageConst.GetRoleCardRoleCardUrl();
+            EventBus.Publish(new ShowWebBrowserEvent
+            {
+                Url = url,
+                Width = ZalneRel.WebPageConst.GetUrlParamValue(url, "pc_w"),
+                Height = ZalneRel.WebPageConst.GetUrlParamValue(url, "pc_h"),
+                SetWebStyle = true,
+            });
+        }
+
+        //打开角色卡编辑窗口，显示服务器上的卡片
+        public async void Handle(ShowEditRoleCardEvent message)
+        {
+            var result = await new Protocol.Api.User.RoleCardDetail(new RoleCardDetailReq { CartType = message.CardType }).Execute<RoleCardDetailRes>();
+            if (!result.IsSuccess)
+            {
+                Log.L.error(string.Format("{0},{1}", result.Error.ErrorCode, result.Error.ErrorMsg));
+                return;
+            }
+            var data = new RoleCardModelBean { EntranceType = message.EntranceType };
+            data.SetData(result.Response);
+            WindowManager.Show<DrateZo.Pages.RoleCard.RoleCardEditView>().SetData(data);
         }
 
         public void Handle(ShowWarningTips message)
