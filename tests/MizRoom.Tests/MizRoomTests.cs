@@ -257,7 +257,7 @@ namespace MizRoom.Tests
                 while (await pushes.MoveNext())
                 {
                     var push = ServerPush.Parser.ParseFrom(MarsPushResult.Parser.ParseFrom(pushes.Current.MsgPayload).Msgpayload);
-                    if (push.CmdId == 2 /* CMD.BROADCAST_PLAYER_LEAVE */ && BroadcastPlayerLeave.Parser.ParseFrom(push.Body).PlayerId == uid) return;
+                    if (push.CmdId == (int)RoomCmdId.RcPlayerLeave && BroadcastPlayerLeave.Parser.ParseFrom(push.Body).PlayerId == uid) return;
                 }
             });
 

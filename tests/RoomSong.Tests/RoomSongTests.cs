@@ -213,7 +213,7 @@ namespace RoomSong.Tests
             // The chorus push once the invited player accepts (SongChorusInviteView's invite, ReceiveInviteView's accept), as
             // the link hands it over: the room service keeps it on the room, whose chorus LivePatternFactory builds the
             // chorus seat layout from, the inviting player leading and the signed-in player's part the one they hold.
-            const int cmd = 302; // CMD.G_PUSH_CHORUS_OPERATE_INFO, which RoomPush observes
+            const int cmd = (int)RoomPatternCmdId.RpcSongChorusInfo; // the server's number of the chorus push, CMD.G_PUSH_CHORUS_OPERATE_INFO in RoomPush
             var chorus = new SongChorusInfo { ChorusId = "chorus-1", Player = new SimplePlayer { Id = UID }, ToPlayer = new SimplePlayer { Id = 20002 } };
             MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = new SongChorusInfoPush { Info = chorus }.ToByteString() }.ToByteArray());
 

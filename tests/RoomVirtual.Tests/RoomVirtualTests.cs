@@ -155,8 +155,8 @@ namespace RoomVirtual.Tests
             var equities = new GenieAvatarLevelEquityConf();
             equities.EquityConf.Add(new GenieAvatarLevelEquity { Name = "halo" });
 
-            Push(291, new GenieRankConfChange { RankConfId = 42 });  // CMD.G_BROADCAST_GENIE_CHAIR_RANK_CONF
-            Push(288, equities);  // CMD.G_USER_GENIE_EFFECTIVE_INFO
+            Push((int)GenieCmdId.GciGenieRankConfChange, new GenieRankConfChange { RankConfId = 42 });  // CMD.G_BROADCAST_GENIE_CHAIR_RANK_CONF
+            Push((int)GenieCmdId.GciGaleConfChange, equities);  // CMD.G_USER_GENIE_EFFECTIVE_INFO
 
             Assert.True(await Wait(() => genie.GetGenieBaseInfo().CurrentRankConfId == 42));
             Assert.True(await Wait(() => genie.GetGenieAvatarLevelEquityInfo().Equities?.SingleOrDefault()?.Name == "halo"));

@@ -75,8 +75,8 @@ namespace ServiceImpl.Room
                 case BcRoomEffect roomEffect:
                     HandlePlayerEffect(roomEffect);
                     break;
-                case EffectTips effectTips:
-                    HandleEffectTips(effectTips);
+                // EffectService observes the same push (AssetsEffectTips) and adds its tip to the chat.
+                case EffectTips _:
                     break;
                 case BroadcastTeacherStudent teacherStudent:
                     RecTeacherSitChair(teacherStudent);
