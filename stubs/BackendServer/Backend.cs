@@ -418,20 +418,31 @@ namespace BackendServer
             return res;
         }
 
+        private readonly Random mRandom = new Random();
+
         /// <summary>
-        /// An egg cracked (TASTE_PRICE paid): its record (command 401101) goes to the caller, and to every member of the room the caller entered last
-        /// when the request opens it to them.
+        /// An egg cracked (TASTE_PRICE paid) wins a gift drawn from the gift catalogue, 1 to 9 of it (no catalogue:
+        /// nothing): the award is answered, and its record (command 401101) goes to the caller, and to every member of
+        /// the room the caller entered last when the request opens it to them.
         /// </summary>
         private TasteRes Taste(TasteReq req, long uid)
         {
             CheckLoggedIn(uid);
             Pay(uid, TASTE_PRICE);
+            var res = new TasteRes();
+            var record = new TasteRecord { PlayerId = (ulong)uid, PlayerNickname = "player" + uid };
+            if (Gifts.Gifts.Count > 0)
+            {
+                res.Awards.Add(new TasteAward { GiftId = Gifts.Gifts[mRandom.Next(Gifts.Gifts.Count)].GiftId, GiftNum = (uint)mRandom.Next(1, 10) });
+                record.AwardId = res.Awards[0].GiftId;
+                record.AwardNum = res.Awards[0].GiftNum;
+            }
             if (mLastRooms.TryGetValue(uid, out var room) && mRooms[room].Contains(uid))
             {
-                var record = new TasteRecord { PlayerId = (ulong)uid, PlayerNickname = "player" + uid, RoomId = room };
+                record.RoomId = room;
                 Broadcast(room, 0, (int)TasteCmdId.TasteCmdId, record, req.Open ? null : (long?)uid);
             }
-            return new TasteRes();
+            return res;
         }
 
         /// <summary>

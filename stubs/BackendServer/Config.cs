@@ -1,7 +1,9 @@
-// Stand-in for the client's backend server: the IM signature, online state and chat partners, and the configuration and lists the client asks for at login and on entering a room.
+// Stand-in for the client's backend server: the IM signature, online state and chat partners, the gift catalogue, and the configuration and lists the client asks for at login and on entering a room.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using Google.Protobuf;
 using Pb;
 
@@ -31,13 +33,16 @@ namespace BackendServer
             Empty<BWBirthdayTodayRes>("user.BWBirthdayToday");
             Empty<GetActivityRoomRes>("index.GetActivityRoom");
             Empty<GetBFHeadlineRes>("room.GetBFHeadline");
-            // The stand-in has no gift, egg, intimacy, room or community configuration: each query gets its response, empty.
-            Empty<GiftClassifyRes>("gift.GiftClassifyList");
-            Empty<GiftRoomGiftRes>("gift.GetRoomGift");
+            // The gift catalogue (--gifts=): its address, the room's tabs (one per classify, the first the default) and
+            // the room's gifts (all of the catalogue's). No catalogue: a Conf with no address (the client loads its cached
+            // one), no tab, no gift.
+            mCalls["gift.GetGiftConfCDN"] = (req, uid, opt) => new GiftConfCDNRes { Conf = new GiftConf { ConfUrlProtoNew = GiftsUrl ?? "" } };
+            mCalls["gift.GiftClassifyList"] = (req, uid, opt) => new GiftClassifyRes { ClassifyList = { Gifts.Gifts.Select(g => g.Classify).Distinct().OrderBy(c => c).Select((c, i) => new GiftClassifyRes.Types.GiftClassify { Id = c, Name = "礼物" + c, IsDefault = i == 0, DataTarget = DataResourceTarget.DrtGift }) } };
+            mCalls["gift.GetRoomGift"] = (req, uid, opt) => new GiftRoomGiftRes { GiftList = { Gifts.Gifts.Select(g => new GiftRoomGiftRes.Types.RoomGift { GiftId = (int)g.GiftId }) } };
+            // The stand-in has no other gift, egg, intimacy, room or community configuration: each query gets its response, empty.
             Empty<GiftNumAndTextConfRes>("gift.GiftNumAndTextConf");
             Empty<GiftSkinUrlRes>("gift.GiftSkinUrl");
             Empty<GiftDynamicRes>("gift.GetGiftDynamic");
-            Empty<GiftConfCDNRes>("gift.GetGiftConfCDN");
             Empty<GiftBannerConfigRes>("gift.GetGiftBannerConfig");
             Empty<PunishmentGiftConfRes>("room.PunishmentGiftConf");
             Empty<TasteLimitRes>("taste.TasteLimit");
@@ -54,6 +59,29 @@ namespace BackendServer
             Empty<CountDownConfRes>("index.CountDownConf");
             Empty<PluginPb.CommunityAllTagRes>("bradetix.CommunityAllTag");
             Empty<PluginPb.CommunityTrendConfRes>("bradetix.CommunityTrendConf");
+        }
+
+        /// <summary>
+        /// The gift catalogue: the file --gifts= names, a JSON list of GiftConfigItem entries; empty without one.
+        /// </summary>
+        public GiftConfigList Gifts = new GiftConfigList();
+
+        /// <summary>
+        /// Where the catalogue is served (Program answers a GET of GiftsFile with its GiftConfigList bytes, the file the
+        /// client parses once downloaded): under their MD5, so that a changed catalogue has a new address (the client
+        /// keeps a download under its file name).
+        /// </summary>
+        public string GiftsFile;
+        public string GiftsUrl;
+
+        public void ServeGifts(string path, int port)
+        {
+            Gifts = JsonParser.Default.Parse<GiftConfigList>("{\"gifts\":" + File.ReadAllText(path) + "}");
+            using (var md5 = MD5.Create())
+            {
+                GiftsFile = "/gifts/" + BitConverter.ToString(md5.ComputeHash(Gifts.ToByteArray())).Replace("-", "").ToLowerInvariant() + ".pb";
+            }
+            GiftsUrl = "http://127.0.0.1:" + port + GiftsFile;
         }
 
         private void Empty<T>(string call) where T : IMessage, new()

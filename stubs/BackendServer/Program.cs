@@ -14,7 +14,8 @@ namespace BackendServer
     /// "host.user.*" and "host.platform.*" obj): a served request that Backend knows (login, the player's
     /// data, the room, chat, gifts, the game list of the --games= file) gets its response type, any other served request is refused
     /// with Backend.RET_NO_CALL; options are echoed back; any other obj is refused with Ret 404. Listens on
-    /// http://127.0.0.1:port/ (--port=, 0 picks a free port) and prints "listening <port>"; with
+    /// http://127.0.0.1:port/ (--port=, 0 picks a free port), where a GET fetches the gift catalogue of the --gifts= file
+    /// (Backend.GiftsFile), and prints "listening <port>"; with
     /// --push-port= it also serves the client link of the MarsPassthrough transporter (requests passed through,
     /// the player named, pushes streamed) on 127.0.0.1 over gRPC and prints "pushing <port>".
     /// </summary>
@@ -32,6 +33,11 @@ namespace BackendServer
             var servants = Servants = Arg(args, "servants", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             Backend.GamesPath = Arg(args, "games", null);
             var listener = Listen(ref port);
+            var gifts = Arg(args, "gifts", null);
+            if (gifts != null)
+            {
+                Backend.ServeGifts(gifts, port);
+            }
             Console.WriteLine("listening " + port);
             var pushPort = Arg(args, "push-port", null);
             if (pushPort != null)
@@ -77,6 +83,13 @@ namespace BackendServer
             var response = context.Response;
             try
             {
+                if (context.Request.HttpMethod == "GET" && Backend.GiftsFile != null && context.Request.Url.AbsolutePath == Backend.GiftsFile)
+                {
+                    var gifts = Backend.Gifts.ToByteArray();
+                    response.ContentLength64 = gifts.Length;
+                    response.OutputStream.Write(gifts, 0, gifts.Length);
+                    return;
+                }
                 if (context.Request.HttpMethod != "POST")
                 {
                     response.StatusCode = 405;

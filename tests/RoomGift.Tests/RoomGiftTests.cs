@@ -23,7 +23,7 @@ namespace RoomGift.Tests
 {
     /// <summary>
     /// The services the room's gift, ranking and egg pages use, registered by name as the programs register them
-    /// (the room, coupon and lucky draw services as mizroom's loader, the egg service as MizPC's CoreLoader) and started as they start them.
+    /// (the room, coupon, lucky draw and generic services as mizroom's loader, the egg service as MizPC's CoreLoader) and started as they start them.
     /// </summary>
     public class Loader : ICoreLoader
     {
@@ -36,6 +36,7 @@ namespace RoomGift.Tests
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.Coupon.ICouponService), "ServiceImpl.Coupon.CouponService");
             ServiceCenter.Instance.RegisterService(typeof(IEggService), "ServiceImpl.Egg.EggService");
             ServiceCenter.Instance.RegisterService(typeof(ServiceApi.LuckyDraw.ILuckyDrawService), "ServiceImpl.LuckyDraw.LuckyDrawService");
+            ServiceCenter.Instance.RegisterService(typeof(Fenverel.GenericServiceRpc.IGenericService), "Fenverel.GenericServiceRpc", "Fenverel.GenericServiceRpc.GenericService");
         }
 
         public void RegisterModule()
@@ -53,19 +54,24 @@ namespace RoomGift.Tests
     }
 
     /// <summary>
-    /// The backend stand-in with its client link, the services pointed at it as ServiceImpl.Tests does.
+    /// The backend stand-in with its client link and the example gift catalogue (gifts.json, as the README starts it),
+    /// the services pointed at it as ServiceImpl.Tests does; the generic service (006's GenericService, which downloads
+    /// the catalogue) on 127.0.0.1 with 026's link at it. It is hosted here: 026's Connect would start 006 from this
+    /// folder, whose start deletes MMKVWrapper.dll here (GenericService.Tests takes that path).
     /// </summary>
     public class BackendFixture : IDisposable
     {
         public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "taste" };
         public readonly int Port;
         private readonly Process _server;
+        private readonly Grpc.Core.Server _config;
 
         public BackendFixture()
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendServer.exe");
             var mono = Type.GetType("Mono.Runtime") != null;
-            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=" + string.Join(",", Servants))
+            _server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "--port=0 --push-port=0 --servants=" + string.Join(",", Servants)
+                + " \"--gifts=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gifts.json") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -82,10 +88,26 @@ namespace RoomGift.Tests
             Core.Init(new Provider(), new Loader());
             Core.Start();
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(linkPort, 0));
+
+            _config = new Grpc.Core.Server
+            {
+                Services = { FenverelPb.GenericService.BindService(new Fenverel.GenericService.GenericService()) },
+                Ports = { new Grpc.Core.ServerPort("127.0.0.1", 0, Grpc.Core.ServerCredentials.Insecure) }
+            };
+            _config.Start();
+            Fenverel.GenericServiceRpc.GenericServiceRpc.Instance.Client = new FenverelPb.GenericService.GenericServiceClient(
+                new Grpc.Core.Channel("127.0.0.1:" + _config.Ports.Single().BoundPort, Grpc.Core.ChannelCredentials.Insecure));
+            // No gift catalogue cached by earlier runs: only the download fills the catalogue.
+            var cached = SC.Get<Fenverel.GenericServiceRpc.IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.Gift);
+            if (!string.IsNullOrEmpty(cached))
+            {
+                Array.ForEach(Directory.GetFiles(Path.GetDirectoryName(cached)), File.Delete);
+            }
         }
 
         public void Dispose()
         {
+            _config.KillAsync().Wait();
             _server.Kill();
             _server.Dispose();
         }
@@ -142,9 +164,26 @@ namespace RoomGift.Tests
         }
 
         /// <summary>
-        /// A gift given in the room comes back as the room gift push (400101): its line in the gift tab (the list
-        /// GiftMsgViewModel shows) and, the gift's config holding it, its animation as the GiftCommonEvent that the room
-        /// window's GiftAnimationMgr queues (the manager itself, its view models being Stylet screens, needs WPF).
+        /// The gift catalogue as GiftService.onLogin loads it (ReqGiftConfig: its address from the backend, downloaded by
+        /// the generic service, parsed), then the room's gift tabs and gifts as entering asks for them again (ReqRoomGift):
+        /// the board's tabs list the catalogue's gifts.
+        /// </summary>
+        private static async Task<ServiceApi.Gift.Session.GiftInfo> LoadGifts(long roomId)
+        {
+            var gifts = SC.Get<ServiceApi.Gift.IGiftService>();
+            await gifts.ReqGiftConfig();
+            await gifts.RefreshGiftClassifyList(roomId);
+            await gifts.RefreshRoomGiftInfo(roomId, false);
+            var info = gifts.GetGiftSession().GetGiftInfo();
+            Assert.NotEmpty(info.getGifts());
+            Assert.Equal(info.getGifts().Select(g => g.getGiftId()).OrderBy(id => id), info.GetGiftTabClassifys().SelectMany(t => t.RoomGifts).Select(g => g.GiftId).OrderBy(id => id));
+            return info;
+        }
+
+        /// <summary>
+        /// A gift of the board's default tab given in the room comes back as the room gift push (400101): its line in the
+        /// gift tab (the list GiftMsgViewModel shows) named by the catalogue and its animation as the GiftCommonEvent that
+        /// the room window's GiftAnimationMgr queues (the manager itself, its view models being Stylet screens, needs WPF).
         /// </summary>
         [Fact]
         public async Task RoomGiftPushBecomesTheGiftLineAndItsAnimation()
@@ -152,28 +191,19 @@ namespace RoomGift.Tests
             var room = await EnterRoom(20103);
             var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "gifted");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20103 });
-            // The gift config as GiftService stores it once downloaded (the stand-in serves none), once the room's gift
-            // tabs and gifts came: entering asks for them, and the tabs' answer re-applies the downloaded config (none
-            // here); the same two requests again end after those.
-            var gifts = SC.Get<ServiceApi.Gift.IGiftService>();
-            await gifts.RefreshGiftClassifyList(20103);
-            await gifts.RefreshRoomGiftInfo(20103, false);
-            gifts.GetGiftSession().GetGiftInfo().SetGifts(new List<ServiceApi.Gift.Bean.Gift>
-            {
-                new ServiceApi.Gift.Bean.Gift(new GiftConfigItem { GiftId = 1003, Name = "rose", Duration = 10 }) { mMutAnimationUrl = "rose.svga" }
-            });
+            var gift = (await LoadGifts(20103)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
             var animations = new GiftAnimations();
             EventBus.Subscribe(animations);
             try
             {
                 await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, 2 * BackendServer.Backend.GIFT_PRICE);
-                Assert.True((await gifts.SendGift(guest.Uid, 1003, 2, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
+                Assert.True((await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, (uint)gift.GiftId, 2, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
 
                 Assert.Same(animations.Queued.Task, await Task.WhenAny(animations.Queued.Task, Task.Delay(10000)));
                 var animation = await animations.Queued.Task;
-                Assert.Equal((ME, guest.Uid, 1003, 2, "rose.svga"), (animation.SenderId, animation.ReceiveId, animation.GiftId, animation.GiftNum, animation.MutAnimationUrl));
+                Assert.Equal((ME, guest.Uid, gift.GiftId, 2, gift.GiftName), (animation.SenderId, animation.ReceiveId, animation.GiftId, animation.GiftNum, animation.GiftName));
                 var line = room.GetRoomSession().GetTalkInfo().GetGiftTalkMessages().Last().Data;
-                Assert.Equal((ME, guest.Uid, 1003, 2, "rose"), (line.SendId, line.ToId, line.GiftId, line.GiftNum, line.GiftName));
+                Assert.Equal((ME, guest.Uid, gift.GiftId, 2, gift.GiftName), (line.SendId, line.ToId, line.GiftId, line.GiftNum, line.GiftName));
             }
             finally
             {
@@ -220,10 +250,15 @@ namespace RoomGift.Tests
             public void Handle(EggEvent.EggRecordEvent message) => Record.TrySetResult(message.GetCrackEggRecord());
         }
 
+        /// <summary>
+        /// A cracked egg's record comes back as the egg event, its award a gift of the catalogue and a count: what the egg
+        /// window shows (CrackEggViewModel: the gift's name and picture, "×" the count).
+        /// </summary>
         [Fact]
         public async Task CrackedEggsRecordComesBackAsAnEggEvent()
         {
             await EnterRoom(20102);
+            var gifts = await LoadGifts(20102);
             SC.Start(typeof(IEggService));
             var events = new EggEvents();
             EventBus.Subscribe(events);
@@ -236,6 +271,8 @@ namespace RoomGift.Tests
                 Assert.Same(events.Record.Task, await Task.WhenAny(events.Record.Task, Task.Delay(10000)));
                 var record = await events.Record.Task;
                 Assert.Equal(((ulong)ME, 20102L), (record.PlayerId, record.RoomId));
+                Assert.NotNull(gifts.GetGift((int)record.AwardId));
+                Assert.True(record.AwardNum >= 1, "award count " + record.AwardNum);
             }
             finally
             {
