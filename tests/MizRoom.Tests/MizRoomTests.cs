@@ -55,6 +55,7 @@ namespace MizRoom.Tests
         public const int MAIN_PID = 70001;
         public readonly int BackendPort;
         public readonly int LinkPort;
+        public readonly int MainPort;
         public readonly Received Bus = new Received();
         public readonly MarsPassthrough.MarsPassthroughClient MainClient;
         public readonly IAsyncStreamReader<SvcPushedMessage> MainPushes;
@@ -86,7 +87,7 @@ namespace MizRoom.Tests
                 Ports = { new ServerPort("127.0.0.1", 0, ServerCredentials.Insecure) }
             };
             _server.Start();
-            var port = _server.Ports.Single().BoundPort;
+            var port = MainPort = _server.Ports.Single().BoundPort;
             _channel = new Channel("127.0.0.1", port, ChannelCredentials.Insecure);
             MainClient = new MarsPassthrough.MarsPassthroughClient(_channel);
             MainClient.Connect(new ConnectReq { ProcessId = MAIN_PID, ProcessName = "MizPC", GroupId = MAIN_PID });
@@ -288,6 +289,31 @@ namespace MizRoom.Tests
 
             await _room.PushFromMain(new ChangeRoomMicMute { bMute = true });
             Assert.True(SpinWait.SpinUntil(() => !sending(), 5000));
+        }
+
+        /// <summary>
+        /// The game list's room-data request across the processes: the game process (GameProcess, started as its room
+        /// starts WelreVex.exe, with GameServiceLoader's lists) publishes GameListViewModel's DataSyncRequest, which the
+        /// main client's server passes within the room's process group, and Startup's lists bring it onto this room
+        /// process's bus, where RoomViewModel answers it. The answer (DataSyncResponse) can't cross here: it carries a
+        /// RoomBaseInfo, whose ShowRadioHead is a WPF Visibility, and Json.NET's reading of that type crashes Mono.
+        /// </summary>
+        [Fact]
+        public void GameListsRoomDataRequestReachesItsRoom()
+        {
+            var game = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameProcess.exe")}\" --ppid={Process.GetCurrentProcess().Id} --port={_room.MainPort}")
+            {
+                UseShellExecute = false
+            });
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => _room.Bus.Last<ServiceApi.Game.GameEvent.DataSyncRequest>()?.m_data == typeof(ServiceApi.Room.Session.RoomBaseInfo).FullName, 20000));
+            }
+            finally
+            {
+                game.Kill();
+                game.Dispose();
+            }
         }
 
         /// <summary>A sign-in at the backend (uauth GetDevLogin, userstatus Login), the main client's by default.</summary>

@@ -16,7 +16,6 @@ namespace WelreVex
     {
         private EventBusMsgPushManager _pushManager;
         private EventBusMsgDispatcher _dispatcher;
-        private EventBusMessageObserver _observer;
 
         protected override void Configure()
         {
@@ -30,7 +29,6 @@ namespace WelreVex
             EventBus.Setup(Container.Get<IEventAggregator>());
 
             // Events to and from the other processes go through the main client.
-            _observer = new EventBusMessageObserver();
             _pushManager = new EventBusMsgPushManager((LibCore.Network.ConnectionManager.Instance.TransporterManager as TransporterMgrHttpGrpcClient)?.MarsPassthroughTransporter);
             _dispatcher = new EventBusMsgDispatcher();
             GameServiceLoader.RegistInterProcessEvents(_pushManager, _dispatcher);
@@ -50,7 +48,6 @@ namespace WelreVex
         public override void Dispose()
         {
             _pushManager?.Dispose();
-            _observer?.Dispose();
             base.Dispose();
             BaseMgr.WindowManager = null;
             EventBus.Setup(null);

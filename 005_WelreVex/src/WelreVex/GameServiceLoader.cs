@@ -57,6 +57,7 @@ namespace WelreVex
             pushManager.Regist<EnterSubChannel>();
             pushManager.Regist<SelfPlayingGameStatusEvent>();
             pushManager.Regist<FollowOperationInMiz>();
+            pushManager.Regist<DataSyncRequest>();
             // From them: the login, and what mizroom's Startup pushes to the game.
             dispatcher.Regist<LongLoginEnd>();
             dispatcher.Regist<ShowGameWinTopEvent>();
@@ -64,6 +65,7 @@ namespace WelreVex
             dispatcher.Regist<JoinGameEvent>();
             dispatcher.Regist<QuerryCanSpeakInGameReqEvent>();
             dispatcher.Regist<GameSendRoomBean>();
+            dispatcher.Regist<DataSyncResponse>();
         }
     }
 }

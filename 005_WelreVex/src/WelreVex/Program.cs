@@ -10,9 +10,9 @@ using ZalneRel.Transporter;
 namespace WelreVex
 {
     /// <summary>
-    /// The game process WelreVex.exe, started by the main client with "--ppid=&lt;pid&gt; --port=&lt;port&gt;
-    /// [--app_storage_path=&lt;dir&gt;]": it connects back to the main client's server on that port, as
-    /// mizroom does, and ends with its parent.
+    /// The game process WelreVex.exe of a room, started with "--ppid=&lt;the room process's pid&gt;
+    /// --port=&lt;the main client's port&gt; [--app_storage_path=&lt;dir&gt;]": it connects back to the main
+    /// client's server on that port, as mizroom does, in its room's process group, and ends with its parent.
     /// </summary>
     class Program
     {
@@ -39,7 +39,11 @@ namespace WelreVex
             CoreValue.Instance.MainPpid = _ppid;
             CoreValue.Instance.m_SVCPort = port;
             var parentGuarder = new System.Threading.Timer(GuardParent, null, 0, 1000);
-            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
+            // The observer of the other processes' events is registered before the link, whose push subscription
+            // names the observers registered by then (as mizroom's Startup does). In its room's group the main
+            // client's server passes the room's events to the game and the game's to the room.
+            var observer = new EventBusMessageObserver();
+            ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, _ppid));
             // A product name that contains SNAPSHOT marks a test build, as in mizroom's InitCore.
             CoreValue.Instance.IsSnapshot = Assembly.GetExecutingAssembly().GetCustomAttribute<AssemblyProductAttribute>().Product.Contains("SNAPSHOT");
             Core.Init(new ZalneRel.ConfigProvider(), new GameServiceLoader());
@@ -47,12 +51,13 @@ namespace WelreVex
             var application = new Application();
             new Bootstrapper().Setup(application);
             application.Run();
+            observer.Dispose();
             parentGuarder.Dispose();
             Core.Deinit();
         }
 
         /// <summary>
-        /// The game process never outlives the main client.
+        /// The game process never outlives its room.
         /// </summary>
         private static void GuardParent(object state)
         {

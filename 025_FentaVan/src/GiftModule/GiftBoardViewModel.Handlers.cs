@@ -18,7 +18,7 @@ namespace FentaVan.GiftModule
     /// <summary>
     /// The gift board's answers to the room's events and to the web pages' routing commands.
     /// </summary>
-    public partial class GiftBoardViewModel
+    public partial class GiftBoardViewModel : IHandle<CloseGiftBoardEvent>, IHandle<RoomEvent.OpenGiftBoardEvent>
     {
         public void Handle(OpenGiftBoardAction message)
         {
@@ -28,6 +28,18 @@ namespace FentaVan.GiftModule
         public void Handle(CloseGiftBoardAction message)
         {
             Close();
+        }
+
+        // A tacit box sent from its own panel closes the board.
+        public void Handle(CloseGiftBoardEvent message)
+        {
+            Close();
+        }
+
+        // The carnival party's 赠送 opens the board on its gift.
+        public void Handle(RoomEvent.OpenGiftBoardEvent message)
+        {
+            Handle(new RewordAction(0, null, null, giftId: message.GiftId));
         }
 
         /// <summary>

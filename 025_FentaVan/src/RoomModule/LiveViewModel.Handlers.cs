@@ -35,7 +35,7 @@ namespace FentaVan.RoomModule
     /// The event handlers of LiveViewModel, its seat-position and mic-operation members, and the
     /// room state the other pieces of the class read.
     /// </summary>
-    public partial class LiveViewModel
+    public partial class LiveViewModel : IHandle<MzToastEvent>, IHandle<BeforeSendBgGiftUpMic>
     {
         private double? fka;
         private double? fkb;
@@ -396,6 +396,21 @@ namespace FentaVan.RoomModule
         public void Handle(ShowToastInRoomEvent message)
         {
             MzToastViewModel.Show(message.Msg, View, 3000);
+        }
+
+        public void Handle(MzToastEvent message)
+        {
+            MzToastViewModel.Show(message.Msg, View, 3000);
+        }
+
+        // The gift board's 上麦 answer for a background gift: the player takes the free seat it found.
+        public async void Handle(BeforeSendBgGiftUpMic message)
+        {
+            NetworkError error = await SitChair(master.Id, message.ChairBean.Chair.ChairId);
+            if (error != null)
+            {
+                MzToastViewModel.Show(error.ErrorMsg, View, 3000);
+            }
         }
 
         public void Handle(ToastPrivilegePrevent message)

@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule
     /// The handlers of the room's events that no other piece of RoomViewModel holds.
     /// </summary>
     public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>,
-        IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>
+        IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>, IHandle<ChorusTipEvent>
     {
         #region 悬浮球：按住鼠标发言
 
@@ -502,6 +502,12 @@ namespace FentaVan.RoomModule
         public void Handle(ChorusGMESdkErrEvent message)
         {
             Log.L.Error($"ChorusGMESdkErrEvent {message.API} ErrCode={message.ErrCode}", null);
+        }
+
+        // The chorus's tip for the player (the partner left or refused, the chorus could not start).
+        public void Handle(ChorusTipEvent message)
+        {
+            ZalneRel.Widget.CustomToast.MzToastViewModel.Show(message.Tip, 3000);
         }
 
         public void Handle(PcSongChorusButton message)

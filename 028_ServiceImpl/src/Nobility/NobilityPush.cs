@@ -62,6 +62,7 @@ namespace ServiceImpl.Nobility
             {
                 case 508001:
                     LibCore.EventBus.Publish(new OpenNobilityDynamic((NobilityDynamic)message));
+                    LibCore.EventBus.Publish(new ColseNobilityWebViewEvent { m_data = (NobilityDynamic)message });
                     LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.H5CallBackEvent(ZalneRel.WebPageConst.JewelMall, new object[] { "opennobility" }));
                     break;
                 case 508003:

@@ -105,6 +105,25 @@ namespace ServiceImpl.Room
                 case BroadcastPublishVote publishVote:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.PublishVoteEvent(publishVote));
                     break;
+                // SingListView takes the presenter push itself too.
+                case BroadcastPresenter presenter:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.RoomPresenterRefresh(presenter));
+                    goto default;
+                case BroadcastSetShow setShow:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.RoomShowEvent(setShow));
+                    break;
+                case BroadcastBigShotShow bigShotShow:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.BigShotShowChangedEvent(bigShotShow));
+                    break;
+                case ChatAnonymousCdRes chatAnonymousCd:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.ChatAnonymousCdEvent(chatAnonymousCd));
+                    break;
+                case ActSubInfoPush actSubInfo:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.ApplyActivityListEvent { ActSubInfoPush = actSubInfo });
+                    break;
+                case RoomBannerBoxInfo bannerBox:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.RoomGoldenToadBoxEvent(bannerBox));
+                    break;
                 default:
                     if (message is IPushEventContext withContext)
                     {

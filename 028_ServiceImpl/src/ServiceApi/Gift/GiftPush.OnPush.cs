@@ -41,6 +41,15 @@ namespace ServiceApi.Gift
                 case CarnivalPartyGiftBroadcast carnivalPartyGift:
                     HandleCarnivalPartyGiftMessage(carnivalPartyGift);
                     break;
+                case GiftBroadcast ptGift when cmdID == (int)GiftCmdId.PtvirtualPresentGift:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.PTVirtualPresentGiftEvent(ptGift));
+                    break;
+                case GiftBroadcast virtualGift when cmdID == (int)GiftCmdId.VirtualPresentGift:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.VirtualPresentGiftEvent(virtualGift));
+                    break;
+                case IMPresentPush imPresent:
+                    EventBus.Publish(new GiftEvent.IMGiftEvent(imPresent));
+                    break;
                 default:
                     EventBus.Publish(message);
                     break;

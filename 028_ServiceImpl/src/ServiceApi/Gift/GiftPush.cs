@@ -87,6 +87,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.RegisterMessageDecoder(400154, typeof(NewTogetherPlayAboutToEnd));
             MarsPushMgr.RegisterMessageDecoder(400155, typeof(ChorusInteractionGiftBroadcast));
             MarsPushMgr.RegisterMessageDecoder(400156, typeof(CarnivalPartyGiftBroadcast));
+            MarsPushMgr.RegisterMessageDecoder(400158, typeof(BroadcastTimeLimitedDiscountGiftConf));
             MarsPushMgr.RegisterMessageDecoder(400165, typeof(BroadcastGiftSpecialInteraction));
         }
 
@@ -137,6 +138,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.AddObserver(400154, this);
             MarsPushMgr.AddObserver(400155, this);//嗨唱两人合唱
             MarsPushMgr.AddObserver(400156, this);
+            MarsPushMgr.AddObserver(400158, this);
             MarsPushMgr.AddObserver(400152, this); // the play-together match timeout, which BossMatch handles
             MarsPushMgr.AddObserver(400150, this); // the hall's play-together index data, which AppHallDataCacheManager handles
 
@@ -185,6 +187,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.DelObserver(400154, this);
             MarsPushMgr.DelObserver(400155, this);
             MarsPushMgr.DelObserver(400156, this);
+            MarsPushMgr.DelObserver(400158, this);
             MarsPushMgr.DelObserver(400152, this);
             MarsPushMgr.DelObserver(400150, this);
 

@@ -47,6 +47,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(400113, typeof(Pb.SongListNoticeBroadcast));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(300108, typeof(PushFirstPayGift));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500032, typeof(Pb.BroadcastJoinIntimateFansV2));
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500033, typeof(Pb.BroadcastIntimateFansExp));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500027, typeof(Pb.PushIntimateFansCardInfo));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500034, typeof(Pb.ZenvalorTokenRes));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(101065, typeof(Pb.RankShowInfo));
@@ -128,6 +129,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.AddObserver(500030, this);
             LibCore.Network.MarsPushMgr.AddObserver(300108, this);
             LibCore.Network.MarsPushMgr.AddObserver(500032, this);
+            LibCore.Network.MarsPushMgr.AddObserver(500033, this);
             LibCore.Network.MarsPushMgr.AddObserver(500027, this);
             LibCore.Network.MarsPushMgr.AddObserver(500034, this);
             LibCore.Network.MarsPushMgr.AddObserver(101065, this);
@@ -191,6 +193,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500030, this);
             LibCore.Network.MarsPushMgr.DelObserver(300108, this);
             LibCore.Network.MarsPushMgr.DelObserver(500032, this);
+            LibCore.Network.MarsPushMgr.DelObserver(500033, this);
             LibCore.Network.MarsPushMgr.DelObserver(500027, this);
             LibCore.Network.MarsPushMgr.DelObserver(500034, this);
             LibCore.Network.MarsPushMgr.DelObserver(500035, this);
@@ -282,6 +285,9 @@ namespace ServiceImpl.User.basicMgr
                     LibCore.EventBus.Publish((BroadcastJoinIntimateFansV2) message);
                 }
                     break;
+                case 500033:
+                    LibCore.EventBus.Publish((BroadcastIntimateFansExp) message);
+                    break;
                 case 500027:
                 {
                     LibCore.EventBus.Publish((PushIntimateFansCardInfo) message);
@@ -372,6 +378,7 @@ namespace ServiceImpl.User.basicMgr
                     // The push tells whether the player is a new star, which the room's new-star pendant reads from the profile.
                     if (this.IsMasterPlayer(((Pb.ClanMebmerNewStarTaskMsg) message).PlayerId)) this.mUserSession.GetMasterProfile().NewStarInfo.IsStar = ((Pb.ClanMebmerNewStarTaskMsg) message).IsStar;
                     LibCore.EventBus.Publish((Pb.ClanMebmerNewStarTaskMsg) message);
+                    LibCore.EventBus.Publish(new ServiceApi.Room.RoomEvent.RefreshNewStarInRoomEvent());
                 }
                     break;
                 case 100267: //头条PK推送

@@ -86,13 +86,13 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPush
             }
             switch (message)
             {
-                case BroadcastChair m: mChairPush.chairPlayerChange(m); break;
+                case BroadcastChair m: mChairPush.chairPlayerChange(m); LibCore.EventBus.Publish(new ChairStateChangedEvent(m)); break;
                 case BroadcastChairLeave m: mChairPush.chairPlayerLeave(m); break;
                 case BroadcastChairQueueOpt m: mChairPush.optChairQueue(m); break;
                 case BroadcastChairStatus m: mChairPush.chairStatusChange(m); break;
                 case BroadcastChairSpeak m: mChairPush.chairBanSpeakChange(m); break;
                 case BroadcastChairSpeakOnOff m: mChairPush.chairSpeakOnOffEvent(m); break;
-                case BroadcastChairMove m: mChairPush.onChairMoveChange(m); break;
+                case BroadcastChairMove m: mChairPush.onChairMoveChange(m); LibCore.EventBus.Publish(new ChairStateChangedEvent(m)); break;
                 case BroadcastAccompanyOnOff m: mChairPush.onAccompanyOnOffEvent(m); break;
                 case BroadcastRoomSet m: mChairPush.roomSettingEvent(m); break;
                 case BroadcastIntimateChairList m: mChairPush.intimateChairListUpdate(m); break;
