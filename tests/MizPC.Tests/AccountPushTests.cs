@@ -19,12 +19,12 @@ namespace MizPC.Tests
         }
 
         /// <summary>
-        /// A login elsewhere (501001) and a new device's failed logins (501008), handed to the push manager as the link
-        /// hands them: the signed-in user service decodes them onto the bus, where UserModule's UserBanMonitor handles
-        /// them (a WPF class that can't load under Mono, so the test stops at the bus).
+        /// A login elsewhere (501001), a new device's failed logins (501008) and a ban (500008), handed to the push manager
+        /// as the link hands them: the signed-in user service decodes them onto the bus, where UserModule's UserBanMonitor
+        /// handles them (a WPF class that can't load under Mono, so the test stops at the bus).
         /// </summary>
         [Fact]
-        public async Task ReloginAndRemoteLoginPushesReachTheBus()
+        public async Task ReloginRemoteLoginAndBanPushesReachTheBus()
         {
             await _client.LogIn();
             var device = "device " + Guid.NewGuid().ToString("N");
@@ -36,6 +36,24 @@ namespace MizPC.Tests
             Assert.Equal(relogin, _client.Bus.Last<BroadcastRelogin>());
             Assert.True(SpinWait.SpinUntil(() => _client.Bus.Last<RemoteLogin>()?.DeviceId == device, 5000));
             Assert.Equal("12:00", _client.Bus.Last<RemoteLogin>().TimeAt);
+            var remark = "ban " + device;
+            MarsPushMgr.OnPush(500008, new ServerPush { CmdId = 500008, Body = new BroadcastBan { BanType = 3, Remark = remark }.ToByteString() }.ToByteArray());
+            Assert.True(SpinWait.SpinUntil(() => _client.Bus.Last<BroadcastBan>()?.Remark == remark, 5000));
+        }
+
+        /// <summary>
+        /// The audit push (500017) passing the signed-in player's new head: the remembered account takes it (AccountManager).
+        /// </summary>
+        [Fact]
+        public async Task PassedHeadAuditReachesTheRememberedAccount()
+        {
+            var session = (await _client.LogIn()).getUserSession();
+            Assert.True(SpinWait.SpinUntil(() => session.GetCurrentAccount().AccountId != null, 10000));
+            var icon = "head/" + Guid.NewGuid().ToString("N") + ".png";
+            var audit = new UserAuditDetailRes { PlayerId = session.GetMasterProfile().Id, Icon = icon, IconStatus = AuditStatus.AsAuditPass };
+            MarsPushMgr.OnPush(500017, new ServerPush { CmdId = 500017, Body = audit.ToByteString() }.ToByteArray());
+
+            Assert.True(SpinWait.SpinUntil(() => session.GetCurrentAccount().Icon?.Contains(icon) == true, 5000));
         }
     }
 }

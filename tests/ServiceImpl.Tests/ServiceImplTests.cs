@@ -228,9 +228,9 @@ namespace ServiceImpl.Tests
         {
             var user = await LogIn();
 
-            // The player-flags push (500008, which UserPush's OnPush reads as BraodUpdatePlayerFlags), flag type 2.
+            // The player-flags push (500009 UC_PlayerFlags, which UserPush's OnPush reads as BraodUpdatePlayerFlags), flag type 2.
             var flags = new BraodUpdatePlayerFlags { FlagType = 2, FlagVal = 0x2a0 };
-            MarsPushMgr.OnPush(500008, new ServerPush { CmdId = 500008, Body = flags.ToByteString() }.ToByteArray());
+            MarsPushMgr.OnPush(500009, new ServerPush { CmdId = 500009, Body = flags.ToByteString() }.ToByteArray());
 
             Assert.True(await Wait(() => user.getUserSession().GetMasterProfile().Flag2 == 0x2a0));
         }

@@ -1208,6 +1208,7 @@ namespace ServiceImpl.IM.BaseMgr
                     if (data != null)
                     {
                         EventBus.Publish(new BroadcastMaskDateMatchPushEvent());
+                        EventBus.Publish((BroadcastMaskDateMatchPush)data); // MainPanelView shows or removes the mask-date tip
                     }
                     break;
 

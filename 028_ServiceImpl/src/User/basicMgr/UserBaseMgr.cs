@@ -54,7 +54,10 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500036, typeof(Pb.BroadcastCharmLevel));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500006, typeof(Pb.BroadcastCharmLevel));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500007, typeof(Pb.BroadcastWealthLevel));
-            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500008, typeof(Pb.BraodUpdatePlayerFlags));
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500009, typeof(Pb.BraodUpdatePlayerFlags));
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500008, typeof(Pb.BroadcastBan)); //封禁推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500016, typeof(Pb.CountdownStart)); //房间倒计时推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500017, typeof(Pb.UserAuditDetailRes)); //审核结果推送
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500037, typeof(Pb.BroadcastClanBan));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500039, typeof(Pb.FamilyInfo));
             //一起玩配对推送
@@ -125,6 +128,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.AddObserver(300103, this);
             LibCore.Network.MarsPushMgr.AddObserver(400211, this);
             LibCore.Network.MarsPushMgr.AddObserver(500019, this);
+            LibCore.Network.MarsPushMgr.AddObserver(500016, this); //房间倒计时推送
             LibCore.Network.MarsPushMgr.AddObserver(500017, this);
             LibCore.Network.MarsPushMgr.AddObserver(500022, this);
             LibCore.Network.MarsPushMgr.AddObserver(500023, this);
@@ -191,6 +195,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(300103, this);
             LibCore.Network.MarsPushMgr.DelObserver(400211, this);
             LibCore.Network.MarsPushMgr.DelObserver(500019, this);
+            LibCore.Network.MarsPushMgr.DelObserver(500016, this);
             LibCore.Network.MarsPushMgr.DelObserver(500017, this);
             LibCore.Network.MarsPushMgr.DelObserver(500022, this);
             LibCore.Network.MarsPushMgr.DelObserver(500023, this);
@@ -323,10 +328,19 @@ namespace ServiceImpl.User.basicMgr
                     this.setWealthLevelPush((BroadcastWealthLevel) message);
                 }
                     break;
-                case 500008:
+                case 500009:
                 {
                     this.setFlagsPush((BraodUpdatePlayerFlags) message);
                 }
+                    break;
+                case 500008: //封禁推送
+                    this.setUserBanPush((BroadcastBan) message);
+                    break;
+                case 500016: //房间倒计时推送
+                    LibCore.EventBus.Publish(new ServiceApi.App.Event.EventApp.RoomCountDownStartEvent((CountdownStart) message));
+                    break;
+                case 500017: //审核结果推送
+                    this.setAudit((UserAuditDetailRes) message);
                     break;
                 case 500037:
                 {
@@ -520,6 +534,7 @@ namespace ServiceImpl.User.basicMgr
                 if (res.IconStatus == AuditStatus.AsAuditPass)
                 {
                     masterProfile.Icon = res.Icon;
+                    EventBus.Publish(new MasterIconChange()); // AccountManager keeps the new head with the remembered account
                 }
 
                 if (res.MindStatus == AuditStatus.AsAuditPass)
