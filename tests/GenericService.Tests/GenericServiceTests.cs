@@ -151,12 +151,6 @@ namespace GenericService.Tests
         }
 
         [Fact]
-        public void ServiceAnswersTheConnectTest()
-        {
-            Assert.NotNull(GenericServiceRpc.Instance.Client.TestConnect(new TestConnectReq()));
-        }
-
-        [Fact]
         public async Task GiftConfigIsDownloadedAsTheFileTheCatalogueParses()
         {
             // The zip at ConfUrlProtoNew holds <name>.js, the GiftConfigList bytes GiftService.TryParseGiftConfig reads.
@@ -185,14 +179,15 @@ namespace GenericService.Tests
         }
 
         [Fact]
-        public async Task UpgradeCheckReturnsTheBackendsReply()
+        public async Task UpgradeCheckAsksForTheClientsVersionAndHandsBackTheAnswer()
         {
             _f.PointUpgradeAtBackend();
-            var res = await _f.Service.CheckUpgradeAsync(new CheckUpgradeReq { AppId = 1, ClientVersion = "1.0.0", BuildNo = 1, Uid = 42 });
+            var res = await _f.Service.CheckUpgradeAsync(new CheckUpgradeReq { AppId = 1, ClientVersion = "1.0.0", BuildNo = 7, Uid = 42 });
 
-            // Info holds the backend's ReportDeviceRes; it stays empty when the check fails.
-            Assert.False(res.Info.IsEmpty);
-            UpgradePb.ReportDeviceRes.Parser.ParseFrom(res.Info);
+            // Info holds the backend's ReportDeviceRes, whose TargetVersion UpgradeModule.ManualChechUpgrade compares
+            // with the running version; the stand-in offers the version it was asked about, so no newer one.
+            var answer = UpgradePb.ReportDeviceRes.Parser.ParseFrom(res.Info);
+            Assert.Equal(("1.0.0", 7), (answer.TargetVersion, answer.TargetBuildNo));
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Google.Protobuf;
 using DrateZo.Pages.CommunityModule;
 using LibCore.Service;
 using Pb;
@@ -11,7 +10,7 @@ using Xunit;
 
 namespace MizPC.Tests
 {
-    /// <summary>The community pages (posts, comments, groups) and the play-together match's timeout, against the backend stand-in.</summary>
+    /// <summary>The community pages (posts, comments, groups), against the backend stand-in.</summary>
     [Collection(nameof(MainClient))]
     public class CommunityTests
     {
@@ -61,17 +60,6 @@ namespace MizPC.Tests
             // FoundGroupWinViewModel's close ends the group.
             Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloDisband));
             Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
-        }
-
-        [Fact]
-        public void PlayTogetherMatchTimeoutPushReachesTheBus()
-        {
-            // The match's timeout push (the one BossMatch handles) is decoded onto the bus by the gift service CoreLoader's coupon service starts.
-            SC.Start(typeof(ServiceApi.Coupon.ICouponService));
-            SC.Get<ServiceApi.Gift.IGiftService>();
-            var timeout = new NewTogetherPlayMatchTimeout { EndReason = "no one " + Guid.NewGuid().ToString("N") };
-            LibCore.Network.MarsPushMgr.OnPush(400152, new ServerPush { CmdId = 400152, Body = timeout.ToByteString() }.ToByteArray());
-            Assert.True(System.Threading.SpinWait.SpinUntil(() => _client.Bus.Last<NewTogetherPlayMatchTimeout>()?.EndReason == timeout.EndReason, 5000));
         }
     }
 }

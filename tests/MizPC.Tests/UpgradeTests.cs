@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Threading.Tasks;
 using DrateZo;
 using FenverelPb;
@@ -25,25 +26,38 @@ namespace MizPC.Tests
         /// <summary>
         /// The generic service's push before it installs a downloaded upgrade (006 AppUpgradeService.InstallPake), as
         /// 026's link hands each push to the bus, reaches UpgradeModule's upgrade branch: its first delayed check (a
-        /// minute and a half later) finds the installed version newer than the running one (none is installed beside
-        /// the tests, which the check counts as newer) and announces it as IsNewUpgrade, which the menu's upgrade mark
-        /// shows before the prompt.
+        /// minute and a half later) compares the running version with the newest one installed beside the program's
+        /// folder and, that one being newer, announces it as IsNewUpgrade, which the menu's upgrade mark shows before
+        /// the prompt.
         /// </summary>
         [Fact]
-        public async Task GenericServicesUpgradePushAnnouncesTheNewUpgrade()
+        public async Task GenericServicesUpgradePushAnnouncesTheNewerInstalledVersion()
         {
-            // CoreLoader.RegisterModule's module (internal to MizPC).
-            var module = Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.Pages.UpgradeModule.UpgradeModule"), true);
-
-            // Off the test's context, as 026's listening thread publishes it.
-            Task.Run(() => EventBus.Publish(new PushMessageRes { Type = MessagesTypes.UpgradeVersion, Content = new PushVersion { TargetVersion = "9.0.0" }.ToByteString() })).Wait();
-
-            for (int i = 0; i < 120 && _bus.Last<EventUser.IsNewUpgrade>() == null; i++)
+            // The running version, as Bootstrapper.InitCore sets it, and a newer one installed as the upgrade leaves it:
+            // <version>/MivaniaPC.exe in the folder above the program's.
+            CoreValue.Instance.Version = "1.0.0.1";
+            var installed = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).FullName, "9.0.0.1");
+            Directory.CreateDirectory(installed);
+            File.WriteAllText(Path.Combine(installed, "MivaniaPC.exe"), "");
+            try
             {
-                await Task.Delay(1000);
+                // CoreLoader.RegisterModule's module (internal to MizPC).
+                var module = Activator.CreateInstance(typeof(SubProcessManager).Assembly.GetType("DrateZo.Pages.UpgradeModule.UpgradeModule"), true);
+
+                // Off the test's context, as 026's listening thread publishes it.
+                Task.Run(() => EventBus.Publish(new PushMessageRes { Type = MessagesTypes.UpgradeVersion, Content = new PushVersion().ToByteString() })).Wait();
+
+                for (int i = 0; i < 120 && _bus.Last<EventUser.IsNewUpgrade>() == null; i++)
+                {
+                    await Task.Delay(1000);
+                }
+                Assert.NotNull(_bus.Last<EventUser.IsNewUpgrade>());
+                GC.KeepAlive(module);
             }
-            Assert.NotNull(_bus.Last<EventUser.IsNewUpgrade>());
-            GC.KeepAlive(module);
+            finally
+            {
+                Directory.Delete(installed, true);
+            }
         }
     }
 }

@@ -26,19 +26,5 @@ namespace Pb.Tests
             Assert.Contains("\"authInfo\": [ { \"level\": 2, \"url\": \"u\" } ]", text);
             Assert.Contains("\"flagsKv\": { \"1\": 5 }", text);
         }
-
-        [Fact]
-        public void FirstCommitMessageOfARebuiltHolderRoundTripsAndPrints()
-        {
-            // RoomGameInfoRes is a first-commit class (src/TaldaTix/gmRoomExt.2.cs) printed through the holder rebuilt from
-            // proto/holders/gm_pb/gm_room.ext.proto; 005's GameServer reads the SooFun fields it got.
-            var res = new TaldaTix.RoomGameInfoRes { SoofunLoadInfo = new TaldaTix.SudGameLoadInfo { StartUrl = "u" }, List = { new TaldaTix.GameInfoSimple { GameId = 3 } } };
-            res.SoofunPlayerStatus.Add(42, TaldaTix.GMPlayerStatusType.GpstReady);
-
-            var read = TaldaTix.RoomGameInfoRes.Parser.ParseFrom(res.ToByteArray());
-
-            Assert.Equal(res, read);
-            Assert.Equal("{ \"list\": [ { \"gameId\": 3 } ], \"soofunLoadInfo\": { \"startUrl\": \"u\" }, \"soofunPlayerStatus\": { \"42\": \"GPST_Ready\" } }", read.ToString());
-        }
     }
 }

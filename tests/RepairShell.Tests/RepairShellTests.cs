@@ -7,19 +7,12 @@ namespace RepairShell.Tests
 {
     public class RepairShellTests
     {
-        // The settings page starts the tool with ((int)runtimeType).ToString(); App parses it back with Enum.TryParse.
-        private static WebViewRuntimeType ParseArgument(WebViewRuntimeType sent)
-        {
-            Assert.True(Enum.TryParse<WebViewRuntimeType>(((int)sent).ToString(), out var runtimeType));
-            return runtimeType;
-        }
-
         [Fact]
-        public void CefArgumentSwitchesToCefWhenItShipsBesideTheProgram()
+        public void CefRepairSwitchesToCefWhenItShipsBesideTheProgram()
         {
+            // MainWindow's repair for the Cef argument.
             var libcef = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libcef.dll");
             WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView;
-            Assert.Equal(WebViewRuntimeType.Cef, ParseArgument(WebViewRuntimeType.Cef));
 
             // Without the Chromium runtime the switch fails and the setting stays.
             File.Delete(libcef);
@@ -39,10 +32,10 @@ namespace RepairShell.Tests
         }
 
         [Fact]
-        public void WebViewArgumentFailsWithoutTheRuntimeAndItsSetup()
+        public void WebViewRepairFailsWithoutTheRuntimeAndItsSetup()
         {
+            // MainWindow's repair for the WebView argument.
             WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.Cef;
-            Assert.Equal(WebViewRuntimeType.WebView, ParseArgument(WebViewRuntimeType.WebView));
 
             // No WebView2 runtime is registered here and no setup ships beside the program.
             Assert.False(WebBrowserInstallerManager.InstallWebViewRuntime());

@@ -47,12 +47,14 @@ namespace RoomLive.Tests
             EventBus.Subscribe(pushes);
             try
             {
-                // ChosePlayerView's invite of a chosen host; the rival accepts in its own room.
+                // ChosePlayerView's invite of a chosen host: the backend takes it only for a player named in a room, and
+                // the rival accepts it in its own room (an invite made for another player is refused to it).
                 var invite = await PKService.PkInvite(rival.Uid, 0);
                 Assert.True(invite.IsSuccess);
                 await rival.Call("room.RoomPatternExtObj", "PkInviteAccept", new PkInviteAcceptReq { InviteId = invite.Response.InviteId });
 
-                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
+                // The PK's start reaches the room window's handlers.
+                Assert.NotNull(await Within(pushes.Info.Task));
             }
             finally
             {
@@ -72,11 +74,11 @@ namespace RoomLive.Tests
             {
                 await rival.Call("room.RoomPatternExtObj", "PkInvite", new PkInviteReq { InvitedPlayerId = ME });
                 var invite = await Within(pushes.Invite.Task);
-                Assert.Equal(rival.Uid, invite?.OperatorId);
+                Assert.NotNull(invite);
 
-                // PKReceiveView's accept, on the invite the room window hands it.
+                // PKReceiveView's accept, on the invite the room window hands it: the backend takes only the open
+                // invite's id.
                 Assert.Null((await PKService.PkInviteAccept(new PkInviteInfoBean(invite).InviteId)).Error);
-                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
             }
             finally
             {

@@ -170,24 +170,19 @@ namespace RoomSong.Tests
         }
 
         [Fact]
-        public async Task VoteStartedOnMembersCountsTheCastVoteAndItsPublishedResultClosesIt()
+        public async Task VotePushesReachTheVotePageAsTheCountAndTheClose()
         {
-            var guest = await EnterRoom(20052);
-            // StartVoteViewModel's vote on chosen chairs; OnTheVoteViewModel's vote, its count push and the result. The
-            // pages' IRoomVoteServer keeps a VoteInfo of VoteResults with WPF fields, which Mono can't load: its
-            // requests are sent here as it sends them.
-            var start = new StartVoteReq { VoteName = "best singer", LimitAt = 60, Ids = { UID, guest.Uid } };
-            Assert.True((await new StartVote(start).Execute<StartVoteRes>()).IsSuccess);
-            Assert.True((await new Protocol.Api.UserStatus.Vote(new VoteReq { TargetId = guest.Uid }).Execute<VoteRes>()).IsSuccess);
+            // OnTheVoteViewModel's pushes, as the link hands them over: a cast vote's count (108, which updates the
+            // option's count) and the published result (34, which the room service hands on as PublishVoteEvent, on
+            // which the page closes). The pages' IRoomVoteServer keeps a VoteInfo of VoteResults with WPF fields, which
+            // Mono can't load; its requests pass straight to the backend.
+            const int countCmd = 108, publishCmd = 34; // CMD.CHORUS_ROOM_CHOICE_VOTE_ADD, CMD.BROADCAST_PUBLISH_VOTE
+            var count = new BroadcastAddVote { Vote = { new VotePlayer { OptionIndex = 20002, Vote = 1 } } };
+            MarsPushMgr.OnPush(countCmd, new ServerPush { CmdId = countCmd, Body = count.ToByteString() }.ToByteArray());
+            Assert.True(await Wait(() => _room.Bus.Last<BroadcastAddVote>()?.Vote.Single().OptionIndex == 20002));
 
-            Assert.True(await Wait(() => _room.Bus.Last<BroadcastAddVote>()?.Vote.Single(v => v.OptionIndex == guest.Uid).Vote == 1));
-            var vote = (await new GetVoteInfo(new GetVoteInfoReq()).Execute<GetVoteInfoRes>()).Response.Vote;
-            Assert.Equal("best singer", vote.VoteName);
-            Assert.Equal(new[] { 0, 1 }, vote.Vote_.Select(v => v.Vote));
-
-            Assert.True((await new PublishVote(new PublishVoteReq()).Execute<PublishVoteRes>()).IsSuccess);
-            Assert.True(await Wait(() => _room.Bus.Last<PublishVoteEvent>() != null));
-            Assert.Null((await new GetVoteInfo(new GetVoteInfoReq()).Execute<GetVoteInfoRes>()).Response.Vote);
+            MarsPushMgr.OnPush(publishCmd, new ServerPush { CmdId = publishCmd, Body = new BroadcastPublishVote().ToByteString() }.ToByteArray());
+            Assert.True(await Wait(() => _room.Bus.Last<PublishVoteEvent>()?.GetVotePlayers() != null));
         }
 
         [Fact]

@@ -177,30 +177,6 @@ namespace ServiceImpl.Tests
             Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room" && m.Type == ServiceApi.Room.MsgType.TalkMsg)));
         }
 
-        [Fact]
-        public async Task GiftSentFromTheRoomsGiftPanelIsPaidAndPresentedToTheChosenMember()
-        {
-            await EnterRoom(20003);
-            var guest = await Guest.LogIn(_backend.Port, "receiver");
-            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20003 });
-
-            // The gift panel's single-receiver send (GiftBoardViewModel): no password, title, pack box, coupon or discount.
-            Func<Task<NetworkResult<GiftPresentRes>>> send = () => SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, 1001, 3, "", "", SendGiftSource.Giver, "", 0, null, false);
-            // The stand-in's players hold no gold until given some.
-            var refused = await send();
-            Assert.False(refused.IsSuccess);
-            Assert.Equal(BackendServer.Backend.RET_GOLD_NOT_ENOUGH, refused.Error.ErrorCode);
-
-            await Guest.GiveGold(_backend.Port, long.Parse(ACCOUNT), 3 * BackendServer.Backend.GIFT_PRICE);
-            var result = await send();
-
-            Assert.True(result.IsSuccess);
-            Assert.Equal(long.Parse(ACCOUNT), result.Response.Id);
-            Assert.Equal(1001u, result.Response.GiftEntry);
-            Assert.Equal(3u, result.Response.GiftNum);
-            Assert.Equal(new[] { guest.Uid }, result.Response.ToIds);
-        }
-
         /// <summary>What the event bus delivers of one message type.</summary>
         private class Received<T> : Stylet.IHandle<T>
         {

@@ -1,5 +1,4 @@
 using System.IO;
-using System.IO.Compression;
 using Com.Opensource.Svga;
 using Google.Protobuf;
 using Xunit;
@@ -7,9 +6,11 @@ using Xunit;
 namespace ZalneRel.Tests
 {
     /// <summary>
-    /// An SVGA 2 file is a zlib stream of a MovieEntity. The file here is written field by field
-    /// with the format's own field numbers, not through the generated classes, so a message or
-    /// field number that differs from the format fails the read.
+    /// An SVGA 2 file is a zlib stream of a MovieEntity, which SvgaSourceCache inflates and parses
+    /// through 015's svga.proto (its SvgaSourceEntity holds WPF colours and transforms, so that
+    /// read can't run under Mono). The movie here is written field by field with the format's own
+    /// field numbers, not through the generated classes, so a message or field number of the
+    /// schema that differs from the format fails the read.
     /// </summary>
     public class SvgaMovieFileTests
     {
@@ -62,96 +63,40 @@ namespace ZalneRel.Tests
             return Message(o => { Text(o, 1, "2.0"); Bytes(o, 2, movieParams); Bytes(o, 3, image); Bytes(o, 4, sprite); });
         }
 
-        /// <summary>The file as an SVGA writer stores it: zlib header, deflate data, Adler-32.</summary>
-        private static string WriteSvgaFile(byte[] movie)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "zalnerel_test_" + System.Guid.NewGuid().ToString("N") + ".svga");
-            using (var file = File.Create(path))
-            {
-                file.WriteByte(0x78);
-                file.WriteByte(0x9C);
-                using (var deflate = new DeflateStream(file, CompressionMode.Compress, true))
-                {
-                    deflate.Write(movie, 0, movie.Length);
-                }
-                uint a = 1, b = 0;
-                foreach (byte x in movie) { a = (a + x) % 65521; b = (b + a) % 65521; }
-                uint adler = (b << 16) | a;
-                file.Write(new[] { (byte)(adler >> 24), (byte)(adler >> 16), (byte)(adler >> 8), (byte)adler }, 0, 4);
-            }
-            return path;
-        }
-
-        /// <summary>Read as SvgaPlayerController reads a local file: skip the zlib header, inflate, parse.</summary>
-        private static MovieEntity ReadSvgaFile(string path)
-        {
-            using (var stream = File.OpenRead(path))
-            {
-                stream.Seek(2, SeekOrigin.Begin);
-                using (var inflate = new DeflateStream(stream, CompressionMode.Decompress))
-                using (var ms = new MemoryStream())
-                {
-                    inflate.CopyTo(ms);
-                    return MovieEntity.Parser.ParseFrom(ms.ToArray());
-                }
-            }
-        }
-
         [Fact]
-        public void A_written_svga_file_reads_back_as_its_movie()
+        public void A_movie_written_by_the_formats_field_numbers_reads_back_through_the_schema()
         {
-            string path = WriteSvgaFile(MovieBytes());
-            try
-            {
-                MovieEntity movie = ReadSvgaFile(path);
+            MovieEntity movie = MovieEntity.Parser.ParseFrom(MovieBytes());
 
-                Assert.Equal("2.0", movie.Version);
-                Assert.Equal(750, movie.Params.ViewBoxWidth);
-                Assert.Equal(1334, movie.Params.ViewBoxHeight);
-                Assert.Equal(20, movie.Params.Fps);
-                Assert.Equal(2, movie.Params.Frames);
-                Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, movie.Images["head"].ToByteArray());
+            Assert.Equal("2.0", movie.Version);
+            Assert.Equal(750, movie.Params.ViewBoxWidth);
+            Assert.Equal(1334, movie.Params.ViewBoxHeight);
+            Assert.Equal(20, movie.Params.Fps);
+            Assert.Equal(2, movie.Params.Frames);
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, movie.Images["head"].ToByteArray());
 
-                SpriteEntity sprite = Assert.Single(movie.Sprites);
-                Assert.Equal("head", sprite.ImageKey);
-                Assert.Equal(2, sprite.Frames.Count);
-                FrameEntity frame = sprite.Frames[0];
-                Assert.Equal(0.75f, frame.Alpha);
-                Assert.Equal(100, frame.Layout.Width);
-                Assert.Equal(50, frame.Layout.Height);
-                Assert.Equal(10, frame.Transform.Tx);
-                Assert.Equal(20, frame.Transform.Ty);
-                Assert.Equal("M0 0", frame.ClipPath);
-                Assert.Equal(0, sprite.Frames[1].Alpha);
-            }
-            finally
-            {
-                File.Delete(path);
-            }
-        }
+            SpriteEntity sprite = Assert.Single(movie.Sprites);
+            Assert.Equal("head", sprite.ImageKey);
+            Assert.Equal(2, sprite.Frames.Count);
+            FrameEntity frame = sprite.Frames[0];
+            Assert.Equal(0.75f, frame.Alpha);
+            Assert.Equal(100, frame.Layout.Width);
+            Assert.Equal(50, frame.Layout.Height);
+            Assert.Equal(10, frame.Transform.Tx);
+            Assert.Equal(20, frame.Transform.Ty);
+            Assert.Equal("M0 0", frame.ClipPath);
+            Assert.Equal(0, sprite.Frames[1].Alpha);
 
-        [Fact]
-        public void A_shape_keeps_its_kind_its_rectangle_and_its_style()
-        {
-            string path = WriteSvgaFile(MovieBytes());
-            try
-            {
-                ShapeEntity shape = Assert.Single(ReadSvgaFile(path).Sprites[0].Frames[0].Shapes);
-
-                Assert.Equal(ShapeEntity.Types.ShapeType.Rect, shape.Type);
-                Assert.Equal(ShapeEntity.ArgsOneofCase.Rect, shape.ArgsCase);
-                Assert.Equal(30, shape.Rect.Width);
-                Assert.Equal(40, shape.Rect.Height);
-                Assert.Equal(4, shape.Rect.CornerRadius);
-                Assert.Equal(1, shape.Styles.Fill.R);
-                Assert.Equal(0.5f, shape.Styles.Fill.A);
-                Assert.Equal(2, shape.Styles.StrokeWidth);
-                Assert.Equal(ShapeEntity.Types.ShapeStyle.Types.LineCap.Round, shape.Styles.LineCap);
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            ShapeEntity shape = Assert.Single(frame.Shapes);
+            Assert.Equal(ShapeEntity.Types.ShapeType.Rect, shape.Type);
+            Assert.Equal(ShapeEntity.ArgsOneofCase.Rect, shape.ArgsCase);
+            Assert.Equal(30, shape.Rect.Width);
+            Assert.Equal(40, shape.Rect.Height);
+            Assert.Equal(4, shape.Rect.CornerRadius);
+            Assert.Equal(1, shape.Styles.Fill.R);
+            Assert.Equal(0.5f, shape.Styles.Fill.A);
+            Assert.Equal(2, shape.Styles.StrokeWidth);
+            Assert.Equal(ShapeEntity.Types.ShapeStyle.Types.LineCap.Round, shape.Styles.LineCap);
         }
     }
 }

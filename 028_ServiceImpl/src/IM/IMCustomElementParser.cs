@@ -169,8 +169,8 @@ namespace ServiceImpl.IM
                             var communityInviteBean = JsonUtils.DecodeObj<CommunityInviteBean>(customElem.custom_elem_data.ToString());
                             customElem.bindData = communityInviteBean;
                             return customElem;
-                        // Gift decodes into the generic CustomCommonBean wrapper itself; unlike
-                        // the cases below, its content is not unpacked further.
+                        // The follow notice and Gift decode into the generic CustomCommonBean wrapper
+                        // itself; unlike the cases below, its content is not unpacked further.
                         case CustomElemType.Follow_Msg:
                         case CustomElemType.Gift:
                             var giftBean = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
