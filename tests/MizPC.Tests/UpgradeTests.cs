@@ -36,7 +36,7 @@ namespace MizPC.Tests
             // The running version, as Bootstrapper.InitCore sets it, and a newer one installed as the upgrade leaves it:
             // <version>/MivaniaPC.exe in the folder above the program's.
             CoreValue.Instance.Version = "1.0.0.1";
-            var installed = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).FullName, "9.0.0.1");
+            var installed = Path.Combine(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "9.0.0.1");
             Directory.CreateDirectory(installed);
             File.WriteAllText(Path.Combine(installed, "MivaniaPC.exe"), "");
             try
