@@ -172,11 +172,11 @@ namespace RoomSong.Tests
         [Fact]
         public async Task VotePushesReachTheVotePageAsTheCountAndTheClose()
         {
-            // OnTheVoteViewModel's pushes, as the link hands them over: a cast vote's count (108, which updates the
-            // option's count) and the published result (34, which the room service hands on as PublishVoteEvent, on
+            // OnTheVoteViewModel's pushes, as the link hands them over: a cast vote's count (RC_BroadcastAddVote, which
+            // updates the option's count) and the published result (RC_BroadcastPublishVote, which the room service hands on as PublishVoteEvent, on
             // which the page closes). The pages' IRoomVoteServer keeps a VoteInfo of VoteResults with WPF fields, which
             // Mono can't load; its requests pass straight to the backend.
-            const int countCmd = 108, publishCmd = 34; // CMD.CHORUS_ROOM_CHOICE_VOTE_ADD, CMD.BROADCAST_PUBLISH_VOTE
+            const int countCmd = (int)RoomCmdId.RcBroadcastAddVote, publishCmd = (int)RoomCmdId.RcBroadcastPublishVote;
             var count = new BroadcastAddVote { Vote = { new VotePlayer { OptionIndex = 20002, Vote = 1 } } };
             MarsPushMgr.OnPush(countCmd, new ServerPush { CmdId = countCmd, Body = count.ToByteString() }.ToByteArray());
             Assert.True(await Wait(() => _room.Bus.Last<BroadcastAddVote>()?.Vote.Single().OptionIndex == 20002));
