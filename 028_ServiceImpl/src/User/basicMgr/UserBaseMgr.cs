@@ -51,6 +51,9 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500027, typeof(Pb.PushIntimateFansCardInfo));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500034, typeof(Pb.ZenvalorTokenRes));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(101065, typeof(Pb.RankShowInfo));
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder((int)SystemCmdId.SystemConfUpdate, typeof(Pb.SysConfUpdate)); //系统配置更新推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder((int)SystemCmdId.DynConfUpdateCmdId, typeof(BasePb.NoticeDynConfChangeReq)); //动态配置更新推送
+            LibCore.Network.MarsPushMgr.RegisterMessageDecoder((int)SystemCmdId.ActivityDataCmdId, typeof(Pb.PushActivityData)); //活动数据推送
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500035, typeof(Pb.YearLevelUpgradeList));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500036, typeof(Pb.BroadcastCharmLevel));
             LibCore.Network.MarsPushMgr.RegisterMessageDecoder(500006, typeof(Pb.BroadcastCharmLevel));
@@ -142,6 +145,9 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.AddObserver(500027, this);
             LibCore.Network.MarsPushMgr.AddObserver(500034, this);
             LibCore.Network.MarsPushMgr.AddObserver(101065, this);
+            LibCore.Network.MarsPushMgr.AddObserver((int)SystemCmdId.SystemConfUpdate, this);
+            LibCore.Network.MarsPushMgr.AddObserver((int)SystemCmdId.DynConfUpdateCmdId, this);
+            LibCore.Network.MarsPushMgr.AddObserver((int)SystemCmdId.ActivityDataCmdId, this);
             LibCore.Network.MarsPushMgr.AddObserver(500036, this);
             LibCore.Network.MarsPushMgr.AddObserver(500037, this);
             LibCore.Network.MarsPushMgr.AddObserver(500039, this);
@@ -209,6 +215,9 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500034, this);
             LibCore.Network.MarsPushMgr.DelObserver(500035, this);
             LibCore.Network.MarsPushMgr.DelObserver(500036, this);
+            LibCore.Network.MarsPushMgr.DelObserver((int)SystemCmdId.SystemConfUpdate, this);
+            LibCore.Network.MarsPushMgr.DelObserver((int)SystemCmdId.DynConfUpdateCmdId, this);
+            LibCore.Network.MarsPushMgr.DelObserver((int)SystemCmdId.ActivityDataCmdId, this);
             LibCore.Network.MarsPushMgr.DelObserver(701062, this);
             LibCore.Network.MarsPushMgr.DelObserver(500037, this);
             LibCore.Network.MarsPushMgr.DelObserver(500039, this);
@@ -313,6 +322,15 @@ namespace ServiceImpl.User.basicMgr
                 {
                     LibCore.EventBus.Publish((RankShowInfo) message);
                 }
+                    break;
+                case (int)SystemCmdId.SystemConfUpdate: // the services reload the config its type names
+                    LibCore.EventBus.Publish(new ServiceApi.App.Event.EventApp.SysConfUpdateEvent((SysConfUpdate) message));
+                    break;
+                case (int)SystemCmdId.DynConfUpdateCmdId: // DynConfModule asks for the group's keys again
+                    LibCore.EventBus.Publish((BasePb.NoticeDynConfChangeReq) message);
+                    break;
+                case (int)SystemCmdId.ActivityDataCmdId: // to the web pages and games that subscribed to its activity id
+                    LibCore.EventBus.Publish(new ServiceApi.App.Event.EventApp.ActivityDataEvent((PushActivityData) message));
                     break;
                 case 500035:
                 {
