@@ -243,6 +243,27 @@ namespace RoomGift.Tests
             }
         }
 
+        /// <summary>
+        /// A gift's banner changed by the system config push (101013, TypeGiftBanner) is the one the gift board shows
+        /// when that gift is picked (GiftBoardViewModel: GiftInfo.GetGiftBanner).
+        /// </summary>
+        [Fact]
+        public async Task GiftBannerFromTheConfigPushIsTheGiftsBanner()
+        {
+            await EnterRoom(20105);
+            var banner = new GiftBanner { GiftId = 1001, RouterUrl = "valdero.gift_banner_pushed" };
+            var update = new SysConfUpdate { Type = SysConfType.TypeGiftBanner, Data = new GiftBannerConf { Conf = banner, Opera = GiftBannerOpera.GbaAddOrUpdate }.ToByteString() };
+            int cmd = (int)SystemCmdId.SystemConfUpdate;
+            MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = update.ToByteString() }.ToByteArray());
+
+            var gifts = SC.Get<ServiceApi.Gift.IGiftService>().GetGiftSession().GetGiftInfo();
+            for (int i = 0; i < 50 && gifts.GetGiftBanner(1001)?.RouterUrl != banner.RouterUrl; i++)
+            {
+                await Task.Delay(100);
+            }
+            Assert.Equal(banner.RouterUrl, gifts.GetGiftBanner(1001)?.RouterUrl);
+        }
+
         private class EggEvents : IHandle<EggEvent.EggRecordEvent>
         {
             public readonly TaskCompletionSource<TasteRecord> Record = new TaskCompletionSource<TasteRecord>();

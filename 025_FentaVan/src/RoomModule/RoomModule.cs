@@ -37,7 +37,7 @@ namespace FentaVan.RoomModule
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
         IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>,
         IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>, IHandle<JoinRoomSuccessEvent>,
-        IHandle<ShowReportWindow>
+        IHandle<ShowReportWindow>, IHandle<ServiceApi.IM.Event.TeacherStudentEvent>
     {
         private RoomViewModel _roomViewModel;
         // The last leave: an entry waits for it, so a leave published just before (RoomModuleService.LeaveRoom with
@@ -282,6 +282,19 @@ namespace FentaVan.RoomModule
         public void Handle(ShowReportWindow message)
         {
             Execute.OnUIThread(() => SC.Get<IMivaniaWindowManager>().Show<ReportViewModel>().SetId(message.ID, message.Mask));
+        }
+
+        /// <summary>
+        /// A teacher-student request, its reply, the bond made, a graduation or a teacher's level-up: the confirm window.
+        /// </summary>
+        public void Handle(ServiceApi.IM.Event.TeacherStudentEvent message)
+        {
+            Execute.OnUIThread(() =>
+            {
+                var view = new TeacherStudent.TeacherStudentConfirmView();
+                view.InitUI(message);
+                view.Show();
+            });
         }
 
         private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)

@@ -124,6 +124,24 @@ namespace ServiceImpl.Room
                 case RoomBannerBoxInfo bannerBox:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.RoomGoldenToadBoxEvent(bannerBox));
                     break;
+                case SysConfUpdate sysConfUpdate:
+                    EventBus.Publish(new ServiceApi.App.Event.EventApp.SysConfUpdateEvent(sysConfUpdate));
+                    break;
+                case PushActivityData activityData:
+                    EventBus.Publish(new ServiceApi.App.Event.EventApp.ActivityDataEvent(activityData));
+                    break;
+                case BroadcastTeacherStudentRelationship teacherRelationship:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherRelationship));
+                    break;
+                case BroadcastTeacherStudentSendGift teacherSendGift:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherSendGift));
+                    break;
+                case GraduateApprenticePush graduateApprentice:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(graduateApprentice));
+                    break;
+                case TeacherLevelUpPush teacherLevelUp:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherLevelUp));
+                    break;
                 default:
                     if (message is IPushEventContext withContext)
                     {

@@ -161,6 +161,8 @@ namespace ServiceImpl.Room
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.ROOM_EVENT_REWARD_BOX_INFO, typeof(RoomEventRewardBoxInfo));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.DRAW_EVENT_REWARD_BOX_RES, typeof(DrawEventRewardBoxRes));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.G_BROADCAST_SYNCOPT, typeof(SyncOpt)); //通知客户端,更新运营后台同步时间等等
+            MarsPushMgr.RegisterMessageDecoder((int)SystemCmdId.SystemConfUpdate, typeof(SysConfUpdate));
+            MarsPushMgr.RegisterMessageDecoder((int)SystemCmdId.ActivityDataCmdId, typeof(PushActivityData));
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.GET_THEME_NAME_CONF_V1_REQ, typeof(ThemeConfigReq));
 
             MarsPushMgr.RegisterMessageDecoder((int)MoneyCallClient.Net.CMD.AC_GAME_YSX_CONF_GET, typeof(AcGameConfListReq));
@@ -667,6 +669,8 @@ namespace ServiceImpl.Room
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.G_BROADCAST_CHORUS_NOTICE, this);//推送合唱结果
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.G_BROADCAST_SHOW_BIG_SHOT, this);//大神接口
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.G_BROADCAST_SYNCOPT, this);//下发同步配置
+            MarsPushMgr.AddObserver((int)SystemCmdId.SystemConfUpdate, this);
+            MarsPushMgr.AddObserver((int)SystemCmdId.ActivityDataCmdId, this);
 			MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.G_NEW_AUCTION_GIFT, this);
             
             MarsPushMgr.AddObserver((int)MoneyCallClient.Net.CMD.BROADCAST_INFO, this);//系统公告需要确认推送
