@@ -124,6 +124,18 @@ namespace ServiceImpl.Room
                 case RoomBannerBoxInfo bannerBox:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.RoomGoldenToadBoxEvent(bannerBox));
                     break;
+                case BroadcastTeacherStudentRelationship teacherRelationship:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherRelationship));
+                    break;
+                case BroadcastTeacherStudentSendGift teacherSendGift:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherSendGift));
+                    break;
+                case GraduateApprenticePush graduateApprentice:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(graduateApprentice));
+                    break;
+                case TeacherLevelUpPush teacherLevelUp:
+                    EventBus.Publish(new ServiceApi.IM.Event.TeacherStudentEvent(teacherLevelUp));
+                    break;
                 default:
                     if (message is IPushEventContext withContext)
                     {
