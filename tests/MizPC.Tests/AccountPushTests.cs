@@ -57,22 +57,19 @@ namespace MizPC.Tests
         }
 
         /// <summary>
-        /// The system pushes the signed-in user service decodes onto the bus: a config update (101013) as the services'
-        /// SysConfUpdateEvent, a dynamic-config change (101029) as DynConfModule's request, activity data (101032) as the
-        /// web pages' ActivityDataEvent (their handlers are modules and views the test does not start).
+        /// The system pushes the signed-in user service decodes onto the bus: a dynamic-config change (101029) as
+        /// DynConfModule's request, activity data (101032) as the web pages' ActivityDataEvent (their handlers are modules
+        /// and views the test does not start; the config update, 101013, is RoomGift.Tests' gift banner).
         /// </summary>
         [Fact]
         public async Task SystemPushesReachTheBusAsTheirEvents()
         {
             await _client.LogIn();
             var data = ByteString.CopyFromUtf8(Guid.NewGuid().ToString("N"));
-            MarsPushMgr.OnPush(101013, new ServerPush { CmdId = 101013, Body = new SysConfUpdate { Type = SysConfType.TypePcindexNavConf, Data = data }.ToByteString() }.ToByteArray());
             var change = new BasePb.NoticeDynConfChangeReq { Group = "switch_pc", Keys = { data.ToStringUtf8() } };
             MarsPushMgr.OnPush(101029, new ServerPush { CmdId = 101029, Body = change.ToByteString() }.ToByteArray());
             MarsPushMgr.OnPush(101032, new ServerPush { CmdId = 101032, Body = new PushActivityData { ActivityCmdId = 7, Bin = data }.ToByteString() }.ToByteArray());
 
-            Assert.True(SpinWait.SpinUntil(() => _client.Bus.Last<ServiceApi.App.Event.EventApp.SysConfUpdateEvent>()?.Data.Data == data, 5000));
-            Assert.Equal(SysConfType.TypePcindexNavConf, _client.Bus.Last<ServiceApi.App.Event.EventApp.SysConfUpdateEvent>().Data.Type);
             Assert.True(SpinWait.SpinUntil(() => change.Equals(_client.Bus.Last<BasePb.NoticeDynConfChangeReq>()), 5000));
             Assert.True(SpinWait.SpinUntil(() => _client.Bus.Last<ServiceApi.App.Event.EventApp.ActivityDataEvent>()?.m_data.Bin == data, 5000));
             Assert.Equal(7, _client.Bus.Last<ServiceApi.App.Event.EventApp.ActivityDataEvent>().m_data.ActivityCmdId);
