@@ -67,6 +67,8 @@ namespace GenericService.Tests
             // The settings the service process reads too (one store for the app's processes).
             LocalDebugManager.IsEnableLocalDebug = true;
             LocalDebugManager.LocalDebugIp = "127.0.0.1";
+            // The app config a snapshot build (006's Debug build) reads: its HTTP DNS list, and the CDN, on this machine.
+            CoreValue.Instance.CoreSettings.SetStringValue("AppConstCfg_Test", "{\"appconfig\":{\"cdnHost\":\"http://127.0.0.1\",\"ossHost\":\"127.0.0.1\"},\"httpdns\":[\"127.0.0.1\"]}");
             _backendPort = backendPort;
             PointUpgradeAtBackend();
             CoreValue.Instance.CoreSettings.SetIntValue("ConfigPort", 0);
