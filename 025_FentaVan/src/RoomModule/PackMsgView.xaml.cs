@@ -28,7 +28,7 @@ namespace FentaVan.RoomModule
     /// <summary>
     /// 直播间是否显示活动图标
     /// </summary>
-    public partial class PackMsgView : UserControl, Stylet.IHandle<SubInfoActivity>, Stylet.IHandle<RefreshActivityIconEvent>
+    public partial class PackMsgView : UserControl, Stylet.IHandle<SubInfoActivity>, Stylet.IHandle<RefreshActivityIconEvent>, Stylet.IHandle<RoomPatternChangeEvent>
     {
         /// <summary>
         /// Key for this view's countdown task; both the initial load and pushed status updates use
@@ -65,6 +65,22 @@ namespace FentaVan.RoomModule
                 return;
             _isBusinessReady = true;
             NewYearAct();
+            ShowPatternButtons(Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern);
+        }
+
+        // 模式 (the singer picker) shows in show rooms and 头饰 (the head wear) in disco rooms, by the room pattern's
+        // visibility rule.
+        private void ShowPatternButtons(NewRoomPattern pattern)
+        {
+            var rule = new Convert.Live.RoomPatternVisibilityConverter();
+            ShowModeBtn.Visibility = (Visibility)rule.Convert(pattern, null, "show", null);
+            BtnHeadWear.Visibility = (Visibility)rule.Convert(pattern, null, "CloudDisco", null);
+        }
+
+        public void Handle(RoomPatternChangeEvent message)
+        {
+            if (_isBusinessReady)
+                Dispatcher.Invoke(() => ShowPatternButtons(message.RoomPattern));
         }
         private RoomSubInfoBean newYearBean = null;
         private void NewYearAct()

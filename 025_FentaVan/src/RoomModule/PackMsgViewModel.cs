@@ -1,7 +1,10 @@
 using System.Linq;
 using FentaVan.GiftModule.Animation;
 using FentaVan.RoomModule.ActivityCenter;
+using FentaVan.RoomModule.DisconPattern;
+using FentaVan.ShowMode;
 using ZalneRel;
+using ZalneRel.WindowManager;
 
 namespace FentaVan.RoomModule
 {
@@ -14,6 +17,7 @@ namespace FentaVan.RoomModule
         private readonly GiftAnimationMgr _giftAnimationMgr;
         private long _readyRoomId;
         private long _isShowSelectSingerView;
+        private bool _isSelectSingerOpen;
 
         public PackMsgViewModel(GiftAnimationMgr giftAnimationMgr)
         {
@@ -41,7 +45,7 @@ namespace FentaVan.RoomModule
         public string DisplayActivityName => ActivityCenterViewModel.ActivityList.FirstOrDefault()?.ActivityName ?? "";
 
         /// <summary>
-        /// Set to the time the pick-a-singer popup asked to close; the view closes it on the change.
+        /// Set to the time the pick-a-singer popup asked to close; the popup closes on the change.
         /// </summary>
         public long IsShowSelectSingerView
         {
@@ -51,8 +55,28 @@ namespace FentaVan.RoomModule
                 if (_isShowSelectSingerView == value) return;
                 _isShowSelectSingerView = value;
                 OnPropertyChanged(nameof(IsShowSelectSingerView));
+                IsSelectSingerOpen = false;
             }
         }
+
+        /// <summary>The show room's pick-a-singer popup (模式), made anew each time it opens.</summary>
+        public SelectSingerViewModel SelectSingerViewModel { get; private set; }
+
+        public bool IsSelectSingerOpen
+        {
+            get => _isSelectSingerOpen;
+            set { if (_isSelectSingerOpen == value) return; _isSelectSingerOpen = value; OnPropertyChanged(nameof(IsSelectSingerOpen)); }
+        }
+
+        public void ShowSelectSinger()
+        {
+            SelectSingerViewModel = new SelectSingerViewModel { Parent = this };
+            OnPropertyChanged(nameof(SelectSingerViewModel));
+            IsSelectSingerOpen = true;
+        }
+
+        /// <summary>头饰: the disco room's head-wear window.</summary>
+        public void ShowHeadWear() => WindowManager.Show<DiscoHeadWearViewModel>();
 
         public void OnApiDataReady(long roomId, string source)
         {

@@ -26,6 +26,9 @@ namespace FentaVan.RoomModule
             PreviewMouseDown += (s, e) => LastTime = NetworkTime.Instance.CurrentTimeMillisecs;
             PreviewKeyDown += (s, e) => LastTime = NetworkTime.Instance.CurrentTimeMillisecs;
             Closed += (s, e) => IsClose = true;
+            // The async UI root (rebuilt on its own thread) holds the mood fall RoomViewModel finds among its children.
+            AsyncUIContainer.DispatcherUIRestarted += (s, e) =>
+                AsyncUIContainer.UpdateRootLayout(root => root.Children.Add(new EffectModule.MoodFallView()));
         }
 
         /// <summary>

@@ -119,6 +119,12 @@ namespace FentaVan.RoomModule.Bottom
         private RecordingMusicViewModel _recordingMusicVM;
 
         /// <summary>
+        /// The speak-mode console (SoundConsoleView: free, key or mouse speaking), made on first use.
+        /// </summary>
+        public SoundConsoleViewModel SoundConsoleVM => _soundConsoleVM ?? (_soundConsoleVM = new SoundConsoleViewModel());
+        private SoundConsoleViewModel _soundConsoleVM;
+
+        /// <summary>
         /// 开始录制 / 停止录制: the recorder starts or stops the music-work recording.
         /// </summary>
         public void onBtnStartRecord() => RecordingMusicVM.onStartRecordMusic();
