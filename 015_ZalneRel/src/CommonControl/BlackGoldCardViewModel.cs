@@ -200,7 +200,7 @@ namespace ZalneRel.CommonControl
             // The analytics event is sent whether the user saved the file or cancelled the dialog.
             var current_userId = ((UserBean)LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id;
 
-            // source maps TalkMessage to "2", RoomMessage to "1" and anything else to an empty
+            // source maps PrivateMessage to "2", RoomMessage to "1" and anything else to an empty
             // string. card_type is always "1".
             DongChaEventReporterService.ReportFenverelEvent("cl_usr_savebuttonAction_K", new Dictionary<string, object>() {
                 { "user_id", current_userId.ToString() },

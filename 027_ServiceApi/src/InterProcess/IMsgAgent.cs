@@ -41,7 +41,7 @@ namespace ServiceApi.InterProcess
 	public enum SettingType
 	{
 		/// <summary>
-		/// Values 0 to 7 with no gaps.
+		/// Values 0 to 10, then 12 and 13 (11 is unused).
 		/// </summary>
 		PersonalInfoSettingEnum = 0,
 		SystemSettingEnum = 1,

@@ -323,13 +323,13 @@ namespace ServiceImpl.User.basicMgr
                     LibCore.EventBus.Publish((RankShowInfo) message);
                 }
                     break;
-                case (int)SystemCmdId.SystemConfUpdate: // the services reload the config its type names
+                case (int)SystemCmdId.SystemConfUpdate: //系统配置更新推送
                     LibCore.EventBus.Publish(new ServiceApi.App.Event.EventApp.SysConfUpdateEvent((SysConfUpdate) message));
                     break;
-                case (int)SystemCmdId.DynConfUpdateCmdId: // DynConfModule asks for the group's keys again
+                case (int)SystemCmdId.DynConfUpdateCmdId: //动态配置更新推送
                     LibCore.EventBus.Publish((BasePb.NoticeDynConfChangeReq) message);
                     break;
-                case (int)SystemCmdId.ActivityDataCmdId: // to the web pages and games that subscribed to its activity id
+                case (int)SystemCmdId.ActivityDataCmdId: //活动数据推送
                     LibCore.EventBus.Publish(new ServiceApi.App.Event.EventApp.ActivityDataEvent((PushActivityData) message));
                     break;
                 case 500035:
@@ -421,11 +421,11 @@ namespace ServiceImpl.User.basicMgr
                     break;
                 case 100267: //头条PK推送
                     LibCore.EventBus.Publish((Pb.HeadlinePkInfo) message);
-                    LibCore.EventBus.Publish(new ServiceApi.HomePage.Event.HomePageEvent.HeadLinePkStartEvent { Message = (Pb.HeadlinePkInfo) message });
                     SC.Get<ServiceApi.User.IUserService>().SetPkHeadLineInfo((Pb.HeadlinePkInfo) message);
                     break;
                 case 100268: //头条PK推送
                     LibCore.EventBus.Publish((Pb.HeadlinePkInfo) message);
+                    LibCore.EventBus.Publish(new ServiceApi.HomePage.Event.HomePageEvent.HeadLinePkStartEvent { Message = (Pb.HeadlinePkInfo) message });
                     SC.Get<ServiceApi.User.IUserService>().SetPkHeadLineInfo((Pb.HeadlinePkInfo) message);
                     break;
                 case 100270: //头条PK推送开始结束
