@@ -317,6 +317,7 @@ namespace mizroom
 			eventBusMsgPushManager.Regist<ShowWeekCpTaskWinEvent>(false, true);
 			eventBusMsgPushManager.Regist<BroadcastWeeklyCPTask>(false, true);
 			eventBusMsgPushManager.Regist<WeekCPInvitePush>(false, true);
+			eventBusMsgPushManager.Regist<WeekCpTaskChange>(false, true);
 			eventBusMsgPushManager.Regist<BindWeekCPMsg>(false, true);
 			eventBusMsgPushManager.Regist<WeekCPRefuceMsg>(false, true);
 
@@ -343,6 +344,7 @@ namespace mizroom
 			eventBusMsgPushManager.Regist<ShowDailyCpInviteWinEvent>(false, true);
 			eventBusMsgPushManager.Regist<ShowDailyCpTaskWinEvent>(false, true);
 			eventBusMsgPushManager.Regist<BroadcastDailyCPTask>(false, true);
+			eventBusMsgPushManager.Regist<DailyCpTaskChange>(false, true);
 			eventBusMsgPushManager.Regist<DailyCPInvitePush>(false, true);
 			eventBusMsgPushManager.Regist<BindDailyCPMsg>(false, true);
 			eventBusMsgPushManager.Regist<DailyCPRefuceMsg>(false, true);

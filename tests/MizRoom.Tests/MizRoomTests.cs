@@ -306,6 +306,28 @@ namespace MizRoom.Tests
             }
         }
 
+        /// <summary>
+        /// The CP task change pushes in the room process: RoomPush decodes them onto its bus, and Startup's lists send
+        /// them to the main client, whose EventBusMessageObserver reads them back as here (its Bootstrapper's dispatcher
+        /// then takes them onto its bus for Chat2View's IMCPLoveControl; the bootstrapper's class needs WPF).
+        /// </summary>
+        [Fact]
+        public async Task CpTaskChangesReachTheMainClient()
+        {
+            await Cross(ChatCmdId.CcWeekCpTaskChange, new WeekCpTaskChange { Id = "41", TaskList = { new WeeklyCPTask { TaskName = "week", TaskCurrentProgress = 1 } } });
+            await Cross(ChatCmdId.CcDailyCpTaskChange, new DailyCpTaskChange { Id = "42", TaskList = { new DailyCPTask { TaskName = "day", TaskCurrentProgress = 2 } } });
+
+            async Task Cross<T>(ChatCmdId cmd, T change) where T : IMessage
+            {
+                var pushes = _room.MainPushes;
+                var received = Task.Run(async () => { while (await pushes.MoveNext() && pushes.Current.EventTypeName != typeof(T).ToString()) { } });
+                MarsPushMgr.OnPush((int)cmd, new ServerPush { CmdId = (int)cmd, Body = change.ToByteString() }.ToByteArray());
+                Assert.Same(received, await Task.WhenAny(received, Task.Delay(5000)));
+                var eventBusMsg = EventBusMessage.Parser.ParseFrom(pushes.Current.MsgPayload);
+                Assert.Equal(change, LibCoreUtils.Utils.JsonUtils.DecodeObj<T>(eventBusMsg.MsgPayload.ToString(Encoding.Unicode)));
+            }
+        }
+
         /// <summary>A sign-in at the backend (uauth GetDevLogin, userstatus Login), the main client's by default.</summary>
         private async Task<(long, string)> SignIn(string account = ACCOUNT)
         {

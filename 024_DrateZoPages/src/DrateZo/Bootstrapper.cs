@@ -513,6 +513,7 @@ namespace DrateZo
 
             _eventBusMsgDispatcher.Regist<Pb.BroadcastWeeklyCPTask>();
             _eventBusMsgDispatcher.Regist<Pb.WeekCPInvitePush>();
+            _eventBusMsgDispatcher.Regist<Pb.WeekCpTaskChange>();
             _eventBusMsgDispatcher.Regist<Pb.BindWeekCPMsg>();
             _eventBusMsgDispatcher.Regist<Pb.WeekCPRefuceMsg>();
 
@@ -545,6 +546,7 @@ namespace DrateZo
             _eventBusMsgDispatcher.Regist<Pb.BindDailyCPMsg>();
             _eventBusMsgDispatcher.Regist<Pb.DailyCPRefuceMsg>();
             _eventBusMsgDispatcher.Regist<Pb.BroadcastDailyCPTask>();
+            _eventBusMsgDispatcher.Regist<Pb.DailyCpTaskChange>();
 
             _eventBusMsgDispatcher.Regist<ServiceApi.App.Event.EventApp.SelectedImTabEvent>();
 
