@@ -7,6 +7,7 @@ using LibCore.Service;
 using Pb;
 using ServiceApi.IM;
 using ServiceApi.IM.BaseMgr;
+using ServiceApi.IM.bean;
 using ServiceApi.IM.Event;
 using Xunit;
 
@@ -35,6 +36,18 @@ namespace MizPC.Tests
             var listed = list.Single(m => m.Id == 9002);
             Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.SmtSelf), (listed.Msg, listed.Routerurl, listed.SubMsgType));
             Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
+        }
+
+        /// <summary>A reward mail: its bean is the kind SysMsgItemView's 领取 button shows for (GetComplimentary).</summary>
+        [Fact]
+        public async Task RewardMailPushBecomesAClaimableMessage()
+        {
+            var session = SC.Get<IIMService>().getIMSession();
+            SC.Get<ISysMessageService>();
+            Push(new MailMsg { Id = 9003, MsgType = UserMailType.UserMailSystem, RewardFlag = "r9003", SysMsgType = (int)sysMsgType.GetGiftReward });
+
+            Assert.True(await Wait(() => session.getSysMsgList().Any(m => m.Id == 9003)));
+            Assert.Equal(sysMsgType.GetGiftReward, session.getSysMsgList().Single(m => m.Id == 9003).Msg_type);
         }
 
         /// <summary>The mail push as the link hands a push to the push manager.</summary>

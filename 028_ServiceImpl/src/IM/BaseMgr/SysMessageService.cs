@@ -57,7 +57,8 @@ namespace ServiceImpl.IM
                 Is_Read = mail.IsRead, Routerurl = mail.RouterUrl, Picture_router = mail.PictureRouter, Bottom_router = mail.BottomRouter,
                 NoticeType = mail.NoticeType, Data = mail.Data, Reward_flag = mail.RewardFlag,
                 SendId = mail.SendId, SenderIcon = mail.SenderIcon, Name = mail.Name, ReceiveId = mail.ReceiveId, ReceiveIcon = mail.ReceiveIcon,
-                ToName = mail.ToName, RoomName = mail.RoomName, Gift_icon = mail.GiftIcon, GiftType = mail.GiftType, GiftNum = mail.GiftNum
+                ToName = mail.ToName, RoomName = mail.RoomName, Gift_icon = mail.GiftIcon, GiftType = mail.GiftType, GiftNum = mail.GiftNum,
+                Msg_type = (sysMsgType)mail.SysMsgType
             };
             switch (bean.MsgType)
             {
