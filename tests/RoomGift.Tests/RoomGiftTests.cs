@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using FentaVan.GiftModule.Animation;
 using Google.Protobuf;
 using LibCore;
 using LibCore.Network;
@@ -208,6 +209,52 @@ namespace RoomGift.Tests
             finally
             {
                 EventBus.UnSubscribe(animations);
+            }
+        }
+
+        /// <summary>Holds a queue only: the room window's gift animation view models are Stylet screens, which need WPF.</summary>
+        private class QueueOnly : IGiftBaseViewModel
+        {
+            public RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation> GiftQueue { get; set; } = new RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation>(100);
+            public void AfterInit() { }
+            public void AfterClose() { }
+        }
+
+        /// <summary>
+        /// A gift given in the room comes back as the room gift push (400101), which GiftPush hands to the room window's
+        /// GiftAnimationMgr, subscribed as the room window subscribes it: the gift waits for its banner in the banner's
+        /// queue, at the normal level the banner takes. The manager is made without its constructor, whose view models
+        /// (Stylet screens) need WPF; its views are queues only and its seat-effect handler the real one.
+        /// </summary>
+        [Fact]
+        public async Task RoomGiftPushWaitsForItsBannerInTheAnimationManager()
+        {
+            await EnterRoom(20106);
+            var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "bannered");
+            await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20106 });
+            var gift = (await LoadGifts(20106)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
+            var mgr = (GiftAnimationMgr)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(GiftAnimationMgr));
+            var views = Enum.GetValues(typeof(GiftViewType)).Cast<GiftViewType>()
+                .ToDictionary(t => t, t => (IGiftBaseViewModel)new QueueOnly());
+            typeof(GiftAnimationMgr).GetField("giftAnimationViewHolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, views);
+            typeof(GiftAnimationMgr).GetField("chairEffectHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, new ChairEffectHandler());
+            var banner = views[GiftViewType.Banner].GiftQueue;
+            var queued = new TaskCompletionSource<ZalneRel.GiftLevelType>();
+            banner.NotifyEnqueueWithPropertyEvent += (level, animation) => queued.TrySetResult(level);
+            mgr.RegisterEventBus();
+            try
+            {
+                await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, BackendServer.Backend.GIFT_PRICE);
+                Assert.True((await SC.Get<ServiceApi.Gift.IGiftService>().SendGift(guest.Uid, (uint)gift.GiftId, 1, "", "", SendGiftSource.Giver, "", 0, null, false)).IsSuccess);
+
+                Assert.Same(queued.Task, await Task.WhenAny(queued.Task, Task.Delay(10000)));
+                Assert.Equal(ZalneRel.GiftLevelType.EqualNormalGift, await queued.Task);
+                var waiting = banner.Dequeue(ZalneRel.GiftLevelType.EqualNormalGift);
+                Assert.Equal((ME, guest.Uid, gift.GiftId, 1), (waiting.SenderId, waiting.ReceiveId, waiting.GiftId, waiting.GiftNum));
+            }
+            finally
+            {
+                mgr.UnRegisterEventBus();
             }
         }
 

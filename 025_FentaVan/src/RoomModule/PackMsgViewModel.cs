@@ -23,6 +23,13 @@ namespace FentaVan.RoomModule
             RoomMsgViewModel = new RoomMsgViewModel();
             AddChild(RoomMsgViewModel);
             EmojiViewModel = new Emoji.EmojiViewModel();
+            GiftBannerViewModel = (GiftBannerViewModel)giftAnimationMgr.GetViewModelByType(GiftViewType.Banner);
+            AddChild(GiftBannerViewModel);
+            GiftBarrageViewModel = (GiftBarrageViewModel)giftAnimationMgr.GetViewModelByType(GiftViewType.Barrage);
+            AddChild(GiftBarrageViewModel);
+            var nobility = (NobilityAnimationViewModel)giftAnimationMgr.GetViewModelByType(GiftViewType.Nobility);
+            AddChild(nobility);
+            NobilityAnimationView = nobility.m_View;
         }
 
         public ActivityCenterViewModel ActivityCenterViewModel { get; }
@@ -32,6 +39,14 @@ namespace FentaVan.RoomModule
 
         /// <summary>The room's emoji board (PackMsgView's emoji popup).</summary>
         public Emoji.EmojiViewModel EmojiViewModel { get; }
+
+        /// <summary>The gift animations of the public screen (公屏区) over the chat: banners, barrage, entrances.</summary>
+        public GiftBannerViewModel GiftBannerViewModel { get; }
+
+        public GiftBarrageViewModel GiftBarrageViewModel { get; }
+
+        /// <summary>The entrance animation plays in the view it was made with (NobilityAnimationViewModel.m_View).</summary>
+        public NobilityAnimationView NobilityAnimationView { get; }
 
         /// <summary>
         /// The activity the activity center shows first.

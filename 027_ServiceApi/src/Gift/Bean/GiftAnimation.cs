@@ -7,15 +7,18 @@ namespace ServiceApi.Gift.Bean
 {
     /// <summary>
     /// One gift to play: who sent what to whom in which room, and how it is announced; filled by
-    /// GiftDataUtils from a gift broadcast and the gift's config.
+    /// GiftDataUtils from a gift broadcast and the gift's config. What an animation view's slot shows notifies its
+    /// change, since the banner and barrage views refill their slots in place.
     /// </summary>
     public class GiftAnimation : BaseBean
     {
         public Gift Gift { get; set; }
         public int GiftId { get; set; }
         public string GiftName { get; set; }
-        public string GiftIcon { get; set; }
-        public int GiftNum { get; set; }
+        private string giftIcon;
+        public string GiftIcon { get => giftIcon; set => SetAndNotify(ref giftIcon, value); }
+        private int giftNum;
+        public int GiftNum { get => giftNum; set => SetAndNotify(ref giftNum, value); }
         public int GiftPrice { get; set; }
         public long TotalGoldCoin { get; set; }
         public int GiftType { get; set; }
@@ -33,17 +36,22 @@ namespace ServiceApi.Gift.Bean
         public string VirtualRoomId { get; set; }
         public Pb.VirtualRoomPattern VirtualRoomPattern { get; set; }
         public Pb.SendGiftSource SendGiftSource { get; set; }
-        public Int64 SenderId { get; set; }
-        public string SenderName { get; set; }
+        private Int64 senderId;
+        public Int64 SenderId { get => senderId; set => SetAndNotify(ref senderId, value); }
+        private string senderName;
+        public string SenderName { get => senderName; set => SetAndNotify(ref senderName, value); }
         public string SenderIcon { get; set; }
         public Pb.SexType SenderSex { get; set; }
-        public Int64 ReceiveId { get; set; }
-        public string ReceiveName { get; set; }
+        private Int64 receiveId;
+        public Int64 ReceiveId { get => receiveId; set => SetAndNotify(ref receiveId, value); }
+        private string receiveName;
+        public string ReceiveName { get => receiveName; set => SetAndNotify(ref receiveName, value); }
         public string ReceiveIcon { get; set; }
         public Pb.SexType ReceiveSex { get; set; }
         public RoomNobilityBean SenderNobilityInfo { get; set; }
         public RoomNobilityBean ReceiverNobilityInfo { get; set; }
-        public string Msg { get; set; }
+        private string msg;
+        public string Msg { get => msg; set => SetAndNotify(ref msg, value); }
         public long TimeStamp { get; set; }
         public bool NoShowTalkView { get; set; }
         public bool IsShowBanner { get; set; }
@@ -58,7 +66,7 @@ namespace ServiceApi.Gift.Bean
         public string sVapText { get; set; }
         public bool bIsVapTextScroll { get; set; }
         public Pb.GiftTreasureBoxExtraCfg GiftTBoxExtraCfg { get; set; }
-        public GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; }
+        public GiftExtraNoticeInfo GiftExtraNoticeInfo { get; set; } = new GiftExtraNoticeInfo();
         public PackageGiftOriginType PackageGiftOrigin { get; set; }
         public List<Pb.GiftBroadcast> GiftBroadcastList { get; set; } = new List<Pb.GiftBroadcast>();
         public List<Pb.SimplePlayer> AwardPlayerList { get; set; }
@@ -67,12 +75,14 @@ namespace ServiceApi.Gift.Bean
         public string GiftBoxName { get; set; }
         public int GiftBoxId { get; set; }
         public List<GiftBoxNewBean> GiftBoxList { get; set; } = new List<GiftBoxNewBean>();
-        public string AnimationStatus { get; set; }
+        private string animationStatus;
+        public string AnimationStatus { get => animationStatus; set => SetAndNotify(ref animationStatus, value); }
         public bool DelayStart { get; set; }
         public ServiceApi.Gift.Bean.GiftAnimationType AnimationType { get; set; }
         public string FamilyTag { get; set; }
         public Pb.GiftGradient Gradient { get; set; }
-        public Effect.InRoomEffectBean InRoomEffect { get; set; }
+        private Effect.InRoomEffectBean inRoomEffect = new Effect.InRoomEffectBean();
+        public Effect.InRoomEffectBean InRoomEffect { get => inRoomEffect; set => SetAndNotify(ref inRoomEffect, value); }
         public bool IsIntiMsg { get; set; }
     }
 
