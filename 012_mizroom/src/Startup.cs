@@ -286,6 +286,7 @@ namespace mizroom
 			eventBusMsgPushManager.Regist<NewYearPlayEvent>();
 			eventBusMsgPushManager.Regist<ShowWebBrowserEvent>();
 			eventBusMsgPushManager.Regist<ShowBuyRoomThemeEvent>();
+			eventBusMsgPushManager.Regist<ReceiveWindowEvent>();
 			eventBusMsgPushManager.Regist<SendActivatedEvent>(false, true);
 			eventBusMsgPushManager.Regist<GameSendRoomBean>();
 			eventBusMsgPushManager.Regist<ShowHonourMedalEvent>();

@@ -200,6 +200,27 @@ namespace MizRoom.Tests
             Assert.True(SpinWait.SpinUntil(() => _room.Bus.Last<ShowImCallView>()?.Data != null, 5000));
         }
 
+        /// <summary>
+        /// The new player's reception push (RC_ReceiveWindow) as the link hands it to the room process: RoomPush
+        /// publishes it as ReceiveWindowEvent and Startup's list sends that to the main client, which reads it as its
+        /// EventBusMessageObserver does. There Bootstrapper.RegitEventBus takes it onto the bus, where UserModule opens
+        /// NewUserReceiveWindowViewModel with the window (both WPF classes, which don't load under Mono).
+        /// </summary>
+        [Fact]
+        public async Task ReceptionPushReachesTheMainClient()
+        {
+            var window = new ReceiveWindow { RoomId = 20011, ReceiveContent = "欢迎来到房间", Chair = new ReceiveChair { Flags = 1L << 35, Image = "head/20011.png" } };
+            var pushes = _room.MainPushes;
+            var received = Task.Run(async () => { while (await pushes.MoveNext() && pushes.Current.EventTypeName != typeof(ReceiveWindowEvent).ToString()) { } });
+            MarsPushMgr.OnPush((int)RoomCmdId.RcReceiveWindow, new ServerPush { CmdId = (int)RoomCmdId.RcReceiveWindow, Body = window.ToByteString() }.ToByteArray());
+            Assert.Same(received, await Task.WhenAny(received, Task.Delay(5000)));
+
+            var eventBusMsg = EventBusMessage.Parser.ParseFrom(pushes.Current.MsgPayload);
+            var type = System.Reflection.Assembly.Load(eventBusMsg.Type.Split(';')[0]).GetType(eventBusMsg.Type.Split(';')[1]);
+            var message = (ReceiveWindowEvent)LibCoreUtils.Utils.JsonUtils.DecodeObj(eventBusMsg.MsgPayload.ToString(Encoding.Unicode), type);
+            Assert.Equal(window, message.GetMsg());
+        }
+
         [Fact]
         public async Task MainClientsSignInEntersItsRoomWithTheRoomsSeats()
         {

@@ -480,6 +480,7 @@ namespace DrateZo
             _eventBusMsgDispatcher.Regist<ServiceApi.InterProcess.InterProcessEvent.ShowMyRadioGiftWinEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.User.Event.EventUser.QueryMasterInfoEvent>();
             _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.EnterRoomCallBackEvent>();
+            _eventBusMsgDispatcher.Regist<ServiceApi.Room.RoomEvent.ReceiveWindowEvent>();
 
             _eventBusMsgDispatcher.Regist<ServiceApi.InterProcess.InterProcessEvent.ShowWebBrowserEvent>();
 

@@ -65,7 +65,7 @@ using Vector = System.Windows.Vector;
 
 namespace DrateZo.Pages.UserModule
 {
-    public class UserModule : IBaseModule, IHandle<BindingPhone>, IHandle<Restart>, IHandle<ExitApp>, IHandle<EvtShowGiftRankWindow>, IHandle<ShowWalletEvent>, IHandle<QueryMasterInfoEvent>, IHandle<EnterRoomCallBackEvent>, IHandle<StopWebSoundEvent>, IRoutingPro, IHandle<OnOffUpdateEvent>, IHandle<OnOffAllUpdate>, IHandle<ModifyAliasEventDone>, IHandle<QueryUserinfoResult>, IHandle<OffLogRestart>, IHandle<CertificationEvent>, IHandle<Pb.ActivitySuperParvenuPush>, IHandle<Pb.ActivitySuperParvenuFinallyAwardPush>, IHandle<Pb.BroadcastNewTogetherPlayOpenOrderDialog>, IHandle<Pb.SongListNoticeBroadcast>, IHandle<Pb.IntimateMonthlyThingPush>
+    public class UserModule : IBaseModule, IHandle<BindingPhone>, IHandle<Restart>, IHandle<ExitApp>, IHandle<EvtShowGiftRankWindow>, IHandle<ShowWalletEvent>, IHandle<QueryMasterInfoEvent>, IHandle<EnterRoomCallBackEvent>, IHandle<StopWebSoundEvent>, IRoutingPro, IHandle<OnOffUpdateEvent>, IHandle<OnOffAllUpdate>, IHandle<ModifyAliasEventDone>, IHandle<QueryUserinfoResult>, IHandle<OffLogRestart>, IHandle<CertificationEvent>, IHandle<Pb.ActivitySuperParvenuPush>, IHandle<Pb.ActivitySuperParvenuFinallyAwardPush>, IHandle<Pb.BroadcastNewTogetherPlayOpenOrderDialog>, IHandle<Pb.SongListNoticeBroadcast>, IHandle<Pb.IntimateMonthlyThingPush>, IHandle<ReceiveWindowEvent>
     {
         private enum CertificationNoticeShowType
         {
@@ -1174,6 +1174,12 @@ namespace DrateZo.Pages.UserModule
         public void Handle(Pb.IntimateMonthlyThingPush message)
         {
             SC.Get<IMivaniaWindowManager>().Show<IntimateMonthlyThingCompletedViewModel>(message);
+        }
+
+        // The room's reception invitation for a new player (the room process's push): its window, whose 进入房间 enters it.
+        public void Handle(ReceiveWindowEvent message)
+        {
+            SC.Get<IMivaniaWindowManager>().Show<NewUserReceiveWindowViewModel>(message.GetMsg());
         }
     }
 }

@@ -218,10 +218,12 @@ namespace FentaVan.BarrageGame
             StopTime();
         }
 
+        // A match found: the confirm window of this game takes over from the match window.
         public void Handle(GameMatchConfirmData message)
         {
             StopGameMatch();
             RequestClose();
+            SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<BarrageGameMatchConfirmViewModel>(gameId, message);
         }
 
         protected override void OnClose()

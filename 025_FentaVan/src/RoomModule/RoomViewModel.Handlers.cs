@@ -43,7 +43,8 @@ namespace FentaVan.RoomModule
     /// The handlers of the room's events that no other piece of RoomViewModel holds.
     /// </summary>
     public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>,
-        IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>, IHandle<ChorusTipEvent>
+        IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>, IHandle<ChorusTipEvent>,
+        IHandle<BroadcastMatchWeekPlayerPush>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>
     {
         #region 悬浮球：按住鼠标发言
 
@@ -565,6 +566,22 @@ namespace FentaVan.RoomModule
             if (message.MatchStatus >= ChatMatchDailyStatus.CmdsCancel)
                 return;
             SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().ShowWithSymbolParam<FentaVan.FirstCP.DailyCpTipWinViewModel>(message.MatchId, message);
+        }
+
+        // A week CP order to grab, as the daily one: its tip window, one per match; the pushes that end the match
+        // (ChatMwsCancel to ChatMwsFail) open none, and the timeout closes that window (its own handler).
+        public void Handle(BroadcastMatchWeekPlayerPush message)
+        {
+            if (message.MatchStatus >= ChatMatchWeekStatus.ChatMwsCancel)
+                return;
+            SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().ShowWithSymbolParam<FentaVan.FirstCP.WeekCpTipWinViewModel>(message.MatchId, message);
+        }
+
+        // A barrage game's end (its game push): the result window, this room's side against the other and the podium.
+        public void Handle(ServiceApi.BarrageGame.BarrageGameInfoEvent message)
+        {
+            if (message.Data.Status == BarrageGamePb.GameStatus.End)
+                SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.BarrageGame.BarrageGameResultViewModel>(message);
         }
     }
 }

@@ -33,21 +33,21 @@ namespace ServiceApi.BarrageGame
         public void RegisterBarrageGamePush()
         {
             // Each mini-game push type is mapped to the protobuf message used to decode it.
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.MiniGameInfoPush, typeof(GameInfo));// 诚意告白
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.MiniGameMatchDataPush, typeof(GameMatchData));//同城配对
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.MiniGameConfirmMatchPush, typeof(GameMatchConfirmData));//同意推荐
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.MiniGameGiftPush, typeof(GameGift));//赠送礼物
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.ApplyPublicScreen, typeof(GameApplyPublicScreenInfo));//申请公屏
-            MarsPushMgr.RegisterMessageDecoder((int)MiniType.BarrageGameAnnouncement, typeof(BarrageGameAnnouncement));//公告消息
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGame, typeof(GameInfo));// 诚意告白
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGameMatch, typeof(GameMatchData));//同城配对
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGameMatchConfirm, typeof(GameMatchConfirmData));//同意推荐
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGameGiftUpdate, typeof(GameGift));//赠送礼物
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGameApplyPublicScreen, typeof(GameApplyPublicScreenInfo));//申请公屏
+            MarsPushMgr.RegisterMessageDecoder((int)BarrageGameCmdId.RcGameAnnouncement, typeof(BarrageGameAnnouncement));//公告消息
 
             // Observers are added after all decoders are registered, so a push reaching this
             // observer already has a decoder.
-            MarsPushMgr.AddObserver((int)MiniType.MiniGameInfoPush, this);
-            MarsPushMgr.AddObserver((int)MiniType.MiniGameMatchDataPush, this);
-            MarsPushMgr.AddObserver((int)MiniType.MiniGameConfirmMatchPush, this);
-            MarsPushMgr.AddObserver((int)MiniType.MiniGameGiftPush, this);
-            MarsPushMgr.AddObserver((int)MiniType.ApplyPublicScreen, this);
-            MarsPushMgr.AddObserver((int)MiniType.BarrageGameAnnouncement, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGame, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGameMatch, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGameMatchConfirm, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGameGiftUpdate, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGameApplyPublicScreen, this);
+            MarsPushMgr.AddObserver((int)BarrageGameCmdId.RcGameAnnouncement, this);
         }
 
         /// <summary>
@@ -58,6 +58,11 @@ namespace ServiceApi.BarrageGame
         {
             if (message is GameInfo gameInfo)
             {
+                // The room holds the game while it runs: the chat's game button refuses a second one, the
+                // layout menu a pattern change, the timer gift its rain.
+                var roomBaseInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
+                roomBaseInfo.IsBarrageIng = gameInfo.Status == GameStatus.Start;
+                roomBaseInfo.BarrageGameData = roomBaseInfo.IsBarrageIng ? gameInfo : null;
                 EventBus.Publish(new BarrageGameInfoEvent(gameInfo));
             }
             else if (message != null)

@@ -70,6 +70,7 @@ namespace ServiceImpl.Room
             mRoomPush = new RoomPush(this);
             mRoomPush.AddObserver();
             mNeonPush.AddObserver();
+            new ServiceApi.BarrageGame.BarrageGamePush();
         }
 
         public void onLogin()

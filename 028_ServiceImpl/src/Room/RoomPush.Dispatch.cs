@@ -115,6 +115,10 @@ namespace ServiceImpl.Room
                 case BroadcastBigShotShow bigShotShow:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.BigShotShowChangedEvent(bigShotShow));
                     break;
+                // The new player's reception invitation, for the main client's window (MizPC's UserModule).
+                case ReceiveWindow receiveWindow:
+                    EventBus.Publish(new ServiceApi.Room.RoomEvent.ReceiveWindowEvent(receiveWindow));
+                    break;
                 case ChatAnonymousCdRes chatAnonymousCd:
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.ChatAnonymousCdEvent(chatAnonymousCd));
                     break;

@@ -22,7 +22,7 @@ namespace FentaVan.RoomModule.Live;
 /// View model for the single-live seat layout: splits seats into one host row and two guard rows,
 /// and runs the host's on-air timer.
 /// </summary>
-public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.SingleLiveInfo>, IHandle<DropMicEvent>
+public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.SingleLiveInfo>, IHandle<DropMicEvent>, IHandle<Pb.SingleLiveOCVoiceInviteInfo>
 {
     public ObservableCollection<ChairBean> MainChair
     {
@@ -78,6 +78,11 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
             OnPropertyChanged();
         }
     }
+
+    /// <summary>
+    /// The link-mic invitations of other hosts, the newest shown with its countdown.
+    /// </summary>
+    public Pop.SingleLiveInviteTipViewModel InviteTip { get; } = new Pop.SingleLiveInviteTipViewModel();
 
     public bool IsShowFansEnter
     {
@@ -273,6 +278,11 @@ public class SingleLivePatternViewModel : PatternBaseViewModel, IHandle<Pb.Singl
             })
             .build()
             .ShowDialog();
+    }
+
+    public void Handle(Pb.SingleLiveOCVoiceInviteInfo message)
+    {
+        InviteTip.AddTip(message.InviteId, ServiceApi.Utils.PathData.getHeadImgUrl(message.Icon), message.Name, message.ExpiredTime, message.Sex);
     }
 
     public void Handle(DropMicEvent message)

@@ -225,7 +225,7 @@ namespace MoneyCallClient.Net
         public const int G_BROADCAST_ROOM_SINGLE_CUST = (int)Pb.RoomPatternCmdId.RpcSingleLiveOcRoomChatApply;
         public const int G_BROADCAST_ROOM_SINGLE_CUST_STATE = (int)Pb.RoomPatternCmdId.PrcSingleLiveOcRoomChatInfo;
         public const int G_BROADCAST_ROOM_CUST_VOICE = (int)Pb.RoomPatternCmdId.PrcSingleLiveOcRoomChatSetVoice;
-        public const int G_K_BARRAGE_MATCH_INFO = (int)BarrageGamePb.BarrageGameCmdId.RcGameMatch;
+        public const int G_K_BARRAGE_MATCH_INFO = 990017;
         public const int G_K_BARRAGE_ENTRY_PUSH = (int)Pb.RoomCmdId.RcBarrageGameEntry;
         public const int G_BROADCAST_BLACK_CHAIR_REPORT = (int)Pb.RoomCmdId.RcBroadcastBlackChairReportStart;
         public const int G_BROADCAST_BLACK_CHAIR_RELIEVE = (int)Pb.RoomCmdId.RcBroadcastBlackChairReportRelieve;

@@ -14,7 +14,7 @@ namespace FentaVan.RoomModule.Live.Pop
     /// <summary>
     /// 单播提示弹框的ViewModel
     /// </summary>
-    internal class SingleLiveInviteTipViewModel : NotifyPropertyChangedBase
+    public class SingleLiveInviteTipViewModel : NotifyPropertyChangedBase
     {
         private class Inviter
         {
