@@ -30,7 +30,7 @@ namespace BackendServer
         /// </summary>
         private IMessage OpenPkEntry(ChangeRoomSetReq req, long uid, IMessage res)
         {
-            if (req.ChangeType == ChangeRoomSetType.CrstPattern && req.NewPattern == NewRoomPattern.AmusementPk && mLastRooms.TryGetValue(uid, out var room))
+            if (req.ChangeType == ChangeRoomSetType.CrstPattern && req.NewPattern == NewRoomPattern.NrpSingleLiveOneChair3 && mLastRooms.TryGetValue(uid, out var room))
             {
                 var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
                 var entry = new SingleLiveOCPkEntryPush();

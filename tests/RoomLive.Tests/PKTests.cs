@@ -93,9 +93,9 @@ namespace RoomLive.Tests
             var baseInfo = room.GetRoomSession().GetRoomBaseInfo();
 
             // ModelSettingMenuView's ChangeRoomPattern to the talent PK pattern; the backend pushes its PK entry.
-            var bean = new RoomSettingBean(baseInfo).setNewRoomPattern(NewRoomPattern.AmusementPk);
+            var bean = new RoomSettingBean(baseInfo).setNewRoomPattern(NewRoomPattern.NrpSingleLiveOneChair3);
             Assert.Null(await room.GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, ChangeRoomSetType.CrstPattern));
-            Assert.True(await Wait(() => baseInfo.RoomPattern == NewRoomPattern.AmusementPk));
+            Assert.True(await Wait(() => baseInfo.RoomPattern == NewRoomPattern.NrpSingleLiveOneChair3));
             Assert.Null(await room.GetRoomBaseMgr().getChairCtrl().sitChair(ME, 1));
 
             // The CaramelPK pages' check (PKGamePanel, MuteTipVisibilityConverter).

@@ -76,10 +76,10 @@ namespace RoomLive.Tests
             var baseInfo = room.GetRoomSession().GetRoomBaseInfo();
 
             // ModelSettingMenuView's ChangeRoomPattern.
-            var bean = new RoomSettingBean(baseInfo).setNewRoomPattern(NewRoomPattern.DateMode);
+            var bean = new RoomSettingBean(baseInfo).setNewRoomPattern(NewRoomPattern.NrpMate);
             Assert.Null(await room.GetRoomBaseMgr().getSettingCtrl().ChangeRoomSet(bean, ChangeRoomSetType.CrstPattern));
 
-            Assert.True(await Wait(() => baseInfo.RoomPattern == NewRoomPattern.DateMode));
+            Assert.True(await Wait(() => baseInfo.RoomPattern == NewRoomPattern.NrpMate));
             Assert.Equal("room20012", baseInfo.RoomName);
         }
 

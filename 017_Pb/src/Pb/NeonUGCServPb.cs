@@ -26,7 +26,6 @@ namespace Pb {
     [pbr::OriginalName("MOBATS_DELETE")] MobatsDelete = 5,
     [pbr::OriginalName("MOBATS_LEADER")] MobatsLeader = 6,
     [pbr::OriginalName("MOBATS_PUBLISH")] MobatsPublish = 7,
-    [pbr::OriginalName("MemberNumberChange")] MemberNumberChange = 13,
   }
 
   /// <summary>
@@ -166,7 +165,6 @@ namespace Pb {
   public enum NavPosition {
     [pbr::OriginalName("NP_INDEX_DEFAULT")] NpIndexDefault = 0,
     [pbr::OriginalName("NP_INDEX_SUB_WIN")] NpIndexSubWin = 1,
-    [pbr::OriginalName("PosHead")] PosHead = 2,
   }
 
   /// <summary>
@@ -314,7 +312,6 @@ namespace Pb {
     [pbr::OriginalName("NIMLTT_WEEK_TRAVEL")] NimlttWeekTravel = 4,
     [pbr::OriginalName("NIMLTT_MASK_DATE")] NimlttMaskDate = 5,
     [pbr::OriginalName("NIMLTT_DAILY_CP")] NimlttDailyCp = 6,
-    [pbr::OriginalName("NEW_IM_LIST_TAG_TYPE_MASK_REPLY")] NEW_IM_LIST_TAG_TYPE_MASK_REPLY = 7,
   }
 
   public enum NewPlayerBillStatus {
@@ -384,12 +381,10 @@ namespace Pb {
     [pbr::OriginalName("NRP_NORMAL_CLUB")] NrpNormalClub = 99,
     [pbr::OriginalName("NRP_RELAX_CLUB")] NrpRelaxClub = 100,
     [pbr::OriginalName("NewRoomKtvSongPattern")] NewRoomKtvSongPattern = 101,
-    [pbr::OriginalName("AmusementPk")] AmusementPk = 102,
     [pbr::OriginalName("AwesomeWar")] AwesomeWar = 104,
     [pbr::OriginalName("BlackGameChattingMode")] BlackGameChattingMode = 105,
     [pbr::OriginalName("BlackGameSendOrder")] BlackGameSendOrder = 106,
     [pbr::OriginalName("Blessing")] Blessing = 107,
-    [pbr::OriginalName("Caramel")] Caramel = 110,
     [pbr::OriginalName("Carnival")] Carnival = 111,
     [pbr::OriginalName("Chat")] Chat = 115,
     [pbr::OriginalName("Chatroom")] Chatroom = 116,
@@ -400,7 +395,6 @@ namespace Pb {
     [pbr::OriginalName("ClanExp")] ClanExp = 122,
     [pbr::OriginalName("ClanPrettyGirl")] ClanPrettyGirl = 123,
     [pbr::OriginalName("ClanRealMultiplayer")] ClanRealMultiplayer = 124,
-    [pbr::OriginalName("ClubRoomType")] ClubRoomType = 126,
     [pbr::OriginalName("Connect")] Connect = 129,
     [pbr::OriginalName("Couple")] Couple = 130,
     [pbr::OriginalName("Cpvoiceroom")] Cpvoiceroom = 131,
@@ -409,7 +403,6 @@ namespace Pb {
     [pbr::OriginalName("Cycle")] Cycle = 134,
     [pbr::OriginalName("CycleRecreation")] CycleRecreation = 135,
     [pbr::OriginalName("DamanSwitch")] DamanSwitch = 137,
-    [pbr::OriginalName("DateMode")] DateMode = 138,
     [pbr::OriginalName("DatingRoom")] DatingRoom = 139,
     [pbr::OriginalName("Director")] Director = 141,
     [pbr::OriginalName("Event_LB")] Event_LB = 144,
@@ -424,13 +417,9 @@ namespace Pb {
     [pbr::OriginalName("FiveMusic")] FiveMusic = 154,
     [pbr::OriginalName("FiveNoHostUp")] FiveNoHostUp = 155,
     [pbr::OriginalName("Foursome")] Foursome = 156,
-    [pbr::OriginalName("Freedom")] Freedom = 157,
-    [pbr::OriginalName("GameProgressPre")] GameProgressPre = 158,
     [pbr::OriginalName("GangUpForLove")] GangUpForLove = 159,
     [pbr::OriginalName("GiftWallPattern")] GiftWallPattern = 160,
-    [pbr::OriginalName("GraphicShow")] GraphicShow = 161,
     [pbr::OriginalName("GroupPk")] GroupPk = 162,
-    [pbr::OriginalName("GroupRp")] GroupRp = 163,
     [pbr::OriginalName("GuessSong")] GuessSong = 164,
     [pbr::OriginalName("InteractivePattern")] InteractivePattern = 165,
     [pbr::OriginalName("Jinr")] Jinr = 167,
@@ -453,12 +442,9 @@ namespace Pb {
     [pbr::OriginalName("LoveRoom")] LoveRoom = 185,
     [pbr::OriginalName("MIC_1")] MIC_1 = 186,
     [pbr::OriginalName("MIC_4")] MIC_4 = 187,
-    [pbr::OriginalName("Make2Same")] Make2Same = 188,
     [pbr::OriginalName("MaleAnunnakiClanPattern")] MaleAnunnakiClanPattern = 190,
     [pbr::OriginalName("MikeClanSilent")] MikeClanSilent = 192,
     [pbr::OriginalName("Music")] Music = 195,
-    [pbr::OriginalName("MusicPattern")] MusicPattern = 196,
-    [pbr::OriginalName("NEW_PATTERN_CARNIVAL_PARTY")] NEW_PATTERN_CARNIVAL_PARTY = 197,
     [pbr::OriginalName("NEW_PATTERN_HELP_FIGHT")] NEW_PATTERN_HELP_FIGHT = 198,
     [pbr::OriginalName("NEW_PATTERN_KING_GAME")] NEW_PATTERN_KING_GAME = 199,
     [pbr::OriginalName("NEW_PATTERN_RACE")] NEW_PATTERN_RACE = 200,
@@ -496,18 +482,15 @@ namespace Pb {
     [pbr::OriginalName("NrpTuhaoLand")] NrpTuhaoLand = 243,
     [pbr::OriginalName("OnlyAdmin")] OnlyAdmin = 246,
     [pbr::OriginalName("POP_STAR_CHART")] POP_STAR_CHART = 248,
-    [pbr::OriginalName("Pattern92")] Pattern92 = 249,
     [pbr::OriginalName("PatternOfAllTeacher")] PatternOfAllTeacher = 250,
     [pbr::OriginalName("PatternOfCp")] PatternOfCp = 251,
     [pbr::OriginalName("PatternOfDating")] PatternOfDating = 252,
-    [pbr::OriginalName("PatternOfFreedom")] PatternOfFreedom = 253,
     [pbr::OriginalName("PeacockRing")] PeacockRing = 255,
     [pbr::OriginalName("Phone")] Phone = 259,
     [pbr::OriginalName("PhoneRoomPattern")] PhoneRoomPattern = 260,
     [pbr::OriginalName("PirScene")] PirScene = 261,
     [pbr::OriginalName("Pk")] Pk = 262,
     [pbr::OriginalName("ProgramPattern")] ProgramPattern = 264,
-    [pbr::OriginalName("Recreation")] Recreation = 265,
     [pbr::OriginalName("RingPk")] RingPk = 266,
     [pbr::OriginalName("RingPvp")] RingPvp = 267,
     [pbr::OriginalName("RingWar")] RingWar = 268,
@@ -523,7 +506,6 @@ namespace Pb {
     [pbr::OriginalName("RoompatternMsgGenie")] RoompatternMsgGenie = 279,
     [pbr::OriginalName("RoompatternMsgMv")] RoompatternMsgMv = 280,
     [pbr::OriginalName("Rp2row3Seat3")] Rp2row3Seat3 = 281,
-    [pbr::OriginalName("Rp2row7TianMu")] Rp2row7TianMu = 282,
     [pbr::OriginalName("Rp3")] Rp3 = 283,
     [pbr::OriginalName("RpBlindNonConcrete")] RpBlindNonConcrete = 284,
     [pbr::OriginalName("RpBroadcast")] RpBroadcast = 285,
@@ -536,12 +518,9 @@ namespace Pb {
     [pbr::OriginalName("StayUpLate")] StayUpLate = 297,
     [pbr::OriginalName("StealthSitRoom")] StealthSitRoom = 298,
     [pbr::OriginalName("SupperSing")] SupperSing = 299,
-    [pbr::OriginalName("Talent")] Talent = 300,
-    [pbr::OriginalName("TalentPk")] TalentPk = 301,
     [pbr::OriginalName("TeenagerPersonalVoiceRoom")] TeenagerPersonalVoiceRoom = 302,
     [pbr::OriginalName("TestMixed")] TestMixed = 303,
     [pbr::OriginalName("ThemeRoom")] ThemeRoom = 304,
-    [pbr::OriginalName("TimGroupPattern")] TimGroupPattern = 305,
     [pbr::OriginalName("TreasureBox")] TreasureBox = 307,
     [pbr::OriginalName("Triad")] Triad = 308,
     [pbr::OriginalName("True")] True = 310,
@@ -664,8 +643,6 @@ namespace Pb {
     [pbr::OriginalName("PTOOT_NextQueue")] PtootNextQueue = 7,
     [pbr::OriginalName("PTOOT_NotWait")] PtootNotWait = 8,
     [pbr::OriginalName("PTOOT_ReQueue")] PtootReQueue = 9,
-    [pbr::OriginalName("Agree")] Agree = 10,
-    [pbr::OriginalName("NewTogetherPlayOrderOptHangUp")] NewTogetherPlayOrderOptHangUp = 16,
   }
 
   /// <summary>
@@ -679,9 +656,6 @@ namespace Pb {
     [pbr::OriginalName("NTPOS_Role_card")] NtposRoleCard = 3,
     [pbr::OriginalName("NTPOS_Role_Coupon")] NtposRoleCoupon = 4,
     [pbr::OriginalName("NTPOS_Role_popup")] NtposRolePopup = 5,
-    [pbr::OriginalName("NewTogetherCreateOrderCouponParaope")] NewTogetherCreateOrderCouponParaope = 6,
-    [pbr::OriginalName("ORDER_SOURCE_MANUAL_SELECTED")] ORDER_SOURCE_MANUAL_SELECTED = 8,
-    [pbr::OriginalName("RecommendWindow")] RecommendWindow = 9,
   }
 
   #endregion

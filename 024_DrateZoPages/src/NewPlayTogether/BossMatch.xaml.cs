@@ -685,7 +685,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     req.OrderId = Data.OrderId;
                 }
                 req.SubTaskTypeId = Data.SubTaskTypeId;
-                req.OrderSource = NewTogetherPlayOrderSource.NewTogetherCreateOrderCouponParaope;
+                req.OrderSource = NewTogetherPlayOrderSource.NtposRoleCoupon;
                 //使用了优惠券 所以添加优惠券使用数据
                 req.Coupon = new CouponUsedData()
                 {

@@ -210,7 +210,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 req.OrderId = this.Data.BossMatchModel.OrderId;
             }
-            req.OrderSource = NewTogetherPlayOrderSource.RecommendWindow;
+            req.OrderSource = NewTogetherPlayOrderSource.NtposRolePopup;
 
             if (this.Data.IsShowCoupon == true)
             {

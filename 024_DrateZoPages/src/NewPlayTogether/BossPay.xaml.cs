@@ -337,7 +337,7 @@ namespace DrateZo.Pages.NewPlayTogether
                     TargetId = Data.PlayerId,
                     TaskTypeId = Data.TaskTypeId,
                     SubTaskTypeId = Data.SubTaskTypeId,
-                    OrderSource = NewTogetherPlayOrderSource.ORDER_SOURCE_MANUAL_SELECTED
+                    OrderSource = NewTogetherPlayOrderSource.NtposRoleCard
                 };
                 if (Data.OrderId != null)
                 {

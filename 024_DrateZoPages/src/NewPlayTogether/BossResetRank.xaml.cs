@@ -51,7 +51,7 @@ namespace DrateZo.Pages.NewPlayTogether
                  true);
             var orderReq = new Pb.NewTogetherPlayOrderOptReq
             {
-                OptType = Pb.NewTogetherPlayOrderOptType.Agree,
+                OptType = Pb.NewTogetherPlayOrderOptType.PtootReQueue,
                 OrderId = Data.OrderId
             };
             var result = await NewTogetherPlayOrderHelper.PayOrder(orderReq);

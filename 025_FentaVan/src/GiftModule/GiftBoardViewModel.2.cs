@@ -88,7 +88,7 @@ namespace FentaVan.GiftModule
 				{
 					ReceiveIds.Add(id);
 					NewRoomPattern roomPattern = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-					if (roomPattern == NewRoomPattern.NEW_PATTERN_CARNIVAL_PARTY || roomPattern == NewRoomPattern.NEW_PATTERN_STAR_TRAIN)
+					if (roomPattern == NewRoomPattern.NrpBlindDate || roomPattern == NewRoomPattern.NEW_PATTERN_STAR_TRAIN)
 					{
 						if (num < 1)
 						{

@@ -514,7 +514,7 @@ namespace FentaVan.MobaGameControl
                  }
 
                     break;
-                case MobaTeamStatus.MemberNumberChange:
+                case MobaTeamStatus.MobatsLeave:
                     if (message.Id == teamInfo.Id)
                     {
                         SetMemberInfo(message.Team);

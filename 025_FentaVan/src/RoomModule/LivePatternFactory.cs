@@ -101,7 +101,7 @@ namespace FentaVan.RoomModule
 
                     // This club type checks gift and chorus but not the domain background.
                     return new NormalClubPatternViewModel();
-                case Pb.NewRoomPattern.ClubRoomType:
+                case Pb.NewRoomPattern.NrpRelaxClub:
                     return new NormalClubPatternViewModel();
                 case Pb.NewRoomPattern.NrpCloudDisco:
                     return new DiscoPatternViewModel();

@@ -546,7 +546,7 @@ namespace FentaVan.RoomModule
 		{
 			// Leisure and small-circle patterns do not allow pulling a user onto a seat; only
 			// invites are offered there.
-			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.TimGroupPattern)
+			if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpRelaxClub)
 			{
 				MzToastViewModel.Show("休闲模式不可抱麦，请选择邀请", base.View, 3000);
 				return;
@@ -574,7 +574,7 @@ namespace FentaVan.RoomModule
 				ChairBean chairBean = sender as ChairBean;
 				if (chairBean != null)
 				{
-					if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.TimGroupPattern)
+					if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpRelaxClub)
 					{
 						MzToastViewModel.Show("休闲模式不可抱麦，请选择邀请", base.View, 3000);
 					}

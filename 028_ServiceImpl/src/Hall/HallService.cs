@@ -175,7 +175,7 @@ namespace ServiceImpl.Hall
                 int Show_index = 0;
                 for (int i = 0; i < info.Tabs.Count; i++)
                 {
-                    if (info.Tabs[i].Position == NavPosition.PosHead)
+                    if (info.Tabs[i].Position == NavPosition.NpIndexDefault)
                     {
                         // Only head-position tabs are kept, and at most three of them (Show_index
                         // 0, 1, 2). Later head tabs are skipped, but their position in info.Tabs

@@ -1426,7 +1426,7 @@ namespace ServiceImpl.IM
 			{
 				// The last mask-reply tag aimed at the current user replaces the preview text.
 				IMListTagBean iMListTagBean = messageBean.Message.CloudCustomData.tag_list.LastOrDefault((IMListTagBean t) => t.TargetId == LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
-					.Id && t.TagType == NewIMListTagType.NEW_IM_LIST_TAG_TYPE_MASK_REPLY);
+					.Id && t.TagType == NewIMListTagType.NimlttMaskDate);
 				if (iMListTagBean != null)
 				{
 					messageBean.Content = iMListTagBean.MsgContent;
@@ -1736,7 +1736,7 @@ namespace ServiceImpl.IM
 				MessageBean messageBean = conv.newMsgLst[conv.newMsgLst.Count - 2];
 				if (messageBean.Message.CloudCustomData != null && messageBean.Message.CloudCustomData.tag_list != null)
 				{
-					IMListTagBean iMListTagBean = messageBean.Message.CloudCustomData.tag_list.LastOrDefault((IMListTagBean t) => t.TagType == NewIMListTagType.NEW_IM_LIST_TAG_TYPE_MASK_REPLY && t.TargetId == LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
+					IMListTagBean iMListTagBean = messageBean.Message.CloudCustomData.tag_list.LastOrDefault((IMListTagBean t) => t.TagType == NewIMListTagType.NimlttMaskDate && t.TargetId == LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()
 						.Id);
 					if (iMListTagBean != null)
 					{

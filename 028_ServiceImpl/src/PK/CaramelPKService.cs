@@ -191,7 +191,7 @@ namespace ServiceImpl.PK
         public static bool IsTalentPkRoomPattern()
         {
             NewRoomPattern roomPattern = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-            if (NewRoomPattern.AmusementPk == roomPattern)
+            if (NewRoomPattern.NrpSingleLiveOneChair3 == roomPattern)
             {
                 return true;
             }

@@ -191,7 +191,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         // left with two queued orders.
                         var dialogResult = await new NewTogetherPlayOrderOpt(new NewTogetherPlayOrderOptReq()
                         {
-                            OptType = NewTogetherPlayOrderOptType.NewTogetherPlayOrderOptHangUp,
+                            OptType = NewTogetherPlayOrderOptType.PtootNotQueue,
                             OrderId = view.Data.PlayTogetherRecord.OrderId
                         }).Execute<NewTogetherPlayOrderOptRes>(true);
 

@@ -130,7 +130,7 @@ namespace FentaVan.RoomModule.CaramelPK
         public void Handle(RoomSettingEvent message)
         {
             //PK窗口打开后房间类型发生变化，则关闭该窗口
-            if ((uint) message.roomPattern != (uint)NewRoomPattern.Caramel)
+            if ((uint) message.roomPattern != (uint)NewRoomPattern.NrpSingleLiveOneChair3)
             {
                 this.Close();
             }

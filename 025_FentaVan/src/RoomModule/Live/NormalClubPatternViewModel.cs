@@ -1,7 +1,7 @@
 namespace FentaVan.RoomModule.Live
 {
     /// <summary>
-    /// The seat layout of club rooms (ClubRoomType, NormalClubRoomType).
+    /// The seat layout of club rooms (NrpNormalClub, NrpRelaxClub).
     /// </summary>
     public class NormalClubPatternViewModel : PatternBaseViewModel
     {

@@ -163,7 +163,7 @@ namespace FentaVan.RoomModule.TalentPK
         /// </summary>
         public void Handle(RoomSettingEvent message)
         {
-            if (message.roomPattern != NewRoomPattern.Talent)
+            if (message.roomPattern != NewRoomPattern.NrpSingleLive)
             {
                 this.Close();
             }

@@ -68,7 +68,7 @@ namespace FentaVan.RoomModule.TalentPK
         private void ShowAnonymousBtn()
         {
             OnOff = LibCore.Service.SC.Get<INobilityService>().GetPrivilegeOnOffStatu(Pb.PrivilegeType.PtPrivilegeMaskSitChar);
-            AnonymousMicPop.IsOpen = OnOff && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.Pk && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.TalentPk && (micBtn || anonymousBtn) && !MasterInfo.IsOnChair && !MasterInfo.IsVirtualVest;
+            AnonymousMicPop.IsOpen = OnOff && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.Pk && RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpSingleLive && (micBtn || anonymousBtn) && !MasterInfo.IsOnChair && !MasterInfo.IsVirtualVest;
         }
         /// <summary>
         /// 动态图开始播放时显示

@@ -461,7 +461,7 @@ namespace FentaVan.RoomModule.Talk
         private void CheckRoomPattern()
         {
             // 模式条件添加是否显示公屏分页
-            if (RoomBaseInfo.RoomPattern == NewRoomPattern.GameProgressPre)
+            if (RoomBaseInfo.RoomPattern == NewRoomPattern.NrpSingleLiveOneChair3)
             {
                 IsNotSingleLiveOneChair3Pattern = false;
                 return;

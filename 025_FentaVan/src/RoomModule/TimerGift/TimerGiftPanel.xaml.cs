@@ -152,7 +152,7 @@ namespace FentaVan.RoomModule.TimerGift
         private bool CheckValid()
         {
             if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfDating
-                || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfFreedom
+                || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpFreeNeon
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpGame
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfCp
                 || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.PatternOfAllTeacher)

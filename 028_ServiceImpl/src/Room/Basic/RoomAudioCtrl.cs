@@ -694,12 +694,12 @@ namespace ServiceImpl.Room.Basic
         }
 
         /// <summary>
-        /// Freedom rooms never use the standard profile. Skylar gets high quality and anything else
+        /// NrpFreeNeon rooms never use the standard profile. Skylar gets high quality and anything else
         /// gets fluency. In other patterns, Unknown or Standard voice maps to standard.
         /// </summary>
         public static int roomPatternToAudioProfile(Pb.NewRoomPattern pattern, Pb.RoomVoice voice)
         {
-            if (pattern == Pb.NewRoomPattern.Freedom)
+            if (pattern == Pb.NewRoomPattern.NrpFreeNeon)
             {
                 if (voice == Pb.RoomVoice.Skylar)
                 {

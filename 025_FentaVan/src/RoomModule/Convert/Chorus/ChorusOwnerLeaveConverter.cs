@@ -6,7 +6,7 @@ namespace FentaVan.RoomModule.Convert.Chorus
 {
     /// <summary>
     /// Visible only for a non-chorus room with room type 0. With three values the pattern must also
-    /// be Pattern92. With four or more, values[3] must be a RoomBaseInfo that is neither a clan nor
+    /// be NrpChorus. With four or more, values[3] must be a RoomBaseInfo that is neither a clan nor
     /// in clan mode, and the pattern is not checked. Anything else is Collapsed.
     /// </summary>
     public class ChorusOwnerLeaveConverter : IMultiValueConverter
@@ -20,7 +20,7 @@ namespace FentaVan.RoomModule.Convert.Chorus
             {
                 if (values.Length == 3)
                 {
-                    return pattern == Pb.NewRoomPattern.Pattern92 && !isChorus && roomType == 0 ? Visibility.Visible : Visibility.Collapsed;
+                    return pattern == Pb.NewRoomPattern.NrpChorus && !isChorus && roomType == 0 ? Visibility.Visible : Visibility.Collapsed;
                 }
                 else if (values.Length > 3)
                 {

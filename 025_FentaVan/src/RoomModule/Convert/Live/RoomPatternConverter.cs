@@ -49,7 +49,7 @@ namespace FentaVan.RoomModule.Convert.Live
                         case NewRoomPattern.NrpSendOrder:
                             imagePath = "派单模式";
                             break;
-                        case NewRoomPattern.Recreation:
+                        case NewRoomPattern.NrpRelaxClub:
                             imagePath = "休闲模式";
                             break;
                         case NewRoomPattern.NrpShow:

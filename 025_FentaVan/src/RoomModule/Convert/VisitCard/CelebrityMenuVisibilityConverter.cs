@@ -37,7 +37,7 @@ namespace FentaVan.RoomModule.Convert.VisitCard
                 var roomBaseInfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 
                 // Every other room pattern hides the menu before any permission lookup is made.
-                if (roomBaseInfo.RoomPattern != Pb.NewRoomPattern.GraphicShow)
+                if (roomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpBigShot)
                 {
                     Log.L.info($"[CelebrityMenuConverter] Not BigShot mode, current={roomBaseInfo.RoomPattern}");
                     return Visibility.Collapsed;

@@ -241,7 +241,7 @@ namespace FentaVan.RoomModule.Live.Pop
                     }
                 }
             }
-            else if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.GroupRp)
+            else if (this.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpMobaTeam)
             {
                 //车队模式给出提示：切换后房间内所有车队将被删除
                 var messageBoxViewModel = new CustomMessageBox.MzMessageBoxViewModel.Builder($"确定切换房间模式？", false)
@@ -284,9 +284,9 @@ namespace FentaVan.RoomModule.Live.Pop
         public async void SetPattern(NewRoomPattern pattern)
         {
             var isCanChange = false;
-            if (RoomBaseInfo.RoomPattern != NewRoomPattern.Rp2row7TianMu)
+            if (RoomBaseInfo.RoomPattern != NewRoomPattern.NrpFamily)
             {
-                if (pattern == NewRoomPattern.Rp2row7TianMu)
+                if (pattern == NewRoomPattern.NrpFamily)
                 {
                     var messageBoxViewModel = new CustomMessageBox.MzMessageBoxViewModel.Builder($"是否确认切换房间模式", false)
                         .Title("提示")
@@ -313,7 +313,7 @@ namespace FentaVan.RoomModule.Live.Pop
             }
             else
             {
-                if (pattern == NewRoomPattern.Rp2row7TianMu)
+                if (pattern == NewRoomPattern.NrpFamily)
                 {
                     return;
                 }
@@ -350,7 +350,7 @@ namespace FentaVan.RoomModule.Live.Pop
             }
             else
             {
-               if (roomPattern == NewRoomPattern.Rp2row7TianMu) EventBus.Publish(new ShowFamilyInvitationEvent());
+               if (roomPattern == NewRoomPattern.NrpFamily) EventBus.Publish(new ShowFamilyInvitationEvent());
             }
 
 

@@ -65,7 +65,7 @@ namespace FentaVan.RoomModule.Live.Pop
             }
 
 
-            if (_micOperationService.RoomBaseInfo.RoomPattern == NewRoomPattern.MusicPattern)
+            if (_micOperationService.RoomBaseInfo.RoomPattern == NewRoomPattern.NrpPersonal)
             {
                 ErrorDialogManager.GetInstance().ShowCommonErrorDialog("个人模式不能抱麦哦");
                 PlayerIdText = "";

@@ -90,13 +90,13 @@ namespace FentaVan.RoomModule.Top.Setting {
 
         private bool _isShowCharm;
         /// <summary>
-        /// Make2Same and Ktv rooms never report charm display as available, whatever the server
+        /// NrpMate and Ktv rooms never report charm display as available, whatever the server
         /// switch says. This also makes Ensure and EnableShowCharm send or skip accordingly.
         /// </summary>
         public bool IsShowCharm {
             get {
                 //交友直播主播位置不消耗魅力值
-                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Make2Same || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Ktv) {
+                if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpMate || RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.Ktv) {
                     return false;
                 }
                 return _isShowCharm;

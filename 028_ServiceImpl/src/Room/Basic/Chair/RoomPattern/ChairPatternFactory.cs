@@ -41,7 +41,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                         ChairPatternPersonal mPatternPersonal = new ChairPatternPersonal(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternPersonal);
                         break;
-                    case NewRoomPattern.DateMode:
+                    case NewRoomPattern.NrpMate:
                         ChairPatternDate mPatternDate = new ChairPatternDate(roomSession, chairCtrl);
                         mPatternArray.Add(pattern, mPatternDate);
                         break;
