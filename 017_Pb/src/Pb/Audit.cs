@@ -26,9 +26,7 @@ public enum AuditStatus {
   ///审核拒绝
   /// </summary>
   [pbr::OriginalName("AS_Audit_Refuse")] AsAuditRefuse = 2,
-  [pbr::OriginalName("Audit")] Audit = 4,
   [pbr::OriginalName("Before")] Before = 10,
-  [pbr::OriginalName("Unknow")] Unknow = 14,
 }
 
 /// <summary>

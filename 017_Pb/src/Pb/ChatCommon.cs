@@ -41,7 +41,6 @@ namespace Pb {
         ///有址新人引导期
         /// </summary>
         [pbr::OriginalName("CTOMT_FROM_YouZhi")] CtomtFromYouZhi = 6,
-        [pbr::OriginalName("NewAll")] NewAll = 10,
         [pbr::OriginalName("NewDatingRob")] NewDatingRob = 12,
     }
 

@@ -613,7 +613,6 @@ namespace Pb {
     [pbr::OriginalName("CMPFT_FROM_TYPE__CUSTOMER")] CmpftFromTypeCustomer = 1,
     [pbr::OriginalName("CMPFT_FROM_TYPE_USER")] CmpftFromTypeUser = 2,
     [pbr::OriginalName("CMPFT_FROM_TYPE_SYSTEM")] CmpftFromTypeSystem = 3,
-    [pbr::OriginalName("CustomerMsgPushFromTypeAutoReply")] CustomerMsgPushFromTypeAutoReply = 4,
   }
 
   public enum CustomerMsgPushMsgType {
@@ -672,13 +671,10 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("DCPIS_NO_ENTRANCE")] DcpisNoEntrance = 4,
     [pbr::OriginalName("DailyCpinfostatusCountdown")] DailyCpinfostatusCountdown = 6,
-    [pbr::OriginalName("DailyCpinfostatusNormal")] DailyCpinfostatusNormal = 7,
     [pbr::OriginalName("DailyCpinfostatusOver")] DailyCpinfostatusOver = 8,
     [pbr::OriginalName("DailyCpinfostatusSuccess")] DailyCpinfostatusSuccess = 9,
     [pbr::OriginalName("TODAY_FREE_COUPLE")] TODAY_FREE_COUPLE = 10,
     [pbr::OriginalName("TODAY_NO_COUPLE")] TODAY_NO_COUPLE = 11,
-    [pbr::OriginalName("TODAY_RELIA_COUPLE")] TODAY_RELIA_COUPLE = 12,
-    [pbr::OriginalName("Use")] Use = 13,
   }
 
   /// <summary>
@@ -772,7 +768,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("DRT_DreamPlanet")] DrtDreamPlanet = 5,
     [pbr::OriginalName("DRT_SendGiftCount")] DrtSendGiftCount = 6,
-    [pbr::OriginalName("AllTarget")] AllTarget = 7,
     [pbr::OriginalName("EffectCommonType")] EffectCommonType = 8,
     [pbr::OriginalName("EffectComplexType")] EffectComplexType = 9,
     [pbr::OriginalName("GiftIntimateType")] GiftIntimateType = 12,
@@ -824,11 +819,9 @@ namespace Pb {
     [pbr::OriginalName("DT_WECHAT_SUBSCRIPTION")] DtWechatSubscription = 110,
     [pbr::OriginalName("DT_QQ_SMALL_PROGRAM")] DtQqSmallProgram = 120,
     [pbr::OriginalName("DT_WX_MINI_PROGRAM")] DtWxMiniProgram = 130,
-    [pbr::OriginalName("DeviceIntimateRoom")] DeviceIntimateRoom = 133,
     [pbr::OriginalName("HAdr")] HAdr = 135,
     [pbr::OriginalName("Online")] Online = 138,
     [pbr::OriginalName("SDKThunderbolt")] SDKThunderbolt = 142,
-    [pbr::OriginalName("Web")] Web = 143,
   }
 
   #endregion

@@ -30,7 +30,6 @@ namespace Pb {
     [pbr::OriginalName("CMT_NONE")] CmtNone = 0,
     [pbr::OriginalName("CMT_VOICE_Normal_Chat")] CmtVoiceNormalChat = 1,
     [pbr::OriginalName("CMT_VOICE_BLESS_BAG")] CmtVoiceBlessBag = 2,
-    [pbr::OriginalName("ByteChat")] ByteChat = 3,
   }
 
   /// <summary>

@@ -835,7 +835,6 @@ namespace Pb {
     [pbr::OriginalName("HideMakeFriendDiscount")] HideMakeFriendDiscount = 45,
     [pbr::OriginalName("IncognitoPurpleCover")] IncognitoPurpleCover = 46,
     [pbr::OriginalName("IncognitoYellowCover")] IncognitoYellowCover = 47,
-    [pbr::OriginalName("JoinRoomShowNotice")] JoinRoomShowNotice = 48,
     [pbr::OriginalName("PrivacyLuckyMoment")] PrivacyLuckyMoment = 52,
     [pbr::OriginalName("ProtectOnChair")] ProtectOnChair = 53,
     [pbr::OriginalName("ProtectOnline")] ProtectOnline = 54,

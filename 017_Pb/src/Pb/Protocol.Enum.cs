@@ -27,7 +27,6 @@ namespace Pb {
   public enum ChatShowSiteType {
     [pbr::OriginalName("CSST_None")] CsstNone = 0,
     [pbr::OriginalName("CSST_OnlyPublicScreen")] CsstOnlyPublicScreen = 1,
-    [pbr::OriginalName("ChatShowCartoon")] ChatShowCartoon = 2,
   }
 
   /// <summary>
@@ -63,7 +62,6 @@ namespace Pb {
     [pbr::OriginalName("ChatTypeRoomLevelup")] ChatTypeRoomLevelup = 7,
     [pbr::OriginalName("ChatTypeTeacherEffect")] ChatTypeTeacherEffect = 8,
     [pbr::OriginalName("ChatVirtual")] ChatVirtual = 9,
-    [pbr::OriginalName("Public")] Public = 10,
   }
 
   /// <summary>
@@ -149,7 +147,6 @@ namespace Pb {
     [pbr::OriginalName("CRLT_LEAD_SINGER")] CrltLeadSinger = 1,
     [pbr::OriginalName("CRLT_CHORUS")] CrltChorus = 2,
     [pbr::OriginalName("CRLT_TOGETHER")] CrltTogether = 3,
-    [pbr::OriginalName("Repeat")] Repeat = 6,
   }
 
   /// <summary>

@@ -54,7 +54,6 @@ namespace Pb {
     [pbr::OriginalName("TEAMOT_PUBLISH")] TeamotPublish = 2,
     [pbr::OriginalName("TEAMOT_BROADCAST")] TeamotBroadcast = 3,
     [pbr::OriginalName("TEAMOT_MOBA_ROOM")] TeamotMobaRoom = 4,
-    [pbr::OriginalName("StartGame")] StartGame = 8,
   }
 
   /// <summary>战队管理存储类型</summary>

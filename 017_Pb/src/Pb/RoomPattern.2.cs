@@ -781,7 +781,6 @@ namespace Pb {
     /// 昨天
     /// </summary>
     [pbr::OriginalName("Rpsdt_Yesterday")] RpsdtYesterday = 3,
-    [pbr::OriginalName("Days")] Days = 8,
   }
 
   /// <summary>

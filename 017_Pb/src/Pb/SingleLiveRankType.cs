@@ -47,7 +47,6 @@ namespace Pb {
     [pbr::OriginalName("Single_Live_One_Chair_Rank_Fans")] SingleLiveOneChairRankFans = 7,
     [pbr::OriginalName("LIVE_TRUE_INTIMATE")] LIVE_TRUE_INTIMATE = 8,
     [pbr::OriginalName("LIVE_TRUE_INTIMATE_CARD")] LIVE_TRUE_INTIMATE_CARD = 9,
-    [pbr::OriginalName("SingleLiveRankTypeAll")] SingleLiveRankTypeAll = 10,
     [pbr::OriginalName("SingleLiveRankTypeAnchor")] SingleLiveRankTypeAnchor = 11,
     [pbr::OriginalName("SingleLiveRankTypeSingleLiveEComRoom")] SingleLiveRankTypeSingleLiveEComRoom = 12,
   }

@@ -34,8 +34,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("SCT_NamingSong")] SctNamingSong = 4,
     [pbr::OriginalName("Customize")] Customize = 6,
-    [pbr::OriginalName("Horizontal")] Horizontal = 7,
-    [pbr::OriginalName("Vertical")] Vertical = 12,
   }
 
   #endregion

@@ -25,7 +25,6 @@ namespace Pb {
     [pbr::OriginalName("SURPASS_KILL_FAST")] SurpassKillFast = 3,
     [pbr::OriginalName("SurpassTypeKill")] SurpassTypeKill = 4,
     [pbr::OriginalName("SurpassTypeKillBack")] SurpassTypeKillBack = 5,
-    [pbr::OriginalName("SurpassTypeOne")] SurpassTypeOne = 6,
   }
 
 }

@@ -462,7 +462,6 @@ namespace Pb {
     /// </summary>
     [pbr::OriginalName("TASTE_LIMIT")] TasteLimit = 401114,
     [pbr::OriginalName("PUSH_CRACK_EGG_NOTICE")] PushCrackEggNotice = 401115,
-    [pbr::OriginalName("PUSH_TASTE_LUCKY_VALUE_NOTICE")] PushTasteLuckyValueNotice = 401116,
   }
 
   public enum TaxConfType {

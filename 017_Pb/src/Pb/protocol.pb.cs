@@ -81,7 +81,6 @@ namespace Pb {
   public enum IntimateFansHostViewType {
     [pbr::OriginalName("IFHVT_HOST_VIEW")] IfhvtHostView = 0,
     [pbr::OriginalName("IFHVT_FANS_VIEW")] IfhvtFansView = 1,
-    [pbr::OriginalName("HostViewScreenAnchor")] HostViewScreenAnchor = 2,
   }
 
   /// <summary>
@@ -478,10 +477,6 @@ namespace Pb {
   public enum LogoutType {
     [pbr::OriginalName("LT_None")] LtNone = 0,
     [pbr::OriginalName("LT_DeleteAccount")] LtDeleteAccount = 1,
-    [pbr::OriginalName("LOSE_CONNECT")] LOSE_CONNECT = 3,
-    [pbr::OriginalName("LTMultiplePlaces")] LTMultiplePlaces = 4,
-    [pbr::OriginalName("Quit")] Quit = 5,
-    [pbr::OriginalName("SWITCH_ACCOUNT")] SWITCH_ACCOUNT = 6,
   }
 
   /// <summary>聊过亲密榜任务类型</summary>

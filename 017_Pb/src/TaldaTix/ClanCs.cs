@@ -83,7 +83,6 @@ namespace TaldaTix {
     [pbr::OriginalName("GM_SoltaLinStartLoad")] GmSoltaLinStartLoad = 509015,
     [pbr::OriginalName("GM_SoltaLinStart")] GmSoltaLinStart = 509016,
     [pbr::OriginalName("GM_SoltaLinEnd")] GmSoltaLinEnd = 509017,
-    [pbr::OriginalName("GM_GameInfo")] GmGameInfo = 509018,
     [pbr::OriginalName("GM_SooFunGameStartLoad")] GmSooFunGameStartLoad = 509019,
     [pbr::OriginalName("GM_SooFunReady")] GmSooFunReady = 509020,
     [pbr::OriginalName("GM_SooFunStart")] GmSooFunStart = 509021,

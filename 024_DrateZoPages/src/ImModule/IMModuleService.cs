@@ -647,7 +647,7 @@ namespace DrateZo.Pages.ImModule
         // 客服系统
         public async void Handle(CustomerMsgPush message)
         {
-            if (message.FromType == CustomerMsgPushFromType.CustomerMsgPushFromTypeAutoReply)
+            if (message.FromType == CustomerMsgPushFromType.CmpftFromTypeSystem)
             {
                 string tooltip = "客服消息";
                 CustomerServiceRes custom = await LibCore.Service.SC.Get<INobilityService>().GetCustomerService();

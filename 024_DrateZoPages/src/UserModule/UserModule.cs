@@ -151,7 +151,7 @@ namespace DrateZo.Pages.UserModule
             try
             {
                 Log.L.info("退出当前版本");
-                Logout(Pb.LogoutType.Quit, false);
+                Logout(Pb.LogoutType.LtNone, false);
                 string path = Path.Combine(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "launch.exe");
                 Log.L.info("重启最新版本" + path);
                 if (!File.Exists(path))
@@ -205,7 +205,7 @@ namespace DrateZo.Pages.UserModule
             }
         }
 
-        public static async void Logout(Pb.LogoutType type = Pb.LogoutType.Quit, bool isShutdown = true)
+        public static async void Logout(Pb.LogoutType type = Pb.LogoutType.LtNone, bool isShutdown = true)
         {
             await ExceptionOperator.Upload();
 
@@ -1109,7 +1109,7 @@ namespace DrateZo.Pages.UserModule
             SemaphoreSlim signal = new SemaphoreSlim(0, 1);
             await Task.Run(async () =>
             {
-                await SC.Get<IUserService>().getLoginManager().Logout(Pb.LogoutType.LOSE_CONNECT);
+                await SC.Get<IUserService>().getLoginManager().Logout(Pb.LogoutType.LtNone);
                 signal.Release();
             });
             await signal.WaitAsync(300);

@@ -373,9 +373,9 @@ namespace FentaVan.CTO
             // Assigned before the hall-type check, so a broadcast for another hall or device still
             // overwrites the remaining refresh count.
             Data.RefNumber = message.RemainFlushTimes;
-            // Updates from the intimate-room device are ignored here. The list is rebuilt with the
+            // Updates made from a PC (the refresh this view already applied) are ignored here. The list is rebuilt with the
             // same masking rules as Refresh.
-            if (message.CtoType == CTOTingType.CtottMengXin && message.OptDevice != DeviceType.DeviceIntimateRoom)
+            if (message.CtoType == CTOTingType.CtottMengXin && message.OptDevice != DeviceType.DtWindowsPc)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Data.CanFlush = message.CanFlush;

@@ -72,7 +72,7 @@ namespace FentaVan.CTO
         {
             var result = await new CTOMsgList(new CTOMsgListReq()
             {
-                MsgType = CTOMsgType.NewAll
+                MsgType = CTOMsgType.CtomtNone
             }).Execute<CTOMsgListRes>();
             if (result.IsSuccess)
             {

@@ -363,8 +363,8 @@ namespace FentaVan.CTO
             // The remaining refresh count is taken from every broadcast, before the type and
             // device filter below.
             Data.RefNumber = message.RemainFlushTimes;
-            // Updates whose OptDevice is Web are not applied to the player list.
-            if (message.CtoType == CTOTingType.CtottYouZhi && message.OptDevice != DeviceType.Web)
+            // Updates made from a PC (the refresh this view already applied) are not applied to the player list.
+            if (message.CtoType == CTOTingType.CtottYouZhi && message.OptDevice != DeviceType.DtWindowsPc)
             {
                 Data.IsUnlock = message.IsUnlock;
                 Data.CanFlush = message.CanFlush;

@@ -363,7 +363,7 @@ namespace FentaVan.MobaGameControl
                     { "k2",teamInfo.Id},
                     { "k3",teamInfo.MemberList.Count.ToString()}
                    });
-                var result=await SC.Get<IMobaGameService>().MobaTeamOpt(teamInfo.Id, TeamOptType.StartGame);
+                var result=await SC.Get<IMobaGameService>().MobaTeamOpt(teamInfo.Id, TeamOptType.TeamotMobaRoom);
                 // MobaTeamOpt returns an error object only when something went wrong. A null
                 // result means the start succeeded, so no toast is shown.
                 if (result!=null)

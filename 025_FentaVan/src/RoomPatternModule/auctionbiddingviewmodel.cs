@@ -213,7 +213,7 @@ namespace FentaVan.RoomPatternModule
                 this.m_GiftTab.Clear();
                 foreach (var mTabClassify in this.GiftTabClassifys)
                 {
-                    if (mTabClassify.DataTarget == DataResourceTarget.AllTarget && mTabClassify.Name != "宝石")
+                    if (mTabClassify.DataTarget == DataResourceTarget.DrtGift && mTabClassify.Name != "宝石")
                     {
                         // 创建新数据
                         GiftTabClassify mGiftTabClassify = new GiftTabClassify();

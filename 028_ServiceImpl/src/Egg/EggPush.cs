@@ -23,7 +23,6 @@ namespace ServiceImpl.Egg
             MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckGain, this);
             MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckNotice, this);
             MarsPushMgr.AddObserver((int)TasteCmdId.TasteLuckValue, this);
-            MarsPushMgr.AddObserver((int)TasteCmdId.PushTasteLuckyValueNotice, this);
             MarsPushMgr.AddObserver((int)TasteCmdId.TasteHammerIssue, this);
             MarsPushMgr.AddObserver((int)TasteCmdId.TasteLimit, this);
         }
@@ -42,7 +41,7 @@ namespace ServiceImpl.Egg
             MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckCmdId, typeof(TasteLuck));
             MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckGain, typeof(TasteLuckGain));
             MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckNotice, typeof(TasteLuckNotice));
-            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.PushTasteLuckyValueNotice, typeof(TasteLuckyValueNotice));
+            MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLuckValue, typeof(TasteLuckyValueNotice));
             MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteHammerIssue, typeof(TasteHammerIssue));
             MarsPushMgr.RegisterMessageDecoder((int)TasteCmdId.TasteLimit, typeof(ConfTasteLimit));
         }

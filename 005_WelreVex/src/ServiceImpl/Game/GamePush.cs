@@ -33,7 +33,7 @@ namespace ServiceImpl.Game
         {
             //房间push
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameList, typeof(GameListRes));
-            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameInfo, typeof(GameInfo));
+            MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameSet, typeof(GameInfo));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmGameSnapshot, typeof(GMGameSnapshot));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmReturnGameLobby, typeof(ReturnGameLobby));
             MarsPushMgr.RegisterMessageDecoder((int)GMRoomCmdId.GmToFollowList, typeof(ToFollowList));
@@ -72,7 +72,7 @@ namespace ServiceImpl.Game
         {
             //房间push
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameList, this);
-            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameInfo, this);
+            MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameSet, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmGameSnapshot, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmReturnGameLobby, this);
             MarsPushMgr.AddObserver((int)GMRoomCmdId.GmToFollowList, this);
@@ -110,7 +110,7 @@ namespace ServiceImpl.Game
         {
             //房间push
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameList, this);
-            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameInfo, this);
+            MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameSet, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmGameSnapshot, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmReturnGameLobby, this);
             MarsPushMgr.DelObserver((int)GMRoomCmdId.GmToFollowList, this);
@@ -150,7 +150,7 @@ namespace ServiceImpl.Game
             switch (cmdID)
             {
                 //房间push
-                case (int)GMRoomCmdId.GmGameInfo:
+                case (int)GMRoomCmdId.GmGameSet:
                     // Several load pushes share SetGameEvent, distinguished only by the payload
                     // type passed in.
                     EventBus.Publish(new ServiceApi.Game.GameEvent.SetGameEvent((GameInfo)message));

@@ -52,7 +52,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
 
 		public void CloseLoginPanel(object sender, EventArgs e)
         {
-			DrateZo.Pages.UserModule.UserModule.Logout(LogoutType.SWITCH_ACCOUNT, true);
+			DrateZo.Pages.UserModule.UserModule.Logout(LogoutType.LtNone, true);
         }
 
 		public async void GoCharge(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace DrateZo.Pages.BaseModule.NotifyIc
 						{
 							// The user session is logged out first, and the module then switches
 							// account.
-							SC.Get<ServiceApi.User.IUserService>().getLoginManager().Logout(LogoutType.SWITCH_ACCOUNT);
+							SC.Get<ServiceApi.User.IUserService>().getLoginManager().Logout(LogoutType.LtNone);
 							UserModule.UserModule.SwitchAccount();
 						})
 						.build().ShowWindow();

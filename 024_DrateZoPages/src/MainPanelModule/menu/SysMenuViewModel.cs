@@ -338,14 +338,14 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			new MzMessageBoxViewModel.Builder("你确定要退出，更换其他账号登录吗？", false).Title("提示").ButtomType(System.Windows.MessageBoxButton.YesNo).ImageType(System.Windows.MessageBoxImage.Exclamation).ConfirmAction((Action)(() =>
 			{
-				SC.Get<IUserService>().getLoginManager().Logout(LogoutType.LTMultiplePlaces);
+				SC.Get<IUserService>().getLoginManager().Logout(LogoutType.LtNone);
 				UserModule.SwitchAccount();
 			})).build().ShowWindow();
 		}
 
 		public void Logout()
 		{
-			UserModule.Logout(LogoutType.LTMultiplePlaces, true);
+			UserModule.Logout(LogoutType.LtNone, true);
 			this.popUp.IsOpen = false;
 		}
 

@@ -182,9 +182,9 @@ namespace DrateZo.Pages.UserModule.Monitor
             var exitsOn = Service.SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.MultiClientOnline].Value;
             if (message.DeviceId != CoreValue.Instance.DeviceId)
             {
-                // In effect, a login elsewhere ends this session if it is Web, if multi-place
+                // In effect, a login elsewhere ends this session if it is another PC, if multi-place
                 // login is off, or if it is not multi-client.
-                if (message.DeviceType == DeviceType.Web || !exitsOn || (!message.MultiClient && exitsOn))
+                if (message.DeviceType == DeviceType.DtWindowsPc || !exitsOn || (!message.MultiClient && exitsOn))
                 {
                     var loginTime = TimeUtil.GetDateTimeFrom1970Ticks(message.LoginAt);
                     string time = string.Empty;

@@ -1441,7 +1441,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 ChairIconFullPath = PathData.getHeadImgUrl(User.ChairIcon, (int)PathTypeEnum.Zip1_Size240);
                 DisplayChairIcon = string.IsNullOrEmpty(User.ChairIcon) ? Visibility.Visible : Visibility.Hidden;
             }
-            else if (ChairIconAuditStatus == AuditStatus.Audit)
+            else if (ChairIconAuditStatus == AuditStatus.AsAuditRefuse)
             {
                 ChairIconFullPath = PathData.getHeadImgUrl(User.ChairIcon, (int)PathTypeEnum.Zip1_Size240);
                 DisplayChairIcon = Visibility.Visible;

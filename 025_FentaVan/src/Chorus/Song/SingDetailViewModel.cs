@@ -241,7 +241,7 @@ namespace FentaVan.Chorus.Song
                 ChorusRoomLyricRow lyricRow = new ChorusRoomLyricRow()
                 {
                     RowNumber = x.RowNumber,
-                    Type = x.IsFirst ? ChorusRoomLyricType.CrltLeadSinger : ChorusRoomLyricType.Repeat//主副唱
+                    Type = x.IsFirst ? ChorusRoomLyricType.CrltLeadSinger : ChorusRoomLyricType.CrltChorus//主副唱
                 };
                 lyricRows.Add(lyricRow);
             }

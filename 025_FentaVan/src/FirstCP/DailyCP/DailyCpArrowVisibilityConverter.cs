@@ -16,7 +16,7 @@ namespace FentaVan.FirstCP.DailyCP
             {
                 DailyCPInfoStatus itemStatus = (DailyCPInfoStatus)value;
 
-                if (itemStatus == DailyCPInfoStatus.DailyCpinfostatusOver || itemStatus == DailyCPInfoStatus.DailyCpinfostatusNormal)
+                if (itemStatus == DailyCPInfoStatus.DailyCpinfostatusOver || itemStatus == DailyCPInfoStatus.DcpisInCp)
                 {
                     return Visibility.Visible;
                 }

@@ -39,7 +39,7 @@ namespace FentaVan.FirstCP.DailyCP
                                     return "pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/DailyCp/love2.svga";
                                 }
                                 return "pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/DailyCp/cp_love6.png";
-                            case DailyCPInfoStatus.DailyCpinfostatusNormal:
+                            case DailyCPInfoStatus.DcpisInCp:
                             case DailyCPInfoStatus.DailyCpinfostatusOver:
                                 return "pack://application:,,,/MivaniaPcResourceV1;component/ResourcesV1/DailyCp/cp_icon_entrance_conduct.png";
                             default:

@@ -39,7 +39,7 @@ namespace FentaVan.FirstCP.DailyCP
                                     }
                                     switch (itemStatus)
                                     {
-                                        case DailyCPInfoStatus.DailyCpinfostatusNormal:
+                                        case DailyCPInfoStatus.DcpisInCp:
                                         case DailyCPInfoStatus.DailyCpinfostatusOver:
                                             if (itemDuration < 0)
                                             {

@@ -22,7 +22,7 @@ namespace FentaVan.FirstCP.DailyCpCP
                     if (fast is TimeSpan)
                     {
                         TimeSpan itemFast = (TimeSpan)fast;
-                        if (itemStatus == DailyCPInfoStatus.DailyCpinfostatusOver || itemStatus == DailyCPInfoStatus.DailyCpinfostatusNormal)
+                        if (itemStatus == DailyCPInfoStatus.DailyCpinfostatusOver || itemStatus == DailyCPInfoStatus.DcpisInCp)
                         {
                             return "一周CP";
                         }

@@ -513,7 +513,7 @@ namespace FentaVan.RoomModule.Bean
                 var str = string.Empty;
                 switch (DayType)
                 {
-                    case RoomProgramShowDayType.Days:
+                    case RoomProgramShowDayType.RpsdtNone:
                         str = Day;
                         break;
                     case RoomProgramShowDayType.RpsdtToday:

@@ -636,7 +636,7 @@ namespace FentaVan.RoomModule.Emoji
                     talk.ToId = _currentSelectedIntimateFriend?.PlayerId ?? 0;
                     talkMessage.Data = talk;
                     talkMessage.Content = "";
-                    talkMessage.ChatType = ChatType.Public;
+                    talkMessage.ChatType = ChatType.CtZero;
 
                     var error = await LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().SendChat(talkMessage);
                     if (error != null)

@@ -563,7 +563,7 @@ namespace FentaVan.RoomModule.Live
                     m_ShowDown = m_BackKillSvga;
                 }
             }
-            else if (message.m_data.Type == SurpassType.SurpassTypeOne)
+            else if (message.m_data.Type == SurpassType.SurpassKillNil)
             {
                 // This brush dictionary is built but never passed to the view.
                 Dictionary<string, VisualBrush> dir = new Dictionary<string, VisualBrush>();

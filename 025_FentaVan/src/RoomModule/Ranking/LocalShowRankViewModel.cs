@@ -39,7 +39,7 @@ namespace FentaVan.RoomModule.Ranking
 
         public async void UpdateList()
         {
-            SingleLiveRankType rankTypeVal = SingleLiveRankType.SingleLiveRankTypeAll;
+            SingleLiveRankType rankTypeVal = SingleLiveRankType.SingleLiveRankThis;
             if (LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == NewRoomPattern.NewRoomPattern_ECom) {
                 rankTypeVal = SingleLiveRankType.SingleLiveRankTypeSingleLiveEComRoom;
             }

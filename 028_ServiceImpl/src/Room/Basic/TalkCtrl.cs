@@ -885,8 +885,7 @@ namespace ServiceImpl.Room.Basic
                     return null;
                 }
             }
-            else if (chat.ChatMessageType == ChatMessageByteType.ByteChat ||
-                     chat.ChatMessageType == ChatMessageByteType.CmtNone)
+            else if (chat.ChatMessageType == ChatMessageByteType.CmtNone)
             {
                 if (chat.Chat != null)
                 {
@@ -1178,14 +1177,14 @@ namespace ServiceImpl.Room.Basic
         }
 
         /// <summary>
-        /// Bubbles are not shown in TV sport or music rooms, or for cartoon-shown chats. Players on
+        /// Bubbles are not shown in TV sport or music rooms, or for chats shown only on the public screen. Players on
         /// chairs get a chair bubble. In the disco pattern, players off the chairs get a booth or
         /// audience bubble, and everyone else gets none.
         /// </summary>
         private void ChairBubbleCheck(BroadcastChat chat)
         {
             var pattern = mRoomSession.GetRoomBaseInfo().RoomPattern;
-            if (pattern == NewRoomPattern.NewRoomTvSport || pattern == NewRoomPattern.NewRoomMusic || chat.ChatShow == ChatShowSiteType.ChatShowCartoon)
+            if (pattern == NewRoomPattern.NewRoomTvSport || pattern == NewRoomPattern.NewRoomMusic || chat.ChatShow == ChatShowSiteType.CsstOnlyPublicScreen)
                 return;
 
             if (mRoomSession.GetChairsInfo().findPlayerOnChairs(chat.PlayerId) != null) // 有坐麦的情况

@@ -20,7 +20,7 @@ namespace DrateZo.Pages.ImModule.view.DailyCp
                 {
                     if (values[1] is bool isCpPlayer)
                     {
-                        if (values[0] is DailyCPInfoStatus status && status == DailyCPInfoStatus.TODAY_RELIA_COUPLE)
+                        if (values[0] is DailyCPInfoStatus status && status == DailyCPInfoStatus.DcpisInCp)
                         {
                             if (values[2] is bool isImInvisible)
                             {

@@ -267,7 +267,7 @@ namespace DrateZo.Pages.ImModule.view.item
         {
             if (playerInfo.DailyCp != null && playerInfo.DailyCp.Cp != null && playerInfo.DailyCp.Cp.PlayerId == currentConvId)
             {
-                if (playerInfo.DailyCp.Status != Pb.DailyCPInfoStatus.Use || playerInfo.DailyCp.Source != Pb.DailyCPSource.CpInviteCp)
+                if (playerInfo.DailyCp.Status != Pb.DailyCPInfoStatus.DcpisInvited || playerInfo.DailyCp.Source != Pb.DailyCPSource.CpInviteCp)
                 {
                     return;
                 }
@@ -290,7 +290,7 @@ namespace DrateZo.Pages.ImModule.view.item
 
         private void AddInvitation(UserBean user)
         {
-            if (user.DailyCp.Status != Pb.DailyCPInfoStatus.Use || user.DailyCp.Source != Pb.DailyCPSource.CpInviteCp)
+            if (user.DailyCp.Status != Pb.DailyCPInfoStatus.DcpisInvited || user.DailyCp.Source != Pb.DailyCPSource.CpInviteCp)
             {
                 return;
             }

@@ -151,7 +151,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                         PrivacyTypeDic.Add(i, Pb.PrivacyType.IncognitoPurpleCover);
                         break;
                     case 6: //进场消息
-                        PrivacyTypeDic.Add(i, Pb.PrivacyType.JoinRoomShowNotice);
+                        PrivacyTypeDic.Add(i, Pb.PrivacyType.OnlineNotice);
                         break;
                     case 7: //上麦消息
                         PrivacyTypeDic.Add(i, Pb.PrivacyType.OnChairNotice);
@@ -187,7 +187,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                     if (PrivacyTypeDic[i] == respOnOffValue.OnOffType)
                     {
                         OnOffTypes[i] = respOnOffValue.OnOffVal == 1;
-                        if (respOnOffValue.OnOffType == Pb.PrivacyType.JoinRoomShowNotice)
+                        if (respOnOffValue.OnOffType == Pb.PrivacyType.OnlineNotice)
                         {
                             m_ShowNotice = true;
                             m_ShowOnlineNotice = true;

@@ -303,10 +303,10 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
             case SouvenirCardType.SctNone:
                 TabImage1 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_heijing1.png";
                 break;
-            case SouvenirCardType.Horizontal:
+            case SouvenirCardType.SctCpPublic:
                 TabImage2 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_gaobai1.png";
                 break;
-            case SouvenirCardType.Vertical:
+            case SouvenirCardType.SctNamingSong:
                 TabImage3 = "/DrateZoResourceV1;component/ResourcesV1/SouvenirCard/img_guange1.png";
                 break;
             case SouvenirCardType.SctBlindDate:

@@ -210,15 +210,15 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                     }
                     //显示审核状态
                     lblTitleStatus.Visibility = lblDescStatus.Visibility = lblImageStatus.Visibility = Visibility.Collapsed;
-                    if (bean.SubjectStatus != AuditStatus.Unknow)
+                    if (bean.SubjectStatus != AuditStatus.AsAuditPass)
                     {
                         SetStatusText(lblTitleStatus, bean.SubjectStatus);
                     }
-                    if (bean.IntroStatus != AuditStatus.Unknow)
+                    if (bean.IntroStatus != AuditStatus.AsAuditPass)
                     {
                          SetStatusText(lblDescStatus, bean.IntroStatus);
                     }
-                    if (bean.CoverStatus != AuditStatus.Unknow)
+                    if (bean.CoverStatus != AuditStatus.AsAuditPass)
                     {
                          SetStatusText(lblImageStatus, bean.CoverStatus);
                     }

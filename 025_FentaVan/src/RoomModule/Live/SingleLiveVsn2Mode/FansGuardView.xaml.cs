@@ -55,7 +55,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 if (info.RoomBaseInfo.RoomPattern == NewRoomPattern.NewRoomThreeMember && !info.RoomBaseInfo.IsRoomOwner)
                 {
                     req.HostId = info.RoomBaseInfo.OwnerPlayer.PlayerId;
-                    req.ViewType = IntimateFansHostViewType.HostViewScreenAnchor;
+                    req.ViewType = IntimateFansHostViewType.IfhvtFansView;
                 }
                 var r = await new IntimateFansHostView(req).Execute<IntimateFansHostViewRes>();
                 if (!r.IsSuccess)
