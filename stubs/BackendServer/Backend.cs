@@ -6,7 +6,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Google.Protobuf;
-using MoneyCallClient.Net;
 using Pb;
 using UauthPb;
 
@@ -15,7 +14,7 @@ namespace BackendServer
     /// <summary>
     /// The backend's state: the players signed in (the account gives the uid; a call names its player by the
     /// sign-in's token, its "X-Token" option), the rooms and their members, and the pushes each member has been
-    /// sent (ServerPush with the CMD ids the client registers).
+    /// sent (ServerPush with the command ids of the protocol's enums that name each push).
     /// </summary>
     public partial class Backend
     {
@@ -23,7 +22,6 @@ namespace BackendServer
         public const int RET_NOT_LOGGED_IN = 401;
         public const int RET_NO_CALL = 501;
         public const int CHAIR_COUNT = 9;
-        public const int GIFT_BROADCAST = 400101;
 
         private readonly object mLock = new object();
         private readonly Dictionary<string, long> mTokens = new Dictionary<string, long>();
@@ -282,7 +280,7 @@ namespace BackendServer
                 }
                 res.Chairs.Add(chair);
             }
-            Broadcast(req.RoomId, uid, CMD.BROADCAST_PLAYER_ENTER, new BroadcastPlayerEnter { Player = NewScenePlayer(uid), ViewerNum = (uint)members.Count });
+            Broadcast(req.RoomId, uid, (int)RoomCmdId.RcPlayerEnter, new BroadcastPlayerEnter { Player = NewScenePlayer(uid), ViewerNum = (uint)members.Count });
             return res;
         }
 
@@ -291,7 +289,7 @@ namespace BackendServer
             CheckLoggedIn(uid);
             if (long.TryParse(req.RoomId, out var roomId) && mRooms.TryGetValue(roomId, out var members) && members.Remove(uid))
             {
-                Broadcast(roomId, uid, CMD.BROADCAST_PLAYER_LEAVE, new BroadcastPlayerLeave { PlayerId = uid, ViewerNum = (uint)members.Count });
+                Broadcast(roomId, uid, (int)RoomCmdId.RcPlayerLeave, new BroadcastPlayerLeave { PlayerId = uid, ViewerNum = (uint)members.Count });
             }
             return new LeaveRoomRes();
         }
@@ -334,7 +332,7 @@ namespace BackendServer
         {
             CheckLoggedIn(uid);
             mLastRooms.TryGetValue(uid, out var roomId);
-            Broadcast(roomId, 0, CMD.BROADCAST_CHAIR, new BroadcastChair { ChairId = chair.Id, Chair = chair });
+            Broadcast(roomId, 0, (int)RoomCmdId.RcChair, new BroadcastChair { ChairId = chair.Id, Chair = chair });
         }
 
         /// <summary>
@@ -349,7 +347,7 @@ namespace BackendServer
                 mPatterns[roomId] = req.NewPattern;
             }
             mPatterns.TryGetValue(roomId, out var pattern);
-            Broadcast(roomId, 0, CMD.BROADCAST_ROOM_SET, new BroadcastRoomSet { Name = "room" + roomId, NewPattern = pattern });
+            Broadcast(roomId, 0, (int)RoomCmdId.RcRoomSet, new BroadcastRoomSet { Name = "room" + roomId, NewPattern = pattern });
             return new ChangeRoomSetRes();
         }
 
@@ -361,7 +359,7 @@ namespace BackendServer
             CheckLoggedIn(uid);
             foreach (var room in mRooms.Where(r => r.Value.Contains(uid)).Select(r => r.Key).ToList())
             {
-                Broadcast(room, 0, CMD.BROADCAST_CHAT, new BroadcastChat { Chat = req, PlayerId = uid, Name = "player" + uid });
+                Broadcast(room, 0, (int)RoomCmdId.RcChat, new BroadcastChat { Chat = req, PlayerId = uid, Name = "player" + uid });
             }
             return new ChatRes();
         }
@@ -387,7 +385,7 @@ namespace BackendServer
                 ranks[0][uid] = given + req.GiftNum;
                 ranks[1].TryGetValue(req.ToId, out var received);
                 ranks[1][req.ToId] = received + req.GiftNum;
-                Broadcast(room, 0, GIFT_BROADCAST, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
+                Broadcast(room, 0, (int)GiftCmdId.GiftBroadCmdId, new GiftBroadcast { Id = uid, Name = "player" + uid, GiftEntry = req.GiftEntry, GiftNum = (int)req.GiftNum, RoomId = room, ReceiveId = req.ToId, ReceiveName = "player" + req.ToId });
             }
             return res;
         }

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Google.Protobuf;
-using MoneyCallClient.Net;
 using Pb;
 
 namespace BackendServer
@@ -38,7 +37,7 @@ namespace BackendServer
                 {
                     entry.PkEntryItems.Add(new SingleLiveOCPkEntryItem { PkMode = mode, StartSecond = now, EndSecond = now + 3600 });
                 }
-                Broadcast(room, 0, CMD.G_BROADCAST_ACTIVITY_ENTER_OC_PK, entry);
+                Broadcast(room, 0, (int)RoomCmdId.RcSingleLiveOcPkEntry, entry);
             }
             return res;
         }
@@ -58,7 +57,7 @@ namespace BackendServer
             mLastRooms.TryGetValue(uid, out var room);
             var res = new PkInviteRes { InviteId = Guid.NewGuid().ToString("N"), EndTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + PK_INVITE_SECONDS };
             mPkInvites[res.InviteId] = new[] { uid, room, invited, invitedRoom };
-            Broadcast(invitedRoom, 0, CMD.G_AC_PK_COMMON_INVITE, new PkInviteInfo { OperatorId = uid, PkInviteAction = PkInviteAction.PkiaInvited, InviteId = res.InviteId, EndTime = res.EndTime }, invited);
+            Broadcast(invitedRoom, 0, (int)RoomPatternCmdId.RpcPkInvite, new PkInviteInfo { OperatorId = uid, PkInviteAction = PkInviteAction.PkiaInvited, InviteId = res.InviteId, EndTime = res.EndTime }, invited);
             return res;
         }
 
@@ -75,7 +74,7 @@ namespace BackendServer
             mPkInvites.Remove(req.InviteId);
             foreach (var room in new[] { invite[1], invite[3] })
             {
-                Broadcast(room, 0, CMD.G_AC_PK_COMMON_INFO, new PkInfo { PkStatus = PkStatus.PsInPk });
+                Broadcast(room, 0, (int)RoomPatternCmdId.PrcPkTeamInfo, new PkInfo { PkStatus = PkStatus.PsInPk });
             }
             return new PkInviteAcceptRes();
         }

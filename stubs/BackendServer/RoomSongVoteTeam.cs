@@ -3,16 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Google.Protobuf;
-using MoneyCallClient.Net;
 using Pb;
 
 namespace BackendServer
 {
     public partial class Backend
     {
-        public const int NEON_ORDER_SONG_COUNT = 800162;
-        public const int MOBA_TEAM_MEMBER = 800112;
-
         // Per room and pattern, the songs ordered, in order; per room, its vote and its teams (with their members).
         private readonly Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>> mSongs = new Dictionary<(long, OrderSongPattern), List<NeonOrderSongInfo>>();
         private readonly Dictionary<long, Vote> mVotes = new Dictionary<long, Vote>();
@@ -104,7 +100,7 @@ namespace BackendServer
             {
                 songs.RemoveAll(s => s.Uuid == req.Uuid);
             }
-            Broadcast(RoomOf(uid), 0, NEON_ORDER_SONG_COUNT, new NeonOrderSongListCountPush { Count = songs.Count, Pattern = req.Pattern, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+            Broadcast(RoomOf(uid), 0, (int)RoomPatternCmdId.RpcNeonOrderSongListCountPush, new NeonOrderSongListCountPush { Count = songs.Count, Pattern = req.Pattern, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
             return res;
         }
 
@@ -119,7 +115,7 @@ namespace BackendServer
             vote.Vote_.AddRange(req.Ids.Select(id => new VotePlayer { OptionIndex = id, OptionName = "player" + id, Type = VoteType.Default }));
             vote.Vote_.AddRange(req.Options.Select(o => new VotePlayer { OptionIndex = o.Index, OptionName = o.Context, Type = VoteType.Defined }));
             mVotes[roomId] = vote;
-            Broadcast(roomId, 0, CMD.BROADCAST_START_VOTE, new BroadcastStartVote());
+            Broadcast(roomId, 0, (int)RoomCmdId.RcBroadcastStartVote, new BroadcastStartVote());
             return new StartVoteRes();
         }
 
@@ -135,7 +131,7 @@ namespace BackendServer
                 throw new RefusedException(404, "no such vote option");
             }
             option.Vote++;
-            Broadcast(roomId, 0, CMD.CHORUS_ROOM_CHOICE_VOTE_ADD, new BroadcastAddVote { Vote = { vote.Vote_ } });
+            Broadcast(roomId, 0, (int)RoomCmdId.RcBroadcastAddVote, new BroadcastAddVote { Vote = { vote.Vote_ } });
             return new VoteRes();
         }
 
@@ -144,7 +140,7 @@ namespace BackendServer
             var roomId = RoomOf(uid);
             if (mVotes.Remove(roomId))
             {
-                Broadcast(roomId, 0, CMD.BROADCAST_PUBLISH_VOTE, new BroadcastPublishVote());
+                Broadcast(roomId, 0, (int)RoomCmdId.RcBroadcastPublishVote, new BroadcastPublishVote());
             }
             return new PublishVoteRes();
         }
@@ -220,7 +216,7 @@ namespace BackendServer
         {
             var chorusId = Guid.NewGuid().ToString("N");
             mChoruses[chorusId] = (uid, req.PlayerId);
-            Broadcast(RoomOf(uid), 0, CMD.G_PUSH_CHORUS_INVITE_RESULT, new SongChorusInvitePush
+            Broadcast(RoomOf(uid), 0, (int)RoomPatternCmdId.RpcSongChorusInvite, new SongChorusInvitePush
             {
                 ChorusId = chorusId,
                 InviteEndTime = DateTimeOffset.UtcNow.AddSeconds(10).ToUnixTimeMilliseconds(),
@@ -238,7 +234,7 @@ namespace BackendServer
             {
                 throw new RefusedException(404, "no such chorus invitation");
             }
-            Broadcast(RoomOf(uid), 0, CMD.G_PUSH_CHORUS_OPERATE_INFO, new SongChorusInfoPush
+            Broadcast(RoomOf(uid), 0, (int)RoomPatternCmdId.RpcSongChorusInfo, new SongChorusInfoPush
             {
                 Info = new SongChorusInfo
                 {
@@ -257,7 +253,7 @@ namespace BackendServer
                 team.MemberList.Add(new TeamMemberInfo.Types.MemberInfo { PlayerId = uid, PlayerName = "player" + uid, Type = type });
             }
             team.TeamInfo.Number = team.MemberList.Count;
-            Broadcast(roomId, 0, MOBA_TEAM_MEMBER, team);
+            Broadcast(roomId, 0, (int)RoomPatternCmdId.RpcMobaTeamMemberInfo, team);
         }
     }
 }

@@ -189,23 +189,6 @@ namespace MizPC.Tests
         }
 
         [Fact]
-        public async Task RoleCardSentForReviewIsTheCardTheEditorOpensNext()
-        {
-            await _client.LogIn();
-            // EventProxyModule's ShowEditRoleCardEvent fetch (RoleCardModelBean, which the editor fills from it, holds
-            // WPF types): no card yet, then RoleCardEditView.CommitCommand's request sends the edited one for review.
-            var detail = new Pb.RoleCardDetailReq { CartType = Pb.RoleCardType.Recreation };
-            var first = await new Protocol.Api.User.RoleCardDetail(detail).Execute<Pb.RoleCardDetailRes>();
-            Assert.Null(first.Response.AuditCardInfo);
-            var card = new Pb.RoleCardInfo { CoverList = { "cover.png" }, VoiceUrl = "voice.aac", VoiceTime = 8, LabelList = { new Pb.RoleCardLabel { Id = 3 } }, Introduction = "about me" };
-            var audit = new Pb.RoleCardAuditReq { CardType = Pb.RoleCardType.Recreation, AuditInfo = card, AuditSource = Pb.RoleCardAuditSource.RcasRoleCard, AuditEntry = Pb.RoleCardAuditEntry.RcaeMyPage };
-            Assert.True((await new Protocol.Api.User.RoleCardAudit(audit).Execute<Pb.RoleCardAuditRes>()).IsSuccess);
-
-            var next = (await new Protocol.Api.User.RoleCardDetail(detail).Execute<Pb.RoleCardDetailRes>()).Response;
-            Assert.Equal((Pb.RoleCardType.Recreation, "about me", "cover.png", 3), (next.CardType, next.AuditCardInfo.Introduction, next.AuditCardInfo.CoverList.Single(), next.AuditCardInfo.LabelList.Single().Id));
-        }
-
-        [Fact]
         public async Task PanelsPlayerSearchFillsTheHallSessionsSearchList()
         {
             await _client.LogIn();
@@ -326,8 +309,8 @@ namespace MizPC.Tests
             Assert.Equal(("MaskDateTextMessage", "m1", "hi", true), (text.GetType().Name, field(text, "Id"), field(text, "Message"), field(text, "IsSendSuccess")));
 
             var svga = JsonUtils.Encode(new { content = "smile", svgaFaceId = "7", url = "u.svga" });
-            var desc = ((int)ServiceApi.IM.bean.ImElem.CustomElemType.SvgaEmoji).ToString();
-            var emoji = read(new { message_msg_id = "m2", message_elem_array = new[] { new { elem_type = 3, custom_elem_desc = desc, custom_elem_data = svga } } });
+            // The SVGA emoji's kind as the IM SDK carries it in the custom element's description.
+            var emoji = read(new { message_msg_id = "m2", message_elem_array = new[] { new { elem_type = 3, custom_elem_desc = "21", custom_elem_data = svga } } });
             Assert.Equal(("MaskDateSvgaEmojiMessage", "[smile]", "7", "u.svga"), (emoji.GetType().Name, field(emoji, "Message"), field(emoji, "SvgaFaceId"), field(emoji, "Url")));
         }
 

@@ -5,12 +5,12 @@ using Xunit;
 
 namespace RepairShell.Tests
 {
-    public class RepairShellTests
+    public class WebBrowserInstallerManagerTests
     {
         [Fact]
-        public void CefRepairSwitchesToCefWhenItShipsBesideTheProgram()
+        public void CefRuntimeInstallSwitchesToCefWhenLibcefShipsBesideTheProgram()
         {
-            // MainWindow's repair for the Cef argument.
+            // 013's install that 009's MainWindow (a WPF window) calls for the Cef argument.
             var libcef = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libcef.dll");
             WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.WebView;
 
@@ -32,9 +32,9 @@ namespace RepairShell.Tests
         }
 
         [Fact]
-        public void WebViewRepairFailsWithoutTheRuntimeAndItsSetup()
+        public void WebViewRuntimeInstallFailsWithoutTheRuntimeAndItsSetup()
         {
-            // MainWindow's repair for the WebView argument.
+            // 013's install that 009's MainWindow (a WPF window) calls for the WebView argument.
             WebBrowserInstallerManager.RuntimeType = WebViewRuntimeType.Cef;
 
             // No WebView2 runtime is registered here and no setup ships beside the program.

@@ -53,8 +53,8 @@ namespace RoomLive.Tests
                 Assert.True(invite.IsSuccess);
                 await rival.Call("room.RoomPatternExtObj", "PkInviteAccept", new PkInviteAcceptReq { InviteId = invite.Response.InviteId });
 
-                // The PK's start reaches the room window's handlers.
-                Assert.NotNull(await Within(pushes.Info.Task));
+                // The PK's start reaches the room window's handlers: the PK panel (PKGamePanel) shows its status.
+                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
             }
             finally
             {
@@ -77,8 +77,9 @@ namespace RoomLive.Tests
                 Assert.NotNull(invite);
 
                 // PKReceiveView's accept, on the invite the room window hands it: the backend takes only the open
-                // invite's id.
+                // invite's id, and the PK starts in this room too, which closes the page and shows the PK panel.
                 Assert.Null((await PKService.PkInviteAccept(new PkInviteInfoBean(invite).InviteId)).Error);
+                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
             }
             finally
             {

@@ -71,7 +71,8 @@ namespace SqlLog.Tests
             using (var connection = new SQLiteConnection($"Data Source={SQLiteLogHelper.DbPath};Version=3;"))
             {
                 connection.Open();
-                // The columns LogWatchView reads (its queries sit in the WPF window, which can't load under Mono).
+                // The entry's row, read with the test's own query of the columns LogWatchView's query names (that query
+                // sits in the WPF window, which can't load under Mono).
                 using (var reader = Query(connection, "SELECT LogDate, Level, Module, ProcessId, Stack, Message FROM LogInfo"))
                 {
                     Assert.True(reader.Read());

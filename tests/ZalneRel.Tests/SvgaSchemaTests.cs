@@ -6,13 +6,13 @@ using Xunit;
 namespace ZalneRel.Tests
 {
     /// <summary>
-    /// An SVGA 2 file is a zlib stream of a MovieEntity, which SvgaSourceCache inflates and parses
-    /// through 015's svga.proto (its SvgaSourceEntity holds WPF colours and transforms, so that
-    /// read can't run under Mono). The movie here is written field by field with the format's own
-    /// field numbers, not through the generated classes, so a message or field number of the
-    /// schema that differs from the format fails the read.
+    /// 015's svga.proto, the schema SvgaSourceCache parses an inflated SVGA 2 file with (the cache's
+    /// own read builds WPF colours and transforms, so it can't run under Mono): a movie written field
+    /// by field with the format's own field numbers, not through the generated classes, read back
+    /// through the generated MovieEntity, so a message or field number of the schema that differs
+    /// from the format fails the read.
     /// </summary>
-    public class SvgaMovieFileTests
+    public class SvgaSchemaTests
     {
         private static byte[] Message(System.Action<CodedOutputStream> write)
         {
@@ -64,7 +64,7 @@ namespace ZalneRel.Tests
         }
 
         [Fact]
-        public void A_movie_written_by_the_formats_field_numbers_reads_back_through_the_schema()
+        public void A_movie_written_by_the_formats_field_numbers_reads_back_through_the_generated_MovieEntity()
         {
             MovieEntity movie = MovieEntity.Parser.ParseFrom(MovieBytes());
 
