@@ -459,7 +459,7 @@ namespace TorviVan.Nobility
             double.TryParse(gold,out num);
             // The Gold201 switch from the app settings only changes the coin label, not the
             // amount.
-            string type = m_OnOffSet[OnOffType.NobilityGold].Value ? "贵族金币" : "金币";
+            string type = m_OnOffSet[OnOffType.BuyNobilityGold].Value ? "贵族金币" : "金币";
 
             // Amounts above 10000 are shown in units of ten thousand. For example, 25000 gives 2.5
             // formatted with the currency format C2, which adds the culture's currency symbol and

@@ -43,7 +43,7 @@ namespace TorviVan.Nobility
         private ObservableCollection<PrivilegeShow> privilegeList = new ObservableCollection<PrivilegeShow>();
 
         /// <summary>
-        /// Read once when the view model is built. The NobilityGod and NobilityGold switches are
+        /// Read once when the view model is built. The NobilityGod and BuyNobilityGold switches are
         /// looked up by key through this set, so a missing key depends on BindableDictionary's
         /// indexer behaviour.
         /// </summary>
@@ -729,7 +729,7 @@ namespace TorviVan.Nobility
             double goldNum = 0;
             double.TryParse(gold, out goldNum);
 
-            var goldName = m_OnOffSet[OnOffType.NobilityGold].Value ? "贵族金币" : "金币";
+            var goldName = m_OnOffSet[OnOffType.BuyNobilityGold].Value ? "贵族金币" : "金币";
             if (goldNum > 10000)
             {
                 return $"{goldNum / 10000:C2}万{goldName}";

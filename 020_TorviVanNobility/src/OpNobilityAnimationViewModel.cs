@@ -98,7 +98,7 @@ namespace TorviVan.Nobility
         #endregion
         public void HeadMouseDown()
         {
-            EventBus.Publish(new ShowVisitingCardEvent(m_data.PlayerId, null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.FRIEND_OPER_SOURCE_NOBILITY, true));
+            EventBus.Publish(new ShowVisitingCardEvent(m_data.PlayerId, null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.FosOther, true));
         }
     }
 }

@@ -48,7 +48,7 @@ namespace DrateZo.Pages
         }
         public void VisitingCard()
         {
-            LibCore.EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(1000150, null, "", true, false, true, true, Pb.VirtualRoomPattern.EmHeadKick, Pb.FriendOperSource.EmOperFromUserInfo, true));
+            LibCore.EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(1000150, null, "", true, false, true, true, Pb.VirtualRoomPattern.EmHeadKick, Pb.FriendOperSource.FosOther, true));
         }
 
         public void OpenMessageBoxView()

@@ -102,21 +102,21 @@ namespace ZalneRel.CommonControl
             // Slots never filled keep Id 0, so clicking them does nothing.
             if (Data.Player1Id > 0)
             {
-                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player1Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FSOURCE_CARD, true));
+                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player1Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FosOther, true));
             }
         }
         private void ShowPlayerCard2_Click(object sender, RoutedEventArgs e)
         {
             if (Data.Player2Id > 0)
             {
-                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player2Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FSOURCE_CARD, true));
+                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player2Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FosOther, true));
             }
         }
         private void ShowPlayerCard3_Click(object sender, RoutedEventArgs e)
         {
             if (Data.Player3Id > 0)
             {
-                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player3Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FSOURCE_CARD, true));
+                EventBus.Publish(new InterProcessEvent.ShowVisitingCardEvent(Data.Player3Id, null, "", true, false, true, false, VirtualRoomPattern.CHAT, FriendOperSource.FosOther, true));
             }
         }
     }

@@ -498,12 +498,12 @@ namespace ZalneRel.PKHeadLine
 
     private void BtnRedPlayerIcon_Click(object sender, RoutedEventArgs e)
     {
-      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.RedPlayerId, PKHeadLineInfo.RedMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None,FriendOperSource.Pkheadline,isShowRecommendFollow:true));
+      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.RedPlayerId, PKHeadLineInfo.RedMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None,FriendOperSource.FosOther,isShowRecommendFollow:true));
     }
 
     private void BtnBluePlayerIcon_Click(object sender, RoutedEventArgs e)
     {
-      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.BluePlayerId, PKHeadLineInfo.BlueMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.Pkheadline, isShowRecommendFollow: true));
+      EventBus.Publish(new ShowVisitingCardEvent(PKHeadLineInfo.BluePlayerId, PKHeadLineInfo.BlueMaskInfoBean, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, isShowRecommendFollow: true));
     }
   }
 }

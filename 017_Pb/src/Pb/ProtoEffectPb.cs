@@ -105,8 +105,6 @@ namespace Pb {
   public enum EffectTimeType {
     [pbr::OriginalName("EffectTimeTypeAwary")] Awary = 0,
     [pbr::OriginalName("EffectTimeTypeUse")] Use = 1,
-    [pbr::OriginalName("EffectTimeTypeDay")] EffectTimeTypeDay = 2,
-    [pbr::OriginalName("EffectTimeTypeMin")] EffectTimeTypeMin = 3,
   }
 
   /// <summary>
@@ -295,20 +293,13 @@ namespace Pb {
     [pbr::OriginalName("EffectTypeScreenBack")] EffectTypeScreenBack = 43,
     [pbr::OriginalName("EffectTypeFansLightMsg")] EffectTypeFansLightMsg = 44,
     [pbr::OriginalName("EffectTypeFansHatInner")] EffectTypeFansHatInner = 45,
-    [pbr::OriginalName("EffectTypeDriverFans")] EffectTypeDriverFans = 46,
     [pbr::OriginalName("EffectTypeAreaBorder")] AreaBorder = 47,
     [pbr::OriginalName("ChatChannel")] ChatChannel = 49,
-    [pbr::OriginalName("EffectWealthnessMask")] EffectWealthnessMask = 52,
     [pbr::OriginalName("EtMagicBagEffect")] EtMagicBagEffect = 54,
     [pbr::OriginalName("Fireworks")] Fireworks = 55,
     [pbr::OriginalName("KDynamicEntrance")] KDynamicEntrance = 56,
-    [pbr::OriginalName("MiniMediaSelfBg")] MiniMediaSelfBg = 57,
     [pbr::OriginalName("NobleMedal")] NobleMedal = 59,
-    [pbr::OriginalName("Seat")] Seat = 62,
     [pbr::OriginalName("Svga")] Svga = 64,
-    [pbr::OriginalName("Tailightroom")] Tailightroom = 65,
-    [pbr::OriginalName("TrailingLight")] TrailingLight = 66,
-    [pbr::OriginalName("UserChatBubble")] UserChatBubble = 68,
   }
 
   public enum EffectUseSource {

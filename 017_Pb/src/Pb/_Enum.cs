@@ -82,8 +82,6 @@ namespace Pb {
     [pbr::OriginalName("EVRW_HOUSE_IM")] EvrwHouseIm = 3,
     [pbr::OriginalName("EVRW_ROOM_WORLD_GIFT")] EvrwRoomWorldGift = 4,
     [pbr::OriginalName("EVRW_ROOM_GIFT_BROADCAST")] EvrwRoomGiftBroadcast = 5,
-    [pbr::OriginalName("EnterFromPersonalCenter")] EnterFromPersonalCenter = 6,
-    [pbr::OriginalName("EvrwMsg")] EvrwMsg = 8,
     [pbr::OriginalName("Other")] Other = 11,
   }
 
@@ -399,38 +397,6 @@ namespace Pb {
     [pbr::OriginalName("FOS_COMMUNITY")] FosCommunity = 1,
     [pbr::OriginalName("FOS_OTHER")] FosOther = 2,
     [pbr::OriginalName("FOS_IM")] FosIm = 3,
-    [pbr::OriginalName("ContributionDaily")] ContributionDaily = 5,
-    [pbr::OriginalName("EmOperFromUserInfo")] EmOperFromUserInfo = 6,
-    [pbr::OriginalName("FRIEND_OPER_SOURCE_NOBILITY")] FRIEND_OPER_SOURCE_NOBILITY = 7,
-    [pbr::OriginalName("FSOURCE_CARD")] FSOURCE_CARD = 9,
-    [pbr::OriginalName("FriendOperSourceChatLine")] FriendOperSourceChatLine = 11,
-    [pbr::OriginalName("FriendOperSourceFamily")] FriendOperSourceFamily = 12,
-    [pbr::OriginalName("FriendOperSourceGift")] FriendOperSourceGift = 13,
-    [pbr::OriginalName("FriendOperSourceHeadline")] FriendOperSourceHeadline = 14,
-    [pbr::OriginalName("FriendOperSourceRadioGift")] FriendOperSourceRadioGift = 15,
-    [pbr::OriginalName("FriendOperSourceRoom")] FriendOperSourceRoom = 16,
-    [pbr::OriginalName("FromPersonalCard")] FromPersonalCard = 17,
-    [pbr::OriginalName("FromRoom")] FromRoom = 18,
-    [pbr::OriginalName("FrsOpenCardChat")] FrsOpenCardChat = 19,
-    [pbr::OriginalName("Info")] Info = 20,
-    [pbr::OriginalName("Intimate")] Intimate = 21,
-    [pbr::OriginalName("KTalk")] KTalk = 22,
-    [pbr::OriginalName("MagicaWireless")] MagicaWireless = 23,
-    [pbr::OriginalName("OsPlayer")] OsPlayer = 24,
-    [pbr::OriginalName("OsRoom")] OsRoom = 25,
-    [pbr::OriginalName("Pkheadline")] Pkheadline = 26,
-    [pbr::OriginalName("PlayTogether")] PlayTogether = 27,
-    [pbr::OriginalName("Room")] Room = 28,
-    [pbr::OriginalName("RoomAvatarPanel")] RoomAvatarPanel = 29,
-    [pbr::OriginalName("RoomList")] RoomList = 30,
-    [pbr::OriginalName("RoomOperAttention")] RoomOperAttention = 31,
-    [pbr::OriginalName("RoomPk")] RoomPk = 32,
-    [pbr::OriginalName("RoomPkTalent")] RoomPkTalent = 33,
-    [pbr::OriginalName("SourceHomePage")] SourceHomePage = 34,
-    [pbr::OriginalName("Source_VisitorHis")] Source_VisitorHis = 35,
-    [pbr::OriginalName("UserInfoPageSource")] UserInfoPageSource = 36,
-    [pbr::OriginalName("VideoChat")] VideoChat = 38,
-    [pbr::OriginalName("VirtualRoomChatList")] VirtualRoomChatList = 39,
   }
 
   /// <summary>
@@ -450,7 +416,6 @@ namespace Pb {
     [pbr::OriginalName("FT_FANS")] FtFans = 5,
     [pbr::OriginalName("FriendTypeDeleted")] FriendTypeDeleted = 8,
     [pbr::OriginalName("FriendTypeSecret")] FriendTypeSecret = 11,
-    [pbr::OriginalName("conceal")] conceal = 13,
   }
 
   /// <summary>

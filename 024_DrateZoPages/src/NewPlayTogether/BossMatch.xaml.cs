@@ -631,9 +631,9 @@ namespace DrateZo.Pages.NewPlayTogether
                 }
             }, true);
 
-            // The free path is taken only when both the SinglesDayActivity1111 switch and IsGratis
+            // The free path is taken only when both the Event11 switch and IsGratis
             // are on; otherwise the paid BossPay window opens.
-            if (Data.OnOffList[OnOffType.SinglesDayActivity1111].Value && Data.IsGratis)
+            if (Data.OnOffList[OnOffType.Event11].Value && Data.IsGratis)
             {
                 Gratis(player);
                 return;
@@ -662,7 +662,7 @@ namespace DrateZo.Pages.NewPlayTogether
 
         public async void Gratis(MatchPlayer player)
         {
-            if (SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.BalletEnterRoomTipsDialog].Value)
+            if (SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.NtpEnterSecondConfirm].Value)
             {
                 var res = ZalneRel.WindowManager.WindowManager.ShowDialog<EnterRoomConfirm>(player.PopSecond, player.Id);
                 if (res == false)
@@ -767,7 +767,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 if (player != null)
                 {
                     //小电话端弹出名片：
-                    EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.MagicaWireless, isShowRecommendFollow: true));
+                    EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.FosOther, isShowRecommendFollow: true));
 
                     var couponCfgId = await GetCouponCfgId(giftId: player.GiftId);
 

@@ -427,7 +427,7 @@ namespace DrateZo.Pages.UserModule
                 return;
             }
 
-            EventBus.Publish(new ShowVisitingCardEvent(namedGiftInfo.Player.Id, null, "", true, false, true, true, Pb.VirtualRoomPattern.NotVirtualRoom, Pb.FriendOperSource.FromPersonalCard, true));
+            EventBus.Publish(new ShowVisitingCardEvent(namedGiftInfo.Player.Id, null, "", true, false, true, true, Pb.VirtualRoomPattern.NotVirtualRoom, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

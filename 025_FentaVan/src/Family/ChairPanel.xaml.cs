@@ -170,7 +170,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", true, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", true, true, false, true, friendOperSource: FriendOperSource.FosOther));
             }
             else if (chair != null && chair.Player == null)
             {
@@ -481,7 +481,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, false, true, true, friendOperSource: FriendOperSource.FosOther));
             }
             else if (Data.MasterProfile.Id == Data.SelfChair?.Player?.Id)
             {
@@ -567,7 +567,7 @@ namespace FentaVan.Family
             VirtualChairBean chair = (sender as FrameworkElement).DataContext as VirtualChairBean;
             if (chair != null && chair.Player != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
+                EventBus.Publish(new ShowVisitingCardEvent(chair.Player.Id, null, "", false, true, false, true, friendOperSource: FriendOperSource.FosOther));
             }
         }
 
@@ -748,7 +748,7 @@ namespace FentaVan.Family
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             var player = (sender as Control).DataContext as ScenePlayer;
-            EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, true, false, true, friendOperSource: FriendOperSource.FriendOperSourceFamily));
+            EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, null, "", true, true, false, true, friendOperSource: FriendOperSource.FosOther));
         }
 
         public async void ModifyFamilyTag(VirtualPlayerBean player)

@@ -139,7 +139,7 @@ namespace FentaVan.GiftModule
         public void ShowCard2(GiftBillInfo item)
         {
             EventBus.Publish(new ShowVisitingCardEvent(item.Fans_id, item.MaskInfo, "cannotsee", true, false, true,
-                true, VirtualRoomPattern.ShowPosition, FriendOperSource.Room, true));
+                true, VirtualRoomPattern.ShowPosition, FriendOperSource.FosOther, true));
         }
 
         /// <summary>

@@ -280,7 +280,7 @@ namespace FentaVan.RadioFriend
         public void ShowCard()
         {
             EventBus.Publish(new ShowVisitingCardEvent(headData.Player_id, null, "", true, false, true, true,
-                default(Pb.VirtualRoomPattern), Pb.FriendOperSource.FriendOperSourceHeadline, true));
+                default(Pb.VirtualRoomPattern), Pb.FriendOperSource.FosOther, true));
         }
 
         public void Handle(RadioHeadPushEvent message)

@@ -211,7 +211,7 @@ namespace FentaVan.RoomModule
             var roomClanTaskSwitch = RoomThemeInfo.RoomClanTaskSwitch;
             
             var pattern = RoomBaseInfo.RoomPattern;
-            var isTopTask = OnOffSet[Pb.OnOffType.NewStarTask].Value;
+            var isTopTask = OnOffSet[Pb.OnOffType.NewStarGrowthOnOff].Value;
             var isNewStar = master.NewStarInfo.IsStar;
 
             var topTask = TopTaskEntryViewModel.Players;
@@ -289,7 +289,7 @@ namespace FentaVan.RoomModule
 
         private void RefreshNewStar()
         {
-            var isTopTask = OnOffSet[Pb.OnOffType.NewStarTask].Value;
+            var isTopTask = OnOffSet[Pb.OnOffType.NewStarGrowthOnOff].Value;
             var isNewStar = master.NewStarInfo.IsStar;
             if (isTopTask && isNewStar)
             {

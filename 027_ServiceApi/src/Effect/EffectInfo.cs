@@ -178,7 +178,7 @@ namespace ServiceApi.Effect
             foreach (KeyValuePair<int, EffectConfig> keyValuePair in EffectConfigs)
             {
                 EffectConfig effectConfig = keyValuePair.Value;
-                if (effectConfig != null && effectConfig.Type == EffectType.EffectTypeDriverFans)
+                if (effectConfig != null && effectConfig.Type == EffectType.Driver)
                 {
                     tempConfigs.Add(effectConfig);
                 }
@@ -237,7 +237,7 @@ namespace ServiceApi.Effect
             {
                 long timestamp = (long)System.DateTime.UtcNow.Subtract(new System.DateTime(1970, 1, 1)).TotalSeconds;
 
-                if (effect.TimeType == EffectTimeType.EffectTimeTypeDay)
+                if (effect.TimeType == EffectTimeType.Awary)
                 {
                     DateTime dt = DateTime.MinValue;
                     DateTime dtStart = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
@@ -275,7 +275,7 @@ namespace ServiceApi.Effect
                         return dt.ToString("yyyy-MM-dd HH:mm:ss") + string.Format(" 剩余{0}天", day);
                     }
                 }
-                else if (effect.TimeType == EffectTimeType.EffectTimeTypeMin)
+                else if (effect.TimeType == EffectTimeType.Use)
                 {
                     // Minute-based items treat EndTime as a duration in seconds, not a timestamp;
                     // e.g. 150 shows as 2 minutes because integer division drops the remainder.

@@ -356,7 +356,7 @@ namespace ServiceImpl.Effect
         {
             // Only chat-bubble effects carrying expand data get images; every other effect returns
             // null and is not cached.
-            if (effectConfig.Type == Pb.EffectType.UserChatBubble && effectConfig.EffectExpand.Datas.Length > 0)
+            if (effectConfig.Type == Pb.EffectType.ChairChat && effectConfig.EffectExpand.Datas.Length > 0)
             {
                 try
                 {

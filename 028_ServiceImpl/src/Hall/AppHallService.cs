@@ -344,9 +344,9 @@ namespace ServiceImpl.Hall
             if (result.IsSuccess)
             {
 
-                if (Billreq.MoreRule== BradeTixMoreRule.MoreLive)
+                if (Billreq.MoreRule== BradeTixMoreRule.HmrRuleRefre)
                 {
-                    // The more-live and more-package rules replace the module's own data. The
+                    // The refresh and more-package rules replace the module's own data. The
                     // horizontal-scroll rule fills the shared more-view list instead and leaves
                     // the module untouched.
                     mod.DecodData(result.Response.DataType, result.Response.DataByte.ToArray(), true, result.Response.SubPageStyle);

@@ -329,7 +329,7 @@ namespace ServiceImpl.Hall
             // pages of 20 then 15 rooms send Index -1, then 19, then 34. At most 5 requests are
             // made.
             int maxIndex = -1;
-            Billreq.MoreRule = PluginPb.BradeTixMoreRule.Dex;
+            Billreq.MoreRule = PluginPb.BradeTixMoreRule.HmrRuleNextPage;
             for (int Index = 0; Index < 5; Index++)
             {
                 Billreq.Index = maxIndex;

@@ -365,7 +365,7 @@ namespace ServiceImpl.IM
 				.Id;
 			// The tip is added only for stranger conversations with role 0 when the switch is on,
 			// and only once per conversation (type 102).
-			if (conv.Role != 0 || string.IsNullOrEmpty(conv.conv_id) || LibCore.Service.SC.Get<IIMService>().getIMSession().isFriend(conv.conv_id) || !LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.KF_Danmaku_Intercept]
+			if (conv.Role != 0 || string.IsNullOrEmpty(conv.conv_id) || LibCore.Service.SC.Get<IIMService>().getIMSession().isFriend(conv.conv_id) || !LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.ImHarassComplaints]
 				.Value || IsMessageExists(conv, 102))
 			{
 				return;

@@ -347,9 +347,9 @@ namespace DrateZo.Pages.CommunityModule.Item
             {
                 case BradeTixModStyle.RModVipRoom://基本不用  
                     return new CommunitySubNavItemViewModel(item);
-                case BradeTixModStyle.RModRHotTag:
+                case BradeTixModStyle.HmsStyleCommunityTag:
                     return new CommunityHotTagItemViewModel(item);
-                case BradeTixModStyle.RModTrendList:
+                case BradeTixModStyle.HmsStyleCommunityTrendList:
                     return new CommunityTrendListItemViewModel(item);
                 default:
                     return null;

@@ -339,7 +339,7 @@ namespace DrateZo.Pages.CommunityModule.View
             long.TryParse(sender.ToString(), out targetUid);
 
             EventBus.Publish(new ShowVisitingCardEvent(targetUid, null, "", showMbtn: true, showQz: false,
-                friendOperSource: FriendOperSource.VideoChat, isRoomAdmin: true));
+                friendOperSource: FriendOperSource.FosCommunity, isRoomAdmin: true));
 
         }
     }

@@ -182,7 +182,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 }
                 EventBus.Publish(new ShowVisitingCardEvent(
                          id, null, "", showMbtn: true, showQz: false,
-                         friendOperSource: Pb.FriendOperSource.VideoChat, isRoomAdmin: true
+                         friendOperSource: Pb.FriendOperSource.FosCommunity, isRoomAdmin: true
                     ));
             }
         }

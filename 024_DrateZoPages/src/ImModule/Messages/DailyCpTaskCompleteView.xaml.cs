@@ -138,7 +138,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
         private void DailyCpTaskCompleteView_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffCpOpne].Value)
+            if (!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.DailyCpFunction].Value)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("暂不开放", 3000);
                 return;

@@ -125,7 +125,7 @@ namespace DrateZo.Pages.ImModule.Messages
 
         private void OneWeekCpTaskCompleteView_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (!LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OnoffWeekWork].Value)
+            if (!LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.WeekCpFunction].Value)
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show("暂时无法领取奖励呢，再晚些时候来吧", 3000);
                 return;

@@ -383,7 +383,7 @@ namespace DrateZo.Pages.ImModule.SayHello
         public void Handle(ServiceApi.App.Event.OnOffEvent.OnOffUpdateEvent message)
         {
             //被关闭
-            if (message.OnOffType == Pb.OnOffType.RecBigVoice && !message.IsEnable)
+            if (message.OnOffType == Pb.OnOffType.VoiceGreeting && !message.IsEnable)
             {
                 if (this.m_SelIndex == 2)
                 {

@@ -365,7 +365,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = str ? item.Room_id.ToString() : "";
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Recv_id,
                 str ? item.ReceiverNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FosOther, false));
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = str ? item.Room_id.ToString() : "";
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Send_id,
                 str ? item.SenderNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FosOther, false));
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = (str ? ChampionGift.Room_id.ToString() : "");
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(ChampionGift.Recv_id,
                 str ? ChampionGift.ReceiverNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FosOther, false));
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             string temp_room = (str ? ChampionGift.Room_id.ToString() : "");
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(ChampionGift.Send_id,
                 str ? ChampionGift.SenderNobilityInfo.MaskInfo : null, temp_room, true, false, true, true,
-                VirtualRoomPattern.None, FriendOperSource.FriendOperSourceRadioGift, false));
+                VirtualRoomPattern.None, FriendOperSource.FosOther, false));
         }
 
         protected override void OnClose()

@@ -513,7 +513,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                    .ImageType(MessageBoxImage.Warning)
                    .ConfirmAction(() =>
                    {
-                       SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Unfollow, FriendOperSource.SourceHomePage);
+                       SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Unfollow, FriendOperSource.FosOther);
                        item.IsFoucs = false;
                    })
                    .build().ShowWindow();
@@ -521,7 +521,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 else
                 {
                     //关注
-                    await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.SourceHomePage);
+                    await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.FosOther);
                     item.IsFoucs = true;
                 }
             }
@@ -539,7 +539,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                 {
                     foreach (var item in mod.RoomItems)
                     {
-                        await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.SourceHomePage);
+                        await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(item.Id, OperType.Follow, FriendOperSource.FosOther);
                         item.IsFoucs = true;
                     }
                 }

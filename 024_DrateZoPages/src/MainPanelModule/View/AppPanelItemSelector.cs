@@ -22,8 +22,8 @@ namespace DrateZo.Pages.MainPanelModule.View
                 switch (option.Item_style)
                 {
                     // The ranking styles all share the room item template.
-                    case BradeTixModStyle.RankBdRicher://富豪榜前三 用Za
-                    case BradeTixModStyle.RankBdCharm:
+                    case BradeTixModStyle.HmsStyleTopWealth://富豪榜前三 用Za；富豪榜1-3，4-10 服务器已转换成 za PmApp.proto 中有定义
+                    case BradeTixModStyle.HmsStyleTopCharm://魅力榜1-3、4-10
                     case BradeTixModStyle.RankBdIntelligence://新增才华榜前三
                     case BradeTixModStyle.RankBdActive:
                     case BradeTixModStyle.RankStarRicher://明星榜 内部转化成Zb
@@ -34,10 +34,6 @@ namespace DrateZo.Pages.MainPanelModule.View
                     case BradeTixModStyle.RankCpActive:
                     case BradeTixModStyle.RankCpDecliner:
                     case BradeTixModStyle.RankCpCloseness:
-                    case BradeTixModStyle.RankRicherI://富豪榜1-3，4-10 服务器已转换成 za PmApp.proto 中有定义
-                    case BradeTixModStyle.RankRicherII:
-                    case BradeTixModStyle.RankCharmI://魅力榜1-3
-                    case BradeTixModStyle.RankCharmII://魅力榜4-10
                         return application.FindResource("HmsStyleRoomItem") as DataTemplate;
 
                     case BradeTixModStyle.Single2P://单人大图2p

@@ -119,7 +119,7 @@ namespace DrateZo.Pages.MainPanelModule.View
             });
             // data must have BaseInfo; the same VirtualHouseId is used for the report and the room
             // entry.
-            EventBus.Publish(new EnterFamilyVirtualRoomEvent(data.BaseInfo.VirtualHouseId, false, false, EnterVirtualRoomWay.EnterFromPersonalCenter));
+            EventBus.Publish(new EnterFamilyVirtualRoomEvent(data.BaseInfo.VirtualHouseId, false, false, EnterVirtualRoomWay.EvrwHouseMySpace));
         }
 
         public async void ShowRecommendFamilyList()

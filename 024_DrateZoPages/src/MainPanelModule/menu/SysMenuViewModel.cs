@@ -222,7 +222,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			MethodCallResult<bool> result = await ZalneRel.PlayTogether.PlayTogetherService.PTHallEntryCheck();
 			if (result.IsSuccess)
 			{
-				this.PlayTogetherTingOnOff = result.Data && this.m_OnOffSet[OnOffType.OnOffPttingGmsg].Value;
+				this.PlayTogetherTingOnOff = result.Data && this.m_OnOffSet[OnOffType.PlayTogetherTing].Value;
 				Log.L.Error(string.Format("PTHallEntryCheck Success:{0}", (object)this.PlayTogetherTingOnOff));
 			}
 			else

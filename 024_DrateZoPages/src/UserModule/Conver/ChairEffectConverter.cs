@@ -27,8 +27,8 @@ namespace DrateZo.Pages.UserModule.Conver
             string temp = "";
             // Only a seat-type effect supplies the PC image; any other result leaves the empty
             // string.
-            var mEff = Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effectList, EffectType.Seat);
-            if (mEff != null && mEff.Type == EffectType.Seat)
+            var mEff = Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effectList, EffectType.OnChair);
+            if (mEff != null && mEff.Type == EffectType.OnChair)
             {
                 temp = mEff.PcUrl;
             }

@@ -26,10 +26,10 @@ namespace DrateZo.Pages.UserModule.Conver
             bool isShow = false;
             // The config lookup differs from the URL converter's; both must agree on which effect
             // counts.
-            var mEff = Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effectList, EffectType.Seat, 0);
+            var mEff = Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effectList, EffectType.OnChair, 0);
             // Visible only for a seat effect with no ShowUrl but a PcUrl, so the PC image stands
             // in when no other display URL exists.
-            if (mEff != null && mEff.Type == EffectType.Seat && string.IsNullOrEmpty(mEff.ShowUrl) && !string.IsNullOrEmpty(mEff.PcUrl))
+            if (mEff != null && mEff.Type == EffectType.OnChair && string.IsNullOrEmpty(mEff.ShowUrl) && !string.IsNullOrEmpty(mEff.PcUrl))
             {
                 isShow = true;
             }

@@ -220,7 +220,7 @@ namespace DrateZo.Pages.UserModule.HomePage {
         /// Indexes the dictionary directly, so the weekly rank switch must be present in it when
         /// the binding reads this.
         /// </summary>
-        public bool WeekGiftOff => m_OnOffSet[OnOffType.OOT_WEEK_RANK].Value;
+        public bool WeekGiftOff => m_OnOffSet[OnOffType.WeekGiftWallOnOff].Value;
 
         private bool _IsShowWeekGiftPanel;
         public bool IsShowWeekGiftPanel {
@@ -438,7 +438,7 @@ namespace DrateZo.Pages.UserModule.HomePage {
             if (message == null) return;
             // Only the show-message switch affects the info tab, and only after it has been
             // created.
-            if (message.OnOffType == OnOffType.OOT_SHOW_MESSAGE_VALUE && _InfoTabViewModel != null) {
+            if (message.OnOffType == OnOffType.IntimateHomepageOnOff && _InfoTabViewModel != null) {
                 _InfoTabViewModel.InitIntiData();
             }
         }

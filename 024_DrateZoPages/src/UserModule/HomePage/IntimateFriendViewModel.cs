@@ -206,7 +206,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 return;
             }
-            EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true, 0, Pb.FriendOperSource.Intimate, true));
+            EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true, 0, Pb.FriendOperSource.FosOther, true));
             CloseWindowCommand();
         }
 

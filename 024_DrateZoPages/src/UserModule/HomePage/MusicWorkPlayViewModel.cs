@@ -455,7 +455,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         public async void ClickFocusBtn()
         {
-            var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(Player.Id, Pb.OperType.Follow, Pb.FriendOperSource.UserInfoPageSource);
+            var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(Player.Id, Pb.OperType.Follow, Pb.FriendOperSource.FosOther);
             // A null result from modifyFriendShip is treated as success. Setting FriendType to 1
             // updates the local user.
             if (result == null)

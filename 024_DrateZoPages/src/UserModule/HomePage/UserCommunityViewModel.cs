@@ -255,7 +255,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             if (id == 0)
                 return;
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(id, null, "", true, false, true, true,
-                Pb.VirtualRoomPattern.UndefinedPattern, Pb.FriendOperSource.UserInfoPageSource, true));
+                Pb.VirtualRoomPattern.UndefinedPattern, Pb.FriendOperSource.FosOther, true));
         }
 
         public void ShowBigCard(HighLightGiftDataBean data)

@@ -231,7 +231,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         {
             get
             {
-                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.ISHOWVISITNUM];
+                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.RecentVisitor];
             }
         }
 
@@ -462,14 +462,14 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         #region 初始化数据
         /// <summary>
-        /// Plays the companion intro once, when the view is first loaded and the DYNMMGETBG switch
+        /// Plays the companion intro once, when the view is first loaded and the GenieOnOff switch
         /// is on. The waits are timed to the animations: each storyboard runs for 1000 ms, so the
         /// whole intro takes about 200 + 3000 + 1000 = 4200 ms before isShowGenieComplated becomes
         /// true.
         /// </summary>
         protected override async void OnViewLoaded()
         {
-            if (SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.DYNMMGETBG].Value)
+            if (SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.GenieOnOff].Value)
             {
                 // The short delay comes before the companion data is read and the view's elements
                 // are used.
@@ -497,7 +497,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                         // The switch is read again because it may have been turned off while the
                         // intro played. An off event during the intro cannot hide the elements for
                         // good on its own.
-                        if (!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.DYNMMGETBG].Value)
+                        if (!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.GenieOnOff].Value)
                         {
                             view.GenieControlGrid.Visibility = Visibility.Collapsed;
                             view.img.Visibility = Visibility.Collapsed;
@@ -641,7 +641,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     .ConfirmAction(async () =>
                     {
                         Pb.OperType operType = Pb.OperType.Unfollow;
-                        Pb.FriendOperSource operSource = Pb.FriendOperSource.FriendOperSourceGift;
+                        Pb.FriendOperSource operSource = Pb.FriendOperSource.FosOther;
                         LibCore.Network.NetworkError result = await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(this.user.Id, operType, operSource);
 
                         // A null NetworkError means the request succeeded. FriendType 0 is treated
@@ -662,7 +662,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 ModuleMgr.Get<AppEventReporter>().UserAction("selfDynamic0101", null, "Follow");
                 Pb.OperType operType = Pb.OperType.Follow;
-                Pb.FriendOperSource operSource = Pb.FriendOperSource.FriendOperSourceGift;
+                Pb.FriendOperSource operSource = Pb.FriendOperSource.FosOther;
                 LibCore.Network.NetworkError result = await SC.Get<IIMService>().GetFriendShipService().modifyFriendShip(this.user.Id, operType, operSource);
                 if (result == null)
                 {
@@ -732,14 +732,14 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         /// <summary>
         /// The notice is shown only when the current user is not certificated and both the
-        /// CertifyUpdateUserInfo and ISSHOWORNOT switches are on. Certification is then checked
+        /// CertifyUpdateUserInfo and CertificationRoomShow switches are on. Certification is then checked
         /// again from the server, and editing is allowed only if that check now succeeds.
         /// </summary>
         public static async Task<bool> CheckUserCertificationForEditInfo()
         {
             if (!((UserBean)(SC.Get<IUserService>().getUserSession().GetMasterProfile())).IsCertificated
                 && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CertifyUpdateUserInfo].Value
-                && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.ISSHOWORNOT].Value)
+                && SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.CertificationRoomShow].Value)
             {
 
                 UserModule.ShowCertificationNotice(
@@ -955,13 +955,13 @@ namespace DrateZo.Pages.UserModule.HomePage
         }
 
         /// <summary>
-        /// Only the DYNMMGETBG switch matters here. Turning it off before the intro has finished
+        /// Only the GenieOnOff switch matters here. Turning it off before the intro has finished
         /// waits 5 seconds, which is longer than the roughly 4.2-second intro, so hiding does not
         /// cut the animation short.
         /// </summary>
         public async void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == Pb.OnOffType.DYNMMGETBG)
+            if (message.OnOffType == Pb.OnOffType.GenieOnOff)
             {
                 var view = View as UserInfoView;
                 if (view != null)

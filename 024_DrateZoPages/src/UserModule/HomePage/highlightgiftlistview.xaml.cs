@@ -265,7 +265,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         public void ShowCard(long  id)
         {
             if (id == 0) return;
-            LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(id, null,"",true,false,true,true,Pb.VirtualRoomPattern.None,Pb.FriendOperSource.Info,true));
+            LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(id, null,"",true,false,true,true,Pb.VirtualRoomPattern.None,Pb.FriendOperSource.FosOther,true));
         }
 
         /// <summary>

@@ -248,7 +248,7 @@ namespace DrateZo.Pages.UserModule.Visitor
 		{
 			// On tab 1 of the user's own page the card opens for the row's owner id; in every
 			// other case it opens for the visitor id.
-			LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(m_isMyVelvevik && m_SelIndex == 1 ? item.Onwer_id : item.Visitor_id, null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.Source_VisitorHis, true));
+			LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(m_isMyVelvevik && m_SelIndex == 1 ? item.Onwer_id : item.Visitor_id, null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.FosOther, true));
 		}
 
 		/// <summary>

@@ -144,7 +144,7 @@ namespace FentaVan.GiftModule.Animation {
 				// When the sender sits hidden, the mask info is passed on so the card shows the
 				// mask and not the real profile.
 				MaskInfoBean _MaskInfo = m_TalkGiftdata.SenderNobilityInfo != null && m_TalkGiftdata.SenderNobilityInfo.IsStealthSit ? m_TalkGiftdata.SenderNobilityInfo.MaskInfo : null;
-				EventBus.Publish(new ShowVisitingCardEvent(m_TalkGiftdata.Data.SendId, maskInfo: _MaskInfo, cantFollow: "cannotsee", isRoomChat: true, friendOperSource: FriendOperSource.ContributionDaily));
+				EventBus.Publish(new ShowVisitingCardEvent(m_TalkGiftdata.Data.SendId, maskInfo: _MaskInfo, cantFollow: "cannotsee", isRoomChat: true, friendOperSource: FriendOperSource.FosOther));
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace FentaVan.GiftModule.Animation {
 		public void ShowRecvVisitingCard() {
 			if (m_TalkGiftdata != null && m_TalkGiftdata.Data.ReceiveId > 0) {
 				MaskInfoBean _MaskInfo = m_TalkGiftdata.ReceiverNobilityInfo != null && m_TalkGiftdata.ReceiverNobilityInfo.IsStealthSit ? m_TalkGiftdata.ReceiverNobilityInfo.MaskInfo : null;
-				EventBus.Publish(new ShowVisitingCardEvent(m_TalkGiftdata.Data.ReceiveId, maskInfo: _MaskInfo, cantFollow: "cannotsee", isRoomChat: true, friendOperSource: FriendOperSource.ContributionDaily));
+				EventBus.Publish(new ShowVisitingCardEvent(m_TalkGiftdata.Data.ReceiveId, maskInfo: _MaskInfo, cantFollow: "cannotsee", isRoomChat: true, friendOperSource: FriendOperSource.FosOther));
 			}
 		}
 	}

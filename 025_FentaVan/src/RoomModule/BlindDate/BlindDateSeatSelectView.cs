@@ -266,7 +266,7 @@ namespace FentaVan.RoomModule.BlindDate
                         "",
                         true, false, true, true,
                         VirtualRoomPattern.None,
-                        FriendOperSource.OsPlayer,
+                        FriendOperSource.FosOther,
                         true));
                 }
             }

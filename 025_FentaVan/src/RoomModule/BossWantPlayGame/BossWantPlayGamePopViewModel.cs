@@ -256,7 +256,7 @@ namespace FentaVan.RoomModule.BossWantPlayGame
                 "",
                 true, false, true, true,
                 VirtualRoomPattern.None,
-                FriendOperSource.OsPlayer,
+                FriendOperSource.FosOther,
                 true
             ));
         }

@@ -422,7 +422,7 @@ namespace FentaVan.RoomModule.Bottom
             SetAuctionRecord();
             RefreshGreetingFromCachedProfile();
             CurrentUserChairIconSwitch = this.masterProfile.IsChairIconSwitchOn;
-            m_roomBaseInfo.IsChairPresenceIconEnabled = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OtLeaveAppear].Value;
+            m_roomBaseInfo.IsChairPresenceIconEnabled = LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.ChairIconOnOff].Value;
         }
 
         private bool _initialized = false;
@@ -959,7 +959,7 @@ namespace FentaVan.RoomModule.Bottom
         public void BtnSongListClick()
         {
             ClosePop();
-            if (this.m_roomBaseInfo.RoomSpotMusic && this.m_OnOffSet[Pb.OnOffType.OtGuildOriginalMusic].Value)// 看公会是否支持
+            if (this.m_roomBaseInfo.RoomSpotMusic && this.m_OnOffSet[Pb.OnOffType.NewChooseSongOnOff].Value)// 看公会是否支持
             {
                 ZalneRel.WindowManager.WindowManager.Show<FentaVan.NewSongList.SongListViewModel>();
             }

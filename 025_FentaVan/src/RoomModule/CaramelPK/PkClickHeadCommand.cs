@@ -21,7 +21,7 @@ namespace FentaVan.RoomModule.CaramelPK
             {
                 EventBus.Publish(
                     new ShowVisitingCardEvent(teamBean.Host_id, teamBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true,
-                                              VirtualRoomPattern.None, FriendOperSource.RoomPk, true));
+                                              VirtualRoomPattern.None, FriendOperSource.FosOther, true));
                 return;
             }
 
@@ -29,7 +29,7 @@ namespace FentaVan.RoomModule.CaramelPK
             {
                 EventBus.Publish(
                     new ShowVisitingCardEvent(playerBean.PlayerId, playerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true,
-                                              VirtualRoomPattern.None, FriendOperSource.RoomPk, true));
+                                              VirtualRoomPattern.None, FriendOperSource.FosOther, true));
                 return;
             }
 
@@ -38,7 +38,7 @@ namespace FentaVan.RoomModule.CaramelPK
                 EventBus.Publish(
                     new ShowVisitingCardEvent(talentPlayberBean.PlayerId,
                                               talentPlayberBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true,
-                                              VirtualRoomPattern.None, FriendOperSource.RoomPk, true));
+                                              VirtualRoomPattern.None, FriendOperSource.FosOther, true));
                 return;
             }
             if (parameter is ServiceApi.PKPattern.bean.CaramelPkPlayerBean caramelPlayberBean)
@@ -46,7 +46,7 @@ namespace FentaVan.RoomModule.CaramelPK
                 EventBus.Publish(
                     new ShowVisitingCardEvent(caramelPlayberBean.PlayerId,
                                               caramelPlayberBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true,
-                                              VirtualRoomPattern.None, FriendOperSource.RoomPk, true));
+                                              VirtualRoomPattern.None, FriendOperSource.FosOther, true));
                 return;
             }
         }

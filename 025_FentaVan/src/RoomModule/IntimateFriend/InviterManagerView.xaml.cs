@@ -110,7 +110,7 @@ namespace FentaVan.RoomModule.IntimateFriend
 
         public void ShowVistingCard(long playerId)
         {
-            EventBus.Publish(new ShowVisitingCardEvent(playerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.RoomAvatarPanel));
+            EventBus.Publish(new ShowVisitingCardEvent(playerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.FosOther));
             Close();
         }
     }

@@ -61,7 +61,7 @@ namespace FentaVan.RoomModule.Live
             var isStealth = player.RoomNobilityInfoBean?.IsStealthSit == true;
             EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId,
                 isStealth ? player.RoomNobilityInfoBean.MaskInfo : null, "", true, false, true, true,
-                VirtualRoomPattern.Vrp2D, FriendOperSource.RoomList, true));
+                VirtualRoomPattern.Vrp2D, FriendOperSource.FosOther, true));
         }
 
         /// <summary>

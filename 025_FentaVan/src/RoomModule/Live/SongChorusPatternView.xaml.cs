@@ -63,7 +63,7 @@ namespace FentaVan.RoomModule.Live
                         chairBean.Chair.Player.RoomNobilityInfoBean.IsStealthSit;
             LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(chairBean.Chair.Player.PlayerId,
                 isLua ? chairBean.Chair.Player.RoomNobilityInfoBean.MaskInfo : null, "", true, false, true, true,
-                Pb.VirtualRoomPattern.Vrp2D, Pb.FriendOperSource.RoomList, true));
+                Pb.VirtualRoomPattern.Vrp2D, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

@@ -329,7 +329,7 @@ namespace FentaVan.RoomModule.Ranking
             {
                 PlayTaskInfoBean bean = obj as PlayTaskInfoBean;
                 EventBus.Publish(new ShowVisitingCardEvent(bean.Player_id, null, "", true, false,
-                   true, true, default(VirtualRoomPattern), FriendOperSource.FriendOperSourceRoom, true));
+                   true, true, default(VirtualRoomPattern), FriendOperSource.FosOther, true));
             }
         }
 

@@ -71,11 +71,11 @@ namespace FentaVan.RoomModule.Ranking
             //没有靓号的人都可以查看，其他人只有貴族可以
             if (player.Mask.MaskIconId == 0)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FromRoom, true));
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
             }
             else if (masterInfo.AdminType == RoomAdminType.WATCH_ADMIN || (masterInfo.ChairID == 1 && masterInfo.IsPresenter || masterProfile.IsSupAdmin))
             {
-                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FromRoom, true));
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
             }
             else
             {
@@ -93,7 +93,7 @@ namespace FentaVan.RoomModule.Ranking
         public void ShowVisitingCardFromRank(Rank rank)
         {
             if(rank?.Id>0)
-                EventBus.Publish(new ShowVisitingCardEvent(rank.Id, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FromRoom, true));
+                EventBus.Publish(new ShowVisitingCardEvent(rank.Id, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
         }
 
         public int SelectedIndex

@@ -92,7 +92,7 @@ namespace FentaVan.RoomModule.Ranking
         {
             get
             {
-                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeNobilityOpen];
+                return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.Nobility];
             }
         }
 
@@ -279,7 +279,7 @@ namespace FentaVan.RoomModule.Ranking
 
         public void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.OnOffTypeNobilityOpen && message.OnOffType == OnOffType.OffTypeOneSeat)
+            if (message.OnOffType == OnOffType.Nobility && message.OnOffType == OnOffType.OffTypeOneSeat)
             {
                 m_selIndex = 0;
             }

@@ -26,25 +26,25 @@ namespace FentaVan.RoomModule.TalentPK
                 // remaining arguments are the same in every branch, so every avatar opens the card
                 // the same way.
                 ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent @event =
-                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(teamBean.Host_id, teamBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.RoomPkTalent, true);
+                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(teamBean.Host_id, teamBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.FosOther, true);
                 LibCore.EventBus.Publish(@event);
 
             }
             else if (parameter is PkPlayerBean playerBean)
             {
                 ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent @event =
-                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(playerBean.PlayerId, playerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.RoomPkTalent, true);
+                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(playerBean.PlayerId, playerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.FosOther, true);
                 LibCore.EventBus.Publish(@event);
             }
             else if (parameter is TalentPkPlayerBean talentPlayerBean)
             {
                 ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent @event =
-                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(talentPlayerBean.PlayerId, talentPlayerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.RoomPkTalent, true);
+                        new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(talentPlayerBean.PlayerId, talentPlayerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.FosOther, true);
                 LibCore.EventBus.Publish(@event);
             }
             else if (parameter is CaramelPkPlayerBean caramelPlyerBean)
             {
-                ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent @event = new(caramelPlyerBean.PlayerId, caramelPlyerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.RoomPkTalent, true);
+                ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent @event = new(caramelPlyerBean.PlayerId, caramelPlyerBean.RoomNobilityBean?.MaskInfo, "", true, false, true, true, Pb.VirtualRoomPattern.VirPkTalent, Pb.FriendOperSource.FosOther, true);
                 LibCore.EventBus.Publish(@event);
             }
         }

@@ -525,7 +525,7 @@ namespace FentaVan.RoomModule.Talk
         {
             Pb.EffectConfig effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effectId);
 
-            if (effectConfig != null && effectConfig.Type == EffectType.TrailingLight)
+            if (effectConfig != null && effectConfig.Type == EffectType.ChatLight)
             {
                 EventBus.Publish(new ShowTailLightAction(effectConfig.ShowUrl) { routerUrl = effectConfig.RouterUrl });
             }
@@ -544,7 +544,7 @@ namespace FentaVan.RoomModule.Talk
             }
             else if (talk.SendGiftSource == SendGiftSource.SgVirtualRoom && !string.IsNullOrEmpty(talk.VirtualRoomId))
             {
-                EventBus.Publish(new EnterFamilyVirtualRoomEvent(talk.VirtualRoomId, false, false, EnterVirtualRoomWay.EvrwMsg));
+                EventBus.Publish(new EnterFamilyVirtualRoomEvent(talk.VirtualRoomId, false, false, EnterVirtualRoomWay.EvrwRoomWorldGift));
             }
             else if (!string.IsNullOrEmpty(talk.VirtualRoomId))
             {

@@ -173,8 +173,8 @@ namespace ServiceImpl.IM.BaseMgr
         {
             //气泡消息
             var effect = SC.Get<ServiceApi.Effect.IEffectService>().GetEffectSession()
-                .GetEffectInfo().GetEffectConfig(SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Effects, EffectType.MiniMediaSelfBg);
-            // If the sender has no MiniMediaSelfBg effect configured, no bubble element is added
+                .GetEffectInfo().GetEffectConfig(SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Effects, EffectType.ChairChat);
+            // If the sender has no ChairChat (chat bubble) effect configured, no bubble element is added
             // and the message goes out without it.
             if (effect == null)
             {

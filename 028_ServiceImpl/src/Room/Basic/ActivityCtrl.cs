@@ -144,9 +144,9 @@ namespace ServiceImpl.Room.Basic {
         #endregion
 
         public bool IsEnableRoomActivity() {
-            // Indexes OnOffList directly, so a missing ROOM_ACTIVITY key throws instead of
+            // Indexes OnOffList directly, so a missing PcActivity key throws instead of
             // returning false.
-            return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.ROOM_ACTIVITY].Value;
+            return SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.PcActivity].Value;
         }
 
         /// <summary>

@@ -996,7 +996,7 @@ namespace ServiceImpl.Room.Basic
                                         foreach (var effect in talkMessage.IntimateFriendEffects)
                                         {
                                             var info = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(effect.Id);
-                                            if (info != null && info.Type == EffectType.Tailightroom && effect.Is_use)
+                                            if (info != null && info.Type == EffectType.ChatLight && effect.Is_use)
                                             {
                                                 // PcUrl2 is preferred over PcUrl. A config with both
                                                 // empty adds no tail light.
@@ -1090,7 +1090,7 @@ namespace ServiceImpl.Room.Basic
                             for (int i = 0; i < talk.Effects.Count; i++)
                             {
                                 EffectConfig effectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects[i].Id);
-                                if (effectConfig != null && effectConfig.Type == EffectType.Tailightroom && talk.Effects[i].Is_use)
+                                if (effectConfig != null && effectConfig.Type == EffectType.ChatLight && talk.Effects[i].Is_use)
                                 {
                                     if (effectConfig.PcUrl2 != "")
                                     {
@@ -1314,7 +1314,7 @@ namespace ServiceImpl.Room.Basic
                         for (int i = 0; i < talk.Effects.Count; i++)
                         {
                             EffectConfig effectConfig = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(talk.Effects[i].Id);
-                            if (effectConfig != null && effectConfig.Type == EffectType.Tailightroom && talk.Effects[i].Is_use)
+                            if (effectConfig != null && effectConfig.Type == EffectType.ChatLight && talk.Effects[i].Is_use)
                             {
                                 if (effectConfig.PcUrl2 != "")
                                 {

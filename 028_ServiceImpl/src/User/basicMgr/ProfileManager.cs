@@ -856,8 +856,8 @@ namespace ServiceImpl.User.basicMgr
         {
             // The identity check runs only when both app switches are on. Otherwise large
             // recharges are allowed without asking the server.
-            if (SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeFiveRealNameSwitch].Value && 
-                SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.OnOffTypeIdentityPop].Value)
+            if (SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.RealIdentity].Value && 
+                SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.CertificationRoomShow].Value)
             {
                 var dataFunction = new CertificationInfo(new CertificationInfoReq());
                 var ret = await dataFunction.Execute<CertificationInfoRes>();

@@ -166,9 +166,9 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
             var appService = SC.Get<IAppService>();
-            // The panel only appears when the OffDaillyCp switch in the app info reads true. When
+            // The panel only appears when the DailyCpFunction switch in the app info reads true. When
             // it reads false, the method returns with the panel already hidden.
-            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OffDaillyCp].Value)
+            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.DailyCpFunction].Value)
             {
                 return;
             }
@@ -233,7 +233,7 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
             var appService = SC.Get<IAppService>();
-            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OffDaillyCp].Value)
+            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.DailyCpFunction].Value)
             {
                 return;
             }
@@ -320,7 +320,7 @@ namespace DrateZo.Pages.ImModule.view.item
         public void Handle(Pb.DailyCPInvitePush message)
         {
             var appService = SC.Get<IAppService>();
-            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.OffDaillyCp].Value)
+            if (!appService.GetAppSession().GetAppInfo().OnOffList[Pb.OnOffType.DailyCpFunction].Value)
             {
                 return;
             }

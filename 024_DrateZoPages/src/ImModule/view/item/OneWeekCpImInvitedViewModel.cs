@@ -177,7 +177,7 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
 
-            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.CP_INVITE_TOGETHER].Value)
+            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.WeekCpFunction].Value)
             {
                 return;
             }
@@ -247,7 +247,7 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
 
-            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.CP_INVITE_TOGETHER].Value)
+            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.WeekCpFunction].Value)
             {
                 return;
             }
@@ -334,7 +334,7 @@ namespace DrateZo.Pages.ImModule.view.item
         //2. push，可能会删除邀请（确定cp和被邀请人拒绝）
         public void Handle(WeekCPInvitePush message)
         {
-            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.CP_INVITE_TOGETHER].Value)
+            if(!SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.WeekCpFunction].Value)
             {
                 return;
             }

@@ -100,7 +100,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             }
 
             // Ids of 0 are treated as no player, so no card is opened for them.
-            EventBus.Publish(new ShowVisitingCardEvent(player.Id, (MaskInfoBean)null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.PlayTogether, true));
+            EventBus.Publish(new ShowVisitingCardEvent(player.Id, (MaskInfoBean)null, "", true, false, true, true, default(VirtualRoomPattern), FriendOperSource.FosOther, true));
 
         }
         private async Task GetAttendOrder(int nextId = 0)

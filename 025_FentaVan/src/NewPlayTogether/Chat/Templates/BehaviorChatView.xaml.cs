@@ -18,7 +18,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates {
         /// </summary>
         private void Button_Click(object sender, System.Windows.RoutedEventArgs e) {
                 LibCore.EventBus.Publish(new ServiceApi.InterProcess.InterProcessEvent.ShowVisitingCardEvent(
-                    (DataContext as FentaVan.VirtualRoom.IVirtualChat).SenderId,null,"",true,true,false,true,VirtualRoomPattern.VirtualNineFixedMicPattern,FriendOperSource.VirtualRoomChatList,true));
+                    (DataContext as FentaVan.VirtualRoom.IVirtualChat).SenderId,null,"",true,true,false,true,VirtualRoomPattern.VirtualNineFixedMicPattern,FriendOperSource.FosOther,true));
         }
     }
 }

@@ -25,7 +25,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         public void ShowVisitingCard(long playerId)
         {
-            EventBus.Publish(new ShowVisitingCardEvent(playerId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent(playerId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
         /// <summary>
         /// WindowManager.Show may return null, so InitData runs only when a window is returned.
@@ -43,7 +43,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((DataContext as IVirtualChat).SenderId, null, "", true, true, true, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((DataContext as IVirtualChat).SenderId, null, "", true, true, true, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

@@ -27,7 +27,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
             var chat = this.DataContext as IVirtualChat;
             if (chat != null)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(chat.SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+                EventBus.Publish(new ShowVisitingCardEvent(chat.SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
             }
         }
     }

@@ -34,12 +34,12 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         private void BtnSend_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as GiftChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as GiftChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
 
         private void BtnReceive_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as GiftChat).ReceiverId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as GiftChat).ReceiverId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

@@ -55,7 +55,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((DataContext as IVirtualChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((DataContext as IVirtualChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

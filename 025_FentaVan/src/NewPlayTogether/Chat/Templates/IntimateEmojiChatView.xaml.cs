@@ -32,7 +32,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         private void BtnSend_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as IntimateEmojiChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as IntimateEmojiChat).SenderId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace FentaVan.NewPlayTogether.Chat.Templates
         /// </summary>
         private void BtnReceive_Click(object sender, RoutedEventArgs e)
         {
-            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as IntimateEmojiChat).ReceiverId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.Room, true));
+            EventBus.Publish(new ShowVisitingCardEvent((this.DataContext as IntimateEmojiChat).ReceiverId, null, "", true, true, false, true, Pb.VirtualRoomPattern.RoomMutual, Pb.FriendOperSource.FosOther, true));
         }
     }
 }

@@ -31,8 +31,8 @@ namespace FentaVan.RoomModule.Convert.Live
             // Seat effect: shown only when it is in use and has a PC resource but no ShowUrl, so
             // those with a ShowUrl render elsewhere.
             var effectSessionSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
-                                                    .GetEffectConfig(effects, EffectType.Seat, 0);
-            if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.Seat)
+                                                    .GetEffectConfig(effects, EffectType.OnChair, 0);
+            if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.OnChair)
             {
                 var effect = effects.Where(x => x.Id == effectSessionSeat.Id).FirstOrDefault();
 

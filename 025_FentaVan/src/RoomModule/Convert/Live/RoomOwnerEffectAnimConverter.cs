@@ -46,8 +46,8 @@ namespace FentaVan.RoomModule.Convert.Live
                         if (isVisible)
                         {
                             var effectSessionSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
-                                                   .GetEffectConfig(effects, EffectType.Seat, 0);
-                            if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.Seat)
+                                                   .GetEffectConfig(effects, EffectType.OnChair, 0);
+                            if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.OnChair)
                             {
                                 effect = true;
                             }

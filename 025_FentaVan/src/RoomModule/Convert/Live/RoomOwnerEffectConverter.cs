@@ -41,10 +41,10 @@ namespace FentaVan.RoomModule.Convert.Live
                             if (isVisible)
                             {
                                 var effectSessionSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
-                                                   .GetEffectConfig(effects, EffectType.Seat, 0);
+                                                   .GetEffectConfig(effects, EffectType.OnChair, 0);
                                 // Only a seat effect with a PC resource and no ShowUrl qualifies,
                                 // which matches PlayerEffectVisibilityConverter.
-                                if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.Seat && string.IsNullOrEmpty(effectSessionSeat.ShowUrl) && !string.IsNullOrEmpty(effectSessionSeat.PcUrl))
+                                if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.OnChair && string.IsNullOrEmpty(effectSessionSeat.ShowUrl) && !string.IsNullOrEmpty(effectSessionSeat.PcUrl))
                                 {
                                     result = true;
                                 }

@@ -41,8 +41,8 @@ namespace FentaVan.RoomModule.Convert.Live
                                 // GetInEffect is used here instead of GetEffectConfig, and no URL
                                 // fields are checked.
                                 var effectSessionSeat = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo()
-                                                       .GetInEffect(effects, EffectType.Seat);
-                                if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.Seat)
+                                                       .GetInEffect(effects, EffectType.OnChair);
+                                if (effectSessionSeat != null && effectSessionSeat.Type == EffectType.OnChair)
                                 {
                                     result = true;
                                 }

@@ -38,7 +38,7 @@ namespace FentaVan.RoomModule.Convert.Talk
                         {
                             // Looks up the wealth-mask effect among the user's current effects; no
                             // match falls back to the plain brush.
-                            var effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effectList, Pb.EffectType.EffectWealthnessMask);
+                            var effectConfig = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetInEffect(effectList, Pb.EffectType.ColorName);
                             if (effectConfig != null)
                             {
                                 // Horizontal gradient from the start colour at the left edge to

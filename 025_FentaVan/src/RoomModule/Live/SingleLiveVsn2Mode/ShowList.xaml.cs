@@ -74,7 +74,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                             var info = result.Response?.IdType.Where(c => c.FriendId == RoomOwnerInfo.Id).FirstOrDefault();
                             if (info != null)
                             {
-                                if (info.Type == FriendType.FtFriend || info.Type == FriendType.FtFollow || info.Type == FriendType.conceal)
+                                if (info.Type == FriendType.FtFriend || info.Type == FriendType.FtFollow || info.Type == FriendType.FriendTypeSecret)
                                 {
                                     btnLike.Background = new SolidColorBrush(Color.FromArgb((byte)(255 * 0.1), 0xFF, 0xFF, 0xFF));
                                     btnLike.Content = "取消";
@@ -141,7 +141,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(
                                             RoomBaseInfo.RoomId,
                                             OperType.Unfollow,
-                                           FriendOperSource.RoomOperAttention
+                                           FriendOperSource.FosOther
                                             );
                 if (result == null)
                 {
@@ -162,7 +162,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode
                 var result = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(
                                           RoomBaseInfo.RoomId,
                                           OperType.Follow, 
-                                          FriendOperSource.RoomOperAttention
+                                          FriendOperSource.FosOther
                                         );
                 if (result == null)
                 {

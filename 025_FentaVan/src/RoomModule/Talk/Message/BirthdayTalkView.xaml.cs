@@ -42,7 +42,7 @@ namespace FentaVan.RoomModule.Talk.Message
             BirthdayTalk talk = talkMessage.Data as BirthdayTalk;
             if (talk == null) return;
             // The recipient's card is opened with no mask, so it always shows their real profile.
-            EventBus.Publish(new ShowVisitingCardEvent(talk.ToPlayerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FrsOpenCardChat));
+            EventBus.Publish(new ShowVisitingCardEvent(talk.ToPlayerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FosOther));
         }
 
         private void OpenPlayerCard(object sender, MouseButtonEventArgs e)
@@ -55,7 +55,7 @@ namespace FentaVan.RoomModule.Talk.Message
             // The sender's mask is passed only when the sender entered in stealth. Otherwise it
             // stays null and the real profile is shown.
             if (talkMessage.SenderNobilityInfo?.IsStealthEnter ?? false) maskinfo = talkMessage.SenderNobilityInfo.MaskInfo;
-            EventBus.Publish(new ShowVisitingCardEvent(talk.PlayerId, maskinfo, "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FrsOpenCardChat));
+            EventBus.Publish(new ShowVisitingCardEvent(talk.PlayerId, maskinfo, "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FosOther));
         }
     }
 }

@@ -182,7 +182,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 }
             }
             LibCore.EventBus.Publish(new ShowVisitingCardEvent(playerData.Id, maskInfoBean,
-                "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FrsOpenCardChat));
+                "", true, false, true, true, Pb.VirtualRoomPattern.VrpStandard, Pb.FriendOperSource.FosOther));
         }
 
         /// <summary>

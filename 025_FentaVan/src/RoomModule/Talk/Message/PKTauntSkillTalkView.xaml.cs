@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Talk.Message
             {
                 // Only the sender's card gets the mask info, so a masked sender stays masked on
                 // the card.
-                EventBus.Publish(new ShowVisitingCardEvent(talkMessage.Data.SendId, talkMessage.SenderNobilityInfo?.MaskInfo, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FriendOperSourceChatLine, true));
+                EventBus.Publish(new ShowVisitingCardEvent(talkMessage.Data.SendId, talkMessage.SenderNobilityInfo?.MaskInfo, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
             }
         }
 
@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.Talk.Message
             // An id of 0 means there is no target to show, so the click does nothing.
             if (talkMessage != null && talkMessage.Data.ToId != 0)
             {
-                EventBus.Publish(new ShowVisitingCardEvent(talkMessage.Data.ToId, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FriendOperSourceChatLine, true));
+                EventBus.Publish(new ShowVisitingCardEvent(talkMessage.Data.ToId, null, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
             }
         }
     }

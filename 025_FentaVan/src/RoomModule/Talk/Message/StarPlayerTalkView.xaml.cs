@@ -45,7 +45,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 var data = button.DataContext as ServiceApi.Room.Bean.StarPlayerTalk;
                 if (data != null)
                 {
-                    EventBus.Publish(new ShowVisitingCardEvent(data.PlayerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.FriendOperSourceChatLine, true));
+                    EventBus.Publish(new ShowVisitingCardEvent(data.PlayerId, null, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.FosOther, true));
                 }
             }
         }

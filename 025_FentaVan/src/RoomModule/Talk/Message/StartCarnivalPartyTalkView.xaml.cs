@@ -28,7 +28,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 var data = talk.Data as StartCarnivalPartyTalk;
                 if (data != null)
                 {
-                    LibCore.EventBus.Publish(new ShowVisitingCardEvent(data.SendId, data.MaskInfoBean, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.FriendOperSourceChatLine, true));
+                    LibCore.EventBus.Publish(new ShowVisitingCardEvent(data.SendId, data.MaskInfoBean, "", true, false, true, true, Pb.VirtualRoomPattern.None, Pb.FriendOperSource.FosOther, true));
                 }
             }
         }

@@ -200,7 +200,7 @@ namespace FentaVan.RoomModule.Talk.Message
                         talkMessage.ReceiverNobilityInfo.MaskInfo,
                         "", true, false, true, true,
                         default(Pb.VirtualRoomPattern),
-                        Pb.FriendOperSource.KTalk,
+                        Pb.FriendOperSource.FosOther,
                         true));
                 }
             }
@@ -219,7 +219,7 @@ namespace FentaVan.RoomModule.Talk.Message
                         talkMessage.SenderNobilityInfo.MaskInfo,
                         "", true, false, true, true,
                         default(Pb.VirtualRoomPattern),
-                        Pb.FriendOperSource.KTalk,
+                        Pb.FriendOperSource.FosOther,
                         true));
                 }
             }

@@ -54,7 +54,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 "",
                 true, false, true, true,
                 VirtualRoomPattern.None,
-                Pb.FriendOperSource.OsRoom);
+                Pb.FriendOperSource.FosOther);
             EventBus.Publish(publishEvent);
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 "",
                 true, false, true, true,
                 VirtualRoomPattern.None,
-                Pb.FriendOperSource.OsRoom);
+                Pb.FriendOperSource.FosOther);
             EventBus.Publish(publishEvent);
         }
     }

@@ -59,7 +59,7 @@ namespace FentaVan.RoomModule.Top.Setting {
             }
             // No admin check is made here. A current room admin can still be blacklisted from this
             // screen.
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(user.Id, OperType.Block, FriendOperSource.FromRoom);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(user.Id, OperType.Block, FriendOperSource.FosOther);
             if (err != null) {
                 ErrorDialogManager.GetInstance().ShowCommonErrorDialog(err.ErrorMsg);
             }
@@ -76,7 +76,7 @@ namespace FentaVan.RoomModule.Top.Setting {
                 Log.L.error("DeleteBlack " + friend.Id + " 转为整数失败。");
                 return;
             }
-            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(id, OperType.Unblock, FriendOperSource.FromRoom);
+            LibCore.Network.NetworkError err = await LibCore.Service.SC.Get<ServiceApi.IM.IIMService>().GetFriendShipService().modifyFriendShip(id, OperType.Unblock, FriendOperSource.FosOther);
             if (err != null) {
                 ErrorDialogManager.GetInstance().ShowCommonErrorDialog(err.ErrorMsg);
             }
