@@ -181,19 +181,19 @@ namespace PrineNix
         /// </summary>
         private void VideoStop(string channelName)
         {
-            if (VideoPlayerPool.TryGet(channelName, PlayerType.Vap2, out var vapPlayer2))
+            if (VideoPlayerPool.TryGet(channelName, PlayerType.VideoV2, out var vapPlayer2))
             {
                 vapPlayer2.Stop();
             }
-            if (VideoPlayerPool.TryGet(channelName, PlayerType.Vap2Mgr, out var vapPlayer2Mgr))
+            if (VideoPlayerPool.TryGet(channelName, PlayerType.AudioV2, out var vapPlayer2Mgr))
             {
                 vapPlayer2Mgr.Stop();
             }
-            if (VideoPlayerPool.TryGet(channelName, PlayerType.Vap, out var vapPlayer))
+            if (VideoPlayerPool.TryGet(channelName, PlayerType.VideoV1, out var vapPlayer))
             {
                 vapPlayer.Stop();
             }
-            if (VideoPlayerPool.TryGet(channelName, PlayerType.Default, out var mp4Player))
+            if (VideoPlayerPool.TryGet(channelName, PlayerType.AudioV1, out var mp4Player))
             {
                 mp4Player.Stop();
             }
@@ -212,7 +212,7 @@ namespace PrineNix
         /// </summary>
         public void Handle(ShowVapInfoRequest message)
         {
-            if (VideoPlayerPool.TryGet(message.ChannelName, PlayerType.Vap2, out var player))
+            if (VideoPlayerPool.TryGet(message.ChannelName, PlayerType.VideoV2, out var player))
             {
                 var result = player.VapInfo;
                 if (result != null)

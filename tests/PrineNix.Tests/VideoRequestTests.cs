@@ -45,18 +45,18 @@ namespace PrineNix.Tests
             {
                 // A file that is not there: no player is made for it, and the request is answered failed.
                 var missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".mp4");
-                var state = await Answer(new VideoPlayRequest { ChannelName = "room_1", Url = missing, PlayAction = PlayAction.Play, PlayerType = PlayerType.Vap2 });
+                var state = await Answer(new VideoPlayRequest { ChannelName = "room_1", Url = missing, PlayAction = PlayAction.Play, PlayerType = PlayerType.VideoV2 });
                 Assert.Equal(("room_1", missing, VideoPlayState.Failed, "file_not_found"), (state.ChannelName, state.Url, state.State, state.Reason));
-                Assert.False(VideoPlayerPool.TryGet("room_1", PlayerType.Vap2, out _));
+                Assert.False(VideoPlayerPool.TryGet("room_1", PlayerType.VideoV2, out _));
 
                 // A file that is there but no video: the channel's player is made, fails to load and says so.
                 var url = Path.GetTempFileName();
-                Assert.Equal(VideoPlayState.Failed, (await Answer(new VideoPlayRequest { ChannelName = "room_2", Url = url, PlayAction = PlayAction.Play, PlayerType = PlayerType.Vap2 })).State);
-                Assert.True(VideoPlayerPool.TryGet("room_2", PlayerType.Vap2, out var player));
+                Assert.Equal(VideoPlayState.Failed, (await Answer(new VideoPlayRequest { ChannelName = "room_2", Url = url, PlayAction = PlayAction.Play, PlayerType = PlayerType.VideoV2 })).State);
+                Assert.True(VideoPlayerPool.TryGet("room_2", PlayerType.VideoV2, out var player));
                 Assert.IsType<VapPlayerV2>(player);
 
                 EventBus.Publish(new VideoPlayRequest { ChannelName = "room_2", PlayAction = PlayAction.Dispose });
-                Assert.False(VideoPlayerPool.TryGet("room_2", PlayerType.Vap2, out _));
+                Assert.False(VideoPlayerPool.TryGet("room_2", PlayerType.VideoV2, out _));
             }
             finally
             {

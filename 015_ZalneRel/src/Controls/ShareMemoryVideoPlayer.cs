@@ -430,17 +430,17 @@ namespace ZalneRel.Controls
             {
                 if (UseAudioV2())
                 {
-                    return PlayerType.Vap2Mgr;
+                    return PlayerType.AudioV2;
                 }
-                return PlayerType.Default;
+                return PlayerType.AudioV1;
             }
 
             if (UseVideoV2())
             {
-                return PlayerType.Vap2;
+                return PlayerType.VideoV2;
             }
 
-            return PlayerType.Vap;
+            return PlayerType.VideoV1;
 
         }
 

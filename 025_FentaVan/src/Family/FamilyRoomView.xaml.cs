@@ -215,7 +215,7 @@ namespace FentaVan.Family
                 Data.RoomInfo.RoomType);
 
             Service.SC.Get<ILiveService>()
-                .SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Audience, Data.RoomInfo.RoomType, PermissionKeyType.Temp);
+                .SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Audience, Data.RoomInfo.RoomType, PermissionKeyType.Normal);
         }
 
         private void SdkController_JoinChannelCompleted(object sender, JoinChannelEventArgs e)

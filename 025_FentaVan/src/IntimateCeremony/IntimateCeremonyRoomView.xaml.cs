@@ -31,7 +31,7 @@ namespace FentaVan.IntimateCeremony
             SC.Get<ILiveService>().JoinChannelCompleted -= SdkController_JoinChannelCompleted;
             SC.Get<ILiveService>().JoinChannelCompleted += SdkController_JoinChannelCompleted;
             SC.Get<ILiveService>().Initialize(Data.RoomInfo.VoiceTokens, Data.RoomInfo.SdkType, RoomVoice.Hbs, Data.RoomInfo.RoomType);
-            SC.Get<ILiveService>().SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Audience, Data.RoomInfo.RoomType, PermissionKeyType.Temp);
+            SC.Get<ILiveService>().SwitchRoom(Data.RoomInfo.RoomId, UserRoleType.Audience, Data.RoomInfo.RoomType, PermissionKeyType.Normal);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace FentaVan.MobaGameControl
 
             DongChaEventReporterService.ReportFenverelEvent("room_usr_khSend");
 
-            var send = await SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().SendNormalChat(this.GameName.Text, RoomChannel.LINEUP, true);
+            var send = await SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().SendNormalChat(this.GameName.Text, RoomChannel.Room, true);
 
             if (send != null)
             {

@@ -509,7 +509,7 @@ namespace FentaVan.RoomModule
                 Id = message.PlayerId,
                 Type = MsgType.NotifyNewMemberEnterMessageType,
                 Content = message.Msg,
-                ChannelType = RoomChannel.OpenRoom,
+                ChannelType = RoomChannel.Room,
                 Data = new ServiceApi.Room.Bean.Talk { SendId = message.PlayerId, Msg = message.Msg, ExtraData = message.Text },
             });
         }
@@ -551,7 +551,7 @@ namespace FentaVan.RoomModule
             {
                 Id = message.SimplePlayer?.Id ?? 0,
                 Type = MsgType.NotifyAwardAnimationGrantMessageType,
-                ChannelType = RoomChannel.OpenRoom,
+                ChannelType = RoomChannel.Room,
                 Data = new ServiceApi.Room.Bean.Talk { Type = RoomTalkType.AwardAnimation, SendId = message.SimplePlayer?.Id ?? 0, ExtraData = message },
             });
             Handle(new PlayAwardAnimationOnlyEvent(message));

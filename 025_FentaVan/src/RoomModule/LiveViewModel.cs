@@ -368,7 +368,7 @@ namespace FentaVan.RoomModule
                 talkBody.GiftId = gift.GiftId;
                 // Locally posted lines are always marked as not sent by the current user.
                 talkBody.IsSender = false;
-                talk.ChannelType = ServiceApi.Room.RoomChannel.OpenRoom;
+                talk.ChannelType = ServiceApi.Room.RoomChannel.Room;
                 talk.Data = talkBody;
                 SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(talk);
             }

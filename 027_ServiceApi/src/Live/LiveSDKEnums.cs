@@ -28,9 +28,6 @@ namespace ServiceApi.Live
         /// </summary>
         Normal = 0,
         Wolf = 1,
-        Audio,
-        Temp,
-        Unknown,
     }
 
     public enum TmgVoiceType

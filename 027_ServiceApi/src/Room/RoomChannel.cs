@@ -52,8 +52,5 @@ namespace ServiceApi.Room
 		/// 全频道（房间资料卡频道）
 		/// </summary>
 		All = 6,
-        LINEUP,
-        OpenRoom,
-        RoomChannelMsg,
 	}
 }

@@ -1815,11 +1815,7 @@ namespace ServiceApi.Room
             /// 视频播放器1.0 适用于播放视频
             /// </summary>
             VideoV1,
-            Default,
             GiftPlayer,
-            Vap,
-            Vap2,
-            Vap2Mgr,
         }
 
         public enum PlayAction

@@ -393,7 +393,7 @@ namespace DrateZo.Pages.MainPanelModule.View
                     // 房间······
                     EventBus.Publish(new ServiceApi.Room.RoomEvent.EnterRoomEvent(item.Id));
                 }
-                else if (item.DataType == AppDateType.RoomUser)
+                else if (item.DataType == AppDateType.PLAYER_DATA)
                 {
                     // 主播用户
                     if (item.Room_id > 0 && item.Room_id != item.Id)

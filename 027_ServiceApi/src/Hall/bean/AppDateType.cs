@@ -20,6 +20,5 @@ namespace ServiceApi.Hall.bean
         /// </summary>
         ORDER_DATA = 3,      
         Miliao,
-        RoomUser,
     }
 }

@@ -11,7 +11,5 @@ namespace ServiceApi.Room.Session
         None,
         Leader,
         Accompaniment,
-        High,
-        Low,
     }
 }

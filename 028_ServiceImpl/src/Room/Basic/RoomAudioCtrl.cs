@@ -168,7 +168,7 @@ namespace ServiceImpl.Room.Basic
             // Unknown SDK type.
             sdkType = (int)type;
             mLiveService.SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
+                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Normal);
             updateMasterAudio();
             return true;
         }
@@ -211,7 +211,7 @@ namespace ServiceImpl.Room.Basic
             }
             RoomProcessReporter.Instance.Report_AudioJoinStart();
             mLiveService.SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
+                LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Normal);
 
             Log.L.info($"[KJT]进房语音onEnterRoom结束时间，耗时: {(DateTime.Now - ZalneRel.TimeReport.ReportTimeBean.EnterRoomBeginTime).TotalMilliseconds}ms");
         }
@@ -765,10 +765,10 @@ namespace ServiceImpl.Room.Basic
 
             RoomBaseInfo roomInfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
             MasterInfo masterInfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
-            // A high-protection listener mutes a low-protection singer in a chorus. Every other
-            // pair is unmuted unless the seat is banned from speaking.
-            bool isHighBelowLow = roomInfo.IdentityInChorus((Int64)masterInfo.getMyId()) == SongChorusUserType.High
-                && roomInfo.IdentityInChorus((Int64)chair.Player.PlayerId) == SongChorusUserType.Low;
+            // A high-protection listener (the accompaniment) mutes a low-protection singer (the leader)
+            // in a chorus. Every other pair is unmuted unless the seat is banned from speaking.
+            bool isHighBelowLow = roomInfo.IdentityInChorus((Int64)masterInfo.getMyId()) == SongChorusUserType.Accompaniment
+                && roomInfo.IdentityInChorus((Int64)chair.Player.PlayerId) == SongChorusUserType.Leader;
             if (chair.Player.ChairBanSpeak || isHighBelowLow)//禁止上麦玩家发言 || 高保护屏蔽低保护
             {
                 mLiveService.muteRemoteAudioStream(chair.Player.PlayerId, true, true); //高低都拉
@@ -903,12 +903,12 @@ namespace ServiceImpl.Room.Basic
                     if (LibCore.Service.SC.Get<ILiveService>().GetLiveSession().GetRoomAudioConfig().IsMicMute)
                     {
                         LibCore.Service.SC.Get<ILiveService>().SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                            LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
+                            LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Normal);
                     }
                     else
                     {
                         LibCore.Service.SC.Get<ILiveService>().SwitchRoom(getRoomSession().GetRoomBaseInfo().RoomId.ToString(),
-                            LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Unknown);
+                            LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Normal);
                     }
                 }
             }
@@ -964,7 +964,7 @@ namespace ServiceImpl.Room.Basic
                     // 重新进入子房需要先把属性设置一遍
                     LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.Normal);
                     // 游戏里强制当主播，支持游戏说话
-                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Unknown);
+                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Normal);
                 }
                 else
                 {
@@ -973,7 +973,7 @@ namespace ServiceImpl.Room.Basic
                     // 重新进入子房需要先把属性设置一遍
                     LibCore.Service.SC.Get<ILiveService>().Initialize(roomBaseInfo.AudioSdkSettings.RoomVoiceSdkTokens, roomBaseInfo.VoiceSdkType, roomBaseInfo.RoomVoice, AudioRoomType.Normal);
                     // 游戏里强制当主播，支持游戏说话
-                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Audio);
+                    LibCore.Service.SC.Get<ILiveService>().SwitchRoom(targetChannelId, LiveConstant.USER_ROLE_BROADCASTER, AudioRoomType.Normal, PermissionKeyType.Wolf);
                 }
             }
         }
@@ -987,7 +987,7 @@ namespace ServiceImpl.Room.Basic
             {
                 return;
             }
-            LibCore.Service.SC.Get<ILiveService>().SwitchRoom(message.ChannelId, LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Unknown);
+            LibCore.Service.SC.Get<ILiveService>().SwitchRoom(message.ChannelId, LiveConstant.USER_ROLE_AUDIENCE, AudioRoomType.Normal, PermissionKeyType.Normal);
         }
 
         public static async System.Threading.Tasks.Task ChangeAudioProfileReportAsync(string roomId, bool isOwnerOrAdmin, Pb.RoomVoice voice)

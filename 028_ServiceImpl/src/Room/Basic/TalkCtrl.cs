@@ -1621,7 +1621,7 @@ namespace ServiceImpl.Room.Basic
             talk.RoomId = chat.Gift.RoomId;
             talk.RoomId2 = chat.Gift.RoomId2;
             msg.Channel = ChannelType.CtGlobal;
-            msg.ChannelType = RoomChannel.RoomChannelMsg;
+            msg.ChannelType = RoomChannel.World;
             msg.Type = 3;
             if (chat.Gift.SendVestInfo != null)
             {
