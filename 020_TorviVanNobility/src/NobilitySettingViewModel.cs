@@ -306,7 +306,7 @@ namespace TorviVan.Nobility
         }
         /// <summary>
         /// The dictionary comes from the app session when the object is created. ShowPresentGold
-        /// indexes it with Gold201, so that key has to be present.
+        /// indexes it with BuyNobilityGold, so that key has to be present.
         /// </summary>
         private BindableDictionary<OnOffType> _BindableDictionary = SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList;
         /// <summary>
@@ -457,8 +457,8 @@ namespace TorviVan.Nobility
             // throws.
             double num = 0;
             double.TryParse(gold,out num);
-            // The Gold201 switch from the app settings only changes the coin label, not the
-            // amount.
+            // The BuyNobilityGold switch from the app settings only changes the coin label, not
+            // the amount.
             string type = m_OnOffSet[OnOffType.BuyNobilityGold].Value ? "贵族金币" : "金币";
 
             // Amounts above 10000 are shown in units of ten thousand. For example, 25000 gives 2.5

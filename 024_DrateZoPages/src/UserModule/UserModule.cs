@@ -1176,7 +1176,7 @@ namespace DrateZo.Pages.UserModule
             SC.Get<IMivaniaWindowManager>().Show<IntimateMonthlyThingCompletedViewModel>(message);
         }
 
-        // The room's reception invitation for a new player (the room process's push): its window, whose 进入房间 enters it.
+        // 房间进程推送的新人接待邀请：弹出接待窗口，点击进入房间进入该房间
         public void Handle(ReceiveWindowEvent message)
         {
             SC.Get<IMivaniaWindowManager>().Show<NewUserReceiveWindowViewModel>(message.GetMsg());

@@ -373,8 +373,8 @@ namespace FentaVan.CTO
             // Assigned before the hall-type check, so a broadcast for another hall or device still
             // overwrites the remaining refresh count.
             Data.RefNumber = message.RemainFlushTimes;
-            // Updates made from a PC (the refresh this view already applied) are ignored here. The list is rebuilt with the
-            // same masking rules as Refresh.
+            // Updates made from a PC (the refresh this view already applied) are ignored here. The
+            // list is rebuilt with the same masking rules as Refresh.
             if (message.CtoType == CTOTingType.CtottMengXin && message.OptDevice != DeviceType.DtWindowsPc)
             {
                 Data.IsUnlock = message.IsUnlock;

@@ -363,7 +363,8 @@ namespace FentaVan.CTO
             // The remaining refresh count is taken from every broadcast, before the type and
             // device filter below.
             Data.RefNumber = message.RemainFlushTimes;
-            // Updates made from a PC (the refresh this view already applied) are not applied to the player list.
+            // Updates made from a PC (the refresh this view already applied) are not applied to the
+            // player list.
             if (message.CtoType == CTOTingType.CtottYouZhi && message.OptDevice != DeviceType.DtWindowsPc)
             {
                 Data.IsUnlock = message.IsUnlock;

@@ -68,8 +68,8 @@ namespace FentaVan.RoomModule
             ShowPatternButtons(Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern);
         }
 
-        // 模式 (the singer picker) shows in show rooms and 头饰 (the head wear) in disco rooms, by the room pattern's
-        // visibility rule.
+        // 模式 (the singer picker) shows in show rooms and 头饰 (the head wear) in disco rooms, by
+        // the room pattern's visibility rule.
         private void ShowPatternButtons(NewRoomPattern pattern)
         {
             var rule = new Convert.Live.RoomPatternVisibilityConverter();
@@ -154,13 +154,14 @@ namespace FentaVan.RoomModule
         {
             var emoji = (DataContext as PackMsgViewModel)?.EmojiViewModel;
             emoji?.SetEmojiPopup(EmojiBoardPop);
-            // The board loads the emoji config (and whether the seated player's skill tab shows) as it opens.
+            // The board loads the emoji config (and whether the seated player's skill tab shows) as
+            // it opens.
             _ = emoji?.Init();
             EmojiBoardPop.IsOpen = true;
         }
 
-        // The activity center button opens the activity list; the click stops the center's bubble background, and the list's
-        // showing is reported.
+        // The activity center button opens the activity list; the click stops the center's bubble
+        // background, and the list's showing is reported.
         private void ActivityCenterButton_Click(object sender, RoutedEventArgs e)
         {
             var center = (DataContext as PackMsgViewModel)?.ActivityCenterViewModel;
@@ -175,7 +176,8 @@ namespace FentaVan.RoomModule
             EventBus.Publish(new FentaVan.Event.Action.RoomAction.OpenGiftBoardAction());
         }
 
-        // The red envelope button goes the way a page's red envelope link goes (GiftBoardViewModel's "valdero.red_envelope").
+        // The red envelope button goes the way a page's red envelope link goes
+        // (GiftBoardViewModel's "valdero.red_envelope").
         private void BtnRedEnvelop_Click(object sender, RoutedEventArgs e)
         {
             EventBus.Publish(new RoutingEvent("valdero://www.valdero.com?dyaction=red_envelope"));

@@ -9,8 +9,8 @@ namespace ServiceApi.Room.Session
         public string MouseInputString { get; set; }
         public bool PressKeySpeakIsChecked { get; set; }
         public bool PressMouseSpeakIsChecked { get; set; }
-        public string SpeakTips { get => _speakTips; set { _speakTips = value; NotifyPropertyChanged(); } }
-        private string _speakTips;
+        private string speakTips;
+        public string SpeakTips { get => speakTips; set => SetAndNotify(ref speakTips, value); }
 
         /// <summary>
         /// Keeps the speak settings in the user's settings store.

@@ -174,8 +174,8 @@ namespace ServiceImpl.IM.BaseMgr
             //气泡消息
             var effect = SC.Get<ServiceApi.Effect.IEffectService>().GetEffectSession()
                 .GetEffectInfo().GetEffectConfig(SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Effects, EffectType.ChairChat);
-            // If the sender has no ChairChat (chat bubble) effect configured, no bubble element is added
-            // and the message goes out without it.
+            // If the sender has no ChairChat (chat bubble) effect configured, no bubble element is
+            // added and the message goes out without it.
             if (effect == null)
             {
                 return;

@@ -132,18 +132,19 @@ namespace FentaVan.RoomModule.Live.Item
 
 
         /// <summary>
-        /// The seat's effect controls (welcome and seat-wide gift effects, genie, miracle, nobility, theme, head frame,
-        /// stickers), each placed in its container once the seat has loaded; they take the seat's ChairBean from it.
+        /// The seat's effect controls (welcome and seat-wide gift effects, genie, miracle,
+        /// nobility, theme, head frame, stickers), each placed in its container once the seat has
+        /// loaded; they take the seat's ChairBean from it.
         /// </summary>
-        private readonly Controls.Base.LazyControlManager _lazyControlManager = new Controls.Base.LazyControlManager();
+        private readonly Controls.Base.LazyControlManager lazyControlManager = new Controls.Base.LazyControlManager();
 
         public NormalChairItemView()
         {
             InitializeComponent();
             AnimationPlayer.AnimationCompleted += AnimationPlayer_AnimationCompleted;
             foreach (Grid container in EffectContainers.Children)
-                _lazyControlManager.RegisterContainer((string)container.Tag, container);
-            Loaded += (sender, e) => _ = _lazyControlManager.LoadAllEffectsAsync();
+                lazyControlManager.RegisterContainer((string)container.Tag, container);
+            Loaded += (sender, e) => _ = lazyControlManager.LoadAllEffectsAsync();
         }
 
         /// <summary>
