@@ -386,7 +386,6 @@ namespace Pb {
     [pbr::OriginalName("BlackGameSendOrder")] BlackGameSendOrder = 106,
     [pbr::OriginalName("Blessing")] Blessing = 107,
     [pbr::OriginalName("Carnival")] Carnival = 111,
-    [pbr::OriginalName("Chat")] Chat = 115,
     [pbr::OriginalName("Chatroom")] Chatroom = 116,
     [pbr::OriginalName("ChatroomVoice")] ChatroomVoice = 117,
     [pbr::OriginalName("ChoiceSvipRoom")] ChoiceSvipRoom = 119,

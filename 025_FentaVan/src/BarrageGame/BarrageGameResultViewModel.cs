@@ -94,8 +94,7 @@ namespace FentaVan.BarrageGame
         MasterProfile MasterProfile => SC.Get<IUserService>().getUserSession().GetMasterProfile();
         ServiceApi.BarrageGame.BarrageGameInfoEvent barrageGameInfoEvent;
         /// <summary>
-        /// Only a GrtDonut-type event fills the popup; for any other type all player properties stay
-        /// null and the popup does not close itself.
+        /// Only a GrtDonut-type event fills the popup; the room opens it for that result only.
         /// </summary>
         public BarrageGameResultViewModel(ServiceApi.BarrageGame.BarrageGameInfoEvent barrageGameInfoEvent)
         {

@@ -44,7 +44,8 @@ namespace FentaVan.RoomModule
     /// </summary>
     public partial class RoomViewModel : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>,
         IHandle<PushApplyPlayGame>, IHandle<BroadcastMatchDailyPlayerPush>, IHandle<ChorusTipEvent>,
-        IHandle<BroadcastMatchWeekPlayerPush>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>
+        IHandle<BroadcastMatchWeekPlayerPush>, IHandle<ServiceApi.BarrageGame.BarrageGameInfoEvent>,
+        IHandle<SouvenirCardPush>
     {
         #region 悬浮球：按住鼠标发言
 
@@ -577,11 +578,19 @@ namespace FentaVan.RoomModule
             SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().ShowWithSymbolParam<FentaVan.FirstCP.WeekCpTipWinViewModel>(message.MatchId, message);
         }
 
-        // A barrage game's end (its game push): the result window, this room's side against the other and the podium.
+        // A barrage game's end (its game push) with the donut result: the result window, this room's side
+        // against the other and the podium.
         public void Handle(ServiceApi.BarrageGame.BarrageGameInfoEvent message)
         {
-            if (message.Data.Status == BarrageGamePb.GameStatus.End)
+            if (message.Data.Status == BarrageGamePb.GameStatus.End
+                && message.Data.ResultType == BarrageGamePb.GameResultType.GrtDonut)
                 SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.BarrageGame.BarrageGameResultViewModel>(message);
+        }
+
+        // 小卡牌 (the souvenir card push): the card of its kind is drawn and uploaded.
+        public void Handle(SouvenirCardPush message)
+        {
+            ZalneRel.SouvenirCard.SouvenirCardUpload.Upload(message);
         }
     }
 }

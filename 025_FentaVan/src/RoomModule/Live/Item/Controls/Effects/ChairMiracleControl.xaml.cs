@@ -82,9 +82,9 @@ namespace FentaVan.RoomModule.Live.Item.Controls.Effects
         public string GetMiracleSvgaSourceUrl(bool isGenieOnOff, NewRoomPattern pattern, bool isShowMiracle, bool isPlayerShowMiracle, string url)
         {
             RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-            // Chat rooms always allow the miracle; the dual-mic, eight-mic and
+            // Standard rooms always allow the miracle; the dual-mic, eight-mic and
             // MaleAnunnakiClanPattern modes allow it only in clan rooms.
-            bool isShowVideo = pattern == NewRoomPattern.Chat 
+            bool isShowVideo = pattern == NewRoomPattern.NrpStandard
                 || (roomBaseInfo.IsClan && pattern == NewRoomPattern.ClanDualMic)
                 || (roomBaseInfo.IsClan && pattern == NewRoomPattern.RoomPatternEightMic)
                 || (roomBaseInfo.IsClan && pattern == NewRoomPattern.MaleAnunnakiClanPattern);

@@ -126,7 +126,7 @@ namespace FentaVan.RoomModule.Live.Item.Controls.Effects
             if (this.Visibility == Visibility.Visible && SvgaMultiChairEffect.Visibility == Visibility.Visible)
             {
                 var patten = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern;
-                if (patten == NewRoomPattern.Chat || patten == NewRoomPattern.ClanDualMic
+                if (patten == NewRoomPattern.NrpStandard || patten == NewRoomPattern.ClanDualMic
                     || patten == NewRoomPattern.RoomPatternEightMic || patten == NewRoomPattern.MaleAnunnakiClanPattern)
                 {
                     var chairBean = this.DataContext as ChairBean;
