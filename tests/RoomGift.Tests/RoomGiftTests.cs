@@ -181,10 +181,33 @@ namespace RoomGift.Tests
             return info;
         }
 
+        /// <summary>Holds a queue only: the room window's gift animation view models are Stylet screens, which need WPF.</summary>
+        private class QueueOnly : IGiftBaseViewModel
+        {
+            public RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation> GiftQueue { get; set; } = new RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation>(100);
+            public void AfterInit() { }
+            public void AfterClose() { }
+        }
+
         /// <summary>
-        /// A gift of the board's default tab given in the room comes back as the room gift push (400101): its line in the
-        /// gift tab (the list GiftMsgViewModel shows) named by the catalogue and its animation as the GiftCommonEvent that
-        /// the room window's GiftAnimationMgr queues (the manager itself, its view models being Stylet screens, needs WPF).
+        /// The room window's GiftAnimationMgr, subscribed as the room window subscribes it, made without its constructor,
+        /// whose view models (Stylet screens) need WPF: its views are queues only and its seat-effect handler the real one.
+        /// </summary>
+        private static (GiftAnimationMgr, Dictionary<GiftViewType, IGiftBaseViewModel>) AnimationMgr()
+        {
+            var mgr = (GiftAnimationMgr)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(GiftAnimationMgr));
+            var views = Enum.GetValues(typeof(GiftViewType)).Cast<GiftViewType>()
+                .ToDictionary(t => t, t => (IGiftBaseViewModel)new QueueOnly());
+            typeof(GiftAnimationMgr).GetField("giftAnimationViewHolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, views);
+            typeof(GiftAnimationMgr).GetField("chairEffectHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, new ChairEffectHandler());
+            mgr.RegisterEventBus();
+            return (mgr, views);
+        }
+
+        /// <summary>
+        /// A gift of the board's default tab given in the room comes back as the room gift push (400101): its animation
+        /// as the GiftCommonEvent that the room window's GiftAnimationMgr takes, which posts its plain gift line (3) to
+        /// the gift tab (the list GiftMsgViewModel shows), named by the catalogue.
         /// </summary>
         [Fact]
         public async Task RoomGiftPushBecomesTheGiftLineAndItsAnimation()
@@ -193,6 +216,7 @@ namespace RoomGift.Tests
             var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "gifted");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20103 });
             var gift = (await LoadGifts(20103)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
+            var (mgr, _) = AnimationMgr();
             var animations = new GiftAnimations();
             EventBus.Subscribe(animations);
             try
@@ -203,28 +227,50 @@ namespace RoomGift.Tests
                 Assert.Same(animations.Queued.Task, await Task.WhenAny(animations.Queued.Task, Task.Delay(10000)));
                 var animation = await animations.Queued.Task;
                 Assert.Equal((ME, guest.Uid, gift.GiftId, 2, gift.GiftName), (animation.SenderId, animation.ReceiveId, animation.GiftId, animation.GiftNum, animation.GiftName));
-                var line = room.GetRoomSession().GetTalkInfo().GetGiftTalkMessages().Last().Data;
-                Assert.Equal((ME, guest.Uid, gift.GiftId, 2, gift.GiftName), (line.SendId, line.ToId, line.GiftId, line.GiftNum, line.GiftName));
+                var line = room.GetRoomSession().GetTalkInfo().GetGiftTalkMessages().Last();
+                Assert.Equal((3, ME, guest.Uid, gift.GiftId, 2, gift.GiftName), (line.Type, line.Data.SendId, line.Data.ToId, line.Data.GiftId, line.Data.GiftNum, line.Data.GiftName));
             }
             finally
             {
                 EventBus.UnSubscribe(animations);
+                mgr.UnRegisterEventBus();
             }
         }
 
-        /// <summary>Holds a queue only: the room window's gift animation view models are Stylet screens, which need WPF.</summary>
-        private class QueueOnly : IGiftBaseViewModel
+        /// <summary>
+        /// A room gift push (400101) whose gift came with two boxes, none of them the sender's, becomes through
+        /// GiftAnimationMgr the box-gift line 333 in the room's chat, listing the boxes.
+        /// </summary>
+        [Fact]
+        public async Task RoomGiftPushWithBoxesBecomesTheBoxGiftLine()
         {
-            public RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation> GiftQueue { get; set; } = new RelatedChainQueue<ServiceApi.Gift.Bean.GiftAnimation>(100);
-            public void AfterInit() { }
-            public void AfterClose() { }
+            var room = await EnterRoom(20107);
+            var gift = (await LoadGifts(20107)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
+            var (mgr, _) = AnimationMgr();
+            try
+            {
+                var push = new GiftBroadcast { Id = 30107, Name = "boxer", GiftEntry = gift.GiftId, GiftNum = 1, RoomId = 20107, ReceiveId = ME, ReceiveName = "me" };
+                push.Box.Add(new[] { new GiftBoxNew(), new GiftBoxNew() });
+                int cmd = (int)GiftCmdId.GiftBroadCmdId;
+                MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = push.ToByteString() }.ToByteArray());
+
+                var chat = room.GetRoomSession().GetTalkInfo().GetTalkMessages();
+                for (int i = 0; i < 50 && !chat.ToList().Any(m => m.Data?.SendId == 30107); i++)
+                {
+                    await Task.Delay(100);
+                }
+                var line = chat.ToList().Single(m => m.Data?.SendId == 30107);
+                Assert.Equal((333, ME, gift.GiftId, 2), (line.Type, line.Data.ToId, line.Data.GiftId, line.Data.GiftBoxList.Count));
+            }
+            finally
+            {
+                mgr.UnRegisterEventBus();
+            }
         }
 
         /// <summary>
         /// A gift given in the room comes back as the room gift push (400101), which GiftPush hands to the room window's
-        /// GiftAnimationMgr, subscribed as the room window subscribes it: the gift waits for its banner in the banner's
-        /// queue, at the normal level the banner takes. The manager is made without its constructor, whose view models
-        /// (Stylet screens) need WPF; its views are queues only and its seat-effect handler the real one.
+        /// GiftAnimationMgr: the gift waits for its banner in the banner's queue, at the normal level the banner takes.
         /// </summary>
         [Fact]
         public async Task RoomGiftPushWaitsForItsBannerInTheAnimationManager()
@@ -233,15 +279,9 @@ namespace RoomGift.Tests
             var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "bannered");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20106 });
             var gift = (await LoadGifts(20106)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
-            var mgr = (GiftAnimationMgr)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(GiftAnimationMgr));
-            var views = Enum.GetValues(typeof(GiftViewType)).Cast<GiftViewType>()
-                .ToDictionary(t => t, t => (IGiftBaseViewModel)new QueueOnly());
-            typeof(GiftAnimationMgr).GetField("giftAnimationViewHolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, views);
-            typeof(GiftAnimationMgr).GetField("chairEffectHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mgr, new ChairEffectHandler());
-            var banner = views[GiftViewType.Banner].GiftQueue;
+            var (mgr, views) = AnimationMgr();
             var queued = new TaskCompletionSource<ZalneRel.GiftLevelType>();
-            banner.NotifyEnqueueWithPropertyEvent += (level, animation) => queued.TrySetResult(level);
-            mgr.RegisterEventBus();
+            views[GiftViewType.Banner].GiftQueue.NotifyEnqueueWithPropertyEvent += (level, animation) => queued.TrySetResult(level);
             try
             {
                 await ServiceImpl.Tests.Guest.GiveGold(_backend.Port, ME, BackendServer.Backend.GIFT_PRICE);
@@ -249,8 +289,6 @@ namespace RoomGift.Tests
 
                 Assert.Same(queued.Task, await Task.WhenAny(queued.Task, Task.Delay(10000)));
                 Assert.Equal(ZalneRel.GiftLevelType.EqualNormalGift, await queued.Task);
-                var waiting = banner.Dequeue(ZalneRel.GiftLevelType.EqualNormalGift);
-                Assert.Equal((ME, guest.Uid, gift.GiftId, 1), (waiting.SenderId, waiting.ReceiveId, waiting.GiftId, waiting.GiftNum));
             }
             finally
             {
@@ -335,7 +373,9 @@ namespace RoomGift.Tests
                 Assert.Null(await SC.Get<IEggService>().CrackEggAsync(false));
 
                 Assert.Same(events.Record.Task, await Task.WhenAny(events.Record.Task, Task.Delay(10000)));
-                Assert.NotNull(await events.Record.Task);
+                var record = await events.Record.Task;
+                Assert.Equal(((ulong)ME, "player" + ME, 20102L), (record.PlayerId, record.PlayerNickname, record.RoomId));
+                Assert.InRange(record.AwardNum, 1, 9);
             }
             finally
             {

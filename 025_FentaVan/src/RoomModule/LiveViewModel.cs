@@ -353,7 +353,8 @@ namespace FentaVan.RoomModule
             await Task.Delay(100);
 
             // The animation is published even when the broadcast text is empty. Only the chat line
-            // below depends on the text.
+            // below depends on the text; with it, that line is the gift's and GiftAnimationMgr makes none.
+            gift.NoShowTalkView |= !string.IsNullOrEmpty(broadcast.BroadcastMsg);
             LibCore.EventBus.Publish(new GiftEvent.GiftCommonEvent(gift, broadcast.OnlyShowMe));
 
             if (!string.IsNullOrEmpty(msg.GiftBroadcast.BroadcastMsg))

@@ -74,7 +74,8 @@ namespace ServiceApi.Gift.Bean
         public Pb.GiftOpenBoxConfig GiftOpenBoxData { get; set; }
         public string GiftBoxName { get; set; }
         public int GiftBoxId { get; set; }
-        public List<GiftBoxNewBean> GiftBoxList { get; set; } = new List<GiftBoxNewBean>();
+        // Null unless the push carries boxes (GiftDataUtils): only a box gift gets a box-gift line.
+        public List<GiftBoxNewBean> GiftBoxList { get; set; }
         private string animationStatus;
         public string AnimationStatus { get => animationStatus; set => SetAndNotify(ref animationStatus, value); }
         public bool DelayStart { get; set; }

@@ -465,31 +465,12 @@ namespace ServiceApi.Gift
         }
 
         /// <summary>
-        /// 处理房间送礼推送: the gift's line in the room's gift tab and chat (gift name and image from the local gift
-        /// config, unset for a gift it lacks), its animation (GiftCommonEvent, which the room's GiftAnimationMgr
-        /// queues) when the config has the gift, and the push itself on the bus.
+        /// 处理房间送礼推送: the gift's animation (GiftCommonEvent, which the room's GiftAnimationMgr queues and
+        /// makes the gift's line of) when the local gift config has the gift, and the push itself on the bus.
         /// </summary>
         private void HandleRoomGiftPush(GiftBroadcast giftBroadcast)
         {
             var gift = giftSession.GetGiftInfo().GetGift((int)giftBroadcast.GiftEntry);
-            var roomTalk = new Talk
-            {
-                Type = 1,
-                ContentPrefix = "送给",
-                SendId = giftBroadcast.Id,
-                Name = giftBroadcast.Name,
-                ToId = giftBroadcast.ReceiveId,
-                ReceiveId = giftBroadcast.ReceiveId,
-                ToName = giftBroadcast.ReceiveName,
-                GiftId = (int)giftBroadcast.GiftEntry,
-                GiftNum = (int)giftBroadcast.GiftNum,
-                GiftName = gift?.getName(),
-                GiftImg = gift?.mGiftIcon,
-                RoomId = giftBroadcast.RoomId,
-            };
-            var roomMessage = new TalkMessage { Type = 3, Id = giftBroadcast.ReceiveId, Content = giftBroadcast.ReceiveName, Data = roomTalk };
-            LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
-            LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
             var giftAnimation = ServiceApi.Gift.Utils.GiftDataUtils.giftBroadcast2GiftAnimBean(giftBroadcast, gift);
             if (giftAnimation != null)
             {
