@@ -204,9 +204,17 @@ namespace RoomGift.Tests
             return (mgr, views);
         }
 
+        /// <summary>The room process's room module (mizroom's loader registers it), subscribed as its start subscribes it.</summary>
+        private static FentaVan.RoomModule.RoomModule RoomModule()
+        {
+            var module = new FentaVan.RoomModule.RoomModule();
+            EventBus.Subscribe(module);
+            return module;
+        }
+
         /// <summary>
         /// A gift of the board's default tab given in the room comes back as the room gift push (400101): its animation
-        /// as the GiftCommonEvent that the room window's GiftAnimationMgr takes, which posts its plain gift line (3) to
+        /// as the GiftCommonEvent that the room module takes, which posts its plain gift line (3) to
         /// the gift tab (the list GiftMsgViewModel shows), named by the catalogue.
         /// </summary>
         [Fact]
@@ -216,7 +224,7 @@ namespace RoomGift.Tests
             var guest = await ServiceImpl.Tests.Guest.LogIn(_backend.Port, "gifted");
             await guest.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = 20103 });
             var gift = (await LoadGifts(20103)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
-            var (mgr, _) = AnimationMgr();
+            var module = RoomModule();
             var animations = new GiftAnimations();
             EventBus.Subscribe(animations);
             try
@@ -233,20 +241,20 @@ namespace RoomGift.Tests
             finally
             {
                 EventBus.UnSubscribe(animations);
-                mgr.UnRegisterEventBus();
+                EventBus.UnSubscribe(module);
             }
         }
 
         /// <summary>
         /// A room gift push (400101) whose gift came with two boxes, none of them the sender's, becomes through
-        /// GiftAnimationMgr the box-gift line 333 in the room's chat, listing the boxes.
+        /// the room module the box-gift line 333 in the room's chat, listing the boxes.
         /// </summary>
         [Fact]
         public async Task RoomGiftPushWithBoxesBecomesTheBoxGiftLine()
         {
             var room = await EnterRoom(20107);
             var gift = (await LoadGifts(20107)).GetGiftTabClassifys().Single(t => t.IsDefault).RoomGifts.First();
-            var (mgr, _) = AnimationMgr();
+            var module = RoomModule();
             try
             {
                 var push = new GiftBroadcast { Id = 30107, Name = "boxer", GiftEntry = gift.GiftId, GiftNum = 1, RoomId = 20107, ReceiveId = ME, ReceiveName = "me" };
@@ -264,7 +272,7 @@ namespace RoomGift.Tests
             }
             finally
             {
-                mgr.UnRegisterEventBus();
+                EventBus.UnSubscribe(module);
             }
         }
 

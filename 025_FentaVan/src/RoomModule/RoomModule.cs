@@ -37,12 +37,15 @@ namespace FentaVan.RoomModule
         IHandle<EnterICVirtualRoomEvent>, IHandle<EnterFamilyVirtualRoomEvent>, IHandle<EnterPTVirtualRoomEvent>,
         IHandle<EnterVirtualRoomEvent>, IHandle<ShowImCallView>, IHandle<ShowMylocalMusicEvent>,
         IHandle<LeaveRoomEvent>, IHandle<LeaveAllRoomEvent>, IHandle<JoinRoomSuccessEvent>,
-        IHandle<ShowReportWindow>, IHandle<ServiceApi.IM.Event.TeacherStudentEvent>
+        IHandle<ShowReportWindow>, IHandle<ServiceApi.IM.Event.TeacherStudentEvent>,
+        IHandle<ServiceApi.Gift.GiftEvent.GiftCommonEvent>
     {
         private RoomViewModel _roomViewModel;
         // The last leave: an entry waits for it, so a leave published just before (RoomModuleService.LeaveRoom with
         // a room to enter next) closes the old window before the entry shows one.
         private System.Threading.Tasks.Task _leaving = System.Threading.Tasks.Task.CompletedTask;
+        // The last gift line's show time (TalkMessageFactory.SetGiftShowTime).
+        private System.DateTime _giftTime;
 
         public RoomModule()
         {
@@ -295,6 +298,18 @@ namespace FentaVan.RoomModule
                 view.InitUI(message);
                 view.Show();
             });
+        }
+
+        /// <summary>
+        /// A room gift's animation (from the room gift push): its line in the chat and the gift tab, typed by
+        /// TalkMessageFactory (box-gift lines 331-336, else the plain gift line); none when the animation says
+        /// NoShowTalkView (a custom-background gift, whose line the live view makes).
+        /// </summary>
+        public void Handle(ServiceApi.Gift.GiftEvent.GiftCommonEvent message)
+        {
+            var animation = message.GetGiftAnimation();
+            if (!animation.NoShowTalkView)
+                FentaVan.GiftModule.TalkMessageFactory.AddToGiftChat(FentaVan.GiftModule.TalkMessageFactory.CreateGiftChatMessage(animation, ref _giftTime));
         }
 
         private static RoomInfoModel ToRoomInfo(VirtualRoomPattern pattern, VirtualRoomEnterRes res)

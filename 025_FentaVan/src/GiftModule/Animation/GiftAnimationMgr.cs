@@ -9,15 +9,12 @@ namespace FentaVan.GiftModule.Animation
     /// 类名: GiftAnimationMgr.cs
     /// 描述: 礼物动画管理类, holds the gift animation view models of the room, each with its own queue (the barrage's is the
     /// banner queue's child: what the banner takes passes on to it), and queues the room's gift animations
-    /// (GiftCommonEvent, from the room gift push) in them and posts each gift's line; type-43 gifts also go to the
-    /// seat-wide effects.
+    /// (GiftCommonEvent, from the room gift push) in them; type-43 gifts also go to the seat-wide effects.
     /// </summary>
     public class GiftAnimationMgr : IHandle<GiftEvent.GiftCommonEvent>
     {
         IDictionary<GiftViewType, IGiftBaseViewModel> giftAnimationViewHolder = new Dictionary<GiftViewType, IGiftBaseViewModel>();
         private readonly ChairEffectHandler chairEffectHandler = new ChairEffectHandler();
-        // 上一次显示礼物消息时间 (TalkMessageFactory.SetGiftShowTime)
-        private System.DateTime giftTime;
 
         public GiftAnimationMgr()
         {
@@ -41,8 +38,7 @@ namespace FentaVan.GiftModule.Animation
 
         /// <summary>
         /// An animation with an entrance effect (its InRoomEffect background) plays in the nobility view, at its level
-        /// (EqualYearLevel). Every gift gets its line in the chat and the gift tab (TalkMessageFactory; none when the
-        /// animation says NoShowTalkView), its banner (the banner view drops the kinds it does not show) and so its
+        /// (EqualYearLevel). Every gift gets its banner (the banner view drops the kinds it does not show) and so its
         /// barrage line; a type-43 gift its seat-wide effect (ChairEffectHandler drops the others); a black-gold gift
         /// (type 20, as the family room tells them) plays in the black-gold view, a gift with a big animation in the big
         /// view, any other in the scale view.
@@ -55,8 +51,6 @@ namespace FentaVan.GiftModule.Animation
                 giftAnimationViewHolder[GiftViewType.Nobility].GiftQueue.Enqueue(animation, ZalneRel.GiftLevelType.EqualYearLevel);
                 return;
             }
-            if (!animation.NoShowTalkView)
-                TalkMessageFactory.AddToGiftChat(TalkMessageFactory.CreateGiftChatMessage(animation, ref giftTime));
             giftAnimationViewHolder[GiftViewType.Banner].GiftQueue.Enqueue(animation);
             chairEffectHandler.Enqueue(animation);
             if (animation.Type == 20)
