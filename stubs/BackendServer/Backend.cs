@@ -88,6 +88,7 @@ namespace BackendServer
             AddCommunityCalls();
             AddSearchCalls();
             AddRoleCardCalls();
+            AddMailCalls();
         }
 
         /// <summary>

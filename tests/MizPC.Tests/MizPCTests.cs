@@ -39,7 +39,7 @@ namespace MizPC.Tests
     public class MainClient : IDisposable
     {
         public readonly Received Bus = new Received();
-        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift", "index" };
+        private static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "friend", "chat", "bradetix", "gift", "index", "store" };
         private readonly Process _backend;
         /// <summary>The stand-in's client link (requests passed through, a player's pushes streamed).</summary>
         public readonly int LinkPort;

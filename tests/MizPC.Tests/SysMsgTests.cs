@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Google.Protobuf;
+using Grpc.Core;
 using LibCore.Network;
 using LibCore.Service;
+using Marspassthrough;
 using Pb;
+using Protocol.Api.UserStatus;
 using ServiceApi.IM;
 using ServiceApi.IM.BaseMgr;
 using ServiceApi.IM.bean;
@@ -23,37 +27,68 @@ namespace MizPC.Tests
             _client = client;
         }
 
+        /// <summary>
+        /// A reward mail the stand-in pushes is listed and announced, as the kind SysMsgItemView's 领取 button
+        /// shows for; the button's claim goes to the stand-in, which refuses a second one.
+        /// </summary>
         [Fact]
-        public async Task SystemMailPushIsListedInTheSession()
+        public async Task PushedRewardMailIsListedAndClaimedOnce()
         {
+            var me = (await _client.LogIn()).getUserSession().GetMasterProfile().Id;
             // ImModule.OnStart starts the IM service, then the system-message service, which observes the mail push.
-            var session = SC.Get<IIMService>().getIMSession();
+            var list = SC.Get<IIMService>().getIMSession().getSysMsgList();
             SC.Get<ISysMessageService>();
-            Push(new MailMsg { Id = 9002, Msg = "welcome", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.SmtSelf, RouterUrl = "mizpc://web?id=9002" });
+            await PushFromStandIn(new MailMsg
+            {
+                Id = 9003, Msg = "reward", MsgType = UserMailType.UserMailSystem, SubMsgType = SubMsgType.SmtSelf,
+                RouterUrl = "mizpc://web?id=9003", RewardFlag = "r9003", SysMsgType = (int)sysMsgType.GetGiftReward,
+                ReceiveId = me,
+            });
 
-            var list = session.getSysMsgList();
-            Assert.True(await Wait(() => list.Any(m => m.Id == 9002)));
-            var listed = list.Single(m => m.Id == 9002);
-            Assert.Equal(("welcome", "mizpc://web?id=9002", SubMsgType.SmtSelf), (listed.Msg, listed.Routerurl, listed.SubMsgType));
-            Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == listed));
+            Assert.True(await Wait(() => list.Any(m => m.Id == 9003)));
+            var bean = list.Single(m => m.Id == 9003);
+            Assert.Equal(("reward", "mizpc://web?id=9003", SubMsgType.SmtSelf, sysMsgType.GetGiftReward),
+                (bean.Msg, bean.Routerurl, bean.SubMsgType, bean.Msg_type));
+            Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == bean));
+
+            // SysMsgViewModel.GetComplimentary's claim (the view model, a Stylet screen, can't load under Mono): its
+            // request, then on success the bean's kind, whose change the button's trigger hears.
+            var changed = new List<string>();
+            bean.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            Assert.True((await Claim(bean)).IsSuccess);
+            bean.Msg_type = sysMsgType.GetGift;
+            Assert.Contains(nameof(SysMsgBean.Msg_type), changed);
+            Assert.False((await Claim(bean)).IsSuccess);
         }
 
-        /// <summary>A reward mail: its bean is the kind SysMsgItemView's 领取 button shows for (GetComplimentary).</summary>
-        [Fact]
-        public async Task RewardMailPushBecomesAClaimableMessage()
+        private static Task<NetworkResult<RewardBuyRes>> Claim(SysMsgBean bean)
         {
-            var session = SC.Get<IIMService>().getIMSession();
-            SC.Get<ISysMessageService>();
-            Push(new MailMsg { Id = 9003, MsgType = UserMailType.UserMailSystem, RewardFlag = "r9003", SysMsgType = (int)sysMsgType.GetGiftReward });
-
-            Assert.True(await Wait(() => session.getSysMsgList().Any(m => m.Id == 9003)));
-            Assert.Equal(sysMsgType.GetGiftReward, session.getSysMsgList().Single(m => m.Id == 9003).Msg_type);
+            return new RewardBuy(new RewardBuyReq { RewardFlag = bean.Reward_flag }).Execute<RewardBuyRes>(true);
         }
 
-        /// <summary>The mail push as the link hands a push to the push manager.</summary>
-        private static void Push(MailMsg mail)
+        /// <summary>
+        /// The stand-in's call for tests sends the mail; its pushes to the receiver are handed to the push manager as
+        /// the long link hands them (the Mars stand-in has none), up to the mail.
+        /// </summary>
+        private async Task PushFromStandIn(MailMsg mail)
         {
-            MarsPushMgr.OnPush((int)SystemCmdId.SystemMail, new ServerPush { CmdId = (int)SystemCmdId.SystemMail, Body = mail.ToByteString() }.ToByteArray());
+            var channel = new Channel("127.0.0.1", _client.LinkPort, ChannelCredentials.Insecure);
+            var link = new MarsPassthrough.MarsPassthroughClient(channel);
+            await link.SetLoginUserIdAsync(new LoginUserId { UserId = mail.ReceiveId.ToString() });
+            var input = new RPCInput { Obj = "mizpc.user.Obj", Func = "SendMail", Req = mail.ToByteString() };
+            var output = await link.MarsPassAsync(new MarsRequest { Body = input.ToByteString() });
+            Assert.Equal(0, RPCOutput.Parser.ParseFrom(output.InBuffer).Ret);
+            var subscription = new RegistPushReq { ServiceNames = { "mars" } };
+            using (var pushes = link.RegistMsgPush(subscription, deadline: DateTime.UtcNow.AddSeconds(10)))
+            {
+                var push = new MarsPushResult();
+                while (push.CmdId != (int)SystemCmdId.SystemMail && await pushes.ResponseStream.MoveNext())
+                {
+                    push = MarsPushResult.Parser.ParseFrom(pushes.ResponseStream.Current.MsgPayload);
+                    MarsPushMgr.OnPush(push.CmdId, push.Msgpayload.ToByteArray());
+                }
+            }
+            await channel.ShutdownAsync();
         }
 
         private static async Task<bool> Wait(Func<bool> condition)

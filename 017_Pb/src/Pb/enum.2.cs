@@ -458,8 +458,6 @@ namespace Pb {
     /// 游戏类型
     /// </summary>
     [pbr::OriginalName("PTOT_GAME")] PtotGame = 3,
-    [pbr::OriginalName("PtOrderGod")] PtOrderGod = 4,
-    [pbr::OriginalName("PtOrderVoice")] PtOrderVoice = 5,
   }
 
   /// <summary>

@@ -19,7 +19,8 @@ namespace ServiceApi.IM.bean
         public int GiftNum { get; set; }
         public int GiftType { get; set; }
         public string Gift_icon { get; set; }
-        public ServiceApi.IM.bean.sysMsgType Msg_type { get; set; }
+        private ServiceApi.IM.bean.sysMsgType giftMsgType;
+        public ServiceApi.IM.bean.sysMsgType Msg_type { get => giftMsgType; set => SetAndNotify(ref giftMsgType, value); }
         public int Msgtype { get; set; }
         public string Name { get; set; }
         public string ReceiveIcon { get; set; }

@@ -240,11 +240,11 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
         
         public async void SendInvite()
         {
-            // Empty text is refused only for voice and god orders; other types may be sent without
+            // Empty text is refused only for chat and game orders; other types may be sent without
             // text.
             if (string.IsNullOrEmpty(Content))
             {
-                if (OrderConfig.Type == PTOrderType.PtOrderVoice || OrderConfig.Type == PTOrderType.PtOrderGod)
+                if (OrderConfig.Type == PTOrderType.PtotChat || OrderConfig.Type == PTOrderType.PtotGame)
                 {
                     MzToastViewModel.Show("请先输入内容!", 3000);
                     return;
