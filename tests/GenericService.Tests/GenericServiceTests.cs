@@ -46,6 +46,11 @@ namespace GenericService.Tests
         private readonly Process _backend;
         private readonly HttpListener _files = new HttpListener();
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        /// <summary>
+        /// The configs the tests downloaded into the program's settings folder, each with its zip beside it: the room
+        /// process's ReqGiftConfig would take the newest of them for the catalogue, so they go when the tests end.
+        /// </summary>
+        public readonly List<string> Downloads = new List<string>();
         public readonly string FileUrl;
         public readonly IGenericService Service;
 
@@ -138,6 +143,11 @@ namespace GenericService.Tests
             {
                 try { Process.GetProcessById(pid).Kill(); } catch { }
             }
+            foreach (var path in Downloads.Where(p => p != ""))
+            {
+                File.Delete(path);
+                File.Delete(Path.ChangeExtension(path, ".zip"));
+            }
             _backend.Kill();
             _files.Stop();
         }
@@ -167,6 +177,7 @@ namespace GenericService.Tests
 
             // As GiftService.DownloadGiftConfig asks: no ResType.
             var res = await _f.Service.UpdateConfigAsync(new UpdateConfigReq { ResUrl = _f.FileUrl + name + ".zip", ConfigType = ConfigType.Gift, UserId = 42 });
+            _f.Downloads.Add(res.LocalPath);
 
             Assert.True(File.Exists(res.LocalPath), res.LocalPath);
             Assert.Equal(520u, Pb.GiftConfigList.Parser.ParseFrom(File.ReadAllBytes(res.LocalPath)).Gifts.Single().GiftId);

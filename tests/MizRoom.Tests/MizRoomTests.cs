@@ -62,7 +62,7 @@ namespace MizRoom.Tests
         private readonly Process _backend;
         private readonly Server _server;
         private readonly Channel _channel;
-        private readonly EventBusMessageObserver _observer;
+        public readonly EventBusMessageObserver Observer;
         // Holds the push manager and the dispatcher, which the event bus keeps only weakly (the program's Bootstrapper
         // holds its Startup).
         private readonly object _startup;
@@ -101,7 +101,7 @@ namespace MizRoom.Tests
 
             // Startup.Start after the arguments (--ppid=<this process> --port=<the server's port>).
             var startup = Activator.CreateInstance(typeof(mizroom.Bootstrapper).Assembly.GetType("mizroom.Startup"), true);
-            _observer = new EventBusMessageObserver();
+            Observer = new EventBusMessageObserver();
             ConnectionManager.Instance.SetTransporterManager(new TransporterMgrHttpGrpcClient(port, Process.GetCurrentProcess().Id));
             // Startup.InitCore's Core.Init (InitCore reads the product name from mizroom's attributes, which under Mono
             // can't load: the WPF build adds PresentationCore content-file attributes beside them), with a config
@@ -128,9 +128,24 @@ namespace MizRoom.Tests
             return MainClient.PushToProcessAsync(new SvcPushedMessage { SvcName = "EventBus", FromProcessId = MAIN_PID, EventTypeName = message.GetType().ToString(), MsgPayload = eventBusMsg.ToByteString() }).ResponseAsync;
         }
 
+        /// <summary>
+        /// The room's event as the main client's EventBusMessageObserver reads it onto its bus: the room process sends
+        /// it under its own name (mizroom), which the observer, here in the same process, would take for its own.
+        /// </summary>
+        public T ReadAsMainClient<T>(SvcPushedMessage push)
+        {
+            var eventBusMsg = EventBusMessage.Parser.ParseFrom(push.MsgPayload);
+            eventBusMsg.OriginSrc = "mizroom";
+            var read = new Received();
+            EventBus.Subscribe(read, "InterProcess");
+            Observer.OnPushMsg(new SvcPushedMessage(push) { MsgPayload = eventBusMsg.ToByteString() });
+            EventBus.UnSubscribe(read, "InterProcess");
+            return read.Last<T>();
+        }
+
         public void Dispose()
         {
-            _observer.Dispose();
+            Observer.Dispose();
             _channel.ShutdownAsync().Wait();
             _ = _server.KillAsync();
             _backend.Kill();
@@ -202,8 +217,8 @@ namespace MizRoom.Tests
 
         /// <summary>
         /// The new player's reception push (RC_ReceiveWindow) as the link hands it to the room process: RoomPush
-        /// publishes it as ReceiveWindowEvent and Startup's list sends that to the main client, which reads it as its
-        /// EventBusMessageObserver does. There Bootstrapper.RegitEventBus takes it onto the bus, where UserModule opens
+        /// publishes it as ReceiveWindowEvent and Startup's list sends that to the main client, whose
+        /// EventBusMessageObserver reads it. There Bootstrapper.RegitEventBus takes it onto the bus, where UserModule opens
         /// NewUserReceiveWindowViewModel with the window (both WPF classes, which don't load under Mono).
         /// </summary>
         [Fact]
@@ -215,10 +230,7 @@ namespace MizRoom.Tests
             MarsPushMgr.OnPush((int)RoomCmdId.RcReceiveWindow, new ServerPush { CmdId = (int)RoomCmdId.RcReceiveWindow, Body = window.ToByteString() }.ToByteArray());
             Assert.Same(received, await Task.WhenAny(received, Task.Delay(5000)));
 
-            var eventBusMsg = EventBusMessage.Parser.ParseFrom(pushes.Current.MsgPayload);
-            var type = System.Reflection.Assembly.Load(eventBusMsg.Type.Split(';')[0]).GetType(eventBusMsg.Type.Split(';')[1]);
-            var message = (ReceiveWindowEvent)LibCoreUtils.Utils.JsonUtils.DecodeObj(eventBusMsg.MsgPayload.ToString(Encoding.Unicode), type);
-            Assert.Equal(window, message.GetMsg());
+            Assert.Equal(window, _room.ReadAsMainClient<ReceiveWindowEvent>(pushes.Current)?.GetMsg());
         }
 
         [Fact]
@@ -329,7 +341,7 @@ namespace MizRoom.Tests
 
         /// <summary>
         /// The CP task change pushes in the room process: RoomPush decodes them onto its bus, and Startup's lists send
-        /// them to the main client, whose EventBusMessageObserver reads them back as here (its Bootstrapper's dispatcher
+        /// them to the main client, whose EventBusMessageObserver reads them back (its Bootstrapper's dispatcher
         /// then takes them onto its bus for Chat2View's IMCPLoveControl; the bootstrapper's class needs WPF).
         /// </summary>
         [Fact]
@@ -344,8 +356,7 @@ namespace MizRoom.Tests
                 var received = Task.Run(async () => { while (await pushes.MoveNext() && pushes.Current.EventTypeName != typeof(T).ToString()) { } });
                 MarsPushMgr.OnPush((int)cmd, new ServerPush { CmdId = (int)cmd, Body = change.ToByteString() }.ToByteArray());
                 Assert.Same(received, await Task.WhenAny(received, Task.Delay(5000)));
-                var eventBusMsg = EventBusMessage.Parser.ParseFrom(pushes.Current.MsgPayload);
-                Assert.Equal(change, LibCoreUtils.Utils.JsonUtils.DecodeObj<T>(eventBusMsg.MsgPayload.ToString(Encoding.Unicode)));
+                Assert.Equal(change, _room.ReadAsMainClient<T>(pushes.Current));
             }
         }
 

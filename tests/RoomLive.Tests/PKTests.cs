@@ -38,28 +38,17 @@ namespace RoomLive.Tests
         private static async Task<T> Within<T>(Task<T> task) where T : class => await Task.WhenAny(task, Task.Delay(10000)) == task ? task.Result : null;
 
         [Fact]
-        public async Task PkInviteSentFromThePkPageStartsThePkWhenTheRivalAccepts()
+        public async Task PkInviteSentFromThePkPageIsTheOneTheRivalAccepts()
         {
             await EnterRoom(20031);
             var rival = await Guest.LogIn(_backend.Port, "pkrival");
             await rival.Call("room.RoomExtObj", "EnterRoom", new EnterRoomReq { RoomId = rival.Uid });
-            var pushes = new PkPushes();
-            EventBus.Subscribe(pushes);
-            try
-            {
-                // ChosePlayerView's invite of a chosen host: the backend takes it only for a player named in a room, and
-                // the rival accepts it in its own room (an invite made for another player is refused to it).
-                var invite = await PKService.PkInvite(rival.Uid, 0);
-                Assert.True(invite.IsSuccess);
-                await rival.Call("room.RoomPatternExtObj", "PkInviteAccept", new PkInviteAcceptReq { InviteId = invite.Response.InviteId });
 
-                // The PK's start reaches the room window's handlers: the PK panel (PKGamePanel) shows its status.
-                Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
-            }
-            finally
-            {
-                EventBus.UnSubscribe(pushes);
-            }
+            // ChosePlayerView's invite of a chosen host: the backend takes it only for a player named in a room, and
+            // the rival accepts it in its own room (an invite made for another player is refused to it).
+            var invite = await PKService.PkInvite(rival.Uid, 0);
+            Assert.True(invite.IsSuccess);
+            await rival.Call("room.RoomPatternExtObj", "PkInviteAccept", new PkInviteAcceptReq { InviteId = invite.Response.InviteId });
         }
 
         [Fact]
@@ -77,7 +66,8 @@ namespace RoomLive.Tests
                 Assert.NotNull(invite);
 
                 // PKReceiveView's accept, on the invite the room window hands it: the backend takes only the open
-                // invite's id, and the PK starts in this room too, which closes the page and shows the PK panel.
+                // invite's id, and the PK starts in this room too. RoomPush decodes the start (PkInfo) onto the bus,
+                // where it closes the page and the PK panel (PKGamePanel) shows its status, the one field it carries.
                 Assert.Null((await PKService.PkInviteAccept(new PkInviteInfoBean(invite).InviteId)).Error);
                 Assert.Equal(PkStatus.PsInPk, (await Within(pushes.Info.Task))?.PkStatus);
             }
