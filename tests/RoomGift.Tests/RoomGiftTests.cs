@@ -108,6 +108,12 @@ namespace RoomGift.Tests
 
         public void Dispose()
         {
+            // What the tests downloaded (the folder held none before them) goes with them.
+            var downloaded = SC.Get<Fenverel.GenericServiceRpc.IGenericService>().GetLastUpdatePath(FenverelPb.ConfigType.Gift);
+            if (!string.IsNullOrEmpty(downloaded))
+            {
+                Array.ForEach(Directory.GetFiles(Path.GetDirectoryName(downloaded)), File.Delete);
+            }
             _config.KillAsync().Wait();
             _server.Kill();
             _server.Dispose();
