@@ -353,7 +353,8 @@ namespace FentaVan.RoomModule
             await Task.Delay(100);
 
             // The animation is published even when the broadcast text is empty. Only the chat line
-            // below depends on the text; with it, that line is the gift's and GiftAnimationMgr makes none.
+            // below depends on the text; with it, that line is the gift's and the room module makes
+            // none.
             gift.NoShowTalkView |= !string.IsNullOrEmpty(broadcast.BroadcastMsg);
             LibCore.EventBus.Publish(new GiftEvent.GiftCommonEvent(gift, broadcast.OnlyShowMe));
 

@@ -465,8 +465,9 @@ namespace ServiceApi.Gift
         }
 
         /// <summary>
-        /// 处理房间送礼推送: the gift's animation (GiftCommonEvent, which the room's GiftAnimationMgr queues and
-        /// makes the gift's line of) when the local gift config has the gift, and the push itself on the bus.
+        /// 处理房间送礼推送: the gift's animation (GiftCommonEvent, which the room's GiftAnimationMgr queues and its
+        /// RoomModule makes the gift's line of) when the local gift config has the gift, and the push itself on
+        /// the bus.
         /// </summary>
         private void HandleRoomGiftPush(GiftBroadcast giftBroadcast)
         {
