@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Google.Protobuf;
@@ -52,12 +51,8 @@ namespace MizPC.Tests
             Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == bean));
 
             // SysMsgViewModel.GetComplimentary's claim (the view model, a Stylet screen, can't load under Mono): its
-            // request, then on success the bean's kind, whose change the button's trigger hears.
-            var changed = new List<string>();
-            bean.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            // request with the mail's reward flag, taken once.
             Assert.True((await Claim(bean)).IsSuccess);
-            bean.Msg_type = sysMsgType.GetGift;
-            Assert.Contains(nameof(SysMsgBean.Msg_type), changed);
             Assert.False((await Claim(bean)).IsSuccess);
         }
 
