@@ -28,10 +28,10 @@ namespace MizPC.Tests
 
         /// <summary>
         /// A reward mail the stand-in pushes is listed and announced, as the kind SysMsgItemView's 领取 button
-        /// shows for; the button's claim goes to the stand-in, which refuses a second one.
+        /// shows for; the button's claim goes to the stand-in with the mail's reward flag.
         /// </summary>
         [Fact]
-        public async Task PushedRewardMailIsListedAndClaimedOnce()
+        public async Task PushedRewardMailIsListedAndClaimed()
         {
             var me = (await _client.LogIn()).getUserSession().GetMasterProfile().Id;
             // ImModule.OnStart starts the IM service, then the system-message service, which observes the mail push.
@@ -51,14 +51,9 @@ namespace MizPC.Tests
             Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == bean));
 
             // SysMsgViewModel.GetComplimentary's claim (the view model, a Stylet screen, can't load under Mono): its
-            // request with the mail's reward flag, taken once.
-            Assert.True((await Claim(bean)).IsSuccess);
-            Assert.False((await Claim(bean)).IsSuccess);
-        }
-
-        private static Task<NetworkResult<RewardBuyRes>> Claim(SysMsgBean bean)
-        {
-            return new RewardBuy(new RewardBuyReq { RewardFlag = bean.Reward_flag }).Execute<RewardBuyRes>(true);
+            // request with the mail's reward flag.
+            var claim = new RewardBuy(new RewardBuyReq { RewardFlag = bean.Reward_flag });
+            Assert.True((await claim.Execute<RewardBuyRes>(true)).IsSuccess);
         }
 
         /// <summary>

@@ -132,12 +132,16 @@ namespace DrateZo
             {
                 Log.L.info(TAG, $"Sub process exited. Name={item.Key} ExitCode={item.Value.ExitCode}");
                 SubProcessExitedEvent?.Invoke(this, new SubProcessExitEventArgs(item.Key, item.Value.ExitCode));
-                // The guarder starts the child again as it was first started, until Dispose stops it.
+                // The guarder starts the child again as it was first started, until Dispose stops it: under the
+                // lock, so Dispose either finds the child started again and ends it, or finds the guarder stopped.
                 try
                 {
-                    if (_guarderTimer != null)
+                    lock (_processes)
                     {
-                        Start(item.Key, item.Value.StartInfo);
+                        if (_guarderTimer != null)
+                        {
+                            Start(item.Key, item.Value.StartInfo);
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -152,10 +156,10 @@ namespace DrateZo
         /// </summary>
         public void Dispose()
         {
-            _guarderTimer?.Dispose();
-            _guarderTimer = null;
             lock (_processes)
             {
+                _guarderTimer?.Dispose();
+                _guarderTimer = null;
                 foreach (var item in _processes)
                 {
                     try
