@@ -340,7 +340,8 @@ namespace MizPC.Tests
             string Args(string name) => File.ReadAllText(Path.Combine(dir, name + ".exe.args")).Trim();
             Assert.Equal($"--ppid={ppid} --port=5123 --module=room --app_storage_path=/store", Args("mizroom"));
             Assert.Equal($"--ppid={ppid} --port=5123", Args("PrineNix"));
-            Directory.Delete(dir, true);
+            // Killing a child's shell leaves its mv running, which may still rename into the folder while it is deleted.
+            Assert.True(SpinWait.SpinUntil(() => { try { Directory.Delete(dir, true); return true; } catch (IOException) { return false; } }, 5000));
         }
 
         [Fact]

@@ -44,11 +44,12 @@ namespace MizPC.Tests
                 ReceiveId = me,
             });
 
-            Assert.True(await Wait(() => list.Any(m => m.Id == 9003)));
-            var bean = list.Single(m => m.Id == 9003);
+            // The push thread adds to the list, then announces it; the list is read only after the announcement.
+            Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv.Id == 9003));
+            var bean = _client.Bus.Last<EventIM.AfterAddSysMsgEvent>().Conv;
+            Assert.Same(bean, list.Single(m => m.Id == 9003));
             Assert.Equal(("reward", "mizpc://web?id=9003", SubMsgType.SmtSelf, sysMsgType.GetGiftReward),
                 (bean.Msg, bean.Routerurl, bean.SubMsgType, bean.Msg_type));
-            Assert.True(await Wait(() => _client.Bus.Last<EventIM.AfterAddSysMsgEvent>()?.Conv == bean));
 
             // SysMsgViewModel.GetComplimentary's claim (the view model, a Stylet screen, can't load under Mono): its
             // request with the mail's reward flag.
