@@ -44,7 +44,7 @@ namespace SvgaTest
             // CopyPixels needs at least height times stride bytes.
             byte[] pixels1d = new byte[wBitmap.PixelHeight * wBitmap.BackBufferStride];
             wBitmap.CopyPixels(pixels1d, wBitmap.BackBufferStride, 0);
-            writeableBitmap = new WriteableBitmap(wBitmap.PixelWidth, wBitmap.PixelHeight, 96, 96, PixelFormats.Indexed8, null);
+            writeableBitmap = new WriteableBitmap(wBitmap.PixelWidth, wBitmap.PixelHeight, 96, 96, wBitmap.Format, wBitmap.Palette);
             writeableBitmap.WritePixels(new Int32Rect(0, 0, wBitmap.PixelWidth, wBitmap.PixelHeight), pixels1d, wBitmap.BackBufferStride, 0);
             // InvalidateVisual makes OnRender run again, so the new bitmap gets drawn.
             this.InvalidateVisual();
