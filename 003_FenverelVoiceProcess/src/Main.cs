@@ -198,12 +198,18 @@ namespace Fenverel.VoiceProcess
                     GmeThread.workQueue.TryDequeue(out threadTask);
                     if (threadTask != null)
                     {
-                        // A throw here skips ReportCompleted, so a waiter on this task's
-                        // AwaitableObject is not released. The catch below only logs and keeps the
+                        // ReportCompleted runs even if the action throws, so a waiter on this task's
+                        // AwaitableObject is released. The catch below only logs and keeps the
                         // loop alive.
-                        threadTask.Action?.Invoke();
-                        //主线程任务，会有其它线程用AwaitableObject.Awaiter等待结果返回
-                        threadTask?.AwaitableObject?.ReportCompleted();
+                        try
+                        {
+                            threadTask.Action?.Invoke();
+                        }
+                        finally
+                        {
+                            //主线程任务，会有其它线程用AwaitableObject.Awaiter等待结果返回
+                            threadTask?.AwaitableObject?.ReportCompleted();
+                        }
                     }
                 }
                 catch (Exception exc)
