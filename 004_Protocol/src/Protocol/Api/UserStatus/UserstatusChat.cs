@@ -262,7 +262,7 @@ namespace Protocol.Api.UserStatus {
         }
     }
     // 在师徒CP旅拍房、营地、房间中的CP牵绊语音审核
-    public class CPVoiceAuditSave:Chat<CPVoiceAuditSaveReq, CPVoiceAuditSaveReq>
+    public class CPVoiceAuditSave:Chat<CPVoiceAuditSaveReq, CPVoiceAuditSaveRes>
     {
         public CPVoiceAuditSave(CPVoiceAuditSaveReq req) :base(req) { }
         protected override string GetFuncName()
