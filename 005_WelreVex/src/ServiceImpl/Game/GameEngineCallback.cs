@@ -116,12 +116,11 @@ namespace ServiceImpl.Game
         public float UpdateResourceTotalSize=0;
         public float RemainUpdateResourceSize = 0;
         /// <summary>
-        /// The given list becomes ResourceList itself, and InitData then appends a copy of the same
-        /// items to it.
+        /// ResourceList starts as a new list, and InitData then appends the given items to it once.
         /// </summary>
         public UpdateGameResourceInfo(List<WelreVex.GameAssetInfo> res)
         {
-            ResourceList = res;
+            ResourceList = new List<WelreVex.GameAssetInfo>();
             InitData(res.ToArray());
         }
         /// <summary>
