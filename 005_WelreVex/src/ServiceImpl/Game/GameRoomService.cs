@@ -117,9 +117,8 @@ namespace ServiceImpl.Game
             if (result.Error != null || result.Response == null)
             {
                 L.error($"GetPlayerGameData failed. {result.Error}");
-                // When the error is null but the response is missing, result.Error is dereferenced
-                // and throws.
-                response.OnTaskResult(null, result.Error.ErrorCode, result.Error.ErrorMsg);
+                // When the error is null but the response is missing, a generic failure is reported.
+                response.OnTaskResult(null, result.Error?.ErrorCode ?? -1, result.Error?.ErrorMsg ?? "GetPlayerGameData returned no response");
             }
             else
             {
