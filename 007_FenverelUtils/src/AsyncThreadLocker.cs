@@ -15,19 +15,17 @@ namespace Fenverel.Utils
 
         public static AsyncThreadLocker Lock(object obj)
         {
+            AsyncThreadLocker locker;
             lock (_syncObjects)
             {
-                AsyncThreadLocker locker;
-                if (_syncObjects.TryGetValue(obj, out locker))
+                if (!_syncObjects.TryGetValue(obj, out locker))
                 {
-                    locker._syncObject.WaitOne();
-                    return locker;
+                    locker = new AsyncThreadLocker();
+                    _syncObjects[obj] = locker;
                 }
-                locker = new AsyncThreadLocker();
-                _syncObjects[obj] = locker;
-                locker._syncObject.WaitOne();
-                return locker;
             }
+            locker._syncObject.WaitOne();
+            return locker;
         }
 
         void IDisposable.Dispose()
