@@ -39,7 +39,7 @@ namespace Fenverel.Utils.Db
         private void NewDbFile(string path, bool overwrite = false)
         {
             string folder = Path.GetDirectoryName(path);
-            if (!Directory.Exists(folder))
+            if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
             {
                 Directory.CreateDirectory(folder);
             }
@@ -297,9 +297,16 @@ namespace Fenverel.Utils.Db
         {
             SQLiteConnection connection = new SQLiteConnection(ConnectionString);
             SQLiteCommand cmd = new SQLiteCommand(strSQL, connection);
-            connection.Open();
-            SQLiteDataReader myReader = cmd.ExecuteReader();
-            return myReader;
+            try
+            {
+                connection.Open();
+                SQLiteDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                return myReader;
+            }
+            finally
+            {
+                cmd.Dispose();
+            }
         }
 
         /// <summary>
