@@ -26,10 +26,10 @@ namespace Fenverel.Utils
 
 
             IsCrash = isCrash;
+            AppVersion = appVer;
             ComputerFrameSingatureHash(TypeName, FrameSignature);
             StackTrace = StackTraceCollector.Collect(exception, out string traceTop);
             TopFrame = traceTop;
-            AppVersion = appVer;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Fenverel.Utils
             unchecked
             {
                 return ((TypeName != null ? StringComparer.InvariantCulture.GetHashCode(TypeName) : 0) * 397)
-                       ^ (FrameSignature != null ? FrameSignature.GetHashCode() : 0);
+                       ^ (FrameSignature != null ? FrameSignature.Aggregate(0, (h, s) => h * 31 + (s != null ? s.GetHashCode() : 0)) : 0);
             }
         }
 
