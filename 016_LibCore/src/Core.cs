@@ -14,8 +14,7 @@ namespace LibCore
 
         /// <summary>
         /// Points the log at the temp file folder, which InitTempFilePath may have just changed.
-        /// Its line is written after the switch: UseDefault drops the loggers but keeps their keys,
-        /// so a key first used before it would keep no logger and its later lines would be skipped.
+        /// Its line is written after the switch, so it lands in that folder.
         /// </summary>
         public static void InitLog()
         {

@@ -154,12 +154,15 @@ namespace Fenverel.Utils.Log
                 folder = AppDomain.CurrentDomain.BaseDirectory;
             }
 
-            // Loggers are dropped from the cache but LogFlagList is left as is. Keys already in
-            // that list are not registered again, so writes to them are skipped until the day, and
-            // with it the key, changes.
-            _loggerContainer.Clear();
-            _sqlLoggerContainer.Clear();
-            Folder = folder;
+            // Loggers are dropped from the cache and LogFlagList is cleared with them, so each key
+            // is registered again on its next write.
+            lock (LogFlagList)
+            {
+                _loggerContainer.Clear();
+                _sqlLoggerContainer.Clear();
+                LogFlagList.Clear();
+                Folder = folder;
+            }
         }
 
         /// <summary>
@@ -201,12 +204,14 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(logKey, LoggerType.RollingFile);
-            // LogFlagList is a plain List with no lock, so concurrent first calls can both
-            // register. That is harmless because GetOrAdd keeps a single logger per key.
-            if (!LogFlagList.Contains(logkey))
+            // LogFlagList is a plain List, so the check and the add are done under its lock.
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, LoggerType.RollingFile);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, LoggerType.RollingFile);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             // The message and stack are formatted on the calling thread, so the thread id is the
@@ -226,10 +231,13 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(logKey, LoggerType.RollingFile);
-            if (!LogFlagList.Contains(logkey))
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, LoggerType.RollingFile);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, LoggerType.RollingFile);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             DoLog(() =>
@@ -247,10 +255,13 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(logKey, LoggerType.RollingFile);
-            if (!LogFlagList.Contains(logkey))
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, LoggerType.RollingFile);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, LoggerType.RollingFile);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             DoLog(() =>
@@ -268,10 +279,13 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(logKey, LoggerType.RollingFile);
-            if (!LogFlagList.Contains(logkey))
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, LoggerType.RollingFile);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, LoggerType.RollingFile);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             DoLog(() =>
@@ -295,10 +309,13 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(Logger_Key_NetDebug, loggerType);
-            if (!LogFlagList.Contains(logkey))
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, loggerType);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, loggerType);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             DoLog(() =>
@@ -314,10 +331,13 @@ namespace Fenverel.Utils.Log
             string stack = string.IsNullOrEmpty(sStack) ? getStackString(5) : sStack;
             stack = string.Format("[{0}] ", System.Threading.Thread.CurrentThread.ManagedThreadId) + stack;
             string logkey = GetFlag(Logger_Key_NetPush, loggerType);
-            if (!LogFlagList.Contains(logkey))
+            lock (LogFlagList)
             {
-                RegistryLogger(Folder, logkey, loggerType);
-                LogFlagList.Add(logkey);
+                if (!LogFlagList.Contains(logkey))
+                {
+                    RegistryLogger(Folder, logkey, loggerType);
+                    LogFlagList.Add(logkey);
+                }
             }
 
             DoLog(() =>
