@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Fenverel.Utils.Thread;
@@ -34,6 +35,11 @@ namespace Fenverel.Utils
                     // ignored: 不关心异常释放
                 }
             });
+
+            if (isTimeout)
+            {
+                throw new TimeoutException();
+            }
         }
        
         public async Task Dispose()
