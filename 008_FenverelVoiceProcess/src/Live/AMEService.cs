@@ -64,7 +64,7 @@ namespace Fenverel.VoiceProcess.Live
             {
                 // Completes any pending download with a cancel result so an awaiting
                 // DownloadMusicAsync does not hang.
-                if (!_awaitableTask.AwaitableObject.IsCompleted)
+                if (_awaitableTask != null && !_awaitableTask.AwaitableObject.IsCompleted)
                 {
                     _awaitableTask.AwaitableObject.ReportCompleted(new AMEResult { ErrorCode = AMEError.TXCopyrightedErrorCancel });
                 }
@@ -72,6 +72,7 @@ namespace Fenverel.VoiceProcess.Live
                 _aMEMuiscProxy.OnPreloadCompleteFunCall_Delegate -= AMEMuiscProxy_OnPreloadCompleteFunCall_Delegate;
                 _aMEMuiscProxy.Uninit();
             }
+            _bInit = false;
         }
 
 
