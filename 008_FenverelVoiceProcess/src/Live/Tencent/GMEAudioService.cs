@@ -384,23 +384,14 @@ namespace Fenverel.VoiceProcess.Live.Tencent
         }
 
         /// <summary>
-        /// Chooses the StartRecord overload by IsRemote. When IsRemote is true, only the file path
-        /// is passed and IsMic is not sent. When it is false, both flags go to the three-argument
-        /// overload, so IsRemote always arrives there as false.
+        /// Passes the file path with both IsRemote and IsMic to the three-argument StartRecord
+        /// overload, whatever the value of IsRemote.
         /// </summary>
         public override async Task<IntRes> StartRecord(StartRecordReq request, ServerCallContext context)
         {
             int res = 0;
             await GmeThread.PostAsync(() => {
-                if (request.IsRemote)
-                {
-                    res = GMEAudio.StartRecord(request.AudioFilePathName);
-                }
-                else
-                {
-                    res = GMEAudio.StartRecord(request.AudioFilePathName, request.IsRemote, request.IsMic);
-                }
-
+                res = GMEAudio.StartRecord(request.AudioFilePathName, request.IsRemote, request.IsMic);
             });
 
             LogService.Info($"GMEAudio.StartRecord : {request} ,res:{res}");
