@@ -30,12 +30,17 @@ namespace Fenverel.VoiceProcess.Live.Tencent
             // The wait is registered before the SDK call is posted. If an event fired right after
             // the call but before Wait, it would be missed, and the reply would never complete.
             _contextService._tMGEventHandler.ApplicationWaiting(eventType);
+            int res = 0;
             await RunThread.GmeThread.PostAsync(() =>
             {
-                LibGMESDK.GMERoom.ChangeRoomType((LibGMESDK.GMERoomType)request.RoomType);
+                res = LibGMESDK.GMERoom.ChangeRoomType((LibGMESDK.GMERoomType)request.RoomType);
             });
-            // If the event never comes, this await does not return. No timeout or cancellation
-            // token is applied here.
+            if (res != 0)
+            {
+                return new Voice.VoidRes { };
+            }
+            // An error code from the SDK means no event follows, so the reply is sent at once
+            // above. Otherwise the reply is held until the event arrives.
             await _contextService._tMGEventHandler.Wait(eventType);
             return new Voice.VoidRes { };
         }
@@ -117,8 +122,12 @@ namespace Fenverel.VoiceProcess.Live.Tencent
             {
                 res = LibGMESDK.GMERoom.StartRoomSharing(request.RoomId, request.OpenId);
             });
-            // This waits for the event even when StartRoomSharing returned an error code. The
-            // reply is then held until the event arrives.
+            // When StartRoomSharing returned an error code no event follows, so the code is
+            // returned at once. Otherwise the reply is held until the event arrives.
+            if (res != 0)
+            {
+                return new Voice.IntRes { Res = res };
+            }
             await _contextService._tMGEventHandler.Wait(eventType);
             return new Voice.IntRes { Res = res };
         }
