@@ -55,11 +55,12 @@ namespace Fenverel.VoiceProcess
                     {
                         // Messages for a service with no subscribers are dropped, not kept for
                         // later subscribers.
-                        if (_svcMsgPushStreamReceiverList.ContainsKey(pushedMsg.SvcName))
+                        List<SvrStreamWriterObj> writerList = null;
+                        lock (_svcMsgPushStreamReceiverList)
                         {
-                            List<SvrStreamWriterObj> writerList = _svcMsgPushStreamReceiverList[pushedMsg.SvcName];
-                            WriteMsg(writerList, pushedMsg);
+                            _svcMsgPushStreamReceiverList.TryGetValue(pushedMsg.SvcName, out writerList);
                         }
+                        WriteMsg(writerList, pushedMsg);
                     }
                 }
                 else
@@ -104,11 +105,12 @@ namespace Fenverel.VoiceProcess
                     catch (Exception e)
                     {
                         LogService.Error("推送错误,错误：" + e.Message);
-                        // A failed stream stays in the list and is written to again; the flag only
+                        // A failed stream is removed from the list after this pass; the flag also
                         // ends that subscriber's RegistMsgPush loop.
                         streamWriterObj.valid = false;
                     }
                 }
+                streamWriterList.RemoveAll(w => !w.valid);
             }
             _watch.Stop();
         }
