@@ -229,9 +229,9 @@ namespace Fenverel.VoiceRpcClient
             psi.FileName = sFilePath;
             foreach (var item in args)
             {
-                // Each argument is prefixed with a space and nothing is quoted, so a log path
-                // containing spaces is split into several arguments.
-                psi.Arguments += " " + item;
+                // Each argument is prefixed with a space and quoted, so a log path containing
+                // spaces stays one argument. Trailing backslashes are doubled before the quote.
+                psi.Arguments += " \"" + item + new string('\\', item.Length - item.TrimEnd('\\').Length) + "\"";
             }
             psi.UseShellExecute = false;
             psi.WindowStyle = ProcessWindowStyle.Hidden;
@@ -273,13 +273,15 @@ namespace Fenverel.VoiceRpcClient
             {
                 _grpcChannnel = new Channel(string.Format("127.0.0.1:{0}", _port), ChannelCredentials.Insecure);
                 // Waits up to 10 seconds for the engine to accept a connection. A timeout throws
-                // and is logged, and the method returns false. The channel field is still set, so
-                // a later call returns true early.
+                // and is logged, and the method returns false. The channel field is cleared, so
+                // a later call tries to connect again.
                 await _grpcChannnel.ConnectAsync(deadline: DateTime.UtcNow.AddSeconds(10));
             }
             catch (Exception ex)
             {
                 LogService.Info("VoiceRpcClient.LinkGRPC:Req :链接语音进程错误！" + ex.Message);
+                _grpcChannnel?.ShutdownAsync();
+                _grpcChannnel = null;
                 return false;
             }
 
@@ -303,14 +305,16 @@ namespace Fenverel.VoiceRpcClient
 
         /// <summary>
         /// This is async void, so an exception from RegistMsgPush or MoveNext, such as the engine
-        /// exiting, is not caught here and goes to the synchronization context or crashes the
-        /// process. Only handler exceptions are caught per message.
+        /// exiting, is caught and logged here and ends the loop. Handler exceptions are caught
+        /// per message.
         /// </summary>
         private async void doDispatchSvcPushedMsg()
         {
             RegistPushReq registPushReq = new RegistPushReq();
             registPushReq.ServiceNames.Add("voicePush");
             registPushReq.ServiceNames.Add("SnapshotTest");
+            try
+            {
             using (var call = VoiceMsgPush.RegistMsgPush(registPushReq))
             {
                 var responseStream = call.ResponseStream;
@@ -331,6 +335,11 @@ namespace Fenverel.VoiceRpcClient
                         LogService.Error("接收推送错误,信息：" + responseStream.Current.Msg + ",错误：" + exp.Message);
                     }
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                LogService.Error("doDispatchSvcPushedMsg: " + ex.Message);
             }
         }
     }
