@@ -55,6 +55,8 @@ namespace IWshRuntimeLibrary
             set;
         }
 
+        void _VtblGap1_2();
+
         /// <summary>
         /// The icon location string is passed through as given.
         /// </summary>
@@ -71,6 +73,8 @@ namespace IWshRuntimeLibrary
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        void _VtblGap2_1();
 
         /// <summary>
         /// The path the shortcut launches.
@@ -120,6 +124,8 @@ namespace IWshRuntimeLibrary
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        void _VtblGap3_1();
 
         /// <summary>
         /// Setters change only the in-memory object. Nothing reaches the shortcut file until Save
