@@ -68,40 +68,17 @@ namespace LibCore
 
 
 
-        static string _environmentString = string.Empty;
         public const string DYN_ENCRYP_KEY = "YOUR_DYN_ENC_KEY";
 
 
 
         #region  构造
-        /// <summary>
-        /// Instance must be built before the switch, because RunEnv reads coreSettings, which the
-        /// constructor sets up.
-        /// </summary>
         static CoreValue()
         {
             Instance = new CoreValue();
             LAST_FULL_REQUEST_COMMUNICATION_TIME = "LastFullRequestCommunicationTime";
             LAST_REFRESH_COMMUNICATION_TIME = "LastRefreshCommunicationTime";
             LAST_FULL_REQUEST_COMMUNICATION_VERSION = "LastFullRequestCommunicationVersion";
-
-
-            switch (Instance.RunEnv)
-            {
-                case RunEnv.Debug:
-                    _environmentString = "debug";
-                    break;
-                case RunEnv.Test:
-                    _environmentString = "test";
-                    break;
-                case RunEnv.Product:
-                    _environmentString = "product";
-                    break;
-                // Unknown environments share the "test" resource folders.
-                default:
-                    _environmentString = "test";
-                    break;
-            }
         }
         public static CoreValue Instance { get; }
         #endregion
@@ -142,6 +119,7 @@ namespace LibCore
         #region 用户相关
 
         private CoreSettings _userSettings;
+        private string _userSettingsId;
 
         /// <summary>
         /// 登录后的数据访问
@@ -554,7 +532,21 @@ namespace LibCore
         {
             get
             {
-                return Path.Combine(MizPCTempFilePath, "emoji", _environmentString);
+                return Path.Combine(MizPCTempFilePath, "emoji", GetEnvironmentString());
+            }
+        }
+
+        // Unknown environments share the "test" resource folders.
+        private string GetEnvironmentString()
+        {
+            switch (RunEnv)
+            {
+                case RunEnv.Debug:
+                    return "debug";
+                case RunEnv.Product:
+                    return "product";
+                default:
+                    return "test";
             }
         }
         #region  游戏配置
@@ -562,7 +554,7 @@ namespace LibCore
         {
             get
             {
-                return Path.Combine(MizPCTempFilePath, "Configs","SubtitleSensitiveWords",_environmentString);
+                return Path.Combine(MizPCTempFilePath, "Configs","SubtitleSensitiveWords",GetEnvironmentString());
             }
         }
         #endregion
@@ -837,8 +829,8 @@ namespace LibCore
 
         /// <summary>
         /// Before login (UserID empty) this returns the shared store. After the first non-empty
-        /// access the per-user store is cached, so a later change of UserID keeps using the first
-        /// user's store.
+        /// access the per-user store is cached, and a later change of UserID opens that user's
+        /// store.
         /// </summary>
         public CoreSettings UserSettings
         {
@@ -849,9 +841,10 @@ namespace LibCore
                     return coreSettings;
                 }
 
-                if (_userSettings == null)
+                if (_userSettings == null || _userSettingsId != UserID)
                 {
                     _userSettings = CoreSettings.Create(UserID);
+                    _userSettingsId = UserID;
                 }
 
                 return _userSettings;
