@@ -49,6 +49,7 @@ namespace LibCoreUtils.Downloader
         /// </summary>
         public async void Add(Uri uri, string path, WebHeaderCollection headers)
         {
+            try {
             string ret = await Get(uri, headers);
             if (!string.IsNullOrEmpty(ret)) return;
             CachObject cache = new CachObject()
@@ -62,6 +63,11 @@ namespace LibCoreUtils.Downloader
             // as a file name. The same key is built in Get and Invalidate and must stay identical.
             string fName = Base64.Base64Encode(uri.ToString()).Replace(@"\", "").Replace("/", "_");
             await LibCoreUtils.Utils.FileUtils.WriteTextAsync(this.CacheDir + fName, json);
+            }
+            catch (Exception Ex) {
+                Log.L.error("DownloadCache.Add failed." +
+                    "Ex=" + Ex.ToString());
+            }
         }
 
         public async Task<string> Get(Uri uri, WebHeaderCollection headers)
@@ -81,12 +87,18 @@ namespace LibCoreUtils.Downloader
 
         public async void Invalidate(Uri uri)
         {
+            try {
             await Task.Run(() =>
             {
                 string fName = Base64.Base64Encode(uri.ToString()).Replace(@"\", "").Replace("/", "_");
                 string fPath = this.CacheDir + fName;
                 if (File.Exists(fPath)) File.Delete(fPath);
             });
+            }
+            catch (Exception Ex) {
+                Log.L.error("DownloadCache.Invalidate failed." +
+                    "Ex=" + Ex.ToString());
+            }
         }
 
         private String CacheDir
