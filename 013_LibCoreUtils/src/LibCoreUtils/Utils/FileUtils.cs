@@ -42,9 +42,11 @@ namespace LibCoreUtils.Utils {
         /// <param name="zipPath">压缩文件路径</param>
         /// <param name="extractPath">目标文件夹路径</param>
         public static bool UnZipToDirectory (string zipPath, string extractPath) {
+            bool createdHere = false;
             try {
                 if (!Directory.Exists (extractPath)) {
                     Directory.CreateDirectory (extractPath);
+                    createdHere = true;
                 }
 
                 // ExtractToDirectory throws if any entry's target file already exists, so a second
@@ -73,9 +75,10 @@ namespace LibCoreUtils.Utils {
                     Log.L.error ("ZipFile", "UnZipToDirectory {0} -> {1} err:{2}", zipPath, extractPath, e);
                 }
 
-                // On any failure the whole target folder is removed, including files that existed
-                // before this call.
-                DeleteFiles (extractPath);
+                // On failure the target folder is removed only when this call created it.
+                if (createdHere) {
+                    DeleteFiles (extractPath);
+                }
             }
 
             return false;
@@ -133,10 +136,11 @@ namespace LibCoreUtils.Utils {
                     }
 
                     Directory.Delete (unpackDirName, true);
-                    // Returns false, not true, when the archive has no folder named after itself,
-                    // even though the extraction succeeded.
                     return true;
                 }
+
+                // An archive with no folder named after itself is left as extracted.
+                return true;
             } catch (Exception e) {
                 Log.L.error ("ZipFile", "UnZipToCurrentPath {0} -> {1} err:{2}", zipPath, extractPath, e);
             }
@@ -173,14 +177,14 @@ namespace LibCoreUtils.Utils {
             }
 
             using (
-                var reader = new StreamReader (
-                    System.Windows.Application.GetResourceStream (new Uri (sourceFilePath)).Stream)) {
+                var reader =
+                    System.Windows.Application.GetResourceStream (new Uri (sourceFilePath)).Stream) {
                 if (!Directory.Exists (Path.GetDirectoryName (targetFilePath))) {
                     Directory.CreateDirectory (Path.GetDirectoryName (targetFilePath));
                 }
 
-                using (var writer = new StreamWriter (targetFilePath, false)) {
-                    writer.Write (reader.ReadToEnd ());
+                using (var writer = new FileStream (targetFilePath, FileMode.Create)) {
+                    reader.CopyTo (writer);
                 }
             }
         }
