@@ -131,9 +131,9 @@ namespace LibCoreUtils.Utils
 
             try
             {
-                RemoveFirewallRule(ruleName);
+                RemoveFirewallRule(ruleName + "_入站");
                 
-                RemoveFirewallRule(ruleName);
+                RemoveFirewallRule(ruleName + "_出站");
 
                 Log.L.info(TAG, "已尝试移除防火墙规则: " + ruleName);
                 return true;
