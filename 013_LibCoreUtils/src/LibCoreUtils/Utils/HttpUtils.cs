@@ -223,9 +223,11 @@ namespace LibCoreUtils.Utils
                     }
                 }
                 
-                if (totalReadCount != response.ContentLength)
+                if (response.ContentLength >= 0 && totalReadCount != response.ContentLength)
                 {
                     File.Delete(tmpFilePath);
+                    sm.Dispose();
+                    response.Dispose();
                     return false;
                 }
 
@@ -284,7 +286,7 @@ namespace LibCoreUtils.Utils
                     fileStream = new FileStream(dstFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.Read);
                     break;
                 }
-                catch (Exception)
+                catch (IOException ex) when (!(ex is DirectoryNotFoundException))
                 {
                     await Task.Delay(10);
                 }
