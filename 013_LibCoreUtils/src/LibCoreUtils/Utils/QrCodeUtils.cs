@@ -25,7 +25,10 @@ namespace LibCoreUtils.Utils
                     }
                     else
                     {
-                        iconImage = new System.Drawing.Bitmap(s);
+                        using (var srcImage = new System.Drawing.Bitmap(s))
+                        {
+                            iconImage = new System.Drawing.Bitmap(srcImage);
+                        }
                         s.Close();
                         s.Dispose();
                     }
