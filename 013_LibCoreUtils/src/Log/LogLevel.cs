@@ -6,7 +6,7 @@ namespace Log {
         VERBOSE = 0,
         DEBUG = 1,
         INFO = 2,
-        ERROR = 3,
-        WARN = 4,
+        WARN = 3,
+        ERROR = 4,
     }
 }
