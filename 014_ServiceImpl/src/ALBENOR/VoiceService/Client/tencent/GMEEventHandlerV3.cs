@@ -255,7 +255,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                                             EventBus.Publish(new ServiceApi.Room.RoomEvent.ChorusStageChangeEvent(Pb.ChorusOptType.CotInvite, "", chorusParams.AccompanierOpenId));
                                             //先把合唱者加到音频黑名单里，等合唱连接建立后再打开
                                             var res = VoiceRpcClient.Instance.GMEAudioRPC?.AddAudioBlackList(new Voice.AddAudioBlackListReq { OpenId = chorusParams.AccompanierOpenId });
-                                            Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{res.Res} ::{chorusParams.AccompanierOpenId}");
+                                            Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{res?.Res} ::{chorusParams.AccompanierOpenId}");
                                         }
                                         break;
                                     }
@@ -279,7 +279,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                                             Openid = chorusParams.AccompanierOpenId
                                         });
 
-                                        if (retval.Res != 0)
+                                        if (retval != null && retval.Res != 0)
                                         {
                                             Log.L.info(TAG, $"ChorusEvent:  StartChorusVocalAccompaniment err:{retval}");
                                             EventBus.Publish(new ServiceApi.Room.RoomEvent.ChorusTipEvent(String.Format("开启合唱失败:{0}", retval)));
@@ -298,7 +298,7 @@ namespace ALBENOR.VoiceService.Client.tencent
                                         // duet flow ends.
                                         var res = VoiceRpcClient.Instance.GMEAudioRPC?.RemoveAudioBlackList(new Voice.RemoveAudioBlackListReq { OpenId = chorusParams.AccompanierOpenId });
 
-                                        Log.L.info(TAG, $"ChorusEvent: RemoveAudioBlackList when receive ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER: result={res.Res} {chorusParams.AccompanierOpenId}");
+                                        Log.L.info(TAG, $"ChorusEvent: RemoveAudioBlackList when receive ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER: result={res?.Res} {chorusParams.AccompanierOpenId}");
                                         break;
                                     }
                             }
