@@ -77,7 +77,7 @@ namespace ServiceImpl.Live.Audio {
 
 			// The chorus and snapshot handlers are registered only when InitIM returns 0. Without
 			// a token, or on failure, chorus push events are not handled.
-			if (res.Res == 0) {
+			if (res != null && res.Res == 0) {
 				_chorusEventHandler = new ChorusEventHandler(this);
 				_nERtcSnapshotTestHandler = new NERtcSnapshotTestHandler(this);
 				VoiceRpcClient.Instance.OnVoicePushHandler += _chorusEventHandler.OnEvent;
@@ -112,6 +112,12 @@ namespace ServiceImpl.Live.Audio {
 			L.info(TAG, "deinit");
 			if (_chorusEventHandler != null) {
 				VoiceRpcClient.Instance.OnVoicePushHandler -= _chorusEventHandler.OnEvent;
+			}
+			if (_nERtcSnapshotTestHandler != null) {
+				VoiceRpcClient.Instance.OnVoicePushHandler -= _nERtcSnapshotTestHandler.OnEvent;
+			}
+			if (_eventHandler != null) {
+				VoiceRpcClient.Instance.OnVoicePushHandler -= _eventHandler.OnEvent;
 			}
 			VoiceRpcClient.Instance.AudioSdkRPC?.Uninit(new AudioSdk.NullReq());
 		}
@@ -152,10 +158,10 @@ namespace ServiceImpl.Live.Audio {
 				Key = rtmpKey,
 				GMERoomType = mLiveSession.getAudioProfile()
 			});
-			L.info(TAG, $"版本 EnterRoom : {res.Res}  mUid:{mUid} audioId:{audioId}");
-			if (res.Res != 0) {
+			L.info(TAG, $"版本 EnterRoom : {res?.Res}  mUid:{mUid} audioId:{audioId}");
+			if (res == null || res.Res != 0) {
 				L.error(TAG, "joinChannel Call AgoraEngine.EnterRoom failed.");
-				onJoinChannelFail(res.Res);
+				onJoinChannelFail(res?.Res ?? -1);
 				return;
 			}
 		}
