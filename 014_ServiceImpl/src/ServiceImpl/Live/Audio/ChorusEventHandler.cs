@@ -82,7 +82,7 @@ namespace ServiceImpl.Live.Audio
                                 return;
                             }
 
-                            // If AudioSdkRPC is null, res is null and the Res check below throws.
+                            // If AudioSdkRPC is null, res is null and the Res check below is skipped.
                             AudioSdk.IntRes res = VoiceRpcClient.Instance.AudioSdkRPC?.StartChorusVocalAccompaniment(new StartChorusReq()
                                                                                                              {
                                                                                                                  Receiver = info.AccompanierOpenId,
@@ -91,7 +91,7 @@ namespace ServiceImpl.Live.Audio
 
                             // A non-zero Res is reported both as a user tip and as an SDK error
                             // event naming the failed call.
-                            if (res.Res != 0)
+                            if (res != null && res.Res != 0)
                             {
                                 Log.L.info(TAG, $"ChorusEvent:  StartChorusVocalAccompaniment err:{res}");
                                 EventBus.Publish(new ChorusTipEvent(string.Format("开启合唱失败:{0}", res)));
