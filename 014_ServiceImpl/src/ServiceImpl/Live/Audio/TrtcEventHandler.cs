@@ -141,9 +141,8 @@ namespace ServiceImpl.Live.Audio
               // own branch.
               if (data1.ICmdId == 1)
               {
-                // The bytes are decoded with Encoding.Default, which on .NET Framework is the
-                // machine's ANSI code page, not UTF-8.
-                SpeechToTextRawMessage result = JsonConvert.DeserializeObject<SpeechToTextRawMessage>(data1.VMsg.ToString(Encoding.Default));
+                // The bytes are decoded as UTF-8, independent of the machine's ANSI code page.
+                SpeechToTextRawMessage result = JsonConvert.DeserializeObject<SpeechToTextRawMessage>(data1.VMsg.ToString(Encoding.UTF8));
                 // Only messages of type 10000 with non-empty text are published; others are
                 // dropped silently.
                 if (result != null && result.type == 10000)
