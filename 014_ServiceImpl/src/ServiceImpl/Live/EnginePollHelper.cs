@@ -50,6 +50,7 @@ namespace ServiceImpl.Live
 
         private void startTimer()
         {
+            if (aTimer != null) stopTimer();
             aTimer = new System.Timers.Timer(INTERVAL_MS);
             aTimer.Elapsed += OnTimedEvent;
             // Elapsed runs on a thread-pool thread every interval, even if the previous handler
@@ -60,6 +61,7 @@ namespace ServiceImpl.Live
 
         private void OnTimedEvent(Object source, System.Timers.ElapsedEventArgs e)
         {
+            if (!s_pollEnabled) return;
             try
             {
                 // The call is not awaited, so this catch only sees exceptions thrown while
