@@ -19,7 +19,7 @@ namespace ServiceImpl.Live
         public static void createEnginePollHelper()
         {
             Log.L.info("tmg sdk 创建点播回调定时器1");
-            // Reuses one helper across calls, but each call still starts a new timer on it.
+            // Reuses one helper across calls; each call replaces its timer with a new one.
             if (null == s_enginePollHelper)
             {
                 Log.L.info("tmg sdk 创建点播回调定时器2");
@@ -40,7 +40,7 @@ namespace ServiceImpl.Live
 
         public static void pauseEnginePollHelper()
         {
-            // Only sets the flag; the tick handler never reads it, so polling keeps going.
+            // Only sets the flag; the tick handler skips Poll while it is cleared.
             s_pollEnabled = false;
         }
 
@@ -57,6 +57,10 @@ namespace ServiceImpl.Live
         private void startTimer()
         {
             // Poll runs every 20 ms on a thread-pool thread, not on the UI thread.
+            if (null != aTimer)
+            {
+                stopTimer();
+            }
             aTimer = new System.Timers.Timer(INTERVAL_MS);
             aTimer.Elapsed += OnTimedEvent;
             aTimer.AutoReset = true;
@@ -65,6 +69,10 @@ namespace ServiceImpl.Live
 
         private void OnTimedEvent(System.Object source, System.Timers.ElapsedEventArgs e)
         {
+            if (!s_pollEnabled)
+            {
+                return;
+            }
             try
             {
                 // Any failure in one poll is swallowed so that a single bad tick does not stop the
