@@ -231,12 +231,12 @@ namespace ServiceImpl.Live
                                         // The accompanier's audio is added to the blacklist when
                                         // the duet starts and removed on
                                         // opposite-accompaniment-begin. When GMEAudioRPC is null,
-                                        // the result is null and reading Res throws.
+                                        // the result is null and the log shows no result.
                                         var addAudioBlackListRes = VoiceRpcClient.Instance.GMEAudioRPC?.AddAudioBlackList(new AddAudioBlackListReq()
                                         {
                                             OpenId = chorusData.AccompanierOpenId,
                                         });
-                                        Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{addAudioBlackListRes.Res} ::{chorusData.AccompanierOpenId}");
+                                        Log.L.info(TAG, $"ChorusEvent: AddAudioBlackList:{addAudioBlackListRes?.Res} ::{chorusData.AccompanierOpenId}");
                                     }
                                     break;
                                 case GMEEventChrous.ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER:
@@ -252,8 +252,8 @@ namespace ServiceImpl.Live
                                             Openid = chorusData.AccompanierOpenId,
                                         });
                                         // When GMERoomRPC is null, result is null and this check
-                                        // throws.
-                                        if (result.Res != 0)
+                                        // is skipped.
+                                        if (result != null && result.Res != 0)
                                         {
                                             Log.L.info(TAG, $"ChorusEvent:  StartChorusVocalAccompaniment err:{result}");
                                             EventBus.Publish(new ChorusTipEvent(string.Format("开启合唱失败:{0}", result)));
@@ -272,7 +272,7 @@ namespace ServiceImpl.Live
                                         });
                                         // The log text refers to stop-by-peer, but this branch
                                         // handles the stop sub-event.
-                                        Log.L.info(TAG, $"ChorusEvent: RemoveAudioBlackList when receive ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER: result={removeAudioBlackListRes.Res} {chorusData.AccompanierOpenId}");
+                                        Log.L.info(TAG, $"ChorusEvent: RemoveAudioBlackList when receive ITMG_MAIN_EVENT_TYPE_CHORUS_SUB_EVENT_STOP_BY_PEER: result={removeAudioBlackListRes?.Res} {chorusData.AccompanierOpenId}");
                                     }
                                     break;
                             }
