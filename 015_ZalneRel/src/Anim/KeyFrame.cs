@@ -186,11 +186,12 @@ namespace ZalneRel.Anim
         {
             // Running total of the delays, used as each frame's start time.
             long allTime = 0;
+            Image gif = null;
             try
             {
                 // Any failure here, such as a missing or unreadable file, is caught below, leaving
                 // zero frames and zero duration instead of throwing.
-                Image gif = Image.FromFile(path);
+                gif = Image.FromFile(path);
                 var dimension = new FrameDimension(gif.FrameDimensionsList[0]);
 
                 for (int i = 0; i < gif.GetFrameCount(dimension); i++)
@@ -232,6 +233,13 @@ namespace ZalneRel.Anim
             catch (Exception)
             {
                 Log.L.info("");
+            }
+            finally
+            {
+                if (gif != null)
+                {
+                    gif.Dispose();
+                }
             }
         }
     }
