@@ -150,6 +150,11 @@ namespace ZalneRel.Anim
             // called from inside it.
             this._clockStatus = ClockStatus.Stoped;
             this.StopTimer();
+            KeyFrame showingFrame = this.GetShowingFrame();
+            if (showingFrame != null)
+            {
+                showingFrame.IsShowing = false;
+            }
             this._ShowingFrameIndex = 0;
         }
         public TimeSpan TotoalDuration
