@@ -67,6 +67,12 @@ namespace ZalneRel.Animation
 
         public void Play()
         {
+            if (PlayState == AnimationPlayState.Paused)
+            {
+                _storyboard.Resume();
+                PlayState = AnimationPlayState.Playing;
+                return;
+            }
             foreach (var line in _storyboard.Children)
             {
                 (line as IAnimationEngine).OnPreparing();
