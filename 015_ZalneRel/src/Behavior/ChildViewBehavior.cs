@@ -88,7 +88,10 @@ namespace ZalneRel.Behavior
                     var window = (Window)base.View;
                     // Replacing Content detaches the old panel. Only then can it be added to
                     // m_MainGrid, because a WPF element can have just one parent.
-                    window.Content = this.m_MainGrid;
+                    if (panel != null)
+                    {
+                        window.Content = this.m_MainGrid;
+                    }
 
                     // Saved so BackBtnClick can undo any height change made through
                     // SetWindowHeight.
@@ -100,12 +103,15 @@ namespace ZalneRel.Behavior
                     panel = ((UserControl)base.View).Content as Panel;
 
                     var window = (UserControl)base.View;
-                    window.Content = this.m_MainGrid;
+                    if (panel != null)
+                    {
+                        window.Content = this.m_MainGrid;
+                    }
 
                 }
 
-                // Content that is not a Panel adds no child view. The view's content has already
-                // been swapped at this point.
+                // Content that is not a Panel adds no child view. The view's content is left in
+                // place in that case.
                 if (panel != null)
                 {
                     // The panel is added first so the overlay, added later, draws above it.
