@@ -88,15 +88,22 @@ namespace ZalneRel.Behavior
                 Associations[listView].Dispose();
                 Associations.Remove(listView);
             }
-            // Unloading drops the capture and the ItemsSource hook. Loaded is still hooked only if
-            // no notifying source had been found yet.
+            // Unloading drops the capture and the ItemsSource hook. Loaded is hooked again so the
+            // next load restores them.
             listView.Unloaded -= ListView_Unloaded;
+            listView.Loaded -= ListView_Loaded;
+            listView.Loaded += ListView_Loaded;
             var itemsSourcePropertyDescriptor = TypeDescriptor.GetProperties(listView)["ItemsSource"];
             itemsSourcePropertyDescriptor.RemoveValueChanged(listView, ListView_ItemsSourceChanged);
         }
         private static void ListView_Loaded(object sender, RoutedEventArgs e)
         {
             var listView = (ListView)sender;
+            listView.Unloaded -= ListView_Unloaded;
+            listView.Unloaded += ListView_Unloaded;
+            var itemsSourcePropertyDescriptor = TypeDescriptor.GetProperties(listView)["ItemsSource"];
+            itemsSourcePropertyDescriptor.RemoveValueChanged(listView, ListView_ItemsSourceChanged);
+            itemsSourcePropertyDescriptor.AddValueChanged(listView, ListView_ItemsSourceChanged);
             // Loaded does nothing until the source raises change notifications. In that case it
             // stays hooked and tries again on the next load.
             if ((listView.ItemsSource is INotifyCollectionChanged) == false)
@@ -195,6 +202,11 @@ namespace ZalneRel.Behavior
         private int _addedIndex = -1;
         private int _preloadCount = 5;
         private int _step = 2;
+        /// <summary>
+        /// Set once Scollviewer_Loaded has run, so additions to a list that was empty then are
+        /// preloaded.
+        /// </summary>
+        private bool _isLoaded;
 
         public ListViewDelayUploader(ScrollViewer scollviewer, ObservableCollection<T> bindedCollection, ObservableCollection<T> collection, int preloadCount)
         {
@@ -221,8 +233,11 @@ namespace ZalneRel.Behavior
                         if (e.NewStartingIndex + i <= _addedIndex)
                         {
                             _bindedCollection.Insert(e.NewStartingIndex + i, (T)e.NewItems[i]);
+                            _addedIndex++;
                         }
                     }
+                    if (_addedIndex == -1 && _isLoaded)
+                        Scollviewer_Loaded(_scollviewer, null);
                     break;
                 case NotifyCollectionChangedAction.Reset:
                     _bindedCollection.Clear();
@@ -248,6 +263,7 @@ namespace ZalneRel.Behavior
         }
         public void Scollviewer_Loaded(object sender, RoutedEventArgs e)
         {
+            _isLoaded = true;
             if (_bindedCollection != null && _collection != null && _addedIndex == -1)
             {
                 for (var i = 0; i < _preloadCount && i < _collection.Count; i++)
