@@ -74,6 +74,7 @@ namespace ZalneRel.Behavior
                         var child = panle.Children[i];
                         children.Add(child);
                     }
+                    panle.Children.Clear();
                     AssociatedObject.Children.Remove(MoveChildren);
                     foreach (var name in children)
                     {
