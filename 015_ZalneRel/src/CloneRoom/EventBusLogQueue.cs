@@ -18,8 +18,13 @@ namespace ZalneRel.CloneRoom
             // so nothing is dropped.
             if (pushMessageDecodeInfos.Count > 100)
             {
-                pushMessageDecodeInfos.TryDequeue(out var a);
-                allPushMessageDecodeInfos.Add(a);
+                if (pushMessageDecodeInfos.TryDequeue(out var a))
+                {
+                    lock (allPushMessageDecodeInfos)
+                    {
+                        allPushMessageDecodeInfos.Add(a);
+                    }
+                }
             }
 
             pushMessageDecodeInfos.Enqueue(pushMessageDecodeInfo);
@@ -38,7 +43,10 @@ namespace ZalneRel.CloneRoom
         {
             if (pushMessageDecodeInfos.TryDequeue(out var a))
             {
-                allPushMessageDecodeInfos.Add(a);
+                lock (allPushMessageDecodeInfos)
+                {
+                    allPushMessageDecodeInfos.Add(a);
+                }
                 return a;
             }
 
