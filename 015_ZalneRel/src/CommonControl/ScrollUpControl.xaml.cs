@@ -81,6 +81,13 @@ namespace ZalneRel.CommonControl
             // now, so later changes apply only after the next Loaded. They must exist before the
             // deferred start below.
             InitializeAnimations();
+            if (ItemsControl != null)
+            {
+                ItemsControl.LayoutUpdated -= OnItemsControlLayoutUpdated;
+                ItemsControl.LayoutUpdated += OnItemsControlLayoutUpdated;
+                ItemsControl.ItemContainerGenerator.StatusChanged -= OnItemContainerGeneratorStatusChanged;
+                ItemsControl.ItemContainerGenerator.StatusChanged += OnItemContainerGeneratorStatusChanged;
+            }
             // 延迟初始化以确保布局完成
             Dispatcher.BeginInvoke(new Action(InitializeAnimation), System.Windows.Threading.DispatcherPriority.Loaded);
         }
@@ -274,8 +281,8 @@ namespace ZalneRel.CommonControl
             // 确保有足够高度和内容可滚动
             if (_itemHeight > 0 && ScrollViewer.ExtentHeight > ScrollViewer.ViewportHeight)
             {
-                // Set before starting and cleared only when ItemsSource changes, so this runs at
-                // most once per source.
+                // Set before starting and cleared when ItemsSource changes or the control unloads,
+                // so this runs at most once per source while loaded.
                 _isInitialized = true;
                 StartAnimation();
             }
@@ -313,6 +320,7 @@ namespace ZalneRel.CommonControl
         private void OnUnloaded(object sender, RoutedEventArgs e)
         {
             StopAnimation();
+            _isInitialized = false;
             if (ItemsControl != null)
             {
                 // 解绑事件
