@@ -39,6 +39,7 @@ namespace ZalneRel.CommonControl
         /// </summary>
         private KeyFramesAnimationViewModel _AnimationVM = new KeyFramesAnimationViewModel();
         private KeyFramesClockController clock;
+        private int _sourceVersion;
 
         public ImageVideoView()
         {
@@ -111,10 +112,11 @@ namespace ZalneRel.CommonControl
 
         /// <summary>
         /// Async void: an earlier call may still be awaiting the local path when a newer value
-        /// arrives, and its result is applied afterwards.
+        /// arrives, and its result is then discarded.
         /// </summary>
         private async void OnSourceUriChanged(string newValue)
         {
+            int version = ++_sourceVersion;
             // clear
             if (string.IsNullOrEmpty(newValue))
             {
@@ -133,6 +135,8 @@ namespace ZalneRel.CommonControl
             }
             // Get file local path
             var localPath = await ImageUtils.GetFileLocalPath(newValue);
+            if (version != _sourceVersion)
+                return;
             // Only the name's extension chooses the branch, so "photo.GIF" is lowered to ".gif"
             // and animates.
             string fileExt = Path.GetExtension(fileName).ToLower();
