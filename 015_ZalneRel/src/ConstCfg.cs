@@ -122,9 +122,8 @@ namespace ZalneRel
 
         public bool IsValid()
         {
-            // NetworkCfg must be set. JSON without "appconfig" leaves it null, and this call then
-            // throws.
-            return NetworkCfg.IsValid();
+            // JSON without "appconfig" leaves NetworkCfg null, which counts as invalid.
+            return NetworkCfg != null && NetworkCfg.IsValid();
         }
 
         public void SetDefault()
