@@ -18,11 +18,14 @@ namespace ZalneRel.Controls
         /// </summary>
         private bool _isCornerRadiusSetByUser = false;
 
+        private bool _isSettingAutoCornerRadius = false;
+
         public AvatarHeadControl()
         {
             InitializeComponent();
             this.SizeChanged += OnSizeChanged;
             UpdateHitTestVisible();
+            UpdateImageSource();
         }
 
         /// <summary>
@@ -35,7 +38,15 @@ namespace ZalneRel.Controls
             if (!_isCornerRadiusSetByUser && ActualWidth > 0 && ActualHeight > 0)
             {
                 var size = Math.Min(ActualWidth, ActualHeight);
-                CornerRadius = new CornerRadius(size / 2);
+                _isSettingAutoCornerRadius = true;
+                try
+                {
+                    CornerRadius = new CornerRadius(size / 2);
+                }
+                finally
+                {
+                    _isSettingAutoCornerRadius = false;
+                }
             }
             // Runs even when the radius is set from outside, so the clip follows the new size.
             UpdateClip();
@@ -170,10 +181,9 @@ namespace ZalneRel.Controls
         {
             var control = (AvatarHeadControl)d;
 
-            // A CornerRadius is a struct and never null; any value other than 0 counts as
-            // user-set, including the radius OnSizeChanged itself sets, so after the first resize
-            // the circle no longer tracks later size changes.
-            if (e.NewValue != null && !e.NewValue.Equals(new CornerRadius(0)))
+            // A CornerRadius is a struct and never null; any value other than 0 set from outside
+            // counts as user-set, while the radius OnSizeChanged itself sets does not.
+            if (!control._isSettingAutoCornerRadius && e.NewValue != null && !e.NewValue.Equals(new CornerRadius(0)))
             {
                 control._isCornerRadiusSetByUser = true;
             }
