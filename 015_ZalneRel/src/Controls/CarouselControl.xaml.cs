@@ -468,11 +468,18 @@ namespace ZalneRel.Controls
                     {
                         foreach (var collectionContainer in compositeCollection)
                         {
-                            // Every entry of a CompositeCollection must be a CollectionContainer.
-                            // Any other entry fails this cast.
-                            foreach (var item in ((CollectionContainer)collectionContainer).Collection)
+                            // A CollectionContainer contributes its items. Any other entry is
+                            // taken as an item itself.
+                            if (collectionContainer is CollectionContainer container)
                             {
-                                items.Add(item);
+                                foreach (var item in container.Collection)
+                                {
+                                    items.Add(item);
+                                }
+                            }
+                            else
+                            {
+                                items.Add(collectionContainer);
                             }
                         }
                         break;
