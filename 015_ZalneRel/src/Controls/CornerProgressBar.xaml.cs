@@ -13,6 +13,7 @@ namespace ZalneRel.Controls
         {
             InitializeComponent();
             this.Loaded += CornerProgressBar_Loaded;
+            this.SizeChanged += (s, e) => UpdateValue();
         }
     
         public Brush ProgressBackground
@@ -52,7 +53,7 @@ namespace ZalneRel.Controls
         {
             // This expects the RectangleGeometry clip declared on BdProgress in XAML.
             var rg = (BdProgress.Clip as System.Windows.Media.RectangleGeometry);
-            // The clip is recomputed only on Loaded and on Value changes. At 200 px wide and
+            // The clip is recomputed on Loaded, on size changes and on Value changes. At 200 px wide and
             // Precent 0.3, the clip is 60 px wide.
             rg.Rect = new Rect(new Size(this.ActualWidth * Precent, this.ActualHeight));
             // A radius of half the height makes the ends fully round. A height of 10 gives a
