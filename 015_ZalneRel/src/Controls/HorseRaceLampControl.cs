@@ -203,6 +203,13 @@ namespace ZalneRel.Controls {
                 if (double.IsInfinity(availableSize.Width)) {
                     availableSize.Width = Content.DesiredSize.Width;
                 }
+            } else {
+                if (double.IsInfinity(availableSize.Width)) {
+                    availableSize.Width = 0;
+                }
+                if (double.IsInfinity(availableSize.Height)) {
+                    availableSize.Height = 0;
+                }
             }
             // Every measure pass requests a rebuild because content and control widths feed every
             // keyframe.
