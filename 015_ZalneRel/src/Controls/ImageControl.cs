@@ -21,6 +21,8 @@ namespace ZalneRel.Controls
 
         private bool isGifSource;
 
+        private int _loadVersion;
+
 #region 静态API
         #region DP
 
@@ -86,6 +88,7 @@ namespace ZalneRel.Controls
                 if (string.IsNullOrWhiteSpace(val))
                 {//当清空图片时
 
+                    imageControl._loadVersion++;
                     imageControl.ImageSourceUri = string.Empty;
                     imageControl.CleanSource();
 
@@ -101,7 +104,11 @@ namespace ZalneRel.Controls
                     imageControl.IsDisposing = false;
                     // The callback is async void, so the load finishes after SetValue returns. The
                     // outcome is reported through ImageLoaded or ImageFailed.
-                    if (await imageControl.LoadImageSource(val))
+                    var loading = imageControl.LoadImageSource(val);
+                    var version = imageControl._loadVersion;
+                    var loaded = await loading;
+                    if (version != imageControl._loadVersion) return;
+                    if (loaded)
                     {
                         imageControl.OnImageLoaded();
 
@@ -507,6 +514,7 @@ namespace ZalneRel.Controls
         /// <returns></returns>
         public async Task<bool> LoadImageSource(string uri)
         {
+            var version = ++_loadVersion;
             try
             {
                 // An empty address counts as success with no picture.
@@ -521,6 +529,9 @@ namespace ZalneRel.Controls
                 // the local path. GetImageSource can therefore rebuild the picture only after a
                 // successful resolve.
                 var localUri = await ImageUtils.ToLocalPath(uri);
+
+                if (version != _loadVersion)
+                    return false;
 
                 if (string.IsNullOrEmpty(localUri))
                 {
