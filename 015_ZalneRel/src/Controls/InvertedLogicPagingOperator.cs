@@ -110,10 +110,12 @@ namespace ZalneRel.Controls
             {
                 return;
             }
-            var originalStartIndex = OriginalSource.Count - ItemsSource.Count;
-            var originalEndIndex = OriginalSource.Count - 1;
+            // The removed entry is already gone from OriginalSource, so the shown window is
+            // counted with it.
+            var originalStartIndex = OriginalSource.Count + e.OldItems.Count - ItemsSource.Count;
+            var originalEndIndex = OriginalSource.Count + e.OldItems.Count - 1;
             //非这两种情况，变动太大，return忽略
-            if (!IsLoaded && e.OldStartingIndex < originalStartIndex && e.OldStartingIndex > originalEndIndex)
+            if (!IsLoaded && (e.OldStartingIndex < originalStartIndex || e.OldStartingIndex > originalEndIndex))
             {
                 return;
             }
@@ -127,14 +129,16 @@ namespace ZalneRel.Controls
             {
                 return;
             }
-            var originalStartIndex = OriginalSource.Count - ItemsSource.Count;
-            var originalEndIndex = OriginalSource.Count - 1;
+            // The new entries are already in OriginalSource, so the shown window is counted
+            // without them.
+            var originalStartIndex = OriginalSource.Count - e.NewItems.Count - ItemsSource.Count;
 
-            if (e.NewStartingIndex <= originalEndIndex || e.NewStartingIndex >= originalStartIndex)
+            // An entry added above the shown window is left to LoadNext, unless everything is shown.
+            if (IsLoaded || e.NewStartingIndex > originalStartIndex)
             {
-                // The position equals ItemsSource.Count, so the entry is appended at the bottom.
-                // Only the first of NewItems is taken.
-                ItemsSource.Insert(OriginalSource.Count - originalStartIndex, e.NewItems[0]);
+                // Inserted at its place in the shown list; one added after the last entry goes to
+                // the bottom. Only the first of NewItems is taken.
+                ItemsSource.Insert(e.NewStartingIndex - originalStartIndex, e.NewItems[0]);
             }
 
             ScrollToEnd();
