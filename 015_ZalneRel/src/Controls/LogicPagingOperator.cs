@@ -79,6 +79,7 @@ namespace ZalneRel.Controls
         {
             if (value == null)
             {
+                UnregistryNotifyCollectionChanged();
                 OriginalSource = null;
                 InnerReset();
                 return;
@@ -206,6 +207,9 @@ namespace ZalneRel.Controls
         {
             this.ItemsSource.Clear();
             this.PageIndex = -1;
+            this.IsLoaded = false;
+            // Pages in what the source holds now, as SetItemsSource does.
+            LoadNext();
         }
 
         #endregion CollectionChanged
@@ -290,6 +294,13 @@ namespace ZalneRel.Controls
         /// </summary>
         public void Dispose()
         {
+            this.UnregistryNotifyCollectionChanged();
+            this.UnregistryScrollChanged();
+            if (this.ItemsControl != null)
+            {
+                this.ItemsControl.Loaded -= ItemsControl_Loaded;
+                this.ItemsControl.Unloaded -= ItemsControl_Unloaded;
+            }
             this.ItemsSource.Clear();
             this.ItemsControl = null;
         }
