@@ -51,6 +51,7 @@ namespace ZalneRel.Controls
             {
                 await this.Dispatcher.FastInvokeAsync(() =>
                 {// 避免线程异常
+                    IsPlaying = false;
                     MediaCompleted?.Invoke(this, e);
                     Clear();
                 });
