@@ -20,6 +20,7 @@ namespace ZalneRel.Controls
         public MultiSelectCombox()
         {
             InitializeComponent();
+            Profiles = new List<MsProfileText>();
         }
         public System.Collections.IEnumerable ItemsSource
         {
@@ -98,10 +99,9 @@ namespace ZalneRel.Controls
         public void SetText()
         {
             Text = "";
-            var checkedIds = new List<int>(); var en = ItemsSource.GetEnumerator();
-            en.Reset();
+            var checkedIds = new List<int>(); var en = ItemsSource?.GetEnumerator();
             var i = 0;
-            while (en.MoveNext())
+            while (en != null && en.MoveNext())
             {
                 object item = en.Current;
                 var pic = item.GetType().GetProperty(CheckedMember);
