@@ -38,14 +38,14 @@ namespace ZalneRel.Controls
         }
 
         /// <summary>
-        /// Changing Id moves the registry entry: the old key is removed before the new one is
-        /// added, so a grid is never left listed under a stale Id.
+        /// Changing Id moves the registry entry: the old key, while it still lists this grid, is
+        /// removed before the new one is added, so a grid is never left listed under a stale Id.
         /// </summary>
         public static readonly DependencyProperty IdProperty =
             DependencyProperty.Register("Id", typeof(string), typeof(PositionGrid), new PropertyMetadata(null, (s, e) =>
             {
                 var grid = s as PositionGrid;
-                if (e.OldValue != null)
+                if (e.OldValue != null && PositionHostManager.Get(e.OldValue.ToString()) == grid)
                     PositionHostManager.TryRemove(e.OldValue.ToString());
                 if (e.NewValue != null)
                     PositionHostManager.TryAdd(e.NewValue.ToString(), grid);
@@ -58,12 +58,24 @@ namespace ZalneRel.Controls
          // from PositionElements.
          if (e.NewValue is bool isPositionElement && isPositionElement && s is FrameworkElement positionElement)
          {
-             // The ancestor is looked up when the flag is set, so an element flagged before it
-             // sits in a PositionGrid's logical tree is never added.
+             // The ancestor is looked up when the flag is set; an element flagged before it
+             // sits in a PositionGrid's logical tree is looked up again when it loads.
              var grid = positionElement.LogicalAncestor<PositionGrid>();
-             grid?.PositionElements.Add(positionElement);
+             if (grid != null)
+                 grid.PositionElements.Add(positionElement);
+             else
+                 positionElement.Loaded += PositionElement_Loaded;
          }
      }));
+
+        private static void PositionElement_Loaded(object sender, RoutedEventArgs e)
+        {
+            var positionElement = (FrameworkElement)sender;
+            positionElement.Loaded -= PositionElement_Loaded;
+            var grid = positionElement.LogicalAncestor<PositionGrid>();
+            if (grid != null && !grid.PositionElements.Contains(positionElement))
+                grid.PositionElements.Add(positionElement);
+        }
 
         public static bool GetIsPositionElement(DependencyObject obj)
         {
@@ -84,14 +96,15 @@ namespace ZalneRel.Controls
         {
             if (e.NewValue is bool isVisible && isVisible)
                 PositionHostManager.TryAdd(Id, this);
-            else
+            else if (PositionHostManager.Get(Id) == this)
                 PositionHostManager.TryRemove(Id);
         }
 
         private void PositionGrid_Unloaded(object sender, RoutedEventArgs e)
         {
             EventBus.UnSubscribe(this);
-            PositionHostManager.TryRemove(Id);
+            if (PositionHostManager.Get(Id) == this)
+                PositionHostManager.TryRemove(Id);
         }
 
         private void PositionGrid_Loaded(object sender, RoutedEventArgs e)
