@@ -64,17 +64,23 @@ namespace ZalneRel.Controls
                     else if (buffer.State == ShareMemoryChannelState.IdleRequest)
                     {// 程序无响应
                         Log.L.info("stop ShareMemoryChannelState.IdleRequest");
+                        Stop();
                         FireCompleted(MediaCompletedReason.Auto);
+                        break;
                     }
                     else if (buffer.State == ShareMemoryChannelState.Error)
                     {// 播放异常，可能程序被杀死
                         Log.L.warn("stop ShareMemoryChannelState.Error");
+                        Stop();
                         FireCompleted(MediaCompletedReason.Error);
+                        break;
                     }
                     else if (buffer.State == ShareMemoryChannelState.DisposeRequest)
                     {
                         Log.L.info("stop ShareMemoryChannelState.DisposeRequest");
+                        Stop();
                         FireCompleted(MediaCompletedReason.Dispose);
+                        break;
                     }
                     else if (buffer.State != ShareMemoryChannelState.Readable)
                     {
