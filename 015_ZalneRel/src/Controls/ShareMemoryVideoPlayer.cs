@@ -283,6 +283,7 @@ namespace ZalneRel.Controls
                     }
 
                     isLoading = false;
+                    _sourceLoadTask.ReportCompleted();
                     return;
                 }
 
