@@ -65,7 +65,7 @@ namespace ZalneRel.Controls
         protected override Size MeasureOverride(Size availableSize)
         {
             _scrollViewer.Measure(availableSize);
-            return base.MeasureOverride(availableSize);
+            return _scrollViewer.DesiredSize;
         }
         protected override Size ArrangeOverride(Size finalSize)
         {
@@ -189,6 +189,7 @@ namespace ZalneRel.Controls
 
             _dispatcherTimer.Stop();
             _buffer.Clear();
+            _waitForLoadedTask.ReportCompleted();
 
             while (_itemControl.Items.Count > 0)
             {
