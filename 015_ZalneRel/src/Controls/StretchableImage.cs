@@ -37,6 +37,8 @@ namespace ZalneRel.Controls
 
         private StretchableParameter stretchableParameter = new StretchableParameter();
 
+        private int loadVersion;
+
         public bool IsUseFixedIcon
         {
             get
@@ -240,6 +242,7 @@ namespace ZalneRel.Controls
         {
             try
             {
+                int version = ++loadVersion;
                 // Cleared first so a failed load never leaves the previous bitmap or scale in
                 // place.
                 DpiScale = 1.0;
@@ -262,6 +265,12 @@ namespace ZalneRel.Controls
                 else
                 {
                     imgSourceUri = await ImageUtils.ToLocalPath(uri);
+                }
+
+                if (version != loadVersion)
+                {
+                    // A newer load has started; it owns the image now.
+                    return true;
                 }
 
                 if (string.IsNullOrEmpty(imgSourceUri))
