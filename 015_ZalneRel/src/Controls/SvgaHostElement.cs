@@ -118,7 +118,7 @@ namespace ZalneRel.Controls
                 }
                 else
                 {
-                    JustStop();
+                    JustStop(Status == SvgaPlayStatus.Stopped);
                 }
             }
         }
@@ -197,19 +197,21 @@ namespace ZalneRel.Controls
                 if (delay>0)
                 {
                     //使用可取消的延时，新的源设置进来时可以取消上一次的等待
-                    _cancellationTokenSource = new CancellationTokenSource();
-                    // Only one pending delay is tracked; a newer call replaces this source, and
-                    // cancelling it makes Task.Delay throw, which is swallowed so the old call
-                    // still reaches Play with whatever source is current.
+                    var cancellationTokenSource = new CancellationTokenSource();
+                    _cancellationTokenSource = cancellationTokenSource;
+                    // Only one pending delay is tracked; a newer call replaces this source and
+                    // cancels it, and the cancelled call returns without playing.
                     try
                     {
-                        await Task.Delay(delay, _cancellationTokenSource.Token);
+                        await Task.Delay(delay, cancellationTokenSource.Token);
 
                     }
                     catch (Exception)
                     {
-
+                        return;
                     }
+                    if (cancellationTokenSource.IsCancellationRequested)
+                        return;
                     // Cleared after the wait so a later call does not cancel a token whose delay
                     // has already finished.
                     _cancellationTokenSource = null;
@@ -701,14 +703,17 @@ namespace ZalneRel.Controls
                 return;
             if (frame.Shapes != null && frame.Shapes.Count > 0)
             {
-                foreach (var shape in frame.Shapes)
+                DrawingContext drawingContext = null;
+                try
                 {
-                    if (shape.shapeType == ShapeEntity.Types.ShapeType.Keep)
-                        continue;
-                    // Each non-Keep shape reopens the visual, so only the last such shape in the
-                    // frame stays drawn; Keep shapes leave the previous drawing in place.
-                    using (DrawingContext drawingContext = visual.RenderOpen())
+                    foreach (var shape in frame.Shapes)
                     {
+                        if (shape.shapeType == ShapeEntity.Types.ShapeType.Keep)
+                            continue;
+                        // The visual is opened once, at the first non-Keep shape, so all such shapes
+                        // in the frame are drawn together; Keep shapes leave the previous drawing in place.
+                        if (drawingContext == null)
+                            drawingContext = visual.RenderOpen();
                         switch (shape.argsOneofCase)
                         {
                             case ShapeEntity.ArgsOneofCase.Shape:
@@ -735,6 +740,11 @@ namespace ZalneRel.Controls
                                 break;
                         }
                     }
+                }
+                finally
+                {
+                    if (drawingContext != null)
+                        drawingContext.Close();
                 }
             }
         }
