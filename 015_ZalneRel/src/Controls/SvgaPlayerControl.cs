@@ -801,7 +801,7 @@ namespace ZalneRel.Controls
 
         public TimeSpan Duration
         {
-            get { return GetPosition(Fps); }
+            get { return GetPosition(FrameCount - 1); }
         }
 
         /// <summary>
