@@ -47,6 +47,10 @@ namespace ZalneRel.Controls
         public FrameworkElement Take(ISlimData data)
         {
             ITemplateProvider provider = TemplateProvider.GetTemplateProvider(data);
+            if (provider == null)
+            {
+                return CreateTemplate(provider);
+            }
             // Pooling is keyed by the type's short name, so two template types with the same name
             // in different namespaces would share one pool.
             string key = provider.GetTemplateType().Name;
