@@ -36,7 +36,7 @@ namespace ZalneRel.Controls.VapPlayer
                 width = _context.Vapc.Info.RgbRect.Width;
                 height = _context.Vapc.Info.RgbRect.Height;
             }
-            else if (!IgnoreAlphaChannel)
+            else
             {
                 width /= 2;
             }

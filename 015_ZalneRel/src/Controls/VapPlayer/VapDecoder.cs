@@ -138,10 +138,9 @@ namespace ZalneRel.Controls.VapPlayer
                 if (_replaceTextItems.ContainsKey(scrollTextDef.Tag))
                 {
                     var framesCount = _context.Vapc.Info.FrameCount;
-                    // The frame count used for the step is the number of entries in the frame
-                    // list, since Count here counts every frame entry, not only those that contain
-                    // the scroll text.
-                    framesCount = _context.Vapc.Frame.Select(t => t.Items?.Where(w => w.SrcId == scrollTextDef.Id)).Count();
+                    // The frame count used for the step is the number of frame entries that
+                    // contain the scroll text.
+                    framesCount = _context.Vapc.Frame.Count(t => t.Items != null && t.Items.Any(w => w.SrcId == scrollTextDef.Id));
                     var replaceTextItem = _replaceTextItems[scrollTextDef.Tag];
                     var videoTxtWidth = scrollTextDef.Width;
                     if (replaceTextItem.RenderWidth >= videoTxtWidth)
@@ -280,6 +279,7 @@ namespace ZalneRel.Controls.VapPlayer
             {
                 r.Flag = VapFrameFlag.Continue;
             }
+            ffmpeg.av_packet_unref(_context.Packet);
             return r;
         }
 
@@ -332,9 +332,8 @@ namespace ZalneRel.Controls.VapPlayer
             {
                 if (IgnoreAlphaChannel)
                 {
-                    // With alpha ignored the whole converted frame is returned unchanged,
-                    // including both halves.
-                    var rect = new Int32Rect(0, 0, bgraImageFrame->width, bgraImageFrame->height);
+                    // With alpha ignored only the RGB half of the converted frame is returned.
+                    var rect = new Int32Rect(bgraImageFrame->width / 2, 0, bgraImageFrame->width / 2, bgraImageFrame->height);
                     var lineSize = GetFrameLineSize(rect.Width, rect.Height);
                     var frameBytes = CropFrameToPixels(bgraImageFrame, lineSize, rect);
                     result.Pixels = frameBytes;
@@ -753,10 +752,10 @@ namespace ZalneRel.Controls.VapPlayer
         /// <returns></returns>
         private unsafe AVFrame* Fuse(AVFrame* rgbFrame, Int32Rect rgbRect, AVFrame* alphaFrame, Int32Rect alphaRect)
         {
-            // Only the overlap of both frames' sizes is walked, but the rectangle offsets are
-            // added on top, so the offsets plus this size must still fit in each frame.
-            var mixHeight = Math.Min(alphaFrame->height, rgbFrame->height);
-            var mixWidth = Math.Min(alphaFrame->width, rgbFrame->width);
+            // Only the overlap of what remains of each frame past its rectangle's offset is
+            // walked, so every offset stays inside both frames.
+            var mixHeight = Math.Min(alphaFrame->height - alphaRect.Y, rgbFrame->height - rgbRect.Y);
+            var mixWidth = Math.Min(alphaFrame->width - alphaRect.X, rgbFrame->width - rgbRect.X);
             var rgbLineSize = rgbFrame->linesize[0];
             var alphaLinsize = alphaFrame->linesize[0];
 
