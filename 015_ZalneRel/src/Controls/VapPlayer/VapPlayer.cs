@@ -23,6 +23,8 @@ namespace ZalneRel.Controls.VapPlayer
         string _tempUri;
         bool isLoading;
         Fenverel.Utils.AwaitableTask _sourceLoadTask = new Fenverel.Utils.AwaitableTask();
+        Task _playTask;
+        Size _displaySize;
         public VapPlayer()
         {
             _decoder = new VapDecoder();
@@ -85,7 +87,7 @@ namespace ZalneRel.Controls.VapPlayer
                 vapPlayer._sourceLoadTask.Reset();
 
                 var tmpUri = vapPlayer._tempUri;
-                await ZalneRel.Utils.ImageUtils.ToLocalPath(tmpUri);
+                var localPath = await ZalneRel.Utils.ImageUtils.ToLocalPath(tmpUri);
 
                 while (vapPlayer._tempUri != tmpUri)
                 {
@@ -102,12 +104,12 @@ namespace ZalneRel.Controls.VapPlayer
                         return;
                     }
 
-                    await ZalneRel.Utils.ImageUtils.ToLocalPath(vapPlayer._tempUri);
+                    localPath = await ZalneRel.Utils.ImageUtils.ToLocalPath(vapPlayer._tempUri);
                 }
 
                 var playInfo = new VapPlayInfo
                 {
-                    FileName = tmpUri,
+                    FileName = localPath,
                     LoopCount = vapPlayer.LoopCount,
                     Width = vapPlayer.ActualWidth
                 };
@@ -345,6 +347,11 @@ namespace ZalneRel.Controls.VapPlayer
         }
         public void Play(VapPlayInfo vapPlayInfo)
         {
+            IsPlaying = false;
+            if (_playTask != null)
+            {
+                Task.WaitAny(_playTask);
+            }
             IsPlaying = true;
             _decoder.Load(vapPlayInfo.FileName);
             _decoder.SetDisplaySize(RenderSize.Width, RenderSize.Height);
@@ -421,7 +428,7 @@ namespace ZalneRel.Controls.VapPlayer
                 }
             }
 
-            Task.Factory.StartNew(() =>
+            _playTask = Task.Factory.StartNew(() =>
             {
                 if (!_decoder.Open())
                 {
@@ -435,7 +442,7 @@ namespace ZalneRel.Controls.VapPlayer
                 while (IsPlaying)
                 {
                     //以父视图为准
-                    _decoder.SetDisplaySize(RenderSize.Width, RenderSize.Height);
+                    _decoder.SetDisplaySize(_displaySize.Width, _displaySize.Height);
                     bool memoryFinished = false;
                     var data = _decoder.ReadFrame(false, ref memoryFinished);
                     if (data.Flag == VapFrameFlag.OK)
@@ -492,7 +499,18 @@ namespace ZalneRel.Controls.VapPlayer
 
         public void Stop()
         {
+            IsPlaying = false;
+            if (_playTask != null)
+            {
+                Task.WaitAny(_playTask);
+            }
             _decoder.Close();
+        }
+
+        protected override void OnRenderSizeChanged(SizeChangedInfo sizeInfo)
+        {
+            base.OnRenderSizeChanged(sizeInfo);
+            _displaySize = sizeInfo.NewSize;
         }
 
         #region overrides
