@@ -92,7 +92,7 @@ namespace ZalneRel.Controls
             DependencyProperty.Register("IsDisplayTextBolck", typeof(bool), typeof(WatermarkTextBox), new PropertyMetadata(false));
         /// <summary>
         /// Pushes InputText into Text. With MaxLength set, text longer than
-        /// StringHelper.ComputeLength allows is refused and InputText is reset to the current Text,
+        /// StringHelper.ComputeLength allows is refused and InputText is reset to its previous value,
         /// which runs this callback again with a value that fits.
         /// </summary>
         public static readonly DependencyProperty InputTextProperty =
@@ -109,7 +109,7 @@ namespace ZalneRel.Controls
                         }
                         else
                         {
-                            ele.InputText = ele.Text;
+                            ele.InputText = e.OldValue?.ToString() ?? "";
                         }
                     }
                     else
