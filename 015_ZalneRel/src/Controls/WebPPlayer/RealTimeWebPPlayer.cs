@@ -33,11 +33,13 @@ namespace ZalneRel.Controls.WebPPlayer
                 // A fresh token source each time, because a cancelled one cannot be reused for the
                 // next run.
                 decodeTokenSource = new CancellationTokenSource();
-                var decodeTask = new Task(Decode, decodeTokenSource.Token);
-                decodeTask.Start();
-
+                // Reset before the task starts, and the task always runs Decode, so the event is
+                // set whenever the loop ends and Stop's wait returns.
                 Status = PlayerStatus.Playing;
                 decodeEvent.Reset();
+
+                var decodeTask = new Task(Decode);
+                decodeTask.Start();
             }
         }
 
@@ -46,9 +48,8 @@ namespace ZalneRel.Controls.WebPPlayer
             if (Status == PlayerStatus.Playing)
             {
                 decodeTokenSource?.Cancel();
-                // Waits at most three seconds for the decode loop to exit before the decoder is
-                // deleted underneath it.
-                decodeEvent.WaitOne(TimeSpan.FromSeconds(3));
+                // Waits for the decode loop to exit before the decoder is deleted.
+                decodeEvent.WaitOne();
                 Cleanup();
             }
         }
@@ -108,6 +109,11 @@ namespace ZalneRel.Controls.WebPPlayer
                         {
                             break;
                         }
+                    }
+                    else
+                    {
+                        decodeTokenSource.Cancel();
+                        break;
                     }
                 }
 
