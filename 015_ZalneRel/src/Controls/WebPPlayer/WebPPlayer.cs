@@ -267,8 +267,8 @@ namespace ZalneRel.Controls.WebPPlayer
         {
             if (renderTarget != null)
             {
-                var width = (int)availableSize.Width;
-                var height = (int)availableSize.Height;
+                var width = double.IsInfinity(availableSize.Width) ? renderTarget.PixelWidth : (int)availableSize.Width;
+                var height = double.IsInfinity(availableSize.Height) ? renderTarget.PixelHeight : (int)availableSize.Height;
 
                 if (availableSize.Width > 0 && availableSize.Height > 0)
                 {
@@ -278,6 +278,10 @@ namespace ZalneRel.Controls.WebPPlayer
                         // 200x100 image in 100x100 space gives scale 0.5, so 100x50.
                         double scale = Math.Min(availableSize.Width / renderTarget.PixelWidth,
                             availableSize.Height / renderTarget.PixelHeight);
+                        if (double.IsInfinity(scale))
+                        {
+                            scale = 1;
+                        }
                         width = (int)(renderTarget.PixelWidth * scale);
                         height = (int)(renderTarget.PixelHeight * scale);
                     }
@@ -314,11 +318,9 @@ namespace ZalneRel.Controls.WebPPlayer
                     }
                     else if (Stretch != Stretch.Fill)
                     {
-                        // These ratios use the DIP size, while the rectangle below uses the pixel
-                        // size; the two agree only at 96 DPI, which is what the animation bitmaps
-                        // are created with.
-                        double widthScale = ActualWidth / renderTarget.Width;
-                        double heightScale = ActualHeight / renderTarget.Height;
+                        // These ratios use the pixel size, the same size the rectangle below uses.
+                        double widthScale = ActualWidth / renderTarget.PixelWidth;
+                        double heightScale = ActualHeight / renderTarget.PixelHeight;
                         double scale = 1;
                         if (Stretch == Stretch.Uniform)
                         {
