@@ -35,13 +35,24 @@ namespace ZalneRel
             SC.Start(typeof(IDynConfService));
 
             #region 更新动态域名
-            // Not awaited: startup goes on while the config loads, so RegistPushAction reads
-            // whatever config is already in the session.
-            InitDynConf();
-            
-            RegistPushAction();
+            // Not awaited: startup goes on while the config loads, and RegistPushAction runs once
+            // the load has finished.
+            InitAndRegistPushAction();
             #endregion
             
+        }
+
+        private async void InitAndRegistPushAction()
+        {
+            try
+            {
+                await InitDynConf();
+                RegistPushAction();
+            }
+            catch (Exception ex)
+            {
+                L.Error(ex);
+            }
         }
 
         private void RegistPushAction()
@@ -171,27 +182,26 @@ namespace ZalneRel
                     keys[i] = updatereq.Keys[i];
                 }
 
-                if (updatereq.Group == "key" && Array.Exists(keys, key => key == "pushRule"))
-                {
-                    // Push actions are registered from the config already held, before this update
-                    // has fetched the new values.
-                    RegistPushAction();
-                }
-
                 keysDic.Add(updatereq.Group, keys);
 
                 await UpdataDynConf(keysDic);
+
+                if (updatereq.Group == "key" && Array.Exists(keys, key => key == "pushRule"))
+                {
+                    // Push actions are registered after this update has fetched the new values.
+                    RegistPushAction();
+                }
             }
             else
             {
+                keysDic.Add(updatereq.Group, new string[0]);
+
+                await UpdataDynConf(keysDic);
+
                 if (updatereq.Group == "key")
                 {
                     RegistPushAction();
                 }
-
-                keysDic.Add(updatereq.Group, new string[0]);
-
-                await UpdataDynConf(keysDic);
             }
 
 
