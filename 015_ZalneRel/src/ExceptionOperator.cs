@@ -92,11 +92,11 @@ namespace ZalneRel
                 // file without it.
                 lock (_dbPath)
                 {
-                    // The insert runs only for a new Id and writes TriggerCount 1; the update then
-                    // always adds 1, so a new record ends at 2 in the same transaction.
+                    // The insert runs only for a new Id and writes TriggerCount 0; the update then
+                    // always adds 1, so a new record ends at 1 in the same transaction.
                     var insertSql = $"INSERT INTO Tbl_Exception (Id,Name,TopFrame,StackTrace,ProcessName,TriggerCount,IsCrash,CreateTime,LastUpdateTime,APPVersion) " +
                                     $"SELECT '{EscapeSql(exceptionInfo.Id)}','{EscapeSql(exceptionInfo.Name)}','{EscapeSql(exceptionInfo.TopFrame)}','{EscapeSql(exceptionInfo.StackTrace)}','{EscapeSql(exceptionInfo.ProcessName)}'," +
-                                    $"{1},'{exceptionInfo.GetIsCrashString()}','{EscapeSql(exceptionInfo.CreateTime)}','{System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")}','{EscapeSql(exceptionInfo.APPVersion)}' " +
+                                    $"{0},'{exceptionInfo.GetIsCrashString()}','{EscapeSql(exceptionInfo.CreateTime)}','{System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")}','{EscapeSql(exceptionInfo.APPVersion)}' " +
                                     $"WHERE not EXISTS (SELECT * FROM Tbl_Exception WHERE Id='{EscapeSql(exceptionInfo.Id)}');";
                     var updateSql = $"UPDATE Tbl_Exception set TriggerCount = TriggerCount+1,LastUpdateTime ='{System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")}' WHERE Id='{EscapeSql(exceptionInfo.Id)}';";
                     return SQLiteProvider.ExecuteSqlTran(new string[] { insertSql, updateSql });
