@@ -359,8 +359,9 @@ namespace ZalneRel.Genie
                     // size change itself triggers its own fresh update through UpdateSize.
                     double size = DisplaySize;
 
-                    var info = await GetWebpGenieInfo(Body);
-                    if(size == DisplaySize) {
+                    GenieItemInfo body = Body;
+                    var info = await GetWebpGenieInfo(body);
+                    if(size == DisplaySize && body == Body) {
                         if(_isUseCompositionDispatcher) {
                             await _genieControl.Dispatcher.FastInvokeAsync(() => {
                                 _genieControl.Body = info;
@@ -696,8 +697,8 @@ namespace ZalneRel.Genie
         /// </summary>
         protected override Size MeasureOverride(Size constraint) {
             // On the composition path, the child is measured at the DisplaySize square when a
-            // positive size is set. The whole constraint is reported back, so the surrounding
-            // panel still lays this control out.
+            // positive size is set. The constraint is reported back, with an unbounded dimension
+            // replaced by the DisplaySize (or zero), so the surrounding panel still lays this control out.
             if(_isUseCompositionDispatcher) {
                 if(DisplaySize > 0) {
                     if(Children.Count > 0) {
@@ -706,7 +707,9 @@ namespace ZalneRel.Genie
                         }
                     }
                 }
-                return constraint;
+                double fallback = DisplaySize > 0 ? DisplaySize : 0;
+                return new Size(double.IsInfinity(constraint.Width) ? fallback : constraint.Width,
+                    double.IsInfinity(constraint.Height) ? fallback : constraint.Height);
             } else {
                 return base.MeasureOverride(constraint);
             }
