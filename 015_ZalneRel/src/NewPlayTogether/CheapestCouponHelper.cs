@@ -300,11 +300,11 @@ namespace ZalneRel.NewPlayTogether
                 {
                     if (isShowInMainPage)
                     {
-                        return $"{coupon.SubMoney * 100}{coupon.DiscountUnit}券";
+                        return $"{coupon.SubMoney}{coupon.DiscountUnit}券";
                     }
                     else
                     {
-                        return $"减{coupon.SubMoney * 100}{coupon.DiscountUnit}";
+                        return $"减{coupon.SubMoney}{coupon.DiscountUnit}";
                     }
                 }
             }
