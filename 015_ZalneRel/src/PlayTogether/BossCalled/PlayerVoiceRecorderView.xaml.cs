@@ -31,6 +31,8 @@ namespace ZalneRel.PlayTogether.BossCalled
 	{
 		SoundRecord soundRecord = new SoundRecord();
 
+		private int recordedSeconds;
+
 		private SolidColorBrush CountdownDefault = new SolidColorBrush(ColorParaser.GetColor("#FF5FB5"));
 		private SolidColorBrush CountdownWarning = new SolidColorBrush(ColorParaser.GetColor("#FFF98F"));
 
@@ -123,6 +125,7 @@ namespace ZalneRel.PlayTogether.BossCalled
 			BinderResult result = soundRecord.StartRecording(Data.SendVoiceModel.MaxValue, (t) =>
 			{
 				Data.SendVoiceModel.Value = t;
+				recordedSeconds = (int)t;
 			}, () =>
 			{
 				if (Data.SendVoiceModel.Status == VoiceRecordStatus.Recording)
@@ -205,7 +208,7 @@ namespace ZalneRel.PlayTogether.BossCalled
 				{
 					Source = Source,
 					OrderId = Data.CurrentOrderItem.OrderId, 
-					VoiceDuration = 10,
+					VoiceDuration = recordedSeconds,
 					VoiceUrl = e.CallbackUserData.RemoteFileUrl,
 				}).Execute<PTCommitVoiceRes>();
 
