@@ -64,7 +64,7 @@ namespace ZalneRel.RoomGame
 				var res = await new RoomGameOver(new RoomGameOverReq() { GameId = gameId, GameKey = gameKey }).Execute();
 				if (!res.IsSuccess)
 				{
-					MzToastViewModel.Show(res.Error.ErrorMsg);
+					MzToastViewModel.Show(res.Error?.ErrorMsg);
 				}
 			}
 		}
