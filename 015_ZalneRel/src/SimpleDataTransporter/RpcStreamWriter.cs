@@ -87,11 +87,13 @@ namespace ZalneRel.SimpleDataTransporter
                         }
                         catch (Exception e)
                         {
-                            // The failed message, including one of the wrong type for T, is lost,
-                            // and the loop keeps serving this stream.
+                            // The failed message, including one of the wrong type for T, is lost.
+                            // A wrong type keeps the loop serving this stream; any other failure ends it.
                             WriteError?.Invoke(this, new WriteErrorEventArgs(e));
                             L.error("推送数据错误", e);
-                            break;
+                            if (e is InvalidCastException)
+                                break;
+                            return;
                         }
                     }
                     _resetEvent.WaitOne();
