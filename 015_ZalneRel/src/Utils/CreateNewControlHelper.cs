@@ -26,6 +26,7 @@ namespace ZalneRel.Utils
                             data, 0, data.Length);
                     }
                     while (count != 0);
+                    ms.Position = 0;
                     var bmp = new System.Drawing.Bitmap(ms);
                     MemoryStream outStream = new MemoryStream();
                     bmp.Save(outStream, System.Drawing.Imaging.ImageFormat.Png);
