@@ -129,8 +129,7 @@ namespace ZalneRel.Utils
                     // 下载zip并解压
                     var filename = Path.GetFileNameWithoutExtension(url);
                     var folderName = Path.Combine(configFolder[configType], filename);
-                    // An existing folder counts as cached even if a previous extraction was
-                    // incomplete.
+                    // An existing folder counts as cached; a failed download or extraction removes its folder.
                     if (Directory.Exists(folderName))
                     {
                         return folderName;
@@ -149,11 +148,19 @@ namespace ZalneRel.Utils
                         catch (Exception ex)
                         {
                             Log.L.error($"DownloadConfig解压ZIP失败 - ConfigType:{configType}, Url:{url}, ZipPath:{dlPath}", ex);
+                            if (Directory.Exists(folderName))
+                            {
+                                Directory.Delete(folderName, true);
+                            }
                             return string.Empty;
                         }
                     }
                     
                     Log.L.error($"DownloadConfig下载ZIP失败 - ConfigType:{configType}, Url:{url}");
+                    if (Directory.Exists(folderName))
+                    {
+                        Directory.Delete(folderName, true);
+                    }
                     return string.Empty;
                 }
             }
@@ -185,7 +192,7 @@ namespace ZalneRel.Utils
 
                 }
             }
-            else if (Directory.Exists(oldConfigFolder[configType]))
+            else if (oldConfigFolder.ContainsKey(configType) && Directory.Exists(oldConfigFolder[configType]))
             {
                 var filePathArray = Directory.GetFiles(oldConfigFolder[configType]);
                 if (filePathArray.Length > 0)
