@@ -45,7 +45,7 @@ namespace ZalneRel.Utils
         {
             Bitmap bmp = new Bitmap(img.Width, img.Height, pf);
             var g = Graphics.FromImage(bmp);
-            g.DrawImage(img, 0, 0);
+            g.DrawImage(img, 0, 0, img.Width, img.Height);
             g.Dispose();
 
             img.Dispose();
@@ -59,7 +59,7 @@ namespace ZalneRel.Utils
         {
             Bitmap bmp = new Bitmap(img.Width, img.Height, img.PixelFormat);
             var g = Graphics.FromImage(bmp);
-            g.DrawImage(img, 0, 0);
+            g.DrawImage(img, 0, 0, img.Width, img.Height);
             g.Dispose();
 
             return bmp;
@@ -799,8 +799,8 @@ namespace ZalneRel.Utils
         {
             Microsoft.Win32.OpenFileDialog op = new Microsoft.Win32.OpenFileDialog();
             op.Multiselect = true;
-            // When imgType is null, the video patterns are appended to a null Filter, producing a
-            // pattern without the "label|" prefix.
+            // When imgType is null, the video patterns get the same "label|" prefix before being
+            // appended.
             if (imgType != null)
             {
                 op.Filter = "文件|";
@@ -811,6 +811,8 @@ namespace ZalneRel.Utils
             }
             if (videoType != null)
             {
+                if (string.IsNullOrEmpty(op.Filter))
+                    op.Filter = "文件|";
                 foreach (var t in videoType)
                 {
                     op.Filter += $"*.{t};";
