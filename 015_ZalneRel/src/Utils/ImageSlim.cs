@@ -25,13 +25,17 @@ namespace ZalneRel.Utils
             //描述：图片压缩倍数
             ServiceApi.DynConf.Bean.DynConfGroupBean group = LibCore.Service.SC.Get<ServiceApi.DynConf.IDynConfService>().GetDynConfSession().GetDynConfInfo().GetDynConf("switch_pc");
             // Reads compress_unit from the JSON held in switch_pc/app_switch; a value that is not
-            // an integer makes int.Parse throw while the Lazy instance is being created.
+            // an integer leaves the ratio at -1.
             if (group != null && group.MapStrings.ContainsKey("app_switch"))
             {
                 Dictionary<string, string> app_switch = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(group.MapStrings["app_switch"]);
                 if (app_switch != null && app_switch.ContainsKey("compress_unit"))
                 {
-                    COMPRESSION_RATIO = int.Parse(app_switch["compress_unit"]);
+                    int ratio;
+                    if (int.TryParse(app_switch["compress_unit"], out ratio))
+                    {
+                        COMPRESSION_RATIO = ratio;
+                    }
                 }
             }
         }
@@ -247,10 +251,10 @@ namespace ZalneRel.Utils
                 && SourceImage.Width > 0
                 && SourceImage.Height > 0)
             {
-                // The longer side is set to its target and the other side keeps the aspect ratio.
-                // Example: 4000x3000 at width 1080 gives 1080x810. Integer maths truncates the
-                // result.
-                if (SourceImage.Width >= SourceImage.Height)
+                // The side that limits the fit is set to its target and the other side keeps the
+                // aspect ratio. Example: 4000x3000 at width 1080 gives 1080x810. Integer maths
+                // truncates the result.
+                if (SourceImage.Width * TargetHeight >= SourceImage.Height * TargetWidth)
                 {
                     sourceWidth = TargetWidth;
 
