@@ -569,10 +569,10 @@ namespace ZalneRel
             var urlData = GetDynConfData("url_pc", "auctionRule");
             if (urlData != null)
             {
-                // This uses FENVEREL rather than FENVEREL_2, so the live "/prod" prefix is not added
-                // on this branch. The fallback below does add it. Search is inserted between Url
+                // This uses FENVEREL_2, so the live "/prod" prefix is added on this branch as in
+                // the fallback below. Search is inserted between Url
                 // and Path to keep the query ahead of the fragment.
-                return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL, urlData.Url + urlData.Search + urlData.Path);
+                return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL_2, urlData.Url + urlData.Search + urlData.Path);
             }
             return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL_2, "/commonality/auction/index.html?nofullscreen=1#/rule");
         }
@@ -583,9 +583,9 @@ namespace ZalneRel
             var urlData = GetDynConfData("url_pc", "auctionRecord");
             if (urlData != null)
             {
-                // As with the auction rule, the configured branch joins with FENVEREL and so has no
+                // As with the auction rule, the configured branch joins with FENVEREL_2 and so has the
                 // "/prod" segment in the live environment.
-                return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL, urlData.Url + urlData.Path);
+                return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL_2, urlData.Url + urlData.Path);
             }
             return UrlHelper.CombineAndAdjuestUrl(WebPageHost, FENVEREL_2, "/commonality/auction/index.html?nofullscreen=1");
         }
