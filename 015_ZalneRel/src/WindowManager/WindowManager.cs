@@ -75,8 +75,8 @@ namespace ZalneRel.WindowManager
 
                         case WindowShowMode.Auto:
                             // An instance is built first only to learn its WindowUid; if a
-                            // matching window is reactivated, this new instance is returned to the
-                            // caller but never shown.
+                            // matching window is reactivated, this new instance is closed and the
+                            // existing window is returned to the caller.
                             T tmp = New<T>(args);
                             var foundStyletWindow = _webViewCache.FirstOrDefault(x => x.TypeName == typeFullName && x.ManagedWindow.WindowUid == tmp.WindowUid);
                             if (foundStyletWindow != null)
@@ -86,6 +86,11 @@ namespace ZalneRel.WindowManager
                                     _webViewCache.Remove(foundStyletWindow);
                                     CloseWindowSafely(foundStyletWindow.ManagedWindow.Window);
                                     ShowNew<T>(tmp);
+                                }
+                                else
+                                {
+                                    CloseWindowSafely(tmp.Window);
+                                    return foundStyletWindow.ManagedWindow as T;
                                 }
                             }
                             else
@@ -310,9 +315,8 @@ namespace ZalneRel.WindowManager
             if (managedWindow == null)
                 return null;
 
-            // Only the first cached window of the type is checked, so another instance of that
-            // type returns null.
-            var windowDescriptor = _webViewCache.FirstOrDefault(x => x.TypeName == managedWindow.GetType().FullName);
+            // Every cached window of the type is checked for the given instance.
+            var windowDescriptor = _webViewCache.FirstOrDefault(x => x.TypeName == managedWindow.GetType().FullName && x.ManagedWindow == managedWindow);
 
             if (windowDescriptor != null && windowDescriptor.ManagedWindow == managedWindow)
             {
