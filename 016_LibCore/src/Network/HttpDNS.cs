@@ -73,17 +73,19 @@ namespace LibCore.Network
             {
                 return null;
             }
+            SemaphoreSlim hostLock;
             lock (_lockObject)
             {
                 if (!_queryIpsLock.ContainsKey(host))
                 {
                     _queryIpsLock[host] = new SemaphoreSlim(1, 1);
                 }
+                hostLock = _queryIpsLock[host];
             }
             try
             {
                 DebugLog.WriteLine($"{this.GetHashCode()}开始获取域名 host:{host},等待锁");
-                await _queryIpsLock[host].WaitAsync();
+                await hostLock.WaitAsync();
                 var data = this.ReadHostDic(host);
                 if (data != null)
                 {
@@ -145,7 +147,7 @@ namespace LibCore.Network
             finally
             {
                 DebugLog.WriteLine($"{this.GetHashCode()}释放锁host:{host}");
-                _queryIpsLock[host].Release();
+                hostLock.Release();
             }
         }
 
@@ -156,17 +158,19 @@ namespace LibCore.Network
             {
                 return null;
             }
+            SemaphoreSlim hostLock;
             lock (_lockObject)
             {
                 if (!_queryIpsLock.ContainsKey(host))
                 {
                     _queryIpsLock[host] = new SemaphoreSlim(1, 1);
                 }
+                hostLock = _queryIpsLock[host];
             }
             try
             {
                 DebugLog.WriteLine($"{this.GetHashCode()}开始获取域名 host:{host},等待锁");
-                await _queryIpsLock[host].WaitAsync();
+                await hostLock.WaitAsync();
                 var data = this.ReadHostDic(host);
                 if (data != null)
                 {
@@ -197,7 +201,7 @@ namespace LibCore.Network
             finally
             {
                 DebugLog.WriteLine($"{this.GetHashCode()}释放锁host:{host}");
-                _queryIpsLock[host].Release();
+                hostLock.Release();
             }
         }
         private async Task<List<string>> GetIpByLocalDns(string host)
