@@ -67,7 +67,7 @@ namespace LibCore.Network.Mars
         /// </summary>
         public void Disconnect()
         {
-            if (!GrpcClient.IsConnected)
+            if (GrpcClient == null || !GrpcClient.IsConnected)
             {
                 return;
             }
@@ -179,10 +179,12 @@ namespace LibCore.Network.Mars
                 var RpcOut = Pb.RPCOutput.Parser.ParseFrom(marresult.InBuffer);
                 networkResult.ResultBody = RpcOut == null || RpcOut.Rsp == null ? null : RpcOut.Rsp.ToByteArray();
                 networkResult.ExtParams = RpcOut.Opt;
-                networkResult.IsSuccess = (RpcOut.Ret == 0) ? true : false;
+                networkResult.IsSuccess = (marresult.IsSuccess && RpcOut.Ret == 0) ? true : false;
                 if (!networkResult.IsSuccess)
                 {
-                    networkResult.Error = new NetworkError(ErrorType.ERROR_BIZ, RpcOut.Ret, RpcOut.Desc);
+                    networkResult.Error = marresult.IsSuccess
+                        ? new NetworkError(ErrorType.ERROR_BIZ, RpcOut.Ret, RpcOut.Desc)
+                        : new NetworkError(ErrorType.ERROR_NETWORK, marresult.ErrorCode, $"task failed");
                 }
             }
             else
