@@ -208,7 +208,7 @@ namespace LibCore.Network
 					_watch.Restart();
 					lock (listeners)
 					{
-						foreach (var item in listeners)
+						foreach (var item in listeners.ToArray())
 						{
 							if (item != null)
 							{
