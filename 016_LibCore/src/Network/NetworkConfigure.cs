@@ -73,7 +73,7 @@ namespace LibCore.Network
 
         public static string CDNBackUp
         {
-            get => cdn;
+            get => cdnBackUp;
             set
             {
                 cdnBackUp = value;
