@@ -336,7 +336,9 @@ namespace Pb {
       }
       // Map merge overwrites on key clash: an entry from other replaces the value here for the
       // same prize key, and keys only here are kept.
-      refreshPoolGift_.Add(other.refreshPoolGift_);
+      foreach (var entry in other.refreshPoolGift_) {
+        refreshPoolGift_[entry.Key] = entry.Value;
+      }
       // The nested result is merged field by field, not replaced. A null in other leaves the
       // current result untouched.
       if (other.eventRes_ != null) {
