@@ -779,7 +779,9 @@ namespace Pb {
       }
       // Entries are added rather than the map being replaced, so keys present only in this message
       // are kept.
-      chairPlayer_.Add(other.chairPlayer_);
+      foreach (var entry in other.chairPlayer_) {
+        chairPlayer_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
