@@ -760,7 +760,7 @@ namespace PluginPb {
       }
       // Map entries from other replace any entries with the same key, and labels are appended, so
       // merging twice will duplicate the labels.
-      extend_.Add(other.extend_);
+      foreach (var entry in other.extend_) { extend_[entry.Key] = entry.Value; }
       labels_.Add(other.labels_);
       if (other.PushTime != 0L) {
         PushTime = other.PushTime;
