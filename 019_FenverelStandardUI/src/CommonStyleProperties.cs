@@ -79,9 +79,11 @@ namespace Fenverel.StandardUI
                         }
                         else if (img.Source is DrawingImage {Drawing: GeometryDrawing geometryDrawing})
                         {
-                            // This cast assumes the new value is a SolidColorBrush; any other
-                            // brush type, or null, throws here.
-                            var solidColorBrush = new SolidColorBrush(((SolidColorBrush) e.NewValue).Color);
+                            // A SolidColorBrush is copied for the pen; any other brush type, or
+                            // null, is used as given.
+                            var solidColorBrush = e.NewValue is SolidColorBrush newSolidBrush
+                                ? new SolidColorBrush(newSolidBrush.Color)
+                                : (Brush) e.NewValue;
                             if (geometryDrawing.Brush != Brushes.Transparent)
                             {
                                 geometryDrawing.Brush = (Brush) e.NewValue;
