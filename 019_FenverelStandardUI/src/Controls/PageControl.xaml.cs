@@ -76,14 +76,25 @@ namespace Fenverel.StandardUI.Controls
         }
 
         /// <summary>
-        /// Recomputes PageCount as the ceiling of Total / PageSize and resets to page 1. It does
-        /// nothing when either value is 0, so PageCount keeps its old value.
+        /// Recomputes PageCount as the ceiling of Total / PageSize and resets to page 1. A Total
+        /// of 0 sets PageCount to 0 and disables the buttons; a PageSize of 0 changes nothing.
         /// </summary>
         static void TotalChangedCallBack(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var pageCom = d as PageControl;
             if (pageCom.PageSize == 0 || (int)e.NewValue == 0)
+            {
+                if ((int)e.NewValue == 0)
+                {
+                    pageCom.PageCount = 0;
+                    pageCom.PageIndex = 1;
+                    pageCom.txtPageIndex.Text = "1";
+                    pageCom.txtCountPage.Text = string.Format("页/{0}页", pageCom.PageCount);
+                    pageCom.btnFirst.IsEnabled = pageCom.btnPrevious.IsEnabled = false;
+                    pageCom.btnNext.IsEnabled = pageCom.btnLast.IsEnabled = false;
+                }
                 return;
+            }
             var tempV = (int)e.NewValue;
             // Ceiling division, e.g. Total 45 with PageSize 20 gives 2 remainder 5, so 3 pages;
             // Total 40 gives exactly 2.
