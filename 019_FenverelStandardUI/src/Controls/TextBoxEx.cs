@@ -34,7 +34,8 @@ namespace Fenverel.StandardUI.Controls
             MaxLengthProperty.OverrideMetadata(typeof(TextBoxEx), new FrameworkPropertyMetadata(0, (s, e) => { }, (s, e) =>
              {
                  TextBoxEx txt = (TextBoxEx)s;
-                 txt.Text = TextClipping(txt.Text, (int)e);
+                 if ((int)e > 0)
+                     txt.Text = TextClipping(txt.Text, (int)e);
                  return e;
              }));
         }
