@@ -23,7 +23,7 @@ namespace Fenverel.StandardUI
 		/// Matches each bare identifier that is not a keyword and does not start after a backtick,
 		/// plus each "[n]" index token; every match becomes one source binding.
 		/// </summary>
-		private const string BINDING_PATTERNS = @"((\b(?<!`)(?!(Or|And|Empty|Null|True|False|Contains|NotContains))([A-Za-z_])\S*\b)|(\[\d+\]))";
+		private const string BINDING_PATTERNS = @"((\b(?<!`)(?!(Or|And|Empty|Null|True|False|Contains|NotContains)\b)([A-Za-z_])\S*\b)|(\[\d+\]))";
 		/// <summary>
 		/// Captures a single digit only, so "[12]" does not match here and is bound as a
 		/// DataContext path instead.
@@ -158,8 +158,7 @@ namespace Fenverel.StandardUI
 					foreach (var b in item.Bindings)
 					{
 						// Each condition caches its last seen values; if none changed since the
-						// previous call, the entry is treated as already matched and returns its
-						// True value without re-evaluating.
+						// previous call, the entry is evaluated again from those cached values.
 						var current = values[b.Value.CurrentIndex];
 						if (b.Value.CurrentValue != current)
 						{
@@ -179,7 +178,7 @@ namespace Fenverel.StandardUI
 							return LastResultValue;
 						}
 					}
-					else
+					else if (ConditionOperates.ProcessConditions(item.Bindings.Keys.ToArray(), item.Bindings.Select(x => x.Value.CurrentValue).ToArray(), item.Condition))
 					{
 						LastResultValue = item.True;
 						return LastResultValue;
@@ -636,15 +635,23 @@ namespace Fenverel.StandardUI
 					return ProcessCondition(names, values, condition);
 				}
 
-				// The operator joining groups is read from the second match only, so mixing And
-				// and Or between groups is not supported.
-				var operateType = matches[1].Value.Trim();//logic operation
-				bool result = false;
-				foreach (var item in matches)
+				// Without a group the expression is a flat chain, which ProcessCondition handles.
+				if (strList.All(x => LogicalOperatorsListStr.Contains(x)))
 				{
-					if (!LogicalOperatorsListStr.Contains(((Match)item).Value))
+					return ProcessCondition(names, values, condition);
+				}
+
+				// The operator joining groups is read from the first And/Or match only, so mixing
+				// And and Or between groups is not supported.
+				var operateType = matches.Cast<Match>().Select(m => m.Value.Trim()).FirstOrDefault(v => LogicalOperatorsListStr.Contains(v));//logic operation
+				var parts = matches.Cast<Match>().Select(m => m.Value).ToList();
+				parts.AddRange(Regex.Split(Regex.Replace(condition, @"\([^()]+\)", " "), LOGICAL_OPERATIONS).Where(x => !string.IsNullOrWhiteSpace(x)));
+				bool result = false;
+				foreach (var item in parts)
+				{
+					if (!LogicalOperatorsListStr.Contains(item.Trim()))
 					{
-						result = ProcessCondition(names, values, ((Match)item).Value);
+						result = ProcessCondition(names, values, item);
 						if (operateType == OR_STR)
 						{
 							if (result)
@@ -652,6 +659,10 @@ namespace Fenverel.StandardUI
 								break;
 							}
 							continue;
+						}
+						if (!result)
+						{
+							break;
 						}
 					}
 				}
