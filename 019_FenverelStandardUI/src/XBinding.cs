@@ -101,11 +101,16 @@ namespace Fenverel.StandardUI
 				{
 					multiBinding.ConverterParameter = ConverterParameter;
 				}
+				multiBinding.Mode = Mode;
+				if (!string.IsNullOrEmpty(StringFormat))
+				{
+					multiBinding.StringFormat = StringFormat;
+				}
 
 				// An empty Path binds the DataContext itself as the single argument.
 				if (string.IsNullOrWhiteSpace(Path))
 				{
-					multiBinding.Bindings.Add(new System.Windows.Data.Binding());
+					multiBinding.Bindings.Add(CreateBinding(null));
 				}
 				else
 				{
@@ -114,7 +119,7 @@ namespace Fenverel.StandardUI
 					var paths = Path.Split(new[] { ',', ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
 					foreach (var path in paths)
 					{
-						multiBinding.Bindings.Add(new System.Windows.Data.Binding(path));
+						multiBinding.Bindings.Add(CreateBinding(path));
 					}
 				}
 				return multiBinding.ProvideValue(serviceProvider);
@@ -123,6 +128,18 @@ namespace Fenverel.StandardUI
 			// Without a root object, such as inside a resource dictionary, the property receives
 			// null.
 			return null;
+		}
+
+		private System.Windows.Data.Binding CreateBinding(string path)
+		{
+			var binding = path == null ? new System.Windows.Data.Binding() : new System.Windows.Data.Binding(path);
+			if (!string.IsNullOrEmpty(ElementName))
+				binding.ElementName = ElementName;
+			else if (RelativeSource != null)
+				binding.RelativeSource = RelativeSource;
+			else if (Source != null)
+				binding.Source = Source;
+			return binding;
 		}
 	}
 }
