@@ -360,9 +360,10 @@ namespace TorviVan.Nobility
             EventBus.Subscribe(this);
 
             RoutingPro.AddRoutingServer("valdero.privilegeIntroduce", this);
-            // This runs in the constructor, so it assumes the master profile already has
-            // NobilityInfo. If it is null, construction throws.
-            MyNobilityConf = SC.Get<INobilityService>().getNobilityConf(Master.NobilityInfo.NobilityId);
+            // This runs in the constructor and reads the master profile's NobilityInfo.
+            // If it is null, no config is loaded.
+            if (Master.NobilityInfo != null)
+                MyNobilityConf = SC.Get<INobilityService>().getNobilityConf(Master.NobilityInfo.NobilityId);
         }
 
         /// <summary>
