@@ -227,8 +227,8 @@ namespace Fenverel.DongCha
                 }
                 foreach (var left in reportData.Value)
                 {
-                    // A null value in an event's map throws here, and the whole batch is then not
-                    // sent.
+                    // Entries with a null value in an event's map are skipped.
+                    if (left.Value == null) continue;
                     trackingParamList.TrackingParams.Add(new TrackingParam
                     {
                         Key = left.Key,
@@ -241,7 +241,7 @@ namespace Fenverel.DongCha
                 if (reportData.EventName == "app_ver")
                 {
                     var appVerParam = req.PublicTrackingParams.FirstOrDefault(p => p.Key == "app_ver");
-                    var appVer = reportData.Value?.ToString();
+                    var appVer = reportData.Value.TryGetValue("app_ver", out var appVerValue) ? appVerValue?.ToString() : null;
                     if (appVerParam != null && !string.IsNullOrEmpty(appVer))
                     {
                         appVerParam.Value = appVer;
