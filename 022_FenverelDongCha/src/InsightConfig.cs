@@ -28,18 +28,18 @@ namespace Fenverel.DongCha
             return config;
         }
         
-        private string sAppName = "test_fenverel";
-        private string sAppKey = "BETA_APP_KEY";
+        private string sAppName = null;
+        private string sAppKey = null;
         private string sHost = "beta.example";
         private string sServantHost = "platform";
         private string sHeaderProjectId = "1001";
         private string sHeaderDeviceType = "3";
-        private string sHeaderName = "pctest";
-        private string sHeaderKey = "TEST_HEADER_KEY";
+        private string sHeaderName = null;
+        private string sHeaderKey = null;
 
         public string GetsAppKey()
         {
-            return GetEvnStr("BETA_APP_KEY",
+            return sAppKey ?? GetEvnStr("BETA_APP_KEY",
                 "PRE_APP_KEY", "PRODUCT_APP_KEY");
         }
 
@@ -51,7 +51,7 @@ namespace Fenverel.DongCha
 
         public string GetsAppName()
         {
-            return GetEvnStr("test_fenverel","fenverel", "fenverel");
+            return sAppName ?? GetEvnStr("test_fenverel","fenverel", "fenverel");
         }
 
         public InsightConfig SetsAppName(string sAppName)
@@ -133,7 +133,7 @@ namespace Fenverel.DongCha
 
         public string GetsHeaderName()
         {
-            return GetEvnStr("pctest", "pctest", "pc");
+            return sHeaderName ?? GetEvnStr("pctest", "pctest", "pc");
         }
 
         public InsightConfig SetsHeaderName(string sHeaderName)
@@ -144,7 +144,7 @@ namespace Fenverel.DongCha
 
         public string GetsHeaderKey()
         {
-            return GetEvnStr("TEST_HEADER_KEY", "TEST_HEADER_KEY", "PRODUCT_HEADER_KEY");
+            return sHeaderKey ?? GetEvnStr("TEST_HEADER_KEY", "TEST_HEADER_KEY", "PRODUCT_HEADER_KEY");
         }
 
         public InsightConfig SetsHeaderKey(string sHeaderKey)
