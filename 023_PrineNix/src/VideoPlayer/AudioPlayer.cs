@@ -44,6 +44,7 @@ namespace PrineNix.VideoPlayer
         {
             if (IsRunning)
             {
+                _audioPlayer.Position = TimeSpan.Zero;
                 if (LoopCount == 0)
                 {
                     _audioPlayer.Play();
