@@ -165,8 +165,8 @@ namespace DrateZo.Pages.CommunityModule.Item
 
         /// <summary>
         /// m_bInit is shared with UpData and DoGetMoreData, so a load that is already running makes
-        /// this call return at once. The flag is left set when m_data or its items are null, which
-        /// then blocks those other loads too.
+        /// this call return at once. The flag is cleared again when m_data or its items are null,
+        /// so those other loads are not blocked.
         /// </summary>
         public void Init()
         {
@@ -174,7 +174,10 @@ namespace DrateZo.Pages.CommunityModule.Item
                 return;
             m_bInit = true;
             if (m_data == null || m_data.CommunityTrendItems == null)
+            {
+                m_bInit = false;
                 return;
+            }
             // Posts still under review are merged into CommunityTrendItems before the view models
             // are built, so they appear at the top of the list.
             if (m_data.IsNewMod)
