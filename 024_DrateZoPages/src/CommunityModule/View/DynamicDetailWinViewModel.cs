@@ -19,6 +19,8 @@ namespace DrateZo.Pages.CommunityModule.View
         private static object lockObj = new object();         //注意此处的lockObj是静态的，目的是为了保证lock的临界区域中，
                                                                //同一时刻只有一个线程访问
 
+        private bool _isFetchingComments;
+
         private CommunityTrend _communityTree;
         public CommunityTrend CommunityTrend
         {
@@ -98,9 +100,17 @@ namespace DrateZo.Pages.CommunityModule.View
 
             trendsComment.Comments.TrendID = trendsComment.ID;
 
-            await Service.SC.Get<ITrendsService>().GetTrendComments(trendsComment.Comments);
+            _isFetchingComments = true;
+            try
+            {
+                await Service.SC.Get<ITrendsService>().GetTrendComments(trendsComment.Comments);
 
-            Index = trendsComment.Comments.NextIndex;
+                Index = trendsComment.Comments.NextIndex;
+            }
+            finally
+            {
+                _isFetchingComments = false;
+            }
         }
 
         public void OnListScrollChanged(object sender, ScrollChangedEventArgs e)
@@ -119,6 +129,7 @@ namespace DrateZo.Pages.CommunityModule.View
                         // An empty list means the first page has not arrived, so scrolling does
                         // not fetch again.
                         if (CommunityTrend.TrendBean.Comments.Comments.Count <= 0) return;
+                        if (_isFetchingComments) return;
                         GetComments();
                     }
                 }
