@@ -173,9 +173,9 @@ namespace DrateZo.Pages.CommunityModule.View
             {
                 return;
             }
-            // The +1 tolerates rounding at the bottom. For example, offset 400 plus change 99 plus
+            // The +1 tolerates rounding at the bottom. For example, offset 400 plus viewport 99 plus
             // 1 reaches an extent of 500 and triggers a load. Scrolling up never loads.
-            if (e.VerticalChange > 0 && e.VerticalOffset + e.VerticalChange + 1 >= e.ExtentHeight)
+            if (e.VerticalChange > 0 && e.VerticalOffset + e.ViewportHeight + 1 >= e.ExtentHeight)
             {
 
                 GroupApplyForInfoList applyForInfoList = await SC.Get<IGroupService>().GetApplyForInfoList(_CurGroupID, _applyForInfoList.NextIndex);
