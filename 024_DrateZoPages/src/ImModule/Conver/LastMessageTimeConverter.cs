@@ -7,9 +7,9 @@ namespace DrateZo.Pages.ImModule.Conver {
     public class LastMessageTimeConverter : IValueConverter {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
             DateTime dt = DateTime.MinValue;
-            // Value must be a boxed long of Unix seconds; the epoch is shifted to local time
-            // before adding them.
-            dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1)).AddSeconds((long)value);
+            // Value must be a boxed long of Unix seconds; they are added to the UTC epoch
+            // and the result is converted to local time.
+            dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds((long)value).ToLocalTime();
             // Zero means no timestamp, so the current time is shown instead.
             if ((long)value == 0) {
                 dt = DateTime.Now.ToLocalTime();
