@@ -93,7 +93,11 @@ namespace DrateZo.Pages.ImModule.Messages.Bubble
         private void SetForeground(SolidColorBrush color)
         {
             var img = Source as DrawingImage;
+            if (img == null)
+                return;
             var stack = img.Drawing as DrawingGroup;
+            if (stack == null)
+                return;
             foreach (var d in stack.Children)
             {
                 var gd = (GeometryDrawing)d;
