@@ -101,7 +101,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
         {
             // ExpireTime is read as ticks since 1970 and compared against network time, not the
             // local clock.
-            if (TimeUtil.GetDateTimeFrom1970Ticks(FamilyInviteEnterRoomMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
+            if (FamilyInviteEnterRoomMsg.ExpireTime != 0 && TimeUtil.GetDateTimeFrom1970Ticks(FamilyInviteEnterRoomMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
             {
                 MzToastViewModel.Show("消息已过期");
                 return;
