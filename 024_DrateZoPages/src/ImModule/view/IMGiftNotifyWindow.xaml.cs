@@ -138,6 +138,16 @@ namespace DrateZo.Pages.ImModule.view
         {
             if (data == null)
                 return;
+            if (ImAutoGift != null)
+            {
+                // A window reused after an auto-chat invitation goes back to the gift layout.
+                giftContent.Visibility = giftType.Visibility = giftText.Visibility = BtnSwitchToIM.Visibility = Visibility.Visible;
+                giftNoTks.Visibility = data.GiftType == IMType.ImtTimelimit ? Visibility.Visible : Visibility.Collapsed;
+                imAutoChatBackGround.Visibility = imAutoChatContent.Visibility = imAutoChatTitle.Visibility = BtnImAutoChat.Visibility = Visibility.Collapsed;
+                lblTalk.Visibility = Visibility.Collapsed;
+                line.Visibility = Visibility.Collapsed;
+                ImAutoGift = null;
+            }
             CurrentGift = data;
             IMGift = new IMGiftNotifyModel
             {
