@@ -212,6 +212,10 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     }
                     else
                     {
+                        if (view == null)
+                        {
+                            return;
+                        }
                         var pay = WindowManager.Show<BossPay>();
                         var model = new BossPayModel();
                         model.Price = play.GiftPrice;
