@@ -17,6 +17,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             // scrolls even when an inner scroller would swallow it.
             PreviewMouseWheel += (sender, e) =>
             {
+                e.Handled = true;
                 var newEventArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 newEventArgs.RoutedEvent = MouseWheelEvent;
                 newEventArgs.Source = sender;
