@@ -17,6 +17,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             // rather than this view's inner list.
             this.PreviewMouseWheel += (sender, e) =>
             {
+                e.Handled = true;
                 var newEventArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 newEventArgs.RoutedEvent = MouseWheelEvent;
                 newEventArgs.Source = sender;
