@@ -20,6 +20,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             // MouseWheel from here lets the outer page scroll.
             PreviewMouseWheel += (sender, e) =>
             {
+                e.Handled = true;
                 var newEventArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 newEventArgs.RoutedEvent = MouseWheelEvent;
                 newEventArgs.Source = sender;
