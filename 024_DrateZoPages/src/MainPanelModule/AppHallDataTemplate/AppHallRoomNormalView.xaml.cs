@@ -20,6 +20,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                 var newEventArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 newEventArgs.RoutedEvent = MouseWheelEvent;
                 newEventArgs.Source = sender;
+                e.Handled = true;
                 RaiseEvent(newEventArgs);
             };
         }
