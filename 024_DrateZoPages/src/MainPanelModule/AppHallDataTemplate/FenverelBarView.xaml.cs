@@ -23,6 +23,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             // Raised on scrollViewer rather than on this view, so that scroller handles the wheel
             // even when an inner control would consume it.
             this.scrollViewer.RaiseEvent(newEventArgs);
+            e.Handled = true;
         }
 
         #region 返回顶部按钮
