@@ -684,7 +684,7 @@ namespace DrateZo.Pages.MainPanelModule {
                 {
                     if (screen is TabPanelViewModel tab)
                     {
-                        if (tab.IsFirstLoad) return;
+                        if (tab.IsFirstLoad) continue;
                         tab.IsFirstLoad = false;
                         tab.BeforeLoadTime = DateTime.Now;
                     }
