@@ -401,6 +401,9 @@ namespace DrateZo.Pages.MainPanelModule.View {
         /// </summary>
         public async void onBtnTreeTopBtn() {
             //头部header被点
+            if (Top_index < 0 || Top_index >= TreeList.Count) {
+                return;
+            }
             var model = TreeList[Top_index];
             // Toggles the section and the top button together so both show the same state.
             TopBtnExpand = model.Expand = !TopBtnExpand;
