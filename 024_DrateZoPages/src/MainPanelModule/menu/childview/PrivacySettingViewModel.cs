@@ -175,7 +175,7 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                 return;
             }
 
-            for (int i = 0; i < result.Response.OnOffList.Count; i++)
+            for (int i = 0; i < OnOffTypes.Count; i++)
             {
                 if (i >= 8)
                 {
