@@ -88,6 +88,11 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
                 MzToastViewModel.Show("请使用6~12位数字和字母组合", View, 3000);
                 return false;
             }
+            if (!string.Equals(Password, RePassword, System.StringComparison.Ordinal))
+            {
+                MzToastViewModel.Show("两次输入的密码不一致", View, 3000);
+                return false;
+            }
 
             return true;
         }
