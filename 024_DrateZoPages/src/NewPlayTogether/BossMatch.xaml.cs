@@ -675,7 +675,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 var req = new NewTogetherPlayOrderOptReq();
                 req.OptType = NewTogetherPlayOrderOptType.PtootPay;
-                req.GiftId = Data.GiftId;
+                req.GiftId = player.GiftId;
                 req.TargetId = player.Id;
                 req.TaskTypeId = Data.TaskTypeId;
                 // OrderId is copied only when non-null, because assigning null to a protobuf
