@@ -154,6 +154,7 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             IsUseCouponForFree = false;
             NewGold = 0L;
             PartFree = false;
+            Coupon = null;
             if (obj is PlayTogetherPageUpdate message)
             {
                 OrderConfig = message.OrderConfig;
