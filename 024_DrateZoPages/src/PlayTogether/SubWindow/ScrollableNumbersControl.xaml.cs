@@ -96,7 +96,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                 // Numbers may already differ from the default, so the rise from "0" is shown when
                 // the control first appears.
                 if (Numbers != "0")
-                    ResetNumbers("0", Numbers);
+                    ResetNumbers(new string('0', panel.Children.Count), Numbers);
             }
         }
 
@@ -205,6 +205,7 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
                 grid.Children.Add(spNumbers);
                 this.Content = grid;
                 storyboard.FillBehavior = FillBehavior.HoldEnd;
+                storyboard.Completed += Storyboard_Completed;
                 Loaded += Control_Loaded;
             }
 
@@ -291,6 +292,9 @@ namespace DrateZo.Pages.PlayTogether.SubWindow
 
             private void Storyboard_Completed(object sender, System.EventArgs e)
             {
+                // Stopped first so the held end margin (a whole column up when counting down)
+                // no longer overrides the zero margin set below for the single digit.
+                storyboard.Stop();
                 spNumbers.Children.Clear();
                 spNumbers.Margin = new Thickness(0, 0, 0, 0);
                 TextBlock tb = new TextBlock();
