@@ -419,7 +419,7 @@ namespace RendaZo
                     {
                         return true;
                     }
-                    break;
+                    return false;
                 case MessagePushAction.AllRoom:
                     if (toProcess.IsPartOfRoomGroup)
                     {
