@@ -62,13 +62,14 @@ namespace RendaZo {
         /// <returns></returns>
         public async Task PreparingToWriteAsync(IList<string> serviceNames, IServerStreamWriter<SvcPushedMessage> streamWriter) {
             // Each call replaces the subscribed service names rather than adding to them.
-            ServerNames.Clear();
-            ServerNames.AddRange(serviceNames);
+            var resetEvent = new AutoResetEvent(false);
+            Interlocked.Exchange(ref _resetEvent, resetEvent).Set();
+            ServerNames = new List<string>(serviceNames);
             IsEnabled = true;
             // 3.3.0版本ETS不支持使用ThreadPool线程池中的线程，会提示Only one usage of each socket address is permitted
             (await Task.Factory.StartNew(async () => {
-                while (IsEnabled) {
-                    while (_messageQueue.TryDequeue(out var message)) {
+                while (IsEnabled && _resetEvent == resetEvent) {
+                    while (_resetEvent == resetEvent && _messageQueue.TryDequeue(out var message)) {
                         // Messages for services that are not subscribed are dropped from the
                         // queue, not kept for later.
                         if (!ServerNames.Contains(message.SvcName)) {
@@ -78,17 +79,21 @@ namespace RendaZo {
                         try {
                             await streamWriter.WriteAsync(message);
                         } catch {
-                            // A failed write ends the stream. The loop still waits for the next
-                            // Enqueue before it sees IsEnabled false and exits.
-                            IsEnabled = false;
-                            Disconnected?.Invoke(this, new EventArgs());
+                            // A failed write ends the stream. The loop then exits without waiting
+                            // for another Enqueue.
+                            if (_resetEvent == resetEvent) {
+                                IsEnabled = false;
+                                Disconnected?.Invoke(this, new EventArgs());
+                            }
                             break;
                         }
                     }
 
                     // Several Sets between waits collapse into one signal. That is enough because
                     // the inner loop drains the whole queue.
-                    _resetEvent.WaitOne();
+                    if (IsEnabled) {
+                        resetEvent.WaitOne();
+                    }
                 }
             }, TaskCreationOptions.LongRunning)).Wait();
         }
