@@ -203,17 +203,21 @@ namespace DrateZo.Pages.RoleCard
 
                             if (Data.BaseRoleCardInfo != null)
                             {
-                                // Sets the label bit as soon as the new label's Id differs from
-                                // any saved label, so with two or more saved labels almost any
-                                // selection counts as a change.
+                                // Sets the label bit when the new label's Id matches none of
+                                // the saved labels.
+                                bool found = false;
                                 foreach (var item in Data.BaseRoleCardInfo.LabelList)
                                 {
-                                    if (item != null && arraylist[i].Id != item.Id)
+                                    if (item != null && arraylist[i].Id == item.Id)
                                     {
-                                        Data.UpdateFlag |= RoleCardModelBean.ModifyType.UpdateLabel;
-                                        Data.LabelTips = string.Empty;
+                                        found = true;
                                         break;
                                     }
+                                }
+                                if (!found)
+                                {
+                                    Data.UpdateFlag |= RoleCardModelBean.ModifyType.UpdateLabel;
+                                    Data.LabelTips = string.Empty;
                                 }
                             }
                         }
