@@ -120,6 +120,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         private bool isClick;
         private bool IsSelf;
         private bool Complete;
+        private int _failCount;
         /// <summary>
         /// DateTime.MinValue means no timed play is running. DongChaEvent reports nothing while
         /// PlayTime holds it.
@@ -162,6 +163,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             IsSelf = isSelf;
             // Needs IsSelf and Player, which are assigned just above.
             IsFocus();
+            _failCount = 0;
             //播放埋点
             PlayTime = DateTime.Now;
             // With index -1 this only logs a warning. The show event below is still reported and
@@ -325,6 +327,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         public void OnMediaOpened(double duration)
         {
             TotalDuration = duration;
+            _failCount = 0;
             IsPlaying = true;
             Log.L.info("媒体已打开,时长: " + FormatTime(duration));
         }
@@ -345,8 +348,12 @@ namespace DrateZo.Pages.UserModule.HomePage
         public void OnMediaFailed(string error)
         {
             Log.L.error("音频播放失败: " + error);
-            MzToastViewModel.Show("播放失败,自动跳到下一首", 3000);
             IsPlaying = false;
+            // Stops once every work in the list has failed in a row.
+            _failCount++;
+            if (MusicWorkList == null || _failCount >= MusicWorkList.Count)
+                return;
+            MzToastViewModel.Show("播放失败,自动跳到下一首", 3000);
             // Moves on to the next work. When the list has a single work, the next index is that
             // same work again.
             PlayNext();
