@@ -386,10 +386,9 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
                 {
                     if (ListWindowCardList.Count == 20)
                     {
-                        // Reuses the home-page response when one was fetched; that response was
+                        // Refetches the current tab's first page; the home-page response was
                         // requested with no card type, not the current tab.
-                        newHomePageList ??= await GetSouvenirCardListAsync(0, (SouvenirCardType)TabIndex);
-                        UpdateListWindowCardList(newHomePageList);
+                        UpdateListWindowCardList(await GetSouvenirCardListAsync(0, (SouvenirCardType)TabIndex));
                     }
                     else
                     {
@@ -436,8 +435,11 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
         if (!IsListWindowLoading && !isListWindowDataLoaded && ListWindowCardList != null)
         {
             IsListWindowLoading = true;
-            var result = await GetSouvenirCardListAsync(listWindowDataLastId, (SouvenirCardType)TabIndex);
-            if (result != null)
+            var tabIndex = TabIndex;
+            var lastId = listWindowDataLastId;
+            var result = await GetSouvenirCardListAsync(lastId, (SouvenirCardType)tabIndex);
+            var isStale = tabIndex != TabIndex || lastId != listWindowDataLastId;
+            if (result != null && !isStale && ListWindowCardList != null)
             {
                 var cardList = result.List;
                 if (cardList != null && cardList.Count > 0)
@@ -451,8 +453,12 @@ class SouvenirCardViewModel : NotifyPropertyChangedBase
                 listWindowDataLastId = ListWindowCardList.Count > 0 ? ListWindowCardList[ListWindowCardList.Count - 1].SortId : 0;
             }
             IsListWindowLoading = false;
+            if (isStale)
+            {
+                await ListWindowLoadDataAsync();
+            }
         }
-        // Runs even when the guards skip loading, and throws if ListWindowCardList is null.
-        ShowEmpty = ListWindowCardList.Count == 0;
+        // Runs even when the guards skip loading.
+        ShowEmpty = ListWindowCardList == null || ListWindowCardList.Count == 0;
     }
 }
