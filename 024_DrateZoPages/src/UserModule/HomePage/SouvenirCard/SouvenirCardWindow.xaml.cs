@@ -49,7 +49,13 @@ public partial class SouvenirCardWindow : Window
             {
                 // ToLocalPath gives a local file for the image URL; the copy overwrites any
                 // existing file at the chosen path.
-                System.IO.File.Copy(await ImageUtils.ToLocalPath(cardImageUrl), dialog.FileName, true);
+                try
+                {
+                    System.IO.File.Copy(await ImageUtils.ToLocalPath(cardImageUrl), dialog.FileName, true);
+                }
+                catch (System.Exception)
+                {
+                }
             }
             button.IsEnabled = true;
         }
