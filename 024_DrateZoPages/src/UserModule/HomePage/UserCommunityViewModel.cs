@@ -187,8 +187,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     viewModel.setCommentNameWidth(258);
                     m_CommunityTrendModelList.Add(viewModel);
                 }
-                // Saved for the next page. Calls started during the await are not blocked, so
-                // quick scrolls can request the same index twice.
+                // Saved for the next page. Scroll loads are skipped while a request is in flight.
                 m_Index = tmp.Index;
                 if (m_CommunityTrendModelList.Count() < 1)
                 {
@@ -219,8 +218,9 @@ namespace DrateZo.Pages.UserModule.HomePage
         {
             // Loads more only on a real scroll (more than 6 units) that ends within 8 units of the
             // bottom of the content.
-            if (Math.Abs(e.VerticalChange) > 6 && (e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight)) < 8)
+            if (!IsLoadingData && Math.Abs(e.VerticalChange) > 6 && (e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight)) < 8)
             {
+                IsLoadingData = true;
                 getData();
             }            
         }
