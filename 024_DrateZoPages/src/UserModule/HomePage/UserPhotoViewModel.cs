@@ -146,16 +146,23 @@ namespace DrateZo.Pages.UserModule.HomePage
             refreshUserPhotoList(playerId);
         }
 
+        private int _refreshVersion;
+
         /// <summary>
-        /// The list is cleared before the await, so the view shows nothing until the query returns.
-        /// Overlapping refreshes (after an upload and after a delete) can each append their own
-        /// results.
+        /// The list is cleared after the await, right before the new results are appended.
+        /// When refreshes overlap (after an upload and after a delete), only the latest one
+        /// applies its results.
         /// </summary>
         private async void refreshUserPhotoList(long playerId)
         {
-            PhotoList.Clear();
+            int version = ++_refreshVersion;
 
             var photos = await SC.Get<IUserService>().getProfileManager().queryPlayerPhoto(playerId);
+            if (version != _refreshVersion)
+            {
+                return;
+            }
+            PhotoList.Clear();
             foreach (var photo in photos)
             {
                 PhotoList.Add(photo);
