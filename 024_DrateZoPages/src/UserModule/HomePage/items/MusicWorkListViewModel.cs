@@ -80,7 +80,7 @@ namespace DrateZo.Pages.UserModule.HomePage.items
         /// </summary>
         protected override void OnClose()
         {
-            _ = UpdateMusicWorkList();
+            if (IsSelf) _ = UpdateMusicWorkList();
             base.OnClose();
         }
         #endregion
