@@ -83,9 +83,10 @@ namespace DrateZo.Pages.UserModule.Login
                 {
                     var accountBean = (AccountBean)item;
                     var accountId = accountBean.AccountId;
-                    // Only the session dictionary changes here; AccountList still shows the row
-                    // until InitAccountList runs again.
+                    // Both the session dictionary and AccountList change here, so the row
+                    // disappears at once.
                     AccountDic.Remove(accountId);
+                    AccountList.Remove(accountBean);
                 })
                 .build()
                 .ShowWindow();
