@@ -101,9 +101,9 @@ namespace DrateZo.Pages.UserModule.Monitor
         public async void BtRoom()
         {
             var userinfo = await Service.SC.Get<IUserService>().getProfileManager().QueryUserInfo(master.Id);
-            // A failed query or a RoomId other than the user's own Id leaves the room. Otherwise
+            // A failed query or a RoomId equal to the user's own Id leaves the room. Otherwise
             // it shows a type 3 tip, which IsKick excludes, so confirming does not log out.
-            if (userinfo == null || userinfo.RoomId != master.Id)
+            if (userinfo == null || userinfo.RoomId == master.Id)
             {
                 EventBus.Publish(new LeaveRoomEvent("UserBanMonitor.BtRoom"));
             }
