@@ -402,7 +402,7 @@ namespace DrateZo.Pages.UserModule.Setting
                 // Bytes per row of the cut. At 32 bits per pixel, 356 pixels gives 1424 bytes.
                 int stride = (bitmapSource.Format.BitsPerPixel * cut.Width) / 8;
 
-                if (stride > 314)
+                if (stride <= 0)
                     return null;
 
                 byte[] data = new byte[cut.Height * stride];
