@@ -1303,6 +1303,7 @@ namespace DrateZo.Pages.UserModule
                 CoreValue.Instance.StartTime.ReSet();
 
             NetworkError error = null;
+            requestLogin:
             // 本地开发登录
             if (IsDevLogin && IsInSnapshot)
                 error = await LibCore.Service.SC.Get<IUserService>().getLoginManager().DevLogin(loginType, Name, IsSaveAccount, IsAutoLogin);
@@ -1332,7 +1333,8 @@ namespace DrateZo.Pages.UserModule
                         if (!offLoginTipWin.IsOK)
                         {
                             isTimeOutEnable = true;
-                            return;
+                            SwitchToLogining();
+                            goto requestLogin;
                         }
 
                         return;
