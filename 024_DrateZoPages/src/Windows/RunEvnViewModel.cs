@@ -209,10 +209,13 @@ namespace DrateZo.Pages.Windows
             }
             LibCore.Network.LocalDebugManager.IsEnableLocalDebug = this.IsEnableLocalDebug;
             LibCore.Network.LocalDebugManager.LocalDebugIp = this.LocalDebugIp;
-            // LocalDebugServices must already be assigned, which happens only after
-            // InitLocalServicesAsync gets past its await. ToList makes a new list, but the items
+            // LocalDebugServices is assigned only after InitLocalServicesAsync gets past its
+            // await; until then the stored list is kept. ToList makes a new list, but the items
             // in it are the same objects the window edits.
-            LibCore.Network.LocalDebugManager.LocalDebugServices = this.LocalDebugServices.ToList();
+            if (this.LocalDebugServices != null)
+            {
+                LibCore.Network.LocalDebugManager.LocalDebugServices = this.LocalDebugServices.ToList();
+            }
             return true;
         } 
 
