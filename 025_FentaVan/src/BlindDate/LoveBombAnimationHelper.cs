@@ -378,7 +378,7 @@ namespace FentaVan.BlindDate
 
             // Asin yields no left or right side, so the rotation is flipped when the target lies
             // to the left.
-            if (lastPoint.X > 0) {
+            if (lastPoint.X >= 0) {
                 matrix.Rotate(ros);
             } else {
                 matrix.Rotate(-ros);
