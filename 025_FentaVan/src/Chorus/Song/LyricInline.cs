@@ -106,6 +106,9 @@ namespace FentaVan.Chorus.Song
         {
             if (string.IsNullOrEmpty(Text))
             {
+                using (_textVisual.RenderOpen())
+                {
+                }
                 return;
             }
                    
@@ -286,7 +289,8 @@ namespace FentaVan.Chorus.Song
                 }
             }
 
-            DrawBlock(_bounds.Width);
+            // Twice the width passes the wrapped-text branch, so the last row is lit as well.
+            DrawBlock(_bounds.Width * 2);
         }
 
         /// <summary>
