@@ -91,6 +91,10 @@ namespace FentaVan.Chorus.Song
                     if (e.NewValue != null)
                     {
                         var path = await ImageUtils.GetFileLocalPath(e.NewValue.ToString());
+                        if (!Equals(loc.Source, e.NewValue))
+                        {
+                            return;
+                        }
                         if (!string.IsNullOrEmpty(path))
                         {
                             var list = WebVTTParser.Parse(path);
@@ -100,7 +104,7 @@ namespace FentaVan.Chorus.Song
                             if (loc.EndTime > 0)
                             {
                                 loc.LrcLineBlocks
-                                   .RemoveAll(T => T.EndTimeSpan > TimeSpan.FromMilliseconds(loc.EndTime));
+                                   .RemoveAll(T => T.BeginTimeSpan > TimeSpan.FromMilliseconds(loc.EndTime));
                             }
                             // This must be set before Position, because SearchLrcBlock's fallback
                             // only runs while the current line is 0. A single-line list relies on
