@@ -235,9 +235,11 @@ namespace FentaVan.Chorus.Song
 
             if (netResult.IsSuccess)
             {
-                // The head entry is treated as the playing song. The list is not checked for being
-                // empty.
-                _songList.RemoveAt(0);
+                // The head entry is treated as the playing song.
+                if (_songList.Count > 0)
+                {
+                    _songList.RemoveAt(0);
+                }
                 return null;
             }
 
@@ -255,7 +257,17 @@ namespace FentaVan.Chorus.Song
             var netResult = await SingingService.Cancel(song.MusicBaseId, song.Uuid, 0, OrderSongPattern.OspChorus);
             if (netResult.IsSuccess)
             {
-                _songList.Remove(song);
+                var roomItem = _songList.FirstOrDefault((T) => T.Uuid == song.Uuid);
+                if (roomItem != null)
+                {
+                    _songList.Remove(roomItem);
+                }
+
+                var selfItem = _selfsongList.FirstOrDefault((T) => T.Uuid == song.Uuid);
+                if (selfItem != null)
+                {
+                    _selfsongList.Remove(selfItem);
+                }
 
                 return null;
             }
