@@ -28,7 +28,7 @@ namespace FentaVan.Chorus.Song
             var req = new NeonSearchMusicsReq
             {
                 Keyword = searchText,
-                ScrollToken = inputSearchToken,
+                ScrollToken = inputSearchToken ?? string.Empty,
             };
             // An empty or null scroll token asks for the first page; pass back the token from the
             // previous response to get the next page of the same keyword.
