@@ -17,7 +17,7 @@ namespace FentaVan.Chorus.Song
     /// Window view model for ordering chorus songs: hot playlists by tab, paged search, and actions
     /// on ordered songs. Order-list count pushes are handled as events to refresh the ordered list.
     /// </summary>
-    public class SongViewModel : StyletManagedWindow , IHandle<NeonOrderSongListCountPush> 
+    public class SongViewModel : StyletManagedWindow , IHandle<NeonOrderSongListCountPush> , IHandle<LeaveRoomEvent>
     {
         /// <summary>
         /// Paging cursor for the hot playlist. 0 means first page (the list is cleared on arrival),
