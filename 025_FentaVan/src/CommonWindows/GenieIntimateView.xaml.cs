@@ -131,7 +131,7 @@ namespace FentaVan.CommonWindows
             if (resultData.IsSuccess)
             {
                 // On success the card genie is cleared locally and the popup closes.
-                Friend.Clear();
+                Friend?.Clear();
                 this.Button_Click_Close(null, null);
             }
             else
