@@ -343,7 +343,7 @@ namespace FentaVan.EggModule
             {
                 talk.EggLuckMsg1 = tmpMsgs[0];
                 talk.EggLuckMsg2 = tmpMsgs[1];
-                talk.EggLuckMsg2 = tmpMsgs[2];
+                talk.EggLuckMsg3 = tmpMsgs[2];
             }
 
             Gift gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(luckGain.GiftId);

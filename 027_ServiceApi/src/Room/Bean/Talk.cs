@@ -14,6 +14,7 @@ namespace ServiceApi.Room.Bean
         public AsyncObservableCollection<ServiceApi.Effect.Effect> Effects { get; set; } = new AsyncObservableCollection<ServiceApi.Effect.Effect>();
         public string EggLuckMsg1 { get; set; }
         public string EggLuckMsg2 { get; set; }
+        public string EggLuckMsg3 { get; set; }
         public int EmojiId { get; set; }
         public object ExtraData { get; set; }
         public long FollowId { get; set; }
