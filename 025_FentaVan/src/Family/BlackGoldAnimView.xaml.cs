@@ -47,6 +47,8 @@ namespace FentaVan.Family
             InitializeComponent();
             Loaded += BlackGoldAnimView_Loaded;
             Unloaded += BlackGoldAnimView_Unloaded;
+            // Kept across unloads, so a gift that finishes while unloaded still frees the queue.
+            Svga1.MediaCompleted += new EventHandler<EventArgs>(Svga1_OnLoopFinish);
         }
 
         // View加载时订阅事件
@@ -56,7 +58,6 @@ namespace FentaVan.Family
             // receiving gifts; any gifts already queued play after it loads again.
             EventBus.Subscribe(this);
 
-            Svga1.MediaCompleted += new EventHandler<EventArgs>(Svga1_OnLoopFinish);
             BlackGrid.MouseLeftButtonDown += BlackGrid_MouseLeftButtonDown;
 
             // 处理队列
@@ -68,7 +69,6 @@ namespace FentaVan.Family
         {
             EventBus.UnSubscribe(this);
             BlackGrid.MouseLeftButtonDown -= BlackGrid_MouseLeftButtonDown;
-            Svga1.MediaCompleted -= Svga1_OnLoopFinish;
         }
 
         
