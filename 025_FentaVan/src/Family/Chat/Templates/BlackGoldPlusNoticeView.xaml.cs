@@ -14,14 +14,20 @@ namespace FentaVan.Family.Chat.Templates
     public partial class BlackGoldPlusNoticeView : UserControl
     {
         /// <summary>
-        /// Fills the text only on the first Loaded. List virtualization can load the same control
-        /// again, and recycling with a new DataContext will keep the old text.
+        /// Set once the text is filled for the current DataContext. A new DataContext clears it,
+        /// so a recycled control fills its text again.
         /// </summary>
         bool isIni = false;
         public BlackGoldPlusNoticeView()
         {
             InitializeComponent();
             Loaded += BlackGoldPlusNoticeView_Loaded;
+            DataContextChanged += (s, args) =>
+            {
+                isIni = false;
+                if (IsLoaded)
+                    BlackGoldPlusNoticeView_Loaded(this, null);
+            };
         }
 
         private void BlackGoldPlusNoticeView_Loaded(object sender, RoutedEventArgs e)
@@ -29,6 +35,10 @@ namespace FentaVan.Family.Chat.Templates
             if(!isIni)
             {
                 isIni = true;
+                tbContentStart.Text = "";
+                tbContentMiddle.Text = "";
+                tbContentEndPrefix.Text = "";
+                tbContentEndSuffix.Text = "";
                 if(!string.IsNullOrEmpty((DataContext as ChatBlackGold)?.BroadcastMsg))
                 {
                     
