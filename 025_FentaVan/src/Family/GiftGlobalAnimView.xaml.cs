@@ -39,6 +39,8 @@ namespace FentaVan.Family
         /// </summary>
         private bool isPlaying = false;
 
+        private int playSequence = 0;
+
         public RelatedChainQueue<GiftAnimation> GiftQueue { get; set; } = new RelatedChainQueue<GiftAnimation>(100);
 
         public RoomBaseInfo RoomBaseInfo => LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
@@ -64,6 +66,7 @@ namespace FentaVan.Family
         {
             LibCore.EventBus.Subscribe(this);
             this.ProcessQueue();
+            this.Svga1.MediaCompleted -= Svga1_OnLoopFinish;
             this.Svga1.MediaCompleted += Svga1_OnLoopFinish;
         }
 
@@ -110,13 +113,12 @@ namespace FentaVan.Family
                 Data.GiftAnimation.SenderIcon = GiftAnimation.SenderIcon;
                 Data.GiftAnimation.ReceiveIcon = GiftAnimation.ReceiveIcon;
                 Data.GiftAnimation.MutAnimationUrl = GiftAnimation.MutAnimationUrl;
-                // This reads Data.GiftAnimation.Type before it is assigned from the new item
-                // further down. The test therefore sees the type of the previously played
-                // broadcast, and on the first run it sees the model's default value.
-                if (Data.GiftAnimation.Type != (int)AnimationType.Shandie &&
-                    Data.GiftAnimation.Type != (int)AnimationType.Banner &&
-                    Data.GiftAnimation.Type != (int)AnimationType.Marquee &&
-                    Data.GiftAnimation.Type != (int)AnimationType.BaoGuoGift &&
+                // This reads the type of the incoming item, since Data.GiftAnimation.Type is
+                // assigned from it only further down.
+                if (GiftAnimation.Type != (int)AnimationType.Shandie &&
+                    GiftAnimation.Type != (int)AnimationType.Banner &&
+                    GiftAnimation.Type != (int)AnimationType.Marquee &&
+                    GiftAnimation.Type != (int)AnimationType.BaoGuoGift &&
                     GiftAnimation.Gift != null)
                 {
                     var giftSkinCfg = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGiftSkinCfg(GiftAnimation.Gift.SkinId);
@@ -286,8 +288,8 @@ namespace FentaVan.Family
                     else
                     {
                         // This returns without setting isPlaying and without playing anything. The
-                        // skipped item stays dequeued, and the rest of the queue waits for the
-                        // next ProcessQueue trigger.
+                        // skipped item stays dequeued, and the queue moves on to the next item.
+                        ProcessQueue();
                         return;
                     }
                 }
@@ -322,7 +324,7 @@ namespace FentaVan.Family
 
                 // When the notice grid is visible, a timer also ends the broadcast. The default is
                 // 20000 ms, and a positive Duration overrides it. MediaCompleted can also end it,
-                // so GiftGlobalAnimCompleted may run twice for one item.
+                // in which case the timer no longer completes anything.
                 if (giftNoticeGrid.Visibility == Visibility.Visible)
                 {
                     this.Visibility = Visibility.Visible;
@@ -332,8 +334,10 @@ namespace FentaVan.Family
                         duration = (int)Data.GiftAnimation.Duration;
                     }
 
+                    int playToken = playSequence;
                     await Task.Delay(duration);
-                    this.GiftGlobalAnimCompleted();
+                    if (playToken == playSequence)
+                        this.GiftGlobalAnimCompleted();
                 }
             }
         }
@@ -429,7 +433,7 @@ namespace FentaVan.Family
             ShowTextHelper.ReplaceText(rtb, "%to_name", animation.ReceiveName, nameColor);
             ShowTextHelper.ReplaceText(rtb, "%to_id", animation.ReceiveId.ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%room_name", animation.RoomName, nameColor);
-            ShowTextHelper.ReplaceText(rtb, "%room_id", animation.RoomId2.ToString(), nameColor);
+            ShowTextHelper.ReplaceText(rtb, "%room_id", (animation.RoomId2 > 0 ? animation.RoomId2 : animation.RoomId).ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%from_name", animation.SenderName, nameColor);
             ShowTextHelper.ReplaceText(rtb, "%from_id", animation.SenderId.ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%gift_name", animation.GiftName, string.Empty);
@@ -449,7 +453,7 @@ namespace FentaVan.Family
             ShowTextHelper.ReplaceText(rtb, "%to_name", animation.ReceiveName, nameColor);
             ShowTextHelper.ReplaceText(rtb, "%to_id", animation.ReceiveId.ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%room_name", animation.RoomName, nameColor);
-            ShowTextHelper.ReplaceText(rtb, "%room_id", animation.RoomId2.ToString(), nameColor);
+            ShowTextHelper.ReplaceText(rtb, "%room_id", (animation.RoomId2 > 0 ? animation.RoomId2 : animation.RoomId).ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%from_name", animation.SenderName, nameColor);
             ShowTextHelper.ReplaceText(rtb, "%from_id", animation.SenderId.ToString(), nameColor);
             ShowTextHelper.ReplaceText(rtb, "%gift_name", animation.GiftName, nameColor);
@@ -708,6 +712,7 @@ namespace FentaVan.Family
         /// </summary>
         public async void GiftGlobalAnimCompleted()
         {
+            playSequence++;
             this.Visibility = Visibility.Hidden;
             if (this.Data.GiftAnimation != null)
             {
