@@ -113,9 +113,11 @@ namespace FentaVan.Genie
         private async void BtnTurn_Click(object sender, RoutedEventArgs e)
         {
             // 设置为转身
+            var player = Data?.Chair?.Player;
+            if (player == null) return;
             var req = new GenieAvatarTurnReq
             {
-                Status = Data.Chair.Player.GenieInfo.IsTurn ?
+                Status = player.GenieInfo.IsTurn ?
                 AvatarTurnStatus.AtsDefault : AvatarTurnStatus.AtsTurn
             };
             var res = await new GenieAvatarTurn(req).Execute<GenieAvatarTurnRes>();
