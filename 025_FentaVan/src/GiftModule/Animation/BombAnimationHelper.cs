@@ -96,10 +96,17 @@ namespace FentaVan.GiftModule.Animation
                 SourceUri = "MivaniaPcResource;component/Resources/RoomGame/TimerBombGame/bomb_normal.svga",
                 Height = 114,
                 Width = 114,
-                RenderTransform = new RotateTransform
+                RenderTransform = new TransformGroup
                 {
-                    CenterX = 114 / 2,
-                    CenterY = 114 / 2
+                    Children =
+                    {
+                        new TranslateTransform(),
+                        new RotateTransform
+                        {
+                            CenterX = 114 / 2,
+                            CenterY = 114 / 2
+                        }
+                    }
                 }
             };
             return svga;
@@ -158,7 +165,10 @@ namespace FentaVan.GiftModule.Animation
             // When both positions are the same, only the countdown and the source change and no
             // animation is started.
             if (fromPositon.Point == toPosition.Point)
+            {
+                _tick.Visibility = Visibility.Visible;
                 return;
+            }
             //把SVGA中心移到TargetUser中心点
             var fromPoint = fromPositon.Point;
             // A scaled seat keeps its top-left point, so the point is moved by half the size
@@ -250,7 +260,7 @@ namespace FentaVan.GiftModule.Animation
             });
             player.Registy<LinearDoubleAnimation>(_bombPlayer, x =>
             {
-                x.PropertyPath = new PropertyPath("(UIElement.RenderTransform).(RotateTransform.Angle)");
+                x.PropertyPath = new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[1].(RotateTransform.Angle)");
                 x.To = 360;
                 x.From = 0;
                 x.Duration = new Duration(timeSpan);
@@ -281,7 +291,7 @@ namespace FentaVan.GiftModule.Animation
         }
         /// <summary>
         /// This path needs a TransformGroup whose first child is a TranslateTransform on the bomb
-        /// player; CreateBombSvgaPlayer sets only a RotateTransform.
+        /// player; CreateBombSvgaPlayer sets one up with the RotateTransform as second child.
         /// </summary>
         public void PlayLineAnimation(Point toPoint, TimeSpan timeSpan)
         {
