@@ -57,28 +57,36 @@ namespace FentaVan.GiftModule.Animation
                 {
                     while (true)
                     {
-                        GiftAnimation dequeue = GiftQueue.Dequeue(property);
-
-                        if (dequeue == null)
+                        GiftAnimation dequeue;
+                        // Removing the entry lets the next enqueue start a fresh drain task for this
+                        // level.
+                        lock (AnimationTask)
                         {
-                            break;
+                            dequeue = GiftQueue.Dequeue(property);
+
+                            if (dequeue == null)
+                            {
+                                AnimationTask.Remove(property);
+                                break;
+                            }
                         }
 
                         Log.L.info("黑金大动画队列出队;" + dequeue.MutAnimationUrl);
-                        await ProcessQueue(property, dequeue);
-                    }
-
-                    // Removing the entry lets the next enqueue start a fresh drain task for this
-                    // level.
-                    lock (AnimationTask)
-                    {
-                        AnimationTask.Remove(property);
+                        try
+                        {
+                            await ProcessQueue(property, dequeue);
+                        }
+                        catch (Exception ex)
+                        {
+                            Log.L.info("黑金大动画播放异常;" + ex);
+                        }
                     }
                 });
                 // Registered before Start so an enqueue arriving right after sees the level as
                 // busy.
                 lock (AnimationTask)
                 {
+                    if (AnimationTask.ContainsKey(property)) return;
                     AnimationTask.Add(property, task);
                 }
                 task.Start();
@@ -151,7 +159,7 @@ namespace FentaVan.GiftModule.Animation
                     int TickCount = System.Environment.TickCount;
                     DebugLog.WriteLine("开始等待");
                     //给足够的时间等播放动画
-                    var result = await GiftAnimationHelper.WaitForComplete(key, TimeSpan.FromSeconds(animation.Duration), TimeSpan.FromSeconds(3));
+                    var result = await GiftAnimationHelper.WaitForComplete(key, TimeSpan.FromMilliseconds(animation.Duration), TimeSpan.FromSeconds(3));
 
                     int waitTime = System.Environment.TickCount - TickCount;
                     DebugLog.WriteLine($"等待超时结果：{result} wait time:{waitTime}");
@@ -192,7 +200,7 @@ namespace FentaVan.GiftModule.Animation
                 EventBus.Publish(new BlackGoldPlayStateEvent(true));
                 EventBus.Publish(giftPlayEvent);
                 // Waits the duration plus 500 ms before clearing, as this path has no completion
-                // signal. Duration is used as milliseconds here but as seconds in the
+                // signal. Duration is used as milliseconds here, as in the
                 // WaitForComplete call.
                 await Task.Delay(TimeSpan.FromMilliseconds(animation.Duration + 500));
                 EventBus.Publish(new ZalneRel.UIEvent.GiftPlayEvent(ZalneRel.GiftLevelType.EqualBlackGold, "", 0, 0, -1, "", "", "", "", "", null,"",""));
