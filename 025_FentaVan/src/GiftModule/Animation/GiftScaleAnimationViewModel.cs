@@ -113,9 +113,9 @@ namespace FentaVan.GiftModule.Animation
                     _delaytime = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(animation.GiftBoxId).getDuration() / 1000;
                 }
                 // Waits for duration minus 1.5 s, then the 1.5 s after "start" makes the whole
-                // cycle equal the gift duration; a duration under 1.5 s gives a negative delay,
-                // which Task.Delay rejects.
-                await Task.Delay(TimeSpan.FromSeconds(_delaytime - 1.5));
+                // cycle equal the gift duration; a duration under 1.5 s gives no wait before
+                // "start".
+                await Task.Delay(TimeSpan.FromSeconds(Math.Max(0, _delaytime - 1.5)));
 
                 GiftAnimation.AnimationStatus = "start";
                 await Task.Delay(TimeSpan.FromSeconds(1.5));
