@@ -69,7 +69,7 @@ namespace FentaVan.GiftModule.Animation
         }
         public void Clear()
         {
-            PropertyQueue.Clear();
+            lock (PropertyQueue) { PropertyQueue.Clear(); }
             LastItem = default(T);
         }
         public int Count
@@ -131,10 +131,13 @@ namespace FentaVan.GiftModule.Animation
 
         public List<T> TakeAll(GiftLevelType property)
         {
-            // Reads without the lock and returns a copy, so callers can change the result freely.
-            if (PropertyQueue.ContainsKey(property))
+            // Reads under the lock and returns a copy, so callers can change the result freely.
+            lock (PropertyQueue)
             {
-                return PropertyQueue[property].ToList<T>();
+                if (PropertyQueue.ContainsKey(property))
+                {
+                    return PropertyQueue[property].ToList<T>();
+                }
             }
             return new List<T>();
 
