@@ -34,9 +34,8 @@ namespace FentaVan.GiftModule.Animation
                 {
                     return; // 超过限制直接丢弃
                 }
-                // Dictionary.Add throws ArgumentException if this PlayerId already has a banner
-                // waiting.
-                _messageQueue.Add(msg.PlayerId, msg);
+                // A banner already waiting for this PlayerId is replaced by the new one.
+                _messageQueue[msg.PlayerId] = msg;
             }
         }
 
@@ -85,8 +84,11 @@ namespace FentaVan.GiftModule.Animation
         // 获取当前队列中的消息数量
         public int GetCurrentMessageCount()
         {
-            CleanupExpiredMessages();
-            return _messageQueue.Count;
+            lock (_messageQueue)
+            {
+                CleanupExpiredMessages();
+                return _messageQueue.Count;
+            }
         }
 
         internal void Remove(long playerId)
