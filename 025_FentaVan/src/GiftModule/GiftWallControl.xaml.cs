@@ -38,6 +38,7 @@ namespace FentaVan.GiftModule
             // The Border inside the ScrollViewer receives the wheel first; re-raising it as a
             // fresh MouseWheelEvent on the ScrollViewer makes the outer viewer scroll even when an
             // inner control such as the ListView would otherwise consume it.
+            e.Handled = true;
             var eventArg = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta) { RoutedEvent = MouseWheelEvent, Source = sender };
             this.scrollViewer.RaiseEvent(eventArg);
         }
