@@ -31,6 +31,8 @@ namespace FentaVan.IntimateCeremony
         /// </summary>
         public RedEnvelopeDetailModel Data => DataContext as RedEnvelopeDetailModel;
 
+        private bool _isLoadingNextPage;
+
         internal void SetData(RedEnvelopeDetailModel detailModel)
         {
             // DataContext must be set first because Data reads it. GetLog would otherwise
@@ -109,11 +111,13 @@ namespace FentaVan.IntimateCeremony
         {
             // -1 means there are no more pages. Otherwise Index holds the start of the next page,
             // as returned by the previous request.
-            if (Data.Index == -1)
+            if (Data.Index == -1 || _isLoadingNextPage)
             {
                 return;
             }
+            _isLoadingNextPage = true;
             var methodResult = await ZalneRel.IntimateCeremony.VirtualRoomService.RedEnvelopeLuckyList(Data.Icid, Data.RoomId, Data.RedEnvelopeId, Data.Index);
+            _isLoadingNextPage = false;
             if (methodResult.IsSuccess)
             {
                 // Index advances before the items are appended. A -1 here ends further paging.
