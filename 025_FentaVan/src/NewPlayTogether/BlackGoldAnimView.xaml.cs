@@ -70,6 +70,22 @@ namespace FentaVan.NewPlayTogether
             EventBus.UnSubscribe(this);
             BlackGrid.MouseLeftButtonDown -= BlackGrid_MouseLeftButtonDown;
             Svga1.MediaCompleted -= Svga1_OnLoopFinish;
+            // An animation cut short by unloading is put back in the queue and played again on load.
+            if (isPlaying)
+            {
+                isPlaying = false;
+                Visibility = Visibility.Hidden;
+                Svga1.SourceUri = "";
+                Svga2.SourceUri = "";
+                AnimationDataReporter.RemoveFromPlayingList(Black_Plus_Svga_1.GetHashCode());
+                AnimationDataReporter.RemoveFromPlayingList(Black_Plus_Svga_2.GetHashCode());
+                AnimationDataReporter.RemoveFromPlayingList(Black_Svga_1.GetHashCode());
+                AnimationDataReporter.RemoveFromPlayingList(Black_Svga_2.GetHashCode());
+                if (_giftAnimation != null)
+                {
+                    GiftQueue.Enqueue(_giftAnimation, GiftLevelType.EqualBlackGold);
+                }
+            }
         }
 
         private void ProcessQueue()
