@@ -125,9 +125,9 @@ namespace FentaVan.PlayTogether.PTChat
                                 PTChatBase pTChatBase = this.pTChatBases.Dequeue();
                                 this.PTChats.Add(pTChatBase);
                             }
-                            // Drops the oldest shown message once the list has grown past
+                            // Drops the oldest shown messages while the list is past
                             // Capacity.
-                            if(this.PTChats.Count > this.Capacity)
+                            while(this.PTChats.Count > this.Capacity)
                             {
                                 this.PTChats.RemoveAt(0);
                             }
