@@ -1318,13 +1318,16 @@ namespace ALBENOR.VoiceService.SDK.Tencent
             }
             int eventType = 21;//0x15
             GME3EventHandler.ApplicationWaiting(eventType);
-
+            int res = 0;
             await GmeThread.PostAsync(() =>
             {
-                LibGMESDKV3.GMERoomV3.ChangeRoomType((GMERoomType)request.RoomType);
+                res = LibGMESDKV3.GMERoomV3.ChangeRoomType((GMERoomType)request.RoomType);
             });
 
-            await GME3EventHandler.Wait(eventType);
+            if (res == 0)
+            {
+                await GME3EventHandler.Wait(eventType);
+            }
 
             return new VoidRes()
             {
@@ -1387,7 +1390,10 @@ namespace ALBENOR.VoiceService.SDK.Tencent
                 res = LibGMESDKV3.GMERoomV3.StartRoomSharing(request.RoomId, request.OpenId);
             });
 
-            await GME3EventHandler.Wait(eventType);
+            if (res == 0)
+            {
+                await GME3EventHandler.Wait(eventType);
+            }
             return new IntRes()
             {
                 Res = res
