@@ -41,6 +41,23 @@ namespace Fenverel.Utils.Tests
         }
 
         [Fact]
+        public async Task LogEntryAfterTheFolderChangesReachesTheNewFolder()
+        {
+            LogService.UseDefault(NewFolder());
+            LogService.Info("before the change");
+            string folder = NewFolder();
+            LogService.UseDefault(folder);
+            LogService.Info("entry-" + folder);
+            await SingleThread.RunAndWaitAsync(() => { });
+
+            string file = Directory.GetFiles(Path.Combine(folder, "log"), "*.log").Single();
+            using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                Assert.Contains("entry-" + folder, reader.ReadToEnd());
+            }
+        }
+
+        [Fact]
         public void SQLiteProviderWritesAndReadsRowsWithParameters()
         {
             var db = new SQLiteProvider(Path.Combine(NewFolder(), "test.db"));
