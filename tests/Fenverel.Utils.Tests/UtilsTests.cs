@@ -83,6 +83,34 @@ namespace Fenverel.Utils.Tests
         }
 
         [Fact]
+        public async Task ProcessMutexHeldElsewhereTimesOutInsteadOfEntering()
+        {
+            string key = "utils-tests-" + Guid.NewGuid().ToString("N");
+            using (var taken = new ManualResetEventSlim())
+            using (var release = new ManualResetEventSlim())
+            {
+                var holder = new System.Threading.Thread(() =>
+                {
+                    using (var mutex = new Mutex(true, key))
+                    {
+                        taken.Set();
+                        release.Wait();
+                        mutex.ReleaseMutex();
+                    }
+                });
+                holder.Start();
+                taken.Wait();
+
+                var processMutex = new ProcessMutex(key);
+                await Assert.ThrowsAsync<TimeoutException>(() => processMutex.WaitOneAsync(100));
+                await processMutex.Dispose();
+
+                release.Set();
+                holder.Join();
+            }
+        }
+
+        [Fact]
         public async Task ProcessMutexIsReleasedByTheThreadThatTookIt()
         {
             string key = "utils-tests-" + Guid.NewGuid().ToString("N");
