@@ -111,6 +111,18 @@ namespace Fenverel.VoiceProcess.Tests
         }
 
         [Fact]
+        public void GmeRoomTypeChangeRefusedOutsideARoomAnswersAtOnce()
+        {
+            Assert.Equal(0, _c.GMEContextRPC.Init(new Voice.InitRoomReq { SdkAppId = "1400000001", OpenId = "10001", AMEPropertiesAppId = "ame", AMEPropertiesLicence = "licence" }).Res);
+            Assert.False(_c.GMEContextRPC.IsRoomEntered(new Voice.NullReq()).Res);
+
+            // Outside a room the engine refuses the change, so the reply must not wait for a change event (none is polled here).
+            var change = _c.GMERoomRPC.ChangeRoomTypeAsync(new ChangeRoomTypeReq { RoomType = 3 });
+            Assert.True(change.ResponseAsync.Wait(5000));
+            _c.GMEContextRPC.Poll(new Voice.NullReq());
+        }
+
+        [Fact]
         public void NertcJoinsAndLeavesRoomAndPushesItsEvents()
         {
             var sdk = _c.AudioSdkRPC;
