@@ -71,5 +71,25 @@ namespace LibCore.Tests
             Core.Deinit();
             Assert.False(loader.Module.Running);
         }
+
+        [Fact]
+        public void SettingsWrittenForOneAccountAreNotReadForTheNextSignedIn()
+        {
+            var userId = CoreValue.Instance.UserID;
+            var value = System.Guid.NewGuid().ToString();
+            try
+            {
+                CoreValue.Instance.UserID = "9100001";
+                CoreValue.Instance.UserSettings.SetStringValue("LibCore.Tests.Owner", value);
+                CoreValue.Instance.UserID = "9100002";
+                Assert.NotEqual(value, CoreValue.Instance.UserSettings.GetStringValue("LibCore.Tests.Owner", ""));
+                CoreValue.Instance.UserID = "9100001";
+                Assert.Equal(value, CoreValue.Instance.UserSettings.GetStringValue("LibCore.Tests.Owner", ""));
+            }
+            finally
+            {
+                CoreValue.Instance.UserID = userId;
+            }
+        }
     }
 }
