@@ -94,6 +94,37 @@ namespace LibCore.Tests
             Assert.Equal(BackendServer.Program.RET_NO_SERVANT, result.Error.ErrorCode);
             Assert.Equal("no servant valdero.other.OtherObj", result.Error.ErrorMsg);
         }
+
+        [Fact]
+        public void FileServedWithoutAContentLengthIsDownloaded()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            var body = System.Text.Encoding.UTF8.GetBytes("served in chunks");
+            var serve = Task.Run(() =>
+            {
+                var context = listener.GetContext();
+                context.Response.SendChunked = true;
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            });
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            try
+            {
+                Assert.True(LibCoreUtils.Utils.HttpUtils.DownloadFile("http://127.0.0.1:" + port + "/file.txt", path));
+                Assert.Equal(body, File.ReadAllBytes(path));
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(path);
+            }
+        }
     }
 
     public class PushTests
