@@ -26,7 +26,10 @@ namespace ZalneRel.CloneRoom
         {
             DataContext = new EventBusLogViewModel();
             
-            Data.Messages.AddRange(EventBusLogQueue.GetHistoryMessages());
+            lock (EventBusLogQueue.GetHistoryMessages())
+            {
+                Data.Messages.AddRange(EventBusLogQueue.GetHistoryMessages());
+            }
 
             HandleAddMessage();
         }
@@ -93,7 +96,10 @@ namespace ZalneRel.CloneRoom
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             Data.Messages.Clear();
-            EventBusLogQueue.GetHistoryMessages().Clear();
+            lock (EventBusLogQueue.GetHistoryMessages())
+            {
+                EventBusLogQueue.GetHistoryMessages().Clear();
+            }
         }
     }
 }
