@@ -17,8 +17,13 @@ namespace ZalneRel.CloneRoom
             // at most about 101.
             if (pushMessageDecodeInfos.Count > 100)
             {
-                pushMessageDecodeInfos.TryDequeue(out var a);
-                allPushMessageDecodeInfos.Add(a);
+                if (pushMessageDecodeInfos.TryDequeue(out var a))
+                {
+                    lock (allPushMessageDecodeInfos)
+                    {
+                        allPushMessageDecodeInfos.Add(a);
+                    }
+                }
             }
 
             pushMessageDecodeInfos.Enqueue(pushMessageDecodeInfo);
@@ -37,7 +42,10 @@ namespace ZalneRel.CloneRoom
         {
             if (pushMessageDecodeInfos.TryDequeue(out var a))
             {
-                allPushMessageDecodeInfos.Add(a);
+                lock (allPushMessageDecodeInfos)
+                {
+                    allPushMessageDecodeInfos.Add(a);
+                }
                 return a;
             }
 
