@@ -25,7 +25,10 @@ namespace ZalneRel.CloneRoom
         {
             DataContext = new PushMessageLogViewModel();
 
-            Data.Messages.AddRange(PushMessageLogQueue.GetHistoryMessages());
+            lock (PushMessageLogQueue.GetHistoryMessages())
+            {
+                Data.Messages.AddRange(PushMessageLogQueue.GetHistoryMessages());
+            }
 
             HandleAddMessage();
         }
@@ -94,7 +97,10 @@ namespace ZalneRel.CloneRoom
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             Data.Messages.Clear();
-            PushMessageLogQueue.GetHistoryMessages().Clear();
+            lock (PushMessageLogQueue.GetHistoryMessages())
+            {
+                PushMessageLogQueue.GetHistoryMessages().Clear();
+            }
         }
     }
 }
