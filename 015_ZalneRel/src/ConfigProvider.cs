@@ -328,7 +328,7 @@ namespace ZalneRel
             }
             UpdateNetworkConfigureInMemory(hostCfg);
            
-            if (cfg != null && cfg.NetworkCfg.IsValid())
+            if (cfg != null && cfg.IsValid())
             {
                 InitHostConfig(cfg, hostCfg);
             }
