@@ -212,8 +212,8 @@ namespace ZalneRel.CommonControl
                 else
                 {
                     string newFile = saveDialog.FileName;
-                    Bitmap bmap = new Bitmap(filepath);
-                    bmap.Save(newFile);
+                    using (Bitmap bmap = new Bitmap(filepath))
+                        bmap.Save(newFile);
                 }
             }
         }
