@@ -14,6 +14,39 @@ namespace ZalneRel.Tests
     /// </summary>
     public class SvgaSchemaTests
     {
+        private class OneFrameGenerator : ZalneRel.Anim.KeyFramesGenerator
+        {
+            private readonly System.Collections.Generic.List<ZalneRel.Anim.KeyFrame> _frames =
+                new System.Collections.Generic.List<ZalneRel.Anim.KeyFrame> { new ZalneRel.Anim.KeyFrame(0, "frame", 0, 60000) };
+            public System.Collections.Generic.List<ZalneRel.Anim.KeyFrame> GetKeyFrames() { return _frames; }
+            public int FrameCount { get { return _frames.Count; } }
+            public System.TimeSpan TotoalDuration { get { return System.TimeSpan.FromMinutes(1); } }
+            public uint RepeateCount { get { return 1; } }
+        }
+
+        [Fact]
+        public void A_clock_stopped_while_its_frame_shows_shows_that_frame_again_on_the_next_start()
+        {
+            var clock = new ZalneRel.Anim.KeyFramesClockController(new OneFrameGenerator());
+            var playing = new System.Threading.SemaphoreSlim(0);
+            clock.FramePlayingEvent += (s, e) => playing.Release();
+            try
+            {
+                clock.Start();
+                Assert.True(playing.Wait(5000));
+                // Lets the tick mark the frame as showing before it is stopped.
+                System.Threading.Thread.Sleep(200);
+                clock.Stop();
+
+                clock.Start();
+                Assert.True(playing.Wait(5000));
+            }
+            finally
+            {
+                clock.Stop();
+            }
+        }
+
         private static byte[] Message(System.Action<CodedOutputStream> write)
         {
             var stream = new MemoryStream();
