@@ -47,6 +47,28 @@ namespace ZalneRel.Tests
             }
         }
 
+        [Fact]
+        public void A_render_engine_reading_a_dispose_request_completes_once_and_ends()
+        {
+            string name = "ZalneRelTests_" + System.Guid.NewGuid().ToString("N");
+            using (var writer = new Fenverel.Utils.Channel.ShareMemoryChannel(name, 16))
+            {
+                writer.UpdateState(Fenverel.Utils.Channel.ShareMemoryChannelState.DisposeRequest);
+                var engine = new ZalneRel.Controls.ShareMemoeryRenderEngine(name);
+                int completed = 0;
+                engine.Completed += (s, e) => System.Threading.Interlocked.Increment(ref completed);
+                try
+                {
+                    Assert.True(engine.Start().Wait(5000));
+                    Assert.Equal(1, completed);
+                }
+                finally
+                {
+                    engine.Stop();
+                }
+            }
+        }
+
         private static byte[] Message(System.Action<CodedOutputStream> write)
         {
             var stream = new MemoryStream();
