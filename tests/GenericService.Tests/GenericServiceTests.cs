@@ -192,6 +192,37 @@ namespace GenericService.Tests
         }
 
         [Fact]
+        public async Task ZipPackThatFailedIsFetchedAgain()
+        {
+            // A pack the server lacks, then one that is no zip: each gives an empty path and leaves no folder behind.
+            var name = "pack_" + Guid.NewGuid().ToString("N");
+            var req = new UpdateConfigReq { ResUrl = _f.FileUrl + name + ".zip", ResType = ResUrlType.ZipPack, ConfigType = ConfigType.Boss, UserId = 42 };
+            var missing = await _f.Service.UpdateConfigAsync(req);
+            lock (_f.Files) _f.Files[name + ".zip"] = new byte[] { 1, 2, 3 };
+            var broken = await _f.Service.UpdateConfigAsync(req);
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var entry = new StreamWriter(archive.CreateEntry("boss.js").Open()))
+            {
+                entry.Write("{}");
+            }
+            lock (_f.Files) _f.Files[name + ".zip"] = zip.ToArray();
+            var res = await _f.Service.UpdateConfigAsync(req);
+            try
+            {
+                Assert.Equal(("", ""), (missing.LocalPath, broken.LocalPath));
+                Assert.True(File.Exists(Path.Combine(res.LocalPath, "boss.js")), res.LocalPath);
+            }
+            finally
+            {
+                foreach (var path in new[] { missing.LocalPath, broken.LocalPath, res.LocalPath }.Where(p => p != "" && Directory.Exists(p)))
+                {
+                    Directory.Delete(path, true);
+                }
+            }
+        }
+
+        [Fact]
         public async Task UpgradeCheckAsksForTheClientsVersionAndHandsBackTheAnswer()
         {
             _f.PointUpgradeAtBackend();
