@@ -897,7 +897,9 @@ namespace Pb {
       }
       // Entries from the other map overwrite entries with equal keys here, so merging two replies
       // keeps the later stock value for a duplicated key rather than summing them.
-      storeMap_.Add(other.storeMap_);
+      foreach (var entry in other.storeMap_) {
+        storeMap_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
