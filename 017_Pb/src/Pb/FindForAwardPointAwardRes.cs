@@ -227,7 +227,9 @@ namespace Pb {
       }
       // Map entries from other overwrite entries with the same key here. Keys only present in this
       // map are kept.
-      awards_.Add(other.awards_);
+      foreach (var entry in other.awards_) {
+        awards_[entry.Key] = entry.Value;
+      }
       // A set player in other is merged field by field into this one, never swapped in by
       // reference.
       if (other.luckyPlayerInfo_ != null) {
