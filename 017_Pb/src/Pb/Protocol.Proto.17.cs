@@ -639,7 +639,9 @@ public sealed class VirtualRoomEnterRes : pb::IMessage<VirtualRoomEnterRes> {
     }
     // Entries with a key already present here are overwritten by the value from other. New keys
     // are added. No key is ever removed.
-    extraData_.Add(other.extraData_);
+    foreach (var entry in other.extraData_) {
+      extraData_[entry.Key] = entry.Value;
+    }
     if (other.nptExtra_ != null) {
       if (nptExtra_ == null) {
         NptExtra = new global::Pb.VirtualRoomNptExtra();
