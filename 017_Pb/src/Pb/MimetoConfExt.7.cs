@@ -701,7 +701,9 @@ public sealed class TelremexActivityWishConfig : pb::IMessage<TelremexActivityWi
     configs_.Add(other.configs_);
     // Keys already here are overwritten by the other map's entries; list entries are appended, so
     // list duplicates can build up.
-    configMap_.Add(other.configMap_);
+    foreach (var entry in other.configMap_) {
+      configMap_[entry.Key] = entry.Value;
+    }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
