@@ -1534,7 +1534,9 @@ namespace PluginPb {
         GameName = other.GameName;
       }
       // For map keys present on both sides, the value from other overwrites the one here.
-      extend_.Add(other.extend_);
+      foreach (var entry in other.extend_) {
+        extend_[entry.Key] = entry.Value;
+      }
       labels_.Add(other.labels_);
       if (other.RoomTingTag.Length != 0) {
         RoomTingTag = other.RoomTingTag;
