@@ -187,6 +187,25 @@ namespace LibCore.Tests
             }
         }
 
+        private class LeavingObserver : IMarsPushObserver
+        {
+            public void OnPush(int cmdID, IMessage message, IDictionary<string, string> opt) => MarsPushMgr.DelObserver(cmdID, this);
+        }
+
+        [Fact]
+        public async Task ObserverThatRemovesItselfLeavesThePushToTheOthers()
+        {
+            // 800120 reaches its observers without a decoder.
+            const int cmd = 800120;
+            var observer = new Observer();
+            MarsPushMgr.AddObserver(cmd, new LeavingObserver());
+            MarsPushMgr.AddObserver(cmd, observer);
+
+            MarsPushMgr.OnPush(cmd, new Pb.ServerPush { CmdId = cmd }.ToByteArray());
+
+            Assert.Same(observer.Received.Task, await Task.WhenAny(observer.Received.Task, Task.Delay(10000)));
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
