@@ -67,5 +67,24 @@ namespace Fenverel.DongCha.Tests
             Assert.Contains(lines.Result, l => l.StartsWith("tracked ") && l.Contains(" cl_login: ") && l.Contains("uid=7"));
             Assert.EndsWith(".statapi.PlatformStatApiExtObj.Tracking -> 0", lines.Result.Last());
         }
+
+        [Fact]
+        public async Task ReportWithANullValueStillGoesOut()
+        {
+            DongChaEventReporterService.ReportFenverelEvent("login", new Dictionary<string, object> { ["uid"] = 8, ["note"] = null });
+            await DongChaEventReporterService.ReportAllAsync();
+
+            var lines = Task.Run(() =>
+            {
+                var read = new List<string> { _server.StandardOutput.ReadLine() };
+                while (read.Last()?.StartsWith("tracked ") == true)
+                {
+                    read.Add(_server.StandardOutput.ReadLine());
+                }
+                return read;
+            });
+            Assert.Same(lines, await Task.WhenAny(lines, Task.Delay(10000)));
+            Assert.Contains(lines.Result, l => l.StartsWith("tracked ") && l.Contains(" cl_login: ") && l.Contains("uid=8"));
+        }
     }
 }
