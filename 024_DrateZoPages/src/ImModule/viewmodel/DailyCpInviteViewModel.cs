@@ -407,12 +407,12 @@ namespace DrateZo.Pages.ImModule.viewmodel
         /// <returns></returns>
         private DateTime GetDateTime(Int64 timeStamp)
         {
-            // The epoch is converted to local time once, and the offset is added afterwards.
-            // Example: 86400 s is 864,000,000,000 ticks, which adds one day to local 1970-01-01.
-            DateTime dateTimeStart = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+            // The offset is added to the UTC epoch and the result is converted to local time.
+            // Example: 86400 s is 864,000,000,000 ticks, which adds one day to 1970-01-01 UTC.
+            DateTime dateTimeStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             Int64 times = timeStamp * 10000000;
             TimeSpan toNow = new TimeSpan(times);
-            return dateTimeStart.Add(toNow);
+            return dateTimeStart.Add(toNow).ToLocalTime();
         }
 
         /// <summary>
