@@ -41,7 +41,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                 Log.L.error("_houseInviteEnterRoomIMMsg is null");
                 return;
             }
-            if (TimeUtil.GetDateTimeFrom1970Ticks(_houseInviteEnterRoomIMMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
+            if (_houseInviteEnterRoomIMMsg.ExpireTime != 0 && TimeUtil.GetDateTimeFrom1970Ticks(_houseInviteEnterRoomIMMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
             {
                 MzToastViewModel.Show("", 3000);
                 return;
