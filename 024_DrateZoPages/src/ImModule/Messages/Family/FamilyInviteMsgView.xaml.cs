@@ -168,7 +168,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
                 return;
             }
 
-            if (TimeUtil.GetDateTimeFrom1970Ticks(FamilyInviteMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
+            if (FamilyInviteMsg.ExpireTime != 0 && TimeUtil.GetDateTimeFrom1970Ticks(FamilyInviteMsg.ExpireTime) <= NetworkTime.Instance.CurrentTime)
             {
                 MzToastViewModel.Show("", 3000);
                 return;
