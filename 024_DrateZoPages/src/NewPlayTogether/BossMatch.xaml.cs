@@ -448,6 +448,7 @@ namespace DrateZo.Pages.NewPlayTogether
             };
 
             scrollViewer.RaiseEvent(MouseWheel);
+            e.Handled = true;
         }
 
         public async void Handle(NewTogetherPlayMatchingAcceptInfo message)
