@@ -185,6 +185,7 @@ namespace DrateZo.Pages.NewPlayTogether
             eventArg.RoutedEvent = MouseWheelEvent;
             eventArg.Source = sender;
             scrollViewer.RaiseEvent(eventArg);
+            e.Handled = true;
         }
         #endregion
 
