@@ -34,6 +34,7 @@ namespace DrateZo.Pages.UserModule.HomePage {
             eventArgsForSVOuter.RoutedEvent = UIElement.MouseWheelEvent;
             eventArgsForSVOuter.Source = sender;
             scrollViewer.RaiseEvent(eventArgsForSVOuter);
+            e.Handled = true;
         }
     }
 
