@@ -32,6 +32,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             args.RoutedEvent = MouseWheelEvent;
             args.Source = sender;
             scrollViewer.RaiseEvent(args);
+            e.Handled = true;
         }
     }
 }
