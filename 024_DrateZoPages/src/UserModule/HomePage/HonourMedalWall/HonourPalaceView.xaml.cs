@@ -22,6 +22,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
             eventArg.RoutedEvent = MouseWheelEvent;
             eventArg.Source = sender;
             scrollViewer.RaiseEvent(eventArg);
+            e.Handled = true;
         }
     }
 }
