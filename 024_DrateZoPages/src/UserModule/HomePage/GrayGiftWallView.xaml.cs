@@ -23,6 +23,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                     Source = sender
                 };
             this.scrollViewer_GrayGift.RaiseEvent(eventArg);
+            e.Handled = true;
         }
     }
 }
