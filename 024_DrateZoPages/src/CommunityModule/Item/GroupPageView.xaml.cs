@@ -22,6 +22,7 @@ namespace DrateZo.Pages.CommunityModule.Item
             EArgs.RoutedEvent = UIElement.MouseWheelEvent;
             EArgs.Source = sender;
             scrollViewer.RaiseEvent(EArgs);
+            e.Handled = true;
         }
     }
 }
