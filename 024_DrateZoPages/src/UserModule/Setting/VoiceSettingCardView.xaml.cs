@@ -20,6 +20,7 @@ namespace DrateZo.Pages.UserModule.Setting
                     Source = sender,
                 };
                 RaiseEvent(eventArg);
+                e.Handled = true;
             };
         }
     }
