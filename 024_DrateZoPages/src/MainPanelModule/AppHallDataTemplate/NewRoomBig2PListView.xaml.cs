@@ -19,6 +19,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                 newEventArgs.RoutedEvent = MouseWheelEvent;
                 newEventArgs.Source = sender;
                 RaiseEvent(newEventArgs);
+                e.Handled = true;
             };
         }
     }
