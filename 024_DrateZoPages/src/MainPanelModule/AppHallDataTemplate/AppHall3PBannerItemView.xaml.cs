@@ -25,6 +25,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                     Source = sender
                 };
                 this.RaiseEvent(newE);
+                e.Handled = true;
             };
         }
     }
