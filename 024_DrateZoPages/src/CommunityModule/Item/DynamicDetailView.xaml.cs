@@ -33,6 +33,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 eventArg.RoutedEvent = UIElement.MouseWheelEvent;
                 eventArg.Source = sender;
                 RaiseEvent(eventArg);
+                e.Handled = true;
             };
         }
 
