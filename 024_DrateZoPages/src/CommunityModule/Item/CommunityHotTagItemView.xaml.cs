@@ -25,6 +25,7 @@ namespace DrateZo.Pages.CommunityModule.Item
                 e2.RoutedEvent = MouseWheelEvent;
                 e2.Source = sender;
                 RaiseEvent(e2);
+                e.Handled = true;
             };
 
         }
