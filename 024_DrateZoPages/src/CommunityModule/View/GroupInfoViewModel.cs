@@ -212,13 +212,17 @@ namespace DrateZo.Pages.CommunityModule.View
             }
         }
 
+        private bool _isLoadingMembers;
+
         /// <summary>
         /// Appends the next page to the existing list rather than replacing it, so repeated calls
         /// grow the list.
         /// </summary>
         private async void GetGroupMemberNextPage()
         {
+            _isLoadingMembers = true;
             var result = await SC.Get<ITrendsService>().GetGroupPlayerList(GroupId, GroupMemberPageIndex);
+            _isLoadingMembers = false;
             if (result != null)
             {
                 // Advances the cursor before adding items, so the next scroll asks for the
@@ -236,8 +240,8 @@ namespace DrateZo.Pages.CommunityModule.View
         public void OnScrollChanged(object sender, ScrollChangedEventArgs e)
         {
             // Loads more only on a real scroll (more than 6 px) that ends within 8 px of the
-            // bottom, and only while the cursor is not negative.
-            if (Math.Abs(e.VerticalChange) > 6 && e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight) < 8 && GroupMemberPageIndex > -1)
+            // bottom, only while the cursor is not negative and no page is in flight.
+            if (!_isLoadingMembers && Math.Abs(e.VerticalChange) > 6 && e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight) < 8 && GroupMemberPageIndex > -1)
             {
                 GetGroupMemberNextPage();
             }
