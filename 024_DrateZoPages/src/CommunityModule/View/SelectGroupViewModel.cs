@@ -26,6 +26,7 @@ namespace DrateZo.Pages.CommunityModule.View
         /// Paging cursor for joined groups; a negative value stops scroll loading.
         /// </summary>
         private int NextIndex = 0;
+        private bool _isLoadingGroups;
 
         private ObservableCollection<GroupItem> _Groups = new ObservableCollection<GroupItem>();
         public ObservableCollection<GroupItem> Groups
@@ -127,7 +128,7 @@ namespace DrateZo.Pages.CommunityModule.View
 
         public void OnScrollChanged(object sender, ScrollChangedEventArgs e)
         {
-            if (Math.Abs(e.VerticalChange) > 6 && e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight) < 8 && NextIndex > -1)
+            if (!_isLoadingGroups && Math.Abs(e.VerticalChange) > 6 && e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight) < 8 && NextIndex > -1)
             {
                 GetGroupInfo();
             }
@@ -178,7 +179,9 @@ namespace DrateZo.Pages.CommunityModule.View
         {
             long uid = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
             // Fetches the next page of the current user's joined groups and appends it.
+            _isLoadingGroups = true;
             PluginPb.CommunityPlayerGroupListRes rs = await SC.Get<IGroupService>().GetGroups(CommunityPlayerGroupType.PgtJoin, uid, NextIndex);
+            _isLoadingGroups = false;
             if (rs != null)
             {
                 NextIndex = rs.NextIndex;
