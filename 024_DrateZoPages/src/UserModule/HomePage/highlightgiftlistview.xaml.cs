@@ -167,6 +167,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
         private long _id;
         private int _listIndex = 1;
+        private bool _isLoadingPage;
         private bool _myhighlight = false;
         private bool _showsort = false;
         private bool _sortType = false;
@@ -224,6 +225,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             MyHighLightBtn = Master.Id != _id;
 
             //取数据
+            _isLoadingPage = true;
             var data = await new Protocol.Api.UserStatus.HighlightGiftMomentList(new Pb.HighlightGiftMomentListReq()
             {
                 Index = index,
@@ -231,6 +233,7 @@ namespace DrateZo.Pages.UserModule.HomePage
                 Sort = _sort,
                 IsUniq = IsUnique
             }).Execute<Pb.HighlightGiftMomentListRes>(true);
+            _isLoadingPage = false;
             if (data.IsSuccess)
             {
                 _selType = data.Response.Range;
@@ -434,7 +437,7 @@ namespace DrateZo.Pages.UserModule.HomePage
         /// <param name="e"></param>
         public void OnScrollChanged(object sender, ScrollChangedEventArgs e)
         {
-            if (Math.Abs(e.VerticalChange) > 6 && (e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight)) < 8 && _listIndex != -1)
+            if (!_isLoadingPage && Math.Abs(e.VerticalChange) > 6 && (e.ExtentHeight - (e.VerticalOffset + e.ViewportHeight)) < 8 && _listIndex != -1)
             {
                 SetData(_listIndex);
             }
