@@ -375,7 +375,7 @@ namespace FentaVan.GiftModule.Animation
                 OffsetY = originalControlPoint.Y,
             };
             matrix.ScaleAt(k, k, 0, 0);
-            if (lastPoint.X > 0)
+            if (lastPoint.X >= 0)
             {
                 matrix.Rotate(diffAngle);
             }
