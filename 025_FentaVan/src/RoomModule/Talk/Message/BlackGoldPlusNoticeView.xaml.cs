@@ -11,24 +11,31 @@ namespace FentaVan.RoomModule.Talk.Message
     {
         /// <summary>
         /// Guards against refilling the text blocks, because Loaded can fire more than once when
-        /// the control is re-added to the tree.
+        /// the control is re-added to the tree. A new DataContext clears it, so a recycled control
+        /// fills its text again.
         /// </summary>
         bool isIni = false;
         public BlackGoldPlusNoticeView()
         {
             InitializeComponent();
             Loaded += BlackGoldPlusNoticeView_Loaded;
+            DataContextChanged += (s, args) =>
+            {
+                isIni = false;
+                if (IsLoaded)
+                    BlackGoldPlusNoticeView_Loaded(this, null);
+            };
         }
 
-        /// <summary>
-        /// Only the first Loaded event fills the text, so a DataContext that changes later is not
-        /// shown.
-        /// </summary>
         private void BlackGoldPlusNoticeView_Loaded(object sender, RoutedEventArgs e)
         {
             if (!isIni)
             {
                 isIni = true;
+                tbContentStart.Text = "";
+                tbContentMiddle.Text = "";
+                tbContentEndPrefix.Text = "";
+                tbContentEndSuffix.Text = "";
                 ServiceApi.Room.TalkMessage talkMessage = this.DataContext as ServiceApi.Room.TalkMessage;
                 if (talkMessage != null)
                 {
