@@ -45,18 +45,24 @@ namespace FentaVan.GiftModule.Animation
                 _isPlaying = true;
             }
 
-            GiftAnimation next;
-            while ((next = GiftQueue.Dequeue(property)) != null)
+            while (true)
             {
+                GiftAnimation next;
+                // The empty check and the release share the lock, so an item enqueued meanwhile
+                // is either dequeued here or starts a new drain.
+                lock (this)
+                {
+                    next = GiftQueue.Dequeue(property);
+                    if (next == null)
+                    {
+                        _isPlaying = false;
+                        break;
+                    }
+                }
                 LibCore.EventBus.Publish(new GiftPlayEvent(property, next.MutAnimationUrl, next.Duration, 0, next.Type,
                     next.SenderName, next.SenderIcon, next.ReceiveName, next.ReceiveIcon));
                 await Task.Delay(TimeSpan.FromMilliseconds(next.Duration));
                 LibCore.EventBus.Publish(new GiftPlayEvent(property, "", 0));
-            }
-
-            lock (this)
-            {
-                _isPlaying = false;
             }
         }
 
