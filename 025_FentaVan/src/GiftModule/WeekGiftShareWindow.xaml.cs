@@ -36,6 +36,7 @@ namespace FentaVan.GiftModule
         {
             // The wheel event is raised again on the outer scrollViewer so that wheel over the
             // list scrolls the whole window.
+            e.Handled = true;
             MouseWheelEventArgs eventArg = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
             eventArg.RoutedEvent = MouseWheelEvent;
             eventArg.Source = sender;
