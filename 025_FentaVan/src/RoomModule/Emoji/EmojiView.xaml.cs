@@ -22,6 +22,7 @@ namespace FentaVan.RoomModule.Emoji
             // The preview wheel event is copied into a fresh bubbling MouseWheel event and raised
             // on the outer scrollViewer, so the outer area scrolls rather than inner lists
             // consuming the wheel.
+            e.Handled = true;
             MouseWheelEventArgs mouseWheelEventArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
             mouseWheelEventArgs.RoutedEvent = MouseWheelEvent;
             mouseWheelEventArgs.Source = sender;
