@@ -27,6 +27,7 @@ namespace FentaVan.RoomModule
 		{
 			// A new args object is raised as the bubbling MouseWheel event from the ScrollViewer,
 			// so parent panels receive the wheel movement too.
+			e.Handled = true;
 			MouseWheelEventArgs e2 = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
 			// MouseWheelEvent is the inherited bubbling wheel event, not the preview event being
 			// handled here.
