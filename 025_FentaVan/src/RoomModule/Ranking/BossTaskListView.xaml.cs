@@ -31,6 +31,7 @@ namespace FentaVan.RoomModule.Ranking
 
             // A new args object is needed because the original is already routing as
             // PreviewMouseWheel and its RoutedEvent cannot be swapped in flight.
+            e.Handled = true;
             var previewMouseWheelEvent = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
             previewMouseWheelEvent.RoutedEvent = UIElement.MouseWheelEvent;
             previewMouseWheelEvent.Source = sender;
