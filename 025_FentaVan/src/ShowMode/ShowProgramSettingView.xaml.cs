@@ -19,6 +19,7 @@ namespace FentaVan.ShowMode
             {
                 // Raises a fresh MouseWheel event carrying the same delta, so the wheel input
                 // travels on past this list to the outer ScrollViewer.
+                e.Handled = true;
                 MouseWheelEventArgs e2 = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 e2.RoutedEvent = MouseWheelEvent;
                 e2.Source = sender;
@@ -28,6 +29,7 @@ namespace FentaVan.ShowMode
             // pointer is over it.
             AllChairListView.PreviewMouseWheel += (sender, e) =>
             {
+                e.Handled = true;
                 MouseWheelEventArgs e2 = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
                 e2.RoutedEvent = MouseWheelEvent;
                 e2.Source = sender;
