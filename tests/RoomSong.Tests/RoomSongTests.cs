@@ -218,6 +218,21 @@ namespace RoomSong.Tests
             Assert.Equal(ServiceApi.Room.Session.SongChorusUserType.Leader, roomBaseInfo.SongChorusInfo.CurrentUserType);
         }
 
+        [Fact]
+        public async Task SwitchToTheNextSongWithNoSongQueuedLeavesTheQueueEmpty()
+        {
+            await EnterRoom(20054);
+
+            // The song page's controller (SongViewModel's SingingController) on a room where no song was ordered, then
+            // its switch to the next song (SongItemFunNames.Changed), which the backend accepts.
+            var controller = new SingingController(OrderSongPattern.OspChorus);
+            await controller.Start();
+            Assert.Empty(controller.SongList);
+
+            Assert.Null(await controller.SwitchToNext());
+            Assert.Empty(controller.SongList);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
