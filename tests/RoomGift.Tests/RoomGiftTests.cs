@@ -310,6 +310,25 @@ namespace RoomGift.Tests
             }
         }
 
+        /// <summary>
+        /// The room's welcome banner push (BroadcastRoomWelcomeBanner, RoomViewModel) queues one banner per player: a
+        /// player who enters again while the first banner still waits has one banner waiting.
+        /// </summary>
+        [Fact]
+        public void WelcomeBannerOfAPlayerEnteringTwiceWaitsOnce()
+        {
+            var queue = RoomWelcomeBannerQueue.Instance;
+            queue.EnqueueMessage(new RoomWelcomeBanner { PlayerId = 30201, Content = "first" });
+            queue.EnqueueMessage(new RoomWelcomeBanner { PlayerId = 30201, Content = "again" });
+
+            var waiting = new List<RoomWelcomeBanner>();
+            for (var banner = queue.PlayNextMessage(); banner != null; banner = queue.PlayNextMessage())
+            {
+                waiting.Add(banner);
+            }
+            Assert.Single(waiting, b => b.PlayerId == 30201);
+        }
+
         private class DrawEvents : IHandle<ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent>
         {
             public readonly TaskCompletionSource<int> SignUps = new TaskCompletionSource<int>();
