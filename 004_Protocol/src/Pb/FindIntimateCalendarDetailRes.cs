@@ -517,7 +517,9 @@ namespace Pb {
       if (other.RoomTimePercent.Length != 0) {
         RoomTimePercent = other.RoomTimePercent;
       }
-      textContent_.Add(other.textContent_);
+      foreach (var entry in other.textContent_) {
+        textContent_[entry.Key] = entry.Value;
+      }
       if (other.SendGiftExp != 0) {
         SendGiftExp = other.SendGiftExp;
       }
