@@ -479,9 +479,10 @@ public sealed partial class MovieEntity : pb::IMessage<MovieEntity> {
       }
       Params.MergeFrom(other.Params);
     }
-    // Each image entry is added through Add, so a key already present in this map throws instead
-    // of being overwritten.
-    images_.Add(other.images_);
+    // An image entry from other replaces the value for that key here; keys only here are kept.
+    foreach (var entry in other.images_) {
+      images_[entry.Key] = entry.Value;
+    }
     // Sprites and audios are appended, never replaced.
     sprites_.Add(other.sprites_);
     audios_.Add(other.audios_);
