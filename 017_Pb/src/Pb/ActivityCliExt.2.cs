@@ -656,7 +656,9 @@ public sealed class ConfForAwardRefresh : pb::IMessage<ConfForAwardRefresh> {
     }
     // Every entry of other is copied, even a zero key or a zero value, because maps do not use the
     // zero-means-unset rule of the scalars.
-    levelupPoolId_.Add(other.levelupPoolId_);
+    foreach (var entry in other.levelupPoolId_) {
+      levelupPoolId_[entry.Key] = entry.Value;
+    }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
