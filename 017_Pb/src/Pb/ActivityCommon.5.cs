@@ -788,7 +788,9 @@ namespace Pb {
       // The list is appended to, not replaced. Merging the same message twice doubles its
       // elements.
       relActList_.Add(other.relActList_);
-      relActMap_.Add(other.relActMap_);
+      foreach (var entry in other.relActMap_) {
+        relActMap_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
