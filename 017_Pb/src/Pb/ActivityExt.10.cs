@@ -888,7 +888,9 @@ public sealed partial class ConstellationPlayerSortOfKingRes : pb::IMessage<Cons
     if (other == null) {
       return;
     }
-    sorts_.Add(other.sorts_);
+    foreach (var entry in other.sorts_) {
+      sorts_[entry.Key] = entry.Value;
+    }
     if (other.TotalRound != 0L) {
       TotalRound = other.TotalRound;
     }
