@@ -125,7 +125,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      awards_.Add(other.awards_);
+      foreach (var entry in other.awards_) {
+        awards_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -385,7 +387,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      info_.Add(other.info_);
+      foreach (var entry in other.info_) {
+        info_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
