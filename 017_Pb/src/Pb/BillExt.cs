@@ -422,10 +422,13 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      // Add rejects keys that are already present in this map. Merging two replies that share a
-      // skill or level key therefore throws instead of overwriting.
-      skills_.Add(other.skills_);
-      levels_.Add(other.levels_);
+      // An entry from other replaces the value for that skill or level key; keys only here stay.
+      foreach (var entry in other.skills_) {
+        skills_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.levels_) {
+        levels_[entry.Key] = entry.Value;
+      }
       // Scalars are copied only when non-default, so a merge can never reset a value back to 0 or
       // false.
       if (other.MaxSkillNum != 0) {
