@@ -248,11 +248,15 @@ namespace Pb {
       }
       // Map entries from other are added to this map. The scalars below overwrite only when they
       // are non-default.
-      rate_.Add(other.rate_);
+      foreach (var entry in other.rate_) {
+        rate_[entry.Key] = entry.Value;
+      }
       if (other.ConfLuckId != 0) {
         ConfLuckId = other.ConfLuckId;
       }
-      corrects_.Add(other.corrects_);
+      foreach (var entry in other.corrects_) {
+        corrects_[entry.Key] = entry.Value;
+      }
       if (other.Remark.Length != 0) {
         Remark = other.Remark;
       }
