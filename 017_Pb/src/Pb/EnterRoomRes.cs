@@ -1876,7 +1876,9 @@ namespace Pb {
         IsShowRedEnvelope = other.IsShowRedEnvelope;
       }
       // Map entries from the other message are added to this map.
-      decorateList_.Add(other.decorateList_);
+      foreach (var entry in other.decorateList_) {
+        decorateList_[entry.Key] = entry.Value;
+      }
       if (other.mySceneInfo_ != null) {
         if (mySceneInfo_ == null) {
           MySceneInfo = new global::Pb.ScenePlayer();
