@@ -115,7 +115,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      bossMap_.Add(other.bossMap_);
+      foreach (var entry in other.bossMap_) {
+        bossMap_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
