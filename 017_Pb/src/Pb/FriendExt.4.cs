@@ -520,7 +520,9 @@ public sealed class IMCloudCustomData : pb::IMessage<IMCloudCustomData> {
     }
     // Appended, never deduplicated: merging the same source twice doubles its entries.
     tagList_.Add(other.tagList_);
-    clientContext_.Add(other.clientContext_);
+    foreach (var entry in other.clientContext_) {
+      clientContext_[entry.Key] = entry.Value;
+    }
     if (other.MsgKey.Length != 0) {
       MsgKey = other.MsgKey;
     }
