@@ -200,14 +200,25 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      // Add inserts entry by entry and throws if a key already exists in this map, so the maps
-      // merged here must not share keys. Parsing overwrites instead.
-      conf_.Add(other.conf_);
-      weekStarConf_.Add(other.weekStarConf_);
-      titleBoxConf_.Add(other.titleBoxConf_);
-      headlineConf_.Add(other.headlineConf_);
-      activityConf_.Add(other.activityConf_);
-      h5Conf_.Add(other.h5Conf_);
+      // An entry from other replaces the value for that key, as parsing does; keys only here stay.
+      foreach (var entry in other.conf_) {
+        conf_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.weekStarConf_) {
+        weekStarConf_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.titleBoxConf_) {
+        titleBoxConf_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.headlineConf_) {
+        headlineConf_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.activityConf_) {
+        activityConf_[entry.Key] = entry.Value;
+      }
+      foreach (var entry in other.h5Conf_) {
+        h5Conf_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
