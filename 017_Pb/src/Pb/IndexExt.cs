@@ -331,9 +331,10 @@ public sealed class FriendBackgroundConfigRes : pb::IMessage<FriendBackgroundCon
     if (other == null) {
       return;
     }
-    // MapField.Add adds each entry of other without replacing anything. A key already present here
-    // raises ArgumentException instead of being overwritten.
-    configs_.Add(other.configs_);
+    // An entry from other replaces the value for that key here; keys only here are kept.
+    foreach (var entry in other.configs_) {
+      configs_[entry.Key] = entry.Value;
+    }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
