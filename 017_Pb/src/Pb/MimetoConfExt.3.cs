@@ -614,7 +614,9 @@ namespace Pb {
       }
       // Entries from other are added into this map. The map object itself is never swapped,
       // because the field is readonly.
-      showMap_.Add(other.showMap_);
+      foreach (var entry in other.showMap_) {
+        showMap_[entry.Key] = entry.Value;
+      }
       // Extend is merged field by field instead of replaced. A new Extend is created only when
       // this message has none, so a Remark set here survives when other.Extend has an empty
       // Remark.
