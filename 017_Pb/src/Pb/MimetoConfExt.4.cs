@@ -798,7 +798,9 @@ namespace Pb {
       if (other.AllPlayer != false) {
         AllPlayer = other.AllPlayer;
       }
-      whiteList_.Add(other.whiteList_);
+      foreach (var entry in other.whiteList_) {
+        whiteList_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
