@@ -105,7 +105,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      configs_.Add(other.configs_);
+      foreach (var entry in other.configs_) {
+        configs_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
