@@ -382,7 +382,9 @@ public sealed partial class NobilityGodConfig : pb::IMessage<NobilityGodConfig> 
       }
       ActPage.MergeFrom(other.ActPage);
     }
-    weekOpenTask_.Add(other.weekOpenTask_);
+    foreach (var entry in other.weekOpenTask_) {
+      weekOpenTask_[entry.Key] = entry.Value;
+    }
     if (other.IsOpenTaskV2 != false) {
       IsOpenTaskV2 = other.IsOpenTaskV2;
     }
