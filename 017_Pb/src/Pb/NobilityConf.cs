@@ -734,7 +734,9 @@ namespace Pb {
       if (other.FrameImg.Length != 0) {
         FrameImg = other.FrameImg;
       }
-      price_.Add(other.price_);
+      foreach (var entry in other.price_) {
+        price_[entry.Key] = entry.Value;
+      }
       if (other.PcMinIcon.Length != 0) {
         PcMinIcon = other.PcMinIcon;
       }
