@@ -1018,7 +1018,9 @@ public sealed partial class Player : pb::IMessage<Player>
     if (other.IsOnline != false) {
       IsOnline = other.IsOnline;
     }
-    flagsKv_.Add(other.flagsKv_);
+    foreach (var entry in other.flagsKv_) {
+      flagsKv_[entry.Key] = entry.Value;
+    }
     if (other.NewWealth != 0L) {
       NewWealth = other.NewWealth;
     }
