@@ -544,9 +544,10 @@ public sealed partial class FindSingerTeamDetailsRes : pb::IMessage<FindSingerTe
     if (other.BrandName.Length != 0) {
       BrandName = other.BrandName;
     }
-    // Entries from other go through MapField.Add, which rejects a key already present here instead
-    // of overwriting it.
-    singerLevelInfo_.Add(other.singerLevelInfo_);
+    // An entry from other replaces the value for that key here; keys only here are kept.
+    foreach (var entry in other.singerLevelInfo_) {
+      singerLevelInfo_[entry.Key] = entry.Value;
+    }
     if (other.ClanIconName.Length != 0) {
       ClanIconName = other.ClanIconName;
     }
