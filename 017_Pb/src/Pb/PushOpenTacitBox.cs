@@ -406,7 +406,9 @@ namespace Pb {
       if (other.BoxUid != 0) {
         BoxUid = other.BoxUid;
       }
-      boxGolds_.Add(other.boxGolds_);
+      foreach (var entry in other.boxGolds_) {
+        boxGolds_[entry.Key] = entry.Value;
+      }
       if (other.ExpireTime != 0L) {
         ExpireTime = other.ExpireTime;
       }
