@@ -259,7 +259,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      playerMap_.Add(other.playerMap_);
+      foreach (var entry in other.playerMap_) {
+        playerMap_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
