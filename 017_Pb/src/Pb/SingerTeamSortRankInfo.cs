@@ -541,7 +541,9 @@ public sealed class SingerTeamSortRankInfo : pb::IMessage<SingerTeamSortRankInfo
     // Members are appended, not replaced. Merging the same source twice duplicates its entries.
     memberInfo_.Add(other.memberInfo_);
     // Entries from other's map are added into this map.
-    actFormData_.Add(other.actFormData_);
+    foreach (var entry in other.actFormData_) {
+      actFormData_[entry.Key] = entry.Value;
+    }
     if (other.BrandId != 0L) {
       BrandId = other.BrandId;
     }
