@@ -1291,7 +1291,9 @@ public sealed class SubInfo : pb::IMessage<SubInfo> {
       }
       ActData.MergeFrom(other.ActData);
     }
-    showPattern_.Add(other.showPattern_);
+    foreach (var entry in other.showPattern_) {
+      showPattern_[entry.Key] = entry.Value;
+    }
     // Repeated fields are appended. Merging the same source twice duplicates its list entries.
     applications_.Add(other.applications_);
     if (other.ConfType != 0) {
