@@ -475,7 +475,9 @@ namespace Pb {
       if (other == null) {
         return;
       }
-      version_.Add(other.version_);
+      foreach (var entry in other.version_) {
+        version_[entry.Key] = entry.Value;
+      }
       if (other.OrAnd != 0) {
         OrAnd = other.OrAnd;
       }
