@@ -657,11 +657,15 @@ namespace Pb {
       }
       // Map entries from the source are added into the existing map; this does not replace the
       // whole map.
-      finishId_.Add(other.finishId_);
+      foreach (var entry in other.finishId_) {
+        finishId_[entry.Key] = entry.Value;
+      }
       if (other.TriggerLimit != 0L) {
         TriggerLimit = other.TriggerLimit;
       }
-      finishTime_.Add(other.finishTime_);
+      foreach (var entry in other.finishTime_) {
+        finishTime_[entry.Key] = entry.Value;
+      }
       if (other.TimeDot != 0L) {
         TimeDot = other.TimeDot;
       }
