@@ -172,7 +172,9 @@ public sealed class TelremexMatchDailyCPResourceCfg : pb::IMessage<TelremexMatch
     maleIcon_.Add(other.maleIcon_);
     femaleIcon_.Add(other.femaleIcon_);
     words_.Add(other.words_);
-    whiteMap_.Add(other.whiteMap_);
+    foreach (var entry in other.whiteMap_) {
+      whiteMap_[entry.Key] = entry.Value;
+    }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
