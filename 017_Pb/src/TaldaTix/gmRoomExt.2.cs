@@ -883,7 +883,10 @@ namespace TaldaTix
                 SudLoadInfo.MergeFrom(other.SudLoadInfo);
             }
             // Every entry of other's map is added to this one.
-            sudPlayerStatus_.Add(other.sudPlayerStatus_);
+            foreach (var entry in other.sudPlayerStatus_)
+            {
+                sudPlayerStatus_[entry.Key] = entry.Value;
+            }
             if (other.yyGameInfo_ != null)
             {
                 if (yyGameInfo_ == null)
@@ -900,7 +903,10 @@ namespace TaldaTix
                 }
                 LukLoadInfo.MergeFrom(other.LukLoadInfo);
             }
-            lukPlayerStatus_.Add(other.lukPlayerStatus_);
+            foreach (var entry in other.lukPlayerStatus_)
+            {
+                lukPlayerStatus_[entry.Key] = entry.Value;
+            }
             if (other.soofunLoadInfo_ != null)
             {
                 if (soofunLoadInfo_ == null)
@@ -909,7 +915,10 @@ namespace TaldaTix
                 }
                 SoofunLoadInfo.MergeFrom(other.SoofunLoadInfo);
             }
-            soofunPlayerStatus_.Add(other.soofunPlayerStatus_);
+            foreach (var entry in other.soofunPlayerStatus_)
+            {
+                soofunPlayerStatus_[entry.Key] = entry.Value;
+            }
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
