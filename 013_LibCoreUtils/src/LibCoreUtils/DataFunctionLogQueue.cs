@@ -43,8 +43,13 @@ namespace LibCoreUtils
         {
             if (dataFunctionReqInfos.Count > 100)
             {
-                dataFunctionReqInfos.TryDequeue(out var a);
-                allDataFunctionReqInfos.Add(a);
+                if (dataFunctionReqInfos.TryDequeue(out var a))
+                {
+                    lock (allDataFunctionReqInfos)
+                    {
+                        allDataFunctionReqInfos.Add(a);
+                    }
+                }
             }
 
             dataFunctionReqInfos.Enqueue(info);
@@ -59,7 +64,10 @@ namespace LibCoreUtils
         {
             if (dataFunctionReqInfos.TryDequeue(out var a))
             {
-                allDataFunctionReqInfos.Add(a);
+                lock (allDataFunctionReqInfos)
+                {
+                    allDataFunctionReqInfos.Add(a);
+                }
                 return a;
             }
 
