@@ -35,7 +35,10 @@ namespace ZalneRel.CloneRoom
         {
             DataContext = new DataFunctionLogViewModel();
 
-            Data.Messages.AddRange(DataFunctionLogQueue.GetHistoryMessages());
+            lock (DataFunctionLogQueue.GetHistoryMessages())
+            {
+                Data.Messages.AddRange(DataFunctionLogQueue.GetHistoryMessages());
+            }
 
             HandleAddMessage();
         }
@@ -105,7 +108,10 @@ namespace ZalneRel.CloneRoom
             // Clears both the grid and the shared history, so a new log window opened later starts
             // empty.
             Data.Messages.Clear();
-            DataFunctionLogQueue.GetHistoryMessages().Clear();
+            lock (DataFunctionLogQueue.GetHistoryMessages())
+            {
+                DataFunctionLogQueue.GetHistoryMessages().Clear();
+            }
         }
     }
 }
