@@ -33,6 +33,16 @@ namespace FentaVan.RoomGame.TimerBombGame
         public TimerBombOperateView()
         {
             InitializeComponent();
+            Unloaded += UserControl_Unloaded;
+        }
+
+        private void UserControl_Unloaded(object sender, RoutedEventArgs e)
+        {
+            var data = Data;
+            if (data != null)
+            {
+                data.PlayerChangedEvent -= Data_PlayerChangedEvent;
+            }
         }
 
         public TimerBombModel Data
@@ -212,8 +222,9 @@ namespace FentaVan.RoomGame.TimerBombGame
             // be set before the control loads.
             BdPunish.Visibility = Visibility.Collapsed;
             IsAccelerateAnimationCompleted = true;
-            // Subscribes on every load and nothing here unsubscribes, so repeated loads add
-            // handlers and one change then runs the animation more than once.
+            // Subscribes on every load; the handler is removed first and again on unload, so
+            // repeated loads keep a single handler.
+            Data.PlayerChangedEvent -= Data_PlayerChangedEvent;
             Data.PlayerChangedEvent += Data_PlayerChangedEvent;
         }
 
