@@ -119,7 +119,7 @@ namespace FentaVan.RoomModule.CaramelPK
                     // A non-zero SecKillId means an instant-kill was already running when this
                     // snapshot was taken. A synthetic skill push is built so that a panel opened
                     // mid-kill shows the same kill tip and timer as a live kill push would. The
-                    // target room is SecKillId and the user room is this room.
+                    // target room is SecKillId and the user room is the other side of the kill.
                     if (message.SecKillId != 0)
                     {
                         var sec = new SingleLiveOCSeckillPush()
@@ -136,6 +136,10 @@ namespace FentaVan.RoomModule.CaramelPK
                             TargetRoomId = message.SecKillId,
                             SecKill = sec
                         };
+                        if (message.SecKillId == RoomBaseInfo.RoomId)
+                        {
+                            push.UseRoomId = message.Teams.First(t => t.RoomId != RoomBaseInfo.RoomId).RoomId;
+                        }
                         SeckillPush(push);
                     }
                    // Each host's PC voice open ids are registered before sharing starts, so that
