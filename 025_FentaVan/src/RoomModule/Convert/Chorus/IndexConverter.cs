@@ -13,7 +13,8 @@ namespace FentaVan.RoomModule.Convert.Chorus
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (values == null || values == DependencyProperty.UnsetValue || values.Length < 2)
+            if (values == null || values == DependencyProperty.UnsetValue || values.Length < 2
+                || values[1] == DependencyProperty.UnsetValue || values[1] == BindingOperations.DisconnectedSource)
             {
                 return string.Empty;
             }
