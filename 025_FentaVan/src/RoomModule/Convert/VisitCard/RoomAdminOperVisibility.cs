@@ -30,7 +30,7 @@ namespace FentaVan.RoomModule.Convert.VisitCard
                    GetRoomBaseInfo();
 
             // 虚拟房内房管点击 - 优先检查虚拟房管理
-            if (!ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(Pb.VirtualRoomPattern.NormalVroom) &&
+            if (ShareMemoryService.Current.VirtualRoomState.IsInVirtualRoomData(Pb.VirtualRoomPattern.NormalVroom) &&
                 LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetMasterInfo().IsVirtualRoomAdmin())
             {
                 if (user.IsAllowAdminOperation)
