@@ -194,12 +194,12 @@ namespace FentaVan.RoomModule.GoldToad
                 {
                     UpGameDataAsync(false);
                 }
-                // Once time is up an upload happens each tick, but the end step fires only on
-                // exactly zero, so a tick that skips zero never ends the game.
+                // Once time is up an upload happens and the end step fires, which stops the timer,
+                // even if a tick skipped exactly zero.
                 if (_time <= 0)
                 {
                     UpGameDataAsync(false);
-                    if (_time == 0)
+                    if (_time <= 0)
                     {
                         SetModulesVisibility(Step.EndPlay);
                     }
