@@ -64,8 +64,11 @@ namespace FentaVan.RoomModule.Greeting
                 ischange = true;
                 if (greeting!=null)
                 {
-                    // The document is replaced rather than cleared, so the paragraph p is detached
-                    // from its old document before it is added again below.
+                    // The paragraph p is removed from its old document first, so that it can be
+                    // added to the new document below.
+                    var oldDoc = p.Parent as FlowDocument;
+                    if (oldDoc != null)
+                        oldDoc.Blocks.Remove(p);
                     rtb.Document = new FlowDocument();
                     p.Inlines.Clear();
                     var str = greeting;
