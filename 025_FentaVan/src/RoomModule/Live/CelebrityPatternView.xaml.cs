@@ -7,6 +7,7 @@ using static ServiceApi.Room.RoomEvent;
 using ServiceApi.Room.Session;
 using Stylet;
 using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
@@ -18,6 +19,8 @@ namespace FentaVan.RoomModule.Live
     /// </summary>
     public partial class CelebrityPatternView : UserControl, IHandle<CelebrityLayoutTransitionEvent>
     {
+        private BackDropInfo _backDropInfo;
+        private PropertyChangedEventHandler _backDropHandler;
 
         public CelebrityPatternView()
         {
@@ -31,6 +34,10 @@ namespace FentaVan.RoomModule.Live
             this.Unloaded += (s, e) =>
             {
                 EventBus.UnSubscribe(this);
+                if (_backDropInfo != null)
+                {
+                    _backDropInfo.PropertyChanged -= _backDropHandler;
+                }
             };
             InitializeBackDropContainers();
         }
@@ -66,10 +73,10 @@ namespace FentaVan.RoomModule.Live
                 var roomBaseInfo = roomService.GetRoomSession().GetRoomBaseInfo();
                 if (roomBaseInfo?.BackDropInfo != null)
                 {
-                    // The handler refreshes both players only when BackDropImage changes, so a
-                    // backdrop already set before this view is built is not pushed into the
-                    // players here.
-                    roomBaseInfo.BackDropInfo.PropertyChanged += (s, e) =>
+                    // The handler refreshes both players when BackDropImage changes; it is also
+                    // called once here so a backdrop set before this view is built is shown.
+                    _backDropInfo = roomBaseInfo.BackDropInfo;
+                    _backDropHandler = (s, e) =>
                     {
                         if (e.PropertyName == nameof(BackDropInfo.BackDropImage))
                         {
@@ -86,6 +93,8 @@ namespace FentaVan.RoomModule.Live
                             }
                         }
                     };
+                    _backDropInfo.PropertyChanged += _backDropHandler;
+                    _backDropHandler(_backDropInfo, new PropertyChangedEventArgs(nameof(BackDropInfo.BackDropImage)));
                 }
             }
 
@@ -99,6 +108,13 @@ namespace FentaVan.RoomModule.Live
         /// </summary>
         private void OnViewLoaded(object sender, RoutedEventArgs e)
         {
+            if (_backDropInfo != null)
+            {
+                _backDropInfo.PropertyChanged -= _backDropHandler;
+                _backDropInfo.PropertyChanged += _backDropHandler;
+                _backDropHandler(_backDropInfo, new PropertyChangedEventArgs(nameof(BackDropInfo.BackDropImage)));
+            }
+
             var viewModel = DataContext as CelebrityPatternViewModel;
             if (viewModel == null)
             {
