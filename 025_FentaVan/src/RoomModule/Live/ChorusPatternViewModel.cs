@@ -657,8 +657,8 @@ namespace FentaVan.RoomModule.Live
 
             if (readTask != null)
             {
-                // Because of ConfigureAwait(false), the code after this may run off the UI thread.
-                await readTask.ConfigureAwait(false);
+                // The rest of the method continues on the captured UI context.
+                await readTask;
             }
 
             if (ChorusInfo.IsMasterUser)
