@@ -29,6 +29,10 @@ namespace FentaVan.RoomModule.Live.EffectRelation
         /// turning. A signal raised during a leg is kept, so the wait then ends at once.
         /// </summary>
         private AutoResetEvent WaitSvagOnceComplete = new AutoResetEvent(false);
+        /// <summary>
+        /// Changed by each Start and Stop, so a leg handler from an earlier run does not start another leg.
+        /// </summary>
+        private int RunVersion;
 
         public SvgaAnimation(string efUri)
         {
@@ -80,11 +84,16 @@ namespace FentaVan.RoomModule.Live.EffectRelation
             // on until Stop.
             RightToLeftAnimation.Completed += async delegate
             {
+                int version = RunVersion;
                 await Task.Run(() =>
                 {
                     // Gives up after 10 s, so a player that never reports a cycle still turns.
                     WaitSvagOnceComplete.WaitOne(10000);
                 });
+                if (version != RunVersion)
+                {
+                    return;
+                }
 
                 if (SvgaPlayerControl.RenderTransform is ScaleTransform scaleTran)
                 {
@@ -104,10 +113,15 @@ namespace FentaVan.RoomModule.Live.EffectRelation
             LeftToRightAnimation.FillBehavior = FillBehavior.HoldEnd;
             LeftToRightAnimation.Completed += async delegate
             {
+                int version = RunVersion;
                 await Task.Run(() =>
                 {
                     WaitSvagOnceComplete.WaitOne(10000);
                 });
+                if (version != RunVersion)
+                {
+                    return;
+                }
 
                 if (SvgaPlayerControl.RenderTransform is ScaleTransform scaleTran)
                 {
@@ -123,6 +137,7 @@ namespace FentaVan.RoomModule.Live.EffectRelation
         /// </summary>
         public void Start(Point startPoint, Point endPoint)
         {
+            RunVersion++;
             StartPoint = startPoint;
             EndPoint = endPoint;
             LeftToRightAnimation.From = new Thickness(StartPoint.X, StartPoint.Y, 0, 0);
@@ -143,6 +158,7 @@ namespace FentaVan.RoomModule.Live.EffectRelation
 
         public void Stop()
         {
+            RunVersion++;
             SvgaPlayerControl.Stop(false);
             // Null removes the margin animation, and Margin returns to its local value.
             SvgaPlayerControl.BeginAnimation(FrameworkElement.MarginProperty, null);
