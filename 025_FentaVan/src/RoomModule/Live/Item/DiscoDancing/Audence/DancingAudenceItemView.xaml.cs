@@ -75,9 +75,12 @@ namespace FentaVan.RoomModule.Live.Item.DiscoDancing.Audence
 
                 // The state setter only rebuilds on a change, so the default Normal state needs
                 // this explicit first build.
-                CreateNormal(iNomalXY);
-                createEntryRoomAnimation();
-                CreateSendGift();
+                if (!_bInit)
+                {
+                    CreateNormal(iNomalXY);
+                    createEntryRoomAnimation();
+                    CreateSendGift();
+                }
                 // Set before the visibility handler is allowed to start animations, since the
                 // players hold nothing until the Create calls above have run.
                 _bInit = true;
@@ -138,13 +141,26 @@ namespace FentaVan.RoomModule.Live.Item.DiscoDancing.Audence
                 {
                     if (!a && b)
                     {
-                        PlayNormalAnimation();
+                        if (_audienceInfo != null && _audienceInfo.iGiftCount > 0)
+                        {
+                            PlaySendGiftAnimation();
+                        }
+                        else
+                        {
+                            PlayNormalAnimation();
+                        }
                     }
                     else if (a && !b)
                     {
                         StopEntryAnimation();
                         StopNormalAnimation();
                         StopSendGiftAnimation();
+                        SendGiftAnimationScale1.Stop();
+                        _tm?.Stop();
+                        if (_audienceInfo != null)
+                        {
+                            _audienceInfo.bGiftIsAnimationActive = false;
+                        }
                     }
                 }
             };
