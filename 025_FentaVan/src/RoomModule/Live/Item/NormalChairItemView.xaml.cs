@@ -257,7 +257,8 @@ namespace FentaVan.RoomModule.Live.Item
                 RoomBaseInfo roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 // Both the sender and the receiver of the custom gift get the smaller 11 font;
                 // every other case uses 12, matching the default of CharmValueFontSize.
-                if (roomBaseInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomBaseInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId)
+                if (roomBaseInfo.BgCustomGiftRoomInfo != null
+                    && (roomBaseInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomBaseInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId))
                 {
                     return 11;
                 }
