@@ -17,15 +17,25 @@ using ZalneRel.Widget.CustomToast;
 namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
 {
     /// <summary>
-    /// Cover editor for the single-seat live room; it subscribes to the event bus on construction,
-    /// so ExitWindow must run to unsubscribe it.
+    /// Cover editor for the single-seat live room; it subscribes to the event bus on construction
+    /// and whenever it is fetched through getInstance, so ExitWindow must run to unsubscribe it.
     /// </summary>
     internal class ChangeInteractiveCoverViewModel : SingleViewModel,
         IHandle<LeaveRoomSuccess>
     {
         public ChangeInteractiveCoverViewModel()
         {
+            SubscribeEvents();
+        }
+
+        private bool _isSubscribed;
+
+        private void SubscribeEvents()
+        {
+            if (_isSubscribed)
+                return;
             EventBus.Subscribe(this);
+            _isSubscribed = true;
         }
 
 
@@ -79,12 +89,15 @@ namespace FentaVan.RoomModule.Live.SingleLiveOneChair3Mode
 
         public static ChangeInteractiveCoverViewModel getInstance()
         {
-            return Singleton<ChangeInteractiveCoverViewModel>.getInstance();
+            var instance = Singleton<ChangeInteractiveCoverViewModel>.getInstance();
+            instance.SubscribeEvents();
+            return instance;
         }
 
         public void ExitWindow()
         {
             EventBus.UnSubscribe(this);
+            _isSubscribed = false;
             RequestClose();
         }
 
