@@ -34,7 +34,7 @@ namespace FentaVan.RoomModule
             // WPF bindings and styles set GiftNumProperty directly and never call this setter.
             set
             {
-                if (_GiftNum == value) return;
+                if (GiftNum == value) return;
                 SetValue(GiftNumProperty, value);
             }
         }
