@@ -104,7 +104,8 @@ namespace FentaVan.RoomModule.RedEnvelope
         public async void OnBtnOpenRedEnvelope()
         {
             //请求领取红包数据
-            NetworkError error = await Service.SC.Get<IRedEnvelopeService>().OpenRedEnvelope(m_data.Red_envelope_id);
+            var envelopeId = m_data.Red_envelope_id;
+            NetworkError error = await Service.SC.Get<IRedEnvelopeService>().OpenRedEnvelope(envelopeId);
             if (error == null)
             {
                 //打开红包
@@ -112,8 +113,12 @@ namespace FentaVan.RoomModule.RedEnvelope
             }
             else if (error.ErrorCode == 47002)
             {
-                var result =  await Service.SC.Get<IRedEnvelopeService>().OpenRedEnvelope(m_data.Red_envelope_id);
-                if (result != null)
+                var result =  await Service.SC.Get<IRedEnvelopeService>().OpenRedEnvelope(envelopeId);
+                if (result == null)
+                {
+                    Service.SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<OpenRedEnvelopeViewModel>();
+                }
+                else
                 {
                     MzToastViewModel.Show(result.ErrorMsg, 3000);
                 }
