@@ -207,6 +207,8 @@ namespace FentaVan.RoomModule.RedRain
         void Packet_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             var packet = (ImageControl)sender;
+            packet.MouseLeftButtonDown -= Packet_MouseLeftButtonDown;
+            packet.IsHitTestVisible = false;
             var modelPoint = ((UIElement)sender).TranslatePoint(new Point(0, 0), this);
             double x = modelPoint.X + packet.Width / 2;
             double y = modelPoint.Y + packet.Height / 2;
