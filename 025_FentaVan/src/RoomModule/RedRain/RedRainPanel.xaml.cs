@@ -255,6 +255,7 @@ namespace FentaVan.RoomModule.RedRain
 			if (!result.IsSuccess)
 			{
 				MzToastViewModel.Show(result.Error.ErrorMsg, 3000);
+				return;
 			}
 
 			var window = ZalneRel.WindowManager.WindowManager.Show<RedRainDetail>();
