@@ -140,7 +140,10 @@ namespace FentaVan.RoomModule
             m_GiftList = List;
             foreach (EventBoxRewardBean data in m_GiftList)
             {
-                data.ResPath = System.IO.Path.Combine(m_data.ResPath, "room_nnualevent_pop_rewards.png");
+                if (m_data != null)
+                {
+                    data.ResPath = System.IO.Path.Combine(m_data.ResPath, "room_nnualevent_pop_rewards.png");
+                }
                 // Type 3 is looked up as a gift and type 5 as an effect, with labels like
                 // "Rose(10个)" built from Num and Unit. Other types show the raw prize id with no
                 // icon.
