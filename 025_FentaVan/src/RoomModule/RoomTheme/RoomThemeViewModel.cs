@@ -205,7 +205,7 @@ namespace FentaVan.RoomModule.RoomTheme
                 }
                 else
                 {
-                    ZalneRel.Widget.CustomToast.MzToastViewModel.Show(netResult.Error.ErrorMsg, 3000);
+                    ZalneRel.Widget.CustomToast.MzToastViewModel.Show(netResult?.Error?.ErrorMsg ?? "修改失败", 3000);
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace FentaVan.RoomModule.RoomTheme
             }
             else
             {
-                ZalneRel.Widget.CustomToast.MzToastViewModel.Show(netResult.Error.ErrorMsg, 3000);
+                ZalneRel.Widget.CustomToast.MzToastViewModel.Show(netResult?.Error?.ErrorMsg ?? "删除失败", 3000);
             }
             isSend = false;
         }
