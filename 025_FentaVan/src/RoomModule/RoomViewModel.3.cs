@@ -314,7 +314,7 @@ namespace FentaVan.RoomModule
                     SenderName = message.Sender.Name,
                     ReceiveId = message.Receiver.Id,
                     ReceiverName = message.Receiver.Name,
-                    Status = message.Result.TacitSide == message.Result.OpenSide ? TacitBoxGiftTalk.TacitBoxStatus.UnTacit : TacitBoxGiftTalk.TacitBoxStatus.Tacit,
+                    Status = message.Result.TacitSide == message.Result.OpenSide ? TacitBoxGiftTalk.TacitBoxStatus.Tacit : TacitBoxGiftTalk.TacitBoxStatus.UnTacit,
                 };
                 talkMessage.Data = talkData;
                 if (message.SenderVestInfo?.VestInfo?.VestInfo?.VestName != null)
