@@ -264,6 +264,8 @@ namespace FentaVan.RoomModule
             // overlapping calls cannot both pass this guard.
             if (IsPlayGiftSpecial) return;
             IsPlayGiftSpecial = true;
+            try
+            {
             while (GiftSpecialQueue.Count > 0)
             {
                 var item = GiftSpecialQueue.Dequeue();
@@ -331,7 +333,15 @@ namespace FentaVan.RoomModule
                     }
                 }
             }
-            IsPlayGiftSpecial = false;
+            }
+            catch (Exception ex)
+            {
+                Log.L.error(this, $"PlayGiftSpecialAnim failed: {ex.Message}");
+            }
+            finally
+            {
+                IsPlayGiftSpecial = false;
+            }
         }
 
         /// <summary>
