@@ -82,8 +82,6 @@ namespace FentaVan.RoomModule.ScreenEffect
                 if (!message.RoomPattern.Contains((int)LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern))
                 {
                     Log.L.error($"公屏特效当前模式不需显示:{LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern}=>{message.RoomPattern.ToList()}");
-                    CurrentAnimationUrl = "";
-                    _list?.Clear();
                     return;
                 }
                 _list.Add(message);
@@ -123,7 +121,8 @@ namespace FentaVan.RoomModule.ScreenEffect
                     if (!_currentMsg.RoomPattern.Contains((int)LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern))
                     {
                         Log.L.error($"公屏特效当前模式不需显示:{LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern}=>{_currentMsg.RoomPattern.ToList()}");
-                        _list.Clear();
+                        // Only this push is dropped; the next queued one is taken at once.
+                        PublicScreenAnimation_MediaCompleted(null, null);
                         return;
                     }
                     // The timer advances the queue even if the completion event never fires; for
