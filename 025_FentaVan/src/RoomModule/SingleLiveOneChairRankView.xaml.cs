@@ -55,6 +55,7 @@ namespace FentaVan.RoomModule
             showOutTimer.Tick += new EventHandler(timeCycle);
             showOutTimer.Interval = TimeSpan.FromMilliseconds(1000);
             showOutTimer.Start();
+            this.Closed += (s, e) => showOutTimer.Stop();
             upTime();
         }
         public void timeCycle(object sender, EventArgs e)
@@ -117,7 +118,7 @@ namespace FentaVan.RoomModule
         {
             Data.IsMainPage = true;
             // If Back is pressed before any last-hour click, lastIndex is -1. UpDataList's bounds
-            // check does not reject a negative index.
+            // check rejects a negative index.
             Data.SelectedTypeIndex = lastIndex;
         }
 
@@ -134,11 +135,14 @@ namespace FentaVan.RoomModule
             UpDataList();
         }
 
+        private int _refreshSeq;
+
         private async void UpDataList()
         {
-            // Guards against an index past the end of the type list, for example while the tab
+            int seq = ++_refreshSeq;
+            // Guards against an index outside the type list, for example while the tab
             // control has no selection.
-            if (Data.HourTypeList.Count <= Data.SelectedTypeIndex)
+            if (Data.SelectedTypeIndex < 0 || Data.HourTypeList.Count <= Data.SelectedTypeIndex)
             {
                 return;
             }
@@ -152,6 +156,10 @@ namespace FentaVan.RoomModule
             Log.L.info("刷新达人小时榜：" + Data.HourTypeList[Data.SelectedTypeIndex].RankName);
 
             NetworkResult<SingleLiveOneChairRankListRes> result = await new SingleLiveOneChairRankList(req).Execute<SingleLiveOneChairRankListRes>();
+            if (seq != _refreshSeq)
+            {
+                return;
+            }
             if (result.IsSuccess)
             {
                 Log.L.info(string.Format("刷新达人小时榜：{0},成功，列表：{1}", Data.HourTypeList[Data.SelectedTypeIndex].RankName, result.Response.List.Count));
