@@ -164,7 +164,7 @@ namespace FentaVan.RoomModule.Talk.Message
             if (playerData.PlayerVest != null)
             {
                 maskInfoBean = new ServiceApi.Nobility.Bean.MaskInfoBean();
-                if (playerData.PlayerVest?.VestInfo.VestInfo != null)
+                if (playerData.PlayerVest?.VestInfo?.VestInfo != null)
                 {
                     maskInfoBean.SetData(playerData.PlayerVest?.VestInfo?.VestInfo);
                 }
