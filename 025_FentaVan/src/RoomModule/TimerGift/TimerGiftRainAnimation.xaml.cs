@@ -171,6 +171,8 @@ namespace FentaVan.RoomModule.TimerGift
         {
             //获取当前位置播发svga 动画
             var image = (ZalneRel.Controls.ImageControl)sender;
+            image.MouseLeftButtonDown -= Packet_MouseLeftButtonDown;
+            image.IsHitTestVisible = false;
             var position = image.TranslatePoint(new Point(0, 0), this);
             var centerX = position.X + image.Width / 2;
             var centerY = position.Y + image.Height / 2;
