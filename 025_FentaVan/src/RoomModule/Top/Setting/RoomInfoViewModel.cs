@@ -283,8 +283,12 @@ namespace FentaVan.RoomModule.Top.Setting {
                 ZalneRel.Dialog.ErrorDialogManager.GetInstance().ShowCommonErrorDialog("名称需要在2-20个字符内哦");
                 return;
             }
-            // Passwords longer than 6 characters skip the save silently, and the form still
-            // closes. PwdPreviewTextInput keeps typed input to 6 digits.
+            // Passwords longer than 6 characters show an error and keep the form open.
+            // PwdPreviewTextInput keeps typed input to 6 digits.
+            if (passWord.Length > 6) {
+                ZalneRel.Dialog.ErrorDialogManager.GetInstance().ShowCommonErrorDialog("密码最多6位哦");
+                return;
+            }
             if (passWord.Length <= 6) {
                 RoomSettingBean bean = new RoomSettingBean().setRoomName(roomName).setRoomGreeting(briefIntroduction).setRoomPsw(passWord).
                     setNewRoomPattern(RoomBaseInfo.RoomPattern).
