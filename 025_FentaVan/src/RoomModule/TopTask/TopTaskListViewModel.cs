@@ -44,9 +44,8 @@ namespace FentaVan.RoomModule.TopTask
             if(clanTaskRes.EndTime == 0)
             {
                 var value = DateTime.Now;
-                // Hour + 3 is not wrapped at midnight: at 22:40 this gives 25:00:00, a TimeSpan of
-                // one day and one hour.
-                EndTime = new TimeSpan(value.Hour + 3, 0, 0);
+                // Hour + 3 is wrapped at midnight: at 22:40 this gives 01:00:00, a time of day.
+                EndTime = new TimeSpan((value.Hour + 3) % 24, 0, 0);
             }
             else
             {
