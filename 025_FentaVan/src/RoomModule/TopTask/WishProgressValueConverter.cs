@@ -17,14 +17,14 @@ namespace FentaVan.RoomModule.TopTask
                 if (values[0] is int)
                 {
                     var x = (int)values[0];
-                    if (values[1] is int)
+                    if (values[1] is int && (int)values[1] != 0)
                     {
                         var y = (int)values[1];
                         return (double)x / (double)y * 96.0;
                     }
                 }
             }
-            // Falls back to 0.0 unless both values are boxed ints.
+            // Falls back to 0.0 unless both values are boxed ints and the second is non-zero.
             return 0.0;
         }
 
