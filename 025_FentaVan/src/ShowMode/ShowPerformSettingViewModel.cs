@@ -400,9 +400,9 @@ namespace FentaVan.ShowMode
         {
             if (selecting)
                 return;
-            // The condition is > 0, so a toggle made while the first prop (index 0) is selected is
-            // not written to confList.
-            if (SelectedIndex > 0)
+            // The condition is >= 0, so a toggle made while the first prop (index 0) is selected is
+            // also written to confList.
+            if (SelectedIndex >= 0)
             {
                 // Only index 0 of the pair is read; true means on.
                 confList[SelectedIndex].Status = ShowTypeStateList[0];
@@ -442,12 +442,12 @@ namespace FentaVan.ShowMode
             //互动配置
             foreach (InteractionBean item in confList)
             {
-                // Builds a fresh message from the working copy. Name is filled from item.Icon.
+                // Builds a fresh message from the working copy. Name is filled from item.Name.
                 var pSet = new InteractionConf()
                 {
                     Id = item.Id,
                     IaType = item.IaType,
-                    Name = item.Icon,
+                    Name = item.Name,
                     Describe = item.Describe,
                     SingleId = item.SingleId,
                     DoubleId = item.DoubleId,
