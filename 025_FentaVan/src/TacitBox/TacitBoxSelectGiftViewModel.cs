@@ -427,8 +427,8 @@ namespace FentaVan.TacitBox
             }
 
             // The countdown is stopped and the view disabled before the request, so the box cannot
-            // expire or be opened twice while it is in flight. On failure they stay that way,
-            // leaving only the close button.
+            // expire or be opened twice while it is in flight. On failure they are restored so the
+            // user can retry, or the expired state is shown if the box has run out meanwhile.
             StopGiftLeftSecondsTimer();
             IsViewEnable = false;
             OpenGiftButtonEnable = false;
@@ -444,6 +444,7 @@ namespace FentaVan.TacitBox
                 Log.L.info($"Interactive List failed:{result.Error}");
 
                 MzToastViewModel.Show("打开默契盒子失败，" + result.Error?.ErrorMsg, 3000);
+                RestoreAfterOpenFailure();
                 return;
             }
 
@@ -452,6 +453,7 @@ namespace FentaVan.TacitBox
                 Log.L.info($"Interactive List: data is null");
 
                 MzToastViewModel.Show("打开默契盒子失败，" + result.Error?.ErrorMsg, 3000);
+                RestoreAfterOpenFailure();
                 return;
             }
 
@@ -488,6 +490,23 @@ namespace FentaVan.TacitBox
         #region Utils
         private long boxId;
         private long expireTime;
+
+        private void RestoreAfterOpenFailure()
+        {
+            // An expiry push may already have shown the expired state during the request.
+            if (CloseButtonVisibility == Visibility.Visible)
+            {
+                return;
+            }
+            if (!SetGiftLeftSeconds())
+            {
+                ShowExpired();
+                return;
+            }
+            IsViewEnable = true;
+            OpenGiftButtonEnable = true;
+            StartGiftLeftSecondsTimer();
+        }
         private bool SetGiftLeftSeconds()
         {
             // expireTime is in seconds and network time in milliseconds, so the time is divided by
