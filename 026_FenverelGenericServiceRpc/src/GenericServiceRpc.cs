@@ -35,6 +35,7 @@ namespace Fenverel.GenericServiceRpc
         public static GenericServiceRpc Instance { get { return instance.Value; } }
 
         public FenverelPb.GenericService.GenericServiceClient Client;
+        private Channel channel;
         private System.Timers.Timer timer;
         public Action ConnectSucceed;
         public GenericServiceRpc()
@@ -46,8 +47,8 @@ namespace Fenverel.GenericServiceRpc
         }
 
         /// <summary>
-        /// Each successful call builds a new channel and client and opens a new push stream without
-        /// closing earlier ones.
+        /// Each successful call builds a new channel and client, shuts down the previous channel and
+        /// opens a new push stream.
         /// </summary>
         public async Task<bool> Connect(bool isReConnect = false)
         {
@@ -69,8 +70,22 @@ namespace Fenverel.GenericServiceRpc
                 }
                 Log.L.Info($"链接配置服务开始，端口{port}");
                 var grpcChannnel = new Channel($"127.0.0.1:{port}", ChannelCredentials.Insecure);
-                await grpcChannnel.ConnectAsync(deadline: DateTime.UtcNow + TimeSpan.FromSeconds(5));
+                try
+                {
+                    await grpcChannnel.ConnectAsync(deadline: DateTime.UtcNow + TimeSpan.FromSeconds(5));
+                }
+                catch
+                {
+                    grpcChannnel.ShutdownAsync();
+                    throw;
+                }
+                var oldChannel = channel;
+                channel = grpcChannnel;
                 Client = new FenverelPb.GenericService.GenericServiceClient(grpcChannnel);
+                if (oldChannel != null)
+                {
+                    oldChannel.ShutdownAsync();
+                }
                 ListeningMessage();
                 if (ConnectSucceed != null)
                 {
