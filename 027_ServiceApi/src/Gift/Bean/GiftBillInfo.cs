@@ -63,7 +63,7 @@ namespace ServiceApi.Gift.Bean {
 			giftBillInfo.StrIcon = PathData.getHeadImgUrl(intimateTicketInfo.Icon, 1, SexType.Female);
 			giftBillInfo.Type = (uint)intimateTicketInfo.Type;
 			// Holds only the time of day; the calendar day is kept separately in CreateDate.
-			giftBillInfo.CreateAtStr = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(intimateTicketInfo.CreateAt).ToString("hh:mm");
+			giftBillInfo.CreateAtStr = LibCoreUtils.Utils.TimeUtil.GetDateTimeFrom1970Ticks(intimateTicketInfo.CreateAt).ToString("HH:mm");
 			// Only Send and Receive get a signed amount and a label. Any other type leaves StrGold
 			// and StrType null, while Gold still holds the unsigned price.
 			if (intimateTicketInfo.Type == IntimateTicketType.IttConsume) {
