@@ -256,7 +256,7 @@ namespace ServiceApi.Gift.Utils {
             giftAnim.IsShowFlyPathOpen = gift.IsShowFlyPathOpen;
             // Masking replaces the copied name and icon. SenderIcon is only set in this masked
             // branch.
-            if (flower.SendNobility != null) {
+            if (flower.SendVestInfo != null) {
                 giftAnim.SenderNobilityInfo = new Nobility.Bean.RoomNobilityBean();
                 giftAnim.SenderNobilityInfo.setData(flower.SendVestInfo);
                 if (giftAnim.SenderNobilityInfo.IsStealthSit || giftAnim.SenderNobilityInfo.MaskInfo.IsUseVest) {
@@ -264,7 +264,7 @@ namespace ServiceApi.Gift.Utils {
                     giftAnim.SenderIcon = giftAnim.SenderNobilityInfo.MaskInfo.MaskIcon;
                 }
             }
-            if (flower.ReceiveNobility != null) {
+            if (flower.ReceiveVestInfo != null) {
                 giftAnim.ReceiverNobilityInfo = new Nobility.Bean.RoomNobilityBean();
                 giftAnim.ReceiverNobilityInfo.setData(flower.ReceiveVestInfo);
                 if (giftAnim.ReceiverNobilityInfo.IsStealthSit || giftAnim.ReceiverNobilityInfo.MaskInfo.IsUseVest) {
