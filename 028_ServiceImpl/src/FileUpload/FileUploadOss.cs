@@ -164,6 +164,7 @@ namespace ServiceImpl.FileUpload
                         else
                         {
                             Log.L.Error(string.Format("FileUploadOss:Upload file {0} , maybe PutObject failed.HttpStatus={1}", fileInfo.LocalPath, putObjectResult.HttpStatusCode));
+                            data = new FileUploadCompletedData("FileUploadOss: PutObject failed", null, callbackUserData, fileInfo);
                         }
                     }
                 }
@@ -174,7 +175,10 @@ namespace ServiceImpl.FileUpload
                 }
 
 
-                data = new FileUploadCompletedData(fileInfo, callbackUserData);     // 没有callback调用，无法得到callback返回值
+                if (retSuccess)
+                {
+                    data = new FileUploadCompletedData(fileInfo, callbackUserData);     // 没有callback调用，无法得到callback返回值
+                }
             }
             catch (Exception ex)
             {
@@ -288,9 +292,9 @@ namespace ServiceImpl.FileUpload
         private string GetRemoteFileUrl(OssFileAddressInfo ossInfo, FileAddress finfo)
         {
             // For example, UrlPath "u", RemoteFileName "n" and local "C:\x\pic.jpg" give
-            // Path.Combine("u", "n") + ".jpg".
+            // "u/n.jpg".
             string ext = System.IO.Path.GetExtension(Path.GetFileName(finfo.LocalPath));
-            var remote_url = Path.Combine(ossInfo.UrlPath, ossInfo.RemoteFileName) + ext;
+            var remote_url = (string.IsNullOrEmpty(ossInfo.UrlPath) ? ossInfo.RemoteFileName : ossInfo.UrlPath.TrimEnd('/') + "/" + ossInfo.RemoteFileName) + ext;
             return remote_url;
         }
 
