@@ -128,10 +128,19 @@ namespace ServiceImpl.Genie
         /// <summary>
         /// Builds a chain by following GainAttireId through the same list, e.g. A gains B and B
         /// gains C gives A, then Target B, then Target C. A cycle such as A gains B and B gains A
-        /// recurses without end. When an id appears twice, the later entry wins.
+        /// ends the chain where an id would repeat. When an id appears twice, the later entry wins.
         /// </summary>
         private GenieUpgrade GetTarget(long sourceId, List<GenieAvatarUpgradeConfItem> upgradeList)
         {
+            return GetTarget(sourceId, upgradeList, new HashSet<long>());
+        }
+
+        private GenieUpgrade GetTarget(long sourceId, List<GenieAvatarUpgradeConfItem> upgradeList, HashSet<long> path)
+        {
+            if (!path.Add(sourceId))
+            {
+                return null;
+            }
             GenieUpgrade result = null;
             foreach (GenieAvatarUpgradeConfItem item in upgradeList)
             {
@@ -142,9 +151,10 @@ namespace ServiceImpl.Genie
                     result.Day = item.Day;
                     result.GainAttireId = item.GainAttireId;
                     result.GainDay = item.GainDay;
-                    result.Target = GetTarget(result.GainAttireId, upgradeList);
+                    result.Target = GetTarget(result.GainAttireId, upgradeList, path);
                 }
             }
+            path.Remove(sourceId);
             return result;
         }
 
