@@ -1465,7 +1465,8 @@ namespace ServiceImpl.Gift
                 giftSession.GetGiftInfo().UpdateTimeLimitedDiscountGiftConf(res.TldGifts);
                 giftSession.GetGiftInfo().UpdateDiscountGiftTypes(res.DiscountGiftTypes);
                 giftSession.GetGiftInfo().UpdateGiftLockInfo(res.LockGiftList);
-                // Hidden-gift statuses are appended to the existing list here and never cleared.
+                // Hidden-gift statuses are fully replaced with the ones from this response.
+                giftSession.GetGiftInfo().GetGiftHideByStatuses().Clear();
                 giftSession.GetGiftInfo().GetGiftHideByStatuses().AddRange(res.GiftHide);
             });
         }
