@@ -47,8 +47,8 @@ namespace ServiceImpl.Hall
             if (!bLogin)
             {
                 bLogin = true;
-                // bLogin is never reset here, so the navigation fetch runs on the first onLogin
-                // only and later onLogin calls do nothing.
+                // bLogin is reset only when every navigation fetch comes back empty, so a later
+                // onLogin tries again; otherwise later onLogin calls do nothing.
                 GetNavigationBar_ex();
             }
         }
@@ -75,7 +75,7 @@ namespace ServiceImpl.Hall
         public override void onReLogin()
         {
             Log.L.info("HallService onReLogin1");
-            // A nonzero nGetNav means the navigation fetch has not yet succeeded, and the base
+            // A nonzero nGetNav means the navigation fetch is still in progress, and the base
             // re-login step is skipped while that holds.
             if (nGetNav > 0)
             {
@@ -140,8 +140,8 @@ namespace ServiceImpl.Hall
 
         /// <summary>
         /// nGetNav is shared across instances and counts attempts. With a start of 0 this makes at
-        /// most 4 fetches (counter 1 to 4). It goes back to 0 only when a fetch returns at least
-        /// one tab. If every attempt comes back empty it stays at 5.
+        /// most 4 fetches (counter 1 to 4). It goes back to 0 when a fetch returns at least
+        /// one tab, or after every attempt comes back empty, so a later onLogin can try again.
         /// </summary>
         public async void GetNavigationBar_ex()
         {
@@ -158,6 +158,11 @@ namespace ServiceImpl.Hall
                 {
                     nGetNav += 1;
                 }
+            }
+            if (nGetNav >= 5)
+            {
+                nGetNav = 0;
+                bLogin = false;
             }
         }
 
