@@ -109,9 +109,9 @@ namespace ServiceImpl.Hall
                     //InfoType为2,7为礼物消息
                     else if (message.InfoType == 2 || message.InfoType == 7)
                     {
-                        // Both gift types are skipped when Gift is null, even type 7, which reads
-                        // GlobalBatchGift instead.
-                        if (message.Gift != null)
+                        // Each gift type is skipped when the field it reads is null; type 7 reads
+                        // GlobalBatchGift.
+                        if ((message.InfoType == 7 ? (object)message.GlobalBatchGift : message.Gift) != null)
                         {
                             RadioGiftItem giftItem;
                             if (message.InfoType == 7)
@@ -150,12 +150,13 @@ namespace ServiceImpl.Hall
                         }
 
                         var item = new RadioFriendItem(message);
-                        // The insert runs later on the UI thread, outside the lock, so the trim
-                        // above and this append can interleave with other pushes.
+                        // The insert runs on the UI thread and takes the same lock there.
                         Execute.OnUIThread(() =>
                         {
-                            this.mRadioSession.getRadioJumpList().Insert(this.mRadioSession.getRadioJumpList().Count(), item);
-                            this.mRadioSession.AddRadioFriendItem(new RadioFriendItem(message));
+                            lock (lockObj) {
+                                this.mRadioSession.getRadioJumpList().Insert(this.mRadioSession.getRadioJumpList().Count(), item);
+                                this.mRadioSession.AddRadioFriendItem(new RadioFriendItem(message));
+                            }
                         });
                     }
                     
