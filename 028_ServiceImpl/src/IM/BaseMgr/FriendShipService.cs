@@ -168,10 +168,18 @@ namespace ServiceImpl.IM.BaseMgr
                 await Task.Delay(200);
             }
             // Drains in arrival order, so when one contact gets several pushes the last one wins.
-            while (friendChangePush.Count > 0)
+            while (true)
             {
-                Friender f = friendChangePush[0];
-                friendChangePush.RemoveAt(0);
+                Friender f;
+                lock (friendChangePush)
+                {
+                    if (friendChangePush.Count == 0)
+                    {
+                        break;
+                    }
+                    f = friendChangePush[0];
+                    friendChangePush.RemoveAt(0);
+                }
                 SetFriendType(f);
             }
 
