@@ -165,9 +165,17 @@ namespace ServiceImpl.IM.BaseMgr
             NetworkResult<DelGreetContentRes> result = await new DelGreetContent(new DelGreetContentReq { Id = id }).Execute<DelGreetContentRes>(true);
             if (result.IsSuccess)
             {
-                // The list is not reloaded or trimmed here, so this pads on top of any
-                // placeholders already present; a reload through GetGreetContentList clears and
-                // rebuilds it.
+                // The deleted item and any placeholders are removed first, so the title and the
+                // padding count only the real entries; a reload through GetGreetContentList
+                // clears and rebuilds it.
+                var list = mSayHelloSession.getUserGreetContentList();
+                for (int i = list.Count - 1; i >= 0; i--)
+                {
+                    if (list[i].IsNullItem || list[i].Id == id)
+                    {
+                        list.RemoveAt(i);
+                    }
+                }
                 ChangeNullItem();
 
                 EventBus.Publish(new GreetContentListChangeEvent());
