@@ -188,7 +188,7 @@ namespace ServiceImpl.IM
             if (result.IsSuccess)
             {
                 UserSigRes userSig = result.Response;
-                Log.L.info(TAG, "获取IMSig = {0}", userSig.Sig);
+                Log.L.info(TAG, "获取IMSig成功 uid = {0}", id.ToString());
                 string sig = userSig.Sig.ToString();
                 // The SDK login result is not checked here; success of this method depends only on
                 // the sig request.
