@@ -224,9 +224,10 @@ namespace ServiceImpl.IM
 			{
 				Log.L.info("IMService_TIMService", "RecvMsg = {0}", json_msg_array);
 				List<Message> list = JsonUtils.DecodeObj<List<Message>>(json_msg_array);
-				// Only the last message of a batch is examined; earlier messages in the same
-				// callback are not parsed or added here.
-				Message message = list[list.Count - 1];
+				// Each message of a batch is examined in turn.
+				bool maskHandled = false;
+				foreach (Message message in list)
+				{
 				// Numeric conversation ids are ordinary chats; any other id goes to the mask-date
 				// branch below.
 				if (long.TryParse(message.message_conv_id, out var _))
@@ -237,7 +238,7 @@ namespace ServiceImpl.IM
 						if (conv2 == null)
 						{
 							Log.L.error("Can't find or create Conversation. id=" + message.message_conv_id);
-							return;
+							continue;
 						}
 						MessageBean msgBean = paramsMessage(conv2, message, MessageAnalysisiType.ReceiveMsg);
 						if (msgBean?.DreamPlanetData != null && msgBean.DreamPlanetData.IsReplyMsg)
@@ -267,8 +268,9 @@ namespace ServiceImpl.IM
 						}
 					}
 				}
-				else
+				else if (!maskHandled)
 				{
+					maskHandled = true;
 					// Walks the batch newest-first and hands only conversations whose decoded type
 					// is "1" to the mask-date manager.
 					for (int num = list.Count - 1; num >= 0; num--)
@@ -279,6 +281,7 @@ namespace ServiceImpl.IM
 							MaskDateMessageManager.MessageReceivedCallback?.Invoke(list[num]);
 						}
 					}
+				}
 				}
 			};
 			IMSDKComponent.SetRecvNewMsgCallback(recv_callback);
@@ -1507,7 +1510,7 @@ namespace ServiceImpl.IM
 				msg_getmsglist_param_last_msg = conversation.conv_eraliest_msg_in_local_list
 			});
 			Log.L.info("会话消息记录 GetMsgListJsonBean = " + data);
-			int num = IMSDKComponent.MsgGetMsgList(conversation.conv_id, ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
+			int num = IMSDKComponent.MsgGetMsgList(Conversation.EncodeImUid(conversation.conv_id), ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
 			{
 				Log.L.debug("IMService_TIMService", "GetMsgList code = {0} , desc = {1} , json = {2}", code, desc, json_param);
 				if (code == 0)
