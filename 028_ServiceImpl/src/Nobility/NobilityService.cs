@@ -241,7 +241,7 @@ namespace ServiceImpl.Nobility
                     nobilitySession.getNobilityConfs().Clear();
                     foreach (Pb.NobilityConf conf in res.NobilityConf)
                     {
-                        addNobilityConfs(conf);
+                        await addNobilityConfs(conf);
                     }
                 }
 
@@ -291,10 +291,10 @@ namespace ServiceImpl.Nobility
         }
         /// <summary>
         /// When the dynamic image points to an .html page, the page is downloaded first and the
-        /// value is replaced by the returned url before the item is stored. Because this is async
-        /// void, the item joins the list only after the download completes.
+        /// value is replaced by the returned url before the item is stored. The caller awaits
+        /// this, so items join the list in order before the caller returns.
         /// </summary>
-        private async void addNobilityConfs(Pb.NobilityConf item)
+        private async System.Threading.Tasks.Task addNobilityConfs(Pb.NobilityConf item)
         {
             // Assumes PcDynamicImg is non-null. A null value throws here.
             if (item.PcDynamicImg.IndexOf(".html") >= 0)
