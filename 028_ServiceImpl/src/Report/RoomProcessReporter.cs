@@ -56,6 +56,11 @@ namespace ServiceImpl.Report
         private string _currentEntranceSessionId;
 
         /// <summary>
+        /// 本次进房核心指标是否已上报
+        /// </summary>
+        private bool _coreReported;
+
+        /// <summary>
         /// 实例
         /// </summary>
         private static Lazy<RoomProcessReporter> _instance = new Lazy<RoomProcessReporter>(() =>
@@ -276,6 +281,7 @@ namespace ServiceImpl.Report
             JoinChannelCostTime = 0;
             UiCostTime = 0;
             AudioPackageCostTime = 0;
+            _coreReported = false;
         }
 
         /// <summary>
@@ -340,6 +346,8 @@ namespace ServiceImpl.Report
                     $"RoomId={ChannelId}, UiCostTime={UiCostTime}, JoinChannelCostTime={JoinChannelCostTime}, AudioPackageCostTime={AudioPackageCostTime}");
                 return;
             }
+
+            _coreReported = true;
 
             // === 数据逻辑一致性检查 ===
             // AudioPackageCostTime 超出 UiCostTime 1000ms 以上时记录警告
@@ -496,7 +504,7 @@ namespace ServiceImpl.Report
             var dict = new System.Collections.Generic.Dictionary<string, object>
             {
                 ["audio_type"] = "2",
-                ["first_join"] = isFirstJoin ? "0" : "1",
+                ["first_join"] = isFirstJoin ? "1" : "0",
                 ["cost_time"] = cost_time,
                 ["module"] = "1",
                 ["result"] = errorCode.ToString(),
@@ -515,7 +523,7 @@ namespace ServiceImpl.Report
             // The UI step and the join success both store their cost and then check the other's.
             // Whichever arrives second sends the single report.
             UiCostTime = (int)(DateTime.Now - EnterRoomStartTime).TotalMilliseconds;
-            if (JoinChannelCostTime > 0)
+            if (JoinChannelCostTime > 0 && !_coreReported)
             {
                 ReportData(this.GetStatus(), 0);
             }
