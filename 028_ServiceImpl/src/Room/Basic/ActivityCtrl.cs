@@ -360,9 +360,9 @@ namespace ServiceImpl.Room.Basic {
                 foreach (SubAssets subAsset in item.SubAssets) {
 
                     if (bossId == subAsset.BossId) {
-                        // A null ActivityProgressInfo makes this comparison false, so the creation
-                        // below can never run. The timestamp check drops stale boss HP pushes.
-                        if (item.ActivityProgressInfo?.PushTs < pushtime) {
+                        // A null ActivityProgressInfo is created below. The timestamp check drops
+                        // stale boss HP pushes.
+                        if (item.ActivityProgressInfo == null || item.ActivityProgressInfo.PushTs < pushtime) {
                             if (item.ActivityProgressInfo == null) {
                                 item.ActivityProgressInfo = new ActivityProgressBean();
                             }
