@@ -802,13 +802,10 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
             if (roomBaseInfo.IsShowChairCharm != isShowCharm)
             {
                 roomBaseInfo.IsShowChairCharm = isShowCharm;
-                // GuessSong returns here, before the pattern, game seat and voice handling and
-                // before RoomSettingEvent is published. This happens only when the charm flag has
-                // changed.
-                if(roomBaseInfo.RoomPattern == Pb.NewRoomPattern.GuessSong)
+                // GuessSong rooms keep their seat labels, so the labelling below is skipped for
+                // them. This happens only when the charm flag has changed.
+                if(roomBaseInfo.RoomPattern != Pb.NewRoomPattern.GuessSong)
                 {
-                    return;
-                }
                 var chairBeans = SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().getChairBeansOnly(); // 排除小房间的麦位
                 for (int i = 0, len = chairBeans.Count; i < len; i++)
                 {
@@ -829,6 +826,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
                     {
                         chairBeans[i].UITemplate.SitChairActionTips = "点单上麦";
                     }
+                }
                 }
 
             }
