@@ -22,7 +22,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         protected override void updateMasterInfo(long myUid)
         {
             AsyncObservableCollection<ChairBean> chairBeans = mRoomSession.GetChairsInfo().getChairBeans();
-            if (chairBeans.Count > 0)
+            if (chairBeans.Count > 1)
             {
                 ServiceApi.Room.Bean.Chair chair = chairBeans[1].Chair;
                 if (chair.Player != null && myUid == chair.Player.PlayerId)
@@ -62,7 +62,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         public override void chairSpeakOnOffEvent(Pb.BroadcastChairSpeakOnOff chairSpeakOnOff)
         {
             AsyncObservableCollection<ChairBean> chairBeans = mRoomSession.GetChairsInfo().getChairBeans();
-            if (chairBeans.Count > 0)
+            if (chairBeans.Count > 1)
             {
                 ServiceApi.Room.Bean.Chair chair = chairBeans[1].Chair;
                 if (chair.Player != null)
@@ -80,7 +80,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         public override void onAccompanyOnOffEvent (Pb.BroadcastAccompanyOnOff accompanyOnOff)
         {
             AsyncObservableCollection<ChairBean> chairBeans = mRoomSession.GetChairsInfo().getChairBeans();
-            if (chairBeans.Count > 0)
+            if (chairBeans.Count > 1)
             {
                 ServiceApi.Room.Bean.Chair chair = chairBeans[1].Chair;
                 if (chair.Player != null)
@@ -111,7 +111,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         protected override void updateChairSoundState(long uid, bool speak)
         {
             AsyncObservableCollection<ChairBean> chairBeans = mRoomSession.GetChairsInfo().getChairBeans();
-            if (chairBeans.Count > 0)
+            if (chairBeans.Count > 1)
             {
                 ServiceApi.Room.Bean.Chair chair = chairBeans[1].Chair;
                 if (chair != null && chair.Player != null)
@@ -126,13 +126,13 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
         }
 
         /// <summary>
-        /// Returns true for an empty seat list or an occupied index-1 seat; false only when that
+        /// Returns true when there is no index-1 seat or it is occupied; false only when that
         /// seat is free.
         /// </summary>
         public override bool checkIsNeedRank()
         {
             AsyncObservableCollection<ChairBean> chairBeans = mRoomSession.GetChairsInfo().getChairBeans();
-            if (chairBeans.Count > 0)
+            if (chairBeans.Count > 1)
             {
                 ServiceApi.Room.Bean.Chair chair = chairBeans[1].Chair;
                 if (!mRoomSession.GetChairsInfo().checkIsOcupied(chair))
