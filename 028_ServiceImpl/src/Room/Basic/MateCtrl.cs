@@ -124,9 +124,9 @@ namespace ServiceImpl.Room.Basic
                 if (chairBean == null)
                 {
                     Log.L.error(string.Format("OnMateChoiceResultPush Can not find ChairBean for index={0}", index1));
-                    // One unknown player aborts the whole loop, so later pairs are left untouched
-                    // and the mate state below is not reset.
-                    return;
+                    // An unknown player is skipped, so later pairs are still applied and the mate
+                    // state below is still reset.
+                    continue;
                 }
                 chairBean.TargetId = index2;
                 // Clearing the gold level drops the selection head frame once results are shown.
@@ -385,13 +385,13 @@ namespace ServiceImpl.Room.Basic
         // 在其他地方进行判断
         private void StopMateModelTimer()
         {
-            if (this._TimerForMateModel == null)
+            Timer timer = Interlocked.Exchange(ref this._TimerForMateModel, null);
+            if (timer == null)
             {
                 return;
             }
-            this._TimerForMateModel.Change(-1, -1);
-            this._TimerForMateModel.Dispose();
-            this._TimerForMateModel = null;
+            timer.Change(-1, -1);
+            timer.Dispose();
 
             // Resetting the count lets the next start begin cleanly.
             mRoomSession.GetMateInfo().MateModelTimerCount = 0;
