@@ -139,9 +139,10 @@ namespace ServiceImpl.Room.Basic
         /// <returns></returns>
         public bool SwitchAudioLiveSdkType(Pb.VoiceSdkType type)
         {
-            // The requested type is stored in the room settings before any of the checks, so it
-            // stays recorded even when the method returns false.
-            getRoomSession().GetRoomBaseInfo().AudioSdkSettings.SdkType = type;
+            // When a session exists, the requested type is stored in the room settings before the
+            // other checks, so it stays recorded even when the method returns false.
+            if (getRoomSession() != null)
+                getRoomSession().GetRoomBaseInfo().AudioSdkSettings.SdkType = type;
             if (getRoomSession() == null || !getRoomSession().isEnterRoom())
             {
                 return false;
