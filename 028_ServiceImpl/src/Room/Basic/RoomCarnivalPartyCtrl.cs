@@ -102,7 +102,7 @@ namespace ServiceImpl.Room.Basic
         }
 
         /// <summary>
-        /// async void: an exception from fetching base.json is not passed back to the caller.
+        /// async void: an exception from fetching base.json is logged here, not passed back to the caller.
         /// </summary>
         private async void ConvertResourceItem(CarnivalPartyResourceInfoBean bean, IEnumerable<ResourceInfo> list)
         {
@@ -119,7 +119,14 @@ namespace ServiceImpl.Room.Basic
             bean.PopEndDefaultBgPng = GetResourceItem(list, "pop_end_default_bg.png");
             bean.PopClosePng = GetResourceItem(list, "pop_close.png");
             bean.PopSendGiftPng = GetResourceItem(list, "pop_send_gift.png");
-            bean.BaseJson = await GetBaseJson(list, "base.json");
+            try
+            {
+                bean.BaseJson = await GetBaseJson(list, "base.json");
+            }
+            catch (Exception e)
+            {
+                Log.L.error("下载狂欢派对base.json失败" + e.Message);
+            }
         }
 
         private string GetResourceItem(IEnumerable<ResourceInfo> resourceItemList, string key)
