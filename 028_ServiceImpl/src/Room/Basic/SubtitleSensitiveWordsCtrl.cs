@@ -105,6 +105,18 @@ namespace ServiceImpl.Room.Basic
                     Directory.CreateDirectory(directory);
                 }
                 
+                // A downloaded file that does not parse is neither cached nor kept, so the next call
+                // downloads it again; the exception is logged below.
+                try
+                {
+                    RoomSubtitleSensitiveWords.Parser.ParseFrom(File.ReadAllBytes(fileData));
+                }
+                catch (Exception)
+                {
+                    File.Delete(fileData);
+                    throw;
+                }
+
                 // The file is copied over the previous cache before the timestamp is saved. If the
                 // copy throws, the old timestamp stays, so the next call downloads again.
                 File.Copy(fileData, localFilePath, true);
