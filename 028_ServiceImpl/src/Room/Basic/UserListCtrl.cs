@@ -445,8 +445,8 @@ namespace ServiceImpl.Room.Basic
             msg.Type = (int)Pb.ChatType.ChatTypeEnterRoom;
 
             msg.YearLevel.Charm_level = player.YearLevel.Charm_level;
-            // Wealth_level is filled from Charm_level.
-            msg.YearLevel.Wealth_level = player.YearLevel.Charm_level;
+            // Wealth_level is filled from the player's Wealth_level.
+            msg.YearLevel.Wealth_level = player.YearLevel.Wealth_level;
 
             msg.Effects = player.Effects;
             if (player.Effects != null && player.Effects.Count > 0)
