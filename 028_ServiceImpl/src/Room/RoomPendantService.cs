@@ -128,8 +128,9 @@ namespace ServiceImpl.Room
                 catch (Exception ex)
                 {
                     L.error("Gift: Exception in Download gift file failed.Uri=" + remoteFilePath + " local=" + localPath + " ex=" + ex.ToString());
+                    return "";
                 }
-                // Unzipping also runs after a caught download exception.
+                // Unzipping runs only after a successful download.
                 GiftDownloader.UnZipGiftEx(localPath);
                 return localPath;
             }
