@@ -87,12 +87,12 @@ namespace ServiceImpl.Room
                         result.NobilityData = new RoomNobilityBean();
                         result.NobilityData.setData(voteLog.VestInfo);
                         // For stealth or vest users the option name and id are replaced by the
-                        // mask values; these are read from NobilityInfo although the check uses
-                        // VestInfo.
+                        // mask values; these are read from the bean filled from VestInfo, the
+                        // same source the check uses.
                         if (result.NobilityData.IsStealthSit || result.NobilityData.MaskInfo.IsUseVest)//隐身
                         {
-                            result.PlayName = voteLog.NobilityInfo.MaskInfo.MaskName;
-                            result.StrId = voteLog.NobilityInfo.MaskInfo.MaskId;
+                            result.PlayName = result.NobilityData.MaskInfo.MaskName;
+                            result.StrId = result.NobilityData.MaskInfo.MaskId;
                         }
                     }
                     VoteInfoSession.getMyVoteList().Add(result);
