@@ -154,6 +154,8 @@ namespace ServiceApi.Gift
         {
             MarsPushMgr.DelObserver(400163, this);
             MarsPushMgr.DelObserver(400101, this);
+            MarsPushMgr.DelObserver(400112, this);
+            MarsPushMgr.DelObserver(400134, this);
             MarsPushMgr.DelObserver(400102, this);
             MarsPushMgr.DelObserver(100120, this);
             MarsPushMgr.DelObserver(400105, this);
@@ -186,6 +188,7 @@ namespace ServiceApi.Gift
             MarsPushMgr.DelObserver(400144, this);
             MarsPushMgr.DelObserver(400145, this);
             MarsPushMgr.DelObserver(400146, this); //频道游戏赠送礼物广播
+            MarsPushMgr.DelObserver(400153, this);
             MarsPushMgr.DelObserver(400154, this);
             MarsPushMgr.DelObserver(400155, this);
             MarsPushMgr.DelObserver(400156, this);
@@ -237,6 +240,7 @@ namespace ServiceApi.Gift
                 // itself carries only the id and the count.
                 var giftConfig = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo()
                     .GetGift((int)giftInfo.GiftEntry);
+                if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
                     {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
@@ -308,6 +312,7 @@ namespace ServiceApi.Gift
             {
                 var giftConfig = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo()
                     .GetGift((int)giftInfo.GiftEntry);
+                if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
                     {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
@@ -409,6 +414,7 @@ namespace ServiceApi.Gift
             {
                 var giftConfig = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo()
                     .GetGift((int) giftInfo.GiftEntry);
+                if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
                     {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
@@ -634,6 +640,7 @@ namespace ServiceApi.Gift
             {
                 var giftConfig = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo()
                     .GetGift((int) giftInfo.GiftEntry);
+                if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
                     {Id = (int)giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int)giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
