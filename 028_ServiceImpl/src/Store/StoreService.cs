@@ -232,7 +232,7 @@ namespace ServiceImpl.Store
                 {
                     var oldStore = Stores[store.Id];
                     Stores[store.Id] = store;
-                    UpdateStore(store, oldStore);
+                    UpdateStore(oldStore, store);
                 }
                 else
                 {
