@@ -191,9 +191,9 @@ namespace ServiceImpl.User.basicMgr
                 }
                 else
                 {
-                    // With no filter, every log type for the range is zipped, along with this
-                    // process's dump.
-                    logFilePath = await CompressLogFiles(Process.GetCurrentProcess().Id,
+                    // With no filter, every log type for the range is zipped, along with the dump of
+                    // the crashed process for an automatic report, or of this process otherwise.
+                    logFilePath = await CompressLogFiles(uploadLogParam.IsAuto ? CoreValue.Instance.CoreSettings.GetIntValue(KEY_CRASH_PID, 0) : Process.GetCurrentProcess().Id,
                 (DateTime)uploadLogParam.StartTime, (DateTime)uploadLogParam.EndTime, DATA_FORMAT,true);
                     //因为压缩文件使用的是全部压缩的方式，实际传输时候修改为：
                     uploadLogParam.ModList.Clear();
@@ -383,9 +383,8 @@ namespace ServiceImpl.User.basicMgr
             // 将Crash信息保存，待下次启动时候上传
             try
             {
-                // GetMasterProfile() is not null-checked here, so with no profile this throws and
-                // the catch skips the remaining keys in this block.
-                CoreValue.Instance.CoreSettings.SetLongValue(KEY_PLAYER_CRASH_PID, mSession.GetMasterProfile().Id);
+                // With no session or profile, a player id of 0 is stored.
+                CoreValue.Instance.CoreSettings.SetLongValue(KEY_PLAYER_CRASH_PID, mSession?.GetMasterProfile()?.Id ?? 0);
                 CoreValue.Instance.CoreSettings.SetBoolValue(KEY_CRASH, true);
                 CoreValue.Instance.CoreSettings.SetIntValue(KEY_CRASH_PID, Process.GetCurrentProcess().Id);
                 CoreValue.Instance.CoreSettings.SetStringValue(KEY_CRASH_DATE, DateTime.Now.ToString(DATA_FORMAT));
