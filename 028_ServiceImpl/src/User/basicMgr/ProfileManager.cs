@@ -213,7 +213,7 @@ namespace ServiceImpl.User.basicMgr
             // The bitmap is always encoded as JPEG, whatever the input format.
             bmp.Save(ms, ImageFormat.Jpeg);
 
-            byte[] buffer = ms.GetBuffer();
+            byte[] buffer = ms.ToArray();
 
             bmp.Dispose();
 
