@@ -207,12 +207,15 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500017, this);
             LibCore.Network.MarsPushMgr.DelObserver(500022, this);
             LibCore.Network.MarsPushMgr.DelObserver(500023, this);
+            LibCore.Network.MarsPushMgr.DelObserver(500025, this);
+            LibCore.Network.MarsPushMgr.DelObserver(400113, this);
             LibCore.Network.MarsPushMgr.DelObserver(500030, this);
             LibCore.Network.MarsPushMgr.DelObserver(300108, this);
             LibCore.Network.MarsPushMgr.DelObserver(500032, this);
             LibCore.Network.MarsPushMgr.DelObserver(500033, this);
             LibCore.Network.MarsPushMgr.DelObserver(500027, this);
             LibCore.Network.MarsPushMgr.DelObserver(500034, this);
+            LibCore.Network.MarsPushMgr.DelObserver(101065, this);
             LibCore.Network.MarsPushMgr.DelObserver(500035, this);
             LibCore.Network.MarsPushMgr.DelObserver(500036, this);
             LibCore.Network.MarsPushMgr.DelObserver((int)SystemCmdId.SystemConfUpdate, this);
@@ -239,6 +242,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(730001, this); //家族新人任务推送
             LibCore.Network.MarsPushMgr.DelObserver(100267, this); //头条PK推送
             LibCore.Network.MarsPushMgr.DelObserver(100268, this); //头条PK推送
+            LibCore.Network.MarsPushMgr.DelObserver(100270, this); //头条PK推送开始结束
             LibCore.Network.MarsPushMgr.DelObserver(100263, this); //爱美金宫活动席位推送
             LibCore.Network.MarsPushMgr.DelObserver(100292, this);//爱美金宫活动图标推送
             LibCore.Network.MarsPushMgr.DelObserver(500051, this);//重生财富值推送
@@ -246,6 +250,7 @@ namespace ServiceImpl.User.basicMgr
             LibCore.Network.MarsPushMgr.DelObserver(500051, this);//重生财富值推送
             LibCore.Network.MarsPushMgr.DelObserver(500052, this); //推送CTO小助手私信消息
             LibCore.Network.MarsPushMgr.DelObserver(500053, this); //推送CTO在听当前私信用户回复了消息
+            LibCore.Network.MarsPushMgr.DelObserver(500058, this); //上麦形象变更推送
             LibCore.Network.MarsPushMgr.DelObserver(500060, this); //税证识别提示弹窗
             LibCore.Network.MarsPushMgr.DelObserver((int)ChatCmdId.CcPushImVoiceCallInfo, this); //IM语音通话推送
         }
