@@ -72,7 +72,7 @@ namespace VCRuntimeInstaller
             if (process.Start())
             {
                 process.WaitForExit(); //等待程序执行完退出进程
-                return true;
+                return process.ExitCode == 0 || IsInstalled(TargetPlatform);
             }
 
             return false;
