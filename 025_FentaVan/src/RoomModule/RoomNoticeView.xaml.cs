@@ -25,7 +25,7 @@ namespace FentaVan.RoomModule
 		//将ScrollViewer上的鼠标滚动事件传递给正在使用它的父面板
 		private void ScrollViewer_PreviewMouseWheel(object sender, MouseWheelEventArgs e)
 		{
-			// A new args object is raised as the bubbling MouseWheel event from the ScrollViewer,
+			// A new args object is raised as the bubbling MouseWheel event from the ScrollViewer's parent,
 			// so parent panels receive the wheel movement too.
 			e.Handled = true;
 			MouseWheelEventArgs e2 = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
@@ -33,7 +33,7 @@ namespace FentaVan.RoomModule
 			// handled here.
 			e2.RoutedEvent = MouseWheelEvent;
 			e2.Source = sender;
-			scrollViewer.RaiseEvent(e2);
+			((UIElement)((FrameworkElement)sender).Parent).RaiseEvent(e2);
 		}
 
 	}
