@@ -248,7 +248,8 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             {
                 var roomBaseInfo = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
                 //展示定制送礼的文字时，如果用方框盖住用户自己名字了，降一级字号展示
-                if (roomBaseInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomBaseInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId)
+                if (roomBaseInfo.BgCustomGiftRoomInfo != null
+                    && (roomBaseInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomBaseInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId))
                 {
                     return 11;
                 }
