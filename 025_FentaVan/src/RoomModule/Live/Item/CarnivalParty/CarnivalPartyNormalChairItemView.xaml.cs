@@ -247,7 +247,8 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
             if (player != null && isShowBgCustomGift)
             {
                 var roomInfo = SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo();
-                if (roomInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId)
+                if (roomInfo.BgCustomGiftRoomInfo != null
+                    && (roomInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || roomInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId))
                 {
                     return 11;
                 }
