@@ -252,7 +252,8 @@ namespace FentaVan.RoomModule.Live.Item
             if (player != null && isShowBgCustomGift)
             {
                 var currentRoomInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
-                if (currentRoomInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || currentRoomInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId)
+                if (currentRoomInfo.BgCustomGiftRoomInfo != null
+                    && (currentRoomInfo.BgCustomGiftRoomInfo.SenderId == player.PlayerId || currentRoomInfo.BgCustomGiftRoomInfo.ReceiveId == player.PlayerId))
                 {
                     return 11;
                 }
