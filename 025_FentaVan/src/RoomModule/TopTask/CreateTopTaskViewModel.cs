@@ -36,7 +36,7 @@ namespace FentaVan.RoomModule.TopTask
 
             if (clanTaskRes.EndTime == 0)
             {
-                EndTime = new TimeSpan(DateTime.Now.Hour + 3, 0, 0);
+                EndTime = new TimeSpan((DateTime.Now.Hour + 3) % 24, 0, 0);
             }
             else
             {
@@ -55,7 +55,7 @@ namespace FentaVan.RoomModule.TopTask
             this.PlayerTasks = new ObservableCollection<PlayerTaskBean>();
 
             BeginTime = new TimeSpan(DateTime.Now.Hour, 0, 0);
-            EndTime = new TimeSpan(DateTime.Now.Hour + 3, 0, 0);
+            EndTime = new TimeSpan((DateTime.Now.Hour + 3) % 24, 0, 0);
         }
 
         /// <summary>
