@@ -17,14 +17,14 @@ namespace FentaVan.RoomModule.TopTask
                 if (values[0] is int)
                 {
                     var x = (int)values[0];
-                    if (values[1] is int)
+                    if (values[1] is int && (int)values[1] != 0)
                     {
                         var y = (int)values[1];
                         return (double)x / (double)y * 120.0;
                     }
                 }
             }
-            // Any value that is not a boxed int, such as an unset binding, yields 0.0.
+            // Any value that is not a boxed int, such as an unset binding, or a zero target yields 0.0.
             return 0.0;
         }
 
