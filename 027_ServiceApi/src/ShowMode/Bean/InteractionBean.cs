@@ -23,9 +23,7 @@ namespace ServiceApi.ShowMode.Bean
         {
             Id = conf.Id;
             IaType = conf.IaType;
-            // Name is filled from conf.Icon, not from a name field, so Name and Icon start out
-            // equal.
-            Name = conf.Icon;
+            Name = conf.Name;
             Describe = conf.Describe;
             // SingleId, DoubleId and AllChairId keep one id each; the private id collections are
             // not filled here.
