@@ -33,7 +33,7 @@ namespace FentaVan.VoteModule
             MouseWheelEventArgs eventArg = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
             eventArg.RoutedEvent = UIElement.MouseWheelEvent;
             eventArg.Source = sender;
-            ((ScrollViewer)sender).RaiseEvent(eventArg);
+            ((UIElement)((ScrollViewer)sender).Parent).RaiseEvent(eventArg);
         }
     }
 }
