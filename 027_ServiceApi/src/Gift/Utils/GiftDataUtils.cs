@@ -35,7 +35,7 @@ namespace ServiceApi.Gift.Utils {
                 Replace("$giftNum", giftBroadcast.GiftNum.ToString()).
                 Replace("$toPlayerId", giftBroadcast.ReceiveId.ToString()).
                 Replace("$toPlayerName", giftBroadcast.ReceiveName.Length > 5 ? giftBroadcast.ReceiveName.Substring(0, 5) + "..." : giftBroadcast.ReceiveName).
-                Replace("$datetime", TimeUtil.GetDateTimeFrom1970Ticks((long)giftBroadcast.TimeStamp).ToString("yyyy-MM-dd hh:mm:ss")).
+                Replace("$datetime", TimeUtil.GetDateTimeFrom1970Ticks((long)giftBroadcast.TimeStamp).ToString("yyyy-MM-dd HH:mm:ss")).
                 Replace("$date", TimeUtil.GetDateTimeFrom1970Ticks((long)giftBroadcast.TimeStamp).ToString("yyyy-MM-dd")).
                 Replace("$giftPrice", gift.Price.ToString());
         }
