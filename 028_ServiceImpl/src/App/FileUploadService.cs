@@ -56,7 +56,7 @@ namespace ServiceImpl.App
             {
                 Log.L.info("FileUploadService: uploaded " + localPath + " to " + fileInfo.RemoteUrl);
             }
-            return isLongUrl ? fileInfo.RemoteUrl : Path.Combine(fileInfo.RemoteUrlPath ?? "", fileInfo.RemoteFileName ?? "");
+            return isLongUrl ? fileInfo.RemoteUrl : (string.IsNullOrEmpty(fileInfo.RemoteUrlPath) ? fileInfo.RemoteFileName ?? "" : fileInfo.RemoteUrlPath.TrimEnd('/') + "/" + fileInfo.RemoteFileName);
         }
 
         public async Task<FileUploadCompletedData> UploadWithProgressAsync(string localPath, H5OssTokenParam tokenParam, Action<long, long> progressCallback, int connectionTimeout = -1)
