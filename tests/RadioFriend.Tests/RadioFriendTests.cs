@@ -90,5 +90,17 @@ namespace RadioFriend.Tests
             Assert.Equal(new[] { 303L, 101L }, session.getMyInGiftDayList().Select(t => t.Send_id));
             Assert.Equal(new[] { 101L, 303L }, session.getMyInGiftGoldList().Select(t => t.Send_id));
         }
+
+        [Fact]
+        public async Task PostedBatchGiftGoesOnTheBoard()
+        {
+            var giftList = SC.Get<IRadioFriendService>().getRadiofriendSession().getRadioGiftList();
+
+            // A board post of type 7 carries its gift as a batch gift, with no single gift.
+            var post = new BroadcastMakeFriend { InfoType = 7, GlobalBatchGift = new GlobalBatchGift { SendId = 404, Gold = 50 } };
+            MarsPushMgr.OnPush(100141, new ServerPush { CmdId = 100141, Body = post.ToByteString() }.ToByteArray());
+
+            Assert.True(await Wait(() => giftList.Any(t => t.Send_id == 404)));
+        }
     }
 }
