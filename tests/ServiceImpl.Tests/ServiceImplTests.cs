@@ -211,6 +211,24 @@ namespace ServiceImpl.Tests
             Assert.True(await Wait(() => user.getUserSession().GetMasterProfile().Flag2 == 0x2a0));
         }
 
+        [Fact]
+        public async Task GenieUpgradeChainThatLoopsBackEndsWhereAnAvatarWouldRepeat()
+        {
+            // The upgrade settings push: avatar 7001 upgrades to 7002, and 7002 back to 7001.
+            var conf = new GenieAvatarUpgradeConf { Id = 1 };
+            conf.UpgradeList.Add(new GenieAvatarUpgradeConfItem { AttireId = 7001, GainAttireId = 7002 });
+            conf.UpgradeList.Add(new GenieAvatarUpgradeConfItem { AttireId = 7002, GainAttireId = 7001 });
+            var list = new GenieAvatarUpgradeConfList();
+            list.Conf.Add(conf);
+            EventBus.Publish(list);
+
+            var genie = SC.Get<ServiceApi.Genie.IGenieService>();
+            Assert.True(await Wait(() => genie.GetGenieUpgradeConf(7001) != null));
+            var upgrade = genie.GetGenieUpgradeConf(7001).GenieUpgrade;
+            Assert.Equal(7002, upgrade.Target.AttireId);
+            Assert.Null(upgrade.Target.Target);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
