@@ -265,6 +265,29 @@ namespace MizPC.Tests
             Assert.Equal(notice, ((read as ServiceApi.IM.bean.ImElem.CustomElem)?.bindData as ServiceApi.IM.bean.ImElem.CustomData.CustomCommonBean)?.content);
         }
 
+        [Fact]
+        public async Task EveryMessageOfAReceivedBatchReachesItsConversation()
+        {
+            await SignedInIm();
+
+            // The IM SDK hands new messages to the receive callback in batches: here one text from each of two players.
+            var texts = new Dictionary<string, string> { [NewPeer()] = "first " + Guid.NewGuid().ToString("N"), [NewPeer()] = "second " + Guid.NewGuid().ToString("N") };
+            var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var batch = texts.Select(t => new { message_conv_id = t.Key, message_conv_type = 1, message_sender = t.Key, message_msg_id = Guid.NewGuid().ToString("N"),
+                message_client_time = now, message_server_time = now, message_elem_array = new[] { new { elem_type = 0, text_elem_content = t.Value } } }).ToList();
+            var callback = typeof(LibIMSDK.IMSDKComponent).GetField("recvNewMsgCallback", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Assert.True(await Wait(() => callback.GetValue(null) != null));
+            ((LibIMSDK.RecvNewMsgCallbackWrap)callback.GetValue(null))(JsonUtils.Encode(batch));
+
+            // Each conversation is told of its new message, which it then holds.
+            foreach (var text in texts)
+            {
+                Conversation conv = null;
+                Assert.True(await Wait(() => { lock (_client.Bus.Messages) return (conv = _client.Bus.Messages.OfType<ServiceApi.IM.Event.EventIM.RevMessageEvent>().LastOrDefault(e => e.Conv.conv_id == text.Key)?.Conv) != null; }));
+                Assert.Contains(conv.newMsgLst, m => m.Message.message_elem_array.OfType<ServiceApi.IM.bean.ImElem.TextElem>().Any(e => e.text_elem_content == text.Value));
+            }
+        }
+
         private static async Task<bool> Wait(Func<bool> condition, int tenths = 100)
         {
             for (int i = 0; i < tenths && !condition(); i++)
