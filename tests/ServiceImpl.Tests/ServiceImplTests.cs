@@ -200,6 +200,21 @@ namespace ServiceImpl.Tests
         }
 
         [Fact]
+        public async Task ChorusGiftPushNamingAGiftOutsideTheCatalogueStillBecomesTheGiftNotice()
+        {
+            var room = await EnterRoom(20003);
+            SC.Get<ServiceApi.Gift.IGiftService>();
+
+            // The duet notice (400155) lists a gift the local catalogue does not hold.
+            var chorus = new ChorusInteractionGiftBroadcast { Id = 30003, Name = "singer", RoomId = 20003, InteractionName = "duet", InteractionNum = 1 };
+            chorus.GiftList.Add(new IAGift { GiftEntry = 999999, GiftNum = 1 });
+            MarsPushMgr.OnPush(400155, new ServerPush { CmdId = 400155, Body = chorus.ToByteString() }.ToByteArray());
+
+            var gifts = room.GetRoomSession().GetTalkInfo().GetGiftTalkMessages();
+            Assert.True(await Wait(() => gifts.ToList().Any(m => m.Type == ServiceApi.Room.MsgType.RoomInteractionGiftNotice && m.Data?.SendId == 30003)));
+        }
+
+        [Fact]
         public async Task PlayerFlagsPushUpdatesTheSignedInProfileThroughTheUserPush()
         {
             var user = await LogIn();
