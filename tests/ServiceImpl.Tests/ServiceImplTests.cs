@@ -244,6 +244,31 @@ namespace ServiceImpl.Tests
             Assert.Null(upgrade.Target.Target);
         }
 
+        [Fact]
+        public async Task AutomaticCrashReportTakesTheCrashedRunsDump()
+        {
+            var user = await LogIn();
+            var settings = CoreValue.Instance.CoreSettings;
+            Directory.CreateDirectory(CoreValue.Instance.AppLogPath);
+            // The crashed run's dump, named by its process id, from a day outside the report's range.
+            var dump = Path.Combine(CoreValue.Instance.AppLogPath, CoreValue.Instance.ProductName_EN + "_4242_20200101.dmp");
+            File.WriteAllText(dump, "dump");
+            var crashedPid = settings.GetIntValue("MarkCrashPID", 0);
+            settings.SetIntValue("MarkCrashPID", 4242);
+            try
+            {
+                await user.getFeedBackService().FeedBack(new ServiceApi.User.BaseMgr.UploadLogParam { Text = "[Crash]", IsAuto = true });
+
+                // A dump is deleted once it is zipped.
+                Assert.False(File.Exists(dump));
+            }
+            finally
+            {
+                settings.SetIntValue("MarkCrashPID", crashedPid);
+                File.Delete(dump);
+            }
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
