@@ -3,7 +3,7 @@ using grpc = global::Grpc.Core;
 namespace Pb {
   public static partial class ActivityExtObj {
     /// <summary>
-    /// The client's pieces (ActivityExtObj.2.cs and on) hold its calls; ClientBase also needs the
+    /// The client's other pieces (ActivityExtObj.Client*Calls.cs and more) hold its calls; ClientBase also needs the
     /// copy it makes when a call changes the configuration.
     /// </summary>
     public partial class ActivityExtObjClient {
