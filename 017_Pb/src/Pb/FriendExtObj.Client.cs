@@ -7,7 +7,7 @@ namespace Pb {
       protected FriendExtObjClient(grpc::ClientBase.ClientBaseConfiguration configuration) : base(configuration) {
       }
 
-      /// <summary>The CallOptions form that the headers form of WeldeTorInvitePlayerListAsync (FriendExtObj.6.cs) hands on to.</summary>
+      /// <summary>The CallOptions form that the headers form of WeldeTorInvitePlayerListAsync (FriendExtObj.ClientRecallAndInviteCalls.cs) hands on to.</summary>
       public virtual grpc::AsyncUnaryCall<global::Pb.WeldeTorInvitePlayerListRes> WeldeTorInvitePlayerListAsync(global::Pb.WeldeTorInvitePlayerListReq request, grpc::CallOptions options) {
         return CallInvoker.AsyncUnaryCall(__Method_WeldeTorInvitePlayerList, null, options, request);
       }
