@@ -5,7 +5,7 @@ namespace Pb
     public static partial class ActivityExtObj
     {
         #region Extensions
-        private sealed partial class bvs
+        private sealed partial class MessageSerializers
         {
             /// <summary>
             /// Every method in this class has the same contract: it passes the message to
