@@ -7,7 +7,7 @@ namespace Gmev3 {
   /// The server base and the client of GMEAudioV3RPC, which none of the pieces GMEAudioV3RPC*.cs holds:
   /// grpc_csharp_plugin's output for the service in GMEAudioV3Reflection's descriptor; of the client,
   /// only the constructors and the calls the app makes (Poll, and the room and mic calls of 014's GMEManagerV3)
-  /// beside those GMEAudioV3RPC.5.cs has.
+  /// beside those GMEAudioV3RPC.ClientSharingAndMute.cs has.
   public static partial class GMEAudioV3RPC
   {
     /// <summary>Base class for server-side implementations of GMEAudioV3RPC</summary>

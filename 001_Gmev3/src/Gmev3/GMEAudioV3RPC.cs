@@ -6,7 +6,7 @@ using grpc = global::Grpc.Core;
 namespace Gmev3 {
   public static partial class GMEAudioV3RPC
   {
-    // The service name, marshallers and method descriptors are in GMEAudioV3RPC.4.cs.
+    // The service name, marshallers and method descriptors are in GMEAudioV3RPC.Methods.cs.
     /// <summary>Service descriptor</summary>
     public static global::Google.Protobuf.Reflection.ServiceDescriptor Descriptor
     {
