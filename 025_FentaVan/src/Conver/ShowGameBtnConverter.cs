@@ -7,14 +7,14 @@ namespace FentaVan.Conver {
     class ShowGameBtnConverter : IMultiValueConverter {
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
             if (values != null && values != DependencyProperty.UnsetValue && values.Length >= 2) {
-                var obj0 = values[0];
+                var patternValue = values[0];
                 // Any first value that is not a room mode, including an unset binding, leaves the
                 // button collapsed.
-                if (obj0 is NewRoomPattern) {
-                    var roomType = (NewRoomPattern)obj0;
-                    var obj1 = values[1];
+                if (patternValue is NewRoomPattern) {
+                    var roomType = (NewRoomPattern)patternValue;
+                    var flagValue = values[1];
                     // A true flag shows the button in every mode except the love room.
-                    if (obj1 is bool && (bool)obj1 && (roomType != NewRoomPattern.LoveRoom)) {
+                    if (flagValue is bool && (bool)flagValue && (roomType != NewRoomPattern.LoveRoom)) {
                         return Visibility.Visible;
                     }
                     // These two modes show the button whatever the flag says.
