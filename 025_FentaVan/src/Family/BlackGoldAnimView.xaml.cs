@@ -255,7 +255,7 @@ namespace FentaVan.Family
         {
             // Fallback pieces for type 20: index 0 is unused, 1 goes between sender and room, 2
             // between room and recipient, 3 follows the recipient.
-            string[] text3 = new string[] { "", "  在 ", " 房间挥洒万金，为 ", "奉上传说中的永恒黑金。 黑金无双，荣耀阵列！快前往猛吸这波金钱的味道! " };
+            string[] textPieces = new string[] { "", "  在 ", " 房间挥洒万金，为 ", "奉上传说中的永恒黑金。 黑金无双，荣耀阵列！快前往猛吸这波金钱的味道! " };
             if (_giftAnimation.Type == 20)
             {
                 if (!string.IsNullOrWhiteSpace(_giftAnimation.BroadcastMsg))
@@ -266,7 +266,7 @@ namespace FentaVan.Family
                     var 传入的自定义字段 = _giftAnimation.BroadcastMsg.Split(new string[] { "%u", "%o", "%r" }, StringSplitOptions.None);
                     if (传入的自定义字段.Length == 4)
                     {
-                        text3 = 传入的自定义字段;
+                        textPieces = 传入的自定义字段;
                     }
                 }
             }
@@ -279,14 +279,14 @@ namespace FentaVan.Family
 
             // Limited to 150 wide with ellipsis so a long custom connector cannot push the names
             // off the banner.
-            m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.Type == 20 ? text3[1] : " 在房间 ", Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF000000")), MaxWidth = 150, TextTrimming = TextTrimming.CharacterEllipsis };
+            m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.Type == 20 ? textPieces[1] : " 在房间 ", Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF000000")), MaxWidth = 150, TextTrimming = TextTrimming.CharacterEllipsis };
             oStackPanel.Children.Add(m_TextBlock);
 
             m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.RoomName, Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF683E00")), TextTrimming = TextTrimming.CharacterEllipsis };
             m_TextBlock.Margin = new Thickness(0, 0, 0, 0);
             oStackPanel.Children.Add(m_TextBlock);
 
-            m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.Type == 20 ? text3[2] : " 挥洒万金，为 ", Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF000000")) };
+            m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.Type == 20 ? textPieces[2] : " 挥洒万金，为 ", Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF000000")) };
             oStackPanel.Children.Add(m_TextBlock);
             m_TextBlock = new TextBlock() { FontSize = 26, Text = _giftAnimation.ReceiveName, Foreground = new SolidColorBrush(ColorParaser.GetColor("#FF683E00")), TextTrimming = TextTrimming.CharacterEllipsis };
             m_TextBlock.Margin = new Thickness(0, 0, 5, 0);
@@ -296,7 +296,7 @@ namespace FentaVan.Family
             string ds = "";
             if (_giftAnimation.Type == 20)
             {
-                ds = text3[3];
+                ds = textPieces[3];
             }
             else
             {
