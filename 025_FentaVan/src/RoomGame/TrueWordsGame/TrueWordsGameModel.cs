@@ -466,31 +466,31 @@ namespace FentaVan.RoomGame.TrueWordsGame
 				// Lock-free subscribe. Delegate.Combine builds a new delegate, and CompareExchange
 				// stores it only if no other thread replaced the field in the meantime. Otherwise
 				// the loop retries with the newer list, so no concurrent subscription is lost.
-				PropertyChangedEventHandler i = this.propertyChanged;
+				PropertyChangedEventHandler current = this.propertyChanged;
 				
-				PropertyChangedEventHandler propertyChangedEventHandler;
+				PropertyChangedEventHandler expected;
 				do
 				{
-					propertyChangedEventHandler = i;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler, value);
-					i = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, propertyChangedEventHandler);
+					expected = current;
+					PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, updated, expected);
 				}
-				while (i != propertyChangedEventHandler);
+				while (current != expected);
 			}
 			remove
 			{
 				// Same retry loop as add. Removing a handler that was never added leaves the list
 				// unchanged, and removing the last one sets the field to null.
-				PropertyChangedEventHandler i = this.propertyChanged;
+				PropertyChangedEventHandler current = this.propertyChanged;
 				
-				PropertyChangedEventHandler propertyChangedEventHandler;
+				PropertyChangedEventHandler expected;
 				do
 				{
-					propertyChangedEventHandler = i;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value);
-					i = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, propertyChangedEventHandler);
+					expected = current;
+					PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, updated, expected);
 				}
-				while (i != propertyChangedEventHandler);
+				while (current != expected);
 			}
 		}
 
