@@ -397,16 +397,16 @@ namespace FentaVan.ShowMode
 
             bool seleccAll = true;
             int count = 0;
-            foreach (var item2 in ChairList)
+            foreach (var chair in ChairList)
             {
                 count++;
                 if (count < 8)
                 {
-                    if (item2.PlayerId > 0)
+                    if (chair.PlayerId > 0)
                     {
-                        if (item2.PlayerId != Master.Id)
+                        if (chair.PlayerId != Master.Id)
                         {
-                            if (item2.IsSel == false)
+                            if (chair.IsSel == false)
                             {
                                 seleccAll = false;
                             }
@@ -424,9 +424,9 @@ namespace FentaVan.ShowMode
             if (ShowInfoBean.ProgramSettingType == Pb.ShowType.Interaction)
             {
                 int num = 0;
-                foreach (var item2 in ChairList)
+                foreach (var chair in ChairList)
                 {
-                    if (item2.IsSel)
+                    if (chair.IsSel)
                     {
                         num += 1;
                     }
@@ -548,18 +548,18 @@ namespace FentaVan.ShowMode
 
             if (req.OrderType == Pb.ShowOrderType.SotBomb)
             {
-                Gift item = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(req.SingleId);
+                Gift singleGift = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(req.SingleId);
 
-                Gift item2 = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(req.DoubleId);
+                Gift doubleGift = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(req.DoubleId);
 
-                if (item == null || item2 == null)
+                if (singleGift == null || doubleGift == null)
                 {
                     MzToastViewModel.Show("", 3000);
                     Log.L.info("获取礼物信息失败");
                     return;
                 }
 
-                new MzMessageBoxViewModel.Builder("炸档会送出双费" + item2.Name + "、" + "全麦" + item.Name + "\r\n"
+                new MzMessageBoxViewModel.Builder("炸档会送出双费" + doubleGift.Name + "、" + "全麦" + singleGift.Name + "\r\n"
                             + "炸档会成为本档的唯一老板，独享互动" + "\r\n" + "(详情可咨询主持)", false)
                     .Title("提示")
                     .ButtomType(MessageBoxButton.YesNo)
