@@ -717,9 +717,9 @@ namespace FentaVan.RoomModule.Bean
             this.EndTimeSeconds = item.EndTimeSeconds;
             // Icons are rewritten on the cloned anchors, not on item's. Running this twice on the
             // same anchors would pass an already rewritten icon through getHeadImgUrl again.
-            foreach (var item2 in this.Anchors)
+            foreach (var anchor in this.Anchors)
             {
-                item2.Icon = PathData.getHeadImgUrl(item2.Icon, 1, 0);
+                anchor.Icon = PathData.getHeadImgUrl(anchor.Icon, 1, 0);
             }
             this.Days = item.Days.Clone();
             this.DayType = item.DayType;
