@@ -74,13 +74,13 @@ namespace FentaVan.RoomModule.Ranking
             }
             if (CoreValue.Instance.UserSettings.GetBoolValue(ServiceApi.User.UserConstant.SHOW_SET_MASK, true))
             {
-                foreach (var item in SC.Get<INobilityService>().GetNobilitySession().getMaskNames())
+                foreach (var maskName in SC.Get<INobilityService>().GetNobilitySession().getMaskNames())
                 {
-                    if (item.MaskName == Master.MaskInfo.MaskName && item.IsDefault)
+                    if (maskName.MaskName == Master.MaskInfo.MaskName && maskName.IsDefault)
                     {
-                        foreach (var item1 in SC.Get<INobilityService>().GetNobilitySession().getMaskPhotos())
+                        foreach (var maskPhoto in SC.Get<INobilityService>().GetNobilitySession().getMaskPhotos())
                         {
-                            if (item1.MaskIcon == Master.MaskInfo.MaskIcon && item1.IsDefault)
+                            if (maskPhoto.MaskIcon == Master.MaskInfo.MaskIcon && maskPhoto.IsDefault)
                             {
                                 SC.Get<IMivaniaWindowManager>().Show<TorviVan.Nobility.SetMaskViewModel>();
                                 CoreValue.Instance.UserSettings.SetBoolValue(ServiceApi.User.UserConstant.SHOW_SET_MASK, false);
