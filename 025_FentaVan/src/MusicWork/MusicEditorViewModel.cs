@@ -1161,10 +1161,10 @@ namespace FentaVan.MusicWork
             {
             });
             // 网络拉取
-            NetworkResult<Pb.MusicWorkSystemCfgRes> result2 = await musicWorkSystemCfgApi.Execute<Pb.MusicWorkSystemCfgRes>(true);
-            if (result2.IsSuccess)
+            NetworkResult<Pb.MusicWorkSystemCfgRes> configResult = await musicWorkSystemCfgApi.Execute<Pb.MusicWorkSystemCfgRes>(true);
+            if (configResult.IsSuccess)
             {
-                MisicWorkConfig = result2.Response;
+                MisicWorkConfig = configResult.Response;
             }
         }
 
