@@ -144,15 +144,15 @@ namespace FentaVan.SongList
                                 selSinger = songlist[0].Singer;
                             }
                         }
-                        UploadSongInfo a2 = new UploadSongInfo();
-                        a2.Name = selName;
-                        a2.SingerName = selSinger;
-                        UpReq.SongList.Add(a2);
+                        UploadSongInfo songInfo = new UploadSongInfo();
+                        songInfo.Name = selName;
+                        songInfo.SingerName = selSinger;
+                        UpReq.SongList.Add(songInfo);
                     }
 
-                    NetworkResult<UploadSongRes> result2 = await new Protocol.Api.UserStatus.UploadSong(UpReq).Execute<UploadSongRes>(true);
+                    NetworkResult<UploadSongRes> uploadResult = await new Protocol.Api.UserStatus.UploadSong(UpReq).Execute<UploadSongRes>(true);
 
-                    if (result2.IsSuccess)
+                    if (uploadResult.IsSuccess)
                     {
                         Log.L.info("上传歌曲成功：" + UpReq.SongList.Count);
                         UpLoadSongOKViewModel m_listView = new UpLoadSongOKViewModel();
@@ -164,8 +164,8 @@ namespace FentaVan.SongList
                     }
                     else
                     {
-                        Log.L.error("上传歌曲失败：" + UpReq.SongList.Count + ":" + result2.Error.ErrorMsg);
-                        CustomToast.MzToastViewModel.Show("上传歌曲失败！请重试" + result2.Error.ErrorMsg, 3000);
+                        Log.L.error("上传歌曲失败：" + UpReq.SongList.Count + ":" + uploadResult.Error.ErrorMsg);
+                        CustomToast.MzToastViewModel.Show("上传歌曲失败！请重试" + uploadResult.Error.ErrorMsg, 3000);
                     }
                 }
             }
