@@ -174,7 +174,7 @@ namespace FentaVan.FirstCP
             }).Execute<MatchDailyRobRes>(true);
             if (res.IsSuccess)
             {
-                ZalneRel.Widget.CustomToast.MzToastViewModel.Show((string)"抢单成功！", 3000);
+                ZalneRel.Widget.CustomToast.MzToastViewModel.Show("抢单成功！", 3000);
                 long UserID = 0;
                 if(res.Response.DailyType == ChatMatchDailyType.ChatMdtCp)
                 {
@@ -220,7 +220,7 @@ namespace FentaVan.FirstCP
             {
                 stip = "今日不再接收一日CP信息";
             }
-            new MzMessageBoxViewModel.Builder(stip, false).Title((string)"提示").ButtomType(MessageBoxButton.OKCancel).ConfirmAction((Action)(async () =>
+            new MzMessageBoxViewModel.Builder(stip, false).Title("提示").ButtomType(MessageBoxButton.OKCancel).ConfirmAction(async () =>
             {
 
                 L.info("一日cp，点击确定今日不在提示");
@@ -230,7 +230,7 @@ namespace FentaVan.FirstCP
                     DailyType = Data.DailyType,
                 }).Execute<IgnoreMatchDailyRes>(true);
                 OnBtnClose();
-            })).build().ShowWindow();
+            }).build().ShowWindow();
         }
     }
 }
