@@ -56,7 +56,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 DongChaEventReporterService.ReportFenverelEvent("cl_usr_xqjy_button_click", new System.Collections.Generic.Dictionary<string, object>
                 {
                     ["user_id"] = masterProfile.Id.ToString(),
-                    ["button_name"] = ((int)2).ToString()
+                    ["button_name"] = 2.ToString()
                 });
                 LibCore.EventBus.Publish(new ChangePatternWithCheck(Pb.NewRoomPattern.NrpBlindDate));
             }
