@@ -1003,14 +1003,14 @@ namespace FentaVan.MusicWork
 
             if (result != null && result.IsSuccess)
             {
-                if (result.Response.UrlRes == (Pb.MusicWorkCheckOpType)2)
+                if (result.Response.UrlRes == Pb.MusicWorkCheckOpType.MusicCheckFail)
                 {
                     MzToastViewModel.Show("作品审核不通过请重新录制", this, 3000);
                     Log.L.error("MusicEditorViewModel.SendSever: 作品审核不通过请重新录制");
                     this.TipText = TipTextA;
                     return false;
                 }
-                else if(result.Response.NameRes == (Pb.MusicWorkCheckOpType)2)
+                else if(result.Response.NameRes == Pb.MusicWorkCheckOpType.MusicCheckFail)
                 {
                     MzToastViewModel.Show("歌曲名审核不通过请重新填写", this, 3000);
                     Log.L.error("MusicEditorViewModel.SendSever: 歌曲名审核不通过请重新填写");
@@ -1018,7 +1018,7 @@ namespace FentaVan.MusicWork
 
                     return false;
                 }
-                else if (result.Response.Explain == (Pb.MusicWorkCheckOpType)2)
+                else if (result.Response.Explain == Pb.MusicWorkCheckOpType.MusicCheckFail)
                 {
                     MzToastViewModel.Show("文案审核不通过请重新填写", this, 3000);
                     Log.L.error("MusicEditorViewModel.SendSever: 文案审核不通过请重新填写");
