@@ -152,12 +152,12 @@ namespace FentaVan.RoomModule.Live.Item.CarnivalParty
         {
             OnOff = LibCore.Service.SC.Get<ServiceApi.Nobility.INobilityService>().GetPrivilegeOnOffStatu(PrivilegeType.PtPrivilegeMaskSitChar);
 
-            // Opens only when the anonymous-mic privilege is on, the room pattern is not 80 or 82,
+            // Opens only when the anonymous-mic privilege is on, the room pattern is neither NrpSendOrder nor NrpAuction,
             // the pointer is over the seat grid or the popup button, and the current user is
             // neither seated nor using a virtual vest. The privilege is read again on every call,
             // so a toggle takes effect on the next hover.
-            AnonymousMicPop.IsOpen = OnOff && RoomBaseInfo.RoomPattern != (NewRoomPattern)80
-                && RoomBaseInfo.RoomPattern != (NewRoomPattern)82
+            AnonymousMicPop.IsOpen = OnOff && RoomBaseInfo.RoomPattern != NewRoomPattern.NrpSendOrder
+                && RoomBaseInfo.RoomPattern != NewRoomPattern.NrpAuction
                 &&
                 (micBtn || anonymousBtn)
                 && !MasterInfo.IsOnChair &&
