@@ -10,12 +10,12 @@ namespace FentaVan.RoomModule.Talk.Message
         }
 
         /// <summary>
-        /// Rooms whose pattern is 93 go through the caramel PK service and its own matching window;
+        /// Rooms whose pattern is NrpSingleLiveOneChair3 go through the caramel PK service and its own matching window;
         /// every other room falls through to the talent PK flow below.
         /// </summary>
         private async void Button_Click(object sender, RoutedEventArgs e)
         {
-            if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == (Pb.NewRoomPattern)93)
+            if (LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == Pb.NewRoomPattern.NrpSingleLiveOneChair3)
             {
                 // Both branches build the same MatchingViewModel, so a field added to one should
                 // be added to the other.
@@ -37,8 +37,8 @@ namespace FentaVan.RoomModule.Talk.Message
                 {
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show(result.Error.ErrorMsg, 3000);
                 }
-                // Without this return the talent PK request would also fire after a pattern-93
-                // match attempt.
+                // Without this return the talent PK request would also fire after an
+                // NrpSingleLiveOneChair3 match attempt.
                 return;
             }
             // The host-process report is sent before the match request, so it goes out even if
