@@ -40,7 +40,7 @@ namespace FentaVan.FirstCP
             }
             set
             {
-                if (object.Equals((object)this.gifts, (object)value))
+                if (object.Equals(this.gifts, value))
                 {
                     return;
                 }
@@ -57,7 +57,7 @@ namespace FentaVan.FirstCP
             }
             set
             {
-                if (object.Equals((object)this.selectNum, (object)value))
+                if (object.Equals(this.selectNum, value))
                 {
                     return;
                 }
