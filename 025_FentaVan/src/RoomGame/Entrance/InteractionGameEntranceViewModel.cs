@@ -71,7 +71,7 @@ namespace FentaVan.RoomGame.Entrance
             }
             set
             {
-                if (!object.Equals((object)_GameItemsCongif, (object)value))
+                if (!object.Equals(_GameItemsCongif, value))
                 {
                     _GameItemsCongif = value;
                     this.OnPropertyChanged(SSS.GameItemsCongif);
