@@ -253,7 +253,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 return _RoomNobilityBean;
             }
             internal set {
-                if (!object.Equals((object)_RoomNobilityBean, (object)value))
+                if (!object.Equals(_RoomNobilityBean, value))
                 {
                     _RoomNobilityBean = value;
                     this.OnPropertyChanged(SSS.RoomNobilityBean);
