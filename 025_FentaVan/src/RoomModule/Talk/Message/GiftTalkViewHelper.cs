@@ -28,7 +28,7 @@ namespace FentaVan.RoomModule.Talk.Message
 
         public static object GetDataSource(DependencyObject obj)
         {
-            return (object)obj.GetValue(DataSourceProperty);
+            return obj.GetValue(DataSourceProperty);
         }
 
         public static void SetDataSource(DependencyObject obj, object value)
