@@ -23,7 +23,7 @@ namespace FentaVan.RoomModule.Talk.Message
                 if (result.IsSuccess)
                 {
                     FentaVan.RoomModule.CaramelPK.MatchingView matching = new FentaVan.RoomModule.CaramelPK.MatchingView();
-                    matching.DataContext = (object)new FentaVan.RoomModule.CaramelPK.MatchingViewModel()
+                    matching.DataContext = new FentaVan.RoomModule.CaramelPK.MatchingViewModel()
                     {
                         Tip = result.Response.Tip,
                         Rank = result.Response.Player?.Rank.ToString(),
@@ -48,7 +48,7 @@ namespace FentaVan.RoomModule.Talk.Message
             if (pkResult.IsSuccess)
             {
                 FentaVan.RoomModule.TalentPK.MatchingView matching = new FentaVan.RoomModule.TalentPK.MatchingView();
-                matching.DataContext = (object)new FentaVan.RoomModule.TalentPK.MatchingViewModel()
+                matching.DataContext = new FentaVan.RoomModule.TalentPK.MatchingViewModel()
                 {
                     Tip = pkResult.Response.Tip,
                     Rank = pkResult.Response.Player?.Rank.ToString(),
