@@ -21,7 +21,7 @@ namespace FentaVan.RoomModule.Convert.Talk
     {
         /// <summary>
         /// Visible only when the user has no noble medal effect and none of the no-wealth-level,
-        /// manager, producer or flag-8 bits are set.
+        /// manager, producer or agency bits are set.
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
@@ -60,8 +60,7 @@ namespace FentaVan.RoomModule.Convert.Talk
                         var isManager = GetFlag(flags, (int)UserInfoFlagType.UifManager);    //UifManager = 6  ,  5:贵族管理员，6：普通管理员
                         var isProducer = GetFlag(flags, (int)UserInfoFlagType.UifProducer);    //UifProducer = 7  , p生产者
 
-                        // Bit 8 is passed as a raw number, not through UserInfoFlagType.
-                        if (GetFlag(flags, 8))  //UifAgency   = 8             代理
+                        if (GetFlag(flags, (int)UserInfoFlagType.UifAgency))  //UifAgency   = 8             代理
                         {
                             result = false;
                         }
