@@ -43,7 +43,7 @@ namespace FentaVan.RoomModule.Convert.Talk
                     var isManager = GetFlag(flags, (int)UserInfoFlagType.UifManager);    //UifManager = 6  , 管理员
                     var isProducer = GetFlag(flags, (int)UserInfoFlagType.UifProducer);    //UifProducer = 7  , p生产者
 
-                    if (GetFlag(flags, 8))  //UifAgency   = 8             代理
+                    if (GetFlag(flags, (int)UserInfoFlagType.UifAgency))  //UifAgency   = 8             代理
                     {
                         result = true;
                     }
