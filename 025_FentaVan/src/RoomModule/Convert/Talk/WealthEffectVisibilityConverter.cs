@@ -32,13 +32,13 @@ namespace FentaVan.RoomModule.Convert.Talk
                     values.Length >= 2)
             {
                
-                var flag = values[0];
+                var flagsValue = values[0];
                 Int64 flags = 0;
                 // A non-Int64 first value, including null or an int, falls through to Collapsed
                 // without checking effects.
-                if (flag is Int64)
+                if (flagsValue is Int64)
                 {
-                    flags = (Int64)flag;
+                    flags = (Int64)flagsValue;
                     var result = true;
                     var effectlist = values[1] as AsyncObservableCollection<Effect>;
                     // A null or non-matching effect list is passed as null; any NobleMedal config
