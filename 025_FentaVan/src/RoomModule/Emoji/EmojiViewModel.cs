@@ -454,16 +454,16 @@ namespace FentaVan.RoomModule.Emoji
                     //表情过期或不可用时删除
                     for (var i = 0; i < _HistoryEmojis.Count;)
                     {
-                        var flag = false;
+                        var stillAvailable = false;
                         foreach (var item in Emojis)
                         {
                             if (_HistoryEmojis[i].Id == item.Id)
                             {
-                                flag = true;
+                                stillAvailable = true;
                                 break;
                             }
                         }
-                        if (!flag)
+                        if (!stillAvailable)
                         {
                             _HistoryEmojis.RemoveAt(i);
                         }
