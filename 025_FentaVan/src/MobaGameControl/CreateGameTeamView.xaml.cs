@@ -83,12 +83,12 @@ namespace FentaVan.MobaGameControl
            
         }
 
-        private bool flag = false;
+        private bool isSaving = false;
         private async void Button_EnterRoom_Click(object sender, RoutedEventArgs e)
         {
-            if (flag)
+            if (isSaving)
                 return;
-            flag = true;
+            isSaving = true;
             int currentPersonNum = 0;
             MobaTeamGameInfo info = new MobaTeamGameInfo();
             info.GameId = ((MobaTeamGameCfg)cbGame.SelectedItem).GameId;
@@ -129,7 +129,7 @@ namespace FentaVan.MobaGameControl
                 .build().ShowDialog();
                 if (isReturn)
                 {
-                    flag = false;
+                    isSaving = false;
                     return;
                 }
             }
@@ -151,7 +151,7 @@ namespace FentaVan.MobaGameControl
                     {
                         ZalneRel.Widget.CustomToast.MzToastViewModel.Show("", 3000);
                     }
-                    flag = false;
+                    isSaving = false;
                 }
 
                 this.Close();
@@ -160,7 +160,7 @@ namespace FentaVan.MobaGameControl
             {
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(error.ErrorMsg, 3000);
             }
-            flag = false;
+            isSaving = false;
         }
 
 
