@@ -15,38 +15,38 @@ namespace FentaVan.RoomModule.Convert.Talk
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            long falgsInfo = 0;
+            long flagsInfo = 0;
             // A failed parse leaves the flags at 0; a null value throws on ToString before the
             // parse runs.
-            long.TryParse(value.ToString(), out falgsInfo);
+            long.TryParse(value.ToString(), out flagsInfo);
 
-            var invalidPath = "";
+            var imagePath = "";
             // Flag 18 takes priority, so the ranking flags 6 to 8 are not checked when it is set.
-            if (GetFlag(falgsInfo, 18))
+            if (GetFlag(flagsInfo, 18))
             {
-                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_1.png";
+                imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_1.png";
             }
             else
             {
-                bool isChampion = GetFlag(falgsInfo, 6);
-                bool isSilver = GetFlag(falgsInfo, 7);
+                bool isChampion = GetFlag(flagsInfo, 6);
+                bool isSilver = GetFlag(flagsInfo, 7);
                 // Later checks overwrite earlier ones, so with several flags set, 6 beats 7 and 7
                 // beats 8; keep this order when editing.
-                if (GetFlag(falgsInfo, 8))
+                if (GetFlag(flagsInfo, 8))
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_1.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_1.png";
                 }
                 if (isSilver)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_1.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_1.png";
                 }
                 if (isChampion)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_1.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_1.png";
                 }
             }
             // Empty when none of the checked flags is set.
-            return invalidPath;
+            return imagePath;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
@@ -68,30 +68,30 @@ namespace FentaVan.RoomModule.Convert.Talk
         {
             // Unlike the other two converters, this one unboxes directly, so an int or string
             // value throws InvalidCastException instead of being parsed.
-            long falgsInfo = (long)value;
-            var invalidPath = "";
-            if (GetFlag(falgsInfo, 18))
+            long flagsInfo = (long)value;
+            var imagePath = "";
+            if (GetFlag(flagsInfo, 18))
             {
-                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_2.png";
+                imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_2.png";
             }
             else
             {
-                bool isChampion = GetFlag(falgsInfo, 6);
-                bool isSilver = GetFlag(falgsInfo, 7);
-                if (GetFlag(falgsInfo, 8))
+                bool isChampion = GetFlag(flagsInfo, 6);
+                bool isSilver = GetFlag(flagsInfo, 7);
+                if (GetFlag(flagsInfo, 8))
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_2.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_2.png";
                 }
                 if (isSilver)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_2.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_2.png";
                 }
                 if (isChampion)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_2.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_2.png";
                 }
             }
-            return invalidPath;
+            return imagePath;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
@@ -110,34 +110,34 @@ namespace FentaVan.RoomModule.Convert.Talk
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            long falgsInfo = 0;
+            long flagsInfo = 0;
             // Parsed from text, so any value whose ToString is a number works; a failed parse
             // leaves the flags at 0.
-            long.TryParse(value.ToString(), out falgsInfo);
+            long.TryParse(value.ToString(), out flagsInfo);
 
-            var invalidPath = "";
-            if (GetFlag(falgsInfo, 18))
+            var imagePath = "";
+            if (GetFlag(flagsInfo, 18))
             {
-                invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_3.png";
+                imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_3.png";
             }
             else
             {
-                bool isChampion = GetFlag(falgsInfo, 6);
-                bool isSilver = GetFlag(falgsInfo, 7);
-                if (GetFlag(falgsInfo, 8))
+                bool isChampion = GetFlag(flagsInfo, 6);
+                bool isSilver = GetFlag(flagsInfo, 7);
+                if (GetFlag(flagsInfo, 8))
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_3.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_3.png";
                 }
                 if (isSilver)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_3.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top2_enter_3.png";
                 }
                 if (isChampion)
                 {
-                    invalidPath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_3.png";
+                    imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top1_enter_3.png";
                 }
             }
-            return invalidPath;
+            return imagePath;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
