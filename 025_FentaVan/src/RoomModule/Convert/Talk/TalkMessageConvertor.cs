@@ -21,18 +21,18 @@ namespace FentaVan.RoomModule.Convert.Talk
             long.TryParse(value.ToString(), out flagsInfo);
 
             var imagePath = "";
-            // Flag 18 takes priority, so the ranking flags 6 to 8 are not checked when it is set.
-            if (GetFlag(flagsInfo, 18))
+            // PfWeekstar0 takes priority, so the ranking flags PfWeekstar1 to 3 are not checked when it is set.
+            if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar0))
             {
                 imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_1.png";
             }
             else
             {
-                bool isChampion = GetFlag(flagsInfo, 6);
-                bool isSilver = GetFlag(flagsInfo, 7);
-                // Later checks overwrite earlier ones, so with several flags set, 6 beats 7 and 7
-                // beats 8; keep this order when editing.
-                if (GetFlag(flagsInfo, 8))
+                bool isChampion = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar1);
+                bool isSilver = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar2);
+                // Later checks overwrite earlier ones, so with several flags set, PfWeekstar1 beats 2
+                // and 2 beats 3; keep this order when editing.
+                if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar3))
                 {
                     imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_1.png";
                 }
@@ -70,15 +70,15 @@ namespace FentaVan.RoomModule.Convert.Talk
             // value throws InvalidCastException instead of being parsed.
             long flagsInfo = (long)value;
             var imagePath = "";
-            if (GetFlag(flagsInfo, 18))
+            if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar0))
             {
                 imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_2.png";
             }
             else
             {
-                bool isChampion = GetFlag(flagsInfo, 6);
-                bool isSilver = GetFlag(flagsInfo, 7);
-                if (GetFlag(flagsInfo, 8))
+                bool isChampion = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar1);
+                bool isSilver = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar2);
+                if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar3))
                 {
                     imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_2.png";
                 }
@@ -116,15 +116,15 @@ namespace FentaVan.RoomModule.Convert.Talk
             long.TryParse(value.ToString(), out flagsInfo);
 
             var imagePath = "";
-            if (GetFlag(flagsInfo, 18))
+            if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar0))
             {
                 imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_challenger_enter_3.png";
             }
             else
             {
-                bool isChampion = GetFlag(flagsInfo, 6);
-                bool isSilver = GetFlag(flagsInfo, 7);
-                if (GetFlag(flagsInfo, 8))
+                bool isChampion = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar1);
+                bool isSilver = GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar2);
+                if (GetFlag(flagsInfo, (int)Pb.PlayerFlags.PfWeekstar3))
                 {
                     imagePath = PathData.StartUpDirectory + "Resources/RoomModule/Effect/mzpc_room_weekstar_top3_enter_3.png";
                 }
