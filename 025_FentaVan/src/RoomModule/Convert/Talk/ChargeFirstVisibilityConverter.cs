@@ -33,7 +33,7 @@ namespace FentaVan.RoomModule.Convert.Talk
                     if (effectList != null)
                     {
                         bool visible = false;
-                        if (GetFlag(infoFlag, 32))
+                        if (GetFlag(infoFlag, (int)PlayerFlags.PfChargeFirst))
                         {
                             visible = true;
                         }
