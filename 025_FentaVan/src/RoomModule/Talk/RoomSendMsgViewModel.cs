@@ -336,7 +336,7 @@ namespace FentaVan.RoomModule.Talk
             data.WealthLevel = Master.WealthLevel;  //财富等级
             data.CreateAt = (Master as MasterProfile).CreateAt;  //注册时间
             data.IsFirstCharge = SC.Get<IUserService>().getUserSession().GetFlagInfo()
-                .getFlag(Master.Flag, 32);//是否首冲
+                .getFlag(Master.Flag, (int)PlayerFlags.PfChargeFirst);//是否首冲
             data.Type = (int)TalkType.TalkTypePicture;
             message.Data = data;
             message.Content = "";
@@ -489,7 +489,7 @@ namespace FentaVan.RoomModule.Talk
             info.WealthLevel = Master.WealthLevel;
             info.CreateAt = (Master as MasterProfile).CreateAt;
             info.IsFirstCharge = SC.Get<IUserService>().getUserSession().GetFlagInfo()
-                .getFlag(Master.Flag, 32);//是否首冲
+                .getFlag(Master.Flag, (int)PlayerFlags.PfChargeFirst);//是否首冲
 
             item.Data = info;
             item.Content = utt;
