@@ -390,9 +390,9 @@ namespace FentaVan.ClanModule
         // 家族福利列表
         public void ShowClanWelfarePop()
         {
-            var now2 = DateTime.Now.ToLocalTime();
+            var now = DateTime.Now.ToLocalTime();
             var isShowClanWelfareList = new DateTime(IsShowClanWelfareListPop);
-            var differenceVal = now2.Subtract(isShowClanWelfareList);
+            var differenceVal = now.Subtract(isShowClanWelfareList);
             if (differenceVal.TotalMilliseconds > 200)
             {
                 IsShowClanWelfareListPop = 1;
@@ -401,9 +401,9 @@ namespace FentaVan.ClanModule
 
         public void ClanWelfareSelectionChanged(Object item)
         {
-            var now2 = DateTime.Now;
-            now2 = now2.ToLocalTime();
-            IsShowClanWelfareListPop = now2.Ticks;
+            var now = DateTime.Now;
+            now = now.ToLocalTime();
+            IsShowClanWelfareListPop = now.Ticks;
             if (item != null)
             {
                 SelectClanWelfareInfo = (ClanPb.ClanWelfareInfo)item;
@@ -417,9 +417,9 @@ namespace FentaVan.ClanModule
         private long _isShowClanPlayerListPop;
         public void ShowClanPlayerPop()
         {
-            var now2 = DateTime.Now.ToLocalTime();
+            var now = DateTime.Now.ToLocalTime();
             var isShowClanWelfareList = new DateTime(IsShowClanPlayerListPop);
-            var differenceVal = now2.Subtract(isShowClanWelfareList);
+            var differenceVal = now.Subtract(isShowClanWelfareList);
             if (differenceVal.TotalMilliseconds > 200)
             {
                 IsShowClanPlayerListPop = 1;
@@ -428,9 +428,9 @@ namespace FentaVan.ClanModule
 
         public void ClanPlayerSelectionChanged(Object item)
         {
-            var now2 = DateTime.Now;
-            now2 = now2.ToLocalTime();
-            IsShowClanPlayerListPop = now2.Ticks;
+            var now = DateTime.Now;
+            now = now.ToLocalTime();
+            IsShowClanPlayerListPop = now.Ticks;
             if (item != null)
             {
                 SelectClanPlayerInfo = (ClanPb.ClanPlayerInfo)item;
@@ -518,9 +518,9 @@ namespace FentaVan.ClanModule
             if (res.Response != null && res.Response.List.Count > 0)
             {
                 SelectClanPlayerInfo = res.Response.List[0].Base.Player;
-                var now2 = DateTime.Now;
-                now2 = now2.ToLocalTime();
-                IsShowClanPlayerListPop = now2.Ticks;
+                var now = DateTime.Now;
+                now = now.ToLocalTime();
+                IsShowClanPlayerListPop = now.Ticks;
 
                 SearchPlayerId = "";
             }
