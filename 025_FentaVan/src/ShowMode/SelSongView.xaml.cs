@@ -8,7 +8,7 @@ namespace FentaVan.ShowMode
     /// </summary>
     public partial class SelSongView : UserControl
     {      
-        private int present1 = 0;//pageIndex记录当前是那个分页
+        private int pageIndex = 0;//pageIndex记录当前是那个分页
 
         public SelSongView()
         {
@@ -18,18 +18,18 @@ namespace FentaVan.ShowMode
         private void ProgressBar1_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
             //快速触发滚轮停止
-            if (e.OldValue > 0.9 && e.NewValue < 0.5 && present1 > 0)
+            if (e.OldValue > 0.9 && e.NewValue < 0.5 && pageIndex > 0)
             {
                 this.SongScrollViewer1.ScrollToHorizontalOffset(0);
-                present1 = 0;
+                pageIndex = 0;
                 return;
             }
 
 
-            if (e.NewValue > (this.SongScrollViewer1.ActualWidth / this.SongScrollViewer1.ExtentWidth) * (present1) * 100)
+            if (e.NewValue > (this.SongScrollViewer1.ActualWidth / this.SongScrollViewer1.ExtentWidth) * (pageIndex) * 100)
             {
-                this.SongScrollViewer1.ScrollToHorizontalOffset(this.SongScrollViewer1.ActualWidth * (present1));
-                present1++;
+                this.SongScrollViewer1.ScrollToHorizontalOffset(this.SongScrollViewer1.ActualWidth * (pageIndex));
+                pageIndex++;
             }         
         }
     }
