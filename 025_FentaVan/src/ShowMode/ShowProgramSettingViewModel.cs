@@ -622,8 +622,8 @@ namespace FentaVan.ShowMode
         {
             int select = BombChairList.IndexOf(true);
             SelectFeeInfo.BombClearChair = select+1;
-            int select1 = ShowTypeList.IndexOf(true);
-            SelectFeeInfo.ShowType = (ShowType)select1 + 1;
+            int showTypeIndex = ShowTypeList.IndexOf(true);
+            SelectFeeInfo.ShowType = (ShowType)showTypeIndex + 1;
             ShowProgramSettingView service = View as ShowProgramSettingView;
             if (service == null)
                 return;
@@ -665,8 +665,8 @@ namespace FentaVan.ShowMode
                     }
                 }
             }
-            int select2 = TargetList.IndexOf(true);
-            SelectFeeInfo.DoubleTarget = (ShowDoubleTarget)select2;
+            int targetIndex = TargetList.IndexOf(true);
+            SelectFeeInfo.DoubleTarget = (ShowDoubleTarget)targetIndex;
 
             var errResult = await SC.Get<IShowModeService>().SetShowProgramSetting(SelectFeeInfo);
             if (errResult != null)
