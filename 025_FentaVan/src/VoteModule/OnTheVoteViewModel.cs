@@ -203,22 +203,22 @@ namespace FentaVan.VoteModule
                 long autoPlayId = CoreValue.Instance.UserSettings.GetLongValue(UserConstant.ROOM_VOTE_PLAYID ,
                 0);
 
-                foreach (VotePlayer votData1 in votData.Vote_)
+                foreach (VotePlayer votePlayer in votData.Vote_)
                 {
                     
                     VoteResult voteResult = new VoteResult();
-                    voteResult.VoteNum = votData1.Vote;
+                    voteResult.VoteNum = votePlayer.Vote;
                     
-                    if (votData1.NobilityInfo != null && votData1.NobilityInfo.IsStealthSit)
+                    if (votePlayer.NobilityInfo != null && votePlayer.NobilityInfo.IsStealthSit)
                     {
-                        voteResult.Icon = PathData.GetWebPicUrl(votData1.NobilityInfo.MaskInfo.MaskIcon.Icon);
-                        voteResult.Name = votData1.NobilityInfo.MaskInfo.MaskName;
+                        voteResult.Icon = PathData.GetWebPicUrl(votePlayer.NobilityInfo.MaskInfo.MaskIcon.Icon);
+                        voteResult.Name = votePlayer.NobilityInfo.MaskInfo.MaskName;
                     }
                     else
                     {
-                        if (votData1.Type == VoteType.Default)
+                        if (votePlayer.Type == VoteType.Default)
                         {
-                            voteResult.Icon = PathData.getHeadImgUrl(votData1.Icon, 4, SexType.Unknown);
+                            voteResult.Icon = PathData.getHeadImgUrl(votePlayer.Icon, 4, SexType.Unknown);
                             voteResult.IsCustom = false;
                         }
                         else
@@ -226,11 +226,11 @@ namespace FentaVan.VoteModule
                             voteResult.Icon = PathData.StartUpDirectory + "Resources/Vote/vote_img_bg.png";
                             voteResult.IsCustom = true;
                         }
-                        voteResult.Name = votData1.OptionName;
+                        voteResult.Name = votePlayer.OptionName;
                     }
                     
-                    voteResult.PlayerId = votData1.OptionIndex;
-                    voteResult.VoteNum = votData1.Vote;
+                    voteResult.PlayerId = votePlayer.OptionIndex;
+                    voteResult.VoteNum = votePlayer.Vote;
                     voteResult.IsShowVote = Visibility.Visible;
 
                     m_ChairList.Add(voteResult);
@@ -342,13 +342,13 @@ namespace FentaVan.VoteModule
             Vote votData = await Service.SC.Get<IRoomVoteServer>().GetTheVote();
             if (votData != null)
             {
-                foreach (VotePlayer votData1 in votData.Vote_)
+                foreach (VotePlayer votePlayer in votData.Vote_)
                 {
                     for (int i = 0; i < m_ChairList.Count; i++)
                     {
-                        if (m_ChairList[i].PlayerId == votData1.OptionIndex)
+                        if (m_ChairList[i].PlayerId == votePlayer.OptionIndex)
                         {
-                            m_ChairList[i].VoteNum = votData1.Vote;
+                            m_ChairList[i].VoteNum = votePlayer.Vote;
                             break;
                         }
                     }
@@ -360,13 +360,13 @@ namespace FentaVan.VoteModule
         {
             if (voteData != null)
             {
-                foreach (VotePlayer votData1 in voteData.Vote)
+                foreach (VotePlayer votePlayer in voteData.Vote)
                 {
                     for (int i = 0; i < m_ChairList.Count; i++)
                     {
-                        if (m_ChairList[i].PlayerId == votData1.OptionIndex)
+                        if (m_ChairList[i].PlayerId == votePlayer.OptionIndex)
                         {
-                            m_ChairList[i].VoteNum = votData1.Vote;
+                            m_ChairList[i].VoteNum = votePlayer.Vote;
                             break;
                         }
                     }
