@@ -133,9 +133,9 @@ namespace FentaVan.ShowMode
             SelType type = SelType.One, InteractionPriceBean gift = null, UpGIft dUp = null)
         {
             m_GiftList.Clear();
-            foreach (var gift1 in giftlsit)
+            foreach (var giftId in giftlsit)
             {
-                m_GiftList.Add(gift1);
+                m_GiftList.Add(giftId);
             }
             m_SelGiftId = selid;
             m_Name = name;
