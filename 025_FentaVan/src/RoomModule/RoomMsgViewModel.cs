@@ -397,13 +397,13 @@ namespace FentaVan.RoomModule
             }
 
             Log.L.info("ShowSelSingerView click.");
-            DateTime dateTime1 = DateTime.Now;  //获得当地时间
-            dateTime1 = dateTime1.ToLocalTime();
+            DateTime now = DateTime.Now;  //获得当地时间
+            now = now.ToLocalTime();
 
             // After a close this is the close time; while the value is 1 the gap is huge, so the
             // check passes.
-            DateTime dateTime2 = new DateTime(IsShowClanReportPop);
-            TimeSpan dts = dateTime1.Subtract(dateTime2);
+            DateTime closedAt = new DateTime(IsShowClanReportPop);
+            TimeSpan dts = now.Subtract(closedAt);
             // Reopening within 200 ms of a close is ignored, which stops the click that closed the
             // pop-up from reopening it.
             if (dts.TotalMilliseconds > 200)// 两次点击间隔在0.2s以上则可以点击
