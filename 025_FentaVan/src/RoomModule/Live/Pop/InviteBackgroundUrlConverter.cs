@@ -19,9 +19,9 @@ namespace FentaVan.RoomModule.Live.Pop
 				if (obj is bool && !(bool)obj)
 				{
 					obj = values[1];
-					// Status 0 is the enum's zero value; any other status, or a non-InviteStatus
+					// Status None is the enum's zero value; any other status, or a non-InviteStatus
 					// value, falls through to the alternate image.
-					if (obj is SingleLiveInviteViewModel.InviteStatus && (SingleLiveInviteViewModel.InviteStatus)obj == 0)
+					if (obj is SingleLiveInviteViewModel.InviteStatus && (SingleLiveInviteViewModel.InviteStatus)obj == SingleLiveInviteViewModel.InviteStatus.None)
 					{
 						return new BitmapImage(new Uri("/MivaniaPcResource;component/Resources/RoomModule/Live/SingleLive/img_bg_lm.png", UriKind.RelativeOrAbsolute));
 					}
