@@ -33,7 +33,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (string.Equals(_Icon, value, StringComparison.Ordinal))
 				return;
       _Icon = value;
-			OnPropertyChanged(bqw.Icon);
+			OnPropertyChanged(RedRainAwardArgs.Icon);
 		}
 	}
 
@@ -45,7 +45,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (string.Equals(_Name, value, StringComparison.Ordinal))
 				return;
       _Name = value;
-			OnPropertyChanged(bqw.Name);
+			OnPropertyChanged(RedRainAwardArgs.Name);
 		}
 	}
 
@@ -57,7 +57,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (string.Equals(_Unit, value, StringComparison.Ordinal))
 				return;
       _Unit = value;
-			OnPropertyChanged(bqw.Unit);
+			OnPropertyChanged(RedRainAwardArgs.Unit);
 		}
 	}
 
@@ -69,7 +69,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (string.Equals(_Remark, value, StringComparison.Ordinal))
 				return;
       _Remark = value;
-			OnPropertyChanged(bqw.Remark);
+			OnPropertyChanged(RedRainAwardArgs.Remark);
 		}
 	}
 
@@ -81,7 +81,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (_Gold == value)
 				return;
       _Gold = value;
-			OnPropertyChanged(bqw.Gold);
+			OnPropertyChanged(RedRainAwardArgs.Gold);
 		}
 	}
 
@@ -93,7 +93,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (_IsShowGold == value)
 				return;
       _IsShowGold = value;
-			OnPropertyChanged(bqw.IsShowGold);
+			OnPropertyChanged(RedRainAwardArgs.IsShowGold);
 		}
 	}
 
@@ -105,7 +105,7 @@ public class RedEnvelopeRainAward : INotifyPropertyChanged
 			if (string.Equals(_Num, value, StringComparison.Ordinal))
 				return;
       _Num = value;
-			OnPropertyChanged(bqw.Num);
+			OnPropertyChanged(RedRainAwardArgs.Num);
 		}
 	}
 

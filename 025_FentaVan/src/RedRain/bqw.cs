@@ -5,7 +5,7 @@ namespace FentaVan.RedRain
     /// <summary>
     /// The PropertyChanged arguments RedEnvelopeRainAward raises, made once.
     /// </summary>
-    internal static class bqw
+    internal static class RedRainAwardArgs
     {
         internal static readonly PropertyChangedEventArgs Icon = new PropertyChangedEventArgs("Icon");
         internal static readonly PropertyChangedEventArgs Name = new PropertyChangedEventArgs("Name");
