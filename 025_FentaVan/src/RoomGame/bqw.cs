@@ -5,7 +5,7 @@ namespace FentaVan.RoomGame
     /// <summary>
     /// The PropertyChanged arguments the room games' models (BiggerThanGame, TrueWordsGame) raise, made once.
     /// </summary>
-    internal static class bqw
+    internal static class RoomGameArgs
     {
         internal static readonly PropertyChangedEventArgs AudienceStateText = new PropertyChangedEventArgs("AudienceStateText");
         internal static readonly PropertyChangedEventArgs BossId = new PropertyChangedEventArgs("BossId");

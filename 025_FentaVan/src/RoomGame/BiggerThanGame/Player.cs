@@ -46,7 +46,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.firstCard, value, StringComparison.Ordinal))
                 {
                     this.firstCard = value;
-                    model.OnPropertyChanged(bqw.FirstCard);
+                    model.OnPropertyChanged(RoomGameArgs.FirstCard);
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.cardType, value, StringComparison.Ordinal))
                 {
                     this.cardType = value;
-                    model.OnPropertyChanged(bqw.CardType);
+                    model.OnPropertyChanged(RoomGameArgs.CardType);
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.secondCard, value, StringComparison.Ordinal))
                 {
                     this.secondCard = value;
-                    model.OnPropertyChanged(bqw.SecondCard);
+                    model.OnPropertyChanged(RoomGameArgs.SecondCard);
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.roundTenCard, value, StringComparison.Ordinal))
                 {
                     this.roundTenCard = value;
-                    model.OnPropertyChanged(bqw.RoundTenCard);
+                    model.OnPropertyChanged(RoomGameArgs.RoundTenCard);
                 }
             }
         }
@@ -114,7 +114,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.roundBitCard, value, StringComparison.Ordinal))
                 {
                     this.roundBitCard = value;
-                    model.OnPropertyChanged(bqw.RoundBitCard);
+                    model.OnPropertyChanged(RoomGameArgs.RoundBitCard);
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.result != value)
                 {
                     this.result = value;
-                    model.OnPropertyChanged(bqw.Result);
+                    model.OnPropertyChanged(RoomGameArgs.Result);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.playerIcon, value, StringComparison.Ordinal))
                 {
                     this.playerIcon = value;
-                    model.OnPropertyChanged(bqw.PlayerIcon);
+                    model.OnPropertyChanged(RoomGameArgs.PlayerIcon);
                 }
             }
         }
@@ -166,7 +166,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.sex != value)
                 {
                     this.sex = value;
-                    model.OnPropertyChanged(bqw.Sex);
+                    model.OnPropertyChanged(RoomGameArgs.Sex);
                 }
             }
         }
@@ -183,7 +183,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.playerName, value, StringComparison.Ordinal))
                 {
                     this.playerName = value;
-                    model.OnPropertyChanged(bqw.PlayerName);
+                    model.OnPropertyChanged(RoomGameArgs.PlayerName);
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isWinner != value)
                 {
                     this.isWinner = value;
-                    model.OnPropertyChanged(bqw.IsWinner);
+                    model.OnPropertyChanged(RoomGameArgs.IsWinner);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isFlip != value)
                 {
                     this.isFlip = value;
-                    model.OnPropertyChanged(bqw.IsFlip);
+                    model.OnPropertyChanged(RoomGameArgs.IsFlip);
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!Equals(this.roomNobilityBean, value))
                 {
                     this.roomNobilityBean = value;
-                    model.OnPropertyChanged(bqw.RoomNobilityBean);
+                    model.OnPropertyChanged(RoomGameArgs.RoomNobilityBean);
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.id != value)
                 {
                     this.id = value;
-                    model.OnPropertyChanged(bqw.Id);
+                    model.OnPropertyChanged(RoomGameArgs.Id);
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.gameStatus != value)
                 {
                     this.gameStatus = value;
-                    model.OnPropertyChanged(bqw.GameStatus);
+                    model.OnPropertyChanged(RoomGameArgs.GameStatus);
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.chairId != value)
                 {
                     this.chairId = value;
-                    model.OnPropertyChanged(bqw.ChairId);
+                    model.OnPropertyChanged(RoomGameArgs.ChairId);
                 }
             }
         }
@@ -316,7 +316,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isBoss != value)
                 {
                     this.isBoss = value;
-                    model.OnPropertyChanged(bqw.IsBoss);
+                    model.OnPropertyChanged(RoomGameArgs.IsBoss);
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.resultSemioticCard, value, StringComparison.Ordinal))
                 {
                     this.resultSemioticCard = value;
-                    model.OnPropertyChanged(bqw.ResultSemioticCard);
+                    model.OnPropertyChanged(RoomGameArgs.ResultSemioticCard);
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.isWinnerSvga, value, StringComparison.Ordinal))
                 {
                     this.isWinnerSvga = value;
-                    model.OnPropertyChanged(bqw.IsWinnerSvga);
+                    model.OnPropertyChanged(RoomGameArgs.IsWinnerSvga);
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isAudience != value)
                 {
                     this.isAudience = value;
-                    model.OnPropertyChanged(bqw.IsAudience);
+                    model.OnPropertyChanged(RoomGameArgs.IsAudience);
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isOperateClose != value)
                 {
                     this.isOperateClose = value;
-                    model.OnPropertyChanged(bqw.IsOperateClose);
+                    model.OnPropertyChanged(RoomGameArgs.IsOperateClose);
                 }
             }
         }
@@ -70,7 +70,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.gameRoundText, value, StringComparison.Ordinal))
                 {
                     this.gameRoundText = value;
-                    model.OnPropertyChanged(bqw.GameRoundText);
+                    model.OnPropertyChanged(RoomGameArgs.GameRoundText);
                 }
             }
         }
@@ -87,7 +87,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isRoundEnd != value)
                 {
                     this.isRoundEnd = value;
-                    model.OnPropertyChanged(bqw.IsRoundEnd);
+                    model.OnPropertyChanged(RoomGameArgs.IsRoundEnd);
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!Equals(this.initiate, value))
                 {
                     this.initiate = value;
-                    model.OnPropertyChanged(bqw.Initiate);
+                    model.OnPropertyChanged(RoomGameArgs.Initiate);
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!Equals(this.joined, value))
                 {
                     this.joined = value;
-                    model.OnPropertyChanged(bqw.Joined);
+                    model.OnPropertyChanged(RoomGameArgs.Joined);
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (!string.Equals(this.gameKey, value, StringComparison.Ordinal))
                 {
                     this.gameKey = value;
-                    model.OnPropertyChanged(bqw.GameKey);
+                    model.OnPropertyChanged(RoomGameArgs.GameKey);
                 }
             }
         }
@@ -160,7 +160,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.gameId != value)
                 {
                     this.gameId = value;
-                    model.OnPropertyChanged(bqw.GameId);
+                    model.OnPropertyChanged(RoomGameArgs.GameId);
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.operateCountdown != value)
                 {
                     this.operateCountdown = value;
-                    model.OnPropertyChanged(bqw.OperateCountdown);
+                    model.OnPropertyChanged(RoomGameArgs.OperateCountdown);
                 }
             }
         }
@@ -196,7 +196,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.isShowPunish != value)
                 {
                     this.isShowPunish = value;
-                    model.OnPropertyChanged(bqw.IsShowPunish);
+                    model.OnPropertyChanged(RoomGameArgs.IsShowPunish);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace FentaVan.RoomGame.BiggerThanGame
                 if (this.bossId != value)
                 {
                     this.bossId = value;
-                    model.OnPropertyChanged(bqw.BossId);
+                    model.OnPropertyChanged(RoomGameArgs.BossId);
                 }
             }
         }

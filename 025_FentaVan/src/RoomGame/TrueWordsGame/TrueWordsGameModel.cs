@@ -80,7 +80,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.isOperateClose = value;
-				this.OnPropertyChanged(bqw.IsOperateClose);
+				this.OnPropertyChanged(RoomGameArgs.IsOperateClose);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.isAudience = value;
-				this.OnPropertyChanged(bqw.IsAudience);
+				this.OnPropertyChanged(RoomGameArgs.IsAudience);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.stateText = value;
-				this.OnPropertyChanged(bqw.StateText);
+				this.OnPropertyChanged(RoomGameArgs.StateText);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.operateCountdown = value;
-				this.OnPropertyChanged(bqw.OperateCountdown);
+				this.OnPropertyChanged(RoomGameArgs.OperateCountdown);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.isOperatePlayer = value;
-				this.OnPropertyChanged(bqw.IsOperatePlayer);
+				this.OnPropertyChanged(RoomGameArgs.IsOperatePlayer);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.tips = value;
-				this.OnPropertyChanged(bqw.Tips);
+				this.OnPropertyChanged(RoomGameArgs.Tips);
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.isDoneRandom = value;
-				this.OnPropertyChanged(bqw.IsDoneRandom);
+				this.OnPropertyChanged(RoomGameArgs.IsDoneRandom);
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.selectedIndex = value;
-				this.OnPropertyChanged(bqw.SelectedIndex);
+				this.OnPropertyChanged(RoomGameArgs.SelectedIndex);
 			}
 		}
 		#endregion
@@ -223,7 +223,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.gameId = value;
-				this.OnPropertyChanged(bqw.GameId);
+				this.OnPropertyChanged(RoomGameArgs.GameId);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.gameKey = value;
-				this.OnPropertyChanged(bqw.GameKey);
+				this.OnPropertyChanged(RoomGameArgs.GameKey);
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.gameName = value;
-				this.OnPropertyChanged(bqw.GameName);
+				this.OnPropertyChanged(RoomGameArgs.GameName);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.bossId = value;
-				this.OnPropertyChanged(bqw.BossId);
+				this.OnPropertyChanged(RoomGameArgs.BossId);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.playerName = value;
-				this.OnPropertyChanged(bqw.PlayerName);
+				this.OnPropertyChanged(RoomGameArgs.PlayerName);
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.playerIcon = value;
-				this.OnPropertyChanged(bqw.PlayerIcon);
+				this.OnPropertyChanged(RoomGameArgs.PlayerIcon);
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.roomNobilityBean = value;
-				this.OnPropertyChanged(bqw.RoomNobilityBean);
+				this.OnPropertyChanged(RoomGameArgs.RoomNobilityBean);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.chairIndex = value;
-				this.OnPropertyChanged(bqw.ChairIndex);
+				this.OnPropertyChanged(RoomGameArgs.ChairIndex);
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.gameRoundText = value;
-				this.OnPropertyChanged(bqw.GameRoundText);
+				this.OnPropertyChanged(RoomGameArgs.GameRoundText);
 			}
 		}
 
@@ -379,7 +379,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.playerId = value;
-				this.OnPropertyChanged(bqw.PlayerId);
+				this.OnPropertyChanged(RoomGameArgs.PlayerId);
 			}
 		}
 
@@ -396,7 +396,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.gameStatus = value;
-				this.OnPropertyChanged(bqw.GameStatus);
+				this.OnPropertyChanged(RoomGameArgs.GameStatus);
 			}
 		}
 
@@ -413,7 +413,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.audienceStateText = value;
-				this.OnPropertyChanged(bqw.AudienceStateText);
+				this.OnPropertyChanged(RoomGameArgs.AudienceStateText);
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.twaType = value;
-				this.OnPropertyChanged(bqw.TwaType);
+				this.OnPropertyChanged(RoomGameArgs.TwaType);
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace FentaVan.RoomGame.TrueWordsGame
 					return;
 				}
 				this.isEnterRoom = value;
-				this.OnPropertyChanged(bqw.IsEnterRoom);
+				this.OnPropertyChanged(RoomGameArgs.IsEnterRoom);
 			}
 		}
 		#endregion
