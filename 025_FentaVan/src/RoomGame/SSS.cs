@@ -5,7 +5,7 @@ namespace FentaVan.RoomGame
     /// <summary>
     /// The PropertyChanged arguments the game entrance and punish view models raise, made once.
     /// </summary>
-    internal static class SSS
+    internal static class EntranceAndPunishArgs
     {
         internal static readonly PropertyChangedEventArgs ChairIndex = new PropertyChangedEventArgs("ChairIndex");
         internal static readonly PropertyChangedEventArgs Countdown = new PropertyChangedEventArgs("Countdown");

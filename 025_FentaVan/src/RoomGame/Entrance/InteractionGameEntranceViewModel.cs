@@ -74,7 +74,7 @@ namespace FentaVan.RoomGame.Entrance
                 if (!object.Equals(_GameItemsCongif, value))
                 {
                     _GameItemsCongif = value;
-                    this.OnPropertyChanged(SSS.GameItemsCongif);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.GameItemsCongif);
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_IsSecondText != value)
                 {
                     _IsSecondText = value;
-                    this.OnPropertyChanged(SSS.IsSecondText);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.IsSecondText);
                 }
             }
         }
@@ -41,7 +41,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_ChairIndex != value)
                 {
                     _ChairIndex = value;
-                    this.OnPropertyChanged(SSS.ChairIndex);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.ChairIndex);
                 }
             }
         }
@@ -59,7 +59,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (!string.Equals(_Icon, value, StringComparison.Ordinal))
                 {
                     _Icon = value;
-                    this.OnPropertyChanged(SSS.Icon);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.Icon);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_Sex != value)
                 {
                     _Sex = value;
-                    this.OnPropertyChanged(SSS.Sex);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.Sex);
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (!string.Equals(_Name, value, StringComparison.Ordinal))
                 {
                     _Name = value;
-                    this.OnPropertyChanged(SSS.Name);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.Name);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_Countdown != value)
                 {
                     _Countdown = value;
-                    this.OnPropertyChanged(SSS.Countdown);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.Countdown);
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (!string.Equals(_FullText, value, StringComparison.Ordinal))
                 {
                     _FullText = value;
-                    this.OnPropertyChanged(SSS.FullText);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.FullText);
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_IsShowButton != value)
                 {
                     _IsShowButton = value;
-                    this.OnPropertyChanged(SSS.IsShowButton);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.IsShowButton);
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (!string.Equals(_GameKey, value, StringComparison.Ordinal))
                 {
                     _GameKey = value;
-                    this.OnPropertyChanged(SSS.GameKey);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.GameKey);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_GameId != value)
                 {
                     _GameId = value;
-                    this.OnPropertyChanged(SSS.GameId);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.GameId);
                 }
             }
         }
@@ -211,7 +211,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_IsOperateClose != value)
                 {
                     _IsOperateClose = value;
-                    this.OnPropertyChanged(SSS.IsOperateClose);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.IsOperateClose);
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_IsAnimationPlayEnd != value)
                 {
                     _IsAnimationPlayEnd = value;
-                    this.OnPropertyChanged(SSS.IsAnimationPlayEnd);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.IsAnimationPlayEnd);
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (!object.Equals(_RoomNobilityBean, value))
                 {
                     _RoomNobilityBean = value;
-                    this.OnPropertyChanged(SSS.RoomNobilityBean);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.RoomNobilityBean);
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_Id != value)
                 {
                     _Id = value;
-                    this.OnPropertyChanged(SSS.Id);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.Id);
                 }
             }
         }
@@ -295,7 +295,7 @@ namespace FentaVan.RoomGame.GameOverPunish
                 if (_IsAudience != value)
                 {
                     _IsAudience = value;
-                    this.OnPropertyChanged(SSS.IsAudience);
+                    this.OnPropertyChanged(EntranceAndPunishArgs.IsAudience);
                 }
             }
         }
