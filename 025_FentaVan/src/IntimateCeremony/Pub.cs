@@ -5,7 +5,7 @@ namespace FentaVan.IntimateCeremony
     /// <summary>
     /// 红包详情model各属性的PropertyChanged参数，建一次，每次通知复用
     /// </summary>
-    internal static class Pub
+    internal static class RedEnvelopeDetailArgs
     {
         public static readonly PropertyChangedEventArgs RoomId = new PropertyChangedEventArgs(nameof(RoomId));
         public static readonly PropertyChangedEventArgs Icid = new PropertyChangedEventArgs(nameof(Icid));

@@ -210,7 +210,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mRoomId = value;
-                OnPropertyChanged(Pub.RoomId);
+                OnPropertyChanged(RedEnvelopeDetailArgs.RoomId);
             }
         }
         private string _mIcid;
@@ -225,7 +225,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mIcid = value;
-                OnPropertyChanged(Pub.Icid);
+                OnPropertyChanged(RedEnvelopeDetailArgs.Icid);
             }
         }
         private string _mPlayerIcon;
@@ -240,7 +240,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mPlayerIcon = value;
-                OnPropertyChanged(Pub.PlayerIcon);
+                OnPropertyChanged(RedEnvelopeDetailArgs.PlayerIcon);
             }
         }
         private string _mPlayerName;
@@ -255,7 +255,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mPlayerName = value;
-                OnPropertyChanged(Pub.PlayerName);
+                OnPropertyChanged(RedEnvelopeDetailArgs.PlayerName);
             }
         }
         private string _mFriendIcon;
@@ -270,7 +270,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mFriendIcon = value;
-                OnPropertyChanged(Pub.FriendIcon);
+                OnPropertyChanged(RedEnvelopeDetailArgs.FriendIcon);
             }
         }
         private string _mFriendName;
@@ -285,7 +285,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mFriendName = value;
-                OnPropertyChanged(Pub.FriendName);
+                OnPropertyChanged(RedEnvelopeDetailArgs.FriendName);
             }
         }
         private bool _mIsLook;
@@ -303,7 +303,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mIsLook = value;
-                OnPropertyChanged(Pub.IsLook);
+                OnPropertyChanged(RedEnvelopeDetailArgs.IsLook);
             }
         }
         private string _mErroMsg;
@@ -318,7 +318,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mErroMsg = value;
-                OnPropertyChanged(Pub.ErroMsg);
+                OnPropertyChanged(RedEnvelopeDetailArgs.ErroMsg);
             }
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mLogs = value;
-                OnPropertyChanged(Pub.Logs);
+                OnPropertyChanged(RedEnvelopeDetailArgs.Logs);
             }
         }
         private string _mGreeting;
@@ -357,7 +357,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mGreeting = value;
-                OnPropertyChanged(Pub.Greeting);
+                OnPropertyChanged(RedEnvelopeDetailArgs.Greeting);
             }
         }
         /// <summary>
@@ -378,7 +378,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mIndex = value;
-                OnPropertyChanged(Pub.Index);
+                OnPropertyChanged(RedEnvelopeDetailArgs.Index);
             }
         }
         private int _mGold;
@@ -396,7 +396,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mGold = value;
-                OnPropertyChanged(Pub.Gold);
+                OnPropertyChanged(RedEnvelopeDetailArgs.Gold);
             }
         }
         private int _mOpenedGold;
@@ -414,7 +414,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mOpenedGold = value;
-                OnPropertyChanged(Pub.OpenedGold);
+                OnPropertyChanged(RedEnvelopeDetailArgs.OpenedGold);
             }
         }
         private bool _mIsOver;
@@ -432,7 +432,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mIsOver = value;
-                OnPropertyChanged(Pub.IsOver);
+                OnPropertyChanged(RedEnvelopeDetailArgs.IsOver);
             }
         }
         private string _mOpenMsg;
@@ -450,7 +450,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mOpenMsg = value;
-                OnPropertyChanged(Pub.OpenMsg);
+                OnPropertyChanged(RedEnvelopeDetailArgs.OpenMsg);
             }
         }
         private string _mRedEnvelopeId;
@@ -468,7 +468,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mRedEnvelopeId = value;
-                OnPropertyChanged(Pub.RedEnvelopeId);
+                OnPropertyChanged(RedEnvelopeDetailArgs.RedEnvelopeId);
             }
         }
         private string _mRedEnvelopeMsg;
@@ -486,7 +486,7 @@ namespace FentaVan.IntimateCeremony
                 }
 
                 _mRedEnvelopeMsg = value;
-                OnPropertyChanged(Pub.RedEnvelopeMsg);
+                OnPropertyChanged(RedEnvelopeDetailArgs.RedEnvelopeMsg);
             }
         }
 
