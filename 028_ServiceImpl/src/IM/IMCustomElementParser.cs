@@ -185,8 +185,8 @@ namespace ServiceImpl.IM
                             customElem.bindData = song;
                             return customElem;
                         case CustomElemType.SEND_ROOM_ID:
-                            var mm = JsonUtils.DecodeObj<SendRoomBean>(customElem.custom_elem_data.ToString());
-                            customElem.bindData = mm;
+                            var sendRoomBean = JsonUtils.DecodeObj<SendRoomBean>(customElem.custom_elem_data.ToString());
+                            customElem.bindData = sendRoomBean;
                             return customElem;
                         case CustomElemType.IMBubble_Msg:
                             var imBubbleBean = JsonUtils.DecodeObj<IMBubbleBean>(customElem.custom_elem_data.ToString());
@@ -197,24 +197,24 @@ namespace ServiceImpl.IM
                         // parsed with the generated Parser. A null content or invalid Base64
                         // throws, and the method returns null.
                         case CustomElemType.IM_Gift_Receive:
-                            var cc1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
+                            var receiveGiftContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
                             // The parsed protobuf is wrapped in a client bean and not bound
                             // directly, unlike most protobuf cases below.
-                            var v1 = ReceiveIMGift.Parser.ParseFrom(Convert.FromBase64String(cc1.content));
-                            var cccc = new ReceiveIMGiftBean(v1);
-                            customElem.bindData = cccc;
+                            var receiveGift = ReceiveIMGift.Parser.ParseFrom(Convert.FromBase64String(receiveGiftContent.content));
+                            var receiveGiftBean = new ReceiveIMGiftBean(receiveGift);
+                            customElem.bindData = receiveGiftBean;
                             return customElem;
                         case CustomElemType.IM_Gift_Got:
-                            var cc3 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
-                            var v3 = TimeLimitGiftResult.Parser.ParseFrom(Convert.FromBase64String(cc3.content));
-                            var ccc3 = new ReceiveTimeLimitGiftResultBean(v3);
-                            customElem.bindData = ccc3;
+                            var giftResultContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
+                            var giftResult = TimeLimitGiftResult.Parser.ParseFrom(Convert.FromBase64String(giftResultContent.content));
+                            var giftResultBean = new ReceiveTimeLimitGiftResultBean(giftResult);
+                            customElem.bindData = giftResultBean;
                             return customElem;
                         case CustomElemType.IM_Gift_Thks:
-                            var cc2 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
-                            var v2 = GetTimeLimitGift.Parser.ParseFrom(Convert.FromBase64String(cc2.content));
-                            var ccc2 = new ReplyTimeLimitGiftBean(v2);
-                            customElem.bindData = ccc2;
+                            var giftThanksContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
+                            var giftThanks = GetTimeLimitGift.Parser.ParseFrom(Convert.FromBase64String(giftThanksContent.content));
+                            var giftThanksBean = new ReplyTimeLimitGiftBean(giftThanks);
+                            customElem.bindData = giftThanksBean;
                             return customElem;
                         case CustomElemType.SvgaEmoji:
                             var svgabean = JsonUtils.DecodeObj<SvgaMsgBean>(customElem.custom_elem_data.ToString());
@@ -451,14 +451,14 @@ namespace ServiceImpl.IM
 							customElem.bindData = confessMessageBean;
 							return customElem;
 						case CustomElemType.IMCT_BWBirthday_Msg:
-                            var bwBirthdayContent1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
-                            var bwBirthdayContent = BWBirthdayMsg.Parser.ParseFrom(Convert.FromBase64String(bwBirthdayContent1.content));
-                            customElem.bindData = bwBirthdayContent;
+                            var bwBirthdayContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
+                            var bwBirthdayBean = BWBirthdayMsg.Parser.ParseFrom(Convert.FromBase64String(bwBirthdayContent.content));
+                            customElem.bindData = bwBirthdayBean;
                             return customElem;
                         case CustomElemType.IMCT_IM_SHARE_ROOM:
-                            var shareRoomContent1 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
-                            var shareRoomContent = IMShareRoom.Parser.ParseFrom(Convert.FromBase64String(shareRoomContent1.content));
-                            var shareRoom = new IMShareRoomData(shareRoomContent);
+                            var shareRoomContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data.ToString());
+                            var shareRoomMsg = IMShareRoom.Parser.ParseFrom(Convert.FromBase64String(shareRoomContent.content));
+                            var shareRoom = new IMShareRoomData(shareRoomMsg);
                             customElem.bindData = shareRoom;
                             return customElem;
                         case CustomElemType.IMCT_IM_VOICE_CALL:
