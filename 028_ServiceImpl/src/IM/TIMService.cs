@@ -260,7 +260,7 @@ namespace ServiceImpl.IM
 							AddIMRiskMessage(conv2);
 							// Only a self-sent custom message of type 63 adds the family virtual
 							// room button after it.
-							if (msgBean.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == 63.ToString() && msgBean.Message.message_is_from_self)
+							if (msgBean.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == ((int)CustomElemType.IMCT_FAMILY_REPLY).ToString() && msgBean.Message.message_is_from_self)
 							{
 								AddGoToFamilyVirtualRoomMessage(conv2, msgBean);
 							}
@@ -290,7 +290,7 @@ namespace ServiceImpl.IM
 		public MessageBean CreatIMCloudCustomDataSafetyTipsMsg(IMCloudCustomDataSafetyTipsData tips, MessageBean baseMesage, Conversation conv, string sSenderId, bool bSelf, string sMsgKey)
 		{
 			CustomElem customElem = new CustomElem();
-			customElem.custom_elem_desc = $"{104}";
+			customElem.custom_elem_desc = $"{(int)CustomElemType.IM_IMCloudCustomDataSafetyTips_Server}";
 			customElem.ImCloudCustomDataSafetyTips = tips;
 			// The tip keeps a reference to the base message and copies its seq, rand and client
 			// time so it sorts next to it.
@@ -369,7 +369,7 @@ namespace ServiceImpl.IM
 			// The tip is added only for stranger conversations with role 0 when the switch is on,
 			// and only once per conversation (type 102).
 			if (conv.Role != 0 || string.IsNullOrEmpty(conv.conv_id) || LibCore.Service.SC.Get<IIMService>().getIMSession().isFriend(conv.conv_id) || !LibCore.Service.SC.Get<ServiceApi.App.IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.ImHarassComplaints]
-				.Value || IsMessageExists(conv, 102))
+				.Value || IsMessageExists(conv, (int)CustomElemType.Risk_Report_Msg))
 			{
 				return;
 			}
@@ -1096,14 +1096,14 @@ namespace ServiceImpl.IM
 				}
 				switch (result)
 				{
-				case 1:
+				case (int)CustomElemType.ENTER_ROOM_INVITE:
 				{
 					InviteBean inviteBean = JsonUtils.DecodeObj<InviteBean>(customElem.custom_elem_data);
 					messageBean.Content = inviteBean.content;
 					break;
 				}
-				case 5:
-				case 22:
+				case (int)CustomElemType.ENTER_ROOM_GREET:
+				case (int)CustomElemType.ENTER_ROOM_GREET_VOICE:
 				{
 					GreetBean greetBean = JsonUtils.DecodeObj<GreetBean>(customElem.custom_elem_data);
 					messageBean.Content = greetBean.content;
@@ -1113,19 +1113,19 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 9:
+				case (int)CustomElemType.Follow_Msg:
 				{
 					CustomCommonBean customCommonBean = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data);
 					messageBean.Content = customCommonBean.content;
 					break;
 				}
-				case 23:
+				case (int)CustomElemType.SEARCH_SONG_TIP:
 				{
 					RoomPlayerSongBean roomPlayerSongBean = JsonUtils.DecodeObj<RoomPlayerSongBean>(customElem.custom_elem_data.ToString());
 					messageBean.Content = roomPlayerSongBean.content;
 					break;
 				}
-				case 25:
+				case (int)CustomElemType.IM_Gift_Receive:
 				{
 					ReceiveIMGiftBean receiveIMGiftBean = (ReceiveIMGiftBean)customElem.bindData;
 					ServiceApi.Gift.Bean.Gift gift = LibCore.Service.SC.Get<ServiceApi.Gift.IGiftService>().GetGiftSession().GetGiftInfo()
@@ -1140,7 +1140,7 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 27:
+				case (int)CustomElemType.IM_Gift_Got:
 				{
 					ReceiveTimeLimitGiftResultBean receiveTimeLimitGiftResultBean = (ReceiveTimeLimitGiftResultBean)customElem.bindData;
 					if (!messageBean.Message.message_is_from_self)
@@ -1169,13 +1169,13 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 26:
+				case (int)CustomElemType.IM_Gift_Thks:
 					messageBean.Content = "谢谢你的礼物吖^_^";
 					break;
-				case 21:
+				case (int)CustomElemType.SvgaEmoji:
 					messageBean.Content = "[动画表情]";
 					break;
-				case 34:
+				case (int)CustomElemType.IM_OneWeekCp_CpInvite:
 				{
 					if (!(customElem.bindData is WeekCPInviteMsg weekCPInviteMsg))
 					{
@@ -1194,14 +1194,14 @@ namespace ServiceImpl.IM
 					messageBean.Content = (num2 ? "" : "[收到一条CP邀请]");
 					break;
 				}
-				case 29:
-				case 30:
-				case 31:
-				case 32:
-				case 33:
+				case (int)CustomElemType.IM_OneWeekCp_Start:
+				case (int)CustomElemType.IM_OneWeekCp_TaskComplete:
+				case (int)CustomElemType.IM_OneWeekCp_AllTaskComplete:
+				case (int)CustomElemType.IM_OneWeekCp_Refused:
+				case (int)CustomElemType.IM_OneWeekCp_TaskFailed:
 					messageBean.Content = "[一周CP消息]";
 					break;
-				case 49:
+				case (int)CustomElemType.IM_RedEnvelop:
 				{
 					if (!(customElem.bindData is IMRedEnvelopeMsg iMRedEnvelopeMsg))
 					{
@@ -1210,7 +1210,7 @@ namespace ServiceImpl.IM
 					messageBean.Content = iMRedEnvelopeMsg.MsgContent;
 					break;
 				}
-				case 50:
+				case (int)CustomElemType.IM_RedEnvelopStatus:
 				{
 					if (!(customElem.bindData is IMRedEnvelopeChangeMsg iMRedEnvelopeChangeMsg))
 					{
@@ -1219,7 +1219,7 @@ namespace ServiceImpl.IM
 					messageBean.Content = iMRedEnvelopeChangeMsg.MsgContent;
 					break;
 				}
-				case 56:
+				case (int)CustomElemType.IMCT_MASK_DATE_UNLOCK_SUCC:
 				{
 					if (!(customElem.bindData is MaskDateUnlockSuccIMMsg maskDateUnlockSuccIMMsg))
 					{
@@ -1228,7 +1228,7 @@ namespace ServiceImpl.IM
 					messageBean.Content = maskDateUnlockSuccIMMsg.Content;
 					break;
 				}
-				case 58:
+				case (int)CustomElemType.IMCT_DREAM_PLANET_TOGETHER:
 				{
 					if (!(customElem.bindData is DreamPlanetTogetherInviteIMMsg dreamPlanetTogetherInviteIMMsg))
 					{
@@ -1248,7 +1248,7 @@ namespace ServiceImpl.IM
 					messageBean.DreamPlanetData = messageItem2;
 					break;
 				}
-				case 59:
+				case (int)CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY:
 				{
 					if (!(customElem.bindData is DreamPlanetTogetherInviteReplyMsg dreamPlanetTogetherInviteReplyMsg))
 					{
@@ -1266,7 +1266,7 @@ namespace ServiceImpl.IM
 					messageBean.DreamPlanetData = messageItem;
 					break;
 				}
-				case 61:
+				case (int)CustomElemType.IMCT_DREAM_PLANET_TOGETHER_TASK_TIPS:
 				{
 					if (!(customElem.bindData is DreamPlanetTogetherTaskTips dreamPlanetTogetherTaskTips))
 					{
@@ -1281,18 +1281,18 @@ namespace ServiceImpl.IM
 					messageBean.DreamPlanetData = dreamPlanetData;
 					break;
 				}
-				case 60:
+				case (int)CustomElemType.IMCT_INTIMATE_MONTHLY_THING:
 					messageBean.Content = "[挚友小事分享]";
 					break;
-				case 62:
-				case 63:
-				case 64:
-				case 65:
-				case 66:
-				case 67:
+				case (int)CustomElemType.IMCT_FAMILY_INVITE:
+				case (int)CustomElemType.IMCT_FAMILY_REPLY:
+				case (int)CustomElemType.IMCT_FAMILY_ENTER_ROOM_INVITE:
+				case (int)CustomElemType.IMCT_FAMILY_APPLY:
+				case (int)CustomElemType.IMCT_FAMILY_APPLY_REPLY:
+				case (int)CustomElemType.IMCT_FAMILY_INVITE_V2:
 					messageBean.Content = "[家庭消息]";
 					break;
-				case 68:
+				case (int)CustomElemType.IMCT_TRANSFER_GENIE_ATTIRE:
 				{
 					if (!(customElem.bindData is TransferGenieAttireIMMsg transferGenieAttireIMMsg))
 					{
@@ -1301,23 +1301,23 @@ namespace ServiceImpl.IM
 					messageBean.Content = "[赠送了你一个" + transferGenieAttireIMMsg.TypeName + "]";
 					break;
 				}
-				case 75:
-				case 76:
-				case 77:
-				case 78:
-				case 79:
-				case 80:
-				case 81:
+				case (int)CustomElemType.IMCT_BIND_DAILY_CP:
+				case (int)CustomElemType.IMCT_DAILY_CP_TASK_COMPLETE:
+				case (int)CustomElemType.IMCT_DAILY_CP_ALL_TASK_COMPLETE:
+				case (int)CustomElemType.IMCT_DAILY_CP_REFUCE:
+				case (int)CustomElemType.IMCT_DAILY_CP_TASK_FAILED:
+				case (int)CustomElemType.IMCT_DAILY_CP_INVITE:
+				case (int)CustomElemType.IMCT_MATCH_DAILY_CP_INVITE:
 					messageBean.Content = "[一日CP消息]";
 					break;
-				case 83:
+				case (int)CustomElemType.IMCT_GIFT_CONFESS:
 					if (!(customElem.bindData is GiftConfessMsgItem))
 					{
 						break;
 					}
 					messageBean.Content = "<a style=\"color:#FF67C9;font-size=12px\">[告白信息]</a>";
 					break;
-				case 84:
+				case (int)CustomElemType.IMCT_CTO_MSG_CONTENT:
 				{
 					if (!(customElem.bindData is CTOMsgContent cTOMsgContent))
 					{
@@ -1345,7 +1345,7 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 85:
+				case (int)CustomElemType.IMCT_CTO_MSG_REPLY:
 				{
 					if (!(customElem.bindData is CTOMsgReply cTOMsgReply))
 					{
@@ -1361,7 +1361,7 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 86:
+				case (int)CustomElemType.IMCT_BWBirthday_Msg:
 				{
 					if (!(customElem.bindData is BWBirthdayMsg bWBirthdayMsg))
 					{
@@ -1387,7 +1387,7 @@ namespace ServiceImpl.IM
 					}
 					break;
 				}
-				case 88:
+				case (int)CustomElemType.IMCT_IM_SHARE_ROOM:
 				{
 					if (!(customElem.bindData is IMShareRoomData imShareRoomData))
 					{
@@ -1396,10 +1396,10 @@ namespace ServiceImpl.IM
 					messageBean.Content = imShareRoomData.Desc;
 					break;
 				}
-				case 89:
+				case (int)CustomElemType.IMCT_DECORATION_STORE_GIFT:
 					messageBean.Content = ((!messageBean.Message.message_is_from_self) ? "[收到一个装扮]" : "[送出一个装扮]");
 					break;
-				case 87:
+				case (int)CustomElemType.IMCT_IM_VOICE_CALL:
 				{
 					if (!(customElem.bindData is IMVoiceCallMsg iMVoiceCallMsg))
 					{
@@ -1408,7 +1408,7 @@ namespace ServiceImpl.IM
 					messageBean.Content = iMVoiceCallMsg.Msg;
 					break;
 				}
-				case 17:
+				case (int)CustomElemType.kDYIMCustomMsgTypeTips:
 				{
 					if (customElem != null && customElem.custom_elem_data != null)
 					{
@@ -1860,7 +1860,7 @@ namespace ServiceImpl.IM
 		private void AddAppealMsgMessage(Conversation conv, MessageBean msg, Message msg_return)
 		{
 			CustomElem customElem = new CustomElem();
-			customElem.custom_elem_desc = 103.ToString();
+			customElem.custom_elem_desc = ((int)CustomElemType.IM_Msg_Appeal).ToString();
 			Message message = new Message();
 			message.message_elem_array.Add(customElem);
 			message.message_sender = "0";
@@ -1881,7 +1881,7 @@ namespace ServiceImpl.IM
 		public static MessageBean CreatIMAppealMsg(Conversation conv)
 		{
 			CustomElem customElem = new CustomElem();
-			customElem.custom_elem_desc = 103.ToString();
+			customElem.custom_elem_desc = ((int)CustomElemType.IM_Msg_Appeal).ToString();
 			Message message = new Message();
 			message.message_elem_array.Add(customElem);
 			message.message_sender = "0";
