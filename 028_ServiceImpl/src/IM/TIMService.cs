@@ -427,7 +427,7 @@ namespace ServiceImpl.IM
 				// Only element 0 of each message is checked. The first custom match decides the
 				// result, so a later match with another ext is never seen.
 				Elem elem = (Elem)item.Message?.message_elem_array[0];
-				if (elem != null && elem.elem_type == 3 && item.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == msg_type.ToString())
+				if (elem != null && elem.elem_type == ElemType.Custom && item.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == msg_type.ToString())
 				{
 					bool result = true;
 					if (!string.IsNullOrEmpty(user_data) && !customElem.custom_elem_ext.Equals(user_data))
@@ -813,19 +813,19 @@ namespace ServiceImpl.IM
 					Elem elem2 = msg.message_elem_array[j] as Elem;
 					switch (elem2.elem_type)
 					{
-					case 0:
+					case ElemType.Text:
 						SetMessageServerTime();
 						text = "text";
 						break;
-					case 1:
+					case ElemType.Image:
 						SetMessageServerTime();
 						text = "image";
 						break;
-					case 2:
+					case ElemType.Sound:
 						SetMessageServerTime();
 						text = "sound";
 						break;
-					case 3:
+					case ElemType.Custom:
 					{
 						CustomElem customElem = elem2 as CustomElem;
 						Elem elem3 = IMCustomElementParser.Parse(customElem);
