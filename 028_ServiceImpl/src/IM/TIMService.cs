@@ -326,10 +326,10 @@ namespace ServiceImpl.IM
 				Message message = JsonUtils.DecodeObj<Message>(JsonUtils.Encode(msgBean.Message));
 				MessageBean messageBean = paramsMessage(conv, message, MessageAnalysisiType.ReceiveMsg);
 				messageBean.Content = "[收益风险提示]";
-				if (messageBean.Message.message_elem_array[0] is CustomElem customElem2)
+				if (messageBean.Message.message_elem_array[0] is CustomElem riskElem)
 				{
-					customElem2.custom_elem_desc = ((int)CustomElemType.IM_Gift_Risk).ToString();
-					messageBean.MSgTypeDesc = customElem2.custom_elem_desc;
+					riskElem.custom_elem_desc = ((int)CustomElemType.IM_Gift_Risk).ToString();
+					messageBean.MSgTypeDesc = riskElem.custom_elem_desc;
 					AddNewMsgToConversation(conv, messageBean);
 				}
 			}
@@ -339,12 +339,12 @@ namespace ServiceImpl.IM
 			{
 				if (!string.IsNullOrEmpty(msgBean.Message.CloudCustomData.sender_tips.msg) && msgBean.Message.CloudCustomData.sender_tips.tips_style != 0)
 				{
-					MessageBean messageBean2 = CreatIMSystemTipMsg(msgBean.Message.CloudCustomData.sender_tips.msg, conv);
-					if (messageBean2.Message.message_elem_array[0] is CustomElem customElem3)
+					MessageBean senderTip = CreatIMSystemTipMsg(msgBean.Message.CloudCustomData.sender_tips.msg, conv);
+					if (senderTip.Message.message_elem_array[0] is CustomElem senderTipElem)
 					{
-						customElem3.custom_elem_ext = IMSystemTipMsgType.DO_NOT_DISTURB;
+						senderTipElem.custom_elem_ext = IMSystemTipMsgType.DO_NOT_DISTURB;
 					}
-					AddNewMsgToConversation(conv, messageBean2);
+					AddNewMsgToConversation(conv, senderTip);
 				}
 			}
 			else
@@ -353,12 +353,12 @@ namespace ServiceImpl.IM
 				{
 					return;
 				}
-				MessageBean messageBean3 = CreatIMSystemTipMsg(msgBean.Message.CloudCustomData.receiver_tips.msg, conv);
-				if (messageBean3.Message.message_elem_array[0] is CustomElem customElem4)
+				MessageBean receiverTip = CreatIMSystemTipMsg(msgBean.Message.CloudCustomData.receiver_tips.msg, conv);
+				if (receiverTip.Message.message_elem_array[0] is CustomElem receiverTipElem)
 				{
-					customElem4.custom_elem_ext = IMSystemTipMsgType.DO_NOT_DISTURB;
+					receiverTipElem.custom_elem_ext = IMSystemTipMsgType.DO_NOT_DISTURB;
 				}
-				AddNewMsgToConversation(conv, messageBean3);
+				AddNewMsgToConversation(conv, receiverTip);
 			}
 		}
 
@@ -390,11 +390,11 @@ namespace ServiceImpl.IM
 		public static void AddGoToFamilyVirtualRoomMessage(Conversation conv, MessageBean msgBean)
 		{
 			CustomElem customElem = msgBean.Message.message_elem_array[0] as CustomElem;
-			CustomElem customElem2 = new CustomElem();
-			customElem2.custom_elem_desc = ((int)CustomElemType.IM_Go_To_Family_Room).ToString();
-			customElem2.bindData = customElem?.bindData;
+			CustomElem goToRoomElem = new CustomElem();
+			goToRoomElem.custom_elem_desc = ((int)CustomElemType.IM_Go_To_Family_Room).ToString();
+			goToRoomElem.bindData = customElem?.bindData;
 			Message message = new Message();
-			message.message_elem_array.Add(customElem2);
+			message.message_elem_array.Add(goToRoomElem);
 			message.message_sender = "0";
 			message.message_conv_id = conv.conv_id;
 			message.message_is_from_self = false;
@@ -496,24 +496,24 @@ namespace ServiceImpl.IM
 					List<ImRevokedData> list = JsonUtils.DecodeObj<List<ImRevokedData>>(json_msg_array);
 					if (list != null)
 					{
-						foreach (ImRevokedData item2 in list)
+						foreach (ImRevokedData revokedData in list)
 						{
 							string msgType;
 							string peer;
 							string oldPeer;
-							Conversation conversation = await GetConversation(Conversation.DecodeImUid(item2.conv_id, out msgType, out peer, out oldPeer));
+							Conversation conversation = await GetConversation(Conversation.DecodeImUid(revokedData.conv_id, out msgType, out peer, out oldPeer));
 							if (conversation == null)
 							{
-								Log.L.error("找不到撤回消息. id=" + item2.conv_id);
+								Log.L.error("找不到撤回消息. id=" + revokedData.conv_id);
 								return;
 							}
-							foreach (MessageBean item3 in conversation.newMsgLst)
+							foreach (MessageBean recordedMsg in conversation.newMsgLst)
 							{
-								if (item3.Message?.message_seq == item2.seq.ToString())
+								if (recordedMsg.Message?.message_seq == revokedData.seq.ToString())
 								{
 									// Only the first matching seq is updated and the handler then
 									// returns, so other revoked items in the batch are skipped.
-									item3.Message.message_status = ((!item2.is_revoked) ? 0 : 6);
+									recordedMsg.Message.message_status = ((!revokedData.is_revoked) ? 0 : 6);
 									return;
 								}
 							}
@@ -810,8 +810,8 @@ namespace ServiceImpl.IM
 				msg.message_elem_array = new AsyncObservableCollection<object>(array);
 				for (int j = 0; j < msg.message_elem_array.Count; j++)
 				{
-					Elem elem2 = msg.message_elem_array[j] as Elem;
-					switch (elem2.elem_type)
+					Elem elem = msg.message_elem_array[j] as Elem;
+					switch (elem.elem_type)
 					{
 					case ElemType.Text:
 						SetMessageServerTime();
@@ -827,17 +827,17 @@ namespace ServiceImpl.IM
 						break;
 					case ElemType.Custom:
 					{
-						CustomElem customElem = elem2 as CustomElem;
-						Elem elem3 = IMCustomElementParser.Parse(customElem);
-						if (elem3 is CustomElem customElem2)
+						CustomElem customElem = elem as CustomElem;
+						Elem parsedElem = IMCustomElementParser.Parse(customElem);
+						if (parsedElem is CustomElem parsedCustomElem)
 						{
-							if (Enum.TryParse<CustomElemType>(customElem2.custom_elem_desc, out var result2))
+							if (Enum.TryParse<CustomElemType>(parsedCustomElem.custom_elem_desc, out var customElemType))
 							{
-								switch (result2)
+								switch (customElemType)
 								{
 								case CustomElemType.IM_Gift_Receive:
 								{
-									ReceiveIMGiftBean receiveIMGiftBean = customElem2.bindData as ReceiveIMGiftBean;
+									ReceiveIMGiftBean receiveIMGiftBean = parsedCustomElem.bindData as ReceiveIMGiftBean;
 									if (receiveIMGiftBean != null && receiveIMGiftBean.Status == IMGiftStatus.ImgsNotReceived)
 									{
 										// Unclaimed gifts are remembered so a later time-limit
@@ -849,54 +849,54 @@ namespace ServiceImpl.IM
 								}
 								case CustomElemType.IM_Gift_Got:
 									{
-										ReceiveTimeLimitGiftResultBean obj2 = customElem2.bindData as ReceiveTimeLimitGiftResultBean;
-										UserBean masterProfile2 = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
+										ReceiveTimeLimitGiftResultBean giftResult = parsedCustomElem.bindData as ReceiveTimeLimitGiftResultBean;
+										UserBean masterProfile = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
 										// If the friend sent the gift, the current user is the
 										// receiver; otherwise the current user is the sender.
-										if (obj2.SenderId.ToString() == conv.friendItem.Id)
+										if (giftResult.SenderId.ToString() == conv.friendItem.Id)
 										{
-											obj2.SenderName = conv.friendItem.Name;
-											obj2.ReceiveName = masterProfile2.Name;
-											obj2.ReceiverId = masterProfile2.Id;
+											giftResult.SenderName = conv.friendItem.Name;
+											giftResult.ReceiveName = masterProfile.Name;
+											giftResult.ReceiverId = masterProfile.Id;
 										}
 										else
 										{
-											obj2.ReceiveName = conv.friendItem.Name;
-											if (!long.TryParse(conv.friendItem.Id, out var result7))
+											giftResult.ReceiveName = conv.friendItem.Name;
+											if (!long.TryParse(conv.friendItem.Id, out var friendId))
 											{
-												Log.L.error($"paramsMessage {result2}=>{conv.friendItem.Id} 非整数，解析失败");
+												Log.L.error($"paramsMessage {customElemType}=>{conv.friendItem.Id} 非整数，解析失败");
 												return null;
 											}
-											obj2.ReceiverId = result7;
-											obj2.SenderName = masterProfile2.Name;
-											obj2.SenderId = masterProfile2.Id;
+											giftResult.ReceiverId = friendId;
+											giftResult.SenderName = masterProfile.Name;
+											giftResult.SenderId = masterProfile.Id;
 										}
-										ReceiveIMGiftBean receiveIMGiftBean4 = _tempReceiveIMGiftBean.FirstOrDefault((ReceiveIMGiftBean x) => x.ImPresentId == obj2.ImPresentId);
-										if (receiveIMGiftBean4 != null)
+										ReceiveIMGiftBean pendingGift = _tempReceiveIMGiftBean.FirstOrDefault((ReceiveIMGiftBean x) => x.ImPresentId == giftResult.ImPresentId);
+										if (pendingGift != null)
 										{
-											if (obj2.Status == IMGiftStatus.ImgsReceived)
+											if (giftResult.Status == IMGiftStatus.ImgsReceived)
 											{
-												receiveIMGiftBean4.Status = IMGiftStatus.ImgsReceived;
+												pendingGift.Status = IMGiftStatus.ImgsReceived;
 											}
-											else if (obj2.Status == IMGiftStatus.ImgsTimeout)
+											else if (giftResult.Status == IMGiftStatus.ImgsTimeout)
 											{
-												receiveIMGiftBean4.Status = IMGiftStatus.ImgsTimeout;
+												pendingGift.Status = IMGiftStatus.ImgsTimeout;
 											}
-											_tempReceiveIMGiftBean.Remove(receiveIMGiftBean4);
+											_tempReceiveIMGiftBean.Remove(pendingGift);
 										}
 										break;
 									}
 								case CustomElemType.IM_Gift_Thks:
 								{
 									UserBean masterProfile = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile();
-									ReplyTimeLimitGiftBean replyTimeLimitGiftBean = customElem2.bindData as ReplyTimeLimitGiftBean;
+									ReplyTimeLimitGiftBean replyTimeLimitGiftBean = parsedCustomElem.bindData as ReplyTimeLimitGiftBean;
 									replyTimeLimitGiftBean.SenderName = conv.friendItem.Name;
-									if (!long.TryParse(conv.friendItem.Id, out var result6))
+									if (!long.TryParse(conv.friendItem.Id, out var friendId))
 									{
-										Log.L.error($"paramsMessage {result2}=>{conv.friendItem.Id} 非整数，解析失败");
+										Log.L.error($"paramsMessage {customElemType}=>{conv.friendItem.Id} 非整数，解析失败");
 										return null;
 									}
-									replyTimeLimitGiftBean.SenderId = result6;
+									replyTimeLimitGiftBean.SenderId = friendId;
 									replyTimeLimitGiftBean.ReceiverName = masterProfile.Name;
 									replyTimeLimitGiftBean.ReceiverId = masterProfile.Id;
 									break;
@@ -905,8 +905,8 @@ namespace ServiceImpl.IM
 								{
 									VoiceElem voiceElem = new VoiceElem
 									{
-										sound_elem_file_path = ((GreetBean)customElem2.bindData).url,
-										sound_elem_file_time = ((GreetBean)customElem2.bindData).addon
+										sound_elem_file_path = ((GreetBean)parsedCustomElem.bindData).url,
+										sound_elem_file_time = ((GreetBean)parsedCustomElem.bindData).addon
 									};
 									// The greeting voice is inserted at index 1, after the custom
 									// element at index 0.
@@ -917,7 +917,7 @@ namespace ServiceImpl.IM
 								}
 								case CustomElemType.IM_OneWeekCp_TaskFailed:
 								{
-									WeekCPTaskFailedMsg weekCPTaskFailedMsg = customElem2.bindData as WeekCPTaskFailedMsg;
+									WeekCPTaskFailedMsg weekCPTaskFailedMsg = parsedCustomElem.bindData as WeekCPTaskFailedMsg;
 									if (weekCPTaskFailedMsg != null && conv.friendItem != null && conv.friendItem.WeekCp != null)
 									{
 										conv.friendItem.WeekCp.Status = weekCPTaskFailedMsg.Status;
@@ -934,7 +934,7 @@ namespace ServiceImpl.IM
 								}
 								case CustomElemType.IMCT_INTIMATE_MONTHLY_THING:
 								{
-									IntimateMonthlyThingMessageBean intimateMonthlyThingMessageBean = customElem2.bindData as IntimateMonthlyThingMessageBean;
+									IntimateMonthlyThingMessageBean intimateMonthlyThingMessageBean = parsedCustomElem.bindData as IntimateMonthlyThingMessageBean;
 									if (intimateMonthlyThingMessageBean == null || (string.IsNullOrEmpty(intimateMonthlyThingMessageBean.Answer) && string.IsNullOrEmpty(intimateMonthlyThingMessageBean.AnswerImg)))
 									{
 										break;
@@ -943,10 +943,10 @@ namespace ServiceImpl.IM
 									{
 										// Marks earlier unanswered cards with the same CardId as
 										// replied once an answer arrives.
-										CustomElem customElem4 = conv.newMsgLst[k].Message.message_elem_array[0] as CustomElem;
-										if (customElem4 != null && customElem4.bindData is IntimateMonthlyThingMessageBean intimateMonthlyThingMessageBean2 && intimateMonthlyThingMessageBean.CardId == intimateMonthlyThingMessageBean2.CardId && string.IsNullOrEmpty(intimateMonthlyThingMessageBean2.Answer) && string.IsNullOrEmpty(intimateMonthlyThingMessageBean2.AnswerImg))
+										CustomElem earlierElem = conv.newMsgLst[k].Message.message_elem_array[0] as CustomElem;
+										if (earlierElem != null && earlierElem.bindData is IntimateMonthlyThingMessageBean earlierCard && intimateMonthlyThingMessageBean.CardId == earlierCard.CardId && string.IsNullOrEmpty(earlierCard.Answer) && string.IsNullOrEmpty(earlierCard.AnswerImg))
 										{
-											intimateMonthlyThingMessageBean2.IsReply = true;
+											earlierCard.IsReply = true;
 										}
 									}
 									break;
@@ -954,35 +954,35 @@ namespace ServiceImpl.IM
 								case CustomElemType.IMCT_FAMILY_APPLY_REPLY:
 								case CustomElemType.IMCT_FAMILY_REPLY:
 								{
-									long num = 0L;
-									FamilyInviteReplyMsg familyInviteReplyMsg = customElem2.bindData as FamilyInviteReplyMsg;
+									long familyId = 0L;
+									FamilyInviteReplyMsg familyInviteReplyMsg = parsedCustomElem.bindData as FamilyInviteReplyMsg;
 									if (familyInviteReplyMsg != null)
 									{
-										num = familyInviteReplyMsg.FamilyId;
+										familyId = familyInviteReplyMsg.FamilyId;
 									}
 									else
 									{
-										FamilyApplyReplyMsg familyApplyReplyMsg = customElem2.bindData as FamilyApplyReplyMsg;
+										FamilyApplyReplyMsg familyApplyReplyMsg = parsedCustomElem.bindData as FamilyApplyReplyMsg;
 										if (familyApplyReplyMsg != null)
 										{
-											num = familyApplyReplyMsg.FamilyId;
+											familyId = familyApplyReplyMsg.FamilyId;
 										}
 									}
-									if (num != 0)
+									if (familyId != 0)
 									{
-										for (int j2 = 0; j2 < conv.newMsgLst.Count; j2++)
+										for (int k = 0; k < conv.newMsgLst.Count; k++)
 										{
-											CustomElem customElem5 = conv.newMsgLst[j2].Message.message_elem_array[0] as CustomElem;
-											if (customElem5 != null && customElem5.bindData is FamilyInviteMsgBean familyInviteMsgBean && num == familyInviteMsgBean.FamilyId)
+											CustomElem earlierElem = conv.newMsgLst[k].Message.message_elem_array[0] as CustomElem;
+											if (earlierElem != null && earlierElem.bindData is FamilyInviteMsgBean familyInviteMsgBean && familyId == familyInviteMsgBean.FamilyId)
 											{
 												// An answer completes an invite that is not an
 												// application; the answer to an application completes an
 												// application for the same family.
-												if (result2 == CustomElemType.IMCT_FAMILY_REPLY && !familyInviteMsgBean.IsApply)
+												if (customElemType == CustomElemType.IMCT_FAMILY_REPLY && !familyInviteMsgBean.IsApply)
 												{
 													familyInviteMsgBean.IsDone = true;
 												}
-												else if (result2 == CustomElemType.IMCT_FAMILY_APPLY_REPLY && familyInviteMsgBean.IsApply)
+												else if (customElemType == CustomElemType.IMCT_FAMILY_APPLY_REPLY && familyInviteMsgBean.IsApply)
 												{
 													familyInviteMsgBean.IsDone = true;
 												}
@@ -995,10 +995,10 @@ namespace ServiceImpl.IM
 							}
 							if (string.IsNullOrEmpty(text))
 							{
-								text = customElem2.custom_elem_desc;
+								text = parsedCustomElem.custom_elem_desc;
 							}
 						}
-						else if (elem3 == null)
+						else if (parsedElem == null)
 						{
 							if (string.IsNullOrEmpty(text))
 							{
@@ -1069,26 +1069,26 @@ namespace ServiceImpl.IM
 				messageBean.Icon = conv.friendItem.Head;
 				messageBean.Sex = conv.friendItem.Sex;
 			}
-			int num = 0;
+			int firstElemIndex = 0;
 			// Only element 0 sets the preview content, which after sorting is the element with the
 			// lowest type.
-			if (((Elem)msg.message_elem_array[num]).elem_type == ElemType.Text)
+			if (((Elem)msg.message_elem_array[firstElemIndex]).elem_type == ElemType.Text)
 			{
-				messageBean.Content = ((TextElem)msg.message_elem_array[num]).text_elem_content;
+				messageBean.Content = ((TextElem)msg.message_elem_array[firstElemIndex]).text_elem_content;
 			}
-			else if (((Elem)msg.message_elem_array[num]).elem_type == ElemType.Image)
+			else if (((Elem)msg.message_elem_array[firstElemIndex]).elem_type == ElemType.Image)
 			{
-				ImageElem imageElem = (ImageElem)msg.message_elem_array[num];
+				ImageElem imageElem = (ImageElem)msg.message_elem_array[firstElemIndex];
 				messageBean.Content = "[图片]";
 				messageBean.ThumpImage = imageElem.image_elem_thumb_url;
 			}
-			else if (((Elem)msg.message_elem_array[num]).elem_type == ElemType.Sound)
+			else if (((Elem)msg.message_elem_array[firstElemIndex]).elem_type == ElemType.Sound)
 			{
 				messageBean.Content = "[语音]";
 			}
-			else if (((Elem)msg.message_elem_array[num]).elem_type == ElemType.Custom)
+			else if (((Elem)msg.message_elem_array[firstElemIndex]).elem_type == ElemType.Custom)
 			{
-				CustomElem customElem = (CustomElem)msg.message_elem_array[num];
+				CustomElem customElem = (CustomElem)msg.message_elem_array[firstElemIndex];
 				// A custom type that is not numeric discards the whole message.
 				if (!int.TryParse(customElem.custom_elem_desc, out var result))
 				{
@@ -1190,8 +1190,8 @@ namespace ServiceImpl.IM
 						.Id;
 					// Picks the invite flag of whichever side is the current user; an empty
 					// content hides a CP invite that was already accepted.
-					bool num2 = ((weekCPInviteMsg.Player.PlayerId == id) ? weekCPInviteMsg.Player.IsInvite : weekCPInviteMsg.Invited.IsInvite);
-					messageBean.Content = (num2 ? "" : "[收到一条CP邀请]");
+					bool selfInvited = ((weekCPInviteMsg.Player.PlayerId == id) ? weekCPInviteMsg.Player.IsInvite : weekCPInviteMsg.Invited.IsInvite);
+					messageBean.Content = (selfInvited ? "" : "[收到一条CP邀请]");
 					break;
 				}
 				case (int)CustomElemType.IM_OneWeekCp_Start:
@@ -1234,7 +1234,7 @@ namespace ServiceImpl.IM
 					{
 						break;
 					}
-					IMDreamPlanetTogetherInviteIMData messageItem2 = new IMDreamPlanetTogetherInviteIMData
+					IMDreamPlanetTogetherInviteIMData inviteData = new IMDreamPlanetTogetherInviteIMData
 					{
 						MsgContent = dreamPlanetTogetherInviteIMMsg.MsgContent,
 						ExpireTime = dreamPlanetTogetherInviteIMMsg.ExpireTime,
@@ -1245,7 +1245,7 @@ namespace ServiceImpl.IM
 						IsReplyMsg = false
 					};
 					messageBean.Content = dreamPlanetTogetherInviteIMMsg.MsgContent;
-					messageBean.DreamPlanetData = messageItem2;
+					messageBean.DreamPlanetData = inviteData;
 					break;
 				}
 				case (int)CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY:
@@ -1254,7 +1254,7 @@ namespace ServiceImpl.IM
 					{
 						break;
 					}
-					IMDreamPlanetTogetherInviteIMData messageItem = new IMDreamPlanetTogetherInviteIMData
+					IMDreamPlanetTogetherInviteIMData replyData = new IMDreamPlanetTogetherInviteIMData
 					{
 						MsgContent = dreamPlanetTogetherInviteReplyMsg.MsgContent,
 						RouterUrl = dreamPlanetTogetherInviteReplyMsg.RouterUrl,
@@ -1263,7 +1263,7 @@ namespace ServiceImpl.IM
 						IsReplyMsg = true
 					};
 					messageBean.Content = dreamPlanetTogetherInviteReplyMsg.MsgContent;
-					messageBean.DreamPlanetData = messageItem;
+					messageBean.DreamPlanetData = replyData;
 					break;
 				}
 				case (int)CustomElemType.IMCT_DREAM_PLANET_TOGETHER_TASK_TIPS:
@@ -1367,21 +1367,21 @@ namespace ServiceImpl.IM
 					{
 						break;
 					}
-					long result3 = 0L;
-					long result4 = 0L;
-					long.TryParse(conv.Id, out result3);
-					long.TryParse(conv.conv_id, out result4);
+					long idNumber = 0L;
+					long convIdNumber = 0L;
+					long.TryParse(conv.Id, out idNumber);
+					long.TryParse(conv.conv_id, out convIdNumber);
 					// conv.Id and conv_id are compared with the birthday list separately; if both
 					// are listed, the text for the other person is used.
-					if (bWBirthdayMsg.PlayerIds.Contains(result3) && bWBirthdayMsg.PlayerIds.Contains(result4))
+					if (bWBirthdayMsg.PlayerIds.Contains(idNumber) && bWBirthdayMsg.PlayerIds.Contains(convIdNumber))
 					{
 						messageBean.Content = "TA今天生日啦，快去祝福TA吧~";
 					}
-					else if (bWBirthdayMsg.PlayerIds.Contains(result3))
+					else if (bWBirthdayMsg.PlayerIds.Contains(idNumber))
 					{
 						messageBean.Content = "祝你生日快乐~";
 					}
-					else if (bWBirthdayMsg.PlayerIds.Contains(result4))
+					else if (bWBirthdayMsg.PlayerIds.Contains(convIdNumber))
 					{
 						messageBean.Content = "TA今天生日啦，快去祝福TA吧~";
 					}
@@ -1412,9 +1412,9 @@ namespace ServiceImpl.IM
 				{
 					if (customElem != null && customElem.custom_elem_data != null)
 					{
-						CustomCommonBean customCommonBean2 = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data);
+						CustomCommonBean orderContent = JsonUtils.DecodeObj<CustomCommonBean>(customElem.custom_elem_data);
 						// The content is base64-encoded protobuf; bad input throws here.
-						OrderDetailInfo orderDetailInfo = OrderDetailInfo.Parser.ParseFrom(Convert.FromBase64String(customCommonBean2.content));
+						OrderDetailInfo orderDetailInfo = OrderDetailInfo.Parser.ParseFrom(Convert.FromBase64String(orderContent.content));
 						if (orderDetailInfo != null)
 						{
 							messageBean.HtmlMsg = orderDetailInfo.Title;
@@ -1544,34 +1544,34 @@ namespace ServiceImpl.IM
 							}
 							conversation.conv_eraliest_msg_in_local_list = list[list.Count - 1];
 						}
-						Dictionary<long, MessageBean> dictionary = new Dictionary<long, MessageBean>();
-						Dictionary<long, DreamPlanetTogetherInviteReplyMsg> dictionary2 = new Dictionary<long, DreamPlanetTogetherInviteReplyMsg>();
+						Dictionary<long, MessageBean> invitesByTogetherId = new Dictionary<long, MessageBean>();
+						Dictionary<long, DreamPlanetTogetherInviteReplyMsg> repliesByTogetherId = new Dictionary<long, DreamPlanetTogetherInviteReplyMsg>();
 						for (int j = 0; j < list.Count; j++)
 						{
 							MessageBean messageBean = paramsMessage(conversation, list[j], MessageAnalysisiType.MessageInMsgRecord);
-							Message message2 = list[j];
-							if (message2 == null || message2.message_elem_array.Count <= 0)
+							Message recordMessage = list[j];
+							if (recordMessage == null || recordMessage.message_elem_array.Count <= 0)
 							{
 								continue;
 							}
-							if (message2.message_elem_array[0] is CustomElem customElem)
+							if (recordMessage.message_elem_array[0] is CustomElem customElem)
 							{
-								Enum.TryParse<CustomElemType>(customElem.custom_elem_desc, out var result);
-								if (result == CustomElemType.IMCT_DREAM_PLANET_TOGETHER && customElem.bindData is DreamPlanetTogetherInviteIMMsg dreamPlanetTogetherInviteIMMsg)
+								Enum.TryParse<CustomElemType>(customElem.custom_elem_desc, out var customElemType);
+								if (customElemType == CustomElemType.IMCT_DREAM_PLANET_TOGETHER && customElem.bindData is DreamPlanetTogetherInviteIMMsg dreamPlanetTogetherInviteIMMsg)
 								{
 									// Dictionary.Add throws on a repeated TogetherId within one
 									// page.
-									dictionary.Add(dreamPlanetTogetherInviteIMMsg.TogetherId, messageBean);
+									invitesByTogetherId.Add(dreamPlanetTogetherInviteIMMsg.TogetherId, messageBean);
 								}
-								if (result == CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY && customElem.bindData is DreamPlanetTogetherInviteReplyMsg dreamPlanetTogetherInviteReplyMsg)
+								if (customElemType == CustomElemType.IMCT_DREAM_PLANET_TOGETHER_REPLY && customElem.bindData is DreamPlanetTogetherInviteReplyMsg dreamPlanetTogetherInviteReplyMsg)
 								{
-									dictionary2.Add(dreamPlanetTogetherInviteReplyMsg.TogetherId, dreamPlanetTogetherInviteReplyMsg);
+									repliesByTogetherId.Add(dreamPlanetTogetherInviteReplyMsg.TogetherId, dreamPlanetTogetherInviteReplyMsg);
 								}
 							}
 						}
-						foreach (KeyValuePair<long, MessageBean> item in dictionary)
+						foreach (KeyValuePair<long, MessageBean> item in invitesByTogetherId)
 						{
-							if (dictionary2.TryGetValue(item.Key, out var value))
+							if (repliesByTogetherId.TryGetValue(item.Key, out var value))
 							{
 								item.Value.DreamPlanetData.Reply = value.Reply;
 								DateTime currentTime = LibCore.Network.NetworkTime.Instance.CurrentTime;
@@ -1613,16 +1613,16 @@ namespace ServiceImpl.IM
 					List<Message> list = JsonUtils.DecodeObj<List<Message>>(json_param);
 					if (list != null)
 					{
-						List<MessageBean> list2 = new List<MessageBean>();
-						for (int num = 0; num < list.Count; num++)
+						List<MessageBean> parsedMessages = new List<MessageBean>();
+						for (int n = 0; n < list.Count; n++)
 						{
 							// Walks from the end of the result, so the last returned message is
 							// processed first.
-							Message obj = list[list.Count - (num + 1)];
-							MessageBean messageBean = paramsMessage(conv, obj);
+							Message message = list[list.Count - (n + 1)];
+							MessageBean messageBean = paramsMessage(conv, message);
 							if (messageBean != null)
 							{
-								list2.Add(messageBean);
+								parsedMessages.Add(messageBean);
 								AddNewMsgToConversation(conv, messageBean);
 								AddRiskMessage(conv, messageBean);
 								AddIMRiskMessage(conv);
@@ -1630,16 +1630,16 @@ namespace ServiceImpl.IM
 						}
 						LibCore.Service.SC.Get<IIMService>().getIMSession().getConvCTOMsgRecordList();
 						BubbleSortConvCTOMsgRecordLst();
-						for (int i = 0; i < list2.Count; i++)
+						for (int i = 0; i < parsedMessages.Count; i++)
 						{
-							MessageBean msgBean = list2[i];
+							MessageBean msgBean = parsedMessages[i];
 							if (msgBean?.DreamPlanetData != null && msgBean.DreamPlanetData.IsReplyMsg)
 							{
-								MessageBean messageBean2 = list2?.FirstOrDefault((MessageBean t) => t.DreamPlanetData != null && !t.DreamPlanetData.IsReplyMsg && t.DreamPlanetData.TogetherId == msgBean.DreamPlanetData.TogetherId);
-								if (messageBean2 != null)
+								MessageBean invite = parsedMessages?.FirstOrDefault((MessageBean t) => t.DreamPlanetData != null && !t.DreamPlanetData.IsReplyMsg && t.DreamPlanetData.TogetherId == msgBean.DreamPlanetData.TogetherId);
+								if (invite != null)
 								{
-									messageBean2.DreamPlanetData.Reply = msgBean.DreamPlanetData.Reply;
-									messageBean2.DreamPlanetData.IsProcessOrExpire = true;
+									invite.DreamPlanetData.Reply = msgBean.DreamPlanetData.Reply;
+									invite.DreamPlanetData.IsProcessOrExpire = true;
 								}
 							}
 						}
@@ -1656,22 +1656,22 @@ namespace ServiceImpl.IM
 				int count = convCTOMsgRecordList.Count;
 				for (int i = 0; i < count - 1; i++)
 				{
-					bool flag = false;
+					bool swapped = false;
 					for (int j = 0; j < count - i - 1; j++)
 					{
-						long num = ((convCTOMsgRecordList[j].LastMessage != null) ? convCTOMsgRecordList[j].LastMessage.Message.message_client_time : 0);
-						long num2 = ((convCTOMsgRecordList[j + 1].LastMessage != null) ? convCTOMsgRecordList[j + 1].LastMessage.Message.message_client_time : 0);
-						int num3 = ((convCTOMsgRecordList[j].conv_unread_num > 0) ? 1 : 0);
-						int num4 = ((convCTOMsgRecordList[j + 1].conv_unread_num > 0) ? 1 : 0);
+						long time = ((convCTOMsgRecordList[j].LastMessage != null) ? convCTOMsgRecordList[j].LastMessage.Message.message_client_time : 0);
+						long nextTime = ((convCTOMsgRecordList[j + 1].LastMessage != null) ? convCTOMsgRecordList[j + 1].LastMessage.Message.message_client_time : 0);
+						int unread = ((convCTOMsgRecordList[j].conv_unread_num > 0) ? 1 : 0);
+						int nextUnread = ((convCTOMsgRecordList[j + 1].conv_unread_num > 0) ? 1 : 0);
 						// Moves a conversation up when it is more recent and unread is not ranked
 						// higher than the other. With one pass and no swap, the sort stops early.
-						if (num3 <= num4 && num < num2)
+						if (unread <= nextUnread && time < nextTime)
 						{
 							convCTOMsgRecordList.Move(j + 1, j);
-							flag = true;
+							swapped = true;
 						}
 					}
-					if (!flag)
+					if (!swapped)
 					{
 						break;
 					}
@@ -1762,10 +1762,10 @@ namespace ServiceImpl.IM
 			int num = IMSDKComponent.MsgSendNewMsg(message.message_conv_id, ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_params)
 			{
 				Log.L.debug("IMService_TIMService", "sendMsgCallBack code = {0} , desc = {1} , json = {2}", code, desc, json_params);
-				Message message2 = null;
+				Message sentMessage = null;
 				try
 				{
-					message2 = JsonUtils.DecodeObj<Message>(json_params);
+					sentMessage = JsonUtils.DecodeObj<Message>(json_params);
 				}
 				catch (Exception arg)
 				{
@@ -1777,28 +1777,28 @@ namespace ServiceImpl.IM
 				{
 					// A conv id that does not parse leaves the local message without server seq
 					// and time.
-					if (!long.TryParse(message2.message_conv_id, out var result))
+					if (!long.TryParse(sentMessage.message_conv_id, out var result))
 					{
-						Log.L.error("int SendMsg(Conversation conv, MessageBean msg)," + message2.message_conv_id + " 转为整数失败。");
+						Log.L.error("int SendMsg(Conversation conv, MessageBean msg)," + sentMessage.message_conv_id + " 转为整数失败。");
 						return;
 					}
 					LibCore.Service.SC.Get<IIMService>().GetSayHelloService().ReplyGreet(result);
 					try
 					{
-						string elemJson = message2.message_elem_array[0].ToString();
+						string elemJson = sentMessage.message_elem_array[0].ToString();
 						Elem elem = JsonUtils.DecodeObj<Elem>(elemJson);
-						msg.Message.message_rand = message2.message_rand;
-						msg.Message.message_seq = message2.message_seq;
-						msg.Message.message_client_time = message2.message_client_time;
+						msg.Message.message_rand = sentMessage.message_rand;
+						msg.Message.message_seq = sentMessage.message_seq;
+						msg.Message.message_client_time = sentMessage.message_client_time;
 						switch (elem.elem_type)
 						{
 						case ElemType.Text:
 						case ElemType.Image:
-							conv.SelfLast = message2.message_server_time;
+							conv.SelfLast = sentMessage.message_server_time;
 							break;
 						case ElemType.Sound:
 						{
-							conv.SelfLast = message2.message_server_time;
+							conv.SelfLast = sentMessage.message_server_time;
 							VoiceElem voiceElem = JsonUtils.DecodeObj<VoiceElem>(elemJson);
 							msg.Message.message_elem_array.RemoveAt(0);
 							msg.Message.message_elem_array.Insert(0, voiceElem);
@@ -1819,17 +1819,17 @@ namespace ServiceImpl.IM
 				if (code == 120004)
 				{
 					msg.IsBanned = true;
-					AddAppealMsgMessage(conv, msg, message2);
+					AddAppealMsgMessage(conv, msg, sentMessage);
 					return;
 				}
 				Log.L.info("IMService_TIMService", "IM消息发送失败 sendMsgCallBack code = {0} , desc = {1} , json = {2}", code, desc, json_params);
 				if (!string.IsNullOrEmpty(desc))
 				{
-					Message message3 = JsonUtils.DecodeObj<Message>(json_params);
-					if (message3 != null)
+					Message failedMessage = JsonUtils.DecodeObj<Message>(json_params);
+					if (failedMessage != null)
 					{
-						msg.RelativeMessageIdList.Add(message3.message_msg_id);
-						EventBus.Publish(new SendMsgFailedEvent(code, desc, message3.message_msg_id));
+						msg.RelativeMessageIdList.Add(failedMessage.message_msg_id);
+						EventBus.Publish(new SendMsgFailedEvent(code, desc, failedMessage.message_msg_id));
 					}
 					else
 					{
@@ -2049,7 +2049,7 @@ namespace ServiceImpl.IM
 				return;
 			}
 			Elem elem = null;
-			if (!(conv.conv_last_msg.message_elem_array[0] is Elem elem2))
+			if (!(conv.conv_last_msg.message_elem_array[0] is Elem lastElem))
 			{
 				try
 				{
@@ -2061,7 +2061,7 @@ namespace ServiceImpl.IM
 			}
 			else
 			{
-				elem = elem2;
+				elem = lastElem;
 			}
 			if (elem != null)
 			{
