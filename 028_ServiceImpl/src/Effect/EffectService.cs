@@ -415,10 +415,10 @@ namespace ServiceImpl.Effect
             {
                 EffectDown.DownloadFansImgSource(res.Response.ConfList, EffectSession.GetEffectInfo().GetFansEffectConfigs());
             }
-            var reslut2 = await new IntimateFansVsn2LevConf(new Pb.IntimateFansVsn2LevConfReq() {}).Execute<Pb.IntimateFansVsn2LevConfRes>();
-            if (reslut2.IsSuccess && reslut2.Response.ConfList != null && reslut2.Response.ConfList.Count > 0)
+            var resV2 = await new IntimateFansVsn2LevConf(new Pb.IntimateFansVsn2LevConfReq() {}).Execute<Pb.IntimateFansVsn2LevConfRes>();
+            if (resV2.IsSuccess && resV2.Response.ConfList != null && resV2.Response.ConfList.Count > 0)
             {
-                EffectDown.DownloadFansImgSourceV2(reslut2.Response.ConfList, EffectSession.GetEffectInfo().GetFansEffectConfigsV2());
+                EffectDown.DownloadFansImgSourceV2(resV2.Response.ConfList, EffectSession.GetEffectInfo().GetFansEffectConfigsV2());
             }
         }
 
