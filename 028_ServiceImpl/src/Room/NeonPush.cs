@@ -66,12 +66,12 @@ namespace ServiceImpl.Room
 			{
 				if (context.ContainsKey("roomid"))
 				{
-					long result2 = 0L;
-					if (!long.TryParse(context["roomid"], out result2))
+					long roomId = 0L;
+					if (!long.TryParse(context["roomid"], out roomId))
 					{
 						Log.L.error("GetRoomIDFromContext," + context["roomid"] + " 转为整数失败。");
 					}
-					result = result2;
+					result = roomId;
 				}
 				else
 				{
