@@ -224,13 +224,13 @@ namespace ServiceImpl.Room.Basic
             var IntiFri = IntiData.mIntimateFriends;
             for (int i = 0, count = IntiFri.Count; i < count; i++)
             {
-                var f1 = IntiFri[i];
-                var player = queryPlayer(f1.FriendId);
+                var intiFriend = IntiFri[i];
+                var player = queryPlayer(intiFriend.FriendId);
                 // Friends are never announced for the local user's own entry. The loop stops at
                 // the first friend whose id is the entering uid, so at most one name is posted.
                 if (player != null && uid != mRoomSession.GetMasterInfo().getMyId())
                 {
-                    if (f1.FriendId == uid)
+                    if (intiFriend.FriendId == uid)
                     {
                         friendNames.Add(player.PlayerName);
                         break;
@@ -252,8 +252,8 @@ namespace ServiceImpl.Room.Basic
             var IntiFri = IntiData.mIntimateFriends;
             for (int i = 0, count = IntiFri.Count; i < count; i++)
             {
-                var f1 = IntiFri[i];
-                var player = queryPlayer(f1.FriendId);
+                var intiFriend = IntiFri[i];
+                var player = queryPlayer(intiFriend.FriendId);
                 if (player != null)
                 {
                     // Friends who sit in stealth are listed by their mask text rather than their
