@@ -159,8 +159,8 @@ namespace ServiceImpl.Community
 					}
 					foreach (GroupListItem item in communityPlayerGroupListRes.Item)
 					{
-						GroupBean item2 = new GroupBean(item);
-						MyGroupList.Add(item2);
+						GroupBean groupBean = new GroupBean(item);
+						MyGroupList.Add(groupBean);
 					}
 					index = communityPlayerGroupListRes.NextIndex;
 				}
@@ -250,12 +250,12 @@ namespace ServiceImpl.Community
 			}
 			// After the first pass, the list holds only groups present in the push. Any item not
 			// found there is new and is appended with an added event.
-			foreach (GroupListItem item2 in message.getData().Item)
+			foreach (GroupListItem pushedItem in message.getData().Item)
 			{
-				GroupBean myGroupBean = await GetMyGroupBean(item2.BaseDetail.GroupId);
+				GroupBean myGroupBean = await GetMyGroupBean(pushedItem.BaseDetail.GroupId);
 				if (myGroupBean == null)
 				{
-					GroupBean groupBean = new GroupBean(item2);
+					GroupBean groupBean = new GroupBean(pushedItem);
 					MyGroupList.Add(groupBean);
 					EventBus.Publish(new UpDataMyGroupEvent(groupBean.Detail.GroupId, true));
 				}
