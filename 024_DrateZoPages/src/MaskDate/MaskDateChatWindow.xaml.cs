@@ -3,8 +3,8 @@ using ZalneRel.WindowManager;
 namespace DrateZo.Pages.MaskDate
 {
     /// <summary>
-    /// The mask-date chat window, on one date's session. The conversation itself (MaskDateConversation, MaskDateImService
-    /// of the IM chunk) is not built yet, so it shows the session only.
+    /// The mask-date chat window, on one date's session. It shows the session only; the conversation itself
+    /// (MaskDateConversation, MaskDateImService) is not shown here.
     /// </summary>
     public partial class MaskDateChatWindow : ManagedWindow
     {
