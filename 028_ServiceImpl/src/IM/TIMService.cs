@@ -101,10 +101,10 @@ namespace ServiceImpl.IM
 			try
 			{
 				IMConfig obj = new IMConfig(c_id);
-				int num = IMSDKComponent.Init(IMConstant.APP_ID, JsonUtils.Encode(obj));
+				int ret = IMSDKComponent.Init(IMConstant.APP_ID, JsonUtils.Encode(obj));
 				string sDKVersion = IMSDKComponent.GetSDKVersion();
-				Log.L.info("IMService_TIMService", "Init IMSDK : " + num + "   sdkversion = " + sDKVersion);
-				return num;
+				Log.L.info("IMService_TIMService", "Init IMSDK : " + ret + "   sdkversion = " + sDKVersion);
+				return ret;
 			}
 			catch (Exception ex)
 			{
@@ -124,9 +124,9 @@ namespace ServiceImpl.IM
 
 		public int UnInitSDK()
 		{
-			int num = IMSDKComponent.Uninit();
-			Log.L.info(this, " UnInitSDK res = " + num);
-			return num;
+			int ret = IMSDKComponent.Uninit();
+			Log.L.info(this, " UnInitSDK res = " + ret);
+			return ret;
 		}
 
 		private void StartAutoTryLoginIM(long id, string sig)
@@ -183,7 +183,7 @@ namespace ServiceImpl.IM
 
 		public int LoginIM(long id, string sig)
 		{
-			int num = IMSDKComponent.Login(Conversation.EncodeImUid(id.ToString()), sig, async delegate(int code, string desc, string json_param)
+			int ret = IMSDKComponent.Login(Conversation.EncodeImUid(id.ToString()), sig, async delegate(int code, string desc, string json_param)
 			{
 				Log.L.info("IMService_TIMService", "登录IMsdk  Login IMSDK : " + code);
 				if (code == 0)
@@ -208,8 +208,8 @@ namespace ServiceImpl.IM
 					StartAutoTryLoginIM(id, sig);
 				}
 			});
-			Log.L.info("IMService_TIMService", "IMLogin rsp " + num);
-			return num;
+			Log.L.info("IMService_TIMService", "IMLogin rsp " + ret);
+			return ret;
 		}
 
 		/// <summary>
@@ -273,12 +273,12 @@ namespace ServiceImpl.IM
 					maskHandled = true;
 					// Walks the batch newest-first and hands only conversations whose decoded type
 					// is "1" to the mask-date manager.
-					for (int num = list.Count - 1; num >= 0; num--)
+					for (int i = list.Count - 1; i >= 0; i--)
 					{
-						Conversation.DecodeImUid(list[num].message_conv_id, out var _, out var msgType, out var _);
+						Conversation.DecodeImUid(list[i].message_conv_id, out var _, out var msgType, out var _);
 						if (msgType == 1.ToString())
 						{
-							MaskDateMessageManager.MessageReceivedCallback?.Invoke(list[num]);
+							MaskDateMessageManager.MessageReceivedCallback?.Invoke(list[i]);
 						}
 					}
 				}
@@ -373,12 +373,12 @@ namespace ServiceImpl.IM
 			{
 				return;
 			}
-			string text = id.ToString();
+			string selfId = id.ToString();
 			// The report tip is inserted after the first message from a real other sender; senders
 			// "0" and the current user are skipped.
 			for (int i = 0; i < conv.newMsgLst.Count; i++)
 			{
-				if (conv.newMsgLst[i].Message != null && !string.IsNullOrWhiteSpace(conv.newMsgLst[i].Message.message_sender) && conv.newMsgLst[i].Message.message_sender != "0" && conv.newMsgLst[i].Message.message_sender != text)
+				if (conv.newMsgLst[i].Message != null && !string.IsNullOrWhiteSpace(conv.newMsgLst[i].Message.message_sender) && conv.newMsgLst[i].Message.message_sender != "0" && conv.newMsgLst[i].Message.message_sender != selfId)
 				{
 					MessageBean item = CreatIMRiskMsg(conv, conv.newMsgLst[i]);
 					conv.newMsgLst.Insert(i + 1, item);
@@ -588,8 +588,8 @@ namespace ServiceImpl.IM
 					await paramsConvList(json_param);
 				}
 			};
-			int num = IMSDKComponent.ConvGetConvList(param);
-			Log.L.info("拉取ConvList res = " + num);
+			int ret = IMSDKComponent.ConvGetConvList(param);
+			Log.L.info("拉取ConvList res = " + ret);
 		}
 
 		private async Task<Dictionary<long, FriendItem>> getPCIMSimplePlayer(List<string> sUid)
@@ -738,7 +738,7 @@ namespace ServiceImpl.IM
 				{
 					return;
 				}
-				bool flag = false;
+				bool inserted = false;
 				if (conv.newMsgLst.Count > 0)
 				{
 					foreach (MessageBean item in conv.newMsgLst)
@@ -753,14 +753,14 @@ namespace ServiceImpl.IM
 								if (conv.newMsgLst[i].Message.message_client_time > 0 && conv.newMsgLst[i].Message.message_client_time > msgBean.Message.message_client_time)
 								{
 									conv.newMsgLst.Insert(i, msgBean);
-									flag = true;
+									inserted = true;
 									break;
 								}
 							}
 							break;
 						}
 					}
-					if (!flag)
+					if (!inserted)
 					{
 						conv.newMsgLst.Add(msgBean);
 					}
@@ -798,13 +798,13 @@ namespace ServiceImpl.IM
 			MessageBean result = null;
 			if (msg.message_elem_array.Count > 0)
 			{
-				string text = string.Empty;
+				string msgTypeDesc = string.Empty;
 				for (int i = 0; i < msg.message_elem_array.Count; i++)
 				{
 					Elem elem = IMMessageElementParser.Parse(msg.message_elem_array[i].ToString());
 					msg.message_elem_array[i] = elem;
 				}
-				// After sorting, text, image and sound elements come before custom ones, so text
+				// After sorting, text, image and sound elements come before custom ones, so msgTypeDesc
 				// is usually set before a custom element is reached.
 				object[] array = msg.message_elem_array.OrderBy((object s) => ((Elem)s).elem_type).ToArray();
 				msg.message_elem_array = new AsyncObservableCollection<object>(array);
@@ -815,15 +815,15 @@ namespace ServiceImpl.IM
 					{
 					case ElemType.Text:
 						SetMessageServerTime();
-						text = "text";
+						msgTypeDesc = "text";
 						break;
 					case ElemType.Image:
 						SetMessageServerTime();
-						text = "image";
+						msgTypeDesc = "image";
 						break;
 					case ElemType.Sound:
 						SetMessageServerTime();
-						text = "sound";
+						msgTypeDesc = "sound";
 						break;
 					case ElemType.Custom:
 					{
@@ -993,19 +993,19 @@ namespace ServiceImpl.IM
 								}
 								}
 							}
-							if (string.IsNullOrEmpty(text))
+							if (string.IsNullOrEmpty(msgTypeDesc))
 							{
-								text = parsedCustomElem.custom_elem_desc;
+								msgTypeDesc = parsedCustomElem.custom_elem_desc;
 							}
 						}
 						else if (parsedElem == null)
 						{
-							if (string.IsNullOrEmpty(text))
+							if (string.IsNullOrEmpty(msgTypeDesc))
 							{
 								return null;
 							}
 						}
-						else if (string.IsNullOrEmpty(text))
+						else if (string.IsNullOrEmpty(msgTypeDesc))
 						{
 							return UnKnowMsgType(conv, msg, type, customElem.custom_elem_desc);
 						}
@@ -1013,7 +1013,7 @@ namespace ServiceImpl.IM
 					}
 					}
 				}
-				result = replenishMessage(conv, msg, type, text);
+				result = replenishMessage(conv, msg, type, msgTypeDesc);
 			}
 			void SetMessageServerTime()
 			{
@@ -1510,7 +1510,7 @@ namespace ServiceImpl.IM
 				msg_getmsglist_param_last_msg = conversation.conv_eraliest_msg_in_local_list
 			});
 			Log.L.info("会话消息记录 GetMsgListJsonBean = " + data);
-			int num = IMSDKComponent.MsgGetMsgList(Conversation.EncodeImUid(conversation.conv_id), ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
+			int ret = IMSDKComponent.MsgGetMsgList(Conversation.EncodeImUid(conversation.conv_id), ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
 			{
 				Log.L.debug("IMService_TIMService", "GetMsgList code = {0} , desc = {1} , json = {2}", code, desc, json_param);
 				if (code == 0)
@@ -1592,8 +1592,8 @@ namespace ServiceImpl.IM
 					}
 				}
 			});
-			Log.L.info("会话消息记录 rsp = " + num);
-			return num;
+			Log.L.info("会话消息记录 rsp = " + ret);
+			return ret;
 		}
 
 		public int GetUnReadMsgList(Conversation conv)
@@ -1759,7 +1759,7 @@ namespace ServiceImpl.IM
 			}
 			string data = JsonUtils.Encode(message);
 			Log.L.info("IMService_TIMService", "IM消息发送 SendMsg = {0}", data);
-			int num = IMSDKComponent.MsgSendNewMsg(message.message_conv_id, ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_params)
+			int ret = IMSDKComponent.MsgSendNewMsg(message.message_conv_id, ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_params)
 			{
 				Log.L.debug("IMService_TIMService", "sendMsgCallBack code = {0} , desc = {1} , json = {2}", code, desc, json_params);
 				Message sentMessage = null;
@@ -1853,8 +1853,8 @@ namespace ServiceImpl.IM
 					break;
 				}
 			});
-			Log.L.debug("IMService_TIMService", "IM消息发送 sendMsgCallBack res = {0} ", num);
-			return num;
+			Log.L.debug("IMService_TIMService", "IM消息发送 sendMsgCallBack res = {0} ", ret);
+			return ret;
 		}
 
 		private void AddAppealMsgMessage(Conversation conv, MessageBean msg, Message msg_return)
@@ -1902,12 +1902,12 @@ namespace ServiceImpl.IM
 			Log.L.info("上报消息 json_msg = " + json_msg_param);
 			// The json_msg_param argument is only logged; the report always uses conv_last_msg.
 			string data = JsonUtils.Encode(conv.conv_last_msg);
-			int num = IMSDKComponent.MsgReportReaded(Conversation.EncodeImUid(conv.conv_id), ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
+			int ret = IMSDKComponent.MsgReportReaded(Conversation.EncodeImUid(conv.conv_id), ConversationType.Conv_C2C, data, delegate(int code, string desc, string json_param)
 			{
 				Log.L.debug("IMService_TIMService", "上报消息 res code = {0} , desc = {1} , json = {2}", code, desc, json_param);
 			});
-			Log.L.info("上报消息 rsp = " + num);
-			return num;
+			Log.L.info("上报消息 rsp = " + ret);
+			return ret;
 		}
 
 		public void ActivedConv(Conversation conv)
