@@ -61,7 +61,7 @@ public partial class OneWeekCpAllTaskCompleteView
             // Matches on both the descriptor "31" and the bound type; either alone is not enough.
             object? item = messageBean.Message.message_elem_array.FirstOrDefault((object t) =>
                 t is CustomElem customElem
-                && customElem.custom_elem_desc == 31.ToString()
+                && customElem.custom_elem_desc == ((int)CustomElemType.IM_OneWeekCp_AllTaskComplete).ToString()
                 && customElem.bindData is WeekCPAllTaskCompleteMsg);
             if (item == null)
             {
