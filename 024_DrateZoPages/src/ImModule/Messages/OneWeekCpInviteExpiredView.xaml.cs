@@ -44,7 +44,7 @@ public partial class OneWeekCpInviteExpiredView
 
         object? item = messageBean.Message.message_elem_array.FirstOrDefault((object t) =>
             t is CustomElem customElem
-            && customElem.custom_elem_desc == 34.ToString()
+            && customElem.custom_elem_desc == ((int)CustomElemType.IM_OneWeekCp_CpInvite).ToString()
             && customElem.bindData is WeekCPInviteMsg);
         if (item != null)
         {
