@@ -42,7 +42,7 @@ public partial class OneWeekCpRespondView
 
         object? item = messageBean.Message.message_elem_array.FirstOrDefault((object t) =>
             t is CustomElem customElem
-            && customElem.custom_elem_desc == 32.ToString()
+            && customElem.custom_elem_desc == ((int)CustomElemType.IM_OneWeekCp_Refused).ToString()
             && customElem.bindData is WeekCPRefuceMsg);
         if (item == null)
         {
