@@ -51,7 +51,7 @@ public partial class OneWeekCpStartView
 
         object? item = messageBean.Message.message_elem_array.FirstOrDefault((object t) =>
             t is CustomElem customElem
-            && customElem.custom_elem_desc == 29.ToString()
+            && customElem.custom_elem_desc == ((int)CustomElemType.IM_OneWeekCp_Start).ToString()
             && customElem.bindData is BindWeekCPMsg);
         if (item == null)
         {
