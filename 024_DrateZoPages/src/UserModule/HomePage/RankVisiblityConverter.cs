@@ -10,14 +10,14 @@ namespace DrateZo.Pages.UserModule.HomePage
         {
             if (values != null && values != DependencyProperty.UnsetValue && values.Length > 2)
             {
-                var o1 = values[0];
-                var o2 = values[1];
-                var o3 = values[2];
-                if (o1 is bool && o2 is long && o3 is long)
+                var showRankValue = values[0];
+                var rankValue = values[1];
+                var rankChangeValue = values[2];
+                if (showRankValue is bool && rankValue is long && rankChangeValue is long)
                 {
-                    var showRank = (bool)o1;
-                    var rank = (long)o2;
-                    var rankChange = (long)o3;
+                    var showRank = (bool)showRankValue;
+                    var rank = (long)rankValue;
+                    var rankChange = (long)rankChangeValue;
                     if (rank >= 0 && showRank && rankChange <= 0)
                     {
                         return Visibility.Visible;
