@@ -1368,18 +1368,18 @@ namespace DrateZo.Pages.UserModule.Setting
             NetworkResult<DynamicIconLevConfRes> gifConf = await new GetDynamicIconLevConf(new DynamicIconLevConfReq()).Execute<DynamicIconLevConfRes>();
             if (gifConf.IsSuccess)
             {
-                DynamicIconLevConfRes response1 = gifConf.Response;
-                int logic = response1.Logic;
-                m_GifText = response1.Desc;
+                DynamicIconLevConfRes gifLevelConf = gifConf.Response;
+                int logic = gifLevelConf.Logic;
+                m_GifText = gifLevelConf.Desc;
                 //财富等级与魅力等级都满足
-                if (response1.Logic == 1 && User.WealthLevel >= response1.WealthLevel && User.CharmLevel >= response1.CharmLevel)
+                if (gifLevelConf.Logic == 1 && User.WealthLevel >= gifLevelConf.WealthLevel && User.CharmLevel >= gifLevelConf.CharmLevel)
                 {
                     m_CanSetGif = true;
                 }
                 //财富等级或魅力等级满足其一
-                else if (response1.Logic == 0)
+                else if (gifLevelConf.Logic == 0)
                 {
-                    if (User.WealthLevel >= response1.WealthLevel || User.CharmLevel >= response1.CharmLevel)
+                    if (User.WealthLevel >= gifLevelConf.WealthLevel || User.CharmLevel >= gifLevelConf.CharmLevel)
                     {
                         m_CanSetGif = true;
                     }
@@ -1413,18 +1413,18 @@ namespace DrateZo.Pages.UserModule.Setting
                 return;
             }
 
-            var response1 = await new ChairInfo(new ChairInfoReq()).Execute<ChairInfoRes>();
-            if (response1.IsSuccess)
+            var chairInfo = await new ChairInfo(new ChairInfoReq()).Execute<ChairInfoRes>();
+            if (chairInfo.IsSuccess)
             {
-                User.ChairIcon = response1.Response.Icon;
-                User.MyUserAudit.ChairIcon = response1.Response.AuditIcon;
-                User.MyUserAudit.ChairIconStatus = string.IsNullOrWhiteSpace(response1.Response.AuditIcon) ? AuditStatus.AsAuditPass : AuditStatus.AsAuditing;
+                User.ChairIcon = chairInfo.Response.Icon;
+                User.MyUserAudit.ChairIcon = chairInfo.Response.AuditIcon;
+                User.MyUserAudit.ChairIconStatus = string.IsNullOrWhiteSpace(chairInfo.Response.AuditIcon) ? AuditStatus.AsAuditPass : AuditStatus.AsAuditing;
 
                 RefreshChairIconDisplay();
             }
             else
             {
-                Log.L.info(this, "获取上麦形象信息失败。Error=" + response1.Error?.ErrorMsg);
+                Log.L.info(this, "获取上麦形象信息失败。Error=" + chairInfo.Error?.ErrorMsg);
             }
         }
 
