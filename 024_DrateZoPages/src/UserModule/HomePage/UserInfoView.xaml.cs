@@ -29,8 +29,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             }
             if (flagKv != null)
             {
-                var flag = flagKv.Any(x => x.Key == 4 && x.Value == 100001);
-                if (flag)
+                if (flagKv.Any(x => x.Key == 4 && x.Value == 100001))
                 {
                     return Visibility.Visible;
                 }
