@@ -164,15 +164,15 @@ namespace DrateZo.Pages.CommunityModule.View
 
         private int SelectdGroupNum()
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < Groups.Count; i++)
             {
                 if (Groups[i].IsSelect)
                 {
-                    num++;
+                    count++;
                 }
             }
-            return num;
+            return count;
         }
 
         private async void GetGroupInfo()
