@@ -28,14 +28,12 @@ namespace ServiceApi.Room.Session
             {
                 // The old and new values are compared before the write. An equal value returns
                 // early, so PropertyChanged is not raised.
-                bool isShowBgCustomGift = this._IsShowBgCustomGift;
-                bool flag = value;
-                if (isShowBgCustomGift == flag)
+                if (this._IsShowBgCustomGift == value)
                 {
                     return;
                 }
 
-                this._IsShowBgCustomGift = flag;
+                this._IsShowBgCustomGift = value;
                 this.OnPropertyChanged(EventArgsCache.IsShowBgCustomGift);
             }
         }
@@ -48,16 +46,14 @@ namespace ServiceApi.Room.Session
             }
             set
             {
-                string bgCustomGiftPicUrl = this._BgCustomGiftPicUrl;
-                string str = value;
                 // String == compares contents, so a different but equal string instance raises
                 // nothing. A null and an empty string count as different and do raise.
-                if (bgCustomGiftPicUrl == str)
+                if (this._BgCustomGiftPicUrl == value)
                 {
                     return;
                 }
 
-                this._BgCustomGiftPicUrl = str;
+                this._BgCustomGiftPicUrl = value;
                 this.OnPropertyChanged(EventArgsCache.BgCustomGiftPicUrl);
             }
         }
@@ -70,14 +66,12 @@ namespace ServiceApi.Room.Session
             }
             set
             {
-                string giftName = this._GiftName;
-                string str = value;
-                if (giftName == str)
+                if (this._GiftName == value)
                 {
                     return;
                 }
 
-                this._GiftName = str;
+                this._GiftName = value;
                 this.OnPropertyChanged(EventArgsCache.GiftName);
             }
         }
