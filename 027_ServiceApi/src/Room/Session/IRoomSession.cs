@@ -158,15 +158,15 @@ namespace ServiceApi.Room.Session
             {
                 for (int j = 1; j <= 2; ++j)
                 {
-                    var item4 = new RoomRankList();
-                    item4.RankType = i;
-                    item4.RankFlag = j;
-                    _familyRankLists.Add(item4);
+                    var familyList = new RoomRankList();
+                    familyList.RankType = i;
+                    familyList.RankFlag = j;
+                    _familyRankLists.Add(familyList);
 
-                    var item5 = new RoomPersonalRankList();
-                    item5.RankType = i;
-                    item5.RankFlag = j;
-                    _familyPersonalRankLists.Add(item5);
+                    var familyPersonalList = new RoomPersonalRankList();
+                    familyPersonalList.RankType = i;
+                    familyPersonalList.RankFlag = j;
+                    _familyPersonalRankLists.Add(familyPersonalList);
                 }
             }
         }
