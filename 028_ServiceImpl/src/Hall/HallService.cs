@@ -392,7 +392,7 @@ namespace ServiceImpl.Hall
             var result = await new BarListV2(req).Execute<BarListV2Res>();
             if (result.IsSuccess)
             {
-                int num = 0;
+                int rankIndex = 0;
                 foreach (var i in result.Response.Bars)
                 {
                     HallRoomItem newBean = new HallRoomItem();
@@ -402,15 +402,15 @@ namespace ServiceImpl.Hall
                     // server's order.
                     if (result.Response.SortIcon)
                     {
-                        if (num < 3)
-                            newBean.Ranking_image = "/MizPcResource;component/Resources/MainPanelModule/mzpc_mainpanel_tag/mzpc_mainpanel_tag" + (num + 1) + ".png";
-                        if (num == 0)
+                        if (rankIndex < 3)
+                            newBean.Ranking_image = "/MizPcResource;component/Resources/MainPanelModule/mzpc_mainpanel_tag/mzpc_mainpanel_tag" + (rankIndex + 1) + ".png";
+                        if (rankIndex == 0)
                         {
                             newBean.Frame_image = "/MizPcResource;component/Resources/MainPanelModule/mzpc_mainpanel_tag.png";
                             newBean.Crown_image = "/MizPcResource;component/Resources/MainPanelModule/mzpc_mainpanel_tag/mzpc_mainpanel_tag0.png";
                         }
                     }
-                    num++;
+                    rankIndex++;
                     newList.Add(newBean);
                 }
 
