@@ -68,7 +68,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			get => this.menuItems;
 			private set
 			{
-				if (object.Equals((object)this.menuItems, (object)value))
+				if (object.Equals(this.menuItems, value))
 					return;
 				this.menuItems = value;
 				this.OnPropertyChanged(nameof(MenuItems));
@@ -163,7 +163,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			get => this.master;
 			set
 			{
-				if (object.Equals((object)this.master, (object)value))
+				if (object.Equals(this.master, value))
 					return;
 				this.master = value;
 				this.OnPropertyChanged("Master");
@@ -223,7 +223,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			if (result.IsSuccess)
 			{
 				this.PlayTogetherTingOnOff = result.Data && this.m_OnOffSet[OnOffType.PlayTogetherTing].Value;
-				Log.L.Error(string.Format("PTHallEntryCheck Success:{0}", (object)this.PlayTogetherTingOnOff));
+				Log.L.Error(string.Format("PTHallEntryCheck Success:{0}", this.PlayTogetherTingOnOff));
 			}
 			else
 			{
@@ -260,7 +260,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel vm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
+				WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (vm != null)
 				vm.Address = WebPageConst.Charge;
@@ -271,7 +271,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel vm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.NORMAL
+				WebPageConst.Charge,BrowserBindingMultiUrlType.NORMAL
 			});
 			if (vm != null)
 				vm.Address = WebPageConst.MyWallet();
@@ -283,7 +283,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			await SC.Get<IUserService>().getProfileManager().GetMasterLevel();
 			BrowserViewModel newBrowserVm = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
+				WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (newBrowserVm != null)
 				newBrowserVm.Address = WebPageConst.Level;
@@ -326,7 +326,7 @@ namespace DrateZo.Pages.MainPanelModule.menu
 			this.popUp.IsOpen = false;
 			BrowserViewModel browserViewModel = WindowManager.Show<BrowserViewModel>(new object[2]
 			{
-				(object) WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
+				WebPageConst.Charge,BrowserBindingMultiUrlType.CHARGE_MYWALLET
 			});
 			if (browserViewModel != null)
 				browserViewModel.Address = WebPageConst.CancellationUrl;
