@@ -934,14 +934,14 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             grid.Children.Add(border);
             view.grdParent.Children.Add(grid);
 
-            var doubleAnimationUsingPath = new DoubleAnimationUsingPath();
-            doubleAnimationUsingPath.PathGeometry = new PathGeometry(new List<PathFigure>() { pathFigure });
-            doubleAnimationUsingPath.Duration = TimeSpan.FromSeconds(seconds);
-            doubleAnimationUsingPath.Source = PathAnimationSource.X;
-            var doubleAnimationUsingPath2 = new DoubleAnimationUsingPath();
-            doubleAnimationUsingPath2.PathGeometry = new PathGeometry(new List<PathFigure>() { pathFigure });
-            doubleAnimationUsingPath2.Duration = TimeSpan.FromSeconds(seconds);
-            doubleAnimationUsingPath2.Source = PathAnimationSource.Y;
+            var xAnimation = new DoubleAnimationUsingPath();
+            xAnimation.PathGeometry = new PathGeometry(new List<PathFigure>() { pathFigure });
+            xAnimation.Duration = TimeSpan.FromSeconds(seconds);
+            xAnimation.Source = PathAnimationSource.X;
+            var yAnimation = new DoubleAnimationUsingPath();
+            yAnimation.PathGeometry = new PathGeometry(new List<PathFigure>() { pathFigure });
+            yAnimation.Duration = TimeSpan.FromSeconds(seconds);
+            yAnimation.Source = PathAnimationSource.Y;
             var storyboard = new Storyboard();
             // The icon grows from 0.3 to full size in the first third of the flight, e.g. 0.2s of
             // a 0.6s throw.
@@ -953,12 +953,12 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             Storyboard.SetTargetProperty(animationY, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[0].(ScaleTransform.ScaleY)"));
             Storyboard.SetTarget(animationY, grid);
             storyboard.Children.Add(animationY);
-            Storyboard.SetTargetProperty(doubleAnimationUsingPath2, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[1].(TranslateTransform.Y)"));
-            Storyboard.SetTarget(doubleAnimationUsingPath2, grid);
-            storyboard.Children.Add(doubleAnimationUsingPath2);
-            Storyboard.SetTargetProperty(doubleAnimationUsingPath, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[1].(TranslateTransform.X)"));
-            Storyboard.SetTarget(doubleAnimationUsingPath, grid);
-            storyboard.Children.Add(doubleAnimationUsingPath);
+            Storyboard.SetTargetProperty(yAnimation, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[1].(TranslateTransform.Y)"));
+            Storyboard.SetTarget(yAnimation, grid);
+            storyboard.Children.Add(yAnimation);
+            Storyboard.SetTargetProperty(xAnimation, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[1].(TranslateTransform.X)"));
+            Storyboard.SetTarget(xAnimation, grid);
+            storyboard.Children.Add(xAnimation);
             // Selection is only committed here, after the flight ends. Until then the mate is not
             // in IsSelected state, and the temporary grid is then removed from the view.
             storyboard.Completed += (sender, e) =>
@@ -1061,17 +1061,17 @@ namespace DrateZo.Pages.PlayTogether.Boss.DetailPages
             {
                 // The mate is looked up in the visible list first, then in the held list, so a
                 // status change also reaches mates waiting for GoTop.
-                var temp = PlayerList.Where(x => x.Player.Id == message.MateId).FirstOrDefault();
-                if (temp != null)
+                var shownMate = PlayerList.Where(x => x.Player.Id == message.MateId).FirstOrDefault();
+                if (shownMate != null)
                 {
-                    temp.VoiceStatus = message.Status;
+                    shownMate.VoiceStatus = message.Status;
                 }
                 else
                 {
-                    var temp2 = NewPlayerList.Where(x => x.Player.Id == message.MateId).FirstOrDefault();
-                    if (temp2 != null)
+                    var heldMate = NewPlayerList.Where(x => x.Player.Id == message.MateId).FirstOrDefault();
+                    if (heldMate != null)
                     {
-                        temp2.VoiceStatus = message.Status;
+                        heldMate.VoiceStatus = message.Status;
                     }
                 }
             }
