@@ -209,8 +209,8 @@ namespace DrateZo.Pages.UserModule.Setting
             
             //向服务器发送更改
             LibCore.Network.NetworkError error = null;
-            bool isChairIcon2 = vm != null && vm.m_uploadType == ImageUploadType.ChairIcon;
-            if (isChairIcon2)
+            bool isChairIcon = vm != null && vm.m_uploadType == ImageUploadType.ChairIcon;
+            if (isChairIcon)
             {
                 // 上麦形象：上传本地裁剪完成的图片
                 error = await SC.Get<IUserService>().getProfileManager().UploadChairIcon(vm.TmpPath);
@@ -222,11 +222,11 @@ namespace DrateZo.Pages.UserModule.Setting
             }
             if (error != null)
             {
-                var title = isChairIcon2 ? "上传上麦形象" : "上传头像";
+                var title = isChairIcon ? "上传上麦形象" : "上传头像";
                 new CustomMessageBox.MzMessageBoxViewModel.Builder(error.ErrorMsg, false).Title(title).build().ShowWindow();
                 // The message box has already been shown for any non-null error; an error with
                 // code 0 on a seat-image upload is only logged here as a success.
-                if (error.ErrorCode == 0 && isChairIcon2)
+                if (error.ErrorCode == 0 && isChairIcon)
                 {
                     Log.L.info("上传上麦形象成功，通知UI刷新");
                 }
