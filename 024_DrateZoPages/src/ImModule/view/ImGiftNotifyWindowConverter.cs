@@ -22,10 +22,10 @@ namespace DrateZo.Pages.ImModule.view
             // does not catch that case; the "is IMType" test below does.
             if (values != null && values != DependencyProperty.UnsetValue && values.Length > 1)
             {
-                var t0 = values[0];
-                if (t0 is IMType)
+                var first = values[0];
+                if (first is IMType)
                 {
-                    var iMGiftType = (IMType) t0;
+                    var iMGiftType = (IMType) first;
                     var window = values[1] as IMGiftNotifyWindow;
                     if (window != null)
                     {
