@@ -337,15 +337,15 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             // A null or unparseable index defaults to 0, the first player. For example, the string
             // "1" gives the second entry and "x" gives the first.
             int index = 0;
-            if (indexObj is int index1)
+            if (indexObj is int intIndex)
             {
-                index = index1;
+                index = intIndex;
             }
             else if (indexObj != null)
             {
-                if (int.TryParse(indexObj.ToString(), out var index2))
+                if (int.TryParse(indexObj.ToString(), out var parsedIndex))
                 {
-                    index = index2;
+                    index = parsedIndex;
                 }
             }
             
@@ -384,15 +384,15 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
             }
 
             int index = 0;
-            if (indexObj is int index1)
+            if (indexObj is int intIndex)
             {
-                index = index1;
+                index = intIndex;
             }
             else if (indexObj != null)
             {
-                if (int.TryParse(indexObj.ToString(), out var index2))
+                if (int.TryParse(indexObj.ToString(), out var parsedIndex))
                 {
-                    index = index2;
+                    index = parsedIndex;
                 }
             }
 
