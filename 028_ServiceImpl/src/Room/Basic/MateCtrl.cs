@@ -113,22 +113,22 @@ namespace ServiceImpl.Room.Basic
             {
                 // Each pair maps a player to the player they chose; a value of zero or less means
                 // no choice, and the target chair stays 0.
-                int index1 = chairsInfo.findChairIdByPlayerId(key.Key);
-                int index2 = 0;
+                int chairId = chairsInfo.findChairIdByPlayerId(key.Key);
+                int targetChairId = 0;
                 if (key.Value > 0)
                 {
-                    index2 = chairsInfo.findChairIdByPlayerId(key.Value);
+                    targetChairId = chairsInfo.findChairIdByPlayerId(key.Value);
                 }
 
-                ChairBean chairBean = chairsInfo.getChair(index1);
+                ChairBean chairBean = chairsInfo.getChair(chairId);
                 if (chairBean == null)
                 {
-                    Log.L.error(string.Format("OnMateChoiceResultPush Can not find ChairBean for index={0}", index1));
+                    Log.L.error(string.Format("OnMateChoiceResultPush Can not find ChairBean for index={0}", chairId));
                     // An unknown player is skipped, so later pairs are still applied and the mate
                     // state below is still reset.
                     continue;
                 }
-                chairBean.TargetId = index2;
+                chairBean.TargetId = targetChairId;
                 // Clearing the gold level drops the selection head frame once results are shown.
                 chairBean.Chair.GoldLevel = 0;
             }
