@@ -944,14 +944,14 @@ namespace ServiceImpl.User
                     Log.L.error("SvcName not match. SvcName=" + msg.SvcName);
                     return;
                 }
-                SvcDTPushedMsg msg0 = SvcDTPushedMsg.Parser.ParseFrom(msg.MsgPayload);
-                if (msg0.MsgType != SvcDTMsgType.MarsConnStatus)
+                SvcDTPushedMsg pushedMsg = SvcDTPushedMsg.Parser.ParseFrom(msg.MsgPayload);
+                if (pushedMsg.MsgType != SvcDTMsgType.MarsConnStatus)
                 {
-                    Log.L.error($"MsgType not match. MsgType={msg0.MsgType}");
+                    Log.L.error($"MsgType not match. MsgType={pushedMsg.MsgType}");
                     return;
                 }
 
-                MarsConnectStatus connectStatus = MarsConnectStatus.Parser.ParseFrom(msg0.MsgPayload);
+                MarsConnectStatus connectStatus = MarsConnectStatus.Parser.ParseFrom(pushedMsg.MsgPayload);
                 if (connectStatus == null)
                 {
                     return;
