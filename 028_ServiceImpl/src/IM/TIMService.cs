@@ -234,37 +234,37 @@ namespace ServiceImpl.IM
 				{
 					if (!IsInputImType(message))
 					{
-						Conversation conv2 = await GetConversation(message.message_conv_id);
-						if (conv2 == null)
+						Conversation conversation = await GetConversation(message.message_conv_id);
+						if (conversation == null)
 						{
 							Log.L.error("Can't find or create Conversation. id=" + message.message_conv_id);
 							continue;
 						}
-						MessageBean msgBean = paramsMessage(conv2, message, MessageAnalysisiType.ReceiveMsg);
+						MessageBean msgBean = paramsMessage(conversation, message, MessageAnalysisiType.ReceiveMsg);
 						if (msgBean?.DreamPlanetData != null && msgBean.DreamPlanetData.IsReplyMsg)
 						{
-							Conversation conv3 = await GetConversation(message.message_conv_id, 50);
+							Conversation recordConv = await GetConversation(message.message_conv_id, 50);
 							// Finds the matching invite by TogetherId in the record list so the
 							// reply can mark it answered.
-							MessageBean messageBean = ((conv3 == null) ? null : conv3.RecordMsgLst?.FirstOrDefault((MessageBean t) => t.DreamPlanetData != null && !t.DreamPlanetData.IsReplyMsg && t.DreamPlanetData.TogetherId == msgBean.DreamPlanetData.TogetherId));
+							MessageBean messageBean = ((recordConv == null) ? null : recordConv.RecordMsgLst?.FirstOrDefault((MessageBean t) => t.DreamPlanetData != null && !t.DreamPlanetData.IsReplyMsg && t.DreamPlanetData.TogetherId == msgBean.DreamPlanetData.TogetherId));
 							if (messageBean != null)
 							{
 								messageBean.DreamPlanetData.Reply = msgBean.DreamPlanetData.Reply;
 								messageBean.DreamPlanetData.IsProcessOrExpire = true;
 							}
 						}
-						if (conv2 != null && msgBean != null)
+						if (conversation != null && msgBean != null)
 						{
-							AddNewMsgToConversation(conv2, msgBean);
-							AddRiskMessage(conv2, msgBean);
-							AddIMRiskMessage(conv2);
+							AddNewMsgToConversation(conversation, msgBean);
+							AddRiskMessage(conversation, msgBean);
+							AddIMRiskMessage(conversation);
 							// Only a self-sent custom message of type 63 adds the family virtual
 							// room button after it.
 							if (msgBean.Message.message_elem_array[0] is CustomElem customElem && customElem.custom_elem_desc == ((int)CustomElemType.IMCT_FAMILY_REPLY).ToString() && msgBean.Message.message_is_from_self)
 							{
-								AddGoToFamilyVirtualRoomMessage(conv2, msgBean);
+								AddGoToFamilyVirtualRoomMessage(conversation, msgBean);
 							}
-							EventBus.Publish(new RevMessageEvent { Conv = conv2 });
+							EventBus.Publish(new RevMessageEvent { Conv = conversation });
 						}
 					}
 				}
@@ -692,10 +692,10 @@ namespace ServiceImpl.IM
 					convLst.RemoveAt(i);
 				}
 			}
-			foreach (Conversation conv2 in convLst)
+			foreach (Conversation conv in convLst)
 			{
 				// Paging of history starts from each conversation's last message.
-				conv2.conv_eraliest_msg_in_local_list = conv2.conv_last_msg;
+				conv.conv_eraliest_msg_in_local_list = conv.conv_last_msg;
 			}
 			Log.L.info($"c= {convLst.Count}");
 			// The session is cleared before profiles load, so during that await the session holds
@@ -1439,12 +1439,12 @@ namespace ServiceImpl.IM
 			// the end.
 			if (type == MessageAnalysisiType.ReceiveMsg)
 			{
-				MessageBean messageBean2 = new MessageBean();
+				MessageBean recordBean = new MessageBean();
 				// This is the same reference, not a copy, so setting Time below overwrites the one
 				// stored in RecordMsgLst.
-				messageBean2 = messageBean;
-				messageBean2.Time = TimeUtil.GetDateTimeFrom1970Ticks(msg.message_client_time).ToLocalTime().ToString();
-				conv.RecordMsgLst.Insert(0, messageBean2);
+				recordBean = messageBean;
+				recordBean.Time = TimeUtil.GetDateTimeFrom1970Ticks(msg.message_client_time).ToLocalTime().ToString();
+				conv.RecordMsgLst.Insert(0, recordBean);
 				conv.LastMessage = messageBean;
 				conv.conv_last_msg = msg;
 				messageBean.Time = TimeUtil.GetDateTimeFrom1970Ticks(msg.message_client_time).ToLongTimeString();
