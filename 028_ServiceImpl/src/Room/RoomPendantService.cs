@@ -63,8 +63,8 @@ namespace ServiceImpl.Room
                     m_ThemeConfig.ResPath = DownloadZip(m_ThemeConfig.Url, id, localFilePath);
 
                     // A null ContentBean means the text could not be fetched or parsed.
-                    var result2 = await GetContent(m_ThemeConfig.Content_url);
-                    m_ThemeConfig.ContentBean = result2;
+                    var contentBean = await GetContent(m_ThemeConfig.Content_url);
+                    m_ThemeConfig.ContentBean = contentBean;
                 }
                 // Null means success, including when the server returned no theme entries.
                 return null;
