@@ -196,11 +196,11 @@ namespace ServiceImpl.ShowMode
         {
             if (data==null)
             {
-                NetworkResult<ShowPlayLyricRes> response1 = await new ShowPlayLyric(new ShowPlayLyricReq()
+                NetworkResult<ShowPlayLyricRes> emptyResponse = await new ShowPlayLyric(new ShowPlayLyricReq()
                 {
                 }).Execute<ShowPlayLyricRes>();
 
-                return response1.Error;
+                return emptyResponse.Error;
             }
             NetworkResult<ShowPlayLyricRes> response = await new ShowPlayLyric(new ShowPlayLyricReq()
             {
