@@ -110,27 +110,27 @@ namespace DrateZo.Pages.NewPlayTogether
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this._propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this._propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler seen;
                 do
                 {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, value2, propertyChangedEventHandler2);
+                    seen = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(seen, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, seen);
                 }
-                while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+                while ((object)current != (object)seen);
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this._propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this._propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler seen;
                 do
                 {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, value2, propertyChangedEventHandler2);
+                    seen = current;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(seen, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, remaining, seen);
                 }
-                while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+                while ((object)current != (object)seen);
             }
         }
         protected void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs)
