@@ -113,32 +113,32 @@ namespace ServiceApi.Room.Session
 		{
 			add
 			{
-				PropertyChangedEventHandler propertyChangedEventHandler = propertyChanged;
-				PropertyChangedEventHandler propertyChangedEventHandler1;
+				PropertyChangedEventHandler current = propertyChanged;
+				PropertyChangedEventHandler seen;
 				do
 				{
-					propertyChangedEventHandler1 = propertyChangedEventHandler;
-					PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
+					seen = current;
+					PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(seen, value);
 					// Lock-free subscribe: Delegate.Combine builds a new immutable list, and the
 					// swap only succeeds if no other thread replaced the field since it was read;
 					// otherwise the loop retries with the newer list.
-					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref propertyChanged, propertyChangedEventHandler2, propertyChangedEventHandler1);
+					current = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref propertyChanged, combined, seen);
 				}
-				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler1);
+				while ((object)current != (object)seen);
 			}
 			remove
 			{
-				PropertyChangedEventHandler propertyChangedEventHandler = propertyChanged;
-				PropertyChangedEventHandler propertyChangedEventHandler1;
+				PropertyChangedEventHandler current = propertyChanged;
+				PropertyChangedEventHandler seen;
 				do
 				{
-					propertyChangedEventHandler1 = propertyChangedEventHandler;
+					seen = current;
 					// Same retry rule for unsubscribe, so concurrent add and remove calls never
 					// lose a handler.
-					PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
-					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref propertyChanged, propertyChangedEventHandler2, propertyChangedEventHandler1);
+					PropertyChangedEventHandler remaining = (PropertyChangedEventHandler)Delegate.Remove(seen, value);
+					current = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref propertyChanged, remaining, seen);
 				}
-				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler1);
+				while ((object)current != (object)seen);
 			}
 		}
 
