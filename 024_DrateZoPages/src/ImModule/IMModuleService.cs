@@ -98,7 +98,7 @@ namespace DrateZo.Pages.ImModule
                 if (item != null)
                 {
                     Elem elem = item.Message?.message_elem_array[0] as Elem;
-                    if (elem != null && elem.elem_type == (int)LibIMSDK.ElemType.Custom)
+                    if (elem != null && elem.elem_type == LibIMSDK.ElemType.Custom)
                     {
                         CustomElem elemex = item.Message.message_elem_array[0] as CustomElem;
                         if (elemex != null)
@@ -575,7 +575,7 @@ namespace DrateZo.Pages.ImModule
             {
                 foreach (var item in conversation.RecordMsgLst)
                 {
-                    if (((Elem)item.Message.message_elem_array[0]).elem_type == (int)LibIMSDK.ElemType.Custom)
+                    if (((Elem)item.Message.message_elem_array[0]).elem_type == LibIMSDK.ElemType.Custom)
                     {
                         CustomElem elemex = item.Message.message_elem_array[0] as CustomElem;
                         if (elemex != null)
