@@ -176,7 +176,7 @@ namespace DrateZo.Pages.ImModule
                     if (!SC.Get<IIMService>().getIMSession().isFriend(nId.ToString()))
                     {
                         var tip_msg = ImModule.CreatIMSystemTipMsg("对方不是您的好友，对话时谨防上当受骗", conv, "");
-                        RemoveRepeatMsg(conv, 0, IMSystemTipMsgType.STRANGER_TIP);
+                        RemoveRepeatMsg(conv, (int)CustomElemType.SYSTEM_TIP, IMSystemTipMsgType.STRANGER_TIP);
                         conv.newMsgLst.Insert(0, tip_msg);
                     }
                 }
