@@ -121,7 +121,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                 // The element is decoded once as a base Elem only to read elem_type, then decoded
                 // again as the concrete type.
                 var message = JsonUtils.DecodeObj<Elem>(imMessage.message_elem_array[0].ToString());
-                if (message.elem_type == (int) LibIMSDK.ElemType.Text)
+                if (message.elem_type == LibIMSDK.ElemType.Text)
                 {
                     var textElem = JsonUtils.DecodeObj<TextElem>(imMessage.message_elem_array[0].ToString());
                     return new MaskDateTextMessage
@@ -137,7 +137,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                     };
                 }
                 
-                if (message.elem_type == (int)LibIMSDK.ElemType.Custom)
+                if (message.elem_type == LibIMSDK.ElemType.Custom)
                 {
                     var customElem = JsonUtils.DecodeObj<CustomElem>(imMessage.message_elem_array[0].ToString());
                     if (customElem.custom_elem_desc == ((int) CustomElemType.IMCT_MASK_DATE_REVEAL_IDENTITY).ToString())
