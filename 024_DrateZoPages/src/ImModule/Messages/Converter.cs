@@ -35,16 +35,16 @@ namespace DrateZo.Pages.ImModule.Messages
                 {
                     switch (firstElem.elem_type)
                     {
-                        case 0:
+                        case LibIMSDK.ElemType.Text:
                             msgType = "消息";
                             break;
-                        case 1:
+                        case LibIMSDK.ElemType.Image:
                             msgType = "图片";
                             break;
-                        case 2:
+                        case LibIMSDK.ElemType.Sound:
                             msgType = "语音";
                             break;
-                        case 3:
+                        case LibIMSDK.ElemType.Custom:
                             msgType = "消息";
                             break;
                     }
