@@ -167,13 +167,13 @@ namespace ServiceImpl.PK
             if (chairTempList.Count > 1)
             {
                 var player = chairTempList[1];
-                // num is 1 only when chair 1 is occupied, its player is the signed-in user, and
+                // selfIsOwner is 1 only when chair 1 is occupied, its player is the signed-in user, and
                 // that user is also the room owner; every other case yields 0.
-                int num = !(player.Chair != null && player.Chair.Player != null)
+                int selfIsOwner = !(player.Chair != null && player.Chair.Player != null)
                     ? 0 : player.Chair.Player.PlayerId .Equals(LibCore.Service.SC .Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile().Id)
                         ? (player.Chair .Player.PlayerId == LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomOwnerInfo().Id ? 1 : 0) : 0;
 
-                if (num != 0)
+                if (selfIsOwner != 0)
                 {
                     return true;
                 }
