@@ -5,7 +5,7 @@ namespace DrateZo.Pages.NewPlayTogether
     /// <summary>
     /// The change arguments the booking and rank models raise, one per property, built once.
     /// </summary>
-    internal static class AAL
+    internal static class BossModelArgs
     {
         internal static readonly PropertyChangedEventArgs AudioIsPlaying = new PropertyChangedEventArgs("AudioIsPlaying");
         internal static readonly PropertyChangedEventArgs AuthIconList = new PropertyChangedEventArgs("AuthIconList");

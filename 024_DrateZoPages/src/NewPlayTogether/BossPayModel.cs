@@ -19,7 +19,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 // null differs from the empty string.
                 if (string.Equals(_icon, value, System.StringComparison.Ordinal)) return;
                 _icon = value;
-                OnPropertyChanged(AAL.Icon);
+                OnPropertyChanged(BossModelArgs.Icon);
             }
         } 
         public string Name
@@ -29,7 +29,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_name, value, System.StringComparison.Ordinal)) return;
                 _name = value;
-                OnPropertyChanged(AAL.Name);
+                OnPropertyChanged(BossModelArgs.Name);
             }
         } 
         /// <summary>
@@ -43,7 +43,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_sex == value) return;
                 _sex = value;
-                OnPropertyChanged(AAL.Sex);
+                OnPropertyChanged(BossModelArgs.Sex);
             }
         } 
         public Pb.SexType PbSex
@@ -53,7 +53,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_pbSex == value) return;
                 _pbSex = value;
-                OnPropertyChanged(AAL.PbSex);
+                OnPropertyChanged(BossModelArgs.PbSex);
             }
         }
         public List<string> Tags
@@ -65,7 +65,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 // raises nothing, so assign a new list to refresh bindings.
                 if (Equals(_tags, value)) return;
                 _tags = value;
-                OnPropertyChanged(AAL.Tags);
+                OnPropertyChanged(BossModelArgs.Tags);
             }
         } 
         public string Sign
@@ -75,7 +75,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_sign, value, System.StringComparison.Ordinal)) return;
                 _sign = value;
-                OnPropertyChanged(AAL.Sign);
+                OnPropertyChanged(BossModelArgs.Sign);
             }
         } 
         public int Price
@@ -85,7 +85,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_price == value) return;
                 _price = value;
-                OnPropertyChanged(AAL.Price);
+                OnPropertyChanged(BossModelArgs.Price);
             }
         } 
         public string PayText
@@ -95,7 +95,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_payText, value, System.StringComparison.Ordinal)) return;
                 _payText = value;
-                OnPropertyChanged(AAL.PayText);
+                OnPropertyChanged(BossModelArgs.PayText);
             }
         } 
         public string LiftTips
@@ -105,7 +105,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_liftTips, value, System.StringComparison.Ordinal)) return;
                 _liftTips = value;
-                OnPropertyChanged(AAL.LiftTips);
+                OnPropertyChanged(BossModelArgs.LiftTips);
             }
         } 
         public string RigthTips
@@ -115,7 +115,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_rigthTips, value, System.StringComparison.Ordinal)) return;
                 _rigthTips = value;
-                OnPropertyChanged(AAL.RigthTips);
+                OnPropertyChanged(BossModelArgs.RigthTips);
             }
         } 
         public string GiftIcon
@@ -125,7 +125,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_giftIcon, value, System.StringComparison.Ordinal)) return;
                 _giftIcon = value;
-                OnPropertyChanged(AAL.GiftIcon);
+                OnPropertyChanged(BossModelArgs.GiftIcon);
             }
         } 
         public long GiftId
@@ -137,7 +137,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_giftId == value) return;
                 _giftId = value;
-                OnPropertyChanged(AAL.GiftId);
+                OnPropertyChanged(BossModelArgs.GiftId);
             }
         } 
         public long PlayerId
@@ -147,7 +147,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_playerId == value) return;
                 _playerId = value;
-                OnPropertyChanged(AAL.PlayerId);
+                OnPropertyChanged(BossModelArgs.PlayerId);
             }
         } 
         public long TaskTypeId
@@ -157,7 +157,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_taskTypeId == value) return;
                 _taskTypeId = value;
-                OnPropertyChanged(AAL.TaskTypeId);
+                OnPropertyChanged(BossModelArgs.TaskTypeId);
             }
         } 
         public long SubTaskTypeId
@@ -167,7 +167,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_subTaskTypeId == value) return;
                 _subTaskTypeId = value;
-                OnPropertyChanged(AAL.SubTaskTypeId);
+                OnPropertyChanged(BossModelArgs.SubTaskTypeId);
             }
         } 
         public string ToastText
@@ -177,7 +177,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_toastText, value, System.StringComparison.Ordinal)) return;
                 _toastText = value;
-                OnPropertyChanged(AAL.ToastText);
+                OnPropertyChanged(BossModelArgs.ToastText);
             }
         } 
         public string VirtualRoomId
@@ -187,7 +187,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_virtualRoomId, value, System.StringComparison.Ordinal)) return;
                 _virtualRoomId = value;
-                OnPropertyChanged(AAL.VirtualRoomId);
+                OnPropertyChanged(BossModelArgs.VirtualRoomId);
             }
         } 
         
@@ -201,7 +201,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_orderId, value, System.StringComparison.Ordinal)) return;
                 _orderId = value;
-                OnPropertyChanged(AAL.OrderId);
+                OnPropertyChanged(BossModelArgs.OrderId);
             }
         }
 
@@ -212,7 +212,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_skillTaskTypeId == value) return;
                 _skillTaskTypeId = value;
-                OnPropertyChanged(AAL.SkillTaskTypeId);
+                OnPropertyChanged(BossModelArgs.SkillTaskTypeId);
             }
         } 
         public int CardType
@@ -222,7 +222,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_cardType == value) return;
                 _cardType = value;
-                OnPropertyChanged(AAL.CardType);
+                OnPropertyChanged(BossModelArgs.CardType);
             }
         } 
         public List<string> CoverList
@@ -232,7 +232,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (Equals(_coverList, value)) return;
                 _coverList = value;
-                OnPropertyChanged(AAL.CoverList);
+                OnPropertyChanged(BossModelArgs.CoverList);
             }
         } 
         /// <summary>
@@ -247,7 +247,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 _selectedCover = value;
                 // Change notification goes out before ShowLeftBtn and ShowRightBtn update, so a
                 // SelectedCover listener still reads the old button state.
-                OnPropertyChanged(AAL.SelectedCover);
+                OnPropertyChanged(BossModelArgs.SelectedCover);
                 // CoverList must be assigned before SelectedCover changes, since its Count and
                 // IndexOf are read here. Button state is recomputed only in this setter, never
                 // when CoverList is replaced.
@@ -294,7 +294,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_showLeftBtn == value) return;
                 _showLeftBtn = value;
-                OnPropertyChanged(AAL.ShowLeftBtn);
+                OnPropertyChanged(BossModelArgs.ShowLeftBtn);
             }
         } 
         public bool ShowRightBtn
@@ -304,7 +304,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_showRightBtn == value) return;
                 _showRightBtn = value;
-                OnPropertyChanged(AAL.ShowRightBtn);
+                OnPropertyChanged(BossModelArgs.ShowRightBtn);
             }
         } 
         public System.Collections.ObjectModel.ObservableCollection<string> AuthIconList
@@ -316,7 +316,7 @@ namespace DrateZo.Pages.NewPlayTogether
                 // added to the existing collection notify through the collection's own events.
                 if (Equals(_authIconList, value)) return;
                 _authIconList = value;
-                OnPropertyChanged(AAL.AuthIconList);
+                OnPropertyChanged(BossModelArgs.AuthIconList);
             }
         } 
         public string SingAndLabelTitle
@@ -326,7 +326,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_singAndLabelTitle, value, System.StringComparison.Ordinal)) return;
                 _singAndLabelTitle = value;
-                OnPropertyChanged(AAL.SingAndLabelTitle);
+                OnPropertyChanged(BossModelArgs.SingAndLabelTitle);
             }
         } 
         public System.Collections.ObjectModel.ObservableCollection<string> SingList
@@ -336,7 +336,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (Equals(_singList, value)) return;
                 _singList = value;
-                OnPropertyChanged(AAL.SingList);
+                OnPropertyChanged(BossModelArgs.SingList);
             }
         } 
         public List<RoleCardLabel> LabelList
@@ -346,7 +346,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (Equals(_labelList, value)) return;
                 _labelList = value;
-                OnPropertyChanged(AAL.LabelList);
+                OnPropertyChanged(BossModelArgs.LabelList);
             }
         } 
         public System.Windows.Visibility SingListButtonVisibility
@@ -356,7 +356,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_singListButtonVisibility == value) return;
                 _singListButtonVisibility = value;
-                OnPropertyChanged(AAL.SingListButtonVisibility);
+                OnPropertyChanged(BossModelArgs.SingListButtonVisibility);
             }
         } 
         public int OrderNum
@@ -366,7 +366,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_orderNum == value) return;
                 _orderNum = value;
-                OnPropertyChanged(AAL.OrderNum);
+                OnPropertyChanged(BossModelArgs.OrderNum);
             }
         } 
         public string Introduction
@@ -376,7 +376,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_introduction, value, System.StringComparison.Ordinal)) return;
                 _introduction = value;
-                OnPropertyChanged(AAL.Introduction);
+                OnPropertyChanged(BossModelArgs.Introduction);
             }
         } 
         public bool AudioIsPlaying
@@ -386,7 +386,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_audioIsPlaying == value) return;
                 _audioIsPlaying = value;
-                OnPropertyChanged(AAL.AudioIsPlaying);
+                OnPropertyChanged(BossModelArgs.AudioIsPlaying);
             }
         } 
         public bool ShowPlayerSongList
@@ -396,7 +396,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_showPlayerSongList == value) return;
                 _showPlayerSongList = value;
-                OnPropertyChanged(AAL.ShowPlayerSongList);
+                OnPropertyChanged(BossModelArgs.ShowPlayerSongList);
             }
         } 
         public SourceTypeEnum SourceType
@@ -406,7 +406,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_sourceType == value) return;
                 _sourceType = value;
-                OnPropertyChanged(AAL.SourceType);
+                OnPropertyChanged(BossModelArgs.SourceType);
             }
         } 
         public bool IsPreview
@@ -416,7 +416,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_isPreview == value) return;
                 _isPreview = value;
-                OnPropertyChanged(AAL.IsPreview);
+                OnPropertyChanged(BossModelArgs.IsPreview);
             }
         } 
         public bool IsPerm
@@ -426,7 +426,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_isPerm == value) return;
                 _isPerm = value;
-                OnPropertyChanged(AAL.IsPerm);
+                OnPropertyChanged(BossModelArgs.IsPerm);
             }
         } 
         public bool IsShowCoupon
@@ -436,7 +436,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_isShowCoupon == value) return;
                 _isShowCoupon = value;
-                OnPropertyChanged(AAL.IsShowCoupon);
+                OnPropertyChanged(BossModelArgs.IsShowCoupon);
             }
         } 
         public string CouponTip
@@ -446,7 +446,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_couponTip, value, System.StringComparison.Ordinal)) return;
                 _couponTip = value;
-                OnPropertyChanged(AAL.CouponTip);
+                OnPropertyChanged(BossModelArgs.CouponTip);
             }
         } 
         public long PayPrice
@@ -456,7 +456,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_payPrice == value) return;
                 _payPrice = value;
-                OnPropertyChanged(AAL.PayPrice);
+                OnPropertyChanged(BossModelArgs.PayPrice);
             }
         } 
         public CouponInfoBean Coupon
@@ -466,7 +466,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (Equals(_coupon, value)) return;
                 _coupon = value;
-                OnPropertyChanged(AAL.Coupon);
+                OnPropertyChanged(BossModelArgs.Coupon);
             }
         } 
         public int NtpConfirmDuration
@@ -476,7 +476,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_ntpConfirmDuration == value) return;
                 _ntpConfirmDuration = value;
-                OnPropertyChanged(AAL.NtpConfirmDuration);
+                OnPropertyChanged(BossModelArgs.NtpConfirmDuration);
             }
         } 
         public bool IsShowId
@@ -486,7 +486,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_isShowId == value) return;
                 _isShowId = value;
-                OnPropertyChanged(AAL.IsShowId);
+                OnPropertyChanged(BossModelArgs.IsShowId);
             }
         } 
         private string _icon; 

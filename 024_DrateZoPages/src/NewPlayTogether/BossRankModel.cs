@@ -18,7 +18,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_icon, value, System.StringComparison.Ordinal)) return;
                 _icon = value;
-                OnPropertyChanged(AAL.Icon);
+                OnPropertyChanged(BossModelArgs.Icon);
             }
         } 
         public string Name
@@ -28,7 +28,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_name, value, System.StringComparison.Ordinal)) return;
                 _name = value;
-                OnPropertyChanged(AAL.Name);
+                OnPropertyChanged(BossModelArgs.Name);
             }
         } 
         public bool Sex
@@ -38,7 +38,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_sex == value) return;
                 _sex = value;
-                OnPropertyChanged(AAL.Sex);
+                OnPropertyChanged(BossModelArgs.Sex);
             }
         } 
         public long Index
@@ -49,7 +49,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_index == value) return;
                 _index = value;
-                OnPropertyChanged(AAL.Index);
+                OnPropertyChanged(BossModelArgs.Index);
             }
         } 
         /// <summary>
@@ -64,7 +64,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (Equals(_countdown, value)) return;
                 _countdown = value;
-                OnPropertyChanged(AAL.Countdown);
+                OnPropertyChanged(BossModelArgs.Countdown);
             }
         } 
         public string OrderId
@@ -74,7 +74,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (string.Equals(_orderId, value, System.StringComparison.Ordinal)) return;
                 _orderId = value;
-                OnPropertyChanged(AAL.OrderId);
+                OnPropertyChanged(BossModelArgs.OrderId);
             }
         }
 
@@ -85,7 +85,7 @@ namespace DrateZo.Pages.NewPlayTogether
             {
                 if (_expireTime == value) return;
                 _expireTime = value;
-                OnPropertyChanged(AAL.ExpireTime);
+                OnPropertyChanged(BossModelArgs.ExpireTime);
             }
         }
 
