@@ -444,31 +444,31 @@ namespace ZalneRel.Controls
         }
         internal static Size ComputeScaleFactor(Size availableSize, Size contentSize, System.Windows.Media.Stretch stretch, StretchDirection stretchDirection)
         {
-            double num1 = 1.0;
-            double num2 = 1.0;
+            double scaleX = 1.0;
+            double scaleY = 1.0;
             // An infinite or NaN constraint means that axis is unbounded.
-            bool flag1 = !double.IsInfinity(availableSize.Width) && !double.IsNaN(availableSize.Width);
-            bool flag2 = !double.IsInfinity(availableSize.Height) && !double.IsNaN(availableSize.Height);
+            bool widthBounded = !double.IsInfinity(availableSize.Width) && !double.IsNaN(availableSize.Width);
+            bool heightBounded = !double.IsInfinity(availableSize.Height) && !double.IsNaN(availableSize.Height);
             if (stretch == System.Windows.Media.Stretch.Uniform || stretch == System.Windows.Media.Stretch.UniformToFill || stretch == System.Windows.Media.Stretch.Fill)
             {
                 // If both axes are unbounded, or the stretch is None, the scale stays at 1.
-                if (flag1 | flag2)
+                if (widthBounded | heightBounded)
                 {
                     if (!IsZero(contentSize.Width))
-                        num1 = availableSize.Width / contentSize.Width;
+                        scaleX = availableSize.Width / contentSize.Width;
                     else
-                        num1 = 0.0;
+                        scaleX = 0.0;
                     if (!IsZero(contentSize.Height))
-                        num2 = availableSize.Height / contentSize.Height;
+                        scaleY = availableSize.Height / contentSize.Height;
                     else
-                        num2 = 0.0;
+                        scaleY = 0.0;
                     // When only one axis is bounded, its factor is copied to the other one. With
                     // Fill this still produces a uniform scale.
-                    if (!flag1)
-                        num1 = num2;
-                    else if (!flag2)
+                    if (!widthBounded)
+                        scaleX = scaleY;
+                    else if (!heightBounded)
                     {
-                        num2 = num1;
+                        scaleY = scaleX;
                     }
                     else
                     {
@@ -477,10 +477,10 @@ namespace ZalneRel.Controls
                         switch (stretch)
                         {
                             case System.Windows.Media.Stretch.Uniform:
-                                num1 = num2 = num1 < num2 ? num1 : num2;
+                                scaleX = scaleY = scaleX < scaleY ? scaleX : scaleY;
                                 break;
                             case System.Windows.Media.Stretch.UniformToFill:
-                                num1 = num2 = num1 > num2 ? num1 : num2;
+                                scaleX = scaleY = scaleX > scaleY ? scaleX : scaleY;
                                 break;
                         }
                     }
@@ -489,27 +489,27 @@ namespace ZalneRel.Controls
                     switch (stretchDirection)
                     {
                         case StretchDirection.UpOnly:
-                            if (num1 < 1.0)
-                                num1 = 1.0;
-                            if (num2 < 1.0)
+                            if (scaleX < 1.0)
+                                scaleX = 1.0;
+                            if (scaleY < 1.0)
                             {
-                                num2 = 1.0;
+                                scaleY = 1.0;
                                 break;
                             }
                             break;
                         case StretchDirection.DownOnly:
-                            if (num1 > 1.0)
-                                num1 = 1.0;
-                            if (num2 > 1.0)
+                            if (scaleX > 1.0)
+                                scaleX = 1.0;
+                            if (scaleY > 1.0)
                             {
-                                num2 = 1.0;
+                                scaleY = 1.0;
                                 break;
                             }
                             break;
                     }
                 }
             }
-            return new Size(num1, num2);
+            return new Size(scaleX, scaleY);
         }
         protected override HitTestResult HitTestCore(PointHitTestParameters hitTestParameters)
         {
