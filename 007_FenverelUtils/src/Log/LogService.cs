@@ -374,31 +374,31 @@ namespace Fenverel.Utils.Log
         /// </summary>
         private static string GetFlag(string flagStr, LoggerType loggerType = LoggerType.RollingFile)
         {
-            string str1 = string.Empty;
-            string str2 = System.DateTime.Now.ToString("yyyyMMdd");
+            string key = string.Empty;
+            string date = System.DateTime.Now.ToString("yyyyMMdd");
             switch (loggerType)
             {
                 case LoggerType.RollingFile:
                     switch (flagStr)
                     {
                         case Logger_Key_NetDebug:
-                            str1 = "nethttp" + "_" + str2;
+                            key = "nethttp" + "_" + date;
                             break;
 
                         case Logger_Key_NetPush:
-                            str1 = "netpush" + "_" + str2;
+                            key = "netpush" + "_" + date;
                             break;
 
                         case Logger_Key_Crash:
-                            str1 = "crash" + "_" + str2;
+                            key = "crash" + "_" + date;
                             break;
 
                         case Logger_Key_MarsService:
-                            str1 = "marsservice" + "_" + str2;
+                            key = "marsservice" + "_" + date;
                             break;
 
                         default:
-                            str1 = "log" + "_" + str2;
+                            key = "log" + "_" + date;
                             break;
                     }
                     break;
@@ -408,28 +408,28 @@ namespace Fenverel.Utils.Log
                     switch (flagStr)
                     {
                         case Logger_Key_NetDebug:
-                            str1 = "ado_nethttp" + "_" + str2;
+                            key = "ado_nethttp" + "_" + date;
                             break;
 
                         case Logger_Key_NetPush:
-                            str1 = "ado_netpush" + "_" + str2;
+                            key = "ado_netpush" + "_" + date;
                             break;
 
                         case Logger_Key_Crash:
-                            str1 = "ado_crash" + "_" + str2;
+                            key = "ado_crash" + "_" + date;
                             break;
 
                         case Logger_Key_MarsService:
-                            str1 = "ado_marsservice" + "_" + str2;
+                            key = "ado_marsservice" + "_" + date;
                             break;
 
                         default:
-                            str1 = "ado_log" + "_" + str2;
+                            key = "ado_log" + "_" + date;
                             break;
                     }
                     break;
             }
-            return str1;
+            return key;
         }
 
         private static log4net.Core.Level GetLevel(Level level)
