@@ -320,33 +320,33 @@ namespace ZalneRel.Browser
             {
                 return string.Empty;
             }
-            var index1 = address.IndexOf('#');
-            var index2 = address.IndexOf('?');
+            var hashIndex = address.IndexOf('#');
+            var queryIndex = address.IndexOf('?');
 
             //没有任何参数
-            if (index1 == -1 && index2 == -1)
+            if (hashIndex == -1 && queryIndex == -1)
             {
                 return address;
             }
 
-            var str1 = string.Empty;
-            var str2 = string.Empty;
-            if (index1 != -1)
+            var fragment = string.Empty;
+            var baseAddress = string.Empty;
+            if (hashIndex != -1)
             {
-                str1 = address.Substring(index1);
+                fragment = address.Substring(hashIndex);
             }
 
             // If '#' comes before '?', the '?' lies inside the fragment and the key repeats the
             // text between them.
-            if (index2 != -1)
+            if (queryIndex != -1)
             {
-                str2 = address.Substring(0, index2);
+                baseAddress = address.Substring(0, queryIndex);
             }
-            else if (index1 != -1)
+            else if (hashIndex != -1)
             {
-                str2 = address.Substring(0, index1);
+                baseAddress = address.Substring(0, hashIndex);
             }
-            return str2 + str1;
+            return baseAddress + fragment;
         }
 
         /// <summary>
