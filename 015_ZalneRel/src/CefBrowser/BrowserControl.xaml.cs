@@ -77,10 +77,10 @@ namespace ZalneRel.CefBrowser
 
         public static readonly DependencyProperty HideScrollBarProperty = DependencyProperty.Register("HideScrollBar", typeof(bool), typeof(BrowserControl), new PropertyMetadata(false, new PropertyChangedCallback((s, e) =>
         {
-            var s2 = s as BrowserControl;
-            if (s2.browser != null)
+            var control = s as BrowserControl;
+            if (control.browser != null)
             {
-                s2.browser.HideScrollBar = (bool)e.NewValue;
+                control.browser.HideScrollBar = (bool)e.NewValue;
             }
 
         })));
