@@ -775,16 +775,16 @@ namespace ZalneRel.CefBrowser
                     return;
                 }
 
-                IBindObj obj2;
-                if (_hostObjects.TryGetValue(e.ObjectName, out obj2))
+                IBindObj hostObject;
+                if (_hostObjects.TryGetValue(e.ObjectName, out hostObject))
                 {
                     if ("webGameAgent" == e.ObjectName)
                     {
-                        repo.Register(e.ObjectName, obj2, false, options);
+                        repo.Register(e.ObjectName, hostObject, false, options);
                     }
                     else
                     {
-                        repo.Register(e.ObjectName, obj2, true, options);
+                        repo.Register(e.ObjectName, hostObject, true, options);
                     }
                 }
             };
