@@ -80,11 +80,11 @@ namespace ZalneRel.RoomGame
 			var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 			var masterInfo = SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
 			bool? value;
-			string key = "知道了";
+			string content = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Purple;
-			bool? value2 = null;
-			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
+			ButtonTheme theme = ButtonTheme.Purple;
+			bool? result = null;
+			ButtonStyle style = ButtonStyle.Create(content, width, theme, result);
 
 			if (roomBaseInfo.RoomGameInfo!=null && roomBaseInfo.RoomGameInfo.BossId == masterInfo.getMyId())
 			{
@@ -109,11 +109,11 @@ namespace ZalneRel.RoomGame
 			var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 			var masterInfo = SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
 			bool? value;
-			string key = "知道了";
+			string content = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Purple;
-			bool? value2 = null;
-			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
+			ButtonTheme theme = ButtonTheme.Purple;
+			bool? result = null;
+			ButtonStyle style = ButtonStyle.Create(content, width, theme, result);
 			if (roomBaseInfo.RoomGameInfo != null && roomBaseInfo.RoomGameInfo.BossId == masterInfo.getMyId())
 			{
 				value = MzMessageBoxEx.ShowDialog("游戏互动未结束，是否放弃？", "互动提示", ButtonStyle.Yes, ButtonStyle.No);
@@ -136,11 +136,11 @@ namespace ZalneRel.RoomGame
 			var roomBaseInfo = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo();
 			var masterInfo = SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
 			bool? value;
-			string key = "知道了";
+			string content = "知道了";
 			int width = 5;
-			ButtonTheme style2 = ButtonTheme.Purple;
-			bool? value2 = null;
-			ButtonStyle style = ButtonStyle.Create(key, width, style2, value2);
+			ButtonTheme theme = ButtonTheme.Purple;
+			bool? result = null;
+			ButtonStyle style = ButtonStyle.Create(content, width, theme, result);
 			if (roomBaseInfo.RoomGameInfo != null && roomBaseInfo.RoomGameInfo.BossId == masterInfo.getMyId())
 			{
 				value = MzMessageBoxEx.ShowDialog("游戏互动未结束，是否放弃？", "互动提示", ButtonStyle.Yes, ButtonStyle.No);
