@@ -404,11 +404,11 @@ namespace Fenverel.StandardUI
 		private string[] GetBindingPropertyNames(string condition)
 		{
 			Regex regex = new Regex(BINDING_PATTERNS);
-			var list1 = regex.Matches(condition).Cast<Match>().Select(m => m.Value).Distinct().ToList();
-			var names = new string[list1.Count];
-			for (int i = 0; i < list1.Count; i++)
+			var matches = regex.Matches(condition).Cast<Match>().Select(m => m.Value).Distinct().ToList();
+			var names = new string[matches.Count];
+			for (int i = 0; i < matches.Count; i++)
 			{
-				names[i] = list1[i];
+				names[i] = matches[i];
 			}
 			return names;
 
