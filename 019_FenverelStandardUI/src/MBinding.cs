@@ -416,25 +416,25 @@ namespace Fenverel.StandardUI
 
 		private (string, string[], string[]) GetBindingActionInfo(string condition)
 		{
-			int index1 = condition.IndexOf('(');
-			string actionName = condition.Substring(0, index1);
+			int openIndex = condition.IndexOf('(');
+			string actionName = condition.Substring(0, openIndex);
 
 			Regex regex = new Regex(BINDING_PATTERNS);
 
-			int index2 = condition.IndexOf(')');
+			int closeIndex = condition.IndexOf(')');
 			// Argument text ends at the first ')' so nested parentheses inside the argument list
 			// are cut off; "Add(A, 2)" yields name "Add", params ["A","2"] and names ["A"].
-			var actions = condition.Substring(index1 + 1, index2 - index1 - 1);
-			var b = actions.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Trim()).ToArray();
+			var actions = condition.Substring(openIndex + 1, closeIndex - openIndex - 1);
+			var parameters = actions.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Trim()).ToArray();
 
-			var list1 = regex.Matches(actions).Cast<Match>().Select(m => m.Value).Distinct().ToList();
-			var names = new string[list1.Count];
-			for (int i = 0; i < list1.Count; i++)
+			var matches = regex.Matches(actions).Cast<Match>().Select(m => m.Value).Distinct().ToList();
+			var names = new string[matches.Count];
+			for (int i = 0; i < matches.Count; i++)
 			{
-				names[i] = list1[i];
+				names[i] = matches[i];
 			}
 
-			return (actionName, b, names);
+			return (actionName, parameters, names);
 
 		}
 
