@@ -700,14 +700,14 @@ namespace Fenverel.StandardUI
 					result = false;
 					if (temp.Length == 3)
 					{
-						object obj1 = GetValueOfNames(names, values, temp[0]);
-						object obj2 = GetValueOfNames(names, values, temp[2]);
-						if (obj1 != null && obj1 != DependencyProperty.UnsetValue)
-							obj1 = TrimStrContent(obj1);
-						if (obj2 != null && obj1 != DependencyProperty.UnsetValue)
-							obj2 = TrimStrContent(obj2);
+						object leftValue = GetValueOfNames(names, values, temp[0]);
+						object rightValue = GetValueOfNames(names, values, temp[2]);
+						if (leftValue != null && leftValue != DependencyProperty.UnsetValue)
+							leftValue = TrimStrContent(leftValue);
+						if (rightValue != null && leftValue != DependencyProperty.UnsetValue)
+							rightValue = TrimStrContent(rightValue);
 
-						result = CheckCondition(obj1, obj2, temp[1]);
+						result = CheckCondition(leftValue, rightValue, temp[1]);
 					}
 					else
 					{
