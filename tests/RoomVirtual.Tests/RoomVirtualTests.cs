@@ -26,7 +26,7 @@ using ZalneRel.Transporter;
 namespace RoomVirtual.Tests
 {
     /// <summary>
-    /// The room process's services these jobs use, registered as its loader (012's MizRoomServiceLoader, with 025's
+    /// The room process's services these tests use, registered as its loader (012's MizRoomServiceLoader, with 025's
     /// RoomModule for the room service) registers them, Genie started as it starts it.
     /// </summary>
     public class RoomProcessLoader : ICoreLoader
@@ -110,7 +110,7 @@ namespace RoomVirtual.Tests
 
     public class RoomVirtualTests : IClassFixture<BackendFixture>
     {
-        // R4: the ceremony room's seats come with its enter response, as RoomModule joins them to the room's model.
+        // The ceremony room's seats come with its enter response, as RoomModule joins them to the room's model.
         [Fact]
         public async Task CeremonyRoomIsEnteredWithItsSeats()
         {
@@ -122,7 +122,7 @@ namespace RoomVirtual.Tests
             Assert.Equal(BackendFixture.UID, model.SelfChair?.Player.Id);
         }
 
-        // R4: a speaker's volume from the voice engine names the channel the room process is in, which the
+        // A speaker's volume from the voice engine names the channel the room process is in, which the
         // play-together and family rooms compare with their room id.
         [Fact]
         public void SpeakerVolumeCarriesTheVoiceChannel()
@@ -147,7 +147,7 @@ namespace RoomVirtual.Tests
             public void Handle(LiveEvent.OnSpeakerVolume message) { lock (Received) Received.Add(message); }
         }
 
-        // R4: the genie's settings pushed in the room (rank config, level equities) are what the genie pages read.
+        // The genie's settings pushed in the room (rank config, level equities) are what the genie pages read.
         [Fact]
         public async Task PushedGenieRankAndEquitiesReachTheGenieService()
         {
@@ -162,7 +162,7 @@ namespace RoomVirtual.Tests
             Assert.True(await Wait(() => genie.GetGenieAvatarLevelEquityInfo().Equities?.SingleOrDefault()?.Name == "halo"));
         }
 
-        // R5: the room greetings (CTO) as the greeting settings page adds, edits and lists them.
+        // The room greetings (CTO) as the greeting settings page adds, edits and lists them.
         [Fact]
         public async Task GreetingsAddedAndEditedAreTheRoomsGreetings()
         {
