@@ -416,19 +416,19 @@ namespace ZalneRel.Controls
         private void GetSourceToOffset(string source)
         {
             stretchableParameter.IsUse = false;
-            string urlParamStr = GetUrlParameterByKey(source, "width");
-            string urlParamStr2 = GetUrlParameterByKey(source, "height");
-            string urlParamStr3 = GetUrlParameterByKey(source, "stretchw");
-            string urlParamStr4 = GetUrlParameterByKey(source, "stretchh");
-            if (int.TryParse(urlParamStr, out int result) && int.TryParse(urlParamStr2, out int result2) && int.TryParse(urlParamStr3, out int result3) && int.TryParse(urlParamStr4, out int result4))
+            string widthText = GetUrlParameterByKey(source, "width");
+            string heightText = GetUrlParameterByKey(source, "height");
+            string stretchWText = GetUrlParameterByKey(source, "stretchw");
+            string stretchHText = GetUrlParameterByKey(source, "stretchh");
+            if (int.TryParse(widthText, out int width) && int.TryParse(heightText, out int height) && int.TryParse(stretchWText, out int stretchW) && int.TryParse(stretchHText, out int stretchH))
             {
                 stretchableParameter.IsUse = true;
                 // Each value is halved and multiplied by UrlZoom, e.g. width 80 with zoom 1.0
                 // gives 40.
-                stretchableParameter.Height = (int)(result2 * 0.5 * UrlZoom);
-                stretchableParameter.Width = (int)(result * 0.5 * UrlZoom);
-                stretchableParameter.HorizontalOffset = (int)(result3 * 0.5 * UrlZoom);
-                stretchableParameter.VerticalOffset = (int)(result4 * 0.5 * UrlZoom);
+                stretchableParameter.Height = (int)(height * 0.5 * UrlZoom);
+                stretchableParameter.Width = (int)(width * 0.5 * UrlZoom);
+                stretchableParameter.HorizontalOffset = (int)(stretchW * 0.5 * UrlZoom);
+                stretchableParameter.VerticalOffset = (int)(stretchH * 0.5 * UrlZoom);
                 SetPadding(this, IsUseFixedIcon);
             }
         }
