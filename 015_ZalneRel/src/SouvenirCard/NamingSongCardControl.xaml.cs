@@ -36,12 +36,12 @@ namespace ZalneRel.SouvenirCard
                 TextSendName.Text = namingSong.Player.Name;
             }
 
-            string nickName2 = "";
-            string iconUrl2 = "";
-            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, ref nickName2, ref iconUrl2))
+            string singerNickName = "";
+            string singerIconUrl = "";
+            if (VestInfoHelper.IsUserVest(namingSong.SingerVestInfo, ref singerNickName, ref singerIconUrl))
             {
-                TextReceiveName.Text = nickName2;
-                ReceiveIcon.AvatarUrl = iconUrl2;
+                TextReceiveName.Text = singerNickName;
+                ReceiveIcon.AvatarUrl = singerIconUrl;
                 ReceiveIcon.Gender = SexType.Unknown;
             }
             else
