@@ -667,14 +667,14 @@ namespace ZalneRel.Genie
                     // is larger, the largest one is used. With keys 100, 200 and 400, a size of
                     // 150 picks 200 and a size of 500 picks 400. Every key must parse as an
                     // integer, and an empty RatioList makes Max throw.
-                    var arr = info.Resource.GenieResourcesInfo.Base.RatioList.Keys.Select(t => int.Parse(t)).ToList();
+                    var ratios = info.Resource.GenieResourcesInfo.Base.RatioList.Keys.Select(t => int.Parse(t)).ToList();
                     //目前所有比例中最大的比例
-                    int max = arr.Max();
+                    int max = ratios.Max();
                     //符合所有比例条件
-                    var arr1 = arr.Where(x => x > size);
-                    if(arr1.Count() > 0) {
+                    var largerRatios = ratios.Where(x => x > size);
+                    if(largerRatios.Count() > 0) {
                         //符合所有比例条件中最小的比例
-                        max = arr1.Min();
+                        max = largerRatios.Min();
                     }
 
                     // The key always comes from the list itself, so this lookup finds it.
