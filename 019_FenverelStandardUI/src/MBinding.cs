@@ -446,11 +446,11 @@ namespace Fenverel.StandardUI
 		private string TrimPropertyName(string propertyName)
 		{
 			// For "[3]" this returns "3"; text without both brackets is returned unchanged.
-			int index1 = propertyName.IndexOf('[');
-			int index2 = propertyName.LastIndexOf(']');
-			if (index1 != -1 && index2 != -1)
+			int openIndex = propertyName.IndexOf('[');
+			int closeIndex = propertyName.LastIndexOf(']');
+			if (openIndex != -1 && closeIndex != -1)
 			{
-				return propertyName.Substring(index1 + 1, index2 - index1 - 1);
+				return propertyName.Substring(openIndex + 1, closeIndex - openIndex - 1);
 			}
 			return propertyName;
 		}
