@@ -19,7 +19,7 @@ namespace SvgaTest
                 var sr = new System.IO.StreamReader(fs);
                 // The header line is read only for its field count, which locates the last column.
                 // An empty file makes ReadLine return null, and Split then throws.
-                var fs0 = sr.ReadLine().Split(',');
+                var headerFields = sr.ReadLine().Split(',');
                 result.Columns.Add(new System.Data.DataColumn("Index"));
                 result.Columns.Add(new System.Data.DataColumn("Module"));
                 result.Columns.Add(new System.Data.DataColumn("ClassName"));
@@ -31,14 +31,14 @@ namespace SvgaTest
                 {
                     //CSV中第一列为紧凑的datetime,会影响检测
                     var datetime = line.Substring(0);
-                    var tmp = line.Split(',');
+                    var fields = line.Split(',');
                     //Content Json解析
-                    var content = tmp[fs0.Length - 1];
-                    var index1 = line.IndexOf(content);
-                    var content1 = line.Substring(index1 + 1).Replace(@"""""", "\"");
+                    var content = fields[headerFields.Length - 1];
+                    var contentIndex = line.IndexOf(content);
+                    var contentJson = line.Substring(contentIndex + 1).Replace(@"""""", "\"");
                     // The desc field holds JSON text, which is decoded a second time into
                     // BaseDesc.
-                    ServiceApi.App.Bean.BaseDesc baseDesc = LibCoreUtils.Utils.JsonUtils.DecodeObj<ServiceApi.App.Bean.BaseDesc>(LibCoreUtils.Utils.JsonUtils.DecodeObj<GoLog>(content1.Remove(content1.Length - 1)).Desc);
+                    ServiceApi.App.Bean.BaseDesc baseDesc = LibCoreUtils.Utils.JsonUtils.DecodeObj<ServiceApi.App.Bean.BaseDesc>(LibCoreUtils.Utils.JsonUtils.DecodeObj<GoLog>(contentJson.Remove(contentJson.Length - 1)).Desc);
                     // The Index column is a one-based row number.
                     index++;
                     System.Data.DataRow row = result.NewRow();
