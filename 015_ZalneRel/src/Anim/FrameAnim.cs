@@ -38,16 +38,16 @@ namespace ZalneRel.Anim
             var myObjectAnimationUsingKeyFrames = new ObjectAnimationUsingKeyFrames();
             for (int i = 0; i < imgsUrl.Count; i++)
             {
-                var myImageBrush1 = new ImageBrush();
+                var frameBrush = new ImageBrush();
                 // new Uri(string) throws on a relative path, so every URL must be absolute.
                 var img = new BitmapImage(new Uri(imgsUrl[i]));
                 img.CreateOptions = BitmapCreateOptions.IgnoreColorProfile;
-                myImageBrush1.ImageSource = img;
+                frameBrush.ImageSource = img;
                 var dFrame = new DiscreteObjectKeyFrame();
                 // Frame i starts at i * keyTime ms. Example: 4 frames at 100 ms start at 0, 100,
                 // 200 and 300.
                 dFrame.KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromMilliseconds(i * keyTime));//帧所在的时间
-                dFrame.Value = myImageBrush1;//这一帧要显示的图像  
+                dFrame.Value = frameBrush;//这一帧要显示的图像  
                 myObjectAnimationUsingKeyFrames.KeyFrames.Add(dFrame);
             }
             // repeatTime is an iteration count. RepeatBehavior throws if it is negative.
