@@ -464,23 +464,23 @@ namespace LibCoreUtils.Utils {
                 var inheritanceFlags = System.Security.AccessControl.InheritanceFlags.ContainerInherit |
                     System.Security.AccessControl.InheritanceFlags.ObjectInherit;
 
-                var security1 = new System.Security.AccessControl.FileSystemAccessRule ("Everyone",
+                var everyoneRule = new System.Security.AccessControl.FileSystemAccessRule ("Everyone",
                     System.Security.AccessControl.FileSystemRights.FullControl, inheritanceFlags,
                     System.Security.AccessControl.PropagationFlags.None,
                     System.Security.AccessControl.AccessControlType.Allow);
 
-                var security2 = new System.Security.AccessControl.FileSystemAccessRule ("Users",
+                var usersRule = new System.Security.AccessControl.FileSystemAccessRule ("Users",
                     System.Security.AccessControl.FileSystemRights.FullControl, inheritanceFlags,
                     System.Security.AccessControl.PropagationFlags.None,
                     System.Security.AccessControl.AccessControlType.Allow);
-                bool success1;
-                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, security1,
-                    out success1);
-                bool success2;
-                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, security2,
-                    out success2);
+                bool everyoneAdded;
+                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, everyoneRule,
+                    out everyoneAdded);
+                bool usersAdded;
+                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, usersRule,
+                    out usersAdded);
                 dir.SetAccessControl (dinfo);
-                return success1 && success2;
+                return everyoneAdded && usersAdded;
             } catch (Exception ex) {
                 return false;
             }
