@@ -96,11 +96,9 @@ namespace ZalneRel.CommonControl
             get => _Localfilepath;
             set
             {
-                var localfilepath = _Localfilepath;
-                var localfilepath1 = value;
-                if (string.Equals(localfilepath, localfilepath1, StringComparison.Ordinal))
+                if (string.Equals(_Localfilepath, value, StringComparison.Ordinal))
                     return;
-                _Localfilepath = localfilepath1;
+                _Localfilepath = value;
                 OnPropertyChanged("Localfilepath");
             }
         }
