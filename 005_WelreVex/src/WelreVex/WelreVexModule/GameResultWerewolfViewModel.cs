@@ -36,36 +36,36 @@ namespace WelreVex.WelreVexModule
         /// </summary>
         private List<GamePlayerBean> Sort(List<GamePlayerBean> beans)
         {
-            var f = new List<GamePlayerBean>();
+            var sorted = new List<GamePlayerBean>();
             foreach (var playerBean in beans)
             {
-                if (f.Count < 1)
+                if (sorted.Count < 1)
                 {
-                    f.Add(playerBean);
+                    sorted.Add(playerBean);
                 }
                 else
                 {
-                    var flag = false;
-                    for (int i = 0; i < f.Count; i++)
+                    var inserted = false;
+                    for (int i = 0; i < sorted.Count; i++)
                     {
                         // The strict greater-than puts an equal seat after the existing ones,
                         // which is what keeps the sort stable.
-                        if (f[i].Seat > playerBean.Seat)
+                        if (sorted[i].Seat > playerBean.Seat)
                         {
-                            f.Insert(i,playerBean);
-                            flag = true;
+                            sorted.Insert(i,playerBean);
+                            inserted = true;
                             break;
                         }
                     }
 
-                    if (!flag)
+                    if (!inserted)
                     {
-                        f.Add(playerBean);
+                        sorted.Add(playerBean);
                     }
                 }
             }
 
-            return f;
+            return sorted;
         }
 
         /// <summary>
