@@ -17,7 +17,7 @@ namespace Fenverel.Utils
             if (src == null)
                 return 0;
             int value;
-            value = (int)((src[offset] & 0xFF)
+            value = ((src[offset] & 0xFF)
                     | ((src[offset + 1] & 0xFF) << 8)
                     | ((src[offset + 2] & 0xFF) << 16)
                     | ((src[offset + 3] & 0xFF) << 24));
