@@ -184,7 +184,7 @@ namespace Fenverel.Utils.Log
         {
             foreach (ILog log in _loggerContainer.Values)
             {
-                ((ILoggerWrapper)log).Logger.Repository.Threshold = GetLevel(level);
+                log.Logger.Repository.Threshold = GetLevel(level);
             }
         }
 
