@@ -149,7 +149,7 @@ namespace ZalneRel.PKHeadLine
                 {
                     SymbolParam = Browser.BrowserBindingMultiUrlType.CHARGE_MYWALLET.ToString(),
                     Url = WebPageConst.Charge,
-                    BindingType = (BindingType)2
+                    BindingType = BindingType.MultiPage
                 });
             }
             else if (result.Error?.ErrorMsg != null)
