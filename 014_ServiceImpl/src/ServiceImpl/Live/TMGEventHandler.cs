@@ -313,17 +313,17 @@ namespace ServiceImpl.Live
                 Log.L.info(LiveConstant.TAG, "onPlayerLeave {0}", openId);
                 try
                 {
-                    long num = -1;
+                    long parsedOpenId = -1;
                     // Open ids that are not numeric are logged and skipped; the other members in
                     // the list are still handled.
-                    if (!long.TryParse(openId, out num))
+                    if (!long.TryParse(openId, out parsedOpenId))
                     {
                         Log.L.error("onPlayerLeave " + openId + " 转为整型失败。");
                         continue;
                     }
                     // The engine open id is mapped to an app uid before publishing. Any exception
                     // from the lookup or the publish is dropped, and the loop goes on.
-                    EventBus.Publish(new OnUserOffline(SC.Get<ILiveService>().GetUid(num)));
+                    EventBus.Publish(new OnUserOffline(SC.Get<ILiveService>().GetUid(parsedOpenId)));
                 }
                 catch (Exception)
                 {
@@ -340,8 +340,8 @@ namespace ServiceImpl.Live
         {
             foreach (String openId in players)
             {
-                long num = -1;
-                if (!long.TryParse(openId, out num))
+                long parsedOpenId = -1;
+                if (!long.TryParse(openId, out parsedOpenId))
                 {
                     Log.L.error("onPlayerStartSound " + openId + " 转为整型失败。");
                     continue;
@@ -349,7 +349,7 @@ namespace ServiceImpl.Live
                 Log.L.info(LiveConstant.TAG, "onPlayerStartSound {0}", openId);
                 // This uid lookup is outside the try block, so if it throws, the exception is not
                 // caught here.
-                long uid = SC.Get<ILiveService>().GetUid(num);
+                long uid = SC.Get<ILiveService>().GetUid(parsedOpenId);
                 try
                 {
                     EventBus.Publish(new OnRemoteAudioMute(uid, false));
@@ -370,15 +370,15 @@ namespace ServiceImpl.Live
             foreach (String openId in players)
             {
                 Log.L.info(LiveConstant.TAG, "onPlayerStopSound {0}", openId);
-                long num = -1;
-                if (!long.TryParse(openId, out num))
+                long parsedOpenId = -1;
+                if (!long.TryParse(openId, out parsedOpenId))
                 {
                     Log.L.error("onPlayerStopSound " + openId + " 转为整型失败。");
                     continue;
                 }
                 try
                 {
-                    long uid = SC.Get<ILiveService>().GetUid(num);
+                    long uid = SC.Get<ILiveService>().GetUid(parsedOpenId);
                     // Stopping speech both mutes the member and resets their volume to 0, so the
                     // speaking indicator clears.
                     EventBus.Publish(new OnRemoteAudioMute(uid, true));
@@ -439,8 +439,8 @@ namespace ServiceImpl.Live
         {
             try
             {
-                long num = -1;
-                if (!long.TryParse(uid, out num))
+                long parsedUid = -1;
+                if (!long.TryParse(uid, out parsedUid))
                 {
                     Log.L.error("onVolume " + uid + ",转为整型失败");
                     return;
@@ -452,7 +452,7 @@ namespace ServiceImpl.Live
                 // instead.
                 if (volume > 0)
                 {
-                    EventBus.Publish(new OnSpeakerVolume(num, volume) { ChannelId = SC.Get<ILiveService>().GetLiveSession().getChannelId() });
+                    EventBus.Publish(new OnSpeakerVolume(parsedUid, volume) { ChannelId = SC.Get<ILiveService>().GetLiveSession().getChannelId() });
                 }
             }
             catch (Exception)
