@@ -94,8 +94,8 @@ namespace Fenverel.Utils.Log
                     StackTrace stackTrace = new StackTrace();
                     if(stackTrace != null)
                     {
-                        int num = (stackTrace.FrameCount > eStackDepth ? eStackDepth : stackTrace.FrameCount);
-                        for(int i = num; i > 1; i--)
+                        int depth = (stackTrace.FrameCount > eStackDepth ? eStackDepth : stackTrace.FrameCount);
+                        for(int i = depth; i > 1; i--)
                         {
                             StackFrame stackFrame = stackTrace.GetFrame(i);
                             if(stackFrame != null)
