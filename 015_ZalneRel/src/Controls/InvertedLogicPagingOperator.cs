@@ -87,8 +87,8 @@ namespace ZalneRel.Controls
                         // offset by that growth, capped at one viewport, keeps the visible entries
                         // in place. Example: extent 1000 to 1600 with viewport 400 gives a shift
                         // of 400.
-                        double num = Math.Min(ScrollViewer.ExtentHeight - e.ExtentHeight, e.ViewportHeight);
-                        ScrollViewer.ScrollToVerticalOffset(e.VerticalOffset + num);
+                        double shift = Math.Min(ScrollViewer.ExtentHeight - e.ExtentHeight, e.ViewportHeight);
+                        ScrollViewer.ScrollToVerticalOffset(e.VerticalOffset + shift);
                     },
                     System.Windows.Threading.DispatcherPriority.Background);
             }
