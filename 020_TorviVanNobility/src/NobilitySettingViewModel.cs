@@ -454,10 +454,10 @@ namespace TorviVan.Nobility
         /// <returns></returns>
         public string ShowPresentGold(string gold)
         {
-            // Text that cannot be parsed leaves num at 0, so it shows as zero coins and never
+            // Text that cannot be parsed leaves amount at 0, so it shows as zero coins and never
             // throws.
-            double num = 0;
-            double.TryParse(gold,out num);
+            double amount = 0;
+            double.TryParse(gold,out amount);
             // The BuyNobilityGold switch from the app settings only changes the coin label, not
             // the amount.
             string type = m_OnOffSet[OnOffType.BuyNobilityGold].Value ? "贵族金币" : "金币";
@@ -465,12 +465,12 @@ namespace TorviVan.Nobility
             // Amounts above 10000 are shown in units of ten thousand. For example, 25000 gives 2.5
             // formatted with the currency format C2, which adds the culture's currency symbol and
             // two decimals. Exactly 10000 is not above the limit and stays as a plain number.
-            if (num> 10000)
+            if (amount> 10000)
             {
-                return string.Format("{0:C2}万{1}", num/10000,type);
+                return string.Format("{0:C2}万{1}", amount/10000,type);
             }
 
-            return string.Format("{0}{1}", num, type);
+            return string.Format("{0}{1}", amount, type);
         }
 
         /// <summary>
