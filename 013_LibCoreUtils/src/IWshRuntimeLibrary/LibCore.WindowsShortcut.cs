@@ -14,12 +14,12 @@ namespace IWshRuntimeLibrary
         /// so it stands in for the interop type. Member order defines the vtable slots, so members
         /// must not be reordered or removed.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(0)))]
+        [System.Runtime.InteropServices.DispId(0)]
         string FullName
         {
             // Read-only here, since only a getter is declared.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(0)))]
+            [System.Runtime.InteropServices.DispId(0)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -27,29 +27,29 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// Arguments passed to the target when the shortcut runs. All strings cross as BSTR.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(1000)))]
+        [System.Runtime.InteropServices.DispId(1000)]
         string Arguments
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1000)))]
+            [System.Runtime.InteropServices.DispId(1000)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1000)))]
+            [System.Runtime.InteropServices.DispId(1000)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
 
-        [System.Runtime.InteropServices.DispId(((int)(1001)))]
+        [System.Runtime.InteropServices.DispId(1001)]
         string Description
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1001)))]
+            [System.Runtime.InteropServices.DispId(1001)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1001)))]
+            [System.Runtime.InteropServices.DispId(1001)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -60,15 +60,15 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// The icon location string is passed through as given.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(1003)))]
+        [System.Runtime.InteropServices.DispId(1003)]
         string IconLocation
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1003)))]
+            [System.Runtime.InteropServices.DispId(1003)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1003)))]
+            [System.Runtime.InteropServices.DispId(1003)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -79,15 +79,15 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// The path the shortcut launches.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(1005)))]
+        [System.Runtime.InteropServices.DispId(1005)]
         string TargetPath
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1005)))]
+            [System.Runtime.InteropServices.DispId(1005)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1005)))]
+            [System.Runtime.InteropServices.DispId(1005)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -96,14 +96,14 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// A plain integer, so no string marshalling attribute is needed.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(1006)))]
+        [System.Runtime.InteropServices.DispId(1006)]
         int WindowStyle
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1006)))]
+            [System.Runtime.InteropServices.DispId(1006)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1006)))]
+            [System.Runtime.InteropServices.DispId(1006)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -111,15 +111,15 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// The directory the target starts in.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(((int)(1007)))]
+        [System.Runtime.InteropServices.DispId(1007)]
         string WorkingDirectory
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1007)))]
+            [System.Runtime.InteropServices.DispId(1007)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(((int)(1007)))]
+            [System.Runtime.InteropServices.DispId(1007)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -132,7 +132,7 @@ namespace IWshRuntimeLibrary
         /// is called.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispId(((int)(2001)))]
+        [System.Runtime.InteropServices.DispId(2001)]
         void Save();
     }
 }
