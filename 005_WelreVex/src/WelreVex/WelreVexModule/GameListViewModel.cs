@@ -280,7 +280,7 @@ namespace WelreVex.WelreVexModule
             {
                 if (m_RoomBaseInfo.IsSelfPlayingGame)
                 {
-                    await ((SoltaLinStop)new SoltaLinStop(new SoltaLinStopReq())).Execute<SoltaLinStopRes>(true);
+                    await new SoltaLinStop(new SoltaLinStopReq()).Execute<SoltaLinStopRes>(true);
                 }
                 isShowingH5Game = false;
                 H5GameAddress = string.Empty;
@@ -299,7 +299,7 @@ namespace WelreVex.WelreVexModule
             {
                 if (m_RoomBaseInfo.IsSelfPlayingGame)
                 {
-                    await ((SudGameStop)new SudGameStop(new SudGameStopReq())).Execute<SudGameStopRes>(true);
+                    await new SudGameStop(new SudGameStopReq()).Execute<SudGameStopRes>(true);
                 }
                 isShowingH5Game = false;
                 H5GameAddress = string.Empty;
@@ -1268,7 +1268,7 @@ namespace WelreVex.WelreVexModule
                     }
                 }
                 SetSelfPlayingGameStatus(isSooFunSelfInGame);
-                var response = await ((SooFunGameLoadInfo)new SooFunGameLoadInfo(new SooFunGameLoadInfoReq())).Execute<SooFunGameLoadInfoRes>(true);
+                var response = await new SooFunGameLoadInfo(new SooFunGameLoadInfoReq()).Execute<SooFunGameLoadInfoRes>(true);
                 if (response.IsSuccess && response.Response.LoadInfo != null)
                 {
                     var gameArgs = new Dictionary<string, string>();
@@ -1311,7 +1311,7 @@ namespace WelreVex.WelreVexModule
                 }
                 SetSelfPlayingGameStatus(isLukSelfInGame);
                 Log.L.info(TAG, "ShowH5Game - SoltaLin 降龙游戏");
-                var response = await ((SoltaLinLoadInfo)new SoltaLinLoadInfo(new SoltaLinLoadInfoReq())).Execute<SoltaLinLoadInfoRes>(true);
+                var response = await new SoltaLinLoadInfo(new SoltaLinLoadInfoReq()).Execute<SoltaLinLoadInfoRes>(true);
                 if (response.IsSuccess && response.Response.LoadInfo != null)
                 {
                     if (response.Response.LoadInfo.GameVoiceSdk)
@@ -1362,7 +1362,7 @@ namespace WelreVex.WelreVexModule
 
                 if (gameInfo?.GameType == GMGameType.MeridianGame)
                 {
-                    var response = await ((SudGameLoadInfo) new SudGameLoadInfo(new SudGameLoadInfoReq())).Execute<SudGameLoadInfoRes>(true);
+                    var response = await new SudGameLoadInfo(new SudGameLoadInfoReq()).Execute<SudGameLoadInfoRes>(true);
                     if (response.IsSuccess && response.Response.LoadInfo != null)
                     {
                         var gameArgs = new Dictionary<string, string>();
@@ -1543,7 +1543,7 @@ namespace WelreVex.WelreVexModule
                     if (m_gameInfo.GameType == GMGameType.GmgtYygame)
                     {
                         var response =
-                            await ((YYEndGame) new YYEndGame(new YYEndGameReq())).Execute<YYEndGameRes>(true);
+                            await new YYEndGame(new YYEndGameReq()).Execute<YYEndGameRes>(true);
                         if (!response.IsSuccess)
                         {
                             CustomToast.MzToastViewModel.Show(response.Error.ErrorMsg, 3000);
@@ -1554,7 +1554,7 @@ namespace WelreVex.WelreVexModule
                         // SoltaLin 降龙游戏 - 结束游戏，调用对应的 SoltaLinStop 接口
                         Log.L.info(TAG, "SoltaLin 降龙游戏 - 准备调用 SoltaLinStop 接口");
                         var response =
-                            await ((SoltaLinStop) new SoltaLinStop(new SoltaLinStopReq())).Execute<SoltaLinStopRes>(true);
+                            await new SoltaLinStop(new SoltaLinStopReq()).Execute<SoltaLinStopRes>(true);
                         Log.L.info(TAG, $"SoltaLin 降龙游戏 - SoltaLinStop 接口调用完成，IsSuccess={response.IsSuccess}");
                         // 客户端状态由服务器推送 GmSoltaLinEnd 后由 SoltaLinEndEvent 处理
                         if (!response.IsSuccess)
@@ -1570,7 +1570,7 @@ namespace WelreVex.WelreVexModule
                     else if (m_gameInfo.GameType == GMGameType.SooFun)
                     {
                         var response =
-                            await ((SooFunGameStop) new SooFunGameStop(new SooFunGameStopReq())).Execute<SooFunGameStopRes>(true);
+                            await new SooFunGameStop(new SooFunGameStopReq()).Execute<SooFunGameStopRes>(true);
                         if (!response.IsSuccess)
                         {
                             CustomToast.MzToastViewModel.Show(response.Error?.ErrorMsg, 3000);
@@ -1579,7 +1579,7 @@ namespace WelreVex.WelreVexModule
                     else
                     {
                         var response =
-                            await ((SudGameStop) new SudGameStop(new SudGameStopReq())).Execute<SudGameStopRes>(true);
+                            await new SudGameStop(new SudGameStopReq()).Execute<SudGameStopRes>(true);
                         if (!response.IsSuccess)
                         {
                             CustomToast.MzToastViewModel.Show(response.Error.ErrorMsg, 3000);
@@ -1600,7 +1600,7 @@ namespace WelreVex.WelreVexModule
                 {
                     Log.L.info(TAG, "返回游戏大厅");
                     var response =
-                        await ((ReturnGameLobby) new ReturnGameLobby(new ReturnGameLobbyReq())).Execute<
+                        await new ReturnGameLobby(new ReturnGameLobbyReq()).Execute<
                             ReturnGameLobbyRes>(true);
                     if (response.Error != null)
                     {
@@ -1941,12 +1941,12 @@ namespace WelreVex.WelreVexModule
             m_isSooFunLeaveRequested = true;
             try
             {
-                var response = await ((SooFunGameLeave)new SooFunGameLeave(new SooFunGameLeaveReq
+                var response = await new SooFunGameLeave(new SooFunGameLeaveReq
                 {
                     RoomId = m_RoomBaseInfo.RoomId,
                     PlayerId = master.Id,
                     DeviceType = GMDeviceType.DtWindowsPc,
-                }))
+                })
                     .Execute<SooFunGameLeaveRes>(true);
                 if (response == null || !response.IsSuccess)
                 {
@@ -1969,12 +1969,12 @@ namespace WelreVex.WelreVexModule
                 {
                     return;
                 }
-                var response = await ((GMSooFunGameLoadSuccess)new GMSooFunGameLoadSuccess(new GMSooFunGameLoadSuccessReq
+                var response = await new GMSooFunGameLoadSuccess(new GMSooFunGameLoadSuccessReq
                 {
                     RoomId = m_RoomBaseInfo.RoomId,
                     PlayerId = master.Id,
                     DeviceType = GMDeviceType.DtWindowsPc,
-                }))
+                })
                     .Execute<GMSooFunGameLoadSuccessRes>(true);
                 if (response == null || !response.IsSuccess)
                 {
@@ -2041,13 +2041,13 @@ namespace WelreVex.WelreVexModule
                 }
                 if (optType == 0)
                 {
-                    var response = await ((SooFunGameJoin)new SooFunGameJoin(new SooFunGameJoinReq
+                    var response = await new SooFunGameJoin(new SooFunGameJoinReq
                     {
                         RoomId = m_RoomBaseInfo.RoomId,
                         PlayerId = playerId,
                         ChairId = seat,
                         DeviceType = GMDeviceType.DtWindowsPc,
-                    }))
+                    })
                         .Execute<SooFunGameJoinRes>(true);
                     if (response == null || !response.IsSuccess)
                     {
@@ -2067,12 +2067,12 @@ namespace WelreVex.WelreVexModule
                     }
                     else
                     {
-                        var response = await ((SooFunGameLeave)new SooFunGameLeave(new SooFunGameLeaveReq
+                        var response = await new SooFunGameLeave(new SooFunGameLeaveReq
                         {
                             RoomId = m_RoomBaseInfo.RoomId,
                             PlayerId = playerId,
                             DeviceType = GMDeviceType.DtWindowsPc,
-                        }))
+                        })
                             .Execute<SooFunGameLeaveRes>(true);
                         if (response == null || !response.IsSuccess)
                         {
