@@ -151,7 +151,7 @@ namespace Fenverel.GenericService
 				AdChannel = request.AdChannel,
 				AppId = (UpgradePb.AppId)request.AppId,
 				Uid = request.Uid,
-				ApiLevel = (int)ApplicationUtils.VersionStringToInt(CoreValue.Instance.DotNetVer),
+				ApiLevel = ApplicationUtils.VersionStringToInt(CoreValue.Instance.DotNetVer),
 				WindowsVersion = Fenverel.Utils.EnvironmentEx.OSVersion.ToString(),
 			};
 			Log.L.Info($"检查升级当前版本号{JsonUtils.Encode(req)},Uid={request.Uid}");
