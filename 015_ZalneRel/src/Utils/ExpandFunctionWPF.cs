@@ -292,7 +292,7 @@ namespace ZalneRel.Utils
                     return 0;
                 }
 
-                return (int)Convert.ToInt32(str);
+                return Convert.ToInt32(str);
             }
             catch (Exception)
             {
@@ -321,7 +321,7 @@ namespace ZalneRel.Utils
                     return 0;
                 }
 
-                return (int)Convert.ToInt32(str);
+                return Convert.ToInt32(str);
             }
             catch (Exception)
             {
@@ -402,7 +402,7 @@ namespace ZalneRel.Utils
                     return defaultValue;
                 }
 
-                return (int)Convert.ToInt32(str);
+                return Convert.ToInt32(str);
             }
             catch (Exception)
             {
@@ -467,7 +467,7 @@ namespace ZalneRel.Utils
             {
                 if (Check(s))
                 {
-                    return (byte)byte.Parse(s);
+                    return byte.Parse(s);
                 }
                 else
                 {
