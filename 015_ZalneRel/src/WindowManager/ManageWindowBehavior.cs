@@ -17,7 +17,7 @@ namespace ZalneRel.WindowManager
 
         public static object GetHideCloseButton(DependencyObject obj)
         {
-            return (object)obj.GetValue(HideCloseButtonProperty);
+            return obj.GetValue(HideCloseButtonProperty);
         }
 
         public static void SetHideCloseButton(DependencyObject obj, object value)
@@ -30,7 +30,7 @@ namespace ZalneRel.WindowManager
 
         public static object GetShowRefreshButton(DependencyObject obj)
         {
-            return (object)obj.GetValue(ShowRefreshButtonProperty);
+            return obj.GetValue(ShowRefreshButtonProperty);
         }
 
         public static void SetShowRefreshButton(DependencyObject obj, object value)
@@ -43,7 +43,7 @@ namespace ZalneRel.WindowManager
 
         public static object GetShowMyCloseBtn(DependencyObject obj)
         {
-            return (object)obj.GetValue(ShowMyCloseBtnProperty);
+            return obj.GetValue(ShowMyCloseBtnProperty);
         }
 
         public static void SetShowMyCloseBtn(DependencyObject obj, object value)
@@ -56,7 +56,7 @@ namespace ZalneRel.WindowManager
 
         public static object GetIsHideTitleBar(DependencyObject obj)
         {
-            return (object)obj.GetValue(IsHideTitleBarProperty);
+            return obj.GetValue(IsHideTitleBarProperty);
         }
 
         public static void SetIsHideTitleBar(DependencyObject obj, object value)
