@@ -610,11 +610,11 @@ namespace ZalneRel.Browser
         {
             // Activity data is sent only for command ids this page subscribed to; the JSON is
             // passed as a single-quoted JS string literal.
-            if (_cefBrowserControl != null && _subscribe.Contains((int)message.m_data.ActivityCmdId))
+            if (_cefBrowserControl != null && _subscribe.Contains(message.m_data.ActivityCmdId))
             {
                 try
                 {
-                    var json = JsonUtils.Encode(new ServiceApi.App.Event.EventApp.ActivityData { activityCmdId = (int)message.m_data.ActivityCmdId, bin = message.m_data.Bin.ToList() });
+                    var json = JsonUtils.Encode(new ServiceApi.App.Event.EventApp.ActivityData { activityCmdId = message.m_data.ActivityCmdId, bin = message.m_data.Bin.ToList() });
                     _cefBrowserControl.CallJs($"if(window.subscribeCallback) window.subscribeCallback({JsonConvert.ToString(json, '\'')})");
                 }
                 catch (Exception ex)
