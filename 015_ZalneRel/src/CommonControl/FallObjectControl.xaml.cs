@@ -278,7 +278,7 @@ namespace ZalneRel.CommonControl
                 {
                     var sprite = FallObjects[i];
                     sprite.moveObject();
-                    SpriteVisual session = (SpriteVisual)Stage.GetVisual(i);
+                    SpriteVisual session = Stage.GetVisual(i);
                     if (session != null)
                     {
                         DrawFallObject(session, sprite);
