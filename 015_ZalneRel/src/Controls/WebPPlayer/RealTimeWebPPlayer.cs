@@ -88,7 +88,7 @@ namespace ZalneRel.Controls.WebPPlayer
                         {
                             try
                             {
-                                await Task.Delay((int)(timestamp - currentTs), decodeTokenSource.Token);
+                                await Task.Delay(timestamp - currentTs, decodeTokenSource.Token);
                             }
                             catch (OperationCanceledException)
                             {
