@@ -32,7 +32,7 @@ namespace ZalneRel.GiftConfessMsg
         public async void Init(GiftConfessMsgItem giftConfessMsgItem)
         {
             IGiftSession giftSession = SC.Get<IGiftService>().GetGiftSession();
-            Gift gift = giftSession.GetGiftInfo().GetGift((int)giftConfessMsgItem.GiftId);
+            Gift gift = giftSession.GetGiftInfo().GetGift(giftConfessMsgItem.GiftId);
             if (gift != null)
             {
                 var extraData = gift.getExtraData();
