@@ -125,7 +125,7 @@ namespace ZalneRel.PlayTogether.BossCalled
 			BinderResult result = soundRecord.StartRecording(Data.SendVoiceModel.MaxValue, (t) =>
 			{
 				Data.SendVoiceModel.Value = t;
-				recordedSeconds = (int)t;
+				recordedSeconds = t;
 			}, () =>
 			{
 				if (Data.SendVoiceModel.Status == VoiceRecordStatus.Recording)
