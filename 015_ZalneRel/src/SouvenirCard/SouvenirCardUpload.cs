@@ -98,14 +98,14 @@ namespace ZalneRel.SouvenirCard
             var receiveVestInfo = VestInfoHelper.GetPlayerVestInfo(giftBroadcast.ReceiveVestInfo);
             var talk = new Talk
             {
-                GiftType = (int)giftBroadcast.GiftType,
+                GiftType = giftBroadcast.GiftType,
                 SenderIcon = PathData.getHeadImgUrl(sendVestInfo == null ? giftBroadcast.Icon : sendVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
                 ReceiveIcon = PathData.getHeadImgUrl(receiveVestInfo == null ? giftBroadcast.ReceiveIcon : receiveVestInfo.Icon, (int)Pb.ImageSizeType.OtherIconMiddle, Pb.SexType.Unknown),
                 TimeStamp = giftBroadcast.TimeStamp,
                 RoomName = giftBroadcast.RoomName,
                 Name = sendVestInfo == null ? giftBroadcast.Name : sendVestInfo.Name,
                 ToName = receiveVestInfo == null ? giftBroadcast.ReceiveName : receiveVestInfo.Name,
-                GiftNum = (int)giftBroadcast.GiftNum,
+                GiftNum = giftBroadcast.GiftNum,
             };
             var talkMessage = new TalkMessage { Data = talk };
             // Converts the Unix epoch to local time and adds TimeStamp as seconds, e.g. 86400
