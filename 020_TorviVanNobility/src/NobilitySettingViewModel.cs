@@ -700,10 +700,10 @@ namespace TorviVan.Nobility
         {
             if (data == null) return;
             NetworkError error = null;
-            switch ((PrivilegeSetType)data.SetType)
+            switch (data.SetType)
             {
                 case PrivilegeSetType.PstBool://开关
-                    error = await SC.Get<INobilityService>().SetBoolPrivilege((int)data.Privilege.PrivilegeId, data.Status);
+                    error = await SC.Get<INobilityService>().SetBoolPrivilege(data.Privilege.PrivilegeId, data.Status);
                     break;
                 case PrivilegeSetType.ptPrivilegeSetFriendFollow://好友追踪
                     error = await SC.Get<INobilityService>().SetFollowToRoom(data.Status,CanFreindTrack);
