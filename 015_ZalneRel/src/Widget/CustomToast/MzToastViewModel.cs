@@ -37,7 +37,7 @@ namespace ZalneRel.Widget.CustomToast
                 {
                     // A lookup failure is logged and the toast falls back to screen centre instead
                     // of being lost.
-                    Window mainWindow = WindowHelper.GetMainWindow() as Window;
+                    Window mainWindow = WindowHelper.GetMainWindow();
                     // Only a loaded main window is used as owner.
                     if (mainWindow != null && mainWindow.IsLoaded)
                     {
