@@ -25,7 +25,7 @@ namespace TorviVan.Nobility
             set { SetAndNotify(ref _OpNobilityViewModel, value); }
         }
         NobilityDynamic m_data = new NobilityDynamic();
-        public MasterProfile Master => SC.Get<IUserService>().getUserSession().GetMasterProfile() as MasterProfile;
+        public MasterProfile Master => SC.Get<IUserService>().getUserSession().GetMasterProfile();
         /// <summary>
         /// Builds the data from the current user's profile and starts playing at once.
         /// </summary>
