@@ -54,7 +54,7 @@ namespace TorviVan.Nobility
         ObservableCollection<int> starlist = new ObservableCollection<int>();
         public ProtectCardViewModel(int ID,int NobilityId)
         {
-            m_Driver = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(ID) as EffectConfig;
+            m_Driver = SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(ID);
             if (m_Driver != null)
             {
                 // An svga animation is preferred from PcUrl; when PcUrl is not svga, Url is used.
