@@ -838,7 +838,7 @@ namespace TorviVan.Nobility
         {
             var win = Service.SC.Get<IMivaniaWindowManager>().Show<OpNobilityAnimationWinViewModel>(SelectNobilityConf.NobilityId, BuyNobilityType.BntRenew);
             win?.DisPlay();
-            var window = (win as OpNobilityAnimationWinViewModel)?.View as Window;
+            var window = win?.View as Window;
             var height = SystemParameters.FullPrimaryScreenHeight;
             var width = SystemParameters.FullPrimaryScreenWidth;
             window.Top = (height - window.ActualHeight) / 2;
