@@ -117,7 +117,7 @@ namespace TorviVan.Nobility
         /// Captured once when the view model is created, so later profile changes are not seen by
         /// this instance.
         /// </summary>
-        private MasterProfile master = (MasterProfile)SC.Get<IUserService>().getUserSession().GetMasterProfile();
+        private MasterProfile master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
         #endregion
         #region functions
         public void onBtnClose()
