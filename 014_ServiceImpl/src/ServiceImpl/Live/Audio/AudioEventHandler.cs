@@ -171,7 +171,7 @@ namespace ServiceImpl.Live.Audio
                                         // of 12 also matches uid 3125; a remote user matched this
                                         // way overwrites the local quality instead of being
                                         // listed.
-                                        if (QualityData.Uid.ToString().Contains(((UserBean)_localUser).Id.ToString()))
+                                        if (QualityData.Uid.ToString().Contains(_localUser.Id.ToString()))
                                         {
                                             // TxQuality is cast straight onto NetworkQualityType,
                                             // so both enums must share the same numbering.
