@@ -589,7 +589,7 @@ namespace ServiceImpl.Live.Audio {
 			AudioSdk.StartRoomSharingReq req = new StartRoomSharingReq() {
 				Token = Service.SC.Get<ILiveService>().GetLiveSession().GetRtcToken(LiveSDKType.LIVE_SDK_NERTC),
 				TargetRoomId = targetRoomID,
-				Uid = Service.SC.Get<ILiveService>().CreatPCAudioId(((UserBean)Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id)
+				Uid = Service.SC.Get<ILiveService>().CreatPCAudioId(Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id)
 			};
 
 			var result = VoiceRpcClient.Instance.AudioSdkRPC?.StartRoomSharing(req);
