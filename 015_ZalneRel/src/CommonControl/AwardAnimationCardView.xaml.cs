@@ -21,7 +21,7 @@ namespace ZalneRel.CommonControl
             saveButtonImage.Source = PathData.GetWebPicUrl(data.ResourceConf.CertificateSaveBtnUrlNew);
             // Save is offered only when the signed-in user is one of the winners, either
             // SimplePlayer or any entry in Players.
-            var userId = ((UserBean)LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id;
+            var userId = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
             if (userId == data.SimplePlayer?.Id || data.Players.Any(t => t.Id == userId))
             {
                 btnSave.Visibility = Visibility.Visible;
