@@ -198,7 +198,7 @@ namespace ZalneRel.CommonControl
                 stream.Close();
             }
             // The analytics event is sent whether the user saved the file or cancelled the dialog.
-            var current_userId = ((UserBean)LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id;
+            var current_userId = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
 
             // source maps PrivateMessage to "2", RoomMessage to "1" and anything else to an empty
             // string. card_type is always "1".
