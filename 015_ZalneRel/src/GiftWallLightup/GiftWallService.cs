@@ -30,7 +30,7 @@ namespace ZalneRel.GiftWallLightup
         {
             // The exposure record is kept per account, so one machine shared by several logins
             // tracks each account id separately.
-            var id = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id.ToString();
+            var id = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id.ToString();
             var exposure = CoreValue.Instance.CoreSettings.GetStringValue("GiftWallExposure", string.Empty);
 
             // An empty setting means no account has seen the entrance yet, so a fresh one-item
@@ -72,7 +72,7 @@ namespace ZalneRel.GiftWallLightup
         /// </summary>
         public static bool IsEntranceExposure()
         {
-            var id = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id.ToString();
+            var id = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id.ToString();
             var exposure = CoreValue.Instance.CoreSettings.GetStringValue("GiftWallExposure", string.Empty);
 
             // With nothing stored, or with a value that fails to decode, the entrance counts as
