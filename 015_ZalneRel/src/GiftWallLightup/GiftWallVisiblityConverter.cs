@@ -25,7 +25,7 @@ namespace ZalneRel.GiftWallLightup
                     {
                         if (values[2] is long myselfRoomID)
                         {
-                            var meId = ((UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id;
+                            var meId = SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
                             var mySelfRoomId = SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomId;
 
                             // Shown only when open, and either the viewed user's room id is
