@@ -117,7 +117,7 @@ namespace Fenverel.GenericServiceRpc
         /// <summary>
         /// Casts the master profile to UserBean; throws if the session has no profile of that type.
         /// </summary>
-        private long UserId { get { return ((ServiceApi.User.Bean.UserBean)SC.Get<IUserService>().getUserSession().GetMasterProfile()).Id; } }
+        private long UserId { get { return SC.Get<IUserService>().getUserSession().GetMasterProfile().Id; } }
 
         /// <summary>
         /// boss资源
