@@ -22,7 +22,7 @@ namespace ZalneRel.Behavior
             }
             if (scrollViewer.VerticalOffset >= scrollViewer.ScrollableHeight - 1)
             {
-                if (((IPagedLoader<T>)PageLoader).loadNextPage(_BindingSource) > 0)
+                if (PageLoader.loadNextPage(_BindingSource) > 0)
                 {
                     NextPageLoadedEvent?.Invoke(this);
                 }

@@ -203,7 +203,7 @@ namespace ZalneRel.Behavior
                 BindingSource = (ObservableCollection<T>)Activator.CreateInstance(source.GetType());
                 source.CollectionChanged += _collection_CollectionChanged;
                 PageLoader = pagedLoader;
-                ((IPagedLoader<T>)PageLoader).loadNextPage(_BindingSource);
+                PageLoader.loadNextPage(_BindingSource);
             }
             else
                 BindingSource = source;
@@ -226,7 +226,7 @@ namespace ZalneRel.Behavior
                 {
                     BindingSource.Clear();
                     PageLoader.Reset();
-                    ((IPagedLoader<T>)PageLoader).loadNextPage(_BindingSource);
+                    PageLoader.loadNextPage(_BindingSource);
                 }
             }
         }
