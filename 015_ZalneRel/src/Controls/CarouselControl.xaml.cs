@@ -26,8 +26,8 @@ namespace ZalneRel.Controls
             // Two presenters take part. Only _host is a visual child. _oldImage is never added to
             // the tree and is seen only through the VisualBrush that the effect uses as its old
             // image.
-            _host = new ContentPresenter2();
-            _oldImage = new ContentPresenter2();
+            _host = new TransparentBackgroundPresenter();
+            _oldImage = new TransparentBackgroundPresenter();
             // The effect slides the host's current content in over this brush as Progress goes
             // from 0 to 1. So _oldImage must hold the outgoing item when a slide starts.
             _transitionEffect = new SlideInTransitionEffect { SlideDirection = SlideDirection.BottomToTop, OldImage = new VisualBrush(_oldImage) };
@@ -549,8 +549,8 @@ namespace ZalneRel.Controls
         private readonly Storyboard _storyboard;
         private readonly SlideInTransitionEffect _transitionEffect;
         private readonly DoubleAnimation _animation;
-        private readonly ContentPresenter2 _oldImage;
-        private readonly ContentPresenter2 _host;
+        private readonly TransparentBackgroundPresenter _oldImage;
+        private readonly TransparentBackgroundPresenter _host;
         private readonly DispatcherTimer _animationTimer;
 
         #endregion Private Fileds
@@ -559,7 +559,7 @@ namespace ZalneRel.Controls
         /// After each template is applied, this presenter gives its template root a Transparent
         /// background where none was set.
         /// </summary>
-        private class ContentPresenter2 : ContentPresenter
+        private class TransparentBackgroundPresenter : ContentPresenter
         {
             public override void OnApplyTemplate()
             {
