@@ -38,7 +38,7 @@ namespace SvgaTest
         {
         }
 
-        private void LoadFile2(string filename)
+        private void LoadFileWithBitmapImage(string filename)
         {
             WriteableBitmap wBitmap = new WriteableBitmap(new BitmapImage(new Uri(filename)));
             // CopyPixels needs at least height times stride bytes.
