@@ -133,16 +133,16 @@ namespace ServiceImpl.Live.Audio
         case TRTCSdkEvent.TrtcCallBackEvent.RecvCustomCmdMsg:
           try
           {
-            TRTCSdkEvent.RecvCustomCmdMsgResult data1 = TRTCSdkEvent.RecvCustomCmdMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
-            if (data1 != null)
+            TRTCSdkEvent.RecvCustomCmdMsgResult cmdMsg = TRTCSdkEvent.RecvCustomCmdMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+            if (cmdMsg != null)
             {
               // Command id 1 carries speech-to-text JSON. Every other id is read as chorus
               // progress JSON, so a new command id reaches the chorus listeners unless it gets its
               // own branch.
-              if (data1.ICmdId == 1)
+              if (cmdMsg.ICmdId == 1)
               {
                 // The bytes are decoded as UTF-8, independent of the machine's ANSI code page.
-                SpeechToTextRawMessage result = JsonConvert.DeserializeObject<SpeechToTextRawMessage>(data1.VMsg.ToString(Encoding.UTF8));
+                SpeechToTextRawMessage result = JsonConvert.DeserializeObject<SpeechToTextRawMessage>(cmdMsg.VMsg.ToString(Encoding.UTF8));
                 // Only messages of type 10000 with non-empty text are published; others are
                 // dropped silently.
                 if (result != null && result.type == 10000)
@@ -164,7 +164,7 @@ namespace ServiceImpl.Live.Audio
               }
               else
               {
-                EventBus.Publish(JsonConvert.DeserializeObject<ChorusProgressCustomMsg>(data1.VMsg.ToString(Encoding.Default)));
+                EventBus.Publish(JsonConvert.DeserializeObject<ChorusProgressCustomMsg>(cmdMsg.VMsg.ToString(Encoding.Default)));
               }
             }
           }
@@ -176,12 +176,12 @@ namespace ServiceImpl.Live.Audio
         case TRTCSdkEvent.TrtcCallBackEvent.RecvSeiMsg:
           try
           {
-            TRTCSdkEvent.RecvSEIMsgResult data1 = TRTCSdkEvent.RecvSEIMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
-            if (data1 != null)
+            TRTCSdkEvent.RecvSEIMsgResult seiMsg = TRTCSdkEvent.RecvSEIMsgResult.Parser.ParseFrom(data.Msg.CallBackData);
+            if (seiMsg != null)
             {
               // SEI messages publish the same MusicPlayProgressEvent as the MusicPlayProgress
               // case, but only with duration and position, with no id or timestamps.
-              SEiMsg action = JsonConvert.DeserializeObject<SEiMsg>(data1.VMsg.ToString(Encoding.Default));
+              SEiMsg action = JsonConvert.DeserializeObject<SEiMsg>(seiMsg.VMsg.ToString(Encoding.Default));
               var play=new MusicPlayProgressEvent() {
                 Duration = action.music_duration,
                 Postion = action.current_time
