@@ -39,16 +39,16 @@ namespace ZalneRel.Controls
             // later rebuilds nothing.
             DataTemplate dataTemplate = new DataTemplate();
 
-            FrameworkElementFactory fac1 = new FrameworkElementFactory(typeof(CheckBox));
-            fac1.SetValue(CheckBox.HorizontalAlignmentProperty, HorizontalAlignment.Stretch);
+            FrameworkElementFactory checkBoxFactory = new FrameworkElementFactory(typeof(CheckBox));
+            checkBoxFactory.SetValue(CheckBox.HorizontalAlignmentProperty, HorizontalAlignment.Stretch);
             // Checking and unchecking both recompute Text.
-            fac1.AddHandler(CheckBox.CheckedEvent, new RoutedEventHandler(mscb.Checkbox_OnClick));
-            fac1.AddHandler(CheckBox.UncheckedEvent, new RoutedEventHandler(mscb.Checkbox_OnClick));
-            fac1.SetBinding(ContentProperty, new Binding(mscb.DisplayMember));
+            checkBoxFactory.AddHandler(CheckBox.CheckedEvent, new RoutedEventHandler(mscb.Checkbox_OnClick));
+            checkBoxFactory.AddHandler(CheckBox.UncheckedEvent, new RoutedEventHandler(mscb.Checkbox_OnClick));
+            checkBoxFactory.SetBinding(ContentProperty, new Binding(mscb.DisplayMember));
             // TwoWay writes the check state back into each item's CheckedMember property.
-            fac1.SetBinding(CheckBox.IsCheckedProperty, new Binding(mscb.CheckedMember) { Mode = BindingMode.TwoWay });
+            checkBoxFactory.SetBinding(CheckBox.IsCheckedProperty, new Binding(mscb.CheckedMember) { Mode = BindingMode.TwoWay });
 
-            dataTemplate.VisualTree = fac1;
+            dataTemplate.VisualTree = checkBoxFactory;
 
             mscb.cb1.ItemTemplate = dataTemplate;
             mscb.cb1.ItemsSource = mscb.ItemsSource;
