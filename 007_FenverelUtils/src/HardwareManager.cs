@@ -51,17 +51,17 @@ namespace Fenverel.Utils
         public static double GetTotalPhysicalMemory()
         {
             ManagementClass mc = null;
-            ManagementObjectCollection moc1 = null;
+            ManagementObjectCollection instances = null;
             try
             {
                 mc = new ManagementClass("Win32_ComputerSystem");
-                moc1 = mc.GetInstances();
-                foreach (ManagementObject mo in moc1)
+                instances = mc.GetInstances();
+                foreach (ManagementObject mo in instances)
                 {
-                    var luanshi = mo["TotalPhysicalMemory"];
-                    if (luanshi is ulong)
+                    var totalMemory = mo["TotalPhysicalMemory"];
+                    if (totalMemory is ulong)
                     {
-                        var len = (ulong)luanshi;
+                        var len = (ulong)totalMemory;
                         return Math.Round(len / 1073741824.0f, 2);
                     }
 
@@ -83,7 +83,7 @@ namespace Fenverel.Utils
             }
             finally
             {
-                moc1?.Dispose();
+                instances?.Dispose();
                 mc?.Dispose();
             }
         }
