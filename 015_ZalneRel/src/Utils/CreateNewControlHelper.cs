@@ -31,13 +31,13 @@ namespace ZalneRel.Utils
                     MemoryStream outStream = new MemoryStream();
                     bmp.Save(outStream, System.Drawing.Imaging.ImageFormat.Png);
                     outStream.Position = 0;
-                    System.Windows.Media.Imaging.BitmapImage img2 = new System.Windows.Media.Imaging.BitmapImage();
-                    img2.BeginInit();
+                    System.Windows.Media.Imaging.BitmapImage bitmapImage = new System.Windows.Media.Imaging.BitmapImage();
+                    bitmapImage.BeginInit();
                     // outStream is not disposed because the BitmapImage reads from it as its
                     // source; Position was reset to 0 so decoding starts at the first byte.
-                    img2.StreamSource = outStream;
-                    img2.EndInit();
-                    return img2;
+                    bitmapImage.StreamSource = outStream;
+                    bitmapImage.EndInit();
+                    return bitmapImage;
                 }
             }
             else
