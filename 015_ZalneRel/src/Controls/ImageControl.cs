@@ -571,8 +571,8 @@ namespace ZalneRel.Controls
         {
             try
             {
-                Uri uri1;
-                if(Uri.TryCreate(uri, UriKind.RelativeOrAbsolute, out uri1))
+                Uri parsedUri;
+                if(Uri.TryCreate(uri, UriKind.RelativeOrAbsolute, out parsedUri))
                 {
                     // The extension alone chooses the decoder, compared case-insensitively. ".gif"
                     // goes to GifBitmapSource and everything else to ImageUtils. A zero pixel size
@@ -580,7 +580,7 @@ namespace ZalneRel.Controls
                     if (Path.GetExtension(uri).ToLower().Equals(".gif"))
                     {
                         isGifSource = true;
-                        var gifSource = new GifBitmapSource(uri1);
+                        var gifSource = new GifBitmapSource(parsedUri);
 
                         if (gifSource.PixelHeight <= 0 || gifSource.PixelWidth <= 0)
                             return null;
