@@ -575,9 +575,9 @@ namespace ZalneRel.Controls
                         {
                             // A null frame hides the sprite through opacity rather than clearing
                             // its drawing, so its cached image can return when frames resume.
-                            SpriteVisual visual2 = GetDrawingVisual(i);
-                            if (visual2 != null)
-                                visual2.Opacity = 0;
+                            SpriteVisual hiddenVisual = GetDrawingVisual(i);
+                            if (hiddenVisual != null)
+                                hiddenVisual.Opacity = 0;
                         }
                         else if (SvgaSource.Sprites[i].IsShapeSprite())
                         {
