@@ -487,41 +487,41 @@ namespace ZalneRel.Controls
                         // Nine slices: four corners, the centre pixel, two edge strips beside the
                         // stretch row, and two beside the stretch column; the stretch row and
                         // column themselves are excluded from the corners by the +1 offsets.
-                        ImageSource croppedBitmap = GetCroppedBitmap(0.0, 0.0, HorizontalOffset, VerticalOffset);
-                        ImageSource croppedBitmap2 = GetCroppedBitmap(0.0, VerticalOffset + 1, HorizontalOffset, ImageSource.PixelHeight - VerticalOffset - 1);
-                        ImageSource croppedBitmap3 = GetCroppedBitmap(HorizontalOffset + 1, 0.0, ImageSource.PixelWidth - HorizontalOffset - 1, VerticalOffset);
-                        ImageSource croppedBitmap4 = GetCroppedBitmap(HorizontalOffset + 1, VerticalOffset + 1, ImageSource.PixelWidth - HorizontalOffset - 1, ImageSource.PixelHeight - VerticalOffset - 1);
-                        ImageSource croppedBitmap5 = GetCroppedBitmap(HorizontalOffset, VerticalOffset, 1.0, 1.0);
-                        ImageSource croppedBitmap6 = GetCroppedBitmap(0.0, VerticalOffset, HorizontalOffset, 1.0);
-                        ImageSource croppedBitmap7 = GetCroppedBitmap(HorizontalOffset + 1, VerticalOffset, ImageSource.PixelWidth - HorizontalOffset - 1, 1.0);
-                        ImageSource croppedBitmap8 = GetCroppedBitmap(HorizontalOffset, 0.0, 1.0, VerticalOffset);
-                        ImageSource croppedBitmap9 = GetCroppedBitmap(HorizontalOffset, VerticalOffset + 1, 1.0, ImageSource.PixelHeight - VerticalOffset - 1);
+                        ImageSource topLeft = GetCroppedBitmap(0.0, 0.0, HorizontalOffset, VerticalOffset);
+                        ImageSource bottomLeft = GetCroppedBitmap(0.0, VerticalOffset + 1, HorizontalOffset, ImageSource.PixelHeight - VerticalOffset - 1);
+                        ImageSource topRight = GetCroppedBitmap(HorizontalOffset + 1, 0.0, ImageSource.PixelWidth - HorizontalOffset - 1, VerticalOffset);
+                        ImageSource bottomRight = GetCroppedBitmap(HorizontalOffset + 1, VerticalOffset + 1, ImageSource.PixelWidth - HorizontalOffset - 1, ImageSource.PixelHeight - VerticalOffset - 1);
+                        ImageSource centre = GetCroppedBitmap(HorizontalOffset, VerticalOffset, 1.0, 1.0);
+                        ImageSource leftStrip = GetCroppedBitmap(0.0, VerticalOffset, HorizontalOffset, 1.0);
+                        ImageSource rightStrip = GetCroppedBitmap(HorizontalOffset + 1, VerticalOffset, ImageSource.PixelWidth - HorizontalOffset - 1, 1.0);
+                        ImageSource topStrip = GetCroppedBitmap(HorizontalOffset, 0.0, 1.0, VerticalOffset);
+                        ImageSource bottomStrip = GetCroppedBitmap(HorizontalOffset, VerticalOffset + 1, 1.0, ImageSource.PixelHeight - VerticalOffset - 1);
                         // Pieces after the stretch lines are shifted by stretchWidth or
                         // stretchHeight, so e.g. a 30 px wide bitmap in a 50 px slot moves the
                         // right part 20 px.
-                        drawingContext.DrawImage(croppedBitmap, new Rect(0.0, 0.0, HorizontalOffset, VerticalOffset));
-                        drawingContext.DrawImage(croppedBitmap3, new Rect(HorizontalOffset + stretchWidth, 0.0, ImageSource.PixelWidth - HorizontalOffset - 1, VerticalOffset));
+                        drawingContext.DrawImage(topLeft, new Rect(0.0, 0.0, HorizontalOffset, VerticalOffset));
+                        drawingContext.DrawImage(topRight, new Rect(HorizontalOffset + stretchWidth, 0.0, ImageSource.PixelWidth - HorizontalOffset - 1, VerticalOffset));
                         // Stretch strips are drawn only on an axis that actually grows, since a
                         // zero-sized rectangle adds nothing.
                         if (stretchHeight > 0)
                         {
-                            drawingContext.DrawImage(croppedBitmap6, new Rect(0.0, VerticalOffset, HorizontalOffset, stretchHeight));
-                            drawingContext.DrawImage(croppedBitmap7, new Rect(HorizontalOffset + stretchWidth, VerticalOffset, ImageSource.PixelWidth - HorizontalOffset - 1, stretchHeight));
+                            drawingContext.DrawImage(leftStrip, new Rect(0.0, VerticalOffset, HorizontalOffset, stretchHeight));
+                            drawingContext.DrawImage(rightStrip, new Rect(HorizontalOffset + stretchWidth, VerticalOffset, ImageSource.PixelWidth - HorizontalOffset - 1, stretchHeight));
                         }
 
                         if (stretchWidth > 0)
                         {
-                            drawingContext.DrawImage(croppedBitmap8, new Rect(HorizontalOffset, 0.0, stretchWidth, VerticalOffset));
-                            drawingContext.DrawImage(croppedBitmap9, new Rect(HorizontalOffset, VerticalOffset + stretchHeight, stretchWidth, ImageSource.PixelHeight - VerticalOffset - 1));
+                            drawingContext.DrawImage(topStrip, new Rect(HorizontalOffset, 0.0, stretchWidth, VerticalOffset));
+                            drawingContext.DrawImage(bottomStrip, new Rect(HorizontalOffset, VerticalOffset + stretchHeight, stretchWidth, ImageSource.PixelHeight - VerticalOffset - 1));
                         }
 
                         if (stretchHeight > 0 && stretchWidth > 0)
                         {
-                            drawingContext.DrawImage(croppedBitmap5, new Rect(HorizontalOffset, VerticalOffset, stretchWidth, stretchHeight));
+                            drawingContext.DrawImage(centre, new Rect(HorizontalOffset, VerticalOffset, stretchWidth, stretchHeight));
                         }
 
-                        drawingContext.DrawImage(croppedBitmap2, new Rect(0.0, VerticalOffset + stretchHeight, HorizontalOffset, ImageSource.PixelHeight - VerticalOffset - 1));
-                        drawingContext.DrawImage(croppedBitmap4, new Rect(HorizontalOffset + stretchWidth, VerticalOffset + stretchHeight, ImageSource.PixelWidth - HorizontalOffset - 1, ImageSource.PixelHeight - VerticalOffset - 1));
+                        drawingContext.DrawImage(bottomLeft, new Rect(0.0, VerticalOffset + stretchHeight, HorizontalOffset, ImageSource.PixelHeight - VerticalOffset - 1));
+                        drawingContext.DrawImage(bottomRight, new Rect(HorizontalOffset + stretchWidth, VerticalOffset + stretchHeight, ImageSource.PixelWidth - HorizontalOffset - 1, ImageSource.PixelHeight - VerticalOffset - 1));
                     }
                 }
                 else if (IsHorizontalStretchEnabled)
