@@ -268,16 +268,16 @@ namespace ZalneRel.CommonControl
                 {
                     // Tokens and values match by index: the date part, the time part, then the
                     // room name. Version 2 fills date and time separately, unlike version 1.
-                    string[] strParam1 = {"%yymmdd", "%hhmmss", "%room_id"};
-                    string[] strParam2 = {talkMessage.ReceiveMsgTime.ToString("yyyy.MM.dd"), talkMessage.ReceiveMsgTime.ToString("HH:mm:ss"), Talk.RoomName.ToString()};
+                    string[] tokens = {"%yymmdd", "%hhmmss", "%room_id"};
+                    string[] values = {talkMessage.ReceiveMsgTime.ToString("yyyy.MM.dd"), talkMessage.ReceiveMsgTime.ToString("HH:mm:ss"), Talk.RoomName.ToString()};
 
                   // SetTextBlock only substitutes pieces that equal a whole token, so the split
                   // must leave each token as its own piece.
-                  List<string> list = StringUtils.StringSplit(giftTopLineConfig.CardTopContent1, strParam1);
-                  SetTextBlock(topLineCardView.topContent1, list, strParam1, strParam2, giftTopLineConfig.CardTopContentColor, giftTopLineConfig.CardTopPlaceholderColor);
+                  List<string> list = StringUtils.StringSplit(giftTopLineConfig.CardTopContent1, tokens);
+                  SetTextBlock(topLineCardView.topContent1, list, tokens, values, giftTopLineConfig.CardTopContentColor, giftTopLineConfig.CardTopPlaceholderColor);
 
-                  list = StringUtils.StringSplit(giftTopLineConfig.CardTopContent2, strParam1);
-                  SetTextBlock(topLineCardView.topContent2, list, strParam1, strParam2, giftTopLineConfig.CardTopContentColor, giftTopLineConfig.CardTopPlaceholderColor);
+                  list = StringUtils.StringSplit(giftTopLineConfig.CardTopContent2, tokens);
+                  SetTextBlock(topLineCardView.topContent2, list, tokens, values, giftTopLineConfig.CardTopContentColor, giftTopLineConfig.CardTopPlaceholderColor);
                 }
             }
             // The card is flagged for display only after all content and colours are in place.
