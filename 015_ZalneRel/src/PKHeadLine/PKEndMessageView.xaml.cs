@@ -35,9 +35,9 @@ namespace ZalneRel.PKHeadLine
 
         private void PlayAnimation()
         {
-            LinearAnimationPlayer animationPlayer = new LinearAnimationPlayer();
+            LinearAnimationPlayer redPlayer = new LinearAnimationPlayer();
 
-            animationPlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(RedPanel, (d) =>
+            redPlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(RedPanel, (d) =>
             {
                 // Opacity is held near zero through the first 400 ms, so the fade-in starts
                 // together with the slide.
@@ -48,7 +48,7 @@ namespace ZalneRel.PKHeadLine
                 d.PropertyPath = new PropertyPath(UIElement.OpacityProperty);
             });
 
-            animationPlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(RedPanel, (d) =>
+            redPlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(RedPanel, (d) =>
             {
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0, TimeSpan.FromMilliseconds(0)));
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0, TimeSpan.FromMilliseconds(400)));
@@ -62,13 +62,13 @@ namespace ZalneRel.PKHeadLine
                 d.PropertyPath = new PropertyPath("(UIElement.RenderTransform).(TranslateTransform.X)");
             });
 
-            animationPlayer.Play();
+            redPlayer.Play();
 
             // Each player is started right after the previous one, so all key-frame times count
             // from roughly the same moment.
-            LinearAnimationPlayer animationPlayer2 = new LinearAnimationPlayer();
+            LinearAnimationPlayer bluePlayer = new LinearAnimationPlayer();
 
-            animationPlayer2.Registy<LinearDoubleAnimationUsingKeyFrames>(BluePanle, (d) =>
+            bluePlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(BluePanle, (d) =>
             {
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0.001, TimeSpan.FromMilliseconds(0)));
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0.001, TimeSpan.FromMilliseconds(400)));
@@ -77,7 +77,7 @@ namespace ZalneRel.PKHeadLine
                 d.PropertyPath = new PropertyPath(UIElement.OpacityProperty);
             });
 
-            animationPlayer2.Registy<LinearDoubleAnimationUsingKeyFrames>(BluePanle, (d) =>
+            bluePlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(BluePanle, (d) =>
             {
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0, TimeSpan.FromMilliseconds(0)));
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0, TimeSpan.FromMilliseconds(400)));
@@ -89,10 +89,10 @@ namespace ZalneRel.PKHeadLine
                 d.PropertyPath = new PropertyPath("(UIElement.RenderTransform).(TranslateTransform.X)");
             });
 
-            animationPlayer2.Play();
+            bluePlayer.Play();
 
-            LinearAnimationPlayer animationPlayer3 = new LinearAnimationPlayer();
-            animationPlayer3.Registy<LinearDoubleAnimationUsingKeyFrames>(btnClose, (d) =>
+            LinearAnimationPlayer closePlayer = new LinearAnimationPlayer();
+            closePlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(btnClose, (d) =>
             {
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0.001, TimeSpan.FromMilliseconds(0)));
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0.001, TimeSpan.FromMilliseconds(400)));
@@ -100,11 +100,11 @@ namespace ZalneRel.PKHeadLine
                 d.Duration = TimeSpan.FromMilliseconds(600);
                 d.PropertyPath = new PropertyPath(UIElement.OpacityProperty);
             });
-            animationPlayer3.Play();
+            closePlayer.Play();
 
-            LinearAnimationPlayer animationPlayer4 = new LinearAnimationPlayer();
+            LinearAnimationPlayer centrePlayer = new LinearAnimationPlayer();
 
-            animationPlayer4.Registy<LinearDoubleAnimationUsingKeyFrames>(svgaCenter, (d) =>
+            centrePlayer.Registy<LinearDoubleAnimationUsingKeyFrames>(svgaCenter, (d) =>
             {
                 d.KeyFrames.Add(new LinearDoubleKeyFrame(0.001, TimeSpan.FromMilliseconds(0)));
                 // The centre animation starts fading in at 600 ms, exactly when the panels and
@@ -115,7 +115,7 @@ namespace ZalneRel.PKHeadLine
                 d.Duration = TimeSpan.FromMilliseconds(800);
                 d.PropertyPath = new PropertyPath(UIElement.OpacityProperty);
             });
-            animationPlayer4.Play();
+            centrePlayer.Play();
         }
 
         public string GetPkEndIcon(EnPkEnd enPkEnd)
