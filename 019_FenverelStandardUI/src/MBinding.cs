@@ -583,12 +583,12 @@ namespace Fenverel.StandardUI
 				// DelayCreation defers loading until the image is first used.
 				if (type == typeof(ImageSource))
 				{
-					BitmapImage image1 = new BitmapImage();
-					image1.BeginInit();
-					image1.UriSource = new Uri(obj.ToString(), UriKind.RelativeOrAbsolute);
-					image1.CreateOptions = BitmapCreateOptions.DelayCreation;
-					image1.EndInit();
-					return image1;
+					BitmapImage image = new BitmapImage();
+					image.BeginInit();
+					image.UriSource = new Uri(obj.ToString(), UriKind.RelativeOrAbsolute);
+					image.CreateOptions = BitmapCreateOptions.DelayCreation;
+					image.EndInit();
+					return image;
 				}
 			}
 			return obj;
