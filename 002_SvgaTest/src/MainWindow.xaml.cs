@@ -95,14 +95,14 @@ namespace SvgaTest
             var resultpixels = new byte[bc.PixelHeight * 1024];
             bc.CopyPixels(resultpixels, row, 0);//第二个参数 stride
 
-            WriteableBitmap wBitmap2 = new WriteableBitmap(bc.PixelWidth, bc.PixelHeight, 96d, 96d, PixelFormats.Pbgra32, null);
+            WriteableBitmap copyBitmap = new WriteableBitmap(bc.PixelWidth, bc.PixelHeight, 96d, 96d, PixelFormats.Pbgra32, null);
             // The rectangle is fixed at 250 by 250 to match the snapshot size above, so the two
             // must change together.
-            wBitmap2.WritePixels(new Int32Rect(0, 0, 250, 250), resultpixels, row, 0);
+            copyBitmap.WritePixels(new Int32Rect(0, 0, 250, 250), resultpixels, row, 0);
 
-            this.Img.Source = wBitmap2;
+            this.Img.Source = copyBitmap;
             stopwatch.Stop();
-            return wBitmap2;
+            return copyBitmap;
         }
 
         protected override void OnRender(DrawingContext drawingContext)
