@@ -80,8 +80,7 @@ namespace TorviVan.Nobility
             {
                 if (flagKv != null)
                 {
-                    var flag = flagKv.Any(x => x.Key == (int)UserFlagKvKeyType.ComeFromPieceConfig && x.Value == (int)FlagType.FromPieceConfigType);
-                    if (flag)
+                    if (flagKv.Any(x => x.Key == (int)UserFlagKvKeyType.ComeFromPieceConfig && x.Value == (int)FlagType.FromPieceConfigType))
                     {
                         return Visibility.Visible;
                     }
