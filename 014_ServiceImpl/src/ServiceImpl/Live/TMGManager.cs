@@ -468,8 +468,8 @@ namespace ServiceImpl.Live
         {
             // Users on the room's exemption list are never muted or unmuted here, and the base
             // state is left unchanged.
-            var ret = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().AudioBlackExemptionList.Contains(uid.ToString());
-            if (ret)
+            var isExempt = LibCore.Service.SC.Get<ServiceApi.Room.IRoomService>().GetRoomSession().GetRoomBaseInfo().AudioBlackExemptionList.Contains(uid.ToString());
+            if (isExempt)
             {
                 return;
             }
