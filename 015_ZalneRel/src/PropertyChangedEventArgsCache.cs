@@ -1,7 +1,7 @@
 using System.ComponentModel;
 
 // Property-change arguments and names the models of this part raise, one per property.
-internal static class up
+internal static class PropertyChangedEventArgsCache
 {
     internal static readonly PropertyChangedEventArgs CountDownText = new PropertyChangedEventArgs("CountDownText");
     internal static readonly PropertyChangedEventArgs DateForeground = new PropertyChangedEventArgs("DateForeground");

@@ -49,7 +49,7 @@ namespace ZalneRel.CommonControl
                 // see the new value.
                 player1Icon = value;
                 model.OnPropertyChanged(
-                    up.Player1Icon);
+                    PropertyChangedEventArgsCache.Player1Icon);
             }
         }
 
@@ -68,7 +68,7 @@ namespace ZalneRel.CommonControl
                 }
                 player2Icon = value;
                 model.OnPropertyChanged(
-                    up.Player2Icon);
+                    PropertyChangedEventArgsCache.Player2Icon);
             }
         }
 
@@ -87,7 +87,7 @@ namespace ZalneRel.CommonControl
                 }
                 player3Icon = value;
                 model.OnPropertyChanged(
-                    up.Player3Icon);
+                    PropertyChangedEventArgsCache.Player3Icon);
             }
         }
 
@@ -106,7 +106,7 @@ namespace ZalneRel.CommonControl
                 }
                 player1Name = value;
                 model.OnPropertyChanged(
-                    up.Player1Name);
+                    PropertyChangedEventArgsCache.Player1Name);
             }
         }
 
@@ -125,7 +125,7 @@ namespace ZalneRel.CommonControl
                 }
                 player2Name = value;
                 model.OnPropertyChanged(
-                    up.Player2Name);
+                    PropertyChangedEventArgsCache.Player2Name);
             }
         }
 
@@ -144,7 +144,7 @@ namespace ZalneRel.CommonControl
                 }
                 player3Name = value;
                 model.OnPropertyChanged(
-                    up.Player3Name);
+                    PropertyChangedEventArgsCache.Player3Name);
             }
         }
 
@@ -163,7 +163,7 @@ namespace ZalneRel.CommonControl
                 }
                 player1IdText = value;
                 model.OnPropertyChanged(
-                    up.Player1IdText);
+                    PropertyChangedEventArgsCache.Player1IdText);
             }
         }
 
@@ -182,7 +182,7 @@ namespace ZalneRel.CommonControl
                 }
                 player2IdText = value;
                 model.OnPropertyChanged(
-                    up.Player2IdText);
+                    PropertyChangedEventArgsCache.Player2IdText);
             }
         }
 
@@ -201,7 +201,7 @@ namespace ZalneRel.CommonControl
                 }
                 player3IdText = value;
                 model.OnPropertyChanged(
-                    up.Player3IdText);
+                    PropertyChangedEventArgsCache.Player3IdText);
             }
         }
 
@@ -224,7 +224,7 @@ namespace ZalneRel.CommonControl
                 }
                 player1Id = value;
                 model.OnPropertyChanged(
-                    up.Player1Id);
+                    PropertyChangedEventArgsCache.Player1Id);
             }
         }
 
@@ -243,7 +243,7 @@ namespace ZalneRel.CommonControl
                 }
                 player2Id = value;
                 model.OnPropertyChanged(
-                    up.Player2Id);
+                    PropertyChangedEventArgsCache.Player2Id);
             }
         }
 
@@ -262,7 +262,7 @@ namespace ZalneRel.CommonControl
                 }
                 player3Id = value;
                 model.OnPropertyChanged(
-                    up.Player3Id);
+                    PropertyChangedEventArgsCache.Player3Id);
             }
         }
 
@@ -281,7 +281,7 @@ namespace ZalneRel.CommonControl
                 }
                 dateText = value;
                 model.OnPropertyChanged(
-                    up.DateText);
+                    PropertyChangedEventArgsCache.DateText);
             }
         }
 
@@ -303,7 +303,7 @@ namespace ZalneRel.CommonControl
                 }
                 idForeground = value;
                 model.OnPropertyChanged(
-                    up.IdForeground);
+                    PropertyChangedEventArgsCache.IdForeground);
             }
         }
 
@@ -322,7 +322,7 @@ namespace ZalneRel.CommonControl
                 }
                 nameForeground = value;
                 model.OnPropertyChanged(
-                    up.NameForeground);
+                    PropertyChangedEventArgsCache.NameForeground);
             }
         }
 
@@ -341,7 +341,7 @@ namespace ZalneRel.CommonControl
                 }
                 dateForeground = value;
                 model.OnPropertyChanged(
-                    up.DateForeground);
+                    PropertyChangedEventArgsCache.DateForeground);
             }
         }
 
@@ -365,7 +365,7 @@ namespace ZalneRel.CommonControl
                 }
                 playerCount = value;
                 model.OnPropertyChanged(
-                    up.PlayerCount);
+                    PropertyChangedEventArgsCache.PlayerCount);
             }
         }
 

@@ -25,7 +25,7 @@ namespace ZalneRel.PKHeadLine
         if (_PkBombXOffset == value)
           return;
         _PkBombXOffset = value;
-        OnPropertyChanged(up.PkBombXOffset);
+        OnPropertyChanged(PropertyChangedEventArgsCache.PkBombXOffset);
       }
     }
 
@@ -50,7 +50,7 @@ namespace ZalneRel.PKHeadLine
         if (string.Equals(_CountDownText, value, System.StringComparison.Ordinal))
           return;
         _CountDownText = value;
-        OnPropertyChanged(up.CountDownText);
+        OnPropertyChanged(PropertyChangedEventArgsCache.CountDownText);
       }
     }
 
