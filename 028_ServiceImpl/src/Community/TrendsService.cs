@@ -135,7 +135,7 @@ namespace ServiceImpl.Community
         public async Task<NetworkError> GetTrendComments(CommentList CommenBean)
         {
             CommunityTrendsCommentsReq req = new CommunityTrendsCommentsReq();
-            req.TrendsId = (long)CommenBean.TrendID;
+            req.TrendsId = CommenBean.TrendID;
             req.CommentId = CommenBean.CommentID;
             req.Index = CommenBean.NextIndex;
 
