@@ -163,7 +163,7 @@ namespace ServiceImpl.FirstCP
             }
 
             // Null when the request failed.
-            return resp.Response as CPChatOptRes;
+            return resp.Response;
         }
 
 
