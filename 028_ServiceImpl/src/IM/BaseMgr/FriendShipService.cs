@@ -1042,7 +1042,7 @@ namespace ServiceImpl.IM.BaseMgr
                 FriendItem item = list.FirstOrDefault(c => c.Id == v.PlayerId.ToString());
                 if (item != null)
                 {
-                    item.RoomId = (long)v.RoomId;
+                    item.RoomId = v.RoomId;
                     item.RoomName = v.RoomName;
                     item.RoomNameV2 = v.RoomNameV2;
                     item.RoomIdV2 = v.RoomIdV2;
@@ -1237,7 +1237,7 @@ namespace ServiceImpl.IM.BaseMgr
             }
             else if (data.Action == OsInteractionAckAction.OsInteractionAckTouchPatSync)
             {
-                EventBus.Publish(new UpdateHostMoodEvent(LibCoreUtils.Utils.TimeUtil.GetLocalUnixTime() - data.PatTime, (int)data.BeatHeart));
+                EventBus.Publish(new UpdateHostMoodEvent(LibCoreUtils.Utils.TimeUtil.GetLocalUnixTime() - data.PatTime, data.BeatHeart));
             }
             else if (data.Action == OsInteractionAckAction.OsInteractionAckAsync
                 || data.Action == OsInteractionAckAction.OsInteractionAckPat)
@@ -1312,7 +1312,7 @@ namespace ServiceImpl.IM.BaseMgr
                 icon = message.User.Icon,
                 flag = message.User.Flag,
                 online = message.User.IsOnline,
-                room_id = (int)message.User.RoomId,
+                room_id = message.User.RoomId,
                 signature = message.User.Signature,
                 id2 = message.User.Id2,
                 wealth_level = message.User.WealthLevel,
