@@ -236,7 +236,7 @@ namespace ServiceImpl.IM.BaseMgr
 
                         // The session's new-user list is replaced wholesale by each push, before
                         // the event fires, so handlers see the updated list.
-                        paramsBroadcastNovice(result, (mSayHelloSession as SayHelloSession).mNewUserList);
+                        paramsBroadcastNovice(result, mSayHelloSession.mNewUserList);
 
                         EventBus.Publish(new ReceiveGreetNoviceEvent(result));
                     }
@@ -277,12 +277,12 @@ namespace ServiceImpl.IM.BaseMgr
         /// </summary>
         private void ChangeNullItem()
         {
-            (mSayHelloSession as SayHelloSession).mCommonControlData.Title = "自定义（" + (mSayHelloSession as SayHelloSession).getUserGreetContentList().Count + "/" + (mSayHelloSession as SayHelloSession).mMaxCustomSize + "）";
+            mSayHelloSession.mCommonControlData.Title = "自定义（" + mSayHelloSession.getUserGreetContentList().Count + "/" + mSayHelloSession.mMaxCustomSize + "）";
 
             // Pads the custom list with placeholder items (Id -1, IsNullItem) up to
             // mMaxCustomSize, so the view always shows that many slots; e.g. max 3 with 1 real
             // entry adds 2 placeholders. Nothing is added when the list already holds max or more.
-            int diffVal = (mSayHelloSession as SayHelloSession).mMaxCustomSize - (mSayHelloSession as SayHelloSession).getUserGreetContentList().Count;
+            int diffVal = mSayHelloSession.mMaxCustomSize - mSayHelloSession.getUserGreetContentList().Count;
             if (diffVal > 0)
             {
                 for (int i = 0; i < diffVal; i++)
@@ -292,7 +292,7 @@ namespace ServiceImpl.IM.BaseMgr
                     item.Status = GreetContentStatus.GcsOpen;
                     item.Content = "无";
                     item.IsNullItem = true;
-                    (mSayHelloSession as SayHelloSession).getUserGreetContentList().Add(item);
+                    mSayHelloSession.getUserGreetContentList().Add(item);
                 }
             }
         }
