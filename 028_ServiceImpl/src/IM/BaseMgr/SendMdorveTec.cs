@@ -183,7 +183,7 @@ namespace ServiceImpl.IM.BaseMgr
             // custom_elem_desc holds the numeric message type as a decimal string. This is how
             // each custom element is tagged.
             CustomElem elem = new CustomElem() { custom_elem_desc = ((int)IMMessageType.BubbleEffectMessageType).ToString() };
-            elem.elem_type = (int)LibIMSDK.ElemType.Custom;
+            elem.elem_type = LibIMSDK.ElemType.Custom;
             var item = elem;
             var bindData = new IMBubbleBean() { EffectId = effect.Id.ToString(), Type = (int)IMMessageType.BubbleEffectMessageType };
             item.custom_elem_data = LibCoreUtils.Utils.JsonUtils.Encode(bindData);
