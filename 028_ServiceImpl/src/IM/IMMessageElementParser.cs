@@ -24,15 +24,15 @@ namespace ServiceImpl.IM
             var elem_type = JsonUtils.DecodeObj<Elem>(message_elem_array_item).elem_type;
             switch (elem_type)
             {
-                case (int)ElemType.Text:
+                case ElemType.Text:
                     return ParseTextElement(message_elem_array_item);
-                case (int)ElemType.Image:
+                case ElemType.Image:
                     return ParseImageElement(message_elem_array_item);
-                case (int)ElemType.Sound:
+                case ElemType.Sound:
                     return ParseVoiceElement(message_elem_array_item);
                 // Custom elements are only decoded here; building their payload is done by
                 // IMCustomElementParser.Parse.
-                case (int)ElemType.Custom:
+                case ElemType.Custom:
                     return ParseCustomElement(message_elem_array_item);
                 // Unknown element types become the same fallback notice the custom parser uses.
                 default:
