@@ -661,7 +661,7 @@ namespace ServiceImpl.Room.Basic.Chair.RoomPattern
             {
                 sourceChairBean.Chair.CharmValue = 0;
 
-                toChair.CharmValue = (int)(chairMove.BlindDateInfo == null ? 0 : chairMove.BlindDateInfo.BlindDateCharm);
+                toChair.CharmValue = (chairMove.BlindDateInfo == null ? 0 : chairMove.BlindDateInfo.BlindDateCharm);
             }
             else
             {
