@@ -51,7 +51,7 @@ namespace ServiceImpl.Room.Basic {
                 bean = new FansRecallSendBean {
                     Id = resp.Response.Id,
                     Content = resp.Response.Content,
-                    Status= (int)resp.Response.Status
+                    Status= resp.Response.Status
                 };
             }
             return bean;
