@@ -568,7 +568,7 @@ namespace ServiceImpl.Room.Basic
         //是否是自己
         private bool isMaster(long playerId)
         {
-            return playerId == (long)LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
+            return playerId == LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id;
         }
         /// <summary>
         /// 被禁言自动切换本地音频，禁语判断，调用该方法切换本地音频禁语
@@ -768,8 +768,8 @@ namespace ServiceImpl.Room.Basic
             MasterInfo masterInfo = LibCore.Service.SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
             // A high-protection listener (the accompaniment) mutes a low-protection singer (the leader)
             // in a chorus. Every other pair is unmuted unless the seat is banned from speaking.
-            bool isHighBelowLow = roomInfo.IdentityInChorus((Int64)masterInfo.getMyId()) == SongChorusUserType.Accompaniment
-                && roomInfo.IdentityInChorus((Int64)chair.Player.PlayerId) == SongChorusUserType.Leader;
+            bool isHighBelowLow = roomInfo.IdentityInChorus(masterInfo.getMyId()) == SongChorusUserType.Accompaniment
+                && roomInfo.IdentityInChorus(chair.Player.PlayerId) == SongChorusUserType.Leader;
             if (chair.Player.ChairBanSpeak || isHighBelowLow)//禁止上麦玩家发言 || 高保护屏蔽低保护
             {
                 mLiveService.muteRemoteAudioStream(chair.Player.PlayerId, true, true); //高低都拉
