@@ -121,7 +121,7 @@ namespace ServiceImpl.Room.Basic
 
             if (playerEnter.FollowId > 0)
             {
-                followEnterShow(player, playerEnter.FollowId, playerEnter.FollowName, (int)playerEnter.FollowType, playerEnter.FollowVestInfo);
+                followEnterShow(player, playerEnter.FollowId, playerEnter.FollowName, playerEnter.FollowType, playerEnter.FollowVestInfo);
             }
             else
             {
@@ -150,7 +150,7 @@ namespace ServiceImpl.Room.Basic
                             || roomBaseInfo.RoomPlayerInfo?.Is_sign_member_master == true)
                         {
                             FlowSupportMsgShow(player, playerEnter.FollowId, playerEnter.FollowName,
-                            (int)playerEnter.FlowSupportType % 100, playerEnter.FollowVestInfo);
+                            playerEnter.FlowSupportType % 100, playerEnter.FollowVestInfo);
                             break;
                         }
                     }
@@ -631,7 +631,7 @@ namespace ServiceImpl.Room.Basic
                 // 自己的周周星入场动画 需要播放
                 if (player.PlayerId == mRoomSession.GetMasterInfo().getMyId() && playerEnter.FollowId > 0)
                 {
-                    followEnterShow(player, playerEnter.FollowId, playerEnter.FollowName, (int)playerEnter.FollowType, playerEnter.FollowVestInfo);
+                    followEnterShow(player, playerEnter.FollowId, playerEnter.FollowName, playerEnter.FollowType, playerEnter.FollowVestInfo);
                 }
                 else
                 {
@@ -646,7 +646,7 @@ namespace ServiceImpl.Room.Basic
 
             // ViewerNum from the push is cast to uint, so a negative count would wrap to a very
             // large number.
-            mRoomSession.GetRoomBaseInfo().ViewerNum = (uint)playerLeave.ViewerNum;
+            mRoomSession.GetRoomBaseInfo().ViewerNum = playerLeave.ViewerNum;
            
 
             mRoomSession.GetUserListInfo().deleteInPlayerList(playerLeave.PlayerId);
