@@ -242,7 +242,7 @@ namespace ServiceApi.Gift
                     .GetGift((int)giftInfo.GiftEntry);
                 if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
-                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
+                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
             }
 
@@ -267,7 +267,7 @@ namespace ServiceApi.Gift
             }
 
             roomMessage.Data = roomInteractionTalk;
-            roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
+            roomMessage.Type = MsgType.RoomInteractionGiftNotice;
             roomInteractionTalk.InterActionType = InterActionType.Chorus;
             // The notice goes to both the gift chat and the local chat, so it appears in both
             // lists.
@@ -314,7 +314,7 @@ namespace ServiceApi.Gift
                     .GetGift((int)giftInfo.GiftEntry);
                 if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
-                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
+                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
             }
 
@@ -371,7 +371,7 @@ namespace ServiceApi.Gift
             }
 
             roomMessage.Data = roomInteractionTalk;
-            roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
+            roomMessage.Type = MsgType.RoomInteractionGiftNotice;
             // The happy-sing type is set here. The older InteractionGiftBroadcast handler below
             // leaves InterActionType at its default.
             roomInteractionTalk.InterActionType = InterActionType.Song;
@@ -416,7 +416,7 @@ namespace ServiceApi.Gift
                     .GetGift((int) giftInfo.GiftEntry);
                 if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
-                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int) giftInfo.GiftNum};
+                    {Id = (int) giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
             }
 
@@ -465,7 +465,7 @@ namespace ServiceApi.Gift
             }
 
             roomMessage.Data = roomInteractionTalk;
-            roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
+            roomMessage.Type = MsgType.RoomInteractionGiftNotice;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
@@ -529,7 +529,7 @@ namespace ServiceApi.Gift
             }
 
             roomMessage.Data = roomTalk;
-            roomMessage.Type = (int) MsgType.RoomMagicGiftanimationNotice;
+            roomMessage.Type = MsgType.RoomMagicGiftanimationNotice;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
 
@@ -642,7 +642,7 @@ namespace ServiceApi.Gift
                     .GetGift((int) giftInfo.GiftEntry);
                 if (giftConfig == null) continue;
                 var iGift = new Room.Bean.IGift()
-                    {Id = (int)giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = (int)giftInfo.GiftNum};
+                    {Id = (int)giftInfo.GiftEntry, Icon = giftConfig.mGiftIcon, Num = giftInfo.GiftNum};
                 roomInteractionTalk.IAGift.Add(iGift);
             }
 
@@ -686,7 +686,7 @@ namespace ServiceApi.Gift
             }
 
             roomMessage.Data = roomInteractionTalk;
-            roomMessage.Type = (int) MsgType.RoomInteractionGiftNotice;
+            roomMessage.Type = MsgType.RoomInteractionGiftNotice;
             //游戏互动礼物
             roomInteractionTalk.InterActionType = InterActionType.Game;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
@@ -780,7 +780,7 @@ namespace ServiceApi.Gift
             roomInteractionTalk.Background = "pack://application:,,,/MizPcResourceV1;component/ResourcesV1/RoomModule/CarnivalParty/talk_interaction_bg.png";
             roomMessage.Data = roomInteractionTalk;
             //狂欢派对礼物公屏显示类型
-            roomMessage.Type = (int)MsgType.CarnivalPartyGiftNotice;
+            roomMessage.Type = MsgType.CarnivalPartyGiftNotice;
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddGiftChat(roomMessage);
             LibCore.Service.SC.Get<IRoomService>().GetRoomBaseMgr().getTalkCtrl().AddToLocalChat(roomMessage);
         }
