@@ -738,7 +738,7 @@ namespace ServiceImpl.User
                     List<int> tempInt = new List<int>();
                     foreach (var item in result.Response.Pos)
                     {
-                        tempInt.Add((int)item);
+                        tempInt.Add(item);
                     }
 
                     // Both lists get the same values, replacing their previous contents.
