@@ -187,14 +187,14 @@ namespace ServiceImpl.User.basicMgr
                 {
                     // StartTime and EndTime are cast without a null check, so both must be set or
                     // this throws and the generic error is returned.
-                    logFilePath = await CompressLogFiles(filter, (DateTime)uploadLogParam.StartTime, (DateTime)uploadLogParam.EndTime, DATA_FORMAT);
+                    logFilePath = await CompressLogFiles(filter, uploadLogParam.StartTime, uploadLogParam.EndTime, DATA_FORMAT);
                 }
                 else
                 {
                     // With no filter, every log type for the range is zipped, along with the dump of
                     // the crashed process for an automatic report, or of this process otherwise.
                     logFilePath = await CompressLogFiles(uploadLogParam.IsAuto ? CoreValue.Instance.CoreSettings.GetIntValue(KEY_CRASH_PID, 0) : Process.GetCurrentProcess().Id,
-                (DateTime)uploadLogParam.StartTime, (DateTime)uploadLogParam.EndTime, DATA_FORMAT,true);
+                uploadLogParam.StartTime, uploadLogParam.EndTime, DATA_FORMAT,true);
                     //因为压缩文件使用的是全部压缩的方式，实际传输时候修改为：
                     uploadLogParam.ModList.Clear();
                     // The module list is rewritten to "All" to match what was actually zipped.
