@@ -687,7 +687,7 @@ namespace ServiceImpl.User.basicMgr
             {
                 // The value is stored under the key cast to int, overwriting any earlier value for
                 // that key.
-                masterProfile.Flags_kv[(int) FlagsKVPush.FlagKey] = FlagsKVPush.FlagVal;
+                masterProfile.Flags_kv[FlagsKVPush.FlagKey] = FlagsKVPush.FlagVal;
             }
         }
         
@@ -739,7 +739,7 @@ namespace ServiceImpl.User.basicMgr
             Log.L.error("UserPush", string.Format(
                 "[LOGOUT] 收到封禁推送! BanType={0}, Status={1}, Remark={2}",
                 banPush.BanType, banPush.Status, banPush.Remark));
-            LibCore.EventBus.Publish((BroadcastBan) banPush);
+            LibCore.EventBus.Publish(banPush);
         }
         
         public void setUserTakeLeavePush(BroadcastTakeLeave takeLeavePush)
