@@ -185,8 +185,6 @@ namespace ServiceImpl.User.basicMgr
                 CompressFilter filter = GetCompressFilter(uploadLogParam);
                 if (filter != null)
                 {
-                    // StartTime and EndTime are cast without a null check, so both must be set or
-                    // this throws and the generic error is returned.
                     logFilePath = await CompressLogFiles(filter, uploadLogParam.StartTime, uploadLogParam.EndTime, DATA_FORMAT);
                 }
                 else

@@ -685,8 +685,7 @@ namespace ServiceImpl.User.basicMgr
 
             if (FlagsKVPush.PlayerId == PlayerId)
             {
-                // The value is stored under the key cast to int, overwriting any earlier value for
-                // that key.
+                // The value is stored under its key, overwriting any earlier value for that key.
                 masterProfile.Flags_kv[FlagsKVPush.FlagKey] = FlagsKVPush.FlagVal;
             }
         }
