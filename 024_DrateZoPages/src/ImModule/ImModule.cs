@@ -183,8 +183,8 @@ namespace DrateZo.Pages.ImModule
                 ImCloudCustomDataSafetyTips = new IMCloudCustomDataSafetyTipsData()
                 {
                     msg = tips.Msg,
-                    msg_type = (int)tips.NewMsgType,
-                    tips_style = (int)tips.TipsStyle,
+                    msg_type = tips.NewMsgType,
+                    tips_style = tips.TipsStyle,
                     baseMsg = baseMesage.Message
                 },
                 sMsgKey = sMsgKey
