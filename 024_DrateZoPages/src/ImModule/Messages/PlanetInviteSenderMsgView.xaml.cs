@@ -78,7 +78,7 @@ namespace DrateZo.Pages.ImModule.Messages
                 data.DreamPlanetData.IsProcessOrExpire = true;
             }
 
-            ServiceApi.Gift.Bean.Gift mGift = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)data.DreamPlanetData.GiftId);
+            ServiceApi.Gift.Bean.Gift mGift = LibCore.Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(data.DreamPlanetData.GiftId);
             if(mGift != null)
             {
                 GiftName = mGift.Name;
