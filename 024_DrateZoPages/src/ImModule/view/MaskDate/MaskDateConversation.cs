@@ -237,7 +237,7 @@ namespace DrateZo.Pages.ImModule.view.MaskDate
                     MaskHeadUrl = PathData.getHeadImgUrl(session.DateMaskPlayer.MaskIcon, 4, session.DateMaskPlayer.Gender),
                     IsPublic = session.IsDateUnlock,
                     UnlockTime = session.DateUnlockTime,
-                    Gender = (int) session.DateMaskPlayer.Gender
+                    Gender = session.DateMaskPlayer.Gender
                 },
                 UnreadCount = 0,
                 DateExpiredTime = session.EndTime,
