@@ -557,7 +557,7 @@ namespace DrateZo.Pages.ImModule.view.item
         {
             // Expiry time is in seconds, while network time is in milliseconds, hence the division
             // by 1000.
-            long diff = InvitationExpireTime - (long)(NetworkTime.Instance.CurrentTimeMillisecs / 1000);
+            long diff = InvitationExpireTime - (NetworkTime.Instance.CurrentTimeMillisecs / 1000);
             diff = diff < 0 ? 0 : diff;
             // Example: diff 3725 shows 01:02:05. Hours are not wrapped, so 100000 shows 27:46:40.
             int secondTime = (int)(diff % 60);
