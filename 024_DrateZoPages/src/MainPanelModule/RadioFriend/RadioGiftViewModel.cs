@@ -257,7 +257,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
             // handlers ignore them until then.
             if (_delayUpdater != null)
             {
-                ((ListViewDelayUploader<RadioGiftItem>)_delayUpdater).Scollviewer_Loaded(sender, e);
+                _delayUpdater.Scollviewer_Loaded(sender, e);
             }
         }
 
@@ -265,7 +265,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
         {
             if (_delayUpdater != null)
             {
-                ((ListViewDelayUploader<RadioGiftItem>)_delayUpdater).Scollviewer_ScrollChanged(sender, e);
+                _delayUpdater.Scollviewer_ScrollChanged(sender, e);
             }
         }
 
