@@ -140,7 +140,7 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend
 
         public async void InitData()
         {
-            master = (MasterProfile)SC.Get<IUserService>().getUserSession().GetMasterProfile();
+            master = SC.Get<IUserService>().getUserSession().GetMasterProfile();
             HeadData = SC.Get<IRadioFriendService>().getHeadBase();
             await SC.Get<IRadioFriendService>().getHeadData();
             HeadData.UpdateLimitExpired();
