@@ -479,7 +479,7 @@ namespace DrateZo.Pages.MainPanelModule.View {
             if (item != null) {
                 if (item.ActualHeight != 68) {
                     // 顶头上的Item
-                    hallModel = ((TreeViewItem)item).DataContext as HallTreeItem;
+                    hallModel = item.DataContext as HallTreeItem;
                 }
             }
             if (hallModel != null) {
