@@ -813,7 +813,7 @@ namespace DrateZo.Pages.NewPlayTogether
             var coupon = await NewPlayTogetherCouponService.GetCheapestCouponByGiftId(giftId);
             if (coupon != null)
             {
-                return (long)coupon.CfgId;
+                return coupon.CfgId;
             }
 
             return 0;
