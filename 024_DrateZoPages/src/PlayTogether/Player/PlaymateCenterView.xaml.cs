@@ -363,7 +363,7 @@ namespace DrateZo.Pages.PlayTogether.Player
 
             if (result.IsSuccess)
             {
-                Data.SendVoiceModel.MaxValue = (int)data.OrderConf.MaxVoiceSec;
+                Data.SendVoiceModel.MaxValue = data.OrderConf.MaxVoiceSec;
                 Data.IsRecordingState = true;
                 Data.CurrentOrderItem = data;
                 voiceRecorderView.ReportClickToDongCha(Data.CurrentOrderItem.PlayerId, (int)data.OrderConf.Type, Data.CurrentOrderItem.OrderId);
