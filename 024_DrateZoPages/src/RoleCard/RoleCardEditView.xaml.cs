@@ -434,9 +434,9 @@ namespace DrateZo.Pages.RoleCard
             {
                 Data.CoverList.Remove(info);
                 // Entries shifted into the visible range, including the add slot, are shown again.
-                for(var i= index; i< Data.CoverList.Count && i < (int)Data.MaxCoverCount; ++i)
+                for(var i= index; i< Data.CoverList.Count && i < Data.MaxCoverCount; ++i)
                 {
-                    Data.CoverList[(int)i].Visibility = Visibility.Visible;
+                    Data.CoverList[i].Visibility = Visibility.Visible;
                 }
 
                 Data.UpdateFlag |= RoleCardModelBean.ModifyType.UpdateCover;
@@ -516,7 +516,7 @@ namespace DrateZo.Pages.RoleCard
             {
                 return true;
             }
-            Window ownerWin = (System.Windows.Window)this.FindAncestorOfType<Window>();
+            Window ownerWin = this.FindAncestorOfType<Window>();
             Log.L.info(string.Format("送审错误,{0},Code={1}", resultData.Item2, resultData.Item1));
             MzToastViewModel.Show(resultData.Item2 ?? "", ownerWin, 3000);
             return false;
