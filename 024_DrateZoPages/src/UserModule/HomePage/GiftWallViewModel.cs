@@ -158,7 +158,7 @@ namespace DrateZo.Pages.UserModule.HomePage
 
             if (result.IsSuccess)
             {
-                var personWGWLightenRes = (PersonWGWLightenRes)result.Response;
+                var personWGWLightenRes = result.Response;
                 return personWGWLightenRes.GiftWall.ToList();
             }
 
