@@ -164,7 +164,7 @@ namespace DrateZo.Pages.UserModule.HomePage.HonourMedalWall
         }
 
         public ValueModel HonourPalaceOnOff =>
-            (ValueModel)SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.HONOUR_PALACE];
+            SC.Get<IAppService>().GetAppSession().GetAppInfo().OnOffList[OnOffType.HONOUR_PALACE];
 
         #endregion
 
