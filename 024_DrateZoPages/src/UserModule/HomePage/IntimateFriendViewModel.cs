@@ -194,7 +194,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             if (TopFriend?.ICEndIconInfo != null)
             {
                 ShowSwitch = true;
-                var giftData = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)TopFriend.ICEndIconInfo.GiftId);
+                var giftData = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(TopFriend.ICEndIconInfo.GiftId);
                 GiftName = giftData?.Name;
                 GiftIcon = giftData?.mGiftIcon;
             }
