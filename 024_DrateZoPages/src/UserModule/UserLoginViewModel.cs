@@ -1384,7 +1384,7 @@ namespace DrateZo.Pages.UserModule
                         MsgPhone = error.OffTime;
                         // The user id is kept so the anomaly SMS send and confirm requests can
                         // name the account without the password.
-                        _userId = (long)error.UserID;
+                        _userId = error.UserID;
 
                         SwitchToAnomalyLoginToLogin();
                         ShowAnomalyLoginVisibility(true);
