@@ -73,7 +73,7 @@ namespace DrateZo.Pages.UserModule.Utils
 
             // Skipped while PasswordChanged is copying the box's value out, which stops a loop and
             // keeps the caret where it is.
-            if (!(bool)GetIsUpdating(passwordBox))
+            if (!GetIsUpdating(passwordBox))
             {
                 passwordBox.Password = (string)e.NewValue;
             }
