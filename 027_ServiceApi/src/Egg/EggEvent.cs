@@ -54,7 +54,7 @@ namespace ServiceApi.Egg
 
             public Pb.TasteHour m_data { get; set; }
 
-            public int GetHour() { return (int)m_data.Code; }
+            public int GetHour() { return m_data.Code; }
         }
 
         public class EggLuckGainEvent
