@@ -48,7 +48,7 @@ namespace ServiceApi.Gift.Session
                     case 1:
                         foreach (var item in data)
                         {
-                            DayOneGifts.Add((int)item.GiftId, item);
+                            DayOneGifts.Add(item.GiftId, item);
                         }
                         // Stores a reference to the live dictionary, not a copy, so the keyed map
                         // and the per-day field always show the same contents.
@@ -57,21 +57,21 @@ namespace ServiceApi.Gift.Session
                     case 2:
                         foreach (var item in data)
                         {
-                            DayTwoGifts.Add((int)item.GiftId, item);
+                            DayTwoGifts.Add(item.GiftId, item);
                         }
                         AddNewUserGifts(2, DayTwoGifts);
                         break;
                     case 3:
                         foreach (var item in data)
                         {
-                            DayThreeGifts.Add((int)item.GiftId, item);
+                            DayThreeGifts.Add(item.GiftId, item);
                         }
                         AddNewUserGifts(3, DayThreeGifts);
                         break;
                     case 0:
                         foreach (var item in data)
                         {
-                            FirstChargeGifts.Add((int)item.GiftId, item);
+                            FirstChargeGifts.Add(item.GiftId, item);
                         }
                         AddNewUserGifts(0, FirstChargeGifts);
                         break;
