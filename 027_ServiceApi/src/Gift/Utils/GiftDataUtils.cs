@@ -35,8 +35,8 @@ namespace ServiceApi.Gift.Utils {
                 Replace("$giftNum", giftBroadcast.GiftNum.ToString()).
                 Replace("$toPlayerId", giftBroadcast.ReceiveId.ToString()).
                 Replace("$toPlayerName", giftBroadcast.ReceiveName.Length > 5 ? giftBroadcast.ReceiveName.Substring(0, 5) + "..." : giftBroadcast.ReceiveName).
-                Replace("$datetime", TimeUtil.GetDateTimeFrom1970Ticks((long)giftBroadcast.TimeStamp).ToString("yyyy-MM-dd HH:mm:ss")).
-                Replace("$date", TimeUtil.GetDateTimeFrom1970Ticks((long)giftBroadcast.TimeStamp).ToString("yyyy-MM-dd")).
+                Replace("$datetime", TimeUtil.GetDateTimeFrom1970Ticks(giftBroadcast.TimeStamp).ToString("yyyy-MM-dd HH:mm:ss")).
+                Replace("$date", TimeUtil.GetDateTimeFrom1970Ticks(giftBroadcast.TimeStamp).ToString("yyyy-MM-dd")).
                 Replace("$giftPrice", gift.Price.ToString());
         }
 
@@ -57,7 +57,7 @@ namespace ServiceApi.Gift.Utils {
             // int.MaxValue wrap around instead of throwing.
             giftAnim.GiftId = (int)giftBroadcast.GiftEntry;
             giftAnim.GiftIcon = gift.mGiftIcon;
-            giftAnim.GiftNum = (int)giftBroadcast.GiftNum;
+            giftAnim.GiftNum = giftBroadcast.GiftNum;
             giftAnim.GiftPrice = gift.getPrice();
             // Computed in int: for example, 10 gifts at 520 each gives 5200. A large enough
             // product overflows silently.
@@ -67,8 +67,8 @@ namespace ServiceApi.Gift.Utils {
             giftAnim.GiftName = gift.getName();
             giftAnim.MutAnimationUrl = gift.mMutAnimationUrl;
             giftAnim.SmallAnimUrl = gift.mSmallAnimUrl;
-            giftAnim.GiftBgType = (int)giftBroadcast.BgType;
-            giftAnim.WealthLevel = (int)giftBroadcast.WealthLevel;
+            giftAnim.GiftBgType = giftBroadcast.BgType;
+            giftAnim.WealthLevel = giftBroadcast.WealthLevel;
             giftAnim.SenderId = giftBroadcast.Id;
             giftAnim.SenderName = giftBroadcast.Name;
             // The 11 is passed through to PathData.getHeadImgUrl together with the sex, which is
@@ -252,7 +252,7 @@ namespace ServiceApi.Gift.Utils {
             giftAnim.SenderName = flower.Name;
             giftAnim.ReceiveId = flower.ReceiveId;
             giftAnim.ReceiveName = flower.ReceiveName;
-            giftAnim.WealthLevel = (int)flower.WealthLevel;
+            giftAnim.WealthLevel = flower.WealthLevel;
             giftAnim.IsShowFlyPathOpen = gift.IsShowFlyPathOpen;
             // Masking replaces the copied name and icon. SenderIcon is only set in this masked
             // branch.
