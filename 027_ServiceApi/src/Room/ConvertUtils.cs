@@ -56,13 +56,13 @@ namespace ServiceApi.Room {
                 if (SC.Get<IRoomService>().GetRoomSession().GetRoomBaseInfo().RoomPattern == Pb.NewRoomPattern.NrpBlindDate) {
                     // In blind-date rooms an empty seat, or one with no blind-date info, shows
                     // zero charm rather than a stale value.
-                    chair.CharmValue = (int)(chair.Player == null || PbChair.BlindDateInfo == null ? 0 : PbChair.BlindDateInfo.BlindDateCharm);
+                    chair.CharmValue = chair.Player == null || PbChair.BlindDateInfo == null ? 0 : PbChair.BlindDateInfo.BlindDateCharm;
                 } else {
                     // Outside blind-date rooms the seat's plus/minus charm is used as sent.
                     chair.CharmValue = PbChair.ChairPlusMinusCharm;
                 }
                 chair.BlackChairReportId = PbChair.BlackChairReportId;
-                chair.BlackChairStatus = (int)PbChair.BlackChairReportStatus;
+                chair.BlackChairStatus = PbChair.BlackChairReportStatus;
                 chair.PolestarCardImg = PbChair.PolestarCardImg;
                 chair.IsBusinessChair = PbChair.IsBusinessChair;
             }
