@@ -79,10 +79,10 @@ namespace ServiceApi.Room.Session
         /// </summary>
         public void updateChairInfo(Chair chair)
         {
-            var bean = getChair((int)chair.ChairId);
+            var bean = getChair(chair.ChairId);
             if (bean == null)
             {
-                bean = new ChairBean() { ChairId = (int)chair.ChairId, ChairIndex = mChairBeans.Count };
+                bean = new ChairBean() { ChairId = chair.ChairId, ChairIndex = mChairBeans.Count };
                 mChairBeans.Add(bean);
             }
             bean.Chair = chair;
