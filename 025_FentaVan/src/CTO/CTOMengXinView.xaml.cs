@@ -443,7 +443,7 @@ namespace FentaVan.CTO
         private void Relu_Click(object sender, RoutedEventArgs e)
         {
             string url = WebPageConst.GetCtoDTRule();
-            var win = WindowManager.Show<CtoRuleView>(this) as CtoRuleView;
+            var win = WindowManager.Show<CtoRuleView>(this);
             win.Title = "大厅规则";
             win.SetUrl(url);
         }
