@@ -88,7 +88,7 @@ namespace FentaVan.CTO
             var result = await new CTOPlayerReply(new CTOPlayerReplyReq()).Execute<CTOPlayerReplyRes>();
             if (result.IsSuccess)
             {
-                Data.ImReplyNumber = (int)result.Response.Count;
+                Data.ImReplyNumber = result.Response.Count;
             }
             else
             {
@@ -104,7 +104,7 @@ namespace FentaVan.CTO
 
         public void Handle(CTOPlayerReplyRes message)
         {
-            Data.ImReplyNumber = (int)message.Count;
+            Data.ImReplyNumber = message.Count;
         }
 
         public void Handle(CTONewMsgList message)
