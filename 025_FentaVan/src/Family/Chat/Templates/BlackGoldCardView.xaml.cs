@@ -67,7 +67,7 @@ namespace FentaVan.Family.Chat.Templates
         RenderTargetBitmap RenderVisaulToBitmap(Visual vsual, int width, int height)
         {
             // Rendered at 96 DPI, so one device-independent unit maps to one pixel.
-            RenderTargetBitmap rtb = new RenderTargetBitmap((int)width, (int)height, 96, 96, System.Windows.Media.PixelFormats.Default);
+            RenderTargetBitmap rtb = new RenderTargetBitmap(width, height, 96, 96, System.Windows.Media.PixelFormats.Default);
             rtb.Render(vsual);
             return rtb;
         }
