@@ -723,7 +723,7 @@ namespace FentaVan.Family
                 var giftInfo = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo();
                 var gift = giftInfo.GetGift((int)message.Data.GiftEntry);
                 if (gift == null) return;
-                int totalGoldCoin = (int)message.Data.GiftNum * gift.Price;
+                int totalGoldCoin = message.Data.GiftNum * gift.Price;
                 GiftAnimation giftAnimation = ServiceApi.Gift.Utils.GiftDataUtils.giftBroadcast2GiftAnimBean(message.Data, gift);
                 if (giftAnimation.Type == 20)
                 {
@@ -755,7 +755,7 @@ namespace FentaVan.Family
                 EventBus.Publish(new GiftBannerModel()
                 {
                     GiftIcon = PathData.GetWebPicUrl(gift.mGiftIcon),
-                    GiftNum = (int)message.Data.GiftNum,
+                    GiftNum = message.Data.GiftNum,
                     BackImage = GetBgImage(totalGoldCoin),
                     ReceiveName = message.Data.ReceiveName,
                     SenderName = message.Data.Name,
@@ -790,7 +790,7 @@ namespace FentaVan.Family
             };
 
             _chatBlackGold.BroadcastMsg = message.Data.BroadcastMsg;
-            _chatBlackGold.GiftType = (int)message.Data.GiftType;
+            _chatBlackGold.GiftType = message.Data.GiftType;
             _chatBlackGold.ReceiveMsgTime = DateTime.Now;
             if (message.Data.SendNobility != null)
             {
