@@ -153,7 +153,7 @@ namespace FentaVan.FirstCP
             }
             _data = data;
             RecvName = data.Cp.PlayerId == Master.Id ? data.Player.Name : data.Cp.Name;
-            RecvID = data.Cp.PlayerId == Master.Id ? (long)data.Player.PlayerId : (long)data.Cp.PlayerId;
+            RecvID = data.Cp.PlayerId == Master.Id ? data.Player.PlayerId : data.Cp.PlayerId;
             LibCore.Service.SC.Get<IUserService>().getProfileManager().GetMoneyInfo();
         }
 
@@ -278,7 +278,7 @@ namespace FentaVan.FirstCP
             {
                 DongChaEventReporterService.ReportFenverelEvent("cl_usr_clickButton_CPgiftButton", new System.Collections.Generic.Dictionary<string, object>()
                 {
-                    { "button_type", ((int)_data.ChatTypeCall).ToString() },
+                    { "button_type", _data.ChatTypeCall.ToString() },
                 }, true);
             }
             #endregion
@@ -296,7 +296,7 @@ namespace FentaVan.FirstCP
             NetworkError error = await LibCore.Service.SC.Get<IFirstCPService>().SendGiftAsync(RecvID, _sendRoomGift.GiftId,GiftNum,_data.Id);
             if (error != null)
             {
-                ZalneRel.Widget.CustomToast.MzToastViewModel.Show((string)("送礼失败：" + error.ErrorMsg), 3000);
+                ZalneRel.Widget.CustomToast.MzToastViewModel.Show("送礼失败：" + error.ErrorMsg, 3000);
             }
             IsSendGift = true;
         }
