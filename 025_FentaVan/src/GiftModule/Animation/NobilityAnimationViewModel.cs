@@ -275,8 +275,8 @@ namespace FentaVan.GiftModule.Animation
             var item1 = GiftQueue.Dequeue(GiftLevelType.EqualYearLevel);
             if (item1 is GiftAnimation)
             {
-                animation.InRoomEffect = (item1 as GiftAnimation).InRoomEffect;
-                animation.SmallAnimUrl = (item1 as GiftAnimation).InRoomEffect.BgImageUrl;
+                animation.InRoomEffect = item1.InRoomEffect;
+                animation.SmallAnimUrl = item1.InRoomEffect.BgImageUrl;
                 SetBannerSvga();
                 // AppearTime of zero or less falls back to 3.5.
                 double PlayTime = animation.InRoomEffect.AppearTime;
