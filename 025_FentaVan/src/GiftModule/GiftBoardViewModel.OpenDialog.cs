@@ -116,7 +116,7 @@ namespace FentaVan.GiftModule
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show("现在发红包会影响大家休闲哦~", 3000);
                     return;
                 }
-                var sendRedEnvelopeViewModel = LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<RoomModule.RedEnvelope.SendRedEnvelopeViewModel>() as RoomModule.RedEnvelope.SendRedEnvelopeViewModel;
+                var sendRedEnvelopeViewModel = LibCore.Service.SC.Get<IMivaniaWindowManager>().Show<RoomModule.RedEnvelope.SendRedEnvelopeViewModel>();
                 if (sendRedEnvelopeViewModel != null)
                 {
                     sendRedEnvelopeViewModel.InitData();

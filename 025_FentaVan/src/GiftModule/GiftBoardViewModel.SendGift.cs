@@ -82,7 +82,7 @@ namespace FentaVan.GiftModule
 			string pwd = "";
 			if (this.SendRoomGift.Type == 23)
 			{
-				byte[] extraData = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)this.SendRoomGift.GiftId)?.getExtraData();
+				byte[] extraData = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(this.SendRoomGift.GiftId)?.getExtraData();
 				if (extraData != null)
 				{
 					GiftTreasureBoxExtraCfg cfg = GiftTreasureBoxExtraCfg.Parser.ParseFrom(extraData);
@@ -162,7 +162,7 @@ namespace FentaVan.GiftModule
 			}
 			else
 			{
-				if (SC.Get<IGiftService>().GetGiftSession().GetNewUserInfo().IsNewUserGift((int)this.SendRoomGift.GiftId) && SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().findChairIdByPlayerId(this.ReceiveIds[0]) < 0)
+				if (SC.Get<IGiftService>().GetGiftSession().GetNewUserInfo().IsNewUserGift(this.SendRoomGift.GiftId) && SC.Get<IRoomService>().GetRoomSession().GetChairsInfo().findChairIdByPlayerId(this.ReceiveIds[0]) < 0)
 				{
 					MzToastViewModel.Show("", 3000);
 					return;
@@ -283,7 +283,7 @@ namespace FentaVan.GiftModule
 			}
 			if (this.SendRoomGift != null)
 			{
-				this.SendRoomGift.BagNum = (int)SC.Get<IBagService>().GetBagNum(this.SendRoomGift.GiftId);
+				this.SendRoomGift.BagNum = SC.Get<IBagService>().GetBagNum(this.SendRoomGift.GiftId);
 			}
 			this.ResetGiftDiscountStates();
 			this.SetIsShowGiftDiscount(this.SendRoomGift, error != null, this.ReceiveIds);

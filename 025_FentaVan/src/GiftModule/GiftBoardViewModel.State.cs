@@ -224,7 +224,7 @@ namespace FentaVan.GiftModule
         {
             foreach (RoomGift gift in GiftTabClassifys.SelectMany(t => t.RoomGifts))
             {
-                gift.BagNum = (int)SC.Get<IBagService>().GetBagNum(gift.GiftId);
+                gift.BagNum = SC.Get<IBagService>().GetBagNum(gift.GiftId);
                 CheckIsLockGift(gift);
             }
             UpdateAllRelationGiftBagNum();
@@ -322,7 +322,7 @@ namespace FentaVan.GiftModule
         {
             if (SendRoomGift != null)
             {
-                SendRoomGift.BagNum = (int)SC.Get<IBagService>().GetBagNum(SendRoomGift.GiftId);
+                SendRoomGift.BagNum = SC.Get<IBagService>().GetBagNum(SendRoomGift.GiftId);
             }
         }
 
