@@ -422,7 +422,7 @@ namespace FentaVan.GiftModule
             {
                 // Gifts missing from the local gift config are skipped, so AllWeekLightSource can
                 // hold fewer entries than the response list.
-                Gift gift = giftCfgInfo.GetGift((int)item.GiftId);
+                Gift gift = giftCfgInfo.GetGift(item.GiftId);
                 if (gift == null)
                 {
                     continue;
