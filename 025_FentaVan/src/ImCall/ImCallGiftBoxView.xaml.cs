@@ -147,7 +147,7 @@ namespace FentaVan.ImCall {
       if (result.IsSuccess) {
         Gifts.Clear();
         foreach (var item in result.Response.GiftIdList) {
-          var gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().CreateRoomGift((int)item, 0);
+          var gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().CreateRoomGift(item, 0);
           if (gift != null) {
             Gifts.Add(gift);
           }
