@@ -368,7 +368,7 @@ namespace FentaVan.MusicWork
         /// <summary>
         /// 用户信息
         /// </summary>
-        public MasterProfile Master => (MasterProfile)(LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile());
+        public MasterProfile Master => LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile();
 
         /// <summary>
         /// 错误消息
