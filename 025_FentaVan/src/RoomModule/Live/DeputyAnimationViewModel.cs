@@ -75,7 +75,7 @@ namespace FentaVan.RoomModule.Live
                 Log.L.info(this, "Play Deputy Animation {0}", animation);
                 AnimatePath = animation.AnimationPath;
                 if (animation.Type == AnimationType.Mate)
-                    EventBus.Publish(new ShowMateCardEvent(animation.UserData as Pb.MateRoomMatch));
+                    EventBus.Publish(new ShowMateCardEvent(animation.UserData));
                 // AnimationTime is read as milliseconds; for example, 3000 shows the animation for
                 // 3 seconds.
                 currentAnimateTask = Task.Delay(TimeSpan.FromMilliseconds(animation.AnimationTime));
