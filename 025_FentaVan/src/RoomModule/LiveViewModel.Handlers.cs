@@ -239,7 +239,7 @@ namespace FentaVan.RoomModule
             {
                 return new PositionInfo();
             }
-            return await PositionHostManager.GetPositionInfo(chairId.ToString(), View as UIElement);
+            return await PositionHostManager.GetPositionInfo(chairId.ToString(), View);
         }
 
         public Task<PositionInfo> GetChairPointByPlayerIdForThread(long playerId)
