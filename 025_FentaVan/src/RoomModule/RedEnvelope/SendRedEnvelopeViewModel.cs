@@ -425,7 +425,7 @@ namespace FentaVan.RoomModule.RedEnvelope
                 sendRed.WealthLevel = int.Parse(m_WealthLevel);
                 sendRed.ValidTime = int.Parse(m_strSelTime);
                 sendRed.RedEnvelopeNum = int.Parse(m_PaoPaoNum);
-                sendRed.Gold = (int)(m_AllPrice);
+                sendRed.Gold = m_AllPrice;
 
                 if (string.IsNullOrEmpty(m_Greeting))
                 {
