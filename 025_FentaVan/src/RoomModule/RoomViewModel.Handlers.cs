@@ -550,7 +550,7 @@ namespace FentaVan.RoomModule
         // draw is started or cancelled shows it.
         public void Handle(ServiceApi.LuckyDraw.LuckyDrawEvent.LuckyDrawSignUpCountEvent message)
         {
-            var startVm = SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.LuckyDraw.LuckyDrawStartViewModel>() as FentaVan.LuckyDraw.LuckyDrawStartViewModel;
+            var startVm = SC.Get<ServiceApi.WindowManager.IMivaniaWindowManager>().Show<FentaVan.LuckyDraw.LuckyDrawStartViewModel>();
             startVm?.SetData(message.GetSignUpCount(), message.GetEndTime());
         }
 

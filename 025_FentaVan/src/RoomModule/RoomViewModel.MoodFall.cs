@@ -467,7 +467,7 @@ namespace FentaVan.RoomModule
             var lastActionTime = (NetworkTime.Instance.CurrentTimeMillisecs - lastTime) / 1000;
             Dictionary<string, object> eventProperties = new Dictionary<string, object>() {
 					{"callUserID",message.PlayerId.ToString() },
-					{"type",((int)message.ChatTypeCall).ToString() },
+					{"type",message.ChatTypeCall.ToString() },
                     {"window_pc_type",tab.ToString() },
 				    {"room_id",RoomBaseInfo.RoomId.ToString() },
 				    {"chair_id",MasterInfo.ChairID.ToString() },

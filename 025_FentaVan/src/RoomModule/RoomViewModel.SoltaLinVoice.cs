@@ -201,7 +201,7 @@ namespace FentaVan.RoomModule
         public void Handle(Pb.BroadcastMusicWorkEnterRoom msg)
         {
             TalkMessage talkMessage = new TalkMessage();
-            talkMessage.Type = (int)MsgType.EnterRoom;
+            talkMessage.Type = MsgType.EnterRoom;
             talkMessage.Content = msg.Content;
             ServiceApi.Room.Bean.Talk talk = new ServiceApi.Room.Bean.Talk();
             talkMessage.Data = talk;
@@ -273,7 +273,7 @@ namespace FentaVan.RoomModule
                 {
                     // Items whose EffectId has no config are dropped without playing and without
                     // waiting.
-                    Pb.EffectConfig effect = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig((int)item.EffectId);
+                    Pb.EffectConfig effect = LibCore.Service.SC.Get<IEffectService>().GetEffectSession().GetEffectInfo().GetEffectConfig(item.EffectId);
                     if (effect != null)
                     {
                         // Set before the View check, so when no RoomView is attached nothing plays
