@@ -334,7 +334,7 @@ namespace FentaVan.RoomModule.Talk
             data.Name = Master.Name;           //对应后台传入参数不能为空，但这个服务器端已经不使用此名称（由sendid取）
             data.SendId = Master.Id;
             data.WealthLevel = Master.WealthLevel;  //财富等级
-            data.CreateAt = (Master as MasterProfile).CreateAt;  //注册时间
+            data.CreateAt = Master.CreateAt;  //注册时间
             data.IsFirstCharge = SC.Get<IUserService>().getUserSession().GetFlagInfo()
                 .getFlag(Master.Flag, (int)PlayerFlags.PfChargeFirst);//是否首冲
             data.Type = (int)TalkType.TalkTypePicture;
@@ -487,7 +487,7 @@ namespace FentaVan.RoomModule.Talk
             info.Name = Master.Name;           //对应后台传入参数不能为空，但这个服务器端已经不使用此名称（由sendid取）
             info.SendId = Master.Id;
             info.WealthLevel = Master.WealthLevel;
-            info.CreateAt = (Master as MasterProfile).CreateAt;
+            info.CreateAt = Master.CreateAt;
             info.IsFirstCharge = SC.Get<IUserService>().getUserSession().GetFlagInfo()
                 .getFlag(Master.Flag, (int)PlayerFlags.PfChargeFirst);//是否首冲
 
