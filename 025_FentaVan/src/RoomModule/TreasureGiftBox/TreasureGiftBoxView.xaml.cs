@@ -81,7 +81,7 @@ namespace FentaVan.RoomModule.TreasureGiftBox
         {
             if (treasureBoxInfo != null && treasureBoxInfo.Info != null)
             {
-                var giftInfo = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift((int)treasureBoxInfo.Info.GiftId);
+                var giftInfo = SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(treasureBoxInfo.Info.GiftId);
                 if (giftInfo?.getExtraData() == null)
                     return;
                 treasureBoxCfg = GiftTreasureBoxExtraCfg.Parser.ParseFrom(giftInfo.getExtraData());
