@@ -322,7 +322,7 @@ namespace FentaVan.RoomPatternModule
                 return;
             }
             m_isSend = true;
-            var mResult = await LibCore.Service.SC.Get<IGiftService>().SendGift(m_playerid, (uint)m_SelGiftID.GiftId, (uint)uint.Parse(this.m_SelNum), "", this.m_AuctionData.Auction_id);
+            var mResult = await LibCore.Service.SC.Get<IGiftService>().SendGift(m_playerid, (uint)m_SelGiftID.GiftId, uint.Parse(this.m_SelNum), "", this.m_AuctionData.Auction_id);
             m_isSend = false;
             if (mResult.Error != null)
             {
