@@ -106,7 +106,7 @@ namespace FentaVan.VirtualRoom.GiftBoard
             }
 
             var chair = giftBoardModel.Receivers
-                .Where(d => d.IsSelected).Select(r => (long)r.PlayerId).ToArray();
+                .Where(d => d.IsSelected).Select(r => r.PlayerId).ToArray();
 
             if (!chair.Any())
             {
