@@ -53,7 +53,7 @@ namespace FentaVan.VirtualRoom.GiftBoard
         {
             var result = await VirtualRoomService.SendGift(Data.Pattern, Data.RoomId, (uint)Data.CurrentGift.GiftId,
                     (uint)Data.SendGiftNum,
-                    Data.Receivers.Where(d => d.IsSelected).Select(r => (long)r.PlayerId).ToArray());
+                    Data.Receivers.Where(d => d.IsSelected).Select(r => r.PlayerId).ToArray());
 
             if (result.IsSuccess)
             {
