@@ -197,7 +197,10 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
 
         public void hyperlink0_Click()
         {
-            Process.Start(aboutCfgData != null && aboutCfgData.Links != null && !string.IsNullOrEmpty(aboutCfgData.Links.Hyperlink) ? aboutCfgData.Links.Hyperlink :  "");
+            if (aboutCfgData != null && aboutCfgData.Links != null && StringUtils.IsHttpUrl(aboutCfgData.Links.Hyperlink))
+            {
+                Process.Start(aboutCfgData.Links.Hyperlink);
+            }
         }
 
         public void ShowTestWeb()
