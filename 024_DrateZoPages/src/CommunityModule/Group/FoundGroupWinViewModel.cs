@@ -289,6 +289,7 @@ namespace DrateZo.Pages.CommunityModule.Group
             {
                 return;
             }
+            _remoteImgUrl = null;
 
             var args =
                 await
