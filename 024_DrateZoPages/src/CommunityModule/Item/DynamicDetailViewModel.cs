@@ -323,7 +323,8 @@ namespace DrateZo.Pages.CommunityModule.Item
             {
                 if (item.Status != MediaStatus.AllReady)
                 {
-                    break;
+                    CustomToast.MzToastViewModel.Show("图片正在上传中，请稍候", 3000);
+                    return;
                 }
                 MediaUrls.Add(item.Media);
             }

@@ -833,7 +833,8 @@ namespace DrateZo.Pages.CommunityModule.View
                 }
                 if(medie.Status != MediaStatus.AllReady)
                 {
-                    break;
+                    CustomToast.MzToastViewModel.Show("图片正在上传中，请稍候", 3 * 1000);
+                    return;
                 }
                 responseMediaResource.Add(medie.Media);
             }
