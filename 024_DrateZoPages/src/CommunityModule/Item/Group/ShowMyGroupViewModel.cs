@@ -1,6 +1,7 @@
 using System;
 using ServiceApi.Community;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows;
 using ZalneRel.Widget.CustomToast;
 using ServiceApi.Hall;
@@ -131,7 +132,8 @@ namespace DrateZo.Pages.CommunityModule.Item.Group
             {
                 long playerID = ((ServiceApi.User.Bean.UserBean)SC.Get<ServiceApi.User.IUserService>().getUserSession().GetMasterProfile()).Id;
 
-                await SC.Get<IGroupService>().GetGroups(Grouptype, playerID, NextIndex);
+                var res = await SC.Get<IGroupService>().GetGroups(Grouptype, playerID, NextIndex);
+                MyList = res == null ? null : new ObservableCollection<GroupBean>(res.Item.Select(g => new GroupBean(g)));
             }
             if (MyList != null)
             {
