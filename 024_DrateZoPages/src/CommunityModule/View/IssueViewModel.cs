@@ -804,6 +804,7 @@ namespace DrateZo.Pages.CommunityModule.View
             {
                 CustomToast.MzToastViewModel.Show("发布动态，view获取失败", 3 * 1000);
                 Log.L.info("View获取为空，发送动态失败");
+                return;
             }
             IssueView issueView = View as IssueView;
 
