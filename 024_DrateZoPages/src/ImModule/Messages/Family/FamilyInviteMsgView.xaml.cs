@@ -212,26 +212,21 @@ namespace DrateZo.Pages.ImModule.Messages.Family
             var selfProfile = SC.Get<IUserService>().getUserSession().GetMasterProfile();
 
             var customElem = messageBean.Message.message_elem_array[0] as CustomElem;
-            var entityData = customElem?.custom_elem_data?.Replace("\"", "\\\"");
-            var entityContent =
-                $@"
-{{
-    ""From_Account"": ""{messageBean.Message._msg_sender}"",
-    ""To_Account"": ""{((UserBean)selfProfile).Id}"",
-    ""MsgKey"": ""{messageBean.Message.CloudCustomData?.msg_key}"",
-    ""MsgBody"": [
-        {{
-            ""MsgType"": ""TIMCustomElem"",
-            ""MsgContent"": {{
-                ""Data"": ""{entityData}""
-            }}
-        }}
-    ],
-    ""CloudCustomData"": """"
-}}
-";
-
-            entityContent = entityContent.Replace(Environment.NewLine, string.Empty);
+            var entityContent = JsonUtils.Encode(new
+            {
+                From_Account = messageBean.Message._msg_sender,
+                To_Account = ((UserBean)selfProfile).Id.ToString(),
+                MsgKey = messageBean.Message.CloudCustomData?.msg_key ?? string.Empty,
+                MsgBody = new[]
+                {
+                    new
+                    {
+                        MsgType = "TIMCustomElem",
+                        MsgContent = new { Data = customElem?.custom_elem_data ?? string.Empty }
+                    }
+                },
+                CloudCustomData = string.Empty
+            });
             return entityContent;
         }
 
