@@ -69,6 +69,7 @@ namespace DrateZo.Pages.ImModule.Messages.Family
             if (endTime <= now)
             {
                 StopTick();
+                _houseInviteEnterRoomIMMsg.IsExpired = true;
                 return;
             }
             var task = new CountDownTask(GetHashCode().ToString(), endTime)
