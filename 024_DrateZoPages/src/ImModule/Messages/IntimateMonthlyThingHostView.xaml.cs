@@ -32,9 +32,8 @@ public partial class IntimateMonthlyThingHostView : UserControl
                             bindData: IntimateMonthlyThingMessageBean bean
                         })
                     {
-                        // The content view gets no DataContext here, so whatever it shows comes
-                        // from its own defaults or inherited context.
-                        IntimateMonthlyThingMessageView contentView = new IntimateMonthlyThingMessageView();
+                        // The content view shows the matched bean.
+                        IntimateMonthlyThingMessageView contentView = new IntimateMonthlyThingMessageView { DataContext = bean };
 
                         Root.Children.Add(new SendBubbleBase
                         {
@@ -52,7 +51,7 @@ public partial class IntimateMonthlyThingHostView : UserControl
                             bindData: IntimateMonthlyThingMessageBean bean
                         })
                     {
-                        IntimateMonthlyThingMessageView contentView = new IntimateMonthlyThingMessageView();
+                        IntimateMonthlyThingMessageView contentView = new IntimateMonthlyThingMessageView { DataContext = bean };
                         Root.Children.Add(new ReceiveBubbleBase
                         {
                             BubbleContent = contentView
