@@ -206,6 +206,7 @@ namespace DrateZo.Pages.ImModule.SayHello
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(StringResource.Strings.SayHelloJustTryAfter, 3000);
                 return;
             }
+            this.m_selItem = null;
             foreach (var item in tempList)
             {
                 if (item.IsChecked)
