@@ -57,6 +57,14 @@ namespace MizPC.Tests
             Assert.True((await claim.Execute<RewardBuyRes>(true)).IsSuccess);
         }
 
+        /// <summary>A relative route link's parameters are read from its query, after the path.</summary>
+        [Fact]
+        public void RelativeRouteLinkParametersAreReadAfterItsPath()
+        {
+            var parser = new DrateZo.Pages.ImModule.SysMsgNotice.Utils.UrlParameterParser("sysmsg/detail?id=9003&name=reward");
+            Assert.Equal((9003L, "reward"), (parser.GetLong("id"), parser.Get("name")));
+        }
+
         /// <summary>
         /// The stand-in's call for tests sends the mail; its pushes to the receiver are handed to the push manager as
         /// the long link hands them (the Mars stand-in has none), up to the mail.

@@ -37,10 +37,10 @@ namespace DrateZo.Pages.ImModule.SysMsgNotice.Utils
             }
             catch (UriFormatException)
             {
-                // 如果 url 是相对路径或格式不标准，尝试直接解析
+                // 如果 url 是相对路径或格式不标准，解析 ? 之后的部分（没有 ? 时解析整个字符串）
                 try
                 {
-                    _params = System.Web.HttpUtility.ParseQueryString(url);
+                    _params = System.Web.HttpUtility.ParseQueryString(url.Substring(url.IndexOf('?') + 1));
                 }
                 catch (Exception ex)
                 {
