@@ -677,12 +677,12 @@ namespace DrateZo.Pages.ImModule.view
         {
             if (_oldDataContext != null)
             {
-                _oldDataContext.IsHostUnloading = false;
+                _oldDataContext.IsHostUnloading = true;
                 _oldDataContext = null;
             }
             if (_dataContext != null)
             {
-                _dataContext.IsHostUnloading = false;
+                _dataContext.IsHostUnloading = true;
             }
             (weekCpInviteView.DataContext as OneWeekCpImInvitedViewModel)?.ReleaseResources();
             (dailyCpInviteView.DataContext as DailyCpImInvitedViewModel)?.ReleaseResources();
