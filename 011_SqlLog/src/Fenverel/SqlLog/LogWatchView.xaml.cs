@@ -404,7 +404,7 @@ namespace Fenverel.SqlLog
                             return;
                         }
                     }
-                    _lastRecordCount += limitOffset;
+                    limitOffset += _lastRecordCount;
 
                     _isRefreshing = true;
                     // 获取过滤词
@@ -418,7 +418,7 @@ namespace Fenverel.SqlLog
                         filterLi,
                         Data.FilterStartDateTime,
                         Data.FilterEndDateTime,
-                        _lastRecordCount);
+                        limitOffset);
                     // 存入数量
                     if (li?.Count > 0)
                     {
