@@ -383,7 +383,8 @@ namespace Fenverel.SqlLog
                 && !_isRefreshing
                 && _scrollViewer != null
                 && _scrollViewer.VerticalOffset + _scrollViewer.ViewportHeight >= _scrollViewer.ExtentHeight
-                && _lastRecordCount != 0)
+                && _lastRecordCount != 0
+                && !MainDataGrid.Columns.Contains(_recordCountColumn))
             {
                 try
                 {
