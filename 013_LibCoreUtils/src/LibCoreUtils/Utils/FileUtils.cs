@@ -464,23 +464,16 @@ namespace LibCoreUtils.Utils {
                 var inheritanceFlags = System.Security.AccessControl.InheritanceFlags.ContainerInherit |
                     System.Security.AccessControl.InheritanceFlags.ObjectInherit;
 
-                var everyoneRule = new System.Security.AccessControl.FileSystemAccessRule ("Everyone",
+                var userRule = new System.Security.AccessControl.FileSystemAccessRule (
+                    System.Security.Principal.WindowsIdentity.GetCurrent ().User,
                     System.Security.AccessControl.FileSystemRights.FullControl, inheritanceFlags,
                     System.Security.AccessControl.PropagationFlags.None,
                     System.Security.AccessControl.AccessControlType.Allow);
-
-                var usersRule = new System.Security.AccessControl.FileSystemAccessRule ("Users",
-                    System.Security.AccessControl.FileSystemRights.FullControl, inheritanceFlags,
-                    System.Security.AccessControl.PropagationFlags.None,
-                    System.Security.AccessControl.AccessControlType.Allow);
-                bool everyoneAdded;
-                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, everyoneRule,
-                    out everyoneAdded);
-                bool usersAdded;
-                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, usersRule,
-                    out usersAdded);
+                bool userAdded;
+                dinfo.ModifyAccessRule (System.Security.AccessControl.AccessControlModification.Add, userRule,
+                    out userAdded);
                 dir.SetAccessControl (dinfo);
-                return everyoneAdded && usersAdded;
+                return userAdded;
             } catch (Exception ex) {
                 return false;
             }
