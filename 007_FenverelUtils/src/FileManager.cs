@@ -76,16 +76,14 @@ namespace Fenverel.Utils
                 var inherits = InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit;// all files and folder
 
                 #region 创建访问控制权限规则组 FullControl
-                FileSystemAccessRule EveryOneFileSystemAccessRule = new FileSystemAccessRule("Everyone", FileSystemRights.FullControl, inherits, PropagationFlags.None, AccessControlType.Allow);
-                FileSystemAccessRule UsersFileSystemAccessRule = new FileSystemAccessRule("Users", FileSystemRights.FullControl, inherits, PropagationFlags.None, AccessControlType.Allow);
+                FileSystemAccessRule UserFileSystemAccessRule = new FileSystemAccessRule(System.Security.Principal.WindowsIdentity.GetCurrent().User, FileSystemRights.FullControl, inherits, PropagationFlags.None, AccessControlType.Allow);
                 #endregion
 
                 // 重写DirectorySecurity（会增加访问的权限，应该不会删除原先的权限，这就是我所求的）
-                bool EveryOneRet, UsersRet;
-                dirSecurity.ModifyAccessRule(AccessControlModification.Add, EveryOneFileSystemAccessRule, out EveryOneRet);
-                dirSecurity.ModifyAccessRule(AccessControlModification.Add, UsersFileSystemAccessRule, out UsersRet);
+                bool UserRet;
+                dirSecurity.ModifyAccessRule(AccessControlModification.Add, UserFileSystemAccessRule, out UserRet);
                 dir.SetAccessControl(dirSecurity);
-                return EveryOneRet && UsersRet;
+                return UserRet;
             }
             catch (Exception)
             {
