@@ -127,6 +127,33 @@ namespace LibCore.Tests
         }
     }
 
+    public class HttpDnsTests
+    {
+        // Self-signed: one for example.com, one naming the IP 203.107.1.1 as the resolvers' certificate does.
+        private const string ExampleComCert = "MIIBmzCCAUGgAwIBAgIUULsOrwNv/qc+CsKrxJlyyFUpdQ4wCgYIKoZIzj0EAwIwFjEUMBIGA1UEAwwLZXhhbXBsZS5jb20wIBcNMjYxMjE2MjIyNDE2WhgPMjEyNjExMjIyMjI0MTZaMBYxFDASBgNVBAMMC2V4YW1wbGUuY29tMFkwEwYHKoZIzj0CAQYIKoZIzj0DAQcDQgAEN+atG6rPRDTCNaePrFH6eYOb6WC2FmzOaY2uXDZ4NuYr+NxUPZOsXIwZtbaQRERXHmCcHKIbb4gd2jb5rePFLqNrMGkwHQYDVR0OBBYEFPjEjoYS6Tp3yC2OwV+eoKNgyasxMB8GA1UdIwQYMBaAFPjEjoYS6Tp3yC2OwV+eoKNgyasxMA8GA1UdEwEB/wQFMAMBAf8wFgYDVR0RBA8wDYILZXhhbXBsZS5jb20wCgYIKoZIzj0EAwIDSAAwRQIhAMnqilZX1UPwkJ3Qf3BIyfRvpPTIBomXqqt5SgZC9vsZAiAid4pZJIP45ZQupfTkzfwqNI7+ocUihxveBvsusnmLgA==";
+        private const string ResolverCert = "MIIBlTCCATqgAwIBAgIURihzRzpbMqQh+/nrhLtsjARWHaMwCgYIKoZIzj0EAwIwFjEUMBIGA1UEAwwLMjAzLjEwNy4xLjEwIBcNMjYxMjE2MjIyNDE2WhgPMjEyNjExMjIyMjI0MTZaMBYxFDASBgNVBAMMCzIwMy4xMDcuMS4xMFkwEwYHKoZIzj0CAQYIKoZIzj0DAQcDQgAEQit9LP1o30olpJ2Dn9vGTp1aLQwu0v1ryyXUXNKLNSFPzfr3fgbdNkq4/CrjtInpR/WjZTqPQ5vBl1tbbW2ycaNkMGIwHQYDVR0OBBYEFGbhGBM4316v5L+ZvVUoXNGtNN55MB8GA1UdIwQYMBaAFGbhGBM4316v5L+ZvVUoXNGtNN55MA8GA1UdEwEB/wQFMAMBAf8wDwYDVR0RBAgwBocEy2sBATAKBggqhkjOPQQDAgNJADBGAiEAg7KIHTqjieJackTqgWUUl5yyhtM3wL+9g80k9Q+V3m8CIQCTpmbE7kSVof5EJG2g6ScNHfRgEc8sLkxZk+a75q6mwg==";
+
+        [Fact]
+        public void ResolverReachedByIpTakesOnlyACertificateNamingTheResolvers()
+        {
+            var before = System.Net.ServicePointManager.ServerCertificateValidationCallback;
+            try
+            {
+                new HttpDNS();
+                var request = System.Net.WebRequest.Create("https://" + new AliDnsProvider().GetHostList()[0] + "/x");
+                bool Accepted(string cert) => System.Net.ServicePointManager.ServerCertificateValidationCallback(request,
+                    new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(cert)),
+                    null, System.Net.Security.SslPolicyErrors.RemoteCertificateNameMismatch);
+                Assert.False(Accepted(ExampleComCert));
+                Assert.True(Accepted(ResolverCert));
+            }
+            finally
+            {
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = before;
+            }
+        }
+    }
+
     public class PushTests
     {
         private const int CMD = 800001;

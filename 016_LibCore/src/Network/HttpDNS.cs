@@ -56,9 +56,11 @@ namespace LibCore.Network
                     return true;
                 }
                 var request = sender as HttpWebRequest;
+                // 按IP访问的解析服务，证书名为 203.107.1.1：核对证书备用名称里有这个IP项（87-04 后接 CB-6B-01-01）
                 return error == SslPolicyErrors.RemoteCertificateNameMismatch
                     && request != null
-                    && _aliDnsProvider.GetHostList().Contains(request.RequestUri.Host);
+                    && _aliDnsProvider.GetHostList().Contains(request.RequestUri.Host)
+                    && BitConverter.ToString(new X509Certificate2(cert).Extensions["2.5.29.17"]?.RawData ?? new byte[0]).Contains("87-04-CB-6B-01-01");
             };
         }
 
