@@ -92,12 +92,12 @@ namespace ZalneRel.Vest
                 case Pb.PlayerVestInfoType.PvitChatNobility:
                     {
                         // ChatNobility and Mask are gated on a non-empty MaskId rather than on
-                        // MaskIcon.
+                        // MaskIcon; a mask without an icon gives a null Icon, as for Nobility.
                         if (!string.IsNullOrEmpty(playerVestInfo.ChatNobilityInfo?.MaskInfo?.MaskId))
                         {
                             return new VestInfo()
                             {
-                                Icon = playerVestInfo.ChatNobilityInfo.MaskInfo.MaskIcon.Icon,
+                                Icon = playerVestInfo.ChatNobilityInfo.MaskInfo.MaskIcon?.Icon,
                                 Name = playerVestInfo.ChatNobilityInfo.MaskInfo.MaskName
                             };
                         }
@@ -110,7 +110,7 @@ namespace ZalneRel.Vest
                         {
                             return new VestInfo()
                             {
-                                Icon = playerVestInfo.MaskInfo.MaskIcon.Icon,
+                                Icon = playerVestInfo.MaskInfo.MaskIcon?.Icon,
                                 Name = playerVestInfo.MaskInfo.MaskName
                             };
                         }
