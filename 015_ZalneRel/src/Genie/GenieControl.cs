@@ -187,8 +187,9 @@ namespace ZalneRel.Genie
                 avatar.Visibility = Visibility.Collapsed;
             }
             // This runs even when the avatar is cleared, so it acts as the null-info path of
-            // UpdatePosition.
-            UpdatePosition(avatar, GenieItemType.GatAvatar, Avatar?.Info, avatarZIndex);
+            // UpdatePosition. The other parts are placed again too, as their offsets come from the
+            // avatar.
+            UpdateAllPosition();
         }
 
         private async Task UpdateWingViewAsync()
