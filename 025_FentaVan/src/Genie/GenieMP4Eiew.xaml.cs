@@ -38,8 +38,7 @@ namespace FentaVan.Genie
                     return;
                 }
                 this.Opacity = 1;
-                var newUrl = ReplaceHttpsToHttp(url);
-                mp4.Source = new Uri(newUrl);
+                mp4.Source = new Uri(url);
                 await Task.Delay(6000);
                 BtnSkip.Visibility = Visibility.Visible;
             }
