@@ -118,5 +118,29 @@ namespace WelreVex.Tests
             Assert.Equal(new[] { "draw_key", "spy_key" }, session.GameListData.Select(g => g.Game_key));
             Assert.Equal(32, session.GameListDataMD5.Length);
         }
+
+        /// <summary>
+        /// A resource download that finishes after its url left the game's update list still ends its task: its place
+        /// among the parallel downloads is given back and the remaining size is kept.
+        /// </summary>
+        [Fact]
+        public void ResourceDownloadWhoseUrlIsNoLongerListedEndsItsTask()
+        {
+            var game = SC.Get<IGameServer>();
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            var info = new ServiceApi.Game.bean.GameInfoBean { Game_key = "draw_key" };
+            var updates = (System.Collections.IDictionary)game.GetType().GetField("GameResourceUpdateDic", own).GetValue(game);
+            updates["draw_key"] = new ServiceImpl.Game.UpdateGameResourceInfo(new System.Collections.Generic.List<GameAssetInfo> { new GameAssetInfo { assetUrl = "http://127.0.0.1/b.png", assetSize = 2 } }) { GameInfo = info };
+            game.GetType().GetMethod("AddDownloadTask", own).Invoke(game, new object[] { "http://127.0.0.1/a.png", info, 0L, null });
+            var parallel = (System.Threading.SemaphoreSlim)game.GetType().GetField("DownloadSemaphore", own).GetValue(game);
+            parallel.Wait();
+
+            game.GetType().GetMethod("OnGameResourceDownloader", own).Invoke(game, new object[] { null,
+                new FileDownloader.DownloadFileCompletedArgs(FileDownloader.CompletedState.SUCCEED, "a.png", new Uri("http://127.0.0.1/a.png")) });
+
+            Assert.Equal(20, parallel.CurrentCount);
+            Assert.Equal(2f, ((ServiceImpl.Game.UpdateGameResourceInfo)updates["draw_key"]).RemainUpdateResourceSize);
+            updates.Remove("draw_key");
+        }
     }
 }

@@ -637,7 +637,7 @@ namespace ServiceImpl.Game {
                     {
                         GameResourceUpdateDic[gameId].RemoveResource(eventArgs.FileSource.AbsoluteUri, GameResourceUpdateDic[gameInfo.Game_key]);
                         downloadGameResourceEvent.TotalSize = GameResourceUpdateDic[gameId].UpdateResourceTotalSize;
-                        GameResourceUpdateDic[gameId].RemainUpdateResourceSize -= assetInfo.assetSize;
+                        GameResourceUpdateDic[gameId].RemainUpdateResourceSize -= assetInfo?.assetSize ?? 0f;
                         downloadGameResourceEvent.RemainSize = GameResourceUpdateDic[gameId].RemainUpdateResourceSize > 0f ? GameResourceUpdateDic[gameId].RemainUpdateResourceSize : 0f;
                         EventBus.Publish(downloadGameResourceEvent);
                     }
