@@ -142,5 +142,25 @@ namespace WelreVex.Tests
             Assert.Equal(2f, ((ServiceImpl.Game.UpdateGameResourceInfo)updates["draw_key"]).RemainUpdateResourceSize);
             updates.Remove("draw_key");
         }
+
+        /// <summary>
+        /// The resource update of a game the room no longer loads (another one was picked) stops queueing its
+        /// downloads and gives back the place among the parallel downloads that it took.
+        /// </summary>
+        [Fact]
+        public async Task ResourceUpdateOfAGameNoLongerLoadingGivesBackItsDownloadPlace()
+        {
+            var game = (ServiceImpl.Game.GameServer)SC.Get<IGameServer>();
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            var updates = (System.Collections.IDictionary)game.GetType().GetField("GameResourceUpdateDic", own).GetValue(game);
+            updates["spy_key"] = new ServiceImpl.Game.UpdateGameResourceInfo(new System.Collections.Generic.List<GameAssetInfo>())
+                { GameInfo = new ServiceApi.Game.bean.GameInfoBean { Game_key = "spy_key", Game_version = "2" } };
+            game.m_StatusInfo = new ServiceApi.Game.bean.LoadGameStatusInfo { m_GameInfo = new ServiceApi.Game.bean.GameInfoBean { Game_key = "draw_key" } };
+
+            await game.ReceiveUpdateAssetInfoAsync("spy_key", true, new[] { new GameAssetInfo { assetUrl = "http://127.0.0.1/c.png", assetPath = "c.png", assetSize = 1 } }, 1, 0, "", 1, 1, 9);
+
+            Assert.Equal(20, ((System.Threading.SemaphoreSlim)game.GetType().GetField("DownloadSemaphore", own).GetValue(game)).CurrentCount);
+            updates.Remove("spy_key");
+        }
     }
 }

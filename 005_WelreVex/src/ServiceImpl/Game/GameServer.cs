@@ -844,6 +844,7 @@ namespace ServiceImpl.Game {
                         if(AbandonGameUpdateDic.ContainsKey(gameKey)) {
                             AbandonGameUpdateDic.Remove(gameKey);
                         }
+                        DownloadSemaphore.Release();
                         break;
                     }
                 }
