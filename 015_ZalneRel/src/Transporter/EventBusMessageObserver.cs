@@ -47,13 +47,15 @@ namespace ZalneRel.Transporter
                 {
                     string assemblyName = getAssemblyFullName(eventBusMsg.Type);
                     string typeName = getTypeName(eventBusMsg.Type);
-                    Assembly assmbly = Assembly.Load(assemblyName);
+                    // Event types come only from the program's own assemblies that are loaded already, not the
+                    // framework's: a push loads no assembly, not even for a generic argument.
+                    Assembly assmbly = OwnAssembly(new AssemblyName(assemblyName));
                     if (assmbly == null)
                     {
                         Log.L.error("OnPush EventBusMessage load assembly failed.FullName=" + assemblyName);
                         return;
                     }
-                    Type type = assmbly.GetType(typeName, false, true);
+                    Type type = Type.GetType(typeName + ", " + assemblyName, OwnAssembly, (a, name, ignoreCase) => (a ?? assmbly).GetType(name, false, ignoreCase), false, true);
                     if (type != null)
                     {
                         string json = eventBusMsg.MsgPayload.ToString(Encoding.Unicode);
@@ -120,6 +122,11 @@ namespace ZalneRel.Transporter
                 }                
             }
         }
+        private static Assembly OwnAssembly(AssemblyName name)
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == name.Name && !a.GlobalAssemblyCache && a != typeof(object).Assembly);
+        }
+
         private string getAssemblyFullName(string typeName)
         {
             int nPos;
