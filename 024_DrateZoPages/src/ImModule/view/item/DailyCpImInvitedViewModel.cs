@@ -387,24 +387,30 @@ namespace DrateZo.Pages.ImModule.view.item
         {
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
-            if (currentInvitation != null)
+            // The answered invitation is kept here: a conversation switch or a push during the
+            // await replaces currentInvitation.
+            var invitation = currentInvitation;
+            if (invitation != null)
             {
                 var request = new Pb.RespondDailyCPInviteReq
                 {
-                    Id = currentInvitation.InvitationId,
+                    Id = invitation.InvitationId,
                     Type = Pb.DailyCPInviteStatus.DcpisAgree
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
                 // The local invitation is discarded whether or not the server call succeeded.
-                currentInvitation.InviteExpireTime = 0;
-                // The id is captured before currentInvitation is cleared, because the rules page
+                invitation.InviteExpireTime = 0;
+                // The id is captured before the invitation is dropped, because the rules page
                 // URL needs it.
-                var dailyCpId = currentInvitation.InvitationId;
-                if (invitations.Contains(currentInvitation))
+                var dailyCpId = invitation.InvitationId;
+                if (invitations.Contains(invitation))
                 {
-                    invitations.Remove(currentInvitation);
+                    invitations.Remove(invitation);
                 }
-                currentInvitation = null;
+                if (currentInvitation == invitation)
+                {
+                    currentInvitation = null;
+                }
                 if (!result.IsSuccess)
                 {
                     MzToastViewModel.Show($"接受邀请失败:{result.Error.ErrorMsg}");
@@ -435,20 +441,24 @@ namespace DrateZo.Pages.ImModule.view.item
         {
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
-            if (currentInvitation != null)
+            var invitation = currentInvitation;
+            if (invitation != null)
             {
                 var request = new Pb.RespondDailyCPInviteReq
                 {
-                    Id = currentInvitation.InvitationId,
+                    Id = invitation.InvitationId,
                     Type = Pb.DailyCPInviteStatus.DcpisRefuceInvite
                 };
                 NetworkResult<Pb.RespondDailyCPInviteRes> result = await new RespondDailyCPInvite(request).Execute<Pb.RespondDailyCPInviteRes>();
-                currentInvitation.InviteExpireTime = 0;
-                if (invitations.Contains(currentInvitation))
+                invitation.InviteExpireTime = 0;
+                if (invitations.Contains(invitation))
                 {
-                    invitations.Remove(currentInvitation);
+                    invitations.Remove(invitation);
                 }
-                currentInvitation = null;
+                if (currentInvitation == invitation)
+                {
+                    currentInvitation = null;
+                }
                 if (!result.IsSuccess)
                 {
                     MzToastViewModel.Show($"拒绝邀请失败:{result.Error.ErrorMsg}");

@@ -409,11 +409,14 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
 
-            if(currentInvitation != null)
+            // The answered invitation is kept here: a conversation switch or a push during the
+            // await replaces currentInvitation.
+            var invitation = currentInvitation;
+            if(invitation != null)
             {
                 Pb.RespondWeekCPInviteReq req = new Pb.RespondWeekCPInviteReq
                 {
-                    Id = currentInvitation.InvitationId,
+                    Id = invitation.InvitationId,
                     Type = WeekCPInviteStatus.WEEK_CP_PRE_OCCUPY
                 };
 
@@ -421,15 +424,18 @@ namespace DrateZo.Pages.ImModule.view.item
                 var response = await reqTask;
 
                 // Zeroing the expiry means any tick still pending reads the invitation as expired.
-                currentInvitation.InviteExpireTime = 0;
-                // The id is copied before currentInvitation is cleared, since it is needed for the
+                invitation.InviteExpireTime = 0;
+                // The id is copied before the invitation is dropped, since it is needed for the
                 // web page URL.
-                string firstInvitationId = currentInvitation.InvitationId;
-                if (invitations.Contains(currentInvitation))
+                string firstInvitationId = invitation.InvitationId;
+                if (invitations.Contains(invitation))
                 {
-                    invitations.Remove(currentInvitation);
+                    invitations.Remove(invitation);
                 }
-                currentInvitation = null;
+                if (currentInvitation == invitation)
+                {
+                    currentInvitation = null;
+                }
 
                 if(!response.IsSuccess)
                 {
@@ -464,23 +470,27 @@ namespace DrateZo.Pages.ImModule.view.item
             timer.Stop();
             InvitedViewVisibility = Visibility.Collapsed;
 
-            if(currentInvitation != null)
+            var invitation = currentInvitation;
+            if(invitation != null)
             {
                 Pb.RespondWeekCPInviteReq req = new Pb.RespondWeekCPInviteReq
                 {
-                    Id = currentInvitation.InvitationId,
+                    Id = invitation.InvitationId,
                     Type = WeekCPInviteStatus.WcpisRefuceInvite
                 };
 
                 var reqTask = new RespondWeekCPInvite(req).Execute<Pb.RespondWeekCPInviteRes>();
                 var response = await reqTask;
 
-                currentInvitation.InviteExpireTime = 0;
-                if (invitations.Contains(currentInvitation))
+                invitation.InviteExpireTime = 0;
+                if (invitations.Contains(invitation))
                 {
-                    invitations.Remove(currentInvitation);
+                    invitations.Remove(invitation);
                 }
-                currentInvitation = null;
+                if (currentInvitation == invitation)
+                {
+                    currentInvitation = null;
+                }
 
                 if (!response.IsSuccess)
                 {
