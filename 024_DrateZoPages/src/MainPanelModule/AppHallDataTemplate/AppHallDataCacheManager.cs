@@ -275,7 +275,10 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                                 // unless the tab's sex is None.
                                 if (call.SexType == (int)currentSex || currentSex == Pb.SexType.Unknown)
                                 {
-                                    call.SexType = (int)taskData.Value.Player[0].Sex;
+                                    if (taskData.Value.Player.Count > 0)
+                                    {
+                                        call.SexType = (int)taskData.Value.Player[0].Sex;
+                                    }
 
                                     // The room is added only when the tab has no sub-category
                                     // filter (0) or the room lists the tab's sub-category.

@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Threading.Tasks;
+using DrateZo.Pages.MainPanelModule.AppHallDataTemplate;
+using Pb;
+using Xunit;
+
+namespace MizPC.Tests
+{
+    /// <summary>The hall's play-together tab (AppHallDataCacheManager), against the backend stand-in.</summary>
+    [Collection(nameof(MainClient))]
+    public class HallPlayTogetherTests
+    {
+        private readonly MainClient _client;
+
+        public HallPlayTogetherTests(MainClient client)
+        {
+            _client = client;
+        }
+
+        [Fact]
+        public async Task UpdatePushWithNoPlayersForTheShownTabIsListedThere()
+        {
+            await _client.LogIn();
+            var cache = AppHallDataCacheManager.Instance;
+
+            // AppHallPlayTogetherTabItemModel shows task type 7 with no sex filter (the stand-in serves no list).
+            await cache.GetData(7);
+
+            // An update push for that tab whose room has no players yet.
+            var push = new NewTogetherPlayIndexData { PlayerId = 20011, UpdateType = NewTogetherPlayIndexDataType.GiftNtpidtChange };
+            push.TaskDataMap.Add(7, new NewTogetherPlay { VirtualRoomId = "hall-room-7" });
+            cache.Handle(push);
+
+            var room = Assert.Single(cache.CurrentTabSrouce, r => r.VirtualRoomId == "hall-room-7");
+            Assert.Empty(room.Players);
+        }
+    }
+}
