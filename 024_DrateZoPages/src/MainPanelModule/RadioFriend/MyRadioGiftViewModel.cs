@@ -223,9 +223,9 @@ namespace DrateZo.Pages.MainPanelModule.RadioFriend {
         /// 点击查看
         /// </summary>
         public void ShowCard2(RadioGiftItem item) {
-            // Opens the card of the gift's receiver, even when the received list is the one
-            // showing.
-            LibCore.EventBus.Publish(new ShowVisitingCardEvent(item.Recv_id));
+            // Opens the other party's card: the receiver in the sent lists, the sender in the
+            // received lists when they are showing.
+            LibCore.EventBus.Publish(new ShowVisitingCardEvent(m_ShowInList == System.Windows.Visibility.Visible ? item.Send_id : item.Recv_id));
         }
 
         /// <summary>
