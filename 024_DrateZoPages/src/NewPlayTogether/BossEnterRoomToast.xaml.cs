@@ -29,6 +29,8 @@ namespace DrateZo.Pages.NewPlayTogether
 
         public BossEnterRoomToastModel Data => DataContext as BossEnterRoomToastModel;
 
+        private CountDownTask _countdownTask;
+
         public void SetData(BossEnterRoomToastModel model)
         {
             DataContext = model;
@@ -46,7 +48,7 @@ namespace DrateZo.Pages.NewPlayTogether
         private void SetOperateCountdown(Int64 endTime)
         {
             Data.Countdown = (TimeUtil.GetDateTimeFrom1970Ticks(endTime) - NetworkTime.Instance.CurrentTime).TotalSeconds;
-            CountDownTimer.Instance.AppendTask(new CountDownTask(Title, TimeUtil.GetDateTimeFrom1970Ticks(endTime))
+            CountDownTimer.Instance.AppendTask(_countdownTask = new CountDownTask(Title, TimeUtil.GetDateTimeFrom1970Ticks(endTime))
             {
                 TickAction = t => { Data.Countdown = Math.Ceiling(t.TotalSeconds); },
                 CompletedAction = t => { BtnClose_Click(null, null); }
@@ -67,6 +69,7 @@ namespace DrateZo.Pages.NewPlayTogether
         /// </summary>
         private void BtnClose_Click(object sender, RoutedEventArgs e)
         {
+            CountDownTimer.Instance.RemoveTaskAsync(_countdownTask);
             EventBus.Publish(new EnterPlayTogetherVirtualRoomEvent(Data.VirtualRoomId, false, Pb.EnterVirtualRoomWay.Other));
             Close();
         }
