@@ -218,8 +218,8 @@ namespace DrateZo.Pages.NewPlayTogether
                 {
                     Id = this.Data.DefaultCoupon.Id,
                     PriceGold = (long)this.Data.MatchPlayer.GiftPrice,
-                    BuyGold = this.Data.BossMatchModel.PayPrice,
-                    DiscountGold = this.Data.MatchPlayer.GiftPrice - this.Data.BossMatchModel.PayPrice
+                    BuyGold = (long)this.Data.PayPrice,
+                    DiscountGold = (long)this.Data.DiscountGold
                 };
             }
 
