@@ -209,10 +209,9 @@ namespace DrateZo.Pages.NewPlayTogether
 
                 //如果是歌者,同时他设置了歌单希望看到，按钮才显示
                 model.CardType = (int) cardType;
-                // Reads Response.Player without a null check, unlike the lines around it. The
-                // song-list button appears only for voice cards whose owner has a playlist, and
-                // never in preview.
-                model.SingListButtonVisibility = cardType == RoleCardType.RctypeSing && result.Response.Player.HavePlaylist && !model.IsPreview
+                // The song-list button appears only for voice cards whose owner has a playlist, and
+                // never in preview; a response without Player counts as no playlist.
+                model.SingListButtonVisibility = cardType == RoleCardType.RctypeSing && result.Response.Player?.HavePlaylist == true && !model.IsPreview
                     ? Visibility.Visible
                     : Visibility.Collapsed;
                 // A missing response or a negative count both show as 0.
