@@ -43,13 +43,13 @@ namespace DrateZo.Pages.UserModule.HomePage.items
 
         private void BtnInvitee_Click(object sender, RoutedEventArgs e)
         {
-            this.ShowVistingCard(Data.InviterId);
+            this.ShowVistingCard(Data.InviteeId);
             this.Close();
         }
 
         private void BtnInviter_Click(object sender, RoutedEventArgs e)
         {
-            this.ShowVistingCard(Data.InviteeId);
+            this.ShowVistingCard(Data.InviterId);
             this.Close();
         }
 
