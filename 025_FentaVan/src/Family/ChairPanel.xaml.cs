@@ -756,7 +756,7 @@ namespace FentaVan.Family
             long masterId = Data.MasterProfile.Id;
             if (player != null)
             {
-                if (Data.IsAdmin || masterId != Data.RoomOwnerInfo?.Player?.Id)
+                if (Data.IsAdmin || masterId == Data.RoomOwnerInfo?.Player?.Id)
                 {
                     if (player.Id > 0)
                     {
