@@ -981,6 +981,13 @@ namespace FentaVan.Family
 
             this.AsyncUIContainer.RootVisual.Dispatcher.InvokeAsync(() =>
             {
+                //从Service里查找对应的礼物信息
+                Gift gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(giftId);
+                if (string.IsNullOrEmpty(gift?.mGiftIcon))
+                {
+                    return;
+                }
+
                 //创建飞行图片
                 Image imgFly = GetFlyImage();
 
@@ -988,8 +995,6 @@ namespace FentaVan.Family
                 Grid root = this.AsyncUIContainer.RootVisual.Content as Grid;
                 root.Children.Add(imgFly);
 
-                //从Service里查找对应的礼物信息
-                Gift gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(giftId);
                 imgFly.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(gift.mGiftIcon));
 
                 imgFly.LinearAnimation(from, to, 800, async e =>

@@ -364,11 +364,16 @@ namespace FentaVan.PlayTogether
             // AsyncUIContainer's visual tree.
             AsyncUIContainer.RootVisual.Dispatcher.InvokeAsync(() =>
             {
+                var gift = Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(giftId);
+                if (string.IsNullOrEmpty(gift?.mGiftIcon))
+                {
+                    return;
+                }
                 Image imgFly = GetFlyImage();
                 Grid root = this.AsyncUIContainer.RootVisual.Content as Grid;
                 root.Children.Add(imgFly);
 
-                imgFly.Source = new BitmapImage(new Uri(Service.SC.Get<IGiftService>().GetGiftSession().GetGiftInfo().GetGift(giftId).mGiftIcon));
+                imgFly.Source = new BitmapImage(new Uri(gift.mGiftIcon));
 
                 // The image moves for 800 ms, stays in place another 500 ms, then is hidden and
                 // taken out of the tree, so no images build up.
