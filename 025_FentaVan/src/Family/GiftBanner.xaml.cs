@@ -53,6 +53,8 @@ namespace FentaVan.Family
 
         public GiftBanner()
         {
+            // Each control gets its own collection instead of the one shared through the metadata default.
+            SetValue(AnimationSourcePropertyKey, new ObservableCollection<GiftBannerModel>());
             InitializeComponent();
             Init();
 
