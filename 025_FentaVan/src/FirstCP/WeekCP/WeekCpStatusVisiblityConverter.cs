@@ -33,7 +33,7 @@ namespace FentaVan.FirstCP.WeekCP
                                 object enable1 = values[4];
                                 if (enable1 is bool)
                                 {
-                                    object value = values[5];
+                                    object value = values.Length > 5 ? values[5] : null;
                                     if (value is Visibility)
                                     {
                                         Visibility visibility = (Visibility)value;
