@@ -176,6 +176,25 @@ namespace RoomVirtual.Tests
             Assert.Equal(new[] { "welcome back", "hello" }, (await greetings.GetPCRoomGreetingsAsync()).Items.Select(g => g.Content));
         }
 
+        // The genie bag's and shop's tabs show only for client versions within the tab's bounds, compared part by
+        // part (GenieHelper.GetTabItems): a 5.10 client is past a 5.9 minimum and past a 5.9 maximum.
+        [Fact]
+        public void GenieTabBoundsCompareVersionsPartByPart()
+        {
+            var isShowTab = typeof(FentaVan.Genie.GenieHelper).GetMethod("IsShowTab", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var version = CoreValue.Instance.Version;
+            CoreValue.Instance.Version = "5.10.0.0";
+            try
+            {
+                Assert.True((bool)isShowTab.Invoke(FentaVan.Genie.GenieHelper.Instance, new object[] { new GenieTab { PcMinVersion = "5.9.0.0", PcMaxVersion = "-1" } }));
+                Assert.False((bool)isShowTab.Invoke(FentaVan.Genie.GenieHelper.Instance, new object[] { new GenieTab { PcMinVersion = "-1", PcMaxVersion = "5.9.0.0" } }));
+            }
+            finally
+            {
+                CoreValue.Instance.Version = version;
+            }
+        }
+
         private static void Push(int cmd, IMessage body)
         {
             MarsPushMgr.OnPush(cmd, new ServerPush { CmdId = cmd, Body = body.ToByteString() }.ToByteArray());

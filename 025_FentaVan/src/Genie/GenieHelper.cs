@@ -95,12 +95,12 @@ namespace FentaVan.Genie
         }
         private bool IsShowTab(GenieTab tab)
         {
-            if (!string.IsNullOrEmpty(tab.PcMinVersion)&& tab.PcMinVersion!="-1" && string.Compare(CoreValue.Instance.Version, tab.PcMinVersion) < 0)
+            if (!string.IsNullOrEmpty(tab.PcMinVersion)&& tab.PcMinVersion!="-1" && VersionUtils.VersionConvert(tab.PcMinVersion, out long minVersion) && VersionUtils.GetAppVersionInt64() < minVersion)
 			{
 				return false;
 			}
 
-			if (!string.IsNullOrEmpty(tab.PcMaxVersion) && tab.PcMaxVersion != "-1" && string.Compare(CoreValue.Instance.Version, tab.PcMaxVersion) > 0)
+			if (!string.IsNullOrEmpty(tab.PcMaxVersion) && tab.PcMaxVersion != "-1" && VersionUtils.VersionConvert(tab.PcMaxVersion, out long maxVersion) && VersionUtils.GetAppVersionInt64() > maxVersion)
 			{
 				return false;
 			}
