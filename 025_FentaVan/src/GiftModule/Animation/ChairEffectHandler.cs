@@ -38,8 +38,7 @@ namespace FentaVan.GiftModule.Animation
 
         /// <summary>
         /// Returns at once if an effect is playing. Each run takes one item and calls itself again
-        /// once finished, which empties the queue in order. The call after finally only runs when
-        /// the try didn't return.
+        /// once finished, also when it gave the item up early, which empties the queue in order.
         /// </summary>
         async private void Handle()
         {
@@ -144,8 +143,8 @@ namespace FentaVan.GiftModule.Animation
             {
                 _currentGiftBroadcast = null;
                 _isPlaying = false;
+                Handle();
             }
-            Handle();
         }
 
         /// <summary>
