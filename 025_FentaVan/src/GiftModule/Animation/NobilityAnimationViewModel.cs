@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
@@ -270,8 +271,7 @@ namespace FentaVan.GiftModule.Animation
             }
             SortedGiftAnimation item = ConsumerQueue.Dequeue();
             GiftAnimation animation = item.GiftAnimation;
-            // Only the top level is read; a null result keeps the slot out of ConsumerQueue, and
-            // no code path here puts it back.
+            // Only the top level is read; a null result hands the slot straight back.
             var item1 = GiftQueue.Dequeue(GiftLevelType.EqualYearLevel);
             if (item1 is GiftAnimation)
             {
@@ -287,7 +287,15 @@ namespace FentaVan.GiftModule.Animation
                 }
 
                 StartAnim(PlayTime);
-
+                // The slot is free again once the banner has stayed PlayTime and taken its 1 s
+                // exit; the next entrance then takes it.
+                await Task.Delay(TimeSpan.FromSeconds(PlayTime + 1));
+                ConsumerQueue.Enqueue(item);
+                ProcessQueue();
+            }
+            else
+            {
+                ConsumerQueue.Enqueue(item);
             }
 
         }
