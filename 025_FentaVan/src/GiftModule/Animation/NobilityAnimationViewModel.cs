@@ -320,8 +320,8 @@ namespace FentaVan.GiftModule.Animation
             backanimation.EdgeBehavior = BackDoubleAnimation.EdgeBehaviorEnum.EaseIn;
             backanimation.Amplitude = 0.7;
             backanimation.Suppression = 1;
-            // FromMilliseconds: an AppearTime of 3.5 delays the exit by 3.5 ms, not 3.5 s.
-            backanimation.BeginTime = TimeSpan.FromMilliseconds(PlayTime);
+            // PlayTime is in seconds: an AppearTime of 3.5 keeps the banner in place 3.5 s.
+            backanimation.BeginTime = TimeSpan.FromSeconds(PlayTime);
             Storyboard.SetTargetName(backanimation, "AnimGrid");
             Storyboard.SetTargetProperty(backanimation, new PropertyPath("(0).(1)", UIElement.RenderTransformProperty, TranslateTransform.XProperty));
             var story = new Storyboard()
