@@ -63,6 +63,9 @@ namespace FentaVan.IntimateCeremony
         #region Constructor
         public GiftBanner()
         {
+            // Replaces the default collection shared through the metadata, so each control fills
+            // its own list. It must run before Init, which adds the slots to it.
+            SetValue(AnimationSourcePropertyKey, new ObservableCollection<GiftBannerModel>());
             InitializeComponent();
             Init();
 
