@@ -164,7 +164,8 @@ namespace FentaVan.IntimateCeremony
                         Data.IsPlayRedEnvelopeAnimation = false;
                         Data.IsShowRedEnvelopeIcon = false;
                     }                  
-                    break;
+                    // A closed packet's icon stays hidden: no countdown starts for it below.
+                    return;
                 case BroadcastRedEnvelopeType.PauseCountdown:
 
                     break;
