@@ -53,7 +53,8 @@ namespace FentaVan.Family
 
         public GiftBanner()
         {
-            // Each control gets its own collection instead of the one shared through the metadata default.
+            // Replaces the default collection shared through the metadata, so each control fills
+            // its own list. It must run before Init, which adds the slots to it.
             SetValue(AnimationSourcePropertyKey, new ObservableCollection<GiftBannerModel>());
             InitializeComponent();
             Init();
