@@ -92,6 +92,7 @@ namespace FentaVan.MobaGameControl
             int currentPersonNum = 0;
             MobaTeamGameInfo info = new MobaTeamGameInfo();
             info.GameId = ((MobaTeamGameCfg)cbGame.SelectedItem).GameId;
+            info.DemandDesc = string.IsNullOrEmpty(txtDesc.Text) ? defaultDesc : txtDesc.Text;
             foreach (var item in lvInfo.Items)
             {
                 var isCompent = item as GameBlackInfoItemControl;
