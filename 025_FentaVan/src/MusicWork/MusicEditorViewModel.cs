@@ -563,7 +563,7 @@ namespace FentaVan.MusicWork
 
             await GetRefreshMuicText();
 
-            if(this.View is MusicEditorView musicEditorView)
+            if(this.View is MusicEditorView musicEditorView && MisicWorkConfig != null)
             {
                 musicEditorView.AudioTimelineControl.MAX_CLIP_DURATION_SECONDS = MisicWorkConfig.SliceMaxSec;
                 musicEditorView.AudioTimelineControl.MIN_CLIP_DURATION_SECONDS = MisicWorkConfig.SliceMinSec;
