@@ -118,6 +118,13 @@ namespace FentaVan.MusicWork
 
         protected override void OnClose()
         {
+            CountDownTimer.Instance.RemoveTaskFromId(CountDownId);
+            if (isRecordMusic)
+            {
+                SC.Get<ILiveService>().StopRecord();
+                isRecordMusic = false;
+                BottomModel.MusicWorking = false;
+            }
             BottomModel = null;
             base.OnClose();
         }
