@@ -109,12 +109,16 @@ namespace FentaVan.NewSongList
 
             try
             {
-                // The linked token is not handed to the request, so the time limit only takes
-                // effect if the request observes cancellation some other way.
-                var response = await new BgmPlayerSearchKTVMusicsV2(new Pb.BgmPlayerSearchMusicsReq
+                // The request takes no token, so the wait for it is what the linked token cancels.
+                var request = new BgmPlayerSearchKTVMusicsV2(new Pb.BgmPlayerSearchMusicsReq
                 {
                     Keyword = keyword
                 }).Execute<Pb.BgmPlayerSearchMusicsRes>(true);
+                if (await Task.WhenAny(request, Task.Delay(Timeout.Infinite, timeoutCts.Token)) != request)
+                {
+                    timeoutCts.Token.ThrowIfCancellationRequested();
+                }
+                var response = await request;
 
                 // A server-side error is returned as a result, not thrown, so it is never retried.
                 if (!response.IsSuccess)
