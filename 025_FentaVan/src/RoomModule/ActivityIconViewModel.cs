@@ -198,7 +198,7 @@ namespace FentaVan.RoomModule
         #endregion
 
         #region 构造函数
-        private static DispatcherTimer _RefreshActivityStatusTimer = new DispatcherTimer();
+        private DispatcherTimer _RefreshActivityStatusTimer = new DispatcherTimer();
 
         private static readonly object _locker = new object();
 
