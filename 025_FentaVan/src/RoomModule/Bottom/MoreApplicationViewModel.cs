@@ -1128,6 +1128,7 @@ namespace FentaVan.RoomModule.Bottom
             }).Execute<Pb.SetChairRealmOnOffRes>(true);
             if (result.IsSuccess)
             {
+                ChairRealmOnOff = !ChairRealmOnOff;
                 MzToastViewModel.Show(ChairRealmOnOff ? "领域特效打开" : "领域特效关闭");
             }
             else
