@@ -729,7 +729,7 @@ namespace FentaVan.RoomModule.Emoji
             if (_recvId == 0) return;
             var result = await new Protocol.Api.UserStatus.SendEmoji(new SendEmojiReq
             {
-                ChatType = EmojiChatType.Room,
+                ChatType = _chatType,
                 Fid = LibCore.Service.SC.Get<IUserService>().getUserSession().GetMasterProfile().Id,
                 Tid = _recvId,
                 EmojiId = (int)data.Id
