@@ -269,6 +269,7 @@ namespace FentaVan.RoomModule.Live.Pop
             }
             IsAnonymous = true;
             CommonPlayerSortMic();
+            IsAnonymous = false;
         }
 
         private void CheckSortMic()
