@@ -13,7 +13,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 		public MasterInfo MasterInfo => SC.Get<IRoomService>().GetRoomSession().GetMasterInfo();
 
 		public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
-			Visibility visibility = Visibility.Visible;
+			Visibility visibility = Visibility.Collapsed;
 			if (MasterInfo.IsRoomOwner || MasterInfo.IsPresenter) {
 				visibility = Visibility.Visible;
 			}
@@ -24,7 +24,7 @@ namespace FentaVan.RoomModule.Live.SingleLiveVsn2Mode {
 					visibility = Visibility.Visible;
 				}
 			}
-			if (values[0] != null && values != DependencyProperty.UnsetValue) {
+			if (visibility == Visibility.Visible && values[0] != null && values != DependencyProperty.UnsetValue) {
 				var info = values[0] as RoomProgramShowBean;
 				if (info != null) {
 					if (DateTime.Now >= info.StartDateTime && DateTime.Now <= info.EndDateTime) {
