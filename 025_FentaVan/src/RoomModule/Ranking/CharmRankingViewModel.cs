@@ -109,10 +109,15 @@ namespace FentaVan.RoomModule.Ranking
                 return;
             }
 
-            // Users without the hide privilege are sent to the nobility window instead of a card.
+            // Users without the hide privilege are sent to the nobility window instead of a card;
+            // those holding it get the masked card.
             if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, userProfile.NobilityInfo.NobilityId))
             {
                 EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
+            }
+            else
+            {
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask));
             }
         }
 

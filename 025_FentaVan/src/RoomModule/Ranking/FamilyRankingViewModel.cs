@@ -58,7 +58,8 @@ namespace FentaVan.RoomModule.Ranking
 
         /// <summary>
         /// A player with MaskIconId 0 opens without a mask. For a masked player, the card opens
-        /// with the mask only for watch admins, the presenter on chair 1 or super admins.
+        /// with the mask for watch admins, the presenter on chair 1, super admins and viewers
+        /// whose nobility holds the mask-rank privilege.
         /// </summary>
         public void ShowVisitingCard(Rank player)
         {
@@ -79,11 +80,15 @@ namespace FentaVan.RoomModule.Ranking
             }
             else
             {
-                // Any other viewer gets the nobility window only when their nobility lacks
-                // NOBLE_HIDE_NORMAL. Otherwise nothing is published.
+                // Any other viewer gets the nobility window when their nobility lacks the
+                // mask-rank privilege, and the masked card when it holds it.
                 if (!SC.Get<INobilityService>().GetPrivilegeStatu(PrivilegeType.PtPrivilegeMaskRank, masterProfile.NobilityInfo.NobilityId))
                 {
                     EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
+                }
+                else
+                {
+                    EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
                 }
             }
         }

@@ -344,6 +344,10 @@ namespace FentaVan.RoomModule.Ranking
                 {
                     EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                 }
+                else
+                {
+                    EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false, true, true, VirtualRoomPattern.None, FriendOperSource.FosOther, true));
+                }
             }
         }
         public void ShowVisitingCardFromRank(Rank rank)

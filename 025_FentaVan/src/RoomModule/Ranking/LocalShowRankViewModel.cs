@@ -84,6 +84,10 @@ namespace FentaVan.RoomModule.Ranking
             {
                 EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
             }
+            else
+            {
+                EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask));
+            }
         }
 
         public void ShowVisitingCardFromRank(Rank rank)

@@ -249,6 +249,7 @@ namespace FentaVan.RoomModule.Ranking
                     EventBus.Publish(new OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                     return;
                 }
+                EventBus.Publish(new ShowVisitingCardEvent(player.PlayerId, player.RoomNobilityInfoBean.MaskInfo, "", true, false, true, true, VirtualRoomPattern.None));
             }
             else if (player.RoomNobilityInfoBean?.MaskInfo?.IsUseVest == true)
             {

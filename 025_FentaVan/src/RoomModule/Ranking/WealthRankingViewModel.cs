@@ -84,6 +84,7 @@ namespace FentaVan.RoomModule.Ranking
                 EventBus.Publish(new ServiceApi.Nobility.NobilityEvent.OpenNobilityWinEvent(PrivilegeType.PtPrivilegeMaskRank));
                 return;
             }
+            EventBus.Publish(new ShowVisitingCardEvent(player.Id, player.Mask, "", true, false,true,true, VirtualRoomPattern.None));
         }
 
         private int _selectedIndex;
