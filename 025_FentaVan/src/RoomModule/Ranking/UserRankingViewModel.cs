@@ -280,7 +280,7 @@ namespace FentaVan.RoomModule.Ranking
 
         public void Handle(OnOffUpdateEvent message)
         {
-            if (message.OnOffType == OnOffType.Nobility && message.OnOffType == OnOffType.OffTypeOneSeat)
+            if (message.OnOffType == OnOffType.Nobility && !message.IsEnable)
             {
                 m_selIndex = 0;
             }
