@@ -472,7 +472,7 @@ namespace FentaVan.RoomModule.RedEnvelope
             }
         }
         /// <summary>
-        /// 发送随机红包之前参数的防错处理
+        /// 发泡泡和刮红包之前参数的防错处理
         /// </summary>
         /// <returns></returns>
         public bool ckRedMsg()
@@ -487,12 +487,12 @@ namespace FentaVan.RoomModule.RedEnvelope
                 CustomToast.MzToastViewModel.Show("请输入泡泡金额", this.View, 3000);
                 return false;
             }
-            if (string.IsNullOrEmpty(m_WealthLevel))
+            if (!int.TryParse(m_WealthLevel, out _))
             {
                 CustomToast.MzToastViewModel.Show("请输入财富等级", this.View, 3000);
                 return false;
             }
-            if (string.IsNullOrEmpty(m_CharmLevel))
+            if (!int.TryParse(m_CharmLevel, out _))
             {
                 CustomToast.MzToastViewModel.Show("请输入魅力等级", this.View, 3000);
                 return false;
@@ -512,6 +512,9 @@ namespace FentaVan.RoomModule.RedEnvelope
         /// </summary>
         public async void OnBtnSendPaoPao()
         {
+            if (!ckRedMsg())
+                return;
+
             SendRedEnvelopeReq sendRed = new SendRedEnvelopeReq();
             sendRed.CharmLevel = int.Parse(m_CharmLevel);
             sendRed.WealthLevel = int.Parse(m_WealthLevel);
