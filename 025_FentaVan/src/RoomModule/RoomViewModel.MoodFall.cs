@@ -668,9 +668,9 @@ namespace FentaVan.RoomModule
             // Rank panel is hidden in disco rooms and shown in every other pattern.
             ShowRankView = RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpCloudDisco;
 
-            // Leaving disco: the audience model is made once and reused, and the disco booth data
+            // Entering disco: the audience model is made once and reused, and the disco booth data
             // and rock SVGA paths are cleared.
-            if (RoomBaseInfo.RoomPattern != Pb.NewRoomPattern.NrpCloudDisco)
+            if (RoomBaseInfo.RoomPattern == Pb.NewRoomPattern.NrpCloudDisco)
             {
                 if (DancingAudencesViewMode == null)
                 {
