@@ -334,7 +334,7 @@ namespace FentaVan.RoomModule.SingList
 
         private void BtnReload_Click(object sender, RoutedEventArgs e)
         {
-            InitSingListAsync();
+            InitSingListAsync(true);
         }
     }
 }
