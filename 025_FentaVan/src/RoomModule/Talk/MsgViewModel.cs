@@ -233,6 +233,7 @@ namespace FentaVan.RoomModule.Talk
         public void Unloaded()
         {
             MsgItemsHost?.Clear();
+            PageMessageBuffer.Clear();
         }
 
         public void Loaded()
