@@ -230,8 +230,9 @@ namespace FentaVan.RoomModule.Talk
         }
 
         /// <summary>
-        /// This overload skips the five-picture check and the size clamp, and sets no DataContext,
-        /// so a double-click on such an image calls ToString on a null DataContext.
+        /// This overload skips the five-picture check and the size clamp. The bitmap's address is
+        /// kept as DataContext (null when it has none, so the view's own DataContext is not
+        /// inherited), and a double-click opens the big-picture view only when there is one.
         /// </summary>
         public void InsertImage(BitmapImage bitmap)
         {
@@ -239,6 +240,7 @@ namespace FentaVan.RoomModule.Talk
             var x = new InlineUIContainer(new System.Windows.Controls.Image()
             {
                 Source = bitmap,
+                DataContext = bitmap?.UriSource?.OriginalString,
             }, tp);
 
             x.Unloaded -= ImgUnload;
@@ -301,7 +303,7 @@ namespace FentaVan.RoomModule.Talk
             if (e.ClickCount == 2)
             {
                 var imageControl = sender as System.Windows.Controls.Image;
-                if (imageControl == null)
+                if (imageControl == null || imageControl.DataContext == null)
                 {
                     return;
                 }
