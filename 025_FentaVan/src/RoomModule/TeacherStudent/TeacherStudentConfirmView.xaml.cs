@@ -65,9 +65,9 @@ namespace FentaVan.RoomModule.TeacherStudent
                 vm.CancelText = "取消";
             }
 
-            // Relies on WindowType order; only types declared after Reply show the
+            // Relies on WindowType order; Reply and the types declared after it show the
             // confirm button.
-            if (data.Type > WindowType.Reply)
+            if (data.Type >= WindowType.Reply)
             {
                 vm.BtnConfirmVisiable = true;
             }
