@@ -368,7 +368,7 @@ namespace FentaVan.SongList
             if (m_SongCount < m_ItemCount + 1)
             {
                 m_ItemWight = m_List1Wight;
-                this.SongList = List;
+                this.SongList = new ObservableCollection<UploadSongInfoBean>(List);
             }
             else
             {
