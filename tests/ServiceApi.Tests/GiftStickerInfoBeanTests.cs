@@ -23,4 +23,18 @@ namespace ServiceApi.Tests
             Assert.Equal(70, centre.Id);
         }
     }
+
+    public class HourRankRoomBeanTests
+    {
+        [Fact]
+        public void FamilyRankPushWritesTheFamilyRankText()
+        {
+            var bean = new ServiceApi.Room.Session.HourRankRoomBean();
+            bean.SetData(new HourRankRoomInfo { PushType = HourRankRoomPushType.HrrpyRankNum, RankNumText = "5" }, false);
+            bean.SetData(new HourRankRoomInfo { PushType = HourRankRoomPushType.HrrpyRankNum, RankNumText = "9" }, true);
+
+            Assert.Equal("5", bean.Rank_num_str);
+            Assert.Equal("9", bean.RankNumStrFamily);
+        }
+    }
 }

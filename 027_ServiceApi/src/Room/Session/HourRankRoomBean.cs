@@ -216,10 +216,16 @@ namespace ServiceApi.Room.Session
                     Is_hour_rank_first_expire = data.IsHourRankFirstExpire;
                     First_image = Utils.PathData.GetWebPicUrl(data.FirstImage);
                     break;
-                // Rank pushes always write the normal-ranking rank text, even when isFamilyData is
-                // true; RankNumStrFamily is only set by the all-data push.
+                // Rank pushes write the rank text of the ranking named by isFamilyData.
                 case Pb.HourRankRoomPushType.HrrpyRankNum:   //排名数据
-                    Rank_num_str = data.RankNumText;
+                    if (isFamilyData)
+                    {
+                        RankNumStrFamily = data.RankNumText;
+                    }
+                    else
+                    {
+                        Rank_num_str = data.RankNumText;
+                    }
                     break;
                 // Gap pushes follow the same empty-text fallback as full pushes, split by
                 // isFamilyData.
