@@ -177,6 +177,20 @@ namespace ServiceImpl.Tests
             Assert.True(await Wait(() => talk.GetTalkMessages().Any(m => m.Content == "hello room" && m.Type == ServiceApi.Room.MsgType.TalkMsg)));
         }
 
+        [Fact]
+        public async Task ClanChairLimitSwitchPushSetsTheClanLimitFlagNotTheCharmOne()
+        {
+            var room = await EnterRoom(20004);
+
+            // The room's on/off push (RcRoomOnOffStatus) turning the clan chair limit option on.
+            var onOff = new RoomOnOffStatus { Type = RoomOnOffType.RootClanChairLimit, Status = 1 };
+            MarsPushMgr.OnPush((int)RoomCmdId.RcRoomOnOffStatus, new ServerPush { CmdId = (int)RoomCmdId.RcRoomOnOffStatus, Body = onOff.ToByteString() }.ToByteArray());
+
+            var info = room.GetRoomSession().GetRoomBaseInfo();
+            Assert.True(await Wait(() => info.IsShowClanChairLimit));
+            Assert.False(info.IsShowChairCharmLimit);
+        }
+
         /// <summary>What the event bus delivers of one message type.</summary>
         private class Received<T> : Stylet.IHandle<T>
         {

@@ -425,7 +425,7 @@ namespace ServiceImpl.Room.Basic
                 // Turning the clan limit off also clears IsClanChairLimit. Turning it on leaves
                 // that flag alone, because its value comes from BroadcastChairLimit.
                 case RoomOnOffType.RootClanChairLimit:
-                     this.mRoomSession.GetRoomBaseInfo().IsShowChairCharmLimit = message.Status == 1 ? true : false;
+                     this.mRoomSession.GetRoomBaseInfo().IsShowClanChairLimit = message.Status == 1 ? true : false;
                      if (message.Status == 0)
                      {
                          this.mRoomSession.GetRoomBaseInfo().IsClanChairLimit = false;
