@@ -191,6 +191,18 @@ namespace ServiceImpl.Tests
             Assert.False(info.IsShowChairCharmLimit);
         }
 
+        [Fact]
+        public void CurrentAccountSavedUnderThePhoneNumberIsFoundAfterAnIdLogin()
+        {
+            // An ID-or-phone login (type 1) with the phone number typed saves the account under that number.
+            var session = new ServiceImpl.User.basicMgr.UserSession { CurrentLoginType = 1 };
+            session.GetMasterProfile().Id = 10009;
+            session.GetMasterProfile().PhoneNum = "13800000009";
+            session.GetAccountDic().Add("13800000009", new ServiceApi.User.Bean.AccountBean { AccountId = "13800000009" });
+
+            Assert.Equal("13800000009", session.GetCurrentAccount().AccountId);
+        }
+
         /// <summary>What the event bus delivers of one message type.</summary>
         private class Received<T> : Stylet.IHandle<T>
         {

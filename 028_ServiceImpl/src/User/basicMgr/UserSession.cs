@@ -197,12 +197,11 @@ namespace ServiceImpl.User.basicMgr
         public AccountBean GetCurrentAccount()
         {
             // The entry is picked by login type: type 2 looks up by phone number, any other type
-            // by player ID. The outer check only shows that one of the two keys is present, so a
-            // lookup by the other key can still throw KeyNotFoundException. When neither key is
-            // present, an empty AccountBean is returned instead of null.
+            // by player ID. An account saved only under the other key is found by that key. When
+            // neither key is present, an empty AccountBean is returned instead of null.
             if (mData.AccountDic.ContainsKey(mData.masterProfile.Id + "") || (!string.IsNullOrEmpty(mData.masterProfile.PhoneNum) && mData.AccountDic.ContainsKey(mData.masterProfile.PhoneNum)))
             {
-                if (CurrentLoginType == 2)
+                if ((CurrentLoginType == 2 && !string.IsNullOrEmpty(mData.masterProfile.PhoneNum) && mData.AccountDic.ContainsKey(mData.masterProfile.PhoneNum)) || !mData.AccountDic.ContainsKey(mData.masterProfile.Id + ""))
                 {
                     return mData.AccountDic[mData.masterProfile.PhoneNum];
                 }
