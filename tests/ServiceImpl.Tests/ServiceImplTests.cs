@@ -66,7 +66,7 @@ namespace ServiceImpl.Tests
     /// </summary>
     public class BackendFixture : IDisposable
     {
-        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift" };
+        public static readonly string[] Servants = { "uauth", "userstatus", "user", "assets", "room", "chat", "gift", "index" };
         public readonly int Port;
         private readonly Process _server;
 
@@ -201,6 +201,29 @@ namespace ServiceImpl.Tests
             session.GetAccountDic().Add("13800000009", new ServiceApi.User.Bean.AccountBean { AccountId = "13800000009" });
 
             Assert.Equal("13800000009", session.GetCurrentAccount().AccountId);
+        }
+
+        [Fact]
+        public async Task ActivityRoomListIsFetchedAgainAfterARoundOfFailedTries()
+        {
+            await LogIn();
+            var servants = LocalDebugManager.LocalDebugServices;
+            // The activity room list's servant (index) at a port nothing listens on: the first fetch and its retries fail.
+            LocalDebugManager.LocalDebugServices = servants.Select(s => s.Server == "index" ? new LocalDebugService("index", "1") { IsSelected = true } : s).ToList();
+            try
+            {
+                var activity = new ServiceImpl.Room.Basic.ActivityCtrl();
+                await Task.Delay(3000);
+                LocalDebugManager.LocalDebugServices = servants;
+
+                // The next room entry's fetch reaches the backend, whose answer sets the chat interval (0 s).
+                activity.requestActivityRoom();
+                Assert.True(await Wait(() => activity.getActivityRoomTalkInterval() == 0));
+            }
+            finally
+            {
+                LocalDebugManager.LocalDebugServices = servants;
+            }
         }
 
         /// <summary>What the event bus delivers of one message type.</summary>

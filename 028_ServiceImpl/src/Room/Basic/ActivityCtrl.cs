@@ -64,13 +64,14 @@ namespace ServiceImpl.Room.Basic {
         int mGetActivityRoomTryCount = 0;
         /// <summary>
         /// Retries straight away with no delay, up to COUNT_MAX_TRY calls in total. The counter
-        /// goes back to zero only on success, so after three failures every later call logs and
-        /// returns until a success occurs.
+        /// goes back to zero on success and when the retries give up, so a later call (the next
+        /// room entry) starts a new round of tries.
         /// </summary>
         public async void requestActivityRoom() {
             mGetActivityRoomTryCount += 1;
             if (mGetActivityRoomTryCount > COUNT_MAX_TRY) {
                 Log.L.info(this, string.Format("GetActivityRoom failed after retry {0} times.", COUNT_MAX_TRY));
+                mGetActivityRoomTryCount = 0;
                 return;
             }
 
