@@ -61,5 +61,20 @@ namespace MizPC.Tests
             Assert.True(await trends.LeaveGroup(group.GroupId, 10001, CommunityGroupLeaveOpt.GloDisband));
             Assert.Null(await trends.GetGroupPlayerList(group.GroupId, 0));
         }
+
+        [Fact]
+        public async Task GroupLookupDuringAReloadWaitsForItInsteadOfThrowing()
+        {
+            await _client.LogIn();
+            var groups = SC.Get<IGroupService>();
+
+            // The my-groups reload holds the list's lock over its request; a lookup (as the group push makes) comes in
+            // on the same thread meanwhile. The stand-in serves no group list, so both end with no group.
+            var reload = groups.UpDataMyGroupList();
+            var lookup = groups.GetMyGroupBean(1);
+
+            Assert.Null(await reload);
+            Assert.Null(await lookup);
+        }
     }
 }

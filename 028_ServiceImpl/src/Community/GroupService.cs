@@ -18,7 +18,7 @@ namespace ServiceImpl.Community
 	{
 		private ObservableCollection<GroupBean> MyGroupList = new ObservableCollection<GroupBean>();
 
-		private ReaderWriterLockSlim readerWriterLock = new ReaderWriterLockSlim();
+		private SemaphoreSlim groupListLock = new SemaphoreSlim(1, 1);
 
 		public GroupService()
 		{
@@ -133,13 +133,12 @@ namespace ServiceImpl.Community
 		}
 
 		/// <summary>
-		/// The write lock is taken before an await, and ReaderWriterLockSlim has thread affinity.
-		/// If the continuation resumes on another thread, ExitWriteLock in the finally block runs
-		/// on a thread that does not own the lock.
+		/// The lock is held across the page requests' awaits; it is a SemaphoreSlim, which any
+		/// thread may release and which a second entry waits for instead of throwing.
 		/// </summary>
 		public async Task<NetworkError> UpDataMyGroupList()
 		{
-			readerWriterLock.EnterWriteLock();
+			await groupListLock.WaitAsync();
 			try
 			{
 				// The list is cleared before any page arrives. If a page request fails, the loop
@@ -168,7 +167,7 @@ namespace ServiceImpl.Community
 			}
 			finally
 			{
-				readerWriterLock.ExitWriteLock();
+				groupListLock.Release();
 			}
 		}
 
@@ -196,9 +195,9 @@ namespace ServiceImpl.Community
 			{
 				await UpDataMyGroupList();
 			}
-			// Only reads happen under this lock, but it takes the write lock, so a lookup excludes
-			// other lookups as well as reloads.
-			readerWriterLock.EnterWriteLock();
+			// Only reads happen under this lock, but it is exclusive, so a lookup excludes other
+			// lookups as well as reloads.
+			await groupListLock.WaitAsync();
 			try
 			{
 				for (int i = 0; i < MyGroupList.Count; i++)
@@ -212,13 +211,13 @@ namespace ServiceImpl.Community
 			}
 			finally
 			{
-				readerWriterLock.ExitWriteLock();
+				groupListLock.Release();
 			}
 		}
 
 		/// <summary>
 		/// Async void: exceptions here are not observable by the publisher, and the list is mutated
-		/// without taking readerWriterLock.
+		/// without taking groupListLock.
 		/// </summary>
 		public async void Handle(AddGroupPush message)
 		{
