@@ -192,6 +192,21 @@ namespace ServiceImpl.Tests
         }
 
         [Fact]
+        public async Task RoomBanSpeakSwitchAndBanNoticeReachTheRoomSession()
+        {
+            var room = await EnterRoom(20005);
+
+            // The send boxes and the ban menu read both flags from the session (RoomSendMsgViewModel, MoreApplicationViewModel).
+            var onOff = new RoomOnOffStatus { Type = RoomOnOffType.RoomBanSpeak, Status = 1 };
+            MarsPushMgr.OnPush((int)RoomCmdId.RcRoomOnOffStatus, new ServerPush { CmdId = (int)RoomCmdId.RcRoomOnOffStatus, Body = onOff.ToByteString() }.ToByteArray());
+            var notice = new RoomBanSpeakNotice { Opt = RoomBanSpeakType.RbstBan };
+            MarsPushMgr.OnPush((int)RoomCmdId.RcBroadcastRoomBanSpeak, new ServerPush { CmdId = (int)RoomCmdId.RcBroadcastRoomBanSpeak, Body = notice.ToByteString() }.ToByteArray());
+
+            Assert.True(await Wait(() => room.GetRoomSession().GetRoomDecorateInfo().RoomBanSpeakOnOff));
+            Assert.True(await Wait(() => room.GetRoomSession().GetRoomBaseInfo().IsPublicScreenForbidden));
+        }
+
+        [Fact]
         public void CurrentAccountSavedUnderThePhoneNumberIsFoundAfterAnIdLogin()
         {
             // An ID-or-phone login (type 1) with the phone number typed saves the account under that number.

@@ -23,7 +23,7 @@ namespace ServiceImpl.Room.Basic
     /// <summary>
     /// 房间基础设置类，包括房间名称、密码、欢迎语等功能
     /// </summary>
-    public class SettingCtrl : BaseCtrl, ISettingCtrl, IHandle<BroadcastSetRoomAdmin>,IHandle<RoomOnOffStatus>,IHandle<BroadcastChairLimit>
+    public class SettingCtrl : BaseCtrl, ISettingCtrl, IHandle<BroadcastSetRoomAdmin>,IHandle<RoomOnOffStatus>,IHandle<BroadcastChairLimit>,IHandle<RoomBanSpeakNotice>
     {
         /// <summary>
         /// Conversation controller used to post greeting notices into the local chat; supplied by
@@ -440,6 +440,9 @@ namespace ServiceImpl.Room.Basic
                 case RoomOnOffType.RootAcGameList:
                     this.mRoomSession.GetRoomBaseInfo().RootAcGameList = message.Status == 1 ? true:false;
                     break;
+                case RoomOnOffType.RoomBanSpeak:
+                    this.mRoomSession.GetRoomDecorateInfo().RoomBanSpeakOnOff = message.Status == 1 ? true : false;
+                    break;
                 case RoomOnOffType.RoomVoteWhitelist:
                     this.mRoomSession.GetRoomDecorateInfo().IsRoomVoteWhitelist = message.Status == 1 ? true : false;
                     break;
@@ -462,6 +465,11 @@ namespace ServiceImpl.Room.Basic
         public void Handle(BroadcastChairLimit message)
         {
             this.mRoomSession.GetRoomBaseInfo().IsClanChairLimit = message.ClanChairLimitStatus;
+        }
+
+        public void Handle(RoomBanSpeakNotice message)
+        {
+            this.mRoomSession.GetRoomBaseInfo().IsPublicScreenForbidden = message.Opt == RoomBanSpeakType.RbstBan;
         }
     }
 }
