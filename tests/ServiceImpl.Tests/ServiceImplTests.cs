@@ -178,32 +178,22 @@ namespace ServiceImpl.Tests
         }
 
         [Fact]
-        public async Task ClanChairLimitSwitchPushSetsTheClanLimitFlagNotTheCharmOne()
+        public async Task RoomSwitchPushesSetTheirOwnSessionFlags()
         {
             var room = await EnterRoom(20004);
+            void Push(RoomCmdId cmd, IMessage body) => MarsPushMgr.OnPush((int)cmd, new ServerPush { CmdId = (int)cmd, Body = body.ToByteString() }.ToByteArray());
 
-            // The room's on/off push (RcRoomOnOffStatus) turning the clan chair limit option on.
-            var onOff = new RoomOnOffStatus { Type = RoomOnOffType.RootClanChairLimit, Status = 1 };
-            MarsPushMgr.OnPush((int)RoomCmdId.RcRoomOnOffStatus, new ServerPush { CmdId = (int)RoomCmdId.RcRoomOnOffStatus, Body = onOff.ToByteString() }.ToByteArray());
+            // The room's on/off push (RcRoomOnOffStatus) turning the clan chair limit and the ban-speak options on, and
+            // the public-screen ban notice; the send boxes and the ban menu read the ban flags from the session.
+            Push(RoomCmdId.RcRoomOnOffStatus, new RoomOnOffStatus { Type = RoomOnOffType.RootClanChairLimit, Status = 1 });
+            Push(RoomCmdId.RcRoomOnOffStatus, new RoomOnOffStatus { Type = RoomOnOffType.RoomBanSpeak, Status = 1 });
+            Push(RoomCmdId.RcBroadcastRoomBanSpeak, new RoomBanSpeakNotice { Opt = RoomBanSpeakType.RbstBan });
 
             var info = room.GetRoomSession().GetRoomBaseInfo();
             Assert.True(await Wait(() => info.IsShowClanChairLimit));
             Assert.False(info.IsShowChairCharmLimit);
-        }
-
-        [Fact]
-        public async Task RoomBanSpeakSwitchAndBanNoticeReachTheRoomSession()
-        {
-            var room = await EnterRoom(20005);
-
-            // The send boxes and the ban menu read both flags from the session (RoomSendMsgViewModel, MoreApplicationViewModel).
-            var onOff = new RoomOnOffStatus { Type = RoomOnOffType.RoomBanSpeak, Status = 1 };
-            MarsPushMgr.OnPush((int)RoomCmdId.RcRoomOnOffStatus, new ServerPush { CmdId = (int)RoomCmdId.RcRoomOnOffStatus, Body = onOff.ToByteString() }.ToByteArray());
-            var notice = new RoomBanSpeakNotice { Opt = RoomBanSpeakType.RbstBan };
-            MarsPushMgr.OnPush((int)RoomCmdId.RcBroadcastRoomBanSpeak, new ServerPush { CmdId = (int)RoomCmdId.RcBroadcastRoomBanSpeak, Body = notice.ToByteString() }.ToByteArray());
-
             Assert.True(await Wait(() => room.GetRoomSession().GetRoomDecorateInfo().RoomBanSpeakOnOff));
-            Assert.True(await Wait(() => room.GetRoomSession().GetRoomBaseInfo().IsPublicScreenForbidden));
+            Assert.True(await Wait(() => info.IsPublicScreenForbidden));
         }
 
         [Fact]
