@@ -168,5 +168,12 @@ namespace VoiceClient.Tests
             Assert.Equal(10001, _f.WaitFor<OnSpeakerVolume>(e => e.getVolume() == 66).getUid());
             manager.leaveChannel();
         }
+
+        [Fact]
+        public void LiveServiceWithNoVoiceLinkReportsTheMicOff()
+        {
+            // Not started, as when the voice process failed to start or link: no live manager exists. The UI polls this.
+            Assert.Equal(0, new LiveSvr().GetMicState());
+        }
     }
 }

@@ -1110,6 +1110,10 @@ namespace ServiceImpl.Live
         //PS 由于本地听听的机制S结尾的openid才轮询有效（轮询的是自己的状态）
         public int GetMicState(string ID = "")
         {
+            if (mLiveManager == null)
+            {
+                return 0;
+            }
             return mLiveManager.GetMicState(ID);
         }
 
