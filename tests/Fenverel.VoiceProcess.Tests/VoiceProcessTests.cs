@@ -144,6 +144,11 @@ namespace Fenverel.VoiceProcess.Tests
 
             Assert.Equal(0, sdk.ExitRoom(new AudioSdk.NullReq()).Res);
             _f.WaitFor(m => m.Msg.Type == SDKPushMsgType.Allaudio && m.Msg.EventType == (int)AudioSdkCallBackType.CbLeaveChannel);
+
+            // The torn-down engine refuses the local mute, and a retry reaches it and is refused again.
+            Assert.True(sdk.Uninit(new AudioSdk.NullReq()).Res);
+            Assert.False(sdk.muteLocalAudioStream(new AudioSdk.BoolReq { B = true }).Res);
+            Assert.False(sdk.muteLocalAudioStream(new AudioSdk.BoolReq { B = true }).Res);
         }
 
         [Fact]

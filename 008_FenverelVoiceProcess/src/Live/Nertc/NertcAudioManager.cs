@@ -210,14 +210,18 @@ namespace Fenverel.VoiceProcess.Live.Nertc
                 return false;
             }
 
-            // The flag is set before the engine call and is not rolled back on failure. A failed
-            // mute can leave the cache out of step with the engine.
+            // The flag changes only when the engine accepts the call, so a refused mute is sent
+            // again when it is retried.
             if (mute == serviceContext.IsLocalAudioStreamDisabled)
             {
                 return true;
             }
-            serviceContext.IsLocalAudioStreamDisabled = mute;
-            return _nertcEng.muteLocalAudioStream(mute);
+            bool res = _nertcEng.muteLocalAudioStream(mute);
+            if (res)
+            {
+                serviceContext.IsLocalAudioStreamDisabled = mute;
+            }
+            return res;
         }
 
         /// <summary>
