@@ -191,14 +191,14 @@ namespace Fenverel.SqlLog
                     }
                     else
                     {
-                        Data.RecordPage = "0";
+                        Data.RecordPage = "1";
                         ShowNotifyMsg("页数只能为数字!");
                         return;
                     }
                 }
                 else
                 {
-                    Data.RecordPage = "0";
+                    Data.RecordPage = "1";
                 }
             }
 
@@ -273,7 +273,7 @@ namespace Fenverel.SqlLog
                 ShowNotifyMsg("请拖拽数据库文件到界面!");
                 return;
             }
-            Data.RecordPage = "0";
+            Data.RecordPage = "1";
             QueryCommand();
         }
 
@@ -794,7 +794,7 @@ namespace Fenverel.SqlLog
 
         private void ButtonFirstPage_Click(object sender, RoutedEventArgs e)
         {
-            Data.RecordPage = "0";
+            Data.RecordPage = "1";
             QueryCommand();
         }
 
@@ -802,7 +802,7 @@ namespace Fenverel.SqlLog
         {
             if (int.TryParse(Data.RecordPage, out var page))
             {
-                if (page <= 0)
+                if (page <= 1)
                 {
                     ShowNotifyMsg("已经是第一页!");
                     return;
