@@ -13,7 +13,8 @@ namespace VCRuntimeInstaller
         NullArgs,
         DownloadError,
         UnZipError,
-        ServiceInstallError
+        ServiceInstallError,
+        VCRuntimeInstallError
     }
     class Program
     {
@@ -39,6 +40,10 @@ namespace VCRuntimeInstaller
                     VCRuntimeInstaller x64Installer = new VCRuntimeInstaller(VCRuntimeInstaller.GetWorkDirectory(), WindowPlatform.X64);
                     var x64Installed = x64Installer.Install();
                     LogService.Info($"安装完成：{x64Installed}");
+                    if (!x64Installed)
+                    {
+                        Environment.ExitCode = (int)ExitCode.VCRuntimeInstallError;
+                    }
                     EventLogs.Log("VCRuntimeInstaller-VC_redist.x64.exe 安装完成");
                 }
                 else
@@ -54,6 +59,10 @@ namespace VCRuntimeInstaller
                 EventLogs.Log("VCRuntimeInstaller-VC_redist.x86.exe 开始安装");
                 VCRuntimeInstaller x86Installer = new VCRuntimeInstaller(VCRuntimeInstaller.GetWorkDirectory(), WindowPlatform.X86);
                 var x86Installed = x86Installer.Install();
+                if (!x86Installed)
+                {
+                    Environment.ExitCode = (int)ExitCode.VCRuntimeInstallError;
+                }
                 EventLogs.Log("VCRuntimeInstaller-VC_redist.x86.exe 安装完成");
             }
             else
@@ -63,7 +72,10 @@ namespace VCRuntimeInstaller
             }
 
             //安装config
-            ConfigSvcInstaller.Install();
+            if (!ConfigSvcInstaller.Install())
+            {
+                Environment.ExitCode = (int)ExitCode.ServiceInstallError;
+            }
             Thread.Sleep(1000);
 
         }
