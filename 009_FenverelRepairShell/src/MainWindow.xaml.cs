@@ -70,12 +70,13 @@ namespace Fenverel.Repair.Shell
             {
                 res = RepairBrowser();
             });
-            // The countdown lasts 3 s, one second per message.
-            this.UpdateMsgInfo("切换完成，3s后重新启动软件");
+            // The countdown lasts 3 s, one second per message, and says whether the switch failed.
+            var state = res ? "切换完成" : "切换失败";
+            this.UpdateMsgInfo($"{state}，3s后重新启动软件");
             await Task.Delay(1000);
-            this.UpdateMsgInfo("切换完成，2s后重新启动软件");
+            this.UpdateMsgInfo($"{state}，2s后重新启动软件");
             await Task.Delay(1000);
-            this.UpdateMsgInfo("切换完成，1s后重新启动软件");
+            this.UpdateMsgInfo($"{state}，1s后重新启动软件");
             await Task.Delay(1000);
             return res;
         }
