@@ -448,5 +448,11 @@ namespace TorviVan.Nobility
 				DrawTimer = null;
 			}
 		}
+
+		protected override void OnClose()
+		{
+			StopRecTimer();
+			base.OnClose();
+		}
 	}
 }
