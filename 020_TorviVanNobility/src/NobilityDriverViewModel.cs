@@ -317,7 +317,8 @@ namespace TorviVan.Nobility
                 return;
             }
 
-            NetworkError error = await SC.Get<IEffectService>().SetEffect(SelectDriver.Effect.Id, SelectDriver.IsInUse ? Pb.EffectUseType.EutUnequip : Pb.EffectUseType.EutEquip);
+            var selectDriver = SelectDriver;
+            NetworkError error = await SC.Get<IEffectService>().SetEffect(selectDriver.Effect.Id, selectDriver.IsInUse ? Pb.EffectUseType.EutUnequip : Pb.EffectUseType.EutEquip);
             if (error != null)
             {
                 MzToastViewModel.Show(error.ErrorMsg, 3000);
@@ -325,14 +326,14 @@ namespace TorviVan.Nobility
             else
             {
                 //全排斥正确，因为每次只能单选一个骑行
-                bool setOnOrOff = !SelectDriver.IsInUse;
+                bool setOnOrOff = !selectDriver.IsInUse;
                 foreach (var driver in DriverList)
                 {
-                    driver.IsInUse = driver.Effect.Id == SelectDriver.Effect.Id ? setOnOrOff : false;
+                    driver.IsInUse = driver.Effect.Id == selectDriver.Effect.Id ? setOnOrOff : false;
                 }
                 foreach (var driver in MyDriverList)
                 {
-                    driver.IsInUse = driver.Effect.Id == SelectDriver.Effect.Id ? setOnOrOff : false;
+                    driver.IsInUse = driver.Effect.Id == selectDriver.Effect.Id ? setOnOrOff : false;
                 }
                 MzToastViewModel.Show("设置成功", 3000);
             }
