@@ -233,6 +233,13 @@ namespace RoomSong.Tests
             Assert.Empty(controller.SongList);
         }
 
+        [Fact]
+        public void SongRowFirstSetToTopShowsTheTopLabel()
+        {
+            // A queue row's action button (SongView's FunName), as SingingController sets Top on a row.
+            Assert.Equal("置顶", new SongItemModel { SongFun = SongItemFunNames.Top }.FunName);
+        }
+
         private static async Task<bool> Wait(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)

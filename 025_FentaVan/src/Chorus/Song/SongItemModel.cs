@@ -28,7 +28,7 @@ namespace FentaVan.Chorus.Song
         /// <summary>
         /// 功能类型
         /// </summary>
-        private SongItemFunNames _songName = SongItemFunNames.Top;
+        private SongItemFunNames _songName = SongItemFunNames.Zero;
 
         /// <summary>
         /// 歌手Id
