@@ -487,7 +487,7 @@ namespace FentaVan.Family
             {
                 return;
             }
-            else if (chair == null || chair.Player == null)
+            else if (chair != null && chair.Player == null)
             {
                 MethodCallResult<VirtualRoomChairSitRes> result = await VirtualRoomService.VirtualRoomChairSit(Data.RoomInfo.Pattern, chair.ChairId, Data.RoomInfo.RoomId);
                 if (!result.IsSuccess)
