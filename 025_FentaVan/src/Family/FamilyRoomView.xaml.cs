@@ -83,6 +83,7 @@ namespace FentaVan.Family
         IHandle<OnNetworkQuality>
     {
         private long virtualRoomChairSeqNo;
+        private bool roomLeft;
         private GiftBigAnimationHandler _giftBigAnimationHandler;
         public FamilyRoomView(FamilyRoomModel model)
         {
@@ -296,6 +297,9 @@ namespace FentaVan.Family
 
         private async void RoomLeave()
         {
+            // The window's own close (OnClosed) comes back here after a kick or a room close has left.
+            if (roomLeft) return;
+            roomLeft = true;
             EventBus.UnSubscribe(this);
             if (Data.RoomInfo.RoomId == Service.SC.Get<ILiveService>().GetLiveSession().getChannelId())
             {
