@@ -198,7 +198,7 @@ namespace FentaVan.FirstCP
         public void OnBtnClose()
         {
             Fenverel.DongCha.DongChaEventReporterService.ReportFenverelEvent("cl_usr_yrcp_order_grabbing_statesclick",
-                new System.Collections.Generic.Dictionary<string, object>() { { "button_name", "1" }, { "if_first_order_free",Data.IsFree ? "1" : "0" } }, true);
+                new System.Collections.Generic.Dictionary<string, object>() { { "button_name", "1" }, { "if_first_order_free",Data?.IsFree == true ? "1" : "0" } }, true);
             RequestClose();
         }
 
