@@ -284,11 +284,13 @@ namespace DrateZo.Pages.CommunityModule.Group
 
         public async void AddPic()
         {
-            LocalPicPath = FilePathUtils.selectPic(false);
-            if (string.IsNullOrEmpty(LocalPicPath))
+            // A cancelled picker returns empty, which keeps the cover already chosen.
+            string picPath = FilePathUtils.selectPic(false);
+            if (string.IsNullOrEmpty(picPath))
             {
                 return;
             }
+            LocalPicPath = picPath;
             _remoteImgUrl = null;
 
             var args =
