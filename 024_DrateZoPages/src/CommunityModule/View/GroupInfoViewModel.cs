@@ -161,8 +161,8 @@ namespace DrateZo.Pages.CommunityModule.View
         }
         
         /// <summary>
-        /// Builds a fresh GroupBean from the server response; a failed call is only logged and
-        /// GroupData stays as it was.
+        /// Builds a fresh GroupBean from the server response and fills the option label and member
+        /// count from it; a failed call is only logged and GroupData stays as it was.
         /// </summary>
         private async void GetGroupInfo()
         {
@@ -187,6 +187,7 @@ namespace DrateZo.Pages.CommunityModule.View
                 {
                     GroupData.Type = GroupType.Clan;
                 }
+                SetGroupInfoShow();
             }
             else
             {
