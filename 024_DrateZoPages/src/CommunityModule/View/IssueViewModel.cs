@@ -547,13 +547,14 @@ namespace DrateZo.Pages.CommunityModule.View
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show("只能添加1个视频", 3 * 1000);
                     return;
                 }
-                FileInfo f = new FileInfo(files[0]);
+                string videoFile = files.First(t => t.ToLower().Contains(".mp4"));
+                FileInfo f = new FileInfo(videoFile);
                 if (f.Length > 100 * 1024 * 1024)
                 {
                     ZalneRel.Widget.CustomToast.MzToastViewModel.Show("视频大小不能超过100M", 3 * 1000);
                     return;
                 }
-                EventBus.Publish(new StartPlayProcessEvent(files[0], 0, false));
+                EventBus.Publish(new StartPlayProcessEvent(videoFile, 0, false));
             }
         }
 
