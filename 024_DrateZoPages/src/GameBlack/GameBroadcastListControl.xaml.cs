@@ -213,7 +213,7 @@ namespace DrateZo.Pages.GameBlack
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void GameBroadcastItemControl_PreviewMouseDoubleClick(object sender, MouseButtonEventArgs e)
+        private async void GameBroadcastItemControl_PreviewMouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             if (isEnter)
             {
@@ -226,6 +226,17 @@ namespace DrateZo.Pages.GameBlack
             if ((sender as GameBroadcastItemControl).DataContext is HallRoomItem data)
             {
                 EventBus.Publish(new EnterRoomEvent(data.RoomID));
+            }
+            else if ((sender as GameBroadcastItemControl).DataContext is RadioFriendItem radio)
+            {
+                // A broadcast from the radio queue carries no room: the poster's room is looked up
+                // and entered following the poster. A failed lookup gives a blank user, room 0.
+                UserBean user = await LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getProfileManager()
+                    .QueryUserInfo(radio.Player_id, Pb.RequestSourceType.RstZero, true);
+                if (user.RoomId > 0)
+                {
+                    EnterRoom(user.RoomId, user.Id, user.Name, null);
+                }
             }
 
             isEnter = false;
