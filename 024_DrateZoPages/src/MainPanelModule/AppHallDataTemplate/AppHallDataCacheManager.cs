@@ -42,6 +42,10 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         private long tabTaskTypeId;
         private Pb.SexType currentSex;
 
+        // Counts GetData calls, so a call whose request returns after a later call's knows the
+        // tab list is no longer its own.
+        private int getDataCount;
+
         /// <summary>
         /// Only the first call has any effect. Later calls keep the first isModel and isPerm values
         /// and do not subscribe again, so Handle runs once per message.
@@ -66,6 +70,7 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
         public async Task<ObservableCollection<PlayTogetherModItemBean>> GetData(long taskTypeId, int index = 0, int sexType = 0,long subTaskTypeId = 0)
         {
             ObservableCollection<PlayTogetherModItemBean> allItemOfTask = null;
+            var callNumber = ++getDataCount;
             // These are stored so that Handle filters pushed rooms with the same settings as the
             // visible tab.
             currentSex = (Pb.SexType)sexType;
@@ -161,6 +166,12 @@ namespace DrateZo.Pages.MainPanelModule.AppHallDataTemplate
                         allItemOfTask = dataList;
                     }
                 }
+            }
+            // A later call (another tab or filter) has started meanwhile: the tab list and the
+            // filter Handle reads are that call's, so this result only stays in the cache.
+            if (callNumber != getDataCount)
+            {
+                return CurrentTabSrouce;
             }
             // The list is cleared and refilled instead of replaced, because the tab model hands
             // this same instance to its bindings.
