@@ -168,10 +168,27 @@ namespace DrateZo.Pages.MainPanelModule.menu.childview
             m_showUp = true;
             CanReport = false;
 
+                // The feedback carries no files but its log archive, so each picked picture is
+                // uploaded as the report window's are and its address goes in the text.
+                var picUrls = "";
+                foreach (var pic in new[] { pic1, pic2, pic3 })
+                {
+                    if (pic == addPath)
+                        continue;
+                    var url = await LibCore.Service.SC.Get<ServiceApi.FileUpload.IFileUploadService>().Upload(pic, new ServiceApi.FileUpload.UploadCallbackUserData(MinoZa.UploadType.TipOffsImg), NoLogin);
+                    if (string.IsNullOrEmpty(url))
+                    {
+                        CanReport = true;
+                        m_showUp = false;
+                        return;
+                    }
+                    picUrls += ";" + url;
+                }
+
                 var getFeedback = LibCore.Service.SC.Get<ServiceApi.User.IUserService>().getFeedBackService();
                 var error = await getFeedback.FeedBack(new ServiceApi.User.BaseMgr.UploadLogParam
                 {
-                    Text = $"{Account};{Content}",
+                    Text = $"{Account};{Content}{picUrls}",
                     IsAuto = false,
                     NoLogout = NoLogin
                 });
