@@ -392,6 +392,7 @@ namespace DrateZo.Pages.UserModule.HomePage
             {
                 //显示成功Toast，关闭设置弹窗
                 ZalneRel.Widget.CustomToast.MzToastViewModel.Show(@"设置成功！", 3000);
+                _selType = req.Range;
                 ShowSeting = false;
                 _bSeting = false;
             }
