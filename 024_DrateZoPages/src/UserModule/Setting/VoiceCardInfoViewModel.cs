@@ -363,6 +363,10 @@ IsLoading = false;
 public void SetVoiceCardData(VoiceCardInfoV2 voiceCard, SimplePlayer playerInfo)
 {
 CurrentVoiceCard = voiceCard;
+if (CurrentVoiceCard != null)
+{
+IsShowCard = CurrentVoiceCard.IsShow;
+}
 PlayerInfo = playerInfo;
 UserIcon = PathData.getHeadImgUrl(PlayerInfo.Icon, 2, 0);
 AssignColorsToAssistantVoices();
