@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using LibCore.Service;
 using Pb;
+using ServiceApi.Bean;
 using ServiceApi.Room.Bean;
 using Xunit;
 
@@ -35,6 +40,49 @@ namespace ServiceApi.Tests
 
             Assert.Equal("5", bean.Rank_num_str);
             Assert.Equal("9", bean.RankNumStrFamily);
+        }
+    }
+
+    public class SharedBeanTests
+    {
+        private class Bean : SharedBean
+        {
+            public object Got;
+            protected override void DoBeanDataChanged(object newValue) => Got = newValue;
+        }
+
+        /// <summary>Keeps each handler registered, as the sync service does; the key's bean is held already.</summary>
+        public class Sync : AbsXService, IDataBeanSyncService
+        {
+            public readonly List<BaseBeanChangedEventHandler> Handlers = new List<BaseBeanChangedEventHandler>();
+            public bool AddBean(string key, SharedBean bean) => false;
+            public void RemoveBean(string key, SharedBean bean) { }
+            public int RegistBeanChangedEventHandler(string key, BaseBeanChangedEventHandler h) { lock (Handlers) { Handlers.Add(h); return Handlers.Count; } }
+            public void UnregistBeanChangedEventHandler(string key, BaseBeanChangedEventHandler h) { lock (Handlers) Handlers.Remove(h); }
+            public T GetBaseBean<T>(string key) where T : SharedBean => null;
+            public event SendQueryBeanDataEventHandler OnSendQueryBeanDataEvent;
+            public event SendNotifyBeanChangedEventHandler OnSendNotifyBeanChangedEvent;
+        }
+
+        [Fact]
+        public void DroppedBeanIsCollectedAndUnregisteredWhileAKeptOneStillGetsChanges()
+        {
+            ServiceCenter.Instance.Init(false);
+            ServiceCenter.Instance.RegisterService(typeof(IDataBeanSyncService), "ServiceApi.Tests", typeof(Sync).FullName);
+            var sync = (Sync)SC.Get<IDataBeanSyncService>();
+            var kept = new Bean();
+            WeakReference dropped = null;
+            var thread = new Thread(() => dropped = new WeakReference(new Bean()));
+            thread.Start();
+            thread.Join();
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            lock (sync.Handlers) sync.Handlers.ToArray()[0](sync, new BaseBeanChangedEventArgs(kept.BeanKey, "changed"));
+
+            Assert.False(dropped.IsAlive);
+            Assert.Single(sync.Handlers);
+            Assert.Equal("changed", kept.Got);
         }
     }
 }

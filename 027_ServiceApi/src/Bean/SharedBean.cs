@@ -27,6 +27,12 @@ namespace ServiceApi.Bean
         private IDataBeanSyncService DataSyncSvc = null;
 
         /// <summary>
+        /// The handler registered with the sync service; it holds the bean only weakly.
+        /// </summary>
+        [NonSerialized]
+        private BaseBeanChangedEventHandler BeanChangedHandler;
+
+        /// <summary>
         /// 其他模块通知本地数据变更
         /// </summary>
         /// <param name="newValue"></param>
@@ -49,8 +55,8 @@ namespace ServiceApi.Bean
         }
 
         /// <summary>
-        /// Unregistering here only runs once the object is collected, so a bean the service still
-        /// holds may never reach it.
+        /// Unregistering here only runs once the object is collected. The registered handler holds
+        /// the bean weakly, so only the one bean the service keeps under its key never reaches it.
         /// </summary>
         ~SharedBean()
         {
@@ -65,13 +71,15 @@ namespace ServiceApi.Bean
         {
             DataSyncSvc = LibCore.Service.SC.Get<IDataBeanSyncService>();
             DataSyncSvc?.AddBean(BeanKey, this);
-            DataSyncSvc?.RegistBeanChangedEventHandler(BeanKey, OnBeanChanged);
+            var weakBean = new WeakReference<SharedBean>(this);
+            BeanChangedHandler = (sender, args) => { if (weakBean.TryGetTarget(out var bean)) bean.OnBeanChanged(sender, args); };
+            DataSyncSvc?.RegistBeanChangedEventHandler(BeanKey, BeanChangedHandler);
         }
 
         void deinitDataSync()
         {
             DataSyncSvc?.RemoveBean(BeanKey, this);
-            DataSyncSvc?.UnregistBeanChangedEventHandler(BeanKey, OnBeanChanged);
+            DataSyncSvc?.UnregistBeanChangedEventHandler(BeanKey, BeanChangedHandler);
         }
 
         /// <summary>
