@@ -205,7 +205,7 @@ namespace ZalneRel
             }
 
             WebPageConst.WebPageHostNew = DefaultNetworkConfigure.WebPageHostNew;
-            WebPageConst.GetWebPageDeploy = WebPageConst.WebPageHostNew + "/prod/fenverel/commonality/assets/json/pc_enter.json?v=" + CoreValue.Instance.Version;
+            WebPageConst.GetWebPageDeploy = WebPageConst.WebPageHostNew + (CoreValue.Instance.RunEnv == RunEnv.Product ? "/prod" : "/" + GetTestHost()) + "/fenverel/commonality/assets/json/pc_enter.json?v=" + CoreValue.Instance.Version;
 
             NetworkConfigure.LinkThreshort = cfg.LinkThreshort;
             NetworkConfigure.CDNBackUp = appcfg.NetworkCfg.CDNHost;
