@@ -73,6 +73,56 @@ namespace LibCore.Tests
 
     public class NetworkTests : IClassFixture<BackendFixture>
     {
+        /// <summary>A sign-in to the host given on the port given; Building runs while its request is being built.</summary>
+        private class HostProbe : SignInFunction
+        {
+            private readonly string _host, _port;
+            public Action Building;
+
+            public HostProbe(string host, int port) : base("uauth.AuthExtObj", "probe") { _host = host; _port = port.ToString(); }
+            public override string GetHost() => _host;
+            public override string GetHostPort() => _port;
+            public override string GetCgiPath() { Building?.Invoke(); return "/" + _host; }
+        }
+
+        [Fact]
+        public async Task EachRequestCarriesItsOwnHostWhileAnotherHostsRequestStarts()
+        {
+            var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            server.Start();
+            var port = ((System.Net.IPEndPoint)server.LocalEndpoint).Port;
+            var hosts = new Dictionary<string, string>();
+            var serve = Task.Run(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                    using (var client = server.AcceptTcpClient())
+                    {
+                        var reader = new StreamReader(client.GetStream());
+                        var path = reader.ReadLine().Split(' ')[1];
+                        for (var line = reader.ReadLine(); line != ""; line = reader.ReadLine())
+                            if (line.StartsWith("Host:")) hosts[path] = line.Substring(5).Trim().Split(':')[0];
+                        var reply = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                        client.GetStream().Write(reply, 0, reply.Length);
+                    }
+            });
+            var transporter = new HttpTransporter();
+            var first = new HostProbe("127.0.0.1", port);
+            var second = new HostProbe("localhost", port);
+            Task secondDone = null;
+            var secondBuilding = new ManualResetEventSlim();
+            second.Building = secondBuilding.Set;
+            // The second task starts, and sets its host, while the first one's request is being built.
+            first.Building = () => { first.Building = null; secondDone = Task.Run(() => transporter.NetWork<UauthPb.CommonSignInRes>(second)); secondBuilding.Wait(); };
+
+            await transporter.NetWork<UauthPb.CommonSignInRes>(first);
+            await secondDone;
+            await serve;
+            server.Stop();
+
+            Assert.Equal("127.0.0.1", hosts["/127.0.0.1"]);
+            Assert.Equal("localhost", hosts["/localhost"]);
+        }
+
         [Fact]
         public async Task RequestComesBackAsTheBackendsReply()
         {

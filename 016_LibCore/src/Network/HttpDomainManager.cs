@@ -43,7 +43,8 @@ namespace LibCore.Network
 
         /// <summary>
         /// scheme + address + (":" + port) + path, where an empty cgi path becomes "/servant/func".
-        /// GET sends the params as a query; POST sends the body with the task's content type.
+        /// GET sends the params as a query; POST sends the body with the task's content type. The
+        /// Host header is the task's own host, whatever address the request goes to.
         /// </summary>
         private static HttpRequestMessage BuildRequest(INetTask netTask, string ip)
         {
@@ -73,6 +74,7 @@ namespace LibCore.Network
                 content.Headers.TryAddWithoutValidation("Content-Type", netTask.GetContentType());
                 request.Content = content;
             }
+            request.Headers.Host = netTask.GetHost();
             foreach (var header in netTask.GetHeaders())
             {
                 if (!request.Headers.TryAddWithoutValidation(header.Key, header.Value))
